@@ -1,0 +1,11 @@
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs.calque {
+   public partial class controltramiteorterminacionobrahuiww__default : DataStoreHelperBase, IDataStoreHelper
+   {
+    /// <summary>
+    /// Static, so every instance of this helper shares one cursor table.
+    /// </summary>
+    private static CursorDef[] def;
+ }
+}

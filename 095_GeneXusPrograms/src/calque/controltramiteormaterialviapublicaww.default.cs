@@ -1,0 +1,14 @@
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+
+namespace GeneXus.Programs.calque
+{
+	public partial class controltramiteormaterialviapublicaww__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		/// <summary>
+		/// Static, so every instance of this helper shares one cursor definition table.
+		/// </summary>
+		private static CursorDef[] def;
+	}
+}

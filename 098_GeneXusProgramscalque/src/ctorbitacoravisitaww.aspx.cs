@@ -1,0 +1,153 @@
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using GeneXus.Cryptography;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using GeneXus.Search;
+using GeneXus.Encryption;
+using GeneXus.Http;
+using GeneXus.Http.Server;
+using System.Xml.Serialization;
+using GeneXus.Metadata;
+using GeneXus.Programs;
+namespace GeneXus.Programs.calque {
+   public partial class ctorbitacoravisitaww : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   {
+      /// <summary>
+      /// Moves the grid to page nPageNo, counting from 1. It copies the filter state, sets and
+      /// publishes the first-record offset, and in full Ajax mode refreshes the grid.
+      /// </summary>
+      protected int subgrid_gotopage( int nPageNo )
+      {
+         // Copy all five filter slots into the wwds variables, keeping the same slot order. Each
+         // slot has a selector, an operator and one value per filter kind. The visit date and the
+         // validity date each come as a from/to pair.
+         AV186Calque_ctorbitacoravisitawwds_1_dynamicfiltersselector1 = AV16DynamicFiltersSelector1;
+         AV187Calque_ctorbitacoravisitawwds_2_dynamicfiltersoperator1 = AV17DynamicFiltersOperator1;
+         AV188Calque_ctorbitacoravisitawwds_3_ctorbitacoravisitaclasificacion1 = AV93CTORBitacoraVisitaClasificacion1;
+         AV189Calque_ctorbitacoravisitawwds_4_ctorbitacoravisitafecha1 = AV94CTORBitacoraVisitaFecha1;
+         AV190Calque_ctorbitacoravisitawwds_5_ctorbitacoravisitafecha_to1 = AV95CTORBitacoraVisitaFecha_To1;
+         AV191Calque_ctorbitacoravisitawwds_6_controltramiteorid1 = AV169ControlTramiteORId1;
+         AV192Calque_ctorbitacoravisitawwds_7_ctorbitacoravisitadocfolio1 = AV96CTORBitacoraVisitaDocFolio1;
+         AV193Calque_ctorbitacoravisitawwds_8_ctorbitacoravisitadocvigenciafecha1 = AV170CTORBitacoraVisitaDocVigenciaFecha1;
+         AV194Calque_ctorbitacoravisitawwds_9_ctorbitacoravisitadocvigenciafecha_to1 = AV171CTORBitacoraVisitaDocVigenciaFecha_To1;
+         AV195Calque_ctorbitacoravisitawwds_10_ctorbitacoravisitacvecatastral1 = AV97CTORBitacoraVisitaCveCatastral1;
+         AV196Calque_ctorbitacoravisitawwds_11_ctorbitacoravisitaprediodireccion1 = AV98CTORBitacoraVisitaPredioDireccion1;
+         AV197Calque_ctorbitacoravisitawwds_12_ctorbitacoravisitapropietarioeditnombrecompleto1 = AV161CTORBitacoraVisitaPropietarioEditNombreCompleto1;
+         AV198Calque_ctorbitacoravisitawwds_13_ctorbitacoravisitainspectornombre1 = AV99CTORBitacoraVisitaInspectorNombre1;
+         AV199Calque_ctorbitacoravisitawwds_14_ctorbitacoravisitaindicaciones1 = AV100CTORBitacoraVisitaIndicaciones1;
+         // Only slots 2 to 5 carry an enabled flag. Slot 1 has none and is always copied as it
+         // stands.
+         AV200Calque_ctorbitacoravisitawwds_15_dynamicfiltersenabled2 = AV21DynamicFiltersEnabled2;
+         AV201Calque_ctorbitacoravisitawwds_16_dynamicfiltersselector2 = AV22DynamicFiltersSelector2;
+         AV202Calque_ctorbitacoravisitawwds_17_dynamicfiltersoperator2 = AV23DynamicFiltersOperator2;
+         AV203Calque_ctorbitacoravisitawwds_18_ctorbitacoravisitaclasificacion2 = AV101CTORBitacoraVisitaClasificacion2;
+         AV204Calque_ctorbitacoravisitawwds_19_ctorbitacoravisitafecha2 = AV102CTORBitacoraVisitaFecha2;
+         AV205Calque_ctorbitacoravisitawwds_20_ctorbitacoravisitafecha_to2 = AV103CTORBitacoraVisitaFecha_To2;
+         AV206Calque_ctorbitacoravisitawwds_21_controltramiteorid2 = AV172ControlTramiteORId2;
+         AV207Calque_ctorbitacoravisitawwds_22_ctorbitacoravisitadocfolio2 = AV104CTORBitacoraVisitaDocFolio2;
+         AV208Calque_ctorbitacoravisitawwds_23_ctorbitacoravisitadocvigenciafecha2 = AV173CTORBitacoraVisitaDocVigenciaFecha2;
+         AV209Calque_ctorbitacoravisitawwds_24_ctorbitacoravisitadocvigenciafecha_to2 = AV174CTORBitacoraVisitaDocVigenciaFecha_To2;
+         AV210Calque_ctorbitacoravisitawwds_25_ctorbitacoravisitacvecatastral2 = AV105CTORBitacoraVisitaCveCatastral2;
+         AV211Calque_ctorbitacoravisitawwds_26_ctorbitacoravisitaprediodireccion2 = AV106CTORBitacoraVisitaPredioDireccion2;
+         AV212Calque_ctorbitacoravisitawwds_27_ctorbitacoravisitapropietarioeditnombrecompleto2 = AV162CTORBitacoraVisitaPropietarioEditNombreCompleto2;
+         AV213Calque_ctorbitacoravisitawwds_28_ctorbitacoravisitainspectornombre2 = AV107CTORBitacoraVisitaInspectorNombre2;
+         AV214Calque_ctorbitacoravisitawwds_29_ctorbitacoravisitaindicaciones2 = AV108CTORBitacoraVisitaIndicaciones2;
+         AV215Calque_ctorbitacoravisitawwds_30_dynamicfiltersenabled3 = AV27DynamicFiltersEnabled3;
+         AV216Calque_ctorbitacoravisitawwds_31_dynamicfiltersselector3 = AV28DynamicFiltersSelector3;
+         AV217Calque_ctorbitacoravisitawwds_32_dynamicfiltersoperator3 = AV29DynamicFiltersOperator3;
+         AV218Calque_ctorbitacoravisitawwds_33_ctorbitacoravisitaclasificacion3 = AV109CTORBitacoraVisitaClasificacion3;
+         AV219Calque_ctorbitacoravisitawwds_34_ctorbitacoravisitafecha3 = AV110CTORBitacoraVisitaFecha3;
+         AV220Calque_ctorbitacoravisitawwds_35_ctorbitacoravisitafecha_to3 = AV111CTORBitacoraVisitaFecha_To3;
+         AV221Calque_ctorbitacoravisitawwds_36_controltramiteorid3 = AV175ControlTramiteORId3;
+         AV222Calque_ctorbitacoravisitawwds_37_ctorbitacoravisitadocfolio3 = AV112CTORBitacoraVisitaDocFolio3;
+         AV223Calque_ctorbitacoravisitawwds_38_ctorbitacoravisitadocvigenciafecha3 = AV176CTORBitacoraVisitaDocVigenciaFecha3;
+         AV224Calque_ctorbitacoravisitawwds_39_ctorbitacoravisitadocvigenciafecha_to3 = AV177CTORBitacoraVisitaDocVigenciaFecha_To3;
+         AV225Calque_ctorbitacoravisitawwds_40_ctorbitacoravisitacvecatastral3 = AV113CTORBitacoraVisitaCveCatastral3;
+         AV226Calque_ctorbitacoravisitawwds_41_ctorbitacoravisitaprediodireccion3 = AV114CTORBitacoraVisitaPredioDireccion3;
+         AV227Calque_ctorbitacoravisitawwds_42_ctorbitacoravisitapropietarioeditnombrecompleto3 = AV163CTORBitacoraVisitaPropietarioEditNombreCompleto3;
+         AV228Calque_ctorbitacoravisitawwds_43_ctorbitacoravisitainspectornombre3 = AV115CTORBitacoraVisitaInspectorNombre3;
+         AV229Calque_ctorbitacoravisitawwds_44_ctorbitacoravisitaindicaciones3 = AV116CTORBitacoraVisitaIndicaciones3;
+         AV230Calque_ctorbitacoravisitawwds_45_dynamicfiltersenabled4 = AV117DynamicFiltersEnabled4;
+         AV231Calque_ctorbitacoravisitawwds_46_dynamicfiltersselector4 = AV118DynamicFiltersSelector4;
+         AV232Calque_ctorbitacoravisitawwds_47_dynamicfiltersoperator4 = AV119DynamicFiltersOperator4;
+         AV233Calque_ctorbitacoravisitawwds_48_ctorbitacoravisitaclasificacion4 = AV120CTORBitacoraVisitaClasificacion4;
+         AV234Calque_ctorbitacoravisitawwds_49_ctorbitacoravisitafecha4 = AV121CTORBitacoraVisitaFecha4;
+         AV235Calque_ctorbitacoravisitawwds_50_ctorbitacoravisitafecha_to4 = AV122CTORBitacoraVisitaFecha_To4;
+         AV236Calque_ctorbitacoravisitawwds_51_controltramiteorid4 = AV178ControlTramiteORId4;
+         AV237Calque_ctorbitacoravisitawwds_52_ctorbitacoravisitadocfolio4 = AV123CTORBitacoraVisitaDocFolio4;
+         AV238Calque_ctorbitacoravisitawwds_53_ctorbitacoravisitadocvigenciafecha4 = AV179CTORBitacoraVisitaDocVigenciaFecha4;
+         AV239Calque_ctorbitacoravisitawwds_54_ctorbitacoravisitadocvigenciafecha_to4 = AV180CTORBitacoraVisitaDocVigenciaFecha_To4;
+         AV240Calque_ctorbitacoravisitawwds_55_ctorbitacoravisitacvecatastral4 = AV124CTORBitacoraVisitaCveCatastral4;
+         AV241Calque_ctorbitacoravisitawwds_56_ctorbitacoravisitaprediodireccion4 = AV125CTORBitacoraVisitaPredioDireccion4;
+         AV242Calque_ctorbitacoravisitawwds_57_ctorbitacoravisitapropietarioeditnombrecompleto4 = AV164CTORBitacoraVisitaPropietarioEditNombreCompleto4;
+         AV243Calque_ctorbitacoravisitawwds_58_ctorbitacoravisitainspectornombre4 = AV127CTORBitacoraVisitaInspectorNombre4;
+         AV244Calque_ctorbitacoravisitawwds_59_ctorbitacoravisitaindicaciones4 = AV128CTORBitacoraVisitaIndicaciones4;
+         AV245Calque_ctorbitacoravisitawwds_60_dynamicfiltersenabled5 = AV129DynamicFiltersEnabled5;
+         AV246Calque_ctorbitacoravisitawwds_61_dynamicfiltersselector5 = AV130DynamicFiltersSelector5;
+         AV247Calque_ctorbitacoravisitawwds_62_dynamicfiltersoperator5 = AV131DynamicFiltersOperator5;
+         AV248Calque_ctorbitacoravisitawwds_63_ctorbitacoravisitaclasificacion5 = AV132CTORBitacoraVisitaClasificacion5;
+         AV249Calque_ctorbitacoravisitawwds_64_ctorbitacoravisitafecha5 = AV133CTORBitacoraVisitaFecha5;
+         AV250Calque_ctorbitacoravisitawwds_65_ctorbitacoravisitafecha_to5 = AV134CTORBitacoraVisitaFecha_To5;
+         AV251Calque_ctorbitacoravisitawwds_66_controltramiteorid5 = AV181ControlTramiteORId5;
+         AV252Calque_ctorbitacoravisitawwds_67_ctorbitacoravisitadocfolio5 = AV135CTORBitacoraVisitaDocFolio5;
+         AV253Calque_ctorbitacoravisitawwds_68_ctorbitacoravisitadocvigenciafecha5 = AV182CTORBitacoraVisitaDocVigenciaFecha5;
+         AV254Calque_ctorbitacoravisitawwds_69_ctorbitacoravisitadocvigenciafecha_to5 = AV183CTORBitacoraVisitaDocVigenciaFecha_To5;
+         AV255Calque_ctorbitacoravisitawwds_70_ctorbitacoravisitacvecatastral5 = AV136CTORBitacoraVisitaCveCatastral5;
+         AV256Calque_ctorbitacoravisitawwds_71_ctorbitacoravisitaprediodireccion5 = AV137CTORBitacoraVisitaPredioDireccion5;
+         AV257Calque_ctorbitacoravisitawwds_72_ctorbitacoravisitapropietarioeditnombrecompleto5 = AV165CTORBitacoraVisitaPropietarioEditNombreCompleto5;
+         AV258Calque_ctorbitacoravisitawwds_73_ctorbitacoravisitainspectornombre5 = AV139CTORBitacoraVisitaInspectorNombre5;
+         AV259Calque_ctorbitacoravisitawwds_74_ctorbitacoravisitaindicaciones5 = AV140CTORBitacoraVisitaIndicaciones5;
+         if ( nPageNo > 0 )
+         {
+            // Pages are numbered from 1, so page n starts after n-1 full pages. With 10 records
+            // per page, page 3 starts at record 20.
+            GRID_nFirstRecordOnPage = (long)(subGrid_fnc_Recordsperpage( )*(nPageNo-1));
+         }
+         else
+         {
+            // A page number of zero or less falls back to the first page instead of giving a
+            // negative offset.
+            GRID_nFirstRecordOnPage = 0;
+         }
+         // The offset goes into a hidden field as a whole number of up to 15 digits with no
+         // decimals, trimmed on the left. It is written on both paths, before any refresh.
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         if ( isFullAjaxMode( ) )
+         {
+            // Only in full Ajax mode is the grid reloaded here. It receives the page-level AV
+            // values, not the wwds copies made above. Arguments are positional, so their order
+            // must match gxgrGrid_refresh exactly: the five filter slots first, then ordering, the
+            // filters-execution step, and the enabled flags for slots 2 to 5.
+            gxgrGrid_refresh( subGrid_Rows, AV16DynamicFiltersSelector1, AV17DynamicFiltersOperator1, AV93CTORBitacoraVisitaClasificacion1, AV94CTORBitacoraVisitaFecha1, AV95CTORBitacoraVisitaFecha_To1, AV169ControlTramiteORId1, AV96CTORBitacoraVisitaDocFolio1, AV170CTORBitacoraVisitaDocVigenciaFecha1, AV171CTORBitacoraVisitaDocVigenciaFecha_To1, AV97CTORBitacoraVisitaCveCatastral1, AV98CTORBitacoraVisitaPredioDireccion1, AV161CTORBitacoraVisitaPropietarioEditNombreCompleto1, AV99CTORBitacoraVisitaInspectorNombre1, AV100CTORBitacoraVisitaIndicaciones1, AV22DynamicFiltersSelector2, AV23DynamicFiltersOperator2, AV101CTORBitacoraVisitaClasificacion2, AV102CTORBitacoraVisitaFecha2, AV103CTORBitacoraVisitaFecha_To2, AV172ControlTramiteORId2, AV104CTORBitacoraVisitaDocFolio2, AV173CTORBitacoraVisitaDocVigenciaFecha2, AV174CTORBitacoraVisitaDocVigenciaFecha_To2, AV105CTORBitacoraVisitaCveCatastral2, AV106CTORBitacoraVisitaPredioDireccion2, AV162CTORBitacoraVisitaPropietarioEditNombreCompleto2, AV107CTORBitacoraVisitaInspectorNombre2, AV108CTORBitacoraVisitaIndicaciones2, AV28DynamicFiltersSelector3, AV29DynamicFiltersOperator3, AV109CTORBitacoraVisitaClasificacion3, AV110CTORBitacoraVisitaFecha3, AV111CTORBitacoraVisitaFecha_To3, AV175ControlTramiteORId3, AV112CTORBitacoraVisitaDocFolio3, AV176CTORBitacoraVisitaDocVigenciaFecha3, AV177CTORBitacoraVisitaDocVigenciaFecha_To3, AV113CTORBitacoraVisitaCveCatastral3, AV114CTORBitacoraVisitaPredioDireccion3, AV163CTORBitacoraVisitaPropietarioEditNombreCompleto3, AV115CTORBitacoraVisitaInspectorNombre3, AV116CTORBitacoraVisitaIndicaciones3, AV118DynamicFiltersSelector4, AV119DynamicFiltersOperator4, AV120CTORBitacoraVisitaClasificacion4, AV121CTORBitacoraVisitaFecha4, AV122CTORBitacoraVisitaFecha_To4, AV178ControlTramiteORId4, AV123CTORBitacoraVisitaDocFolio4, AV179CTORBitacoraVisitaDocVigenciaFecha4, AV180CTORBitacoraVisitaDocVigenciaFecha_To4, AV124CTORBitacoraVisitaCveCatastral4, AV125CTORBitacoraVisitaPredioDireccion4, AV164CTORBitacoraVisitaPropietarioEditNombreCompleto4, AV127CTORBitacoraVisitaInspectorNombre4, AV128CTORBitacoraVisitaIndicaciones4, AV130DynamicFiltersSelector5, AV131DynamicFiltersOperator5, AV132CTORBitacoraVisitaClasificacion5, AV133CTORBitacoraVisitaFecha5, AV134CTORBitacoraVisitaFecha_To5, AV181ControlTramiteORId5, AV135CTORBitacoraVisitaDocFolio5, AV182CTORBitacoraVisitaDocVigenciaFecha5, AV183CTORBitacoraVisitaDocVigenciaFecha_To5, AV136CTORBitacoraVisitaCveCatastral5, AV137CTORBitacoraVisitaPredioDireccion5, AV165CTORBitacoraVisitaPropietarioEditNombreCompleto5, AV139CTORBitacoraVisitaInspectorNombre5, AV140CTORBitacoraVisitaIndicaciones5, AV13OrderedBy, AV14OrderedDsc, AV58ManageFiltersExecutionStep, AV21DynamicFiltersEnabled2, AV27DynamicFiltersEnabled3, AV117DynamicFiltersEnabled4, AV129DynamicFiltersEnabled5, AV49ColumnsSelector, AV260Pgmname, AV10GridState, AV34DynamicFiltersIgnoreFirst, AV33DynamicFiltersRemoving) ;
+         }
+         // Runs whether or not the grid was refreshed here, and always after the new offset has
+         // been written.
+         send_integrity_footer_hashes( ) ;
+         // Always returns 0, so the caller cannot tell from the result whether the page change did
+         // anything.
+         return 0;
+      }
+
+      /// <summary>
+      /// Sets values that must be in place before the page starts computing.
+      /// </summary>
+      protected void before_start_formulas( )
+      {
+         // Name of this program. It is passed to the grid refresh as AV260Pgmname, so changing it
+         // changes what the refresh receives.
+         AV260Pgmname = "CALQUE.CTORBitacoraVisitaWW";
+         // Clears any error code left from earlier processing, so it does not carry into this
+         // request.
+         context.Gx_err = 0;
+      }
+
+   }
+
+}

@@ -1,0 +1,16 @@
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Programs;
+using GeneXus.Programs.calque;
+using GeneXus.Programs.calque.dominios;
+namespace GeneXus.Programs.calque
+{
+	public partial class controltramiteorrevisionestudiostecnicosww__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	{
+		/// <summary>
+		/// Static, so every instance of this helper shares one set of cursor definitions.
+		/// </summary>
+		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+	}
+}

@@ -1,0 +1,225 @@
+using System;
+using System.Data;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs.calque {
+	public partial class controltramiteorfusionww__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		/// <summary>
+		/// Builds the parameter lists and cursor definitions for the two queries. H009Y2 is the
+		/// paged list query and H009Y3 is its count query. Both must apply the same filters, or the
+		/// page and the total would disagree.
+		/// </summary>
+		private void cursorDefinitions( )
+		{
+			// Definitions are built only once per instance. If def is already set, nothing is
+			// rebuilt, so a change made here only shows after a new instance is created.
+			if ( def == null )
+			{
+               Object[] cmdBufferH009Y2 = new Object[] {new Object[] {"@AV231Calque_controltramiteorfusionwwds_3_controltramiteorestatus1",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV232Calque_controltramiteorfusionwwds_4_controltramiteorpagoestatus1",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV233Calque_controltramiteorfusionwwds_5_controltramiteorid1",SqlDbType.Int,8,0} ,
+          new Object[] {"@AV234Calque_controltramiteorfusionwwds_6_controltramiteoraltafecha1",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV235Calque_controltramiteorfusionwwds_7_controltramiteoraltafecha_to1",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@lV236Calque_controltramiteorfusionwwds_8_controltramiteorprediocvecatastral1",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV236Calque_controltramiteorfusionwwds_8_controltramiteorprediocvecatastral1",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV237Calque_controltramiteorfusionwwds_9_controltramiteordocumentofolio1",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@lV237Calque_controltramiteorfusionwwds_9_controltramiteordocumentofolio1",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@AV238Calque_controltramiteorfusionwwds_10_controltramiteordocumentoexpedicionfecha1",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV239Calque_controltramiteorfusionwwds_11_controltramiteordocumentoexpedicionfecha_to1",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV240Calque_controltramiteorfusionwwds_12_controltramiteordocumentoestatus1",SqlDbType.NChar,2,0} ,
+          new Object[] {"@lV241Calque_controltramiteorfusionwwds_13_controltramiteorsolicitantenombrecompleto1",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV241Calque_controltramiteorfusionwwds_13_controltramiteorsolicitantenombrecompleto1",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV242Calque_controltramiteorfusionwwds_14_cattramitesdudescripcion1",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV242Calque_controltramiteorfusionwwds_14_cattramitesdudescripcion1",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV243Calque_controltramiteorfusionwwds_15_cattramitesduvariantedescripcion1",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV243Calque_controltramiteorfusionwwds_15_cattramitesduvariantedescripcion1",SqlDbType.NChar,210,0} ,
+          new Object[] {"@AV247Calque_controltramiteorfusionwwds_19_controltramiteorestatus2",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV248Calque_controltramiteorfusionwwds_20_controltramiteorpagoestatus2",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV249Calque_controltramiteorfusionwwds_21_controltramiteorid2",SqlDbType.Int,8,0} ,
+          new Object[] {"@AV250Calque_controltramiteorfusionwwds_22_controltramiteoraltafecha2",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV251Calque_controltramiteorfusionwwds_23_controltramiteoraltafecha_to2",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@lV252Calque_controltramiteorfusionwwds_24_controltramiteorprediocvecatastral2",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV252Calque_controltramiteorfusionwwds_24_controltramiteorprediocvecatastral2",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV253Calque_controltramiteorfusionwwds_25_controltramiteordocumentofolio2",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@lV253Calque_controltramiteorfusionwwds_25_controltramiteordocumentofolio2",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@AV254Calque_controltramiteorfusionwwds_26_controltramiteordocumentoexpedicionfecha2",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV255Calque_controltramiteorfusionwwds_27_controltramiteordocumentoexpedicionfecha_to2",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV256Calque_controltramiteorfusionwwds_28_controltramiteordocumentoestatus2",SqlDbType.NChar,2,0} ,
+          new Object[] {"@lV257Calque_controltramiteorfusionwwds_29_controltramiteorsolicitantenombrecompleto2",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV257Calque_controltramiteorfusionwwds_29_controltramiteorsolicitantenombrecompleto2",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV258Calque_controltramiteorfusionwwds_30_cattramitesdudescripcion2",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV258Calque_controltramiteorfusionwwds_30_cattramitesdudescripcion2",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV259Calque_controltramiteorfusionwwds_31_cattramitesduvariantedescripcion2",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV259Calque_controltramiteorfusionwwds_31_cattramitesduvariantedescripcion2",SqlDbType.NChar,210,0} ,
+          new Object[] {"@AV263Calque_controltramiteorfusionwwds_35_controltramiteorestatus3",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV264Calque_controltramiteorfusionwwds_36_controltramiteorpagoestatus3",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV265Calque_controltramiteorfusionwwds_37_controltramiteorid3",SqlDbType.Int,8,0} ,
+          new Object[] {"@AV266Calque_controltramiteorfusionwwds_38_controltramiteoraltafecha3",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV267Calque_controltramiteorfusionwwds_39_controltramiteoraltafecha_to3",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@lV268Calque_controltramiteorfusionwwds_40_controltramiteorprediocvecatastral3",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV268Calque_controltramiteorfusionwwds_40_controltramiteorprediocvecatastral3",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV269Calque_controltramiteorfusionwwds_41_controltramiteordocumentofolio3",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@lV269Calque_controltramiteorfusionwwds_41_controltramiteordocumentofolio3",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@AV270Calque_controltramiteorfusionwwds_42_controltramiteordocumentoexpedicionfecha3",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV271Calque_controltramiteorfusionwwds_43_controltramiteordocumentoexpedicionfecha_to3",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV272Calque_controltramiteorfusionwwds_44_controltramiteordocumentoestatus3",SqlDbType.NChar,2,0} ,
+          new Object[] {"@lV273Calque_controltramiteorfusionwwds_45_controltramiteorsolicitantenombrecompleto3",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV273Calque_controltramiteorfusionwwds_45_controltramiteorsolicitantenombrecompleto3",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV274Calque_controltramiteorfusionwwds_46_cattramitesdudescripcion3",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV274Calque_controltramiteorfusionwwds_46_cattramitesdudescripcion3",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV275Calque_controltramiteorfusionwwds_47_cattramitesduvariantedescripcion3",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV275Calque_controltramiteorfusionwwds_47_cattramitesduvariantedescripcion3",SqlDbType.NChar,210,0} ,
+          new Object[] {"@AV279Calque_controltramiteorfusionwwds_51_controltramiteorestatus4",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV280Calque_controltramiteorfusionwwds_52_controltramiteorpagoestatus4",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV281Calque_controltramiteorfusionwwds_53_controltramiteorid4",SqlDbType.Int,8,0} ,
+          new Object[] {"@AV282Calque_controltramiteorfusionwwds_54_controltramiteoraltafecha4",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV283Calque_controltramiteorfusionwwds_55_controltramiteoraltafecha_to4",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@lV284Calque_controltramiteorfusionwwds_56_controltramiteorprediocvecatastral4",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV284Calque_controltramiteorfusionwwds_56_controltramiteorprediocvecatastral4",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV285Calque_controltramiteorfusionwwds_57_controltramiteordocumentofolio4",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@lV285Calque_controltramiteorfusionwwds_57_controltramiteordocumentofolio4",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@AV286Calque_controltramiteorfusionwwds_58_controltramiteordocumentoexpedicionfecha4",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV287Calque_controltramiteorfusionwwds_59_controltramiteordocumentoexpedicionfecha_to4",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV288Calque_controltramiteorfusionwwds_60_controltramiteordocumentoestatus4",SqlDbType.NChar,2,0} ,
+          new Object[] {"@lV289Calque_controltramiteorfusionwwds_61_controltramiteorsolicitantenombrecompleto4",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV289Calque_controltramiteorfusionwwds_61_controltramiteorsolicitantenombrecompleto4",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV290Calque_controltramiteorfusionwwds_62_cattramitesdudescripcion4",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV290Calque_controltramiteorfusionwwds_62_cattramitesdudescripcion4",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV291Calque_controltramiteorfusionwwds_63_cattramitesduvariantedescripcion4",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV291Calque_controltramiteorfusionwwds_63_cattramitesduvariantedescripcion4",SqlDbType.NChar,210,0} ,
+          new Object[] {"@AV295Calque_controltramiteorfusionwwds_67_controltramiteorestatus5",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV296Calque_controltramiteorfusionwwds_68_controltramiteorpagoestatus5",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV297Calque_controltramiteorfusionwwds_69_controltramiteorid5",SqlDbType.Int,8,0} ,
+          new Object[] {"@AV298Calque_controltramiteorfusionwwds_70_controltramiteoraltafecha5",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV299Calque_controltramiteorfusionwwds_71_controltramiteoraltafecha_to5",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@lV300Calque_controltramiteorfusionwwds_72_controltramiteorprediocvecatastral5",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV300Calque_controltramiteorfusionwwds_72_controltramiteorprediocvecatastral5",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV301Calque_controltramiteorfusionwwds_73_controltramiteordocumentofolio5",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@lV301Calque_controltramiteorfusionwwds_73_controltramiteordocumentofolio5",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@AV302Calque_controltramiteorfusionwwds_74_controltramiteordocumentoexpedicionfecha5",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV303Calque_controltramiteorfusionwwds_75_controltramiteordocumentoexpedicionfecha_to5",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV304Calque_controltramiteorfusionwwds_76_controltramiteordocumentoestatus5",SqlDbType.NChar,2,0} ,
+          new Object[] {"@lV305Calque_controltramiteorfusionwwds_77_controltramiteorsolicitantenombrecompleto5",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV305Calque_controltramiteorfusionwwds_77_controltramiteorsolicitantenombrecompleto5",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV306Calque_controltramiteorfusionwwds_78_cattramitesdudescripcion5",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV306Calque_controltramiteorfusionwwds_78_cattramitesdudescripcion5",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV307Calque_controltramiteorfusionwwds_79_cattramitesduvariantedescripcion5",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV307Calque_controltramiteorfusionwwds_79_cattramitesduvariantedescripcion5",SqlDbType.NChar,210,0} ,
+          new Object[] {"@GXPagingFrom2",SqlDbType.Int,9,0} ,
+          new Object[] {"@GXPagingTo2",SqlDbType.Int,9,0} ,
+          new Object[] {"@GXPagingTo2",SqlDbType.Int,9,0}
+          } ;
+               // Parameter list for the count query. It must match the first 90 entries of the
+               // paged list entry for entry, with the same names, types, sizes and order. It has
+               // no paging entries, since a count covers every matching row and not one page. A
+               // filter added to one list must be added to the other at the same position in the
+               // same set, or the count and the page would be filtered differently.
+               Object[] cmdBufferH009Y3 = new Object[] {new Object[] {"@AV231Calque_controltramiteorfusionwwds_3_controltramiteorestatus1",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV232Calque_controltramiteorfusionwwds_4_controltramiteorpagoestatus1",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV233Calque_controltramiteorfusionwwds_5_controltramiteorid1",SqlDbType.Int,8,0} ,
+          new Object[] {"@AV234Calque_controltramiteorfusionwwds_6_controltramiteoraltafecha1",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV235Calque_controltramiteorfusionwwds_7_controltramiteoraltafecha_to1",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@lV236Calque_controltramiteorfusionwwds_8_controltramiteorprediocvecatastral1",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV236Calque_controltramiteorfusionwwds_8_controltramiteorprediocvecatastral1",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV237Calque_controltramiteorfusionwwds_9_controltramiteordocumentofolio1",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@lV237Calque_controltramiteorfusionwwds_9_controltramiteordocumentofolio1",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@AV238Calque_controltramiteorfusionwwds_10_controltramiteordocumentoexpedicionfecha1",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV239Calque_controltramiteorfusionwwds_11_controltramiteordocumentoexpedicionfecha_to1",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV240Calque_controltramiteorfusionwwds_12_controltramiteordocumentoestatus1",SqlDbType.NChar,2,0} ,
+          new Object[] {"@lV241Calque_controltramiteorfusionwwds_13_controltramiteorsolicitantenombrecompleto1",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV241Calque_controltramiteorfusionwwds_13_controltramiteorsolicitantenombrecompleto1",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV242Calque_controltramiteorfusionwwds_14_cattramitesdudescripcion1",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV242Calque_controltramiteorfusionwwds_14_cattramitesdudescripcion1",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV243Calque_controltramiteorfusionwwds_15_cattramitesduvariantedescripcion1",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV243Calque_controltramiteorfusionwwds_15_cattramitesduvariantedescripcion1",SqlDbType.NChar,210,0} ,
+          new Object[] {"@AV247Calque_controltramiteorfusionwwds_19_controltramiteorestatus2",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV248Calque_controltramiteorfusionwwds_20_controltramiteorpagoestatus2",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV249Calque_controltramiteorfusionwwds_21_controltramiteorid2",SqlDbType.Int,8,0} ,
+          new Object[] {"@AV250Calque_controltramiteorfusionwwds_22_controltramiteoraltafecha2",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV251Calque_controltramiteorfusionwwds_23_controltramiteoraltafecha_to2",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@lV252Calque_controltramiteorfusionwwds_24_controltramiteorprediocvecatastral2",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV252Calque_controltramiteorfusionwwds_24_controltramiteorprediocvecatastral2",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV253Calque_controltramiteorfusionwwds_25_controltramiteordocumentofolio2",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@lV253Calque_controltramiteorfusionwwds_25_controltramiteordocumentofolio2",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@AV254Calque_controltramiteorfusionwwds_26_controltramiteordocumentoexpedicionfecha2",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV255Calque_controltramiteorfusionwwds_27_controltramiteordocumentoexpedicionfecha_to2",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV256Calque_controltramiteorfusionwwds_28_controltramiteordocumentoestatus2",SqlDbType.NChar,2,0} ,
+          new Object[] {"@lV257Calque_controltramiteorfusionwwds_29_controltramiteorsolicitantenombrecompleto2",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV257Calque_controltramiteorfusionwwds_29_controltramiteorsolicitantenombrecompleto2",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV258Calque_controltramiteorfusionwwds_30_cattramitesdudescripcion2",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV258Calque_controltramiteorfusionwwds_30_cattramitesdudescripcion2",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV259Calque_controltramiteorfusionwwds_31_cattramitesduvariantedescripcion2",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV259Calque_controltramiteorfusionwwds_31_cattramitesduvariantedescripcion2",SqlDbType.NChar,210,0} ,
+          new Object[] {"@AV263Calque_controltramiteorfusionwwds_35_controltramiteorestatus3",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV264Calque_controltramiteorfusionwwds_36_controltramiteorpagoestatus3",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV265Calque_controltramiteorfusionwwds_37_controltramiteorid3",SqlDbType.Int,8,0} ,
+          new Object[] {"@AV266Calque_controltramiteorfusionwwds_38_controltramiteoraltafecha3",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV267Calque_controltramiteorfusionwwds_39_controltramiteoraltafecha_to3",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@lV268Calque_controltramiteorfusionwwds_40_controltramiteorprediocvecatastral3",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV268Calque_controltramiteorfusionwwds_40_controltramiteorprediocvecatastral3",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV269Calque_controltramiteorfusionwwds_41_controltramiteordocumentofolio3",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@lV269Calque_controltramiteorfusionwwds_41_controltramiteordocumentofolio3",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@AV270Calque_controltramiteorfusionwwds_42_controltramiteordocumentoexpedicionfecha3",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV271Calque_controltramiteorfusionwwds_43_controltramiteordocumentoexpedicionfecha_to3",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV272Calque_controltramiteorfusionwwds_44_controltramiteordocumentoestatus3",SqlDbType.NChar,2,0} ,
+          new Object[] {"@lV273Calque_controltramiteorfusionwwds_45_controltramiteorsolicitantenombrecompleto3",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV273Calque_controltramiteorfusionwwds_45_controltramiteorsolicitantenombrecompleto3",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV274Calque_controltramiteorfusionwwds_46_cattramitesdudescripcion3",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV274Calque_controltramiteorfusionwwds_46_cattramitesdudescripcion3",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV275Calque_controltramiteorfusionwwds_47_cattramitesduvariantedescripcion3",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV275Calque_controltramiteorfusionwwds_47_cattramitesduvariantedescripcion3",SqlDbType.NChar,210,0} ,
+          new Object[] {"@AV279Calque_controltramiteorfusionwwds_51_controltramiteorestatus4",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV280Calque_controltramiteorfusionwwds_52_controltramiteorpagoestatus4",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV281Calque_controltramiteorfusionwwds_53_controltramiteorid4",SqlDbType.Int,8,0} ,
+          new Object[] {"@AV282Calque_controltramiteorfusionwwds_54_controltramiteoraltafecha4",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV283Calque_controltramiteorfusionwwds_55_controltramiteoraltafecha_to4",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@lV284Calque_controltramiteorfusionwwds_56_controltramiteorprediocvecatastral4",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV284Calque_controltramiteorfusionwwds_56_controltramiteorprediocvecatastral4",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV285Calque_controltramiteorfusionwwds_57_controltramiteordocumentofolio4",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@lV285Calque_controltramiteorfusionwwds_57_controltramiteordocumentofolio4",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@AV286Calque_controltramiteorfusionwwds_58_controltramiteordocumentoexpedicionfecha4",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV287Calque_controltramiteorfusionwwds_59_controltramiteordocumentoexpedicionfecha_to4",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV288Calque_controltramiteorfusionwwds_60_controltramiteordocumentoestatus4",SqlDbType.NChar,2,0} ,
+          new Object[] {"@lV289Calque_controltramiteorfusionwwds_61_controltramiteorsolicitantenombrecompleto4",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV289Calque_controltramiteorfusionwwds_61_controltramiteorsolicitantenombrecompleto4",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV290Calque_controltramiteorfusionwwds_62_cattramitesdudescripcion4",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV290Calque_controltramiteorfusionwwds_62_cattramitesdudescripcion4",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV291Calque_controltramiteorfusionwwds_63_cattramitesduvariantedescripcion4",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV291Calque_controltramiteorfusionwwds_63_cattramitesduvariantedescripcion4",SqlDbType.NChar,210,0} ,
+          new Object[] {"@AV295Calque_controltramiteorfusionwwds_67_controltramiteorestatus5",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV296Calque_controltramiteorfusionwwds_68_controltramiteorpagoestatus5",SqlDbType.NChar,2,0} ,
+          new Object[] {"@AV297Calque_controltramiteorfusionwwds_69_controltramiteorid5",SqlDbType.Int,8,0} ,
+          new Object[] {"@AV298Calque_controltramiteorfusionwwds_70_controltramiteoraltafecha5",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV299Calque_controltramiteorfusionwwds_71_controltramiteoraltafecha_to5",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@lV300Calque_controltramiteorfusionwwds_72_controltramiteorprediocvecatastral5",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV300Calque_controltramiteorfusionwwds_72_controltramiteorprediocvecatastral5",SqlDbType.NVarChar,25,0} ,
+          new Object[] {"@lV301Calque_controltramiteorfusionwwds_73_controltramiteordocumentofolio5",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@lV301Calque_controltramiteorfusionwwds_73_controltramiteordocumentofolio5",SqlDbType.NVarChar,126,0} ,
+          new Object[] {"@AV302Calque_controltramiteorfusionwwds_74_controltramiteordocumentoexpedicionfecha5",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV303Calque_controltramiteorfusionwwds_75_controltramiteordocumentoexpedicionfecha_to5",SqlDbType.DateTime,8,0} ,
+          new Object[] {"@AV304Calque_controltramiteorfusionwwds_76_controltramiteordocumentoestatus5",SqlDbType.NChar,2,0} ,
+          new Object[] {"@lV305Calque_controltramiteorfusionwwds_77_controltramiteorsolicitantenombrecompleto5",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV305Calque_controltramiteorfusionwwds_77_controltramiteorsolicitantenombrecompleto5",SqlDbType.NVarChar,100,0} ,
+          new Object[] {"@lV306Calque_controltramiteorfusionwwds_78_cattramitesdudescripcion5",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV306Calque_controltramiteorfusionwwds_78_cattramitesdudescripcion5",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV307Calque_controltramiteorfusionwwds_79_cattramitesduvariantedescripcion5",SqlDbType.NChar,210,0} ,
+          new Object[] {"@lV307Calque_controltramiteorfusionwwds_79_cattramitesduvariantedescripcion5",SqlDbType.NChar,210,0}
+          } ;
+               // Registers both queries against this helper with their parameter lists.
+               // GxCacheFrequency.OFF means results are not cached, so each call goes to the
+               // database and shows current data. The paged query is given 11 and the count query
+               // 1 in the same argument position. The count query returns a single row.
+               def= new CursorDef[] {
+                   new CursorDef("H009Y2", "scmdbuf", false,  GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, cmdBufferH009Y2,11, GxCacheFrequency.OFF ,true,false )
+                  ,new CursorDef("H009Y3", "scmdbuf", false,  GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, cmdBufferH009Y3,1, GxCacheFrequency.OFF ,true,false )
+               };
+            }
+		}
+	}
+}

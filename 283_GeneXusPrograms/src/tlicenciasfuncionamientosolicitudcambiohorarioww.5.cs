@@ -1,0 +1,142 @@
+using GeneXus.METADATA.MetaDefinitions.Language;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Configuration;
+using GeneXus.Data;
+using GeneXus.Diagnostics;
+using GeneXus.Mail;
+using GeneXus.Messages;
+using GeneXus.Metadata;
+using GeneXus.Procedure;
+using GeneXus.Programs;
+using GeneXus.Storage;
+using GeneXus.Utils;
+using System.Data.SqlTypes;
+using GeneXus.Mime;
+using System.Xml.Serialization;
+using System.Web.Services.Protocols;
+namespace GeneXus.Programs
+{
+	public partial class tlicenciasfuncionamientosolicitudcambiohorarioww : GeneXus.Http.GXDataArea
+		,System.Web.SessionState.IRequiresSessionState
+	{
+		/// <summary>
+		/// Moves the grid forward by one page. Returns 2 without changing anything when there is no
+		/// next page; otherwise it returns 0 or 2 depending on GRID_nEOF after the move.
+		/// </summary>
+		protected short subgrid_nextpage( )
+		{
+			// The current filter values are copied into the WWDS_ variables before the record
+			// count is taken. Any use of them during the count then sees the filters as they stand
+			// now, not values left from an earlier request. Filters 2 and 3 also carry their
+			// enabled flags; filter 1 has none copied.
+			AV141TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_1_Dynamicfiltersselector1 = AV16DynamicFiltersSelector1;
+			AV142TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_2_Dynamicfiltersoperator1 = AV17DynamicFiltersOperator1;
+			AV143TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_3_Licenciasfuncionamientosolicitudcambiohorarioobservaciones1 = AV18LicenciasFuncionamientoSolicitudCambioHorarioObservaciones1;
+			AV144TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_4_Licenciasfuncionamientonombrecomercial1 = AV19LicenciasFuncionamientoNombreComercial1;
+			AV145TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_5_Dynamicfiltersenabled2 = AV20DynamicFiltersEnabled2;
+			AV146TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_6_Dynamicfiltersselector2 = AV21DynamicFiltersSelector2;
+			AV147TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_7_Dynamicfiltersoperator2 = AV22DynamicFiltersOperator2;
+			AV148TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_8_Licenciasfuncionamientosolicitudcambiohorarioobservaciones2 = AV23LicenciasFuncionamientoSolicitudCambioHorarioObservaciones2;
+			AV149TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_9_Licenciasfuncionamientonombrecomercial2 = AV24LicenciasFuncionamientoNombreComercial2;
+			AV150TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_10_Dynamicfiltersenabled3 = AV25DynamicFiltersEnabled3;
+			AV151TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_11_Dynamicfiltersselector3 = AV26DynamicFiltersSelector3;
+			AV152TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_12_Dynamicfiltersoperator3 = AV27DynamicFiltersOperator3;
+			AV153TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_13_Licenciasfuncionamientosolicitudcambiohorarioobservaciones3 = AV28LicenciasFuncionamientoSolicitudCambioHorarioObservaciones3;
+			AV154TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_14_Licenciasfuncionamientonombrecomercial3 = AV29LicenciasFuncionamientoNombreComercial3;
+			AV155TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_15_Tfcveftemt = AV57TFCveFteMT;
+			AV156TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_16_Tfcveftemt_sel = AV58TFCveFteMT_Sel;
+			AV157TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_17_Tflicenciasfuncionamentosolicitudcambiohorarioid = AV60TFLicenciasFuncionamentoSolicitudCambioHorarioId;
+			AV158TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_18_Tflicenciasfuncionamentosolicitudcambiohorarioid_to = AV61TFLicenciasFuncionamentoSolicitudCambioHorarioId_To;
+			AV159TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_19_Tflicenciasfuncionamientosolicitudcambiohorariousuario = AV63TFLicenciasFuncionamientoSolicitudCambioHorarioUsuario;
+			AV160TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_20_Tflicenciasfuncionamientosolicitudcambiohorariousuario_sel = AV64TFLicenciasFuncionamientoSolicitudCambioHorarioUsuario_Sel;
+			AV161TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_21_Tflicenciasfuncionamientoid = AV66TFLicenciasFuncionamientoId;
+			AV162TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_22_Tflicenciasfuncionamientoid_to = AV67TFLicenciasFuncionamientoId_To;
+			AV163TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_23_Tflicenciasfuncionamientostatus_sels = AV70TFLicenciasFuncionamientoStatus_Sels;
+			AV164TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_24_Tflicenciasfuncionamientopersonaid = AV72TFLicenciasFuncionamientoPersonaId;
+			AV165TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_25_Tflicenciasfuncionamientopersonaid_to = AV73TFLicenciasFuncionamientoPersonaId_To;
+			AV166TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_26_Tflicenciasfuncionamientotipopersona_sels = AV76TFLicenciasFuncionamientoTipoPersona_Sels;
+			AV167TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_27_Tflicenciasfuncionamientonombrecompleto = AV78TFLicenciasFuncionamientoNombreCompleto;
+			AV168TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_28_Tflicenciasfuncionamientonombrecompleto_sel = AV79TFLicenciasFuncionamientoNombreCompleto_Sel;
+			AV169TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_29_Tflicenciasfuncionamientonombrecomercial = AV81TFLicenciasFuncionamientoNombreComercial;
+			AV170TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_30_Tflicenciasfuncionamientonombrecomercial_sel = AV82TFLicenciasFuncionamientoNombreComercial_Sel;
+			AV171TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_31_Tflicenciasfuncionamientoestablecimientocalle = AV84TFLicenciasFuncionamientoEstablecimientoCalle;
+			AV172TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_32_Tflicenciasfuncionamientoestablecimientocalle_sel = AV85TFLicenciasFuncionamientoEstablecimientoCalle_Sel;
+			AV173TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_33_Tflicenciasfuncionamientosolicitudcambiohorariofecha = AV87TFLicenciasFuncionamientoSolicitudCambioHorarioFecha;
+			AV174TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_34_Tflicenciasfuncionamientosolicitudcambiohorariofecha_to = AV88TFLicenciasFuncionamientoSolicitudCambioHorarioFecha_To;
+			AV175TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_35_Tflicenciasfuncionamientosolicitudcambiohorariomotivo = AV92TFLicenciasFuncionamientoSolicitudCambioHorarioMotivo;
+			AV176TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_36_Tflicenciasfuncionamientosolicitudcambiohorariomotivo_sel = AV93TFLicenciasFuncionamientoSolicitudCambioHorarioMotivo_Sel;
+			AV177TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_37_Tflicenciasfuncionamientosolicitudcambiohorariodias = AV95TFLicenciasFuncionamientoSolicitudCambioHorarioDias;
+			AV178TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_38_Tflicenciasfuncionamientosolicitudcambiohorariodias_sel = AV96TFLicenciasFuncionamientoSolicitudCambioHorarioDias_Sel;
+			AV179TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_39_Tflicenciasfuncionamientoestablecimientodiashorarioautorizado = AV98TFLicenciasFuncionamientoEstablecimientoDiasHorarioAutorizado;
+			AV180TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_40_Tflicenciasfuncionamientoestablecimientodiashorarioautorizado_sel = AV99TFLicenciasFuncionamientoEstablecimientoDiasHorarioAutorizado_Sel;
+			AV181TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_41_Tflicenciasfuncionamientosolicitudcambiohorariohoraapertura = AV101TFLicenciasFuncionamientoSolicitudCambioHorarioHoraApertura;
+			AV182TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_42_Tflicenciasfuncionamientosolicitudcambiohorariohoraapertura_sel = AV102TFLicenciasFuncionamientoSolicitudCambioHorarioHoraApertura_Sel;
+			AV183TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_43_Tflicenciasfuncionamientoestablecimientohoraapertura = AV104TFLicenciasFuncionamientoEstablecimientoHoraApertura;
+			AV184TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_44_Tflicenciasfuncionamientoestablecimientohoraapertura_sel = AV105TFLicenciasFuncionamientoEstablecimientoHoraApertura_Sel;
+			AV185TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_45_Tflicenciasfuncionamientosolicitudcambiohorariohoracierre = AV107TFLicenciasFuncionamientoSolicitudCambioHorarioHoraCierre;
+			AV186TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_46_Tflicenciasfuncionamientosolicitudcambiohorariohoracierre_sel = AV108TFLicenciasFuncionamientoSolicitudCambioHorarioHoraCierre_Sel;
+			AV187TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_47_Tflicenciasfuncionamientoestablecimientohoracierre = AV110TFLicenciasFuncionamientoEstablecimientoHoraCierre;
+			AV188TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_48_Tflicenciasfuncionamientoestablecimientohoracierre_sel = AV111TFLicenciasFuncionamientoEstablecimientoHoraCierre_Sel;
+			AV189TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_49_Tflicenciasfuncionamientosolicitudcambiohorariodiasfinsemanaautorizado = AV113TFLicenciasFuncionamientoSolicitudCambioHorarioDiasFinSemanaAutorizado;
+			AV190TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_50_Tflicenciasfuncionamientosolicitudcambiohorariodiasfinsemanaautorizado_sel = AV114TFLicenciasFuncionamientoSolicitudCambioHorarioDiasFinSemanaAutorizado_Sel;
+			AV191TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_51_Tflicenciasfuncionamientoestablecimientodiasfinsemanaautorizado = AV116TFLicenciasFuncionamientoEstablecimientoDiasFinSemanaAutorizado;
+			AV192TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_52_Tflicenciasfuncionamientoestablecimientodiasfinsemanaautorizado_sel = AV117TFLicenciasFuncionamientoEstablecimientoDiasFinSemanaAutorizado_Sel;
+			AV193TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_53_Tflicenciasfuncionamientosolicitudcambiohorariohoraaperturafinsemana = AV119TFLicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaFinSemana;
+			AV194TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_54_Tflicenciasfuncionamientosolicitudcambiohorariohoraaperturafinsemana_sel = AV120TFLicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaFinSemana_Sel;
+			AV195TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_55_Tflicenciasfuncionamientoestablecimientohoraaperturafinsemana = AV122TFlicenciasFuncionamientoEstablecimientoHoraAperturaFinSemana;
+			AV196TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_56_Tflicenciasfuncionamientoestablecimientohoraaperturafinsemana_sel = AV123TFlicenciasFuncionamientoEstablecimientoHoraAperturaFinSemana_Sel;
+			AV197TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_57_Tflicenciasfuncionamientosolicitudcambiohorariohoracierrefinsemana = AV125TFLicenciasFuncionamientoSolicitudCambioHorarioHoraCierreFinSemana;
+			AV198TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_58_Tflicenciasfuncionamientosolicitudcambiohorariohoracierrefinsemana_sel = AV126TFLicenciasFuncionamientoSolicitudCambioHorarioHoraCierreFinSemana_Sel;
+			AV199TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_59_Tflicenciasfuncionamientoestablecimientohoracierrefinsemana = AV128TFLicenciasFuncionamientoEstablecimientoHoraCierreFinSemana;
+			AV200TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_60_Tflicenciasfuncionamientoestablecimientohoracierrefinsemana_sel = AV129TFLicenciasFuncionamientoEstablecimientoHoraCierreFinSemana_Sel;
+			AV201TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_61_Tflicenciasfuncionamientosolicitudcambiohorarioobservaciones = AV131TFLicenciasFuncionamientoSolicitudCambioHorarioObservaciones;
+			AV202TLicenciasFuncionamientoSolicitudCambioHorarioWWDS_62_Tflicenciasfuncionamientosolicitudcambiohorarioobservaciones_sel = AV132TFLicenciasFuncionamientoSolicitudCambioHorarioObservaciones_Sel;
+			// The count is taken fresh on every call instead of reusing an earlier value, so rows
+			// added or removed since the last page still affect the decision below.
+			GRID_nRecordCount = subGrid_fnc_Recordcount();
+			// The page moves only when both tests pass: the record count reaches at least one full
+			// page, and GRID_nEOF is still 0. For example, with 25 records, 10 per page and the
+			// first record at 0, the start moves to 10. The count is compared with the page size,
+			// not with the records left after the current page, so GRID_nEOF is what stops the
+			// move on the last page.
+			if ( ( GRID_nRecordCount >= subGrid_fnc_Recordsperpage( ) ) && ( GRID_nEOF == 0 ) )
+			{
+				// The cast keeps the offset a long. The step is always exactly one page size, so
+				// from 10 with 10 per page the next start is 20.
+				GRID_nFirstRecordOnPage = (long)(GRID_nFirstRecordOnPage+subGrid_fnc_Recordsperpage( ));
+			}
+			else
+			{
+				// This early return leaves GRID_nFirstRecordOnPage, the hidden field and the grid
+				// container as they were. It also skips the refresh and the integrity footer
+				// hashes below.
+				return 2 ;
+			}
+			// The offset is written as a whole number of up to 15 digits with "." as the
+			// separator. LTrim removes the leading padding, so 20 is sent as "20". This hidden
+			// field and the container property on the next line must stay in step, or the page and
+			// the grid will disagree about where the current page starts.
+			GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+			GridContainer.AddObjectProperty("GRID_nFirstRecordOnPage", GRID_nFirstRecordOnPage);
+			// The grid reloads here only in full AJAX mode. Otherwise the new offset is stored but
+			// no refresh is triggered from this method.
+			if ( isFullAjaxMode( ) )
+			{
+				// The original AV variables are passed here, not the WWDS_ copies made above. The
+				// argument order must match the gxgrGrid_refresh signature exactly: many arguments
+				// share a type, so a swapped pair would still compile but filter on the wrong
+				// column.
+				gxgrGrid_refresh( subGrid_Rows, AV16DynamicFiltersSelector1, AV17DynamicFiltersOperator1, AV18LicenciasFuncionamientoSolicitudCambioHorarioObservaciones1, AV19LicenciasFuncionamientoNombreComercial1, AV21DynamicFiltersSelector2, AV22DynamicFiltersOperator2, AV23LicenciasFuncionamientoSolicitudCambioHorarioObservaciones2, AV24LicenciasFuncionamientoNombreComercial2, AV26DynamicFiltersSelector3, AV27DynamicFiltersOperator3, AV28LicenciasFuncionamientoSolicitudCambioHorarioObservaciones3, AV29LicenciasFuncionamientoNombreComercial3, AV13OrderedBy, AV14OrderedDsc, AV55ManageFiltersExecutionStep, AV20DynamicFiltersEnabled2, AV25DynamicFiltersEnabled3, AV46ColumnsSelector, AV133Grid_InternalName, AV57TFCveFteMT, AV58TFCveFteMT_Sel, AV60TFLicenciasFuncionamentoSolicitudCambioHorarioId, AV61TFLicenciasFuncionamentoSolicitudCambioHorarioId_To, AV63TFLicenciasFuncionamientoSolicitudCambioHorarioUsuario, AV64TFLicenciasFuncionamientoSolicitudCambioHorarioUsuario_Sel, AV66TFLicenciasFuncionamientoId, AV67TFLicenciasFuncionamientoId_To, AV70TFLicenciasFuncionamientoStatus_Sels, AV72TFLicenciasFuncionamientoPersonaId, AV73TFLicenciasFuncionamientoPersonaId_To, AV76TFLicenciasFuncionamientoTipoPersona_Sels, AV78TFLicenciasFuncionamientoNombreCompleto, AV79TFLicenciasFuncionamientoNombreCompleto_Sel, AV81TFLicenciasFuncionamientoNombreComercial, AV82TFLicenciasFuncionamientoNombreComercial_Sel, AV84TFLicenciasFuncionamientoEstablecimientoCalle, AV85TFLicenciasFuncionamientoEstablecimientoCalle_Sel, AV87TFLicenciasFuncionamientoSolicitudCambioHorarioFecha, AV88TFLicenciasFuncionamientoSolicitudCambioHorarioFecha_To, AV92TFLicenciasFuncionamientoSolicitudCambioHorarioMotivo, AV93TFLicenciasFuncionamientoSolicitudCambioHorarioMotivo_Sel, AV95TFLicenciasFuncionamientoSolicitudCambioHorarioDias, AV96TFLicenciasFuncionamientoSolicitudCambioHorarioDias_Sel, AV98TFLicenciasFuncionamientoEstablecimientoDiasHorarioAutorizado, AV99TFLicenciasFuncionamientoEstablecimientoDiasHorarioAutorizado_Sel, AV101TFLicenciasFuncionamientoSolicitudCambioHorarioHoraApertura, AV102TFLicenciasFuncionamientoSolicitudCambioHorarioHoraApertura_Sel, AV104TFLicenciasFuncionamientoEstablecimientoHoraApertura, AV105TFLicenciasFuncionamientoEstablecimientoHoraApertura_Sel, AV107TFLicenciasFuncionamientoSolicitudCambioHorarioHoraCierre, AV108TFLicenciasFuncionamientoSolicitudCambioHorarioHoraCierre_Sel, AV110TFLicenciasFuncionamientoEstablecimientoHoraCierre, AV111TFLicenciasFuncionamientoEstablecimientoHoraCierre_Sel, AV113TFLicenciasFuncionamientoSolicitudCambioHorarioDiasFinSemanaAutorizado, AV114TFLicenciasFuncionamientoSolicitudCambioHorarioDiasFinSemanaAutorizado_Sel, AV116TFLicenciasFuncionamientoEstablecimientoDiasFinSemanaAutorizado, AV117TFLicenciasFuncionamientoEstablecimientoDiasFinSemanaAutorizado_Sel, AV119TFLicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaFinSemana, AV120TFLicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaFinSemana_Sel, AV122TFlicenciasFuncionamientoEstablecimientoHoraAperturaFinSemana, AV123TFlicenciasFuncionamientoEstablecimientoHoraAperturaFinSemana_Sel, AV125TFLicenciasFuncionamientoSolicitudCambioHorarioHoraCierreFinSemana, AV126TFLicenciasFuncionamientoSolicitudCambioHorarioHoraCierreFinSemana_Sel, AV128TFLicenciasFuncionamientoEstablecimientoHoraCierreFinSemana, AV129TFLicenciasFuncionamientoEstablecimientoHoraCierreFinSemana_Sel, AV131TFLicenciasFuncionamientoSolicitudCambioHorarioObservaciones, AV132TFLicenciasFuncionamientoSolicitudCambioHorarioObservaciones_Sel, AV203Pgmname, AV10GridState, AV31DynamicFiltersIgnoreFirst, AV30DynamicFiltersRemoving) ;
+			}
+			// The footer hashes are sent only on the path where the page moved, after the offset
+			// and any refresh are done.
+			send_integrity_footer_hashes( ) ;
+			// GRID_nEOF is read again here, after the refresh, so the result reflects its value at
+			// this point rather than the one tested above. 0 means more rows may follow and 2
+			// means the end has been reached, matching the 2 returned when there is no next page.
+			return (short)(((GRID_nEOF==0) ? (short)(0) : (short)(2))) ;
+		}
+
+	}
+}

@@ -1,0 +1,338 @@
+using System.Drawing.Printing;
+using System.Resources;
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Encryption;
+using GeneXus.Http;
+using GeneXus.Http.Client;
+using GeneXus.Http.HttpRequest;
+using GeneXus.Images;
+using GeneXus.Localization;
+using GeneXus.Metadata;
+using GeneXus.Mime;
+using GeneXus.Printer;
+using GeneXus.Procedure;
+using GeneXus.Search;
+using GeneXus.Storage;
+using GeneXus.Utils;
+using GeneXus.XML;
+using GeneXus.XMLSerialize;
+using GeneXus.Http.Server;
+namespace GeneXus.Programs.calque
+{
+	public partial class controltramiteorusosueloww : GXDataArea, IRequiresSessionState
+	{
+		/// <summary>
+		/// Assigns the fixed identifier string of each control on this page to its *_Internalname
+		/// field. Every value is a literal, so calling it again gives the same names. Two fields
+		/// that share a string would name the same control, so each value here stays distinct.
+		/// </summary>
+		protected void init_default_properties( )
+		{
+			Ddo_managefilters_Internalname = "DDO_MANAGEFILTERS";
+			// From here to the UNNAMEDTABLEDYNAMICFILTERS_1 line is dynamic filter slot 1. Slots 2
+			// to 5 below repeat the same names, changing only the slot digit. A control added to
+			// or renamed in one slot must get the same change in all five, each with its own
+			// digit.
+			lblDynamicfiltersprefix1_Internalname = "DYNAMICFILTERSPREFIX1";
+			// The field selector and operator combos take the "v" prefix and the slot digit, e.g.
+			// "vDYNAMICFILTERSSELECTOR1" and "vDYNAMICFILTERSOPERATOR1".
+			cmbavDynamicfiltersselector1_Internalname = "vDYNAMICFILTERSSELECTOR1";
+			lblDynamicfiltersmiddle1_Internalname = "DYNAMICFILTERSMIDDLE1";
+			cmbavDynamicfiltersoperator1_Internalname = "vDYNAMICFILTERSOPERATOR1";
+			// Each filter value control is paired with a "FILTER_<attribute><slot>_CELL" wrapper
+			// name. The pair share the attribute name and the slot digit, so renaming one side
+			// means renaming the other.
+			cmbavControltramiteorestatus1_Internalname = "vCONTROLTRAMITEORESTATUS1";
+			cellFilter_controltramiteorestatus1_cell_Internalname = "FILTER_CONTROLTRAMITEORESTATUS1_CELL";
+			cmbavControltramiteorpagoestatus1_Internalname = "vCONTROLTRAMITEORPAGOESTATUS1";
+			cellFilter_controltramiteorpagoestatus1_cell_Internalname = "FILTER_CONTROLTRAMITEORPAGOESTATUS1_CELL";
+			edtavControltramiteorid1_Internalname = "vCONTROLTRAMITEORID1";
+			cellFilter_controltramiteorid1_cell_Internalname = "FILTER_CONTROLTRAMITEORID1_CELL";
+			// Date filters use more names than the others: the "from" input, a middle label, a
+			// "_TO" input, a cell for each of the last two, and a merged table. Only then comes
+			// the FILTER_..._CELL wrapper.
+			edtavControltramiteoraltafecha1_Internalname = "vCONTROLTRAMITEORALTAFECHA1";
+			// The middle label puts the slot digit after a fixed "_RANGEMIDDLETEXT_1", giving
+			// "_11" in slot 1 and "_13" in slot 3. Its cell keeps the "_1" and adds the slot after
+			// "_CELL", e.g. "..._RANGEMIDDLETEXT_1_CELL3". The leading "1" is the same in every
+			// slot and is not the slot number.
+			lblControltramiteoraltafecha_rangemiddletext_11_Internalname = "CONTROLTRAMITEORALTAFECHA_RANGEMIDDLETEXT_11";
+			cellControltramiteoraltafecha_rangemiddletext_1_cell1_Internalname = "CONTROLTRAMITEORALTAFECHA_RANGEMIDDLETEXT_1_CELL1";
+			edtavControltramiteoraltafecha_to1_Internalname = "vCONTROLTRAMITEORALTAFECHA_TO1";
+			cellControltramiteoraltafecha_to_cell1_Internalname = "CONTROLTRAMITEORALTAFECHA_TO_CELL1";
+			tblTablemergeddynamicfilterscontroltramiteoraltafecha1_Internalname = "TABLEMERGEDDYNAMICFILTERSCONTROLTRAMITEORALTAFECHA1";
+			cellFilter_controltramiteoraltafecha1_cell_Internalname = "FILTER_CONTROLTRAMITEORALTAFECHA1_CELL";
+			edtavControltramiteorprediocvecatastral1_Internalname = "vCONTROLTRAMITEORPREDIOCVECATASTRAL1";
+			cellFilter_controltramiteorprediocvecatastral1_cell_Internalname = "FILTER_CONTROLTRAMITEORPREDIOCVECATASTRAL1_CELL";
+			edtavControltramiteordocumentofolio1_Internalname = "vCONTROLTRAMITEORDOCUMENTOFOLIO1";
+			cellFilter_controltramiteordocumentofolio1_cell_Internalname = "FILTER_CONTROLTRAMITEORDOCUMENTOFOLIO1_CELL";
+			// The document issue date range follows the same pattern as the alta date range above,
+			// including the "_RANGEMIDDLETEXT_1" plus slot digit label name.
+			edtavControltramiteordocumentoexpedicionfecha1_Internalname = "vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA1";
+			lblControltramiteordocumentoexpedicionfecha_rangemiddletext_11_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_RANGEMIDDLETEXT_11";
+			cellControltramiteordocumentoexpedicionfecha_rangemiddletext_1_cell1_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_RANGEMIDDLETEXT_1_CELL1";
+			edtavControltramiteordocumentoexpedicionfecha_to1_Internalname = "vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_TO1";
+			cellControltramiteordocumentoexpedicionfecha_to_cell1_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_TO_CELL1";
+			tblTablemergeddynamicfilterscontroltramiteordocumentoexpedicionfecha1_Internalname = "TABLEMERGEDDYNAMICFILTERSCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA1";
+			cellFilter_controltramiteordocumentoexpedicionfecha1_cell_Internalname = "FILTER_CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA1_CELL";
+			cmbavControltramiteordocumentoestatus1_Internalname = "vCONTROLTRAMITEORDOCUMENTOESTATUS1";
+			cellFilter_controltramiteordocumentoestatus1_cell_Internalname = "FILTER_CONTROLTRAMITEORDOCUMENTOESTATUS1_CELL";
+			edtavControltramiteorsolicitantenombrecompleto1_Internalname = "vCONTROLTRAMITEORSOLICITANTENOMBRECOMPLETO1";
+			cellFilter_controltramiteorsolicitantenombrecompleto1_cell_Internalname = "FILTER_CONTROLTRAMITEORSOLICITANTENOMBRECOMPLETO1_CELL";
+			edtavCattramitesdudescripcion1_Internalname = "vCATTRAMITESDUDESCRIPCION1";
+			cellFilter_cattramitesdudescripcion1_cell_Internalname = "FILTER_CATTRAMITESDUDESCRIPCION1_CELL";
+			edtavCattramitesduvariantedescripcion1_Internalname = "vCATTRAMITESDUVARIANTEDESCRIPCION1";
+			cellFilter_cattramitesduvariantedescripcion1_cell_Internalname = "FILTER_CATTRAMITESDUVARIANTEDESCRIPCION1_CELL";
+			tblTablemergeddynamicfilters1_Internalname = "TABLEMERGEDDYNAMICFILTERS1";
+			// Slots 1 to 4 each name an add image and a remove image, each with its own cell.
+			imgAdddynamicfilters1_Internalname = "ADDDYNAMICFILTERS1";
+			cellDynamicfilters_addfilter1_cell_Internalname = "DYNAMICFILTERS_ADDFILTER1_CELL";
+			imgRemovedynamicfilters1_Internalname = "REMOVEDYNAMICFILTERS1";
+			cellDynamicfilters_removefilter1_cell_Internalname = "DYNAMICFILTERS_REMOVEFILTER1_CELL";
+			tblUnnamedtabledynamicfilters_1_Internalname = "UNNAMEDTABLEDYNAMICFILTERS_1";
+			// Slot 2 starts here and mirrors slot 1 name for name, with trailing digit 2.
+			lblDynamicfiltersprefix2_Internalname = "DYNAMICFILTERSPREFIX2";
+			cmbavDynamicfiltersselector2_Internalname = "vDYNAMICFILTERSSELECTOR2";
+			lblDynamicfiltersmiddle2_Internalname = "DYNAMICFILTERSMIDDLE2";
+			cmbavDynamicfiltersoperator2_Internalname = "vDYNAMICFILTERSOPERATOR2";
+			cmbavControltramiteorestatus2_Internalname = "vCONTROLTRAMITEORESTATUS2";
+			cellFilter_controltramiteorestatus2_cell_Internalname = "FILTER_CONTROLTRAMITEORESTATUS2_CELL";
+			cmbavControltramiteorpagoestatus2_Internalname = "vCONTROLTRAMITEORPAGOESTATUS2";
+			cellFilter_controltramiteorpagoestatus2_cell_Internalname = "FILTER_CONTROLTRAMITEORPAGOESTATUS2_CELL";
+			edtavControltramiteorid2_Internalname = "vCONTROLTRAMITEORID2";
+			cellFilter_controltramiteorid2_cell_Internalname = "FILTER_CONTROLTRAMITEORID2_CELL";
+			edtavControltramiteoraltafecha2_Internalname = "vCONTROLTRAMITEORALTAFECHA2";
+			lblControltramiteoraltafecha_rangemiddletext_12_Internalname = "CONTROLTRAMITEORALTAFECHA_RANGEMIDDLETEXT_12";
+			cellControltramiteoraltafecha_rangemiddletext_1_cell2_Internalname = "CONTROLTRAMITEORALTAFECHA_RANGEMIDDLETEXT_1_CELL2";
+			edtavControltramiteoraltafecha_to2_Internalname = "vCONTROLTRAMITEORALTAFECHA_TO2";
+			cellControltramiteoraltafecha_to_cell2_Internalname = "CONTROLTRAMITEORALTAFECHA_TO_CELL2";
+			tblTablemergeddynamicfilterscontroltramiteoraltafecha2_Internalname = "TABLEMERGEDDYNAMICFILTERSCONTROLTRAMITEORALTAFECHA2";
+			cellFilter_controltramiteoraltafecha2_cell_Internalname = "FILTER_CONTROLTRAMITEORALTAFECHA2_CELL";
+			edtavControltramiteorprediocvecatastral2_Internalname = "vCONTROLTRAMITEORPREDIOCVECATASTRAL2";
+			cellFilter_controltramiteorprediocvecatastral2_cell_Internalname = "FILTER_CONTROLTRAMITEORPREDIOCVECATASTRAL2_CELL";
+			edtavControltramiteordocumentofolio2_Internalname = "vCONTROLTRAMITEORDOCUMENTOFOLIO2";
+			cellFilter_controltramiteordocumentofolio2_cell_Internalname = "FILTER_CONTROLTRAMITEORDOCUMENTOFOLIO2_CELL";
+			edtavControltramiteordocumentoexpedicionfecha2_Internalname = "vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA2";
+			lblControltramiteordocumentoexpedicionfecha_rangemiddletext_12_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_RANGEMIDDLETEXT_12";
+			cellControltramiteordocumentoexpedicionfecha_rangemiddletext_1_cell2_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_RANGEMIDDLETEXT_1_CELL2";
+			edtavControltramiteordocumentoexpedicionfecha_to2_Internalname = "vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_TO2";
+			cellControltramiteordocumentoexpedicionfecha_to_cell2_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_TO_CELL2";
+			tblTablemergeddynamicfilterscontroltramiteordocumentoexpedicionfecha2_Internalname = "TABLEMERGEDDYNAMICFILTERSCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA2";
+			cellFilter_controltramiteordocumentoexpedicionfecha2_cell_Internalname = "FILTER_CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA2_CELL";
+			cmbavControltramiteordocumentoestatus2_Internalname = "vCONTROLTRAMITEORDOCUMENTOESTATUS2";
+			cellFilter_controltramiteordocumentoestatus2_cell_Internalname = "FILTER_CONTROLTRAMITEORDOCUMENTOESTATUS2_CELL";
+			edtavControltramiteorsolicitantenombrecompleto2_Internalname = "vCONTROLTRAMITEORSOLICITANTENOMBRECOMPLETO2";
+			cellFilter_controltramiteorsolicitantenombrecompleto2_cell_Internalname = "FILTER_CONTROLTRAMITEORSOLICITANTENOMBRECOMPLETO2_CELL";
+			edtavCattramitesdudescripcion2_Internalname = "vCATTRAMITESDUDESCRIPCION2";
+			cellFilter_cattramitesdudescripcion2_cell_Internalname = "FILTER_CATTRAMITESDUDESCRIPCION2_CELL";
+			edtavCattramitesduvariantedescripcion2_Internalname = "vCATTRAMITESDUVARIANTEDESCRIPCION2";
+			cellFilter_cattramitesduvariantedescripcion2_cell_Internalname = "FILTER_CATTRAMITESDUVARIANTEDESCRIPCION2_CELL";
+			tblTablemergeddynamicfilters2_Internalname = "TABLEMERGEDDYNAMICFILTERS2";
+			imgAdddynamicfilters2_Internalname = "ADDDYNAMICFILTERS2";
+			cellDynamicfilters_addfilter2_cell_Internalname = "DYNAMICFILTERS_ADDFILTER2_CELL";
+			imgRemovedynamicfilters2_Internalname = "REMOVEDYNAMICFILTERS2";
+			cellDynamicfilters_removefilter2_cell_Internalname = "DYNAMICFILTERS_REMOVEFILTER2_CELL";
+			tblUnnamedtabledynamicfilters_2_Internalname = "UNNAMEDTABLEDYNAMICFILTERS_2";
+			// Slot 3, the same set of names with digit 3.
+			lblDynamicfiltersprefix3_Internalname = "DYNAMICFILTERSPREFIX3";
+			cmbavDynamicfiltersselector3_Internalname = "vDYNAMICFILTERSSELECTOR3";
+			lblDynamicfiltersmiddle3_Internalname = "DYNAMICFILTERSMIDDLE3";
+			cmbavDynamicfiltersoperator3_Internalname = "vDYNAMICFILTERSOPERATOR3";
+			cmbavControltramiteorestatus3_Internalname = "vCONTROLTRAMITEORESTATUS3";
+			cellFilter_controltramiteorestatus3_cell_Internalname = "FILTER_CONTROLTRAMITEORESTATUS3_CELL";
+			cmbavControltramiteorpagoestatus3_Internalname = "vCONTROLTRAMITEORPAGOESTATUS3";
+			cellFilter_controltramiteorpagoestatus3_cell_Internalname = "FILTER_CONTROLTRAMITEORPAGOESTATUS3_CELL";
+			edtavControltramiteorid3_Internalname = "vCONTROLTRAMITEORID3";
+			cellFilter_controltramiteorid3_cell_Internalname = "FILTER_CONTROLTRAMITEORID3_CELL";
+			edtavControltramiteoraltafecha3_Internalname = "vCONTROLTRAMITEORALTAFECHA3";
+			lblControltramiteoraltafecha_rangemiddletext_13_Internalname = "CONTROLTRAMITEORALTAFECHA_RANGEMIDDLETEXT_13";
+			cellControltramiteoraltafecha_rangemiddletext_1_cell3_Internalname = "CONTROLTRAMITEORALTAFECHA_RANGEMIDDLETEXT_1_CELL3";
+			edtavControltramiteoraltafecha_to3_Internalname = "vCONTROLTRAMITEORALTAFECHA_TO3";
+			cellControltramiteoraltafecha_to_cell3_Internalname = "CONTROLTRAMITEORALTAFECHA_TO_CELL3";
+			tblTablemergeddynamicfilterscontroltramiteoraltafecha3_Internalname = "TABLEMERGEDDYNAMICFILTERSCONTROLTRAMITEORALTAFECHA3";
+			cellFilter_controltramiteoraltafecha3_cell_Internalname = "FILTER_CONTROLTRAMITEORALTAFECHA3_CELL";
+			edtavControltramiteorprediocvecatastral3_Internalname = "vCONTROLTRAMITEORPREDIOCVECATASTRAL3";
+			cellFilter_controltramiteorprediocvecatastral3_cell_Internalname = "FILTER_CONTROLTRAMITEORPREDIOCVECATASTRAL3_CELL";
+			edtavControltramiteordocumentofolio3_Internalname = "vCONTROLTRAMITEORDOCUMENTOFOLIO3";
+			cellFilter_controltramiteordocumentofolio3_cell_Internalname = "FILTER_CONTROLTRAMITEORDOCUMENTOFOLIO3_CELL";
+			edtavControltramiteordocumentoexpedicionfecha3_Internalname = "vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA3";
+			lblControltramiteordocumentoexpedicionfecha_rangemiddletext_13_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_RANGEMIDDLETEXT_13";
+			cellControltramiteordocumentoexpedicionfecha_rangemiddletext_1_cell3_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_RANGEMIDDLETEXT_1_CELL3";
+			edtavControltramiteordocumentoexpedicionfecha_to3_Internalname = "vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_TO3";
+			cellControltramiteordocumentoexpedicionfecha_to_cell3_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_TO_CELL3";
+			tblTablemergeddynamicfilterscontroltramiteordocumentoexpedicionfecha3_Internalname = "TABLEMERGEDDYNAMICFILTERSCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA3";
+			cellFilter_controltramiteordocumentoexpedicionfecha3_cell_Internalname = "FILTER_CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA3_CELL";
+			cmbavControltramiteordocumentoestatus3_Internalname = "vCONTROLTRAMITEORDOCUMENTOESTATUS3";
+			cellFilter_controltramiteordocumentoestatus3_cell_Internalname = "FILTER_CONTROLTRAMITEORDOCUMENTOESTATUS3_CELL";
+			edtavControltramiteorsolicitantenombrecompleto3_Internalname = "vCONTROLTRAMITEORSOLICITANTENOMBRECOMPLETO3";
+			cellFilter_controltramiteorsolicitantenombrecompleto3_cell_Internalname = "FILTER_CONTROLTRAMITEORSOLICITANTENOMBRECOMPLETO3_CELL";
+			edtavCattramitesdudescripcion3_Internalname = "vCATTRAMITESDUDESCRIPCION3";
+			cellFilter_cattramitesdudescripcion3_cell_Internalname = "FILTER_CATTRAMITESDUDESCRIPCION3_CELL";
+			edtavCattramitesduvariantedescripcion3_Internalname = "vCATTRAMITESDUVARIANTEDESCRIPCION3";
+			cellFilter_cattramitesduvariantedescripcion3_cell_Internalname = "FILTER_CATTRAMITESDUVARIANTEDESCRIPCION3_CELL";
+			tblTablemergeddynamicfilters3_Internalname = "TABLEMERGEDDYNAMICFILTERS3";
+			imgAdddynamicfilters3_Internalname = "ADDDYNAMICFILTERS3";
+			cellDynamicfilters_addfilter3_cell_Internalname = "DYNAMICFILTERS_ADDFILTER3_CELL";
+			imgRemovedynamicfilters3_Internalname = "REMOVEDYNAMICFILTERS3";
+			cellDynamicfilters_removefilter3_cell_Internalname = "DYNAMICFILTERS_REMOVEFILTER3_CELL";
+			tblUnnamedtabledynamicfilters_3_Internalname = "UNNAMEDTABLEDYNAMICFILTERS_3";
+			// Slot 4, the same set of names with digit 4.
+			lblDynamicfiltersprefix4_Internalname = "DYNAMICFILTERSPREFIX4";
+			cmbavDynamicfiltersselector4_Internalname = "vDYNAMICFILTERSSELECTOR4";
+			lblDynamicfiltersmiddle4_Internalname = "DYNAMICFILTERSMIDDLE4";
+			cmbavDynamicfiltersoperator4_Internalname = "vDYNAMICFILTERSOPERATOR4";
+			cmbavControltramiteorestatus4_Internalname = "vCONTROLTRAMITEORESTATUS4";
+			cellFilter_controltramiteorestatus4_cell_Internalname = "FILTER_CONTROLTRAMITEORESTATUS4_CELL";
+			cmbavControltramiteorpagoestatus4_Internalname = "vCONTROLTRAMITEORPAGOESTATUS4";
+			cellFilter_controltramiteorpagoestatus4_cell_Internalname = "FILTER_CONTROLTRAMITEORPAGOESTATUS4_CELL";
+			edtavControltramiteorid4_Internalname = "vCONTROLTRAMITEORID4";
+			cellFilter_controltramiteorid4_cell_Internalname = "FILTER_CONTROLTRAMITEORID4_CELL";
+			edtavControltramiteoraltafecha4_Internalname = "vCONTROLTRAMITEORALTAFECHA4";
+			lblControltramiteoraltafecha_rangemiddletext_14_Internalname = "CONTROLTRAMITEORALTAFECHA_RANGEMIDDLETEXT_14";
+			cellControltramiteoraltafecha_rangemiddletext_1_cell4_Internalname = "CONTROLTRAMITEORALTAFECHA_RANGEMIDDLETEXT_1_CELL4";
+			edtavControltramiteoraltafecha_to4_Internalname = "vCONTROLTRAMITEORALTAFECHA_TO4";
+			cellControltramiteoraltafecha_to_cell4_Internalname = "CONTROLTRAMITEORALTAFECHA_TO_CELL4";
+			tblTablemergeddynamicfilterscontroltramiteoraltafecha4_Internalname = "TABLEMERGEDDYNAMICFILTERSCONTROLTRAMITEORALTAFECHA4";
+			cellFilter_controltramiteoraltafecha4_cell_Internalname = "FILTER_CONTROLTRAMITEORALTAFECHA4_CELL";
+			edtavControltramiteorprediocvecatastral4_Internalname = "vCONTROLTRAMITEORPREDIOCVECATASTRAL4";
+			cellFilter_controltramiteorprediocvecatastral4_cell_Internalname = "FILTER_CONTROLTRAMITEORPREDIOCVECATASTRAL4_CELL";
+			edtavControltramiteordocumentofolio4_Internalname = "vCONTROLTRAMITEORDOCUMENTOFOLIO4";
+			cellFilter_controltramiteordocumentofolio4_cell_Internalname = "FILTER_CONTROLTRAMITEORDOCUMENTOFOLIO4_CELL";
+			edtavControltramiteordocumentoexpedicionfecha4_Internalname = "vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA4";
+			lblControltramiteordocumentoexpedicionfecha_rangemiddletext_14_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_RANGEMIDDLETEXT_14";
+			cellControltramiteordocumentoexpedicionfecha_rangemiddletext_1_cell4_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_RANGEMIDDLETEXT_1_CELL4";
+			edtavControltramiteordocumentoexpedicionfecha_to4_Internalname = "vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_TO4";
+			cellControltramiteordocumentoexpedicionfecha_to_cell4_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_TO_CELL4";
+			tblTablemergeddynamicfilterscontroltramiteordocumentoexpedicionfecha4_Internalname = "TABLEMERGEDDYNAMICFILTERSCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA4";
+			cellFilter_controltramiteordocumentoexpedicionfecha4_cell_Internalname = "FILTER_CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA4_CELL";
+			cmbavControltramiteordocumentoestatus4_Internalname = "vCONTROLTRAMITEORDOCUMENTOESTATUS4";
+			cellFilter_controltramiteordocumentoestatus4_cell_Internalname = "FILTER_CONTROLTRAMITEORDOCUMENTOESTATUS4_CELL";
+			edtavControltramiteorsolicitantenombrecompleto4_Internalname = "vCONTROLTRAMITEORSOLICITANTENOMBRECOMPLETO4";
+			cellFilter_controltramiteorsolicitantenombrecompleto4_cell_Internalname = "FILTER_CONTROLTRAMITEORSOLICITANTENOMBRECOMPLETO4_CELL";
+			edtavCattramitesdudescripcion4_Internalname = "vCATTRAMITESDUDESCRIPCION4";
+			cellFilter_cattramitesdudescripcion4_cell_Internalname = "FILTER_CATTRAMITESDUDESCRIPCION4_CELL";
+			edtavCattramitesduvariantedescripcion4_Internalname = "vCATTRAMITESDUVARIANTEDESCRIPCION4";
+			cellFilter_cattramitesduvariantedescripcion4_cell_Internalname = "FILTER_CATTRAMITESDUVARIANTEDESCRIPCION4_CELL";
+			tblTablemergeddynamicfilters4_Internalname = "TABLEMERGEDDYNAMICFILTERS4";
+			imgAdddynamicfilters4_Internalname = "ADDDYNAMICFILTERS4";
+			cellDynamicfilters_addfilter4_cell_Internalname = "DYNAMICFILTERS_ADDFILTER4_CELL";
+			imgRemovedynamicfilters4_Internalname = "REMOVEDYNAMICFILTERS4";
+			cellDynamicfilters_removefilter4_cell_Internalname = "DYNAMICFILTERS_REMOVEFILTER4_CELL";
+			tblUnnamedtabledynamicfilters_4_Internalname = "UNNAMEDTABLEDYNAMICFILTERS_4";
+			// Slot 5, the same set with digit 5, except that no add image is named.
+			lblDynamicfiltersprefix5_Internalname = "DYNAMICFILTERSPREFIX5";
+			cmbavDynamicfiltersselector5_Internalname = "vDYNAMICFILTERSSELECTOR5";
+			lblDynamicfiltersmiddle5_Internalname = "DYNAMICFILTERSMIDDLE5";
+			cmbavDynamicfiltersoperator5_Internalname = "vDYNAMICFILTERSOPERATOR5";
+			cmbavControltramiteorestatus5_Internalname = "vCONTROLTRAMITEORESTATUS5";
+			cellFilter_controltramiteorestatus5_cell_Internalname = "FILTER_CONTROLTRAMITEORESTATUS5_CELL";
+			cmbavControltramiteorpagoestatus5_Internalname = "vCONTROLTRAMITEORPAGOESTATUS5";
+			cellFilter_controltramiteorpagoestatus5_cell_Internalname = "FILTER_CONTROLTRAMITEORPAGOESTATUS5_CELL";
+			edtavControltramiteorid5_Internalname = "vCONTROLTRAMITEORID5";
+			cellFilter_controltramiteorid5_cell_Internalname = "FILTER_CONTROLTRAMITEORID5_CELL";
+			edtavControltramiteoraltafecha5_Internalname = "vCONTROLTRAMITEORALTAFECHA5";
+			lblControltramiteoraltafecha_rangemiddletext_15_Internalname = "CONTROLTRAMITEORALTAFECHA_RANGEMIDDLETEXT_15";
+			cellControltramiteoraltafecha_rangemiddletext_1_cell5_Internalname = "CONTROLTRAMITEORALTAFECHA_RANGEMIDDLETEXT_1_CELL5";
+			edtavControltramiteoraltafecha_to5_Internalname = "vCONTROLTRAMITEORALTAFECHA_TO5";
+			cellControltramiteoraltafecha_to_cell5_Internalname = "CONTROLTRAMITEORALTAFECHA_TO_CELL5";
+			tblTablemergeddynamicfilterscontroltramiteoraltafecha5_Internalname = "TABLEMERGEDDYNAMICFILTERSCONTROLTRAMITEORALTAFECHA5";
+			cellFilter_controltramiteoraltafecha5_cell_Internalname = "FILTER_CONTROLTRAMITEORALTAFECHA5_CELL";
+			edtavControltramiteorprediocvecatastral5_Internalname = "vCONTROLTRAMITEORPREDIOCVECATASTRAL5";
+			cellFilter_controltramiteorprediocvecatastral5_cell_Internalname = "FILTER_CONTROLTRAMITEORPREDIOCVECATASTRAL5_CELL";
+			edtavControltramiteordocumentofolio5_Internalname = "vCONTROLTRAMITEORDOCUMENTOFOLIO5";
+			cellFilter_controltramiteordocumentofolio5_cell_Internalname = "FILTER_CONTROLTRAMITEORDOCUMENTOFOLIO5_CELL";
+			edtavControltramiteordocumentoexpedicionfecha5_Internalname = "vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA5";
+			lblControltramiteordocumentoexpedicionfecha_rangemiddletext_15_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_RANGEMIDDLETEXT_15";
+			cellControltramiteordocumentoexpedicionfecha_rangemiddletext_1_cell5_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_RANGEMIDDLETEXT_1_CELL5";
+			edtavControltramiteordocumentoexpedicionfecha_to5_Internalname = "vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_TO5";
+			cellControltramiteordocumentoexpedicionfecha_to_cell5_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_TO_CELL5";
+			tblTablemergeddynamicfilterscontroltramiteordocumentoexpedicionfecha5_Internalname = "TABLEMERGEDDYNAMICFILTERSCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA5";
+			cellFilter_controltramiteordocumentoexpedicionfecha5_cell_Internalname = "FILTER_CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA5_CELL";
+			cmbavControltramiteordocumentoestatus5_Internalname = "vCONTROLTRAMITEORDOCUMENTOESTATUS5";
+			cellFilter_controltramiteordocumentoestatus5_cell_Internalname = "FILTER_CONTROLTRAMITEORDOCUMENTOESTATUS5_CELL";
+			edtavControltramiteorsolicitantenombrecompleto5_Internalname = "vCONTROLTRAMITEORSOLICITANTENOMBRECOMPLETO5";
+			cellFilter_controltramiteorsolicitantenombrecompleto5_cell_Internalname = "FILTER_CONTROLTRAMITEORSOLICITANTENOMBRECOMPLETO5_CELL";
+			edtavCattramitesdudescripcion5_Internalname = "vCATTRAMITESDUDESCRIPCION5";
+			cellFilter_cattramitesdudescripcion5_cell_Internalname = "FILTER_CATTRAMITESDUDESCRIPCION5_CELL";
+			edtavCattramitesduvariantedescripcion5_Internalname = "vCATTRAMITESDUVARIANTEDESCRIPCION5";
+			cellFilter_cattramitesduvariantedescripcion5_cell_Internalname = "FILTER_CATTRAMITESDUVARIANTEDESCRIPCION5_CELL";
+			tblTablemergeddynamicfilters5_Internalname = "TABLEMERGEDDYNAMICFILTERS5";
+			// Slot 5 names only the remove image and its cell. No ADDDYNAMICFILTERS5 is assigned
+			// anywhere here, so this method gives the fifth slot no add control.
+			imgRemovedynamicfilters5_Internalname = "REMOVEDYNAMICFILTERS5";
+			cellDynamicfilters_removefilter5_cell_Internalname = "DYNAMICFILTERS_REMOVEFILTER5_CELL";
+			tblUnnamedtabledynamicfilters_5_Internalname = "UNNAMEDTABLEDYNAMICFILTERS_5";
+			// These container names come after all five slots and are shared by the whole filter
+			// area, so they carry no slot digit.
+			tblTabledynamicfilters_Internalname = "TABLEDYNAMICFILTERS";
+			tblTablefilters_Internalname = "TABLEFILTERS";
+			tblTablerightheader_Internalname = "TABLERIGHTHEADER";
+			// These action buttons have no "v" prefix and no slot digit.
+			bttBtneditcolumns_Internalname = "BTNEDITCOLUMNS";
+			bttBtnexportexcel_Internalname = "BTNEXPORTEXCEL";
+			bttBtnexport_Internalname = "BTNEXPORT";
+			bttBtnregistra_Internalname = "BTNREGISTRA";
+			tblTableactions_Internalname = "TABLEACTIONS";
+			divTableheader_Internalname = "TABLEHEADER";
+			// Grid column names start here. Columns bound to record attributes use the bare
+			// attribute name with no "v", e.g. "CONTROLTRAMITEORID". The slot 1 filter input for
+			// that attribute is "vCONTROLTRAMITEORID1", so the two differ only by the prefix and
+			// the digit. "vACCIONES" keeps the "v", matching the cmbav prefix of its field like
+			// the filter combos.
+			cmbavAcciones_Internalname = "vACCIONES";
+			// CVEFTEMT and CVEENTIDADCONTROL are named as grid columns alongside the rest and
+			// follow the same bare-name rule.
+			edtCveFteMT_Internalname = "CVEFTEMT";
+			edtCveEntidadControl_Internalname = "CVEENTIDADCONTROL";
+			edtControlTramiteORId_Internalname = "CONTROLTRAMITEORID";
+			edtControlTramiteORAltaFecha_Internalname = "CONTROLTRAMITEORALTAFECHA";
+			edtControlTramiteORPredioCveCatastral_Internalname = "CONTROLTRAMITEORPREDIOCVECATASTRAL";
+			cmbControlTramiteOREstatus_Internalname = "CONTROLTRAMITEORESTATUS";
+			cmbControlTramiteORPagoEstatus_Internalname = "CONTROLTRAMITEORPAGOESTATUS";
+			edtControlTramiteORDocumentoFolio_Internalname = "CONTROLTRAMITEORDOCUMENTOFOLIO";
+			cmbControlTramiteORDocumentoEstatus_Internalname = "CONTROLTRAMITEORDOCUMENTOESTATUS";
+			edtControlTramiteORDocumentoExpedicionFecha_Internalname = "CONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA";
+			// CONTROLTRAMITEORDESCRIPCION is assigned only as a grid column. None of the five
+			// filter slots names a filter input for it.
+			edtControlTramiteORDescripcion_Internalname = "CONTROLTRAMITEORDESCRIPCION";
+			edtControlTramiteORSolicitanteNombreCompleto_Internalname = "CONTROLTRAMITEORSOLICITANTENOMBRECOMPLETO";
+			// Both the ids and the descriptions of CatTramitesDU and its variant are named as grid
+			// columns. Only the two description names also appear, with "v" and a slot digit, as
+			// filter inputs.
+			edtCatTramitesDUId_Internalname = "CATTRAMITESDUID";
+			edtCatTramitesDUVarianteID_Internalname = "CATTRAMITESDUVARIANTEID";
+			edtCatTramitesDUDescripcion_Internalname = "CATTRAMITESDUDESCRIPCION";
+			edtCatTramitesDUVarianteDescripcion_Internalname = "CATTRAMITESDUVARIANTEDESCRIPCION";
+			Gridpaginationbar_Internalname = "GRIDPAGINATIONBAR";
+			divGridtablewithpaginationbar_Internalname = "GRIDTABLEWITHPAGINATIONBAR";
+			divTablemain_Internalname = "TABLEMAIN";
+			lblJsdynamicfilters_Internalname = "JSDYNAMICFILTERS";
+			Ddo_gridcolumnsselector_Internalname = "DDO_GRIDCOLUMNSSELECTOR";
+			// These four names carry the "v" prefix like the filter inputs, unlike the bare-named
+			// grid columns above.
+			edtavIdpantallanumerico_Internalname = "vIDPANTALLANUMERICO";
+			edtavTrabajarconnombre_Internalname = "vTRABAJARCONNOMBRE";
+			edtavOrderedby_Internalname = "vORDEREDBY";
+			edtavOrdereddsc_Internalname = "vORDEREDDSC";
+			Dvelop_confirmpanel_cancelar_Internalname = "DVELOP_CONFIRMPANEL_CANCELAR";
+			tblTabledvelop_confirmpanel_cancelar_Internalname = "TABLEDVELOP_CONFIRMPANEL_CANCELAR";
+			// "GRID_TITLESCATEGORIES" and "GRIDPAGINATIONBAR" above are separate names from the
+			// "GRID" given to subGrid at the end. They do not share its identifier.
+			Grid_titlescategories_Internalname = "GRID_TITLESCATEGORIES";
+			divHtml_bottomauxiliarcontrols_Internalname = "HTML_BOTTOMAUXILIARCONTROLS";
+			divLayoutmaintable_Internalname = "LAYOUTMAINTABLE";
+			Form.Internalname = "FORM";
+			// The grid itself takes the base name "GRID", assigned last after the form's "FORM".
+			subGrid_Internalname = "GRID";
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using GeneXus.Data;
+using GeneXus.Db;
+using GeneXus.Db.Interface;
+using GeneXus.Http;
+using GxClasses.Util;
+using GeneXus.Win.Forms;
+using GeneXus.Expressions;
+using GeneXus.XML;
+using GeneXus.XML.Schema;
+
+namespace GeneXus.Programs.landador {
+	public partial class tramitecitapatternww: GXDataArea,System.Web.SessionState.IRequiresSessionState
+	{
+      /// <summary>
+      /// Always true, so the framework can handle this page's asynchronous in-page requests without
+      /// reloading.
+      /// </summary>
+      public override bool SupportAjaxEvent()
+      {
+         return true;
+      }
+   }
+}

@@ -1,0 +1,15 @@
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs.calque
+{
+	public partial class controltramiteorautorizacioncondominiotulww__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		/// <summary>
+		/// Static, so every instance of this helper shares one array.
+		/// </summary>
+		private static CursorDef[] def;
+	}
+
+}

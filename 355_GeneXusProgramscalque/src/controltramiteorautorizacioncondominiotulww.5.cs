@@ -1,0 +1,165 @@
+using System;
+using System.Drawing.Printing;
+using System.Data.SqlClient;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using GeneXus.Utils;
+using GeneXus.XtendedUtils;
+using GeneXus.NetSecurity;
+using GeneXus.Http;
+using GeneXus.Security;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.WebControls;
+using GeneXus.Application;
+using GeneXus.Connection;
+using GeneXus.Management;
+using GeneXus.Programs;
+using GeneXus.Programs.calque;
+using GeneXus.Programs.common;
+using GeneXus.Programs.wwpbaseobjects;
+
+namespace GeneXus.Programs.calque
+{
+	public partial class controltramiteorautorizacioncondominiotulww : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	{
+		/// <summary>
+		/// Moves the grid one page back. Returns 2 and changes nothing when the current offset is
+		/// smaller than one page. Otherwise it lowers the offset by one page, publishes it to the
+		/// client and returns 0. In full-Ajax mode it also reloads the rows with the current
+		/// filters, sort order and column settings.
+		/// </summary>
+		protected Int16 subgrid_previouspage( )
+		{
+			// Copies every filter value of the five dynamic filter slots into the AV208–AV291 set
+			// before any paging decision. The copies are made even when the method then returns 2
+			// without moving. Each copy keeps the slot's order: selector, operator, then the field
+			// values from file number through procedure variant description.
+			AV208Calque_controltramiteorautorizacioncondominiotulwwds_1_dynamicfiltersselector1 = AV16DynamicFiltersSelector1;
+			AV209Calque_controltramiteorautorizacioncondominiotulwwds_2_dynamicfiltersoperator1 = AV17DynamicFiltersOperator1;
+			AV210Calque_controltramiteorautorizacioncondominiotulwwds_3_controltramiteornumeroexpediente1 = AV132ControlTramiteORNumeroExpediente1;
+			AV211Calque_controltramiteorautorizacioncondominiotulwwds_4_controltramiteorestatus1 = AV133ControlTramiteOREstatus1;
+			AV212Calque_controltramiteorautorizacioncondominiotulwwds_5_controltramiteorpagoestatus1 = AV134ControlTramiteORPagoEstatus1;
+			AV213Calque_controltramiteorautorizacioncondominiotulwwds_6_controltramiteorid1 = AV18ControlTramiteORId1;
+			AV214Calque_controltramiteorautorizacioncondominiotulwwds_7_controltramiteoraltafecha1 = AV135ControlTramiteORAltaFecha1;
+			AV215Calque_controltramiteorautorizacioncondominiotulwwds_8_controltramiteoraltafecha_to1 = AV136ControlTramiteORAltaFecha_To1;
+			AV216Calque_controltramiteorautorizacioncondominiotulwwds_9_controltramiteorprediocvecatastral1 = AV137ControlTramiteORPredioCveCatastral1;
+			AV217Calque_controltramiteorautorizacioncondominiotulwwds_10_controltramiteordocumentofolio1 = AV138ControlTramiteORDocumentoFolio1;
+			AV218Calque_controltramiteorautorizacioncondominiotulwwds_11_controltramiteordocumentoexpedicionfecha1 = AV139ControlTramiteORDocumentoExpedicionFecha1;
+			AV219Calque_controltramiteorautorizacioncondominiotulwwds_12_controltramiteordocumentoexpedicionfecha_to1 = AV140ControlTramiteORDocumentoExpedicionFecha_To1;
+			AV220Calque_controltramiteorautorizacioncondominiotulwwds_13_controltramiteordocumentoestatus1 = AV141ControlTramiteORDocumentoEstatus1;
+			AV221Calque_controltramiteorautorizacioncondominiotulwwds_14_controltramiteorsolicitantenombrecompleto1 = AV21ControlTramiteORSolicitanteNombreCompleto1;
+			AV222Calque_controltramiteorautorizacioncondominiotulwwds_15_cattramitesdudescripcion1 = AV142CatTramitesDUDescripcion1;
+			AV223Calque_controltramiteorautorizacioncondominiotulwwds_16_cattramitesduvariantedescripcion1 = AV143CatTramitesDUVarianteDescripcion1;
+			// Slots 2 to 5 each carry an enabled flag that is copied first in the slot's group.
+			// Slot 1 has none in this set, so its selector is copied without any flag.
+			AV224Calque_controltramiteorautorizacioncondominiotulwwds_17_dynamicfiltersenabled2 = AV23DynamicFiltersEnabled2;
+			AV225Calque_controltramiteorautorizacioncondominiotulwwds_18_dynamicfiltersselector2 = AV24DynamicFiltersSelector2;
+			AV226Calque_controltramiteorautorizacioncondominiotulwwds_19_dynamicfiltersoperator2 = AV25DynamicFiltersOperator2;
+			AV227Calque_controltramiteorautorizacioncondominiotulwwds_20_controltramiteornumeroexpediente2 = AV144ControlTramiteORNumeroExpediente2;
+			AV228Calque_controltramiteorautorizacioncondominiotulwwds_21_controltramiteorestatus2 = AV145ControlTramiteOREstatus2;
+			AV229Calque_controltramiteorautorizacioncondominiotulwwds_22_controltramiteorpagoestatus2 = AV146ControlTramiteORPagoEstatus2;
+			AV230Calque_controltramiteorautorizacioncondominiotulwwds_23_controltramiteorid2 = AV26ControlTramiteORId2;
+			AV231Calque_controltramiteorautorizacioncondominiotulwwds_24_controltramiteoraltafecha2 = AV147ControlTramiteORAltaFecha2;
+			AV232Calque_controltramiteorautorizacioncondominiotulwwds_25_controltramiteoraltafecha_to2 = AV148ControlTramiteORAltaFecha_To2;
+			AV233Calque_controltramiteorautorizacioncondominiotulwwds_26_controltramiteorprediocvecatastral2 = AV149ControlTramiteORPredioCveCatastral2;
+			AV234Calque_controltramiteorautorizacioncondominiotulwwds_27_controltramiteordocumentofolio2 = AV150ControlTramiteORDocumentoFolio2;
+			AV235Calque_controltramiteorautorizacioncondominiotulwwds_28_controltramiteordocumentoexpedicionfecha2 = AV151ControlTramiteORDocumentoExpedicionFecha2;
+			AV236Calque_controltramiteorautorizacioncondominiotulwwds_29_controltramiteordocumentoexpedicionfecha_to2 = AV152ControlTramiteORDocumentoExpedicionFecha_To2;
+			AV237Calque_controltramiteorautorizacioncondominiotulwwds_30_controltramiteordocumentoestatus2 = AV153ControlTramiteORDocumentoEstatus2;
+			AV238Calque_controltramiteorautorizacioncondominiotulwwds_31_controltramiteorsolicitantenombrecompleto2 = AV29ControlTramiteORSolicitanteNombreCompleto2;
+			AV239Calque_controltramiteorautorizacioncondominiotulwwds_32_cattramitesdudescripcion2 = AV154CatTramitesDUDescripcion2;
+			AV240Calque_controltramiteorautorizacioncondominiotulwwds_33_cattramitesduvariantedescripcion2 = AV155CatTramitesDUVarianteDescripcion2;
+			AV241Calque_controltramiteorautorizacioncondominiotulwwds_34_dynamicfiltersenabled3 = AV31DynamicFiltersEnabled3;
+			AV242Calque_controltramiteorautorizacioncondominiotulwwds_35_dynamicfiltersselector3 = AV32DynamicFiltersSelector3;
+			AV243Calque_controltramiteorautorizacioncondominiotulwwds_36_dynamicfiltersoperator3 = AV33DynamicFiltersOperator3;
+			AV244Calque_controltramiteorautorizacioncondominiotulwwds_37_controltramiteornumeroexpediente3 = AV156ControlTramiteORNumeroExpediente3;
+			AV245Calque_controltramiteorautorizacioncondominiotulwwds_38_controltramiteorestatus3 = AV157ControlTramiteOREstatus3;
+			AV246Calque_controltramiteorautorizacioncondominiotulwwds_39_controltramiteorpagoestatus3 = AV158ControlTramiteORPagoEstatus3;
+			AV247Calque_controltramiteorautorizacioncondominiotulwwds_40_controltramiteorid3 = AV34ControlTramiteORId3;
+			AV248Calque_controltramiteorautorizacioncondominiotulwwds_41_controltramiteoraltafecha3 = AV159ControlTramiteORAltaFecha3;
+			AV249Calque_controltramiteorautorizacioncondominiotulwwds_42_controltramiteoraltafecha_to3 = AV160ControlTramiteORAltaFecha_To3;
+			AV250Calque_controltramiteorautorizacioncondominiotulwwds_43_controltramiteorprediocvecatastral3 = AV161ControlTramiteORPredioCveCatastral3;
+			AV251Calque_controltramiteorautorizacioncondominiotulwwds_44_controltramiteordocumentofolio3 = AV162ControlTramiteORDocumentoFolio3;
+			AV252Calque_controltramiteorautorizacioncondominiotulwwds_45_controltramiteordocumentoexpedicionfecha3 = AV163ControlTramiteORDocumentoExpedicionFecha3;
+			AV253Calque_controltramiteorautorizacioncondominiotulwwds_46_controltramiteordocumentoexpedicionfecha_to3 = AV164ControlTramiteORDocumentoExpedicionFecha_To3;
+			AV254Calque_controltramiteorautorizacioncondominiotulwwds_47_controltramiteordocumentoestatus3 = AV165ControlTramiteORDocumentoEstatus3;
+			AV255Calque_controltramiteorautorizacioncondominiotulwwds_48_controltramiteorsolicitantenombrecompleto3 = AV37ControlTramiteORSolicitanteNombreCompleto3;
+			AV256Calque_controltramiteorautorizacioncondominiotulwwds_49_cattramitesdudescripcion3 = AV166CatTramitesDUDescripcion3;
+			AV257Calque_controltramiteorautorizacioncondominiotulwwds_50_cattramitesduvariantedescripcion3 = AV167CatTramitesDUVarianteDescripcion3;
+			AV258Calque_controltramiteorautorizacioncondominiotulwwds_51_dynamicfiltersenabled4 = AV168DynamicFiltersEnabled4;
+			AV259Calque_controltramiteorautorizacioncondominiotulwwds_52_dynamicfiltersselector4 = AV169DynamicFiltersSelector4;
+			AV260Calque_controltramiteorautorizacioncondominiotulwwds_53_dynamicfiltersoperator4 = AV170DynamicFiltersOperator4;
+			AV261Calque_controltramiteorautorizacioncondominiotulwwds_54_controltramiteornumeroexpediente4 = AV171ControlTramiteORNumeroExpediente4;
+			AV262Calque_controltramiteorautorizacioncondominiotulwwds_55_controltramiteorestatus4 = AV172ControlTramiteOREstatus4;
+			AV263Calque_controltramiteorautorizacioncondominiotulwwds_56_controltramiteorpagoestatus4 = AV173ControlTramiteORPagoEstatus4;
+			AV264Calque_controltramiteorautorizacioncondominiotulwwds_57_controltramiteorid4 = AV174ControlTramiteORId4;
+			AV265Calque_controltramiteorautorizacioncondominiotulwwds_58_controltramiteoraltafecha4 = AV175ControlTramiteORAltaFecha4;
+			AV266Calque_controltramiteorautorizacioncondominiotulwwds_59_controltramiteoraltafecha_to4 = AV176ControlTramiteORAltaFecha_To4;
+			AV267Calque_controltramiteorautorizacioncondominiotulwwds_60_controltramiteorprediocvecatastral4 = AV177ControlTramiteORPredioCveCatastral4;
+			AV268Calque_controltramiteorautorizacioncondominiotulwwds_61_controltramiteordocumentofolio4 = AV178ControlTramiteORDocumentoFolio4;
+			AV269Calque_controltramiteorautorizacioncondominiotulwwds_62_controltramiteordocumentoexpedicionfecha4 = AV179ControlTramiteORDocumentoExpedicionFecha4;
+			AV270Calque_controltramiteorautorizacioncondominiotulwwds_63_controltramiteordocumentoexpedicionfecha_to4 = AV180ControlTramiteORDocumentoExpedicionFecha_To4;
+			AV271Calque_controltramiteorautorizacioncondominiotulwwds_64_controltramiteordocumentoestatus4 = AV181ControlTramiteORDocumentoEstatus4;
+			AV272Calque_controltramiteorautorizacioncondominiotulwwds_65_controltramiteorsolicitantenombrecompleto4 = AV182ControlTramiteORSolicitanteNombreCompleto4;
+			AV273Calque_controltramiteorautorizacioncondominiotulwwds_66_cattramitesdudescripcion4 = AV183CatTramitesDUDescripcion4;
+			AV274Calque_controltramiteorautorizacioncondominiotulwwds_67_cattramitesduvariantedescripcion4 = AV184CatTramitesDUVarianteDescripcion4;
+			AV275Calque_controltramiteorautorizacioncondominiotulwwds_68_dynamicfiltersenabled5 = AV185DynamicFiltersEnabled5;
+			AV276Calque_controltramiteorautorizacioncondominiotulwwds_69_dynamicfiltersselector5 = AV186DynamicFiltersSelector5;
+			AV277Calque_controltramiteorautorizacioncondominiotulwwds_70_dynamicfiltersoperator5 = AV187DynamicFiltersOperator5;
+			AV278Calque_controltramiteorautorizacioncondominiotulwwds_71_controltramiteornumeroexpediente5 = AV188ControlTramiteORNumeroExpediente5;
+			AV279Calque_controltramiteorautorizacioncondominiotulwwds_72_controltramiteorestatus5 = AV189ControlTramiteOREstatus5;
+			AV280Calque_controltramiteorautorizacioncondominiotulwwds_73_controltramiteorpagoestatus5 = AV190ControlTramiteORPagoEstatus5;
+			AV281Calque_controltramiteorautorizacioncondominiotulwwds_74_controltramiteorid5 = AV191ControlTramiteORId5;
+			AV282Calque_controltramiteorautorizacioncondominiotulwwds_75_controltramiteoraltafecha5 = AV192ControlTramiteORAltaFecha5;
+			AV283Calque_controltramiteorautorizacioncondominiotulwwds_76_controltramiteoraltafecha_to5 = AV193ControlTramiteORAltaFecha_To5;
+			AV284Calque_controltramiteorautorizacioncondominiotulwwds_77_controltramiteorprediocvecatastral5 = AV194ControlTramiteORPredioCveCatastral5;
+			AV285Calque_controltramiteorautorizacioncondominiotulwwds_78_controltramiteordocumentofolio5 = AV195ControlTramiteORDocumentoFolio5;
+			AV286Calque_controltramiteorautorizacioncondominiotulwwds_79_controltramiteordocumentoexpedicionfecha5 = AV196ControlTramiteORDocumentoExpedicionFecha5;
+			AV287Calque_controltramiteorautorizacioncondominiotulwwds_80_controltramiteordocumentoexpedicionfecha_to5 = AV197ControlTramiteORDocumentoExpedicionFecha_To5;
+			AV288Calque_controltramiteorautorizacioncondominiotulwwds_81_controltramiteordocumentoestatus5 = AV198ControlTramiteORDocumentoEstatus5;
+			AV289Calque_controltramiteorautorizacioncondominiotulwwds_82_controltramiteorsolicitantenombrecompleto5 = AV199ControlTramiteORSolicitanteNombreCompleto5;
+			AV290Calque_controltramiteorautorizacioncondominiotulwwds_83_cattramitesdudescripcion5 = AV200CatTramitesDUDescripcion5;
+			AV291Calque_controltramiteorautorizacioncondominiotulwwds_84_cattramitesduvariantedescripcion5 = AV201CatTramitesDUVarianteDescripcion5;
+         /* Previous
+         */
+			if ( GRID_nFirstRecordOnPage<subGrid_fnc_Recordsperpage( ) )
+			{
+				// The offset is below one page, so stepping back would make it negative. Returning
+				// here skips the hidden field, the refresh and the integrity hashes, and the
+				// offset stays as it was. For example, with 10 rows per page an offset of 0 or 5
+				// stays put.
+				return 2 ;
+			}
+			else
+			{
+				// Lowers the offset by exactly one page. For example, with 10 rows per page an
+				// offset of 20 becomes 10 and an offset of 10 becomes 0. Records per page is read
+				// again here instead of reusing the value from the comparison.
+				GRID_nFirstRecordOnPage -= subGrid_fnc_Recordsperpage( );
+			}
+			// Writes the new offset into the GRID_nFirstRecordOnPage hidden field so the next
+			// request starts from it. The number is formatted as up to 15 digits with no decimals,
+			// and the left padding is trimmed. For example, 30 is sent as "30".
+			GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+			// The rows are reloaded here only in full-Ajax mode. In any other mode this method
+			// sends only the hidden field and the hashes.
+			if ( isFullAjaxMode( ) )
+			{
+				// The original filter variables are passed here, not the AV208–AV291 copies. The
+				// argument order must match gxgrGrid_refresh exactly. The slot 2–5 enabled flags
+				// come as a group after the sort field, sort direction and manage-filters step,
+				// not beside their slots. The column selector, program name, grid state, the two
+				// dynamic-filter state flags and the numeric screen id follow them.
+				gxgrGrid_refresh( subGrid_Rows, AV16DynamicFiltersSelector1, AV17DynamicFiltersOperator1, AV132ControlTramiteORNumeroExpediente1, AV133ControlTramiteOREstatus1, AV134ControlTramiteORPagoEstatus1, AV18ControlTramiteORId1, AV135ControlTramiteORAltaFecha1, AV136ControlTramiteORAltaFecha_To1, AV137ControlTramiteORPredioCveCatastral1, AV138ControlTramiteORDocumentoFolio1, AV139ControlTramiteORDocumentoExpedicionFecha1, AV140ControlTramiteORDocumentoExpedicionFecha_To1, AV141ControlTramiteORDocumentoEstatus1, AV21ControlTramiteORSolicitanteNombreCompleto1, AV142CatTramitesDUDescripcion1, AV143CatTramitesDUVarianteDescripcion1, AV24DynamicFiltersSelector2, AV25DynamicFiltersOperator2, AV144ControlTramiteORNumeroExpediente2, AV145ControlTramiteOREstatus2, AV146ControlTramiteORPagoEstatus2, AV26ControlTramiteORId2, AV147ControlTramiteORAltaFecha2, AV148ControlTramiteORAltaFecha_To2, AV149ControlTramiteORPredioCveCatastral2, AV150ControlTramiteORDocumentoFolio2, AV151ControlTramiteORDocumentoExpedicionFecha2, AV152ControlTramiteORDocumentoExpedicionFecha_To2, AV153ControlTramiteORDocumentoEstatus2, AV29ControlTramiteORSolicitanteNombreCompleto2, AV154CatTramitesDUDescripcion2, AV155CatTramitesDUVarianteDescripcion2, AV32DynamicFiltersSelector3, AV33DynamicFiltersOperator3, AV156ControlTramiteORNumeroExpediente3, AV157ControlTramiteOREstatus3, AV158ControlTramiteORPagoEstatus3, AV34ControlTramiteORId3, AV159ControlTramiteORAltaFecha3, AV160ControlTramiteORAltaFecha_To3, AV161ControlTramiteORPredioCveCatastral3, AV162ControlTramiteORDocumentoFolio3, AV163ControlTramiteORDocumentoExpedicionFecha3, AV164ControlTramiteORDocumentoExpedicionFecha_To3, AV165ControlTramiteORDocumentoEstatus3, AV37ControlTramiteORSolicitanteNombreCompleto3, AV166CatTramitesDUDescripcion3, AV167CatTramitesDUVarianteDescripcion3, AV169DynamicFiltersSelector4, AV170DynamicFiltersOperator4, AV171ControlTramiteORNumeroExpediente4, AV172ControlTramiteOREstatus4, AV173ControlTramiteORPagoEstatus4, AV174ControlTramiteORId4, AV175ControlTramiteORAltaFecha4, AV176ControlTramiteORAltaFecha_To4, AV177ControlTramiteORPredioCveCatastral4, AV178ControlTramiteORDocumentoFolio4, AV179ControlTramiteORDocumentoExpedicionFecha4, AV180ControlTramiteORDocumentoExpedicionFecha_To4, AV181ControlTramiteORDocumentoEstatus4, AV182ControlTramiteORSolicitanteNombreCompleto4, AV183CatTramitesDUDescripcion4, AV184CatTramitesDUVarianteDescripcion4, AV186DynamicFiltersSelector5, AV187DynamicFiltersOperator5, AV188ControlTramiteORNumeroExpediente5, AV189ControlTramiteOREstatus5, AV190ControlTramiteORPagoEstatus5, AV191ControlTramiteORId5, AV192ControlTramiteORAltaFecha5, AV193ControlTramiteORAltaFecha_To5, AV194ControlTramiteORPredioCveCatastral5, AV195ControlTramiteORDocumentoFolio5, AV196ControlTramiteORDocumentoExpedicionFecha5, AV197ControlTramiteORDocumentoExpedicionFecha_To5, AV198ControlTramiteORDocumentoEstatus5, AV199ControlTramiteORSolicitanteNombreCompleto5, AV200CatTramitesDUDescripcion5, AV201CatTramitesDUVarianteDescripcion5, AV13OrderedBy, AV14OrderedDsc, AV50ManageFiltersExecutionStep, AV23DynamicFiltersEnabled2, AV31DynamicFiltersEnabled3, AV168DynamicFiltersEnabled4, AV185DynamicFiltersEnabled5, AV45ColumnsSelector, AV292Pgmname, AV10GridState, AV40DynamicFiltersIgnoreFirst, AV39DynamicFiltersRemoving, AV204IdPantallaNumerico) ;
+			}
+			// Integrity hashes are sent only when the page actually moved, because the early
+			// return above skips this call.
+			send_integrity_footer_hashes( ) ;
+			// A return of 0 means the page moved.
+			return 0;
+		}
+
+	}
+}

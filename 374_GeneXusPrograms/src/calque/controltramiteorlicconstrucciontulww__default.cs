@@ -1,0 +1,14 @@
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs.calque {
+	public partial class controltramiteorlicconstrucciontulww__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	{
+		/// <summary>
+		/// Static, so every instance of this helper shares one cursor-definition array.
+		/// </summary>
+		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+	}
+}

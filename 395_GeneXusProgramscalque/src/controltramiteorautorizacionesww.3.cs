@@ -1,0 +1,385 @@
+using System;
+using System.Drawing.Imaging;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Html;
+using GeneXus.Http;
+using GeneXus.Procedure;
+using GeneXus.Resources;
+using GeneXus.Application;
+using GeneXus.Metadata;
+using GeneXus.Utils;
+namespace GeneXus.Programs.calque
+{
+   public partial class controltramiteorautorizacionesww : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   {
+      /// <summary>
+      /// Work-with page for procedure requests awaiting authorization. It runs inside the
+      /// session-aware request pipeline, because it implements IRequiresSessionState. That
+      /// interface gives the page read and write access to session state. The grid state and the
+      /// column selector are kept in these object fields.
+      /// </summary>
+      GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState;
+      /// <summary>
+      /// Each of the six filter rows has a selector, an operator, and value fields for status,
+      /// payment status, entity, id, cadastral key, date range, procedure type and variant, and
+      /// applicant name. The row number is the last character of each name.
+      /// </summary>
+      short AV17DynamicFiltersOperator1 ;
+      short AV23DynamicFiltersOperator2 ;
+      short AV29DynamicFiltersOperator3 ;
+      short AV179DynamicFiltersOperator4 ;
+      short AV193DynamicFiltersOperator5 ;
+      short AV225DynamicFiltersOperator6 ;
+      short AV13OrderedBy ;
+      short AV58ManageFiltersExecutionStep ;
+      /// <summary>
+      /// The fields named Calque_controltramiteorautorizacioneswwds_N_ are snapshots of the
+      /// matching filter values. They are filled only in subgrid_firstpage.
+      /// </summary>
+      short AV240Calque_controltramiteorautorizacioneswwds_2_dynamicfiltersoperator1 ;
+      short AV253Calque_controltramiteorautorizacioneswwds_15_dynamicfiltersoperator2 ;
+      short AV266Calque_controltramiteorautorizacioneswwds_28_dynamicfiltersoperator3 ;
+      short AV279Calque_controltramiteorautorizacioneswwds_41_dynamicfiltersoperator4 ;
+      short AV292Calque_controltramiteorautorizacioneswwds_54_dynamicfiltersoperator5 ;
+      short AV305Calque_controltramiteorautorizacioneswwds_67_dynamicfiltersoperator6 ;
+      /// <summary>
+      /// This is the rows-per-page value. It is read by subGrid_fnc_Recordsperpage, and any value
+      /// of zero or less is turned into -1 there.
+      /// </summary>
+      int subGrid_Rows ;
+      int AV161ControlTramiteORId1 ;
+      int AV167ControlTramiteORId2 ;
+      int AV173ControlTramiteORId3 ;
+      int AV183ControlTramiteORId4 ;
+      int AV197ControlTramiteORId5 ;
+      int AV229ControlTramiteORId6 ;
+      int AV244Calque_controltramiteorautorizacioneswwds_6_controltramiteorid1 ;
+      int AV257Calque_controltramiteorautorizacioneswwds_19_controltramiteorid2 ;
+      int AV270Calque_controltramiteorautorizacioneswwds_32_controltramiteorid3 ;
+      int AV283Calque_controltramiteorautorizacioneswwds_45_controltramiteorid4 ;
+      int AV296Calque_controltramiteorautorizacioneswwds_58_controltramiteorid5 ;
+      int AV309Calque_controltramiteorautorizacioneswwds_71_controltramiteorid6 ;
+      /// <summary>
+      /// This is the zero-based index of the first record on the current page. It is a long, and
+      /// the page calculation converts it to decimal before dividing.
+      /// </summary>
+      long GRID_nFirstRecordOnPage ;
+      string AV96ControlTramiteOREstatus1 ;
+      string AV159ControlTramiteORPagoEstatus1 ;
+      string AV152CatTramitesDUDescripcion1 ;
+      string AV155CatTramitesDUVarianteDescripcion1 ;
+      string AV97ControlTramiteOREstatus2 ;
+      string AV165ControlTramiteORPagoEstatus2 ;
+      string AV153CatTramitesDUDescripcion2 ;
+      string AV156CatTramitesDUVarianteDescripcion2 ;
+      string AV98ControlTramiteOREstatus3 ;
+      string AV171ControlTramiteORPagoEstatus3 ;
+      string AV154CatTramitesDUDescripcion3 ;
+      string AV157CatTramitesDUVarianteDescripcion3 ;
+      string AV180ControlTramiteOREstatus4 ;
+      string AV181ControlTramiteORPagoEstatus4 ;
+      string AV188CatTramitesDUDescripcion4 ;
+      string AV189CatTramitesDUVarianteDescripcion4 ;
+      string AV194ControlTramiteOREstatus5 ;
+      string AV195ControlTramiteORPagoEstatus5 ;
+      string AV202CatTramitesDUDescripcion5 ;
+      string AV203CatTramitesDUVarianteDescripcion5 ;
+      string AV226ControlTramiteOREstatus6 ;
+      string AV227ControlTramiteORPagoEstatus6 ;
+      string AV234CatTramitesDUDescripcion6 ;
+      string AV235CatTramitesDUVarianteDescripcion6 ;
+      string AV322Pgmname ;
+      string AV241Calque_controltramiteorautorizacioneswwds_3_controltramiteorestatus1 ;
+      string AV242Calque_controltramiteorautorizacioneswwds_4_controltramiteorpagoestatus1 ;
+      string AV248Calque_controltramiteorautorizacioneswwds_10_cattramitesdudescripcion1 ;
+      string AV249Calque_controltramiteorautorizacioneswwds_11_cattramitesduvariantedescripcion1 ;
+      string AV254Calque_controltramiteorautorizacioneswwds_16_controltramiteorestatus2 ;
+      string AV255Calque_controltramiteorautorizacioneswwds_17_controltramiteorpagoestatus2 ;
+      string AV261Calque_controltramiteorautorizacioneswwds_23_cattramitesdudescripcion2 ;
+      string AV262Calque_controltramiteorautorizacioneswwds_24_cattramitesduvariantedescripcion2 ;
+      string AV267Calque_controltramiteorautorizacioneswwds_29_controltramiteorestatus3 ;
+      string AV268Calque_controltramiteorautorizacioneswwds_30_controltramiteorpagoestatus3 ;
+      string AV274Calque_controltramiteorautorizacioneswwds_36_cattramitesdudescripcion3 ;
+      string AV275Calque_controltramiteorautorizacioneswwds_37_cattramitesduvariantedescripcion3 ;
+      string AV280Calque_controltramiteorautorizacioneswwds_42_controltramiteorestatus4 ;
+      string AV281Calque_controltramiteorautorizacioneswwds_43_controltramiteorpagoestatus4 ;
+      string AV287Calque_controltramiteorautorizacioneswwds_49_cattramitesdudescripcion4 ;
+      string AV288Calque_controltramiteorautorizacioneswwds_50_cattramitesduvariantedescripcion4 ;
+      string AV293Calque_controltramiteorautorizacioneswwds_55_controltramiteorestatus5 ;
+      string AV294Calque_controltramiteorautorizacioneswwds_56_controltramiteorpagoestatus5 ;
+      string AV300Calque_controltramiteorautorizacioneswwds_62_cattramitesdudescripcion5 ;
+      string AV301Calque_controltramiteorautorizacioneswwds_63_cattramitesduvariantedescripcion5 ;
+      string AV306Calque_controltramiteorautorizacioneswwds_68_controltramiteorestatus6 ;
+      string AV307Calque_controltramiteorautorizacioneswwds_69_controltramiteorpagoestatus6 ;
+      string AV313Calque_controltramiteorautorizacioneswwds_75_cattramitesdudescripcion6 ;
+      string AV314Calque_controltramiteorautorizacioneswwds_76_cattramitesduvariantedescripcion6 ;
+      DateTime AV162ControlTramiteORAltaFecha1 ;
+      DateTime AV163ControlTramiteORAltaFecha_To1 ;
+      DateTime AV168ControlTramiteORAltaFecha2 ;
+      DateTime AV169ControlTramiteORAltaFecha_To2 ;
+      DateTime AV174ControlTramiteORAltaFecha3 ;
+      DateTime AV175ControlTramiteORAltaFecha_To3 ;
+      DateTime AV184ControlTramiteORAltaFecha4 ;
+      DateTime AV185ControlTramiteORAltaFecha_To4 ;
+      DateTime AV198ControlTramiteORAltaFecha5 ;
+      DateTime AV199ControlTramiteORAltaFecha_To5 ;
+      DateTime AV231ControlTramiteORAltaFecha6 ;
+      DateTime AV232ControlTramiteORAltaFecha_To6 ;
+      /// <summary>
+      /// These two fields form the date range of the registration-date column filter. They are
+      /// separate from the date ranges of the six filter rows.
+      /// </summary>
+      DateTime AV121TFControlTramiteORAltaFecha ;
+      DateTime AV122TFControlTramiteORAltaFecha_To ;
+      DateTime AV246Calque_controltramiteorautorizacioneswwds_8_controltramiteoraltafecha1 ;
+      DateTime AV247Calque_controltramiteorautorizacioneswwds_9_controltramiteoraltafecha_to1 ;
+      DateTime AV259Calque_controltramiteorautorizacioneswwds_21_controltramiteoraltafecha2 ;
+      DateTime AV260Calque_controltramiteorautorizacioneswwds_22_controltramiteoraltafecha_to2 ;
+      DateTime AV272Calque_controltramiteorautorizacioneswwds_34_controltramiteoraltafecha3 ;
+      DateTime AV273Calque_controltramiteorautorizacioneswwds_35_controltramiteoraltafecha_to3 ;
+      DateTime AV285Calque_controltramiteorautorizacioneswwds_47_controltramiteoraltafecha4 ;
+      DateTime AV286Calque_controltramiteorautorizacioneswwds_48_controltramiteoraltafecha_to4 ;
+      DateTime AV298Calque_controltramiteorautorizacioneswwds_60_controltramiteoraltafecha5 ;
+      DateTime AV299Calque_controltramiteorautorizacioneswwds_61_controltramiteoraltafecha_to5 ;
+      DateTime AV311Calque_controltramiteorautorizacioneswwds_73_controltramiteoraltafecha6 ;
+      DateTime AV312Calque_controltramiteorautorizacioneswwds_74_controltramiteoraltafecha_to6 ;
+      DateTime AV316Calque_controltramiteorautorizacioneswwds_78_tfcontroltramiteoraltafecha ;
+      DateTime AV317Calque_controltramiteorautorizacioneswwds_79_tfcontroltramiteoraltafecha_to ;
+      bool AV14OrderedDsc ;
+      /// <summary>
+      /// The enabled flags exist only for rows 2 to 6. Row 1 has no flag of its own.
+      /// </summary>
+      bool AV21DynamicFiltersEnabled2 ;
+      bool AV27DynamicFiltersEnabled3 ;
+      bool AV177DynamicFiltersEnabled4 ;
+      bool AV191DynamicFiltersEnabled5 ;
+      bool AV223DynamicFiltersEnabled6 ;
+      /// <summary>
+      /// This flag is passed through to the grid refresh together with the grid state.
+      /// </summary>
+      bool AV34DynamicFiltersIgnoreFirst ;
+      bool AV251Calque_controltramiteorautorizacioneswwds_13_dynamicfiltersenabled2 ;
+      bool AV264Calque_controltramiteorautorizacioneswwds_26_dynamicfiltersenabled3 ;
+      bool AV277Calque_controltramiteorautorizacioneswwds_39_dynamicfiltersenabled4 ;
+      bool AV290Calque_controltramiteorautorizacioneswwds_52_dynamicfiltersenabled5 ;
+      bool AV303Calque_controltramiteorautorizacioneswwds_65_dynamicfiltersenabled6 ;
+      string AV16DynamicFiltersSelector1 ;
+      string AV160CveEntidadControl1 ;
+      string AV128ControlTramiteORPredioCveCatastral1 ;
+      string AV18ControlTramiteORSolicitanteNombreCompleto1 ;
+      string AV22DynamicFiltersSelector2 ;
+      string AV166CveEntidadControl2 ;
+      string AV129ControlTramiteORPredioCveCatastral2 ;
+      string AV24ControlTramiteORSolicitanteNombreCompleto2 ;
+      string AV28DynamicFiltersSelector3 ;
+      string AV172CveEntidadControl3 ;
+      string AV130ControlTramiteORPredioCveCatastral3 ;
+      string AV30ControlTramiteORSolicitanteNombreCompleto3 ;
+      string AV178DynamicFiltersSelector4 ;
+      string AV182CveEntidadControl4 ;
+      string AV186ControlTramiteORPredioCveCatastral4 ;
+      string AV187ControlTramiteORSolicitanteNombreCompleto4 ;
+      string AV192DynamicFiltersSelector5 ;
+      string AV196CveEntidadControl5 ;
+      string AV200ControlTramiteORPredioCveCatastral5 ;
+      string AV201ControlTramiteORSolicitanteNombreCompleto5 ;
+      string AV224DynamicFiltersSelector6 ;
+      string AV228CveEntidadControl6 ;
+      string AV230ControlTramiteORPredioCveCatastral6 ;
+      string AV233ControlTramiteORSolicitanteNombreCompleto6 ;
+      string AV89Grid_InternalName ;
+      string AV118TFControlTramiteORPredioCveCatastral ;
+      string AV119TFControlTramiteORPredioCveCatastral_Sel ;
+      string AV75TFControlTramiteORSolicitanteNombreCompleto ;
+      string AV76TFControlTramiteORSolicitanteNombreCompleto_Sel ;
+      string AV239Calque_controltramiteorautorizacioneswwds_1_dynamicfiltersselector1 ;
+      string AV243Calque_controltramiteorautorizacioneswwds_5_cveentidadcontrol1 ;
+      string AV245Calque_controltramiteorautorizacioneswwds_7_controltramiteorprediocvecatastral1 ;
+      string AV250Calque_controltramiteorautorizacioneswwds_12_controltramiteorsolicitantenombrecompleto1 ;
+      string AV252Calque_controltramiteorautorizacioneswwds_14_dynamicfiltersselector2 ;
+      string AV256Calque_controltramiteorautorizacioneswwds_18_cveentidadcontrol2 ;
+      string AV258Calque_controltramiteorautorizacioneswwds_20_controltramiteorprediocvecatastral2 ;
+      string AV263Calque_controltramiteorautorizacioneswwds_25_controltramiteorsolicitantenombrecompleto2 ;
+      string AV265Calque_controltramiteorautorizacioneswwds_27_dynamicfiltersselector3 ;
+      string AV269Calque_controltramiteorautorizacioneswwds_31_cveentidadcontrol3 ;
+      string AV271Calque_controltramiteorautorizacioneswwds_33_controltramiteorprediocvecatastral3 ;
+      string AV276Calque_controltramiteorautorizacioneswwds_38_controltramiteorsolicitantenombrecompleto3 ;
+      string AV278Calque_controltramiteorautorizacioneswwds_40_dynamicfiltersselector4 ;
+      string AV282Calque_controltramiteorautorizacioneswwds_44_cveentidadcontrol4 ;
+      string AV284Calque_controltramiteorautorizacioneswwds_46_controltramiteorprediocvecatastral4 ;
+      string AV289Calque_controltramiteorautorizacioneswwds_51_controltramiteorsolicitantenombrecompleto4 ;
+      string AV291Calque_controltramiteorautorizacioneswwds_53_dynamicfiltersselector5 ;
+      string AV295Calque_controltramiteorautorizacioneswwds_57_cveentidadcontrol5 ;
+      string AV297Calque_controltramiteorautorizacioneswwds_59_controltramiteorprediocvecatastral5 ;
+      string AV302Calque_controltramiteorautorizacioneswwds_64_controltramiteorsolicitantenombrecompleto5 ;
+      string AV304Calque_controltramiteorautorizacioneswwds_66_dynamicfiltersselector6 ;
+      string AV308Calque_controltramiteorautorizacioneswwds_70_cveentidadcontrol6 ;
+      string AV310Calque_controltramiteorautorizacioneswwds_72_controltramiteorprediocvecatastral6 ;
+      string AV315Calque_controltramiteorautorizacioneswwds_77_controltramiteorsolicitantenombrecompleto6 ;
+      string AV319Calque_controltramiteorautorizacioneswwds_81_tfcontroltramiteorprediocvecatastral_sel ;
+      string AV318Calque_controltramiteorautorizacioneswwds_80_tfcontroltramiteorprediocvecatastral ;
+      string AV321Calque_controltramiteorautorizacioneswwds_83_tfcontroltramiteorsolicitantenombrecompleto_sel ;
+      string AV320Calque_controltramiteorautorizacioneswwds_82_tfcontroltramiteorsolicitantenombrecompleto ;
+      GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV49ColumnsSelector ;
+      /// <summary>
+      /// Page size for the grid. Any positive row count is returned as is. Zero or a negative count
+      /// returns -1, so callers always get a nonzero divisor and can tell "no page size set" apart
+      /// from a real size.
+      /// </summary>
+      protected int subGrid_fnc_Recordsperpage( )
+      {
+         if ( subGrid_Rows > 0 )
+         {
+            return subGrid_Rows*1 ;
+         }
+         else
+         {
+            return -1 ;
+         }
+      }
+
+      protected int subGrid_fnc_Currentpage( )
+      {
+         // One-based page number derived from the zero-based offset of the first record shown. The
+         // division is done in decimal, and the fraction is then dropped. Example: offset 20 with
+         // 10 rows gives 20/10 = 2, so page 3; offset 25 gives 2.5, which truncates to 2, so also
+         // page 3. Offset 0 always gives page 1, whatever the page size.
+         return (int)(NumberUtil.Int( (long)(GRID_nFirstRecordOnPage/ (decimal)(subGrid_fnc_Recordsperpage( )))+1));
+      }
+
+      /// <summary>
+      /// Moves the grid back to its first page. First it takes a snapshot of every filter value
+      /// into the numbered wwds fields, then it resets the offset, publishes that offset to the
+      /// page, and refreshes the grid when running in full AJAX mode. It always returns 0.
+      /// </summary>
+      protected short subgrid_firstpage( )
+      {
+         // The snapshot is taken before the offset is reset and before the refresh. After this
+         // point, edits to the live filter fields do not reach the wwds copies until this method
+         // runs again. The numbered suffixes 1 to 83 follow the order of the filter rows, and this
+         // order is kept across all six rows.
+         AV239Calque_controltramiteorautorizacioneswwds_1_dynamicfiltersselector1 = AV16DynamicFiltersSelector1;
+         AV240Calque_controltramiteorautorizacioneswwds_2_dynamicfiltersoperator1 = AV17DynamicFiltersOperator1;
+         AV241Calque_controltramiteorautorizacioneswwds_3_controltramiteorestatus1 = AV96ControlTramiteOREstatus1;
+         AV242Calque_controltramiteorautorizacioneswwds_4_controltramiteorpagoestatus1 = AV159ControlTramiteORPagoEstatus1;
+         AV243Calque_controltramiteorautorizacioneswwds_5_cveentidadcontrol1 = AV160CveEntidadControl1;
+         // The id filter is an int. Its copy has the same type, so the value transfers with no
+         // conversion.
+         AV244Calque_controltramiteorautorizacioneswwds_6_controltramiteorid1 = AV161ControlTramiteORId1;
+         AV245Calque_controltramiteorautorizacioneswwds_7_controltramiteorprediocvecatastral1 = AV128ControlTramiteORPredioCveCatastral1;
+         // Each filter row carries a date range as a pair of fields: a start date and a "_To" end
+         // date. Both halves are copied together, so the range in the snapshot always comes from
+         // the same moment.
+         AV246Calque_controltramiteorautorizacioneswwds_8_controltramiteoraltafecha1 = AV162ControlTramiteORAltaFecha1;
+         AV247Calque_controltramiteorautorizacioneswwds_9_controltramiteoraltafecha_to1 = AV163ControlTramiteORAltaFecha_To1;
+         AV248Calque_controltramiteorautorizacioneswwds_10_cattramitesdudescripcion1 = AV152CatTramitesDUDescripcion1;
+         AV249Calque_controltramiteorautorizacioneswwds_11_cattramitesduvariantedescripcion1 = AV155CatTramitesDUVarianteDescripcion1;
+         AV250Calque_controltramiteorautorizacioneswwds_12_controltramiteorsolicitantenombrecompleto1 = AV18ControlTramiteORSolicitanteNombreCompleto1;
+         // Row 1 has no enabled flag and is always copied as an active row. Rows 2 to 6 each copy
+         // their enabled flag next to their other values, so the snapshot records which extra rows
+         // were switched on.
+         AV251Calque_controltramiteorautorizacioneswwds_13_dynamicfiltersenabled2 = AV21DynamicFiltersEnabled2;
+         AV252Calque_controltramiteorautorizacioneswwds_14_dynamicfiltersselector2 = AV22DynamicFiltersSelector2;
+         AV253Calque_controltramiteorautorizacioneswwds_15_dynamicfiltersoperator2 = AV23DynamicFiltersOperator2;
+         AV254Calque_controltramiteorautorizacioneswwds_16_controltramiteorestatus2 = AV97ControlTramiteOREstatus2;
+         AV255Calque_controltramiteorautorizacioneswwds_17_controltramiteorpagoestatus2 = AV165ControlTramiteORPagoEstatus2;
+         AV256Calque_controltramiteorautorizacioneswwds_18_cveentidadcontrol2 = AV166CveEntidadControl2;
+         AV257Calque_controltramiteorautorizacioneswwds_19_controltramiteorid2 = AV167ControlTramiteORId2;
+         AV258Calque_controltramiteorautorizacioneswwds_20_controltramiteorprediocvecatastral2 = AV129ControlTramiteORPredioCveCatastral2;
+         AV259Calque_controltramiteorautorizacioneswwds_21_controltramiteoraltafecha2 = AV168ControlTramiteORAltaFecha2;
+         AV260Calque_controltramiteorautorizacioneswwds_22_controltramiteoraltafecha_to2 = AV169ControlTramiteORAltaFecha_To2;
+         AV261Calque_controltramiteorautorizacioneswwds_23_cattramitesdudescripcion2 = AV153CatTramitesDUDescripcion2;
+         AV262Calque_controltramiteorautorizacioneswwds_24_cattramitesduvariantedescripcion2 = AV156CatTramitesDUVarianteDescripcion2;
+         AV263Calque_controltramiteorautorizacioneswwds_25_controltramiteorsolicitantenombrecompleto2 = AV24ControlTramiteORSolicitanteNombreCompleto2;
+         AV264Calque_controltramiteorautorizacioneswwds_26_dynamicfiltersenabled3 = AV27DynamicFiltersEnabled3;
+         AV265Calque_controltramiteorautorizacioneswwds_27_dynamicfiltersselector3 = AV28DynamicFiltersSelector3;
+         AV266Calque_controltramiteorautorizacioneswwds_28_dynamicfiltersoperator3 = AV29DynamicFiltersOperator3;
+         AV267Calque_controltramiteorautorizacioneswwds_29_controltramiteorestatus3 = AV98ControlTramiteOREstatus3;
+         AV268Calque_controltramiteorautorizacioneswwds_30_controltramiteorpagoestatus3 = AV171ControlTramiteORPagoEstatus3;
+         AV269Calque_controltramiteorautorizacioneswwds_31_cveentidadcontrol3 = AV172CveEntidadControl3;
+         AV270Calque_controltramiteorautorizacioneswwds_32_controltramiteorid3 = AV173ControlTramiteORId3;
+         AV271Calque_controltramiteorautorizacioneswwds_33_controltramiteorprediocvecatastral3 = AV130ControlTramiteORPredioCveCatastral3;
+         AV272Calque_controltramiteorautorizacioneswwds_34_controltramiteoraltafecha3 = AV174ControlTramiteORAltaFecha3;
+         AV273Calque_controltramiteorautorizacioneswwds_35_controltramiteoraltafecha_to3 = AV175ControlTramiteORAltaFecha_To3;
+         AV274Calque_controltramiteorautorizacioneswwds_36_cattramitesdudescripcion3 = AV154CatTramitesDUDescripcion3;
+         AV275Calque_controltramiteorautorizacioneswwds_37_cattramitesduvariantedescripcion3 = AV157CatTramitesDUVarianteDescripcion3;
+         AV276Calque_controltramiteorautorizacioneswwds_38_controltramiteorsolicitantenombrecompleto3 = AV30ControlTramiteORSolicitanteNombreCompleto3;
+         AV277Calque_controltramiteorautorizacioneswwds_39_dynamicfiltersenabled4 = AV177DynamicFiltersEnabled4;
+         AV278Calque_controltramiteorautorizacioneswwds_40_dynamicfiltersselector4 = AV178DynamicFiltersSelector4;
+         AV279Calque_controltramiteorautorizacioneswwds_41_dynamicfiltersoperator4 = AV179DynamicFiltersOperator4;
+         AV280Calque_controltramiteorautorizacioneswwds_42_controltramiteorestatus4 = AV180ControlTramiteOREstatus4;
+         AV281Calque_controltramiteorautorizacioneswwds_43_controltramiteorpagoestatus4 = AV181ControlTramiteORPagoEstatus4;
+         AV282Calque_controltramiteorautorizacioneswwds_44_cveentidadcontrol4 = AV182CveEntidadControl4;
+         AV283Calque_controltramiteorautorizacioneswwds_45_controltramiteorid4 = AV183ControlTramiteORId4;
+         // In rows 4 to 6 the AV numbers do not follow field order. For example, the cadastral key
+         // here is AV186, while the dates that come after it are AV184 and AV185. When adding or
+         // moving a field, match source and copy by name, never by number.
+         AV284Calque_controltramiteorautorizacioneswwds_46_controltramiteorprediocvecatastral4 = AV186ControlTramiteORPredioCveCatastral4;
+         AV285Calque_controltramiteorautorizacioneswwds_47_controltramiteoraltafecha4 = AV184ControlTramiteORAltaFecha4;
+         AV286Calque_controltramiteorautorizacioneswwds_48_controltramiteoraltafecha_to4 = AV185ControlTramiteORAltaFecha_To4;
+         AV287Calque_controltramiteorautorizacioneswwds_49_cattramitesdudescripcion4 = AV188CatTramitesDUDescripcion4;
+         AV288Calque_controltramiteorautorizacioneswwds_50_cattramitesduvariantedescripcion4 = AV189CatTramitesDUVarianteDescripcion4;
+         AV289Calque_controltramiteorautorizacioneswwds_51_controltramiteorsolicitantenombrecompleto4 = AV187ControlTramiteORSolicitanteNombreCompleto4;
+         AV290Calque_controltramiteorautorizacioneswwds_52_dynamicfiltersenabled5 = AV191DynamicFiltersEnabled5;
+         AV291Calque_controltramiteorautorizacioneswwds_53_dynamicfiltersselector5 = AV192DynamicFiltersSelector5;
+         AV292Calque_controltramiteorautorizacioneswwds_54_dynamicfiltersoperator5 = AV193DynamicFiltersOperator5;
+         AV293Calque_controltramiteorautorizacioneswwds_55_controltramiteorestatus5 = AV194ControlTramiteOREstatus5;
+         AV294Calque_controltramiteorautorizacioneswwds_56_controltramiteorpagoestatus5 = AV195ControlTramiteORPagoEstatus5;
+         AV295Calque_controltramiteorautorizacioneswwds_57_cveentidadcontrol5 = AV196CveEntidadControl5;
+         AV296Calque_controltramiteorautorizacioneswwds_58_controltramiteorid5 = AV197ControlTramiteORId5;
+         AV297Calque_controltramiteorautorizacioneswwds_59_controltramiteorprediocvecatastral5 = AV200ControlTramiteORPredioCveCatastral5;
+         AV298Calque_controltramiteorautorizacioneswwds_60_controltramiteoraltafecha5 = AV198ControlTramiteORAltaFecha5;
+         AV299Calque_controltramiteorautorizacioneswwds_61_controltramiteoraltafecha_to5 = AV199ControlTramiteORAltaFecha_To5;
+         AV300Calque_controltramiteorautorizacioneswwds_62_cattramitesdudescripcion5 = AV202CatTramitesDUDescripcion5;
+         AV301Calque_controltramiteorautorizacioneswwds_63_cattramitesduvariantedescripcion5 = AV203CatTramitesDUVarianteDescripcion5;
+         AV302Calque_controltramiteorautorizacioneswwds_64_controltramiteorsolicitantenombrecompleto5 = AV201ControlTramiteORSolicitanteNombreCompleto5;
+         AV303Calque_controltramiteorautorizacioneswwds_65_dynamicfiltersenabled6 = AV223DynamicFiltersEnabled6;
+         AV304Calque_controltramiteorautorizacioneswwds_66_dynamicfiltersselector6 = AV224DynamicFiltersSelector6;
+         AV305Calque_controltramiteorautorizacioneswwds_67_dynamicfiltersoperator6 = AV225DynamicFiltersOperator6;
+         AV306Calque_controltramiteorautorizacioneswwds_68_controltramiteorestatus6 = AV226ControlTramiteOREstatus6;
+         AV307Calque_controltramiteorautorizacioneswwds_69_controltramiteorpagoestatus6 = AV227ControlTramiteORPagoEstatus6;
+         AV308Calque_controltramiteorautorizacioneswwds_70_cveentidadcontrol6 = AV228CveEntidadControl6;
+         AV309Calque_controltramiteorautorizacioneswwds_71_controltramiteorid6 = AV229ControlTramiteORId6;
+         AV310Calque_controltramiteorautorizacioneswwds_72_controltramiteorprediocvecatastral6 = AV230ControlTramiteORPredioCveCatastral6;
+         AV311Calque_controltramiteorautorizacioneswwds_73_controltramiteoraltafecha6 = AV231ControlTramiteORAltaFecha6;
+         AV312Calque_controltramiteorautorizacioneswwds_74_controltramiteoraltafecha_to6 = AV232ControlTramiteORAltaFecha_To6;
+         AV313Calque_controltramiteorautorizacioneswwds_75_cattramitesdudescripcion6 = AV234CatTramitesDUDescripcion6;
+         AV314Calque_controltramiteorautorizacioneswwds_76_cattramitesduvariantedescripcion6 = AV235CatTramitesDUVarianteDescripcion6;
+         AV315Calque_controltramiteorautorizacioneswwds_77_controltramiteorsolicitantenombrecompleto6 = AV233ControlTramiteORSolicitanteNombreCompleto6;
+         // The column filters (the TF fields) are copied after the six rows. The cadastral key and
+         // the applicant name each come as a pair: a typed text and a "_Sel" selected value. Both
+         // parts of a pair are copied.
+         AV316Calque_controltramiteorautorizacioneswwds_78_tfcontroltramiteoraltafecha = AV121TFControlTramiteORAltaFecha;
+         AV317Calque_controltramiteorautorizacioneswwds_79_tfcontroltramiteoraltafecha_to = AV122TFControlTramiteORAltaFecha_To;
+         AV318Calque_controltramiteorautorizacioneswwds_80_tfcontroltramiteorprediocvecatastral = AV118TFControlTramiteORPredioCveCatastral;
+         AV319Calque_controltramiteorautorizacioneswwds_81_tfcontroltramiteorprediocvecatastral_sel = AV119TFControlTramiteORPredioCveCatastral_Sel;
+         AV320Calque_controltramiteorautorizacioneswwds_82_tfcontroltramiteorsolicitantenombrecompleto = AV75TFControlTramiteORSolicitanteNombreCompleto;
+         AV321Calque_controltramiteorautorizacioneswwds_83_tfcontroltramiteorsolicitantenombrecompleto_sel = AV76TFControlTramiteORSolicitanteNombreCompleto_Sel;
+         // The offset is zero-based, so 0 is the first record. It has to be reset after the
+         // snapshot, because the refresh below reads it to pick which rows to show.
+         GRID_nFirstRecordOnPage = 0;
+         // Sends the reset offset to the page as a hidden field, so the next postback starts from
+         // record 0 and does not bring back the old offset. The value is written with 15 digits, 0
+         // decimals and "." as the separator, then left-trimmed, so 0 is sent as "0".
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         // The grid is refreshed here only in full AJAX mode. In any other mode this method
+         // changes state and writes the hidden field, but it does not refresh anything itself.
+         if ( isFullAjaxMode( ) )
+         {
+            // Every argument is passed by position. Many of them share a type (string, short,
+            // DateTime, bool), so a value put in the wrong slot still compiles but filters on the
+            // wrong field. The live filter fields are passed here, not the wwds copies. Each date
+            // range's start and end stay adjacent, and the enabled flags for rows 2 to 6 are
+            // grouped after the ordering values.
+            gxgrGrid_refresh( subGrid_Rows, AV16DynamicFiltersSelector1, AV17DynamicFiltersOperator1, AV96ControlTramiteOREstatus1, AV159ControlTramiteORPagoEstatus1, AV160CveEntidadControl1, AV161ControlTramiteORId1, AV128ControlTramiteORPredioCveCatastral1, AV162ControlTramiteORAltaFecha1, AV163ControlTramiteORAltaFecha_To1, AV152CatTramitesDUDescripcion1, AV155CatTramitesDUVarianteDescripcion1, AV18ControlTramiteORSolicitanteNombreCompleto1, AV22DynamicFiltersSelector2, AV23DynamicFiltersOperator2, AV97ControlTramiteOREstatus2, AV165ControlTramiteORPagoEstatus2, AV166CveEntidadControl2, AV167ControlTramiteORId2, AV129ControlTramiteORPredioCveCatastral2, AV168ControlTramiteORAltaFecha2, AV169ControlTramiteORAltaFecha_To2, AV153CatTramitesDUDescripcion2, AV156CatTramitesDUVarianteDescripcion2, AV24ControlTramiteORSolicitanteNombreCompleto2, AV28DynamicFiltersSelector3, AV29DynamicFiltersOperator3, AV98ControlTramiteOREstatus3, AV171ControlTramiteORPagoEstatus3, AV172CveEntidadControl3, AV173ControlTramiteORId3, AV130ControlTramiteORPredioCveCatastral3, AV174ControlTramiteORAltaFecha3, AV175ControlTramiteORAltaFecha_To3, AV154CatTramitesDUDescripcion3, AV157CatTramitesDUVarianteDescripcion3, AV30ControlTramiteORSolicitanteNombreCompleto3, AV178DynamicFiltersSelector4, AV179DynamicFiltersOperator4, AV180ControlTramiteOREstatus4, AV181ControlTramiteORPagoEstatus4, AV182CveEntidadControl4, AV183ControlTramiteORId4, AV186ControlTramiteORPredioCveCatastral4, AV184ControlTramiteORAltaFecha4, AV185ControlTramiteORAltaFecha_To4, AV188CatTramitesDUDescripcion4, AV189CatTramitesDUVarianteDescripcion4, AV187ControlTramiteORSolicitanteNombreCompleto4, AV192DynamicFiltersSelector5, AV193DynamicFiltersOperator5, AV194ControlTramiteOREstatus5, AV195ControlTramiteORPagoEstatus5, AV196CveEntidadControl5, AV197ControlTramiteORId5, AV200ControlTramiteORPredioCveCatastral5, AV198ControlTramiteORAltaFecha5, AV199ControlTramiteORAltaFecha_To5, AV202CatTramitesDUDescripcion5, AV203CatTramitesDUVarianteDescripcion5, AV201ControlTramiteORSolicitanteNombreCompleto5, AV224DynamicFiltersSelector6, AV225DynamicFiltersOperator6, AV226ControlTramiteOREstatus6, AV227ControlTramiteORPagoEstatus6, AV228CveEntidadControl6, AV229ControlTramiteORId6, AV230ControlTramiteORPredioCveCatastral6, AV231ControlTramiteORAltaFecha6, AV232ControlTramiteORAltaFecha_To6, AV234CatTramitesDUDescripcion6, AV235CatTramitesDUVarianteDescripcion6, AV233ControlTramiteORSolicitanteNombreCompleto6, AV13OrderedBy, AV14OrderedDsc, AV58ManageFiltersExecutionStep, AV21DynamicFiltersEnabled2, AV27DynamicFiltersEnabled3, AV177DynamicFiltersEnabled4, AV191DynamicFiltersEnabled5, AV223DynamicFiltersEnabled6, AV49ColumnsSelector, AV89Grid_InternalName, AV121TFControlTramiteORAltaFecha, AV122TFControlTramiteORAltaFecha_To, AV118TFControlTramiteORPredioCveCatastral, AV119TFControlTramiteORPredioCveCatastral_Sel, AV75TFControlTramiteORSolicitanteNombreCompleto, AV76TFControlTramiteORSolicitanteNombreCompleto_Sel, AV322Pgmname, AV10GridState, AV34DynamicFiltersIgnoreFirst) ;
+         }
+         // This call runs in both modes, after the offset hidden field has been written. Keep it
+         // as the last output step of the method.
+         send_integrity_footer_hashes( ) ;
+         return 0 ;
+      }
+
+   }
+
+}

@@ -1,0 +1,382 @@
+namespace GeneXus.Programs.calque {
+   using System;
+   using GeneXus.SoapHeaderUtil;
+   using GeneXus.Application;
+   using GeneXus.Metadata;
+   using GeneXus.Cryptography;
+   using GeneXus.Reorg;
+   using GeneXus.Mail;
+   using GeneXus.Procedure;
+   using GeneXus.XML;
+   using GeneXus.Search;
+   using GeneXus.Storage;
+   using GeneXus.Utils;
+   using GeneXus.Http;
+   using GeneXus.WebControls;
+   using System.Web.UI;
+public partial class controltramiteoralineamientoww : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   {
+      /// <summary>
+      /// A nonzero value blocks paging forward in subgrid_nextpage and makes it return 2.
+      /// </summary>
+      short GRID_nEOF ;
+      /// <summary>
+      /// One operator per filter row, rows 1 to 5, each passed to the grid refresh right after that
+      /// row's selector.
+      /// </summary>
+      short AV17DynamicFiltersOperator1 ;
+      short AV25DynamicFiltersOperator2 ;
+      short AV33DynamicFiltersOperator3 ;
+      short AV208DynamicFiltersOperator4 ;
+      short AV224DynamicFiltersOperator5 ;
+      /// <summary>
+      /// Sort column and direction are passed to the refresh together with the filters, so paging
+      /// keeps the current order.
+      /// </summary>
+      short AV13OrderedBy ;
+      /// <summary>
+      /// Passed through to the grid refresh unchanged by this method.
+      /// </summary>
+      short AV64ManageFiltersExecutionStep ;
+      /// <summary>
+      /// The wwds fields mirror the row filters one for one, and this method only writes them. The
+      /// number after "wwds_" runs from 1 to 79 in the same order as the copy block.
+      /// </summary>
+      short AV241Calque_controltramiteoralineamientowwds_2_dynamicfiltersoperator1 ;
+      short AV257Calque_controltramiteoralineamientowwds_18_dynamicfiltersoperator2 ;
+      short AV273Calque_controltramiteoralineamientowwds_34_dynamicfiltersoperator3 ;
+      short AV289Calque_controltramiteoralineamientowwds_50_dynamicfiltersoperator4 ;
+      short AV305Calque_controltramiteoralineamientowwds_66_dynamicfiltersoperator5 ;
+      /// <summary>
+      /// Passed as the first argument to the grid refresh, and not changed here.
+      /// </summary>
+      int subGrid_Rows ;
+      int AV18ControlTramiteORId1 ;
+      int AV26ControlTramiteORId2 ;
+      int AV34ControlTramiteORId3 ;
+      int AV211ControlTramiteORId4 ;
+      int AV227ControlTramiteORId5 ;
+      int AV244Calque_controltramiteoralineamientowwds_5_controltramiteorid1 ;
+      int AV260Calque_controltramiteoralineamientowwds_21_controltramiteorid2 ;
+      int AV276Calque_controltramiteoralineamientowwds_37_controltramiteorid3 ;
+      int AV292Calque_controltramiteoralineamientowwds_53_controltramiteorid4 ;
+      int AV308Calque_controltramiteoralineamientowwds_69_controltramiteorid5 ;
+      /// <summary>
+      /// Offset of the first record shown. It is advanced by whole pages, so from 0 it goes 0, 10,
+      /// 20 with 10 per page.
+      /// </summary>
+      long GRID_nFirstRecordOnPage ;
+      /// <summary>
+      /// Holds the last count taken before a paging decision.
+      /// </summary>
+      long GRID_nRecordCount ;
+      string AV143ControlTramiteOREstatus1 ;
+      string AV185ControlTramiteORPagoEstatus1 ;
+      string AV190ControlTramiteORDocumentoEstatus1 ;
+      string AV191CatTramitesDUDescripcion1 ;
+      string AV168CatTramitesDUVarianteDescripcion1 ;
+      string AV145ControlTramiteOREstatus2 ;
+      string AV192ControlTramiteORPagoEstatus2 ;
+      string AV197ControlTramiteORDocumentoEstatus2 ;
+      string AV198CatTramitesDUDescripcion2 ;
+      string AV170CatTramitesDUVarianteDescripcion2 ;
+      string AV147ControlTramiteOREstatus3 ;
+      string AV199ControlTramiteORPagoEstatus3 ;
+      string AV204ControlTramiteORDocumentoEstatus3 ;
+      string AV205CatTramitesDUDescripcion3 ;
+      string AV172CatTramitesDUVarianteDescripcion3 ;
+      string AV209ControlTramiteOREstatus4 ;
+      string AV210ControlTramiteORPagoEstatus4 ;
+      string AV218ControlTramiteORDocumentoEstatus4 ;
+      string AV220CatTramitesDUDescripcion4 ;
+      string AV221CatTramitesDUVarianteDescripcion4 ;
+      string AV225ControlTramiteOREstatus5 ;
+      string AV226ControlTramiteORPagoEstatus5 ;
+      string AV234ControlTramiteORDocumentoEstatus5 ;
+      string AV236CatTramitesDUDescripcion5 ;
+      string AV237CatTramitesDUVarianteDescripcion5 ;
+      string AV319Pgmname ;
+      string AV242Calque_controltramiteoralineamientowwds_3_controltramiteorestatus1 ;
+      string AV243Calque_controltramiteoralineamientowwds_4_controltramiteorpagoestatus1 ;
+      string AV251Calque_controltramiteoralineamientowwds_12_controltramiteordocumentoestatus1 ;
+      string AV253Calque_controltramiteoralineamientowwds_14_cattramitesdudescripcion1 ;
+      string AV254Calque_controltramiteoralineamientowwds_15_cattramitesduvariantedescripcion1 ;
+      string AV258Calque_controltramiteoralineamientowwds_19_controltramiteorestatus2 ;
+      string AV259Calque_controltramiteoralineamientowwds_20_controltramiteorpagoestatus2 ;
+      string AV267Calque_controltramiteoralineamientowwds_28_controltramiteordocumentoestatus2 ;
+      string AV269Calque_controltramiteoralineamientowwds_30_cattramitesdudescripcion2 ;
+      string AV270Calque_controltramiteoralineamientowwds_31_cattramitesduvariantedescripcion2 ;
+      string AV274Calque_controltramiteoralineamientowwds_35_controltramiteorestatus3 ;
+      string AV275Calque_controltramiteoralineamientowwds_36_controltramiteorpagoestatus3 ;
+      string AV283Calque_controltramiteoralineamientowwds_44_controltramiteordocumentoestatus3 ;
+      string AV285Calque_controltramiteoralineamientowwds_46_cattramitesdudescripcion3 ;
+      string AV286Calque_controltramiteoralineamientowwds_47_cattramitesduvariantedescripcion3 ;
+      string AV290Calque_controltramiteoralineamientowwds_51_controltramiteorestatus4 ;
+      string AV291Calque_controltramiteoralineamientowwds_52_controltramiteorpagoestatus4 ;
+      string AV299Calque_controltramiteoralineamientowwds_60_controltramiteordocumentoestatus4 ;
+      string AV301Calque_controltramiteoralineamientowwds_62_cattramitesdudescripcion4 ;
+      string AV302Calque_controltramiteoralineamientowwds_63_cattramitesduvariantedescripcion4 ;
+      string AV306Calque_controltramiteoralineamientowwds_67_controltramiteorestatus5 ;
+      string AV307Calque_controltramiteoralineamientowwds_68_controltramiteorpagoestatus5 ;
+      string AV315Calque_controltramiteoralineamientowwds_76_controltramiteordocumentoestatus5 ;
+      string AV317Calque_controltramiteoralineamientowwds_78_cattramitesdudescripcion5 ;
+      string AV318Calque_controltramiteoralineamientowwds_79_cattramitesduvariantedescripcion5 ;
+      /// <summary>
+      /// Each row has two date ranges, alta and document expedition, each a start field and a
+      /// matching _To field.
+      /// </summary>
+      DateTime AV186ControlTramiteORAltaFecha1 ;
+      DateTime AV187ControlTramiteORAltaFecha_To1 ;
+      DateTime AV188ControlTramiteORDocumentoExpedicionFecha1 ;
+      DateTime AV189ControlTramiteORDocumentoExpedicionFecha_To1 ;
+      DateTime AV193ControlTramiteORAltaFecha2 ;
+      DateTime AV194ControlTramiteORAltaFecha_To2 ;
+      DateTime AV195ControlTramiteORDocumentoExpedicionFecha2 ;
+      DateTime AV196ControlTramiteORDocumentoExpedicionFecha_To2 ;
+      DateTime AV200ControlTramiteORAltaFecha3 ;
+      DateTime AV201ControlTramiteORAltaFecha_To3 ;
+      DateTime AV202ControlTramiteORDocumentoExpedicionFecha3 ;
+      DateTime AV203ControlTramiteORDocumentoExpedicionFecha_To3 ;
+      DateTime AV212ControlTramiteORAltaFecha4 ;
+      DateTime AV213ControlTramiteORAltaFecha_To4 ;
+      DateTime AV216ControlTramiteORDocumentoExpedicionFecha4 ;
+      DateTime AV217ControlTramiteORDocumentoExpedicionFecha_To4 ;
+      DateTime AV228ControlTramiteORAltaFecha5 ;
+      DateTime AV229ControlTramiteORAltaFecha_To5 ;
+      DateTime AV232ControlTramiteORDocumentoExpedicionFecha5 ;
+      DateTime AV233ControlTramiteORDocumentoExpedicionFecha_To5 ;
+      DateTime AV245Calque_controltramiteoralineamientowwds_6_controltramiteoraltafecha1 ;
+      DateTime AV246Calque_controltramiteoralineamientowwds_7_controltramiteoraltafecha_to1 ;
+      DateTime AV249Calque_controltramiteoralineamientowwds_10_controltramiteordocumentoexpedicionfecha1 ;
+      DateTime AV250Calque_controltramiteoralineamientowwds_11_controltramiteordocumentoexpedicionfecha_to1 ;
+      DateTime AV261Calque_controltramiteoralineamientowwds_22_controltramiteoraltafecha2 ;
+      DateTime AV262Calque_controltramiteoralineamientowwds_23_controltramiteoraltafecha_to2 ;
+      DateTime AV265Calque_controltramiteoralineamientowwds_26_controltramiteordocumentoexpedicionfecha2 ;
+      DateTime AV266Calque_controltramiteoralineamientowwds_27_controltramiteordocumentoexpedicionfecha_to2 ;
+      DateTime AV277Calque_controltramiteoralineamientowwds_38_controltramiteoraltafecha3 ;
+      DateTime AV278Calque_controltramiteoralineamientowwds_39_controltramiteoraltafecha_to3 ;
+      DateTime AV281Calque_controltramiteoralineamientowwds_42_controltramiteordocumentoexpedicionfecha3 ;
+      DateTime AV282Calque_controltramiteoralineamientowwds_43_controltramiteordocumentoexpedicionfecha_to3 ;
+      DateTime AV293Calque_controltramiteoralineamientowwds_54_controltramiteoraltafecha4 ;
+      DateTime AV294Calque_controltramiteoralineamientowwds_55_controltramiteoraltafecha_to4 ;
+      DateTime AV297Calque_controltramiteoralineamientowwds_58_controltramiteordocumentoexpedicionfecha4 ;
+      DateTime AV298Calque_controltramiteoralineamientowwds_59_controltramiteordocumentoexpedicionfecha_to4 ;
+      DateTime AV309Calque_controltramiteoralineamientowwds_70_controltramiteoraltafecha5 ;
+      DateTime AV310Calque_controltramiteoralineamientowwds_71_controltramiteoraltafecha_to5 ;
+      DateTime AV313Calque_controltramiteoralineamientowwds_74_controltramiteordocumentoexpedicionfecha5 ;
+      DateTime AV314Calque_controltramiteoralineamientowwds_75_controltramiteordocumentoexpedicionfecha_to5 ;
+      /// <summary>
+      /// Sort direction flag, passed to the refresh just after the sort column.
+      /// </summary>
+      bool AV14OrderedDsc ;
+      /// <summary>
+      /// Enabled flags exist only for rows 2 to 5.
+      /// </summary>
+      bool AV23DynamicFiltersEnabled2 ;
+      bool AV31DynamicFiltersEnabled3 ;
+      bool AV206DynamicFiltersEnabled4 ;
+      bool AV222DynamicFiltersEnabled5 ;
+      /// <summary>
+      /// These two flags are passed last to the grid refresh, and their order there must be kept.
+      /// </summary>
+      bool AV40DynamicFiltersIgnoreFirst ;
+      bool AV39DynamicFiltersRemoving ;
+      bool AV255Calque_controltramiteoralineamientowwds_16_dynamicfiltersenabled2 ;
+      bool AV271Calque_controltramiteoralineamientowwds_32_dynamicfiltersenabled3 ;
+      bool AV287Calque_controltramiteoralineamientowwds_48_dynamicfiltersenabled4 ;
+      bool AV303Calque_controltramiteoralineamientowwds_64_dynamicfiltersenabled5 ;
+      /// <summary>
+      /// Per row, the selector picks which condition the row applies. Cadastral key, folio and
+      /// applicant name are its text values.
+      /// </summary>
+      string AV16DynamicFiltersSelector1 ;
+      string AV144ControlTramiteORPredioCveCatastral1 ;
+      string AV167ControlTramiteORDocumentoFolio1 ;
+      string AV21ControlTramiteORSolicitanteNombreCompleto1 ;
+      string AV24DynamicFiltersSelector2 ;
+      string AV146ControlTramiteORPredioCveCatastral2 ;
+      string AV169ControlTramiteORDocumentoFolio2 ;
+      string AV29ControlTramiteORSolicitanteNombreCompleto2 ;
+      string AV32DynamicFiltersSelector3 ;
+      string AV148ControlTramiteORPredioCveCatastral3 ;
+      string AV171ControlTramiteORDocumentoFolio3 ;
+      string AV37ControlTramiteORSolicitanteNombreCompleto3 ;
+      string AV207DynamicFiltersSelector4 ;
+      string AV214ControlTramiteORPredioCveCatastral4 ;
+      string AV215ControlTramiteORDocumentoFolio4 ;
+      string AV219ControlTramiteORSolicitanteNombreCompleto4 ;
+      string AV223DynamicFiltersSelector5 ;
+      string AV230ControlTramiteORPredioCveCatastral5 ;
+      string AV231ControlTramiteORDocumentoFolio5 ;
+      string AV235ControlTramiteORSolicitanteNombreCompleto5 ;
+      string AV240Calque_controltramiteoralineamientowwds_1_dynamicfiltersselector1 ;
+      string AV247Calque_controltramiteoralineamientowwds_8_controltramiteorprediocvecatastral1 ;
+      string AV248Calque_controltramiteoralineamientowwds_9_controltramiteordocumentofolio1 ;
+      string AV252Calque_controltramiteoralineamientowwds_13_controltramiteorsolicitantenombrecompleto1 ;
+      string AV256Calque_controltramiteoralineamientowwds_17_dynamicfiltersselector2 ;
+      string AV263Calque_controltramiteoralineamientowwds_24_controltramiteorprediocvecatastral2 ;
+      string AV264Calque_controltramiteoralineamientowwds_25_controltramiteordocumentofolio2 ;
+      string AV268Calque_controltramiteoralineamientowwds_29_controltramiteorsolicitantenombrecompleto2 ;
+      string AV272Calque_controltramiteoralineamientowwds_33_dynamicfiltersselector3 ;
+      string AV279Calque_controltramiteoralineamientowwds_40_controltramiteorprediocvecatastral3 ;
+      string AV280Calque_controltramiteoralineamientowwds_41_controltramiteordocumentofolio3 ;
+      string AV284Calque_controltramiteoralineamientowwds_45_controltramiteorsolicitantenombrecompleto3 ;
+      string AV288Calque_controltramiteoralineamientowwds_49_dynamicfiltersselector4 ;
+      string AV295Calque_controltramiteoralineamientowwds_56_controltramiteorprediocvecatastral4 ;
+      string AV296Calque_controltramiteoralineamientowwds_57_controltramiteordocumentofolio4 ;
+      string AV300Calque_controltramiteoralineamientowwds_61_controltramiteorsolicitantenombrecompleto4 ;
+      string AV304Calque_controltramiteoralineamientowwds_65_dynamicfiltersselector5 ;
+      string AV311Calque_controltramiteoralineamientowwds_72_controltramiteorprediocvecatastral5 ;
+      string AV312Calque_controltramiteoralineamientowwds_73_controltramiteordocumentofolio5 ;
+      string AV316Calque_controltramiteoralineamientowwds_77_controltramiteorsolicitantenombrecompleto5 ;
+      /// <summary>
+      /// Receives the new first-record position as an object property when the page moves.
+      /// </summary>
+      GXWebGrid GridContainer ;
+      /// <summary>
+      /// Grid state and columns selector are passed by reference into the refresh together with the
+      /// filters.
+      /// </summary>
+      wwpbaseobjects.SdtWWPGridState AV10GridState ;
+      wwpbaseobjects.SdtWWPColumnsSelector AV55ColumnsSelector ;
+      /// <summary>
+      /// Moves the grid one page forward. Returns 2 without moving when there is not at least one
+      /// full page of records or the end flag is already set. Otherwise it advances, publishes the
+      /// new position and returns 0, or 2 if the end flag is set by the time it finishes.
+      /// </summary>
+      protected short subgrid_nextpage( )
+      {
+         // The filter values of all five rows are copied into their wwds twins before the record
+         // count is taken, so anything that reads the twins during the count sees the filters as
+         // they stand now. The copy is by plain assignment and overwrites every twin each time.
+         AV240Calque_controltramiteoralineamientowwds_1_dynamicfiltersselector1 = AV16DynamicFiltersSelector1;
+         AV241Calque_controltramiteoralineamientowwds_2_dynamicfiltersoperator1 = AV17DynamicFiltersOperator1;
+         AV242Calque_controltramiteoralineamientowwds_3_controltramiteorestatus1 = AV143ControlTramiteOREstatus1;
+         AV243Calque_controltramiteoralineamientowwds_4_controltramiteorpagoestatus1 = AV185ControlTramiteORPagoEstatus1;
+         AV244Calque_controltramiteoralineamientowwds_5_controltramiteorid1 = AV18ControlTramiteORId1;
+         AV245Calque_controltramiteoralineamientowwds_6_controltramiteoraltafecha1 = AV186ControlTramiteORAltaFecha1;
+         AV246Calque_controltramiteoralineamientowwds_7_controltramiteoraltafecha_to1 = AV187ControlTramiteORAltaFecha_To1;
+         AV247Calque_controltramiteoralineamientowwds_8_controltramiteorprediocvecatastral1 = AV144ControlTramiteORPredioCveCatastral1;
+         AV248Calque_controltramiteoralineamientowwds_9_controltramiteordocumentofolio1 = AV167ControlTramiteORDocumentoFolio1;
+         AV249Calque_controltramiteoralineamientowwds_10_controltramiteordocumentoexpedicionfecha1 = AV188ControlTramiteORDocumentoExpedicionFecha1;
+         AV250Calque_controltramiteoralineamientowwds_11_controltramiteordocumentoexpedicionfecha_to1 = AV189ControlTramiteORDocumentoExpedicionFecha_To1;
+         AV251Calque_controltramiteoralineamientowwds_12_controltramiteordocumentoestatus1 = AV190ControlTramiteORDocumentoEstatus1;
+         AV252Calque_controltramiteoralineamientowwds_13_controltramiteorsolicitantenombrecompleto1 = AV21ControlTramiteORSolicitanteNombreCompleto1;
+         AV253Calque_controltramiteoralineamientowwds_14_cattramitesdudescripcion1 = AV191CatTramitesDUDescripcion1;
+         AV254Calque_controltramiteoralineamientowwds_15_cattramitesduvariantedescripcion1 = AV168CatTramitesDUVarianteDescripcion1;
+         // Rows 2 to 5 copy their enabled flag along with their values, while row 1 has no enabled
+         // flag among these fields. A row's values are copied even when its flag is false.
+         AV255Calque_controltramiteoralineamientowwds_16_dynamicfiltersenabled2 = AV23DynamicFiltersEnabled2;
+         AV256Calque_controltramiteoralineamientowwds_17_dynamicfiltersselector2 = AV24DynamicFiltersSelector2;
+         AV257Calque_controltramiteoralineamientowwds_18_dynamicfiltersoperator2 = AV25DynamicFiltersOperator2;
+         AV258Calque_controltramiteoralineamientowwds_19_controltramiteorestatus2 = AV145ControlTramiteOREstatus2;
+         AV259Calque_controltramiteoralineamientowwds_20_controltramiteorpagoestatus2 = AV192ControlTramiteORPagoEstatus2;
+         AV260Calque_controltramiteoralineamientowwds_21_controltramiteorid2 = AV26ControlTramiteORId2;
+         AV261Calque_controltramiteoralineamientowwds_22_controltramiteoraltafecha2 = AV193ControlTramiteORAltaFecha2;
+         AV262Calque_controltramiteoralineamientowwds_23_controltramiteoraltafecha_to2 = AV194ControlTramiteORAltaFecha_To2;
+         AV263Calque_controltramiteoralineamientowwds_24_controltramiteorprediocvecatastral2 = AV146ControlTramiteORPredioCveCatastral2;
+         AV264Calque_controltramiteoralineamientowwds_25_controltramiteordocumentofolio2 = AV169ControlTramiteORDocumentoFolio2;
+         AV265Calque_controltramiteoralineamientowwds_26_controltramiteordocumentoexpedicionfecha2 = AV195ControlTramiteORDocumentoExpedicionFecha2;
+         AV266Calque_controltramiteoralineamientowwds_27_controltramiteordocumentoexpedicionfecha_to2 = AV196ControlTramiteORDocumentoExpedicionFecha_To2;
+         AV267Calque_controltramiteoralineamientowwds_28_controltramiteordocumentoestatus2 = AV197ControlTramiteORDocumentoEstatus2;
+         AV268Calque_controltramiteoralineamientowwds_29_controltramiteorsolicitantenombrecompleto2 = AV29ControlTramiteORSolicitanteNombreCompleto2;
+         AV269Calque_controltramiteoralineamientowwds_30_cattramitesdudescripcion2 = AV198CatTramitesDUDescripcion2;
+         AV270Calque_controltramiteoralineamientowwds_31_cattramitesduvariantedescripcion2 = AV170CatTramitesDUVarianteDescripcion2;
+         AV271Calque_controltramiteoralineamientowwds_32_dynamicfiltersenabled3 = AV31DynamicFiltersEnabled3;
+         AV272Calque_controltramiteoralineamientowwds_33_dynamicfiltersselector3 = AV32DynamicFiltersSelector3;
+         AV273Calque_controltramiteoralineamientowwds_34_dynamicfiltersoperator3 = AV33DynamicFiltersOperator3;
+         AV274Calque_controltramiteoralineamientowwds_35_controltramiteorestatus3 = AV147ControlTramiteOREstatus3;
+         AV275Calque_controltramiteoralineamientowwds_36_controltramiteorpagoestatus3 = AV199ControlTramiteORPagoEstatus3;
+         AV276Calque_controltramiteoralineamientowwds_37_controltramiteorid3 = AV34ControlTramiteORId3;
+         AV277Calque_controltramiteoralineamientowwds_38_controltramiteoraltafecha3 = AV200ControlTramiteORAltaFecha3;
+         AV278Calque_controltramiteoralineamientowwds_39_controltramiteoraltafecha_to3 = AV201ControlTramiteORAltaFecha_To3;
+         AV279Calque_controltramiteoralineamientowwds_40_controltramiteorprediocvecatastral3 = AV148ControlTramiteORPredioCveCatastral3;
+         AV280Calque_controltramiteoralineamientowwds_41_controltramiteordocumentofolio3 = AV171ControlTramiteORDocumentoFolio3;
+         AV281Calque_controltramiteoralineamientowwds_42_controltramiteordocumentoexpedicionfecha3 = AV202ControlTramiteORDocumentoExpedicionFecha3;
+         AV282Calque_controltramiteoralineamientowwds_43_controltramiteordocumentoexpedicionfecha_to3 = AV203ControlTramiteORDocumentoExpedicionFecha_To3;
+         AV283Calque_controltramiteoralineamientowwds_44_controltramiteordocumentoestatus3 = AV204ControlTramiteORDocumentoEstatus3;
+         AV284Calque_controltramiteoralineamientowwds_45_controltramiteorsolicitantenombrecompleto3 = AV37ControlTramiteORSolicitanteNombreCompleto3;
+         AV285Calque_controltramiteoralineamientowwds_46_cattramitesdudescripcion3 = AV205CatTramitesDUDescripcion3;
+         AV286Calque_controltramiteoralineamientowwds_47_cattramitesduvariantedescripcion3 = AV172CatTramitesDUVarianteDescripcion3;
+         AV287Calque_controltramiteoralineamientowwds_48_dynamicfiltersenabled4 = AV206DynamicFiltersEnabled4;
+         AV288Calque_controltramiteoralineamientowwds_49_dynamicfiltersselector4 = AV207DynamicFiltersSelector4;
+         AV289Calque_controltramiteoralineamientowwds_50_dynamicfiltersoperator4 = AV208DynamicFiltersOperator4;
+         AV290Calque_controltramiteoralineamientowwds_51_controltramiteorestatus4 = AV209ControlTramiteOREstatus4;
+         AV291Calque_controltramiteoralineamientowwds_52_controltramiteorpagoestatus4 = AV210ControlTramiteORPagoEstatus4;
+         AV292Calque_controltramiteoralineamientowwds_53_controltramiteorid4 = AV211ControlTramiteORId4;
+         AV293Calque_controltramiteoralineamientowwds_54_controltramiteoraltafecha4 = AV212ControlTramiteORAltaFecha4;
+         AV294Calque_controltramiteoralineamientowwds_55_controltramiteoraltafecha_to4 = AV213ControlTramiteORAltaFecha_To4;
+         AV295Calque_controltramiteoralineamientowwds_56_controltramiteorprediocvecatastral4 = AV214ControlTramiteORPredioCveCatastral4;
+         AV296Calque_controltramiteoralineamientowwds_57_controltramiteordocumentofolio4 = AV215ControlTramiteORDocumentoFolio4;
+         AV297Calque_controltramiteoralineamientowwds_58_controltramiteordocumentoexpedicionfecha4 = AV216ControlTramiteORDocumentoExpedicionFecha4;
+         AV298Calque_controltramiteoralineamientowwds_59_controltramiteordocumentoexpedicionfecha_to4 = AV217ControlTramiteORDocumentoExpedicionFecha_To4;
+         AV299Calque_controltramiteoralineamientowwds_60_controltramiteordocumentoestatus4 = AV218ControlTramiteORDocumentoEstatus4;
+         AV300Calque_controltramiteoralineamientowwds_61_controltramiteorsolicitantenombrecompleto4 = AV219ControlTramiteORSolicitanteNombreCompleto4;
+         AV301Calque_controltramiteoralineamientowwds_62_cattramitesdudescripcion4 = AV220CatTramitesDUDescripcion4;
+         AV302Calque_controltramiteoralineamientowwds_63_cattramitesduvariantedescripcion4 = AV221CatTramitesDUVarianteDescripcion4;
+         AV303Calque_controltramiteoralineamientowwds_64_dynamicfiltersenabled5 = AV222DynamicFiltersEnabled5;
+         AV304Calque_controltramiteoralineamientowwds_65_dynamicfiltersselector5 = AV223DynamicFiltersSelector5;
+         AV305Calque_controltramiteoralineamientowwds_66_dynamicfiltersoperator5 = AV224DynamicFiltersOperator5;
+         AV306Calque_controltramiteoralineamientowwds_67_controltramiteorestatus5 = AV225ControlTramiteOREstatus5;
+         AV307Calque_controltramiteoralineamientowwds_68_controltramiteorpagoestatus5 = AV226ControlTramiteORPagoEstatus5;
+         AV308Calque_controltramiteoralineamientowwds_69_controltramiteorid5 = AV227ControlTramiteORId5;
+         AV309Calque_controltramiteoralineamientowwds_70_controltramiteoraltafecha5 = AV228ControlTramiteORAltaFecha5;
+         AV310Calque_controltramiteoralineamientowwds_71_controltramiteoraltafecha_to5 = AV229ControlTramiteORAltaFecha_To5;
+         AV311Calque_controltramiteoralineamientowwds_72_controltramiteorprediocvecatastral5 = AV230ControlTramiteORPredioCveCatastral5;
+         AV312Calque_controltramiteoralineamientowwds_73_controltramiteordocumentofolio5 = AV231ControlTramiteORDocumentoFolio5;
+         AV313Calque_controltramiteoralineamientowwds_74_controltramiteordocumentoexpedicionfecha5 = AV232ControlTramiteORDocumentoExpedicionFecha5;
+         AV314Calque_controltramiteoralineamientowwds_75_controltramiteordocumentoexpedicionfecha_to5 = AV233ControlTramiteORDocumentoExpedicionFecha_To5;
+         AV315Calque_controltramiteoralineamientowwds_76_controltramiteordocumentoestatus5 = AV234ControlTramiteORDocumentoEstatus5;
+         AV316Calque_controltramiteoralineamientowwds_77_controltramiteorsolicitantenombrecompleto5 = AV235ControlTramiteORSolicitanteNombreCompleto5;
+         AV317Calque_controltramiteoralineamientowwds_78_cattramitesdudescripcion5 = AV236CatTramitesDUDescripcion5;
+         AV318Calque_controltramiteoralineamientowwds_79_cattramitesduvariantedescripcion5 = AV237CatTramitesDUVarianteDescripcion5;
+         // The count is kept in GRID_nRecordCount, so the value from this call stays in the field
+         // after the method returns.
+         GRID_nRecordCount = subGrid_fnc_Recordcount( );
+         // Both conditions must hold to advance. The total must reach at least one page size and
+         // the end flag must be zero. With 10 records per page, a total of 8 never advances,
+         // whatever the current position.
+         if ( ( GRID_nRecordCount >= subGrid_fnc_Recordsperpage( ) ) && ( GRID_nEOF == 0 ) )
+         {
+            // Worked example: with 10 records per page and a first record of 20, the new first
+            // record is 30. The sum is cast back to long because the page size comes from a
+            // separate call.
+            GRID_nFirstRecordOnPage = (long)(GRID_nFirstRecordOnPage+subGrid_fnc_Recordsperpage( ));
+         }
+         else
+         {
+            // This early exit skips the hidden field, the grid property, the refresh and the
+            // integrity hashes below, so the page keeps its current position and nothing new is
+            // sent.
+            return 2 ;
+         }
+         // The new position goes into a hidden field as plain digits, with no decimals and the
+         // leading padding trimmed: 30 becomes "30". The next request can then read back the page
+         // the user is on.
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( GRID_nFirstRecordOnPage, 15, 0, ".", "")));
+         // The same position is also set on the grid object itself, so the hidden field and the
+         // grid carry one value.
+         GridContainer.AddObjectProperty("GRID_nFirstRecordOnPage", GRID_nFirstRecordOnPage);
+         // The grid is refreshed here only in full Ajax mode. In any other mode the position is
+         // only stored, and no refresh happens in this method.
+         if ( isFullAjaxMode( ) )
+         {
+            // Arguments are positional. Rows 1 to 5 are passed in order, each as selector,
+            // operator and then its values, and rows 2 to 5 leave out their enabled flag at this
+            // point. Order, direction, the filter-management step, the four enabled flags, the
+            // columns selector, the program name, the grid state and the two dynamic-filter flags
+            // come after. The originals are passed, not the wwds copies made above.
+            gxgrGrid_refresh( subGrid_Rows, AV16DynamicFiltersSelector1, AV17DynamicFiltersOperator1, AV143ControlTramiteOREstatus1, AV185ControlTramiteORPagoEstatus1, AV18ControlTramiteORId1, AV186ControlTramiteORAltaFecha1, AV187ControlTramiteORAltaFecha_To1, AV144ControlTramiteORPredioCveCatastral1, AV167ControlTramiteORDocumentoFolio1, AV188ControlTramiteORDocumentoExpedicionFecha1, AV189ControlTramiteORDocumentoExpedicionFecha_To1, AV190ControlTramiteORDocumentoEstatus1, AV21ControlTramiteORSolicitanteNombreCompleto1, AV191CatTramitesDUDescripcion1, AV168CatTramitesDUVarianteDescripcion1, AV24DynamicFiltersSelector2, AV25DynamicFiltersOperator2, AV145ControlTramiteOREstatus2, AV192ControlTramiteORPagoEstatus2, AV26ControlTramiteORId2, AV193ControlTramiteORAltaFecha2, AV194ControlTramiteORAltaFecha_To2, AV146ControlTramiteORPredioCveCatastral2, AV169ControlTramiteORDocumentoFolio2, AV195ControlTramiteORDocumentoExpedicionFecha2, AV196ControlTramiteORDocumentoExpedicionFecha_To2, AV197ControlTramiteORDocumentoEstatus2, AV29ControlTramiteORSolicitanteNombreCompleto2, AV198CatTramitesDUDescripcion2, AV170CatTramitesDUVarianteDescripcion2, AV32DynamicFiltersSelector3, AV33DynamicFiltersOperator3, AV147ControlTramiteOREstatus3, AV199ControlTramiteORPagoEstatus3, AV34ControlTramiteORId3, AV200ControlTramiteORAltaFecha3, AV201ControlTramiteORAltaFecha_To3, AV148ControlTramiteORPredioCveCatastral3, AV171ControlTramiteORDocumentoFolio3, AV202ControlTramiteORDocumentoExpedicionFecha3, AV203ControlTramiteORDocumentoExpedicionFecha_To3, AV204ControlTramiteORDocumentoEstatus3, AV37ControlTramiteORSolicitanteNombreCompleto3, AV205CatTramitesDUDescripcion3, AV172CatTramitesDUVarianteDescripcion3, AV207DynamicFiltersSelector4, AV208DynamicFiltersOperator4, AV209ControlTramiteOREstatus4, AV210ControlTramiteORPagoEstatus4, AV211ControlTramiteORId4, AV212ControlTramiteORAltaFecha4, AV213ControlTramiteORAltaFecha_To4, AV214ControlTramiteORPredioCveCatastral4, AV215ControlTramiteORDocumentoFolio4, AV216ControlTramiteORDocumentoExpedicionFecha4, AV217ControlTramiteORDocumentoExpedicionFecha_To4, AV218ControlTramiteORDocumentoEstatus4, AV219ControlTramiteORSolicitanteNombreCompleto4, AV220CatTramitesDUDescripcion4, AV221CatTramitesDUVarianteDescripcion4, AV223DynamicFiltersSelector5, AV224DynamicFiltersOperator5, AV225ControlTramiteOREstatus5, AV226ControlTramiteORPagoEstatus5, AV227ControlTramiteORId5, AV228ControlTramiteORAltaFecha5, AV229ControlTramiteORAltaFecha_To5, AV230ControlTramiteORPredioCveCatastral5, AV231ControlTramiteORDocumentoFolio5, AV232ControlTramiteORDocumentoExpedicionFecha5, AV233ControlTramiteORDocumentoExpedicionFecha_To5, AV234ControlTramiteORDocumentoEstatus5, AV235ControlTramiteORSolicitanteNombreCompleto5, AV236CatTramitesDUDescripcion5, AV237CatTramitesDUVarianteDescripcion5, AV13OrderedBy, AV14OrderedDsc, AV64ManageFiltersExecutionStep, AV23DynamicFiltersEnabled2, AV31DynamicFiltersEnabled3, AV206DynamicFiltersEnabled4, AV222DynamicFiltersEnabled5, AV55ColumnsSelector, AV319Pgmname, AV10GridState, AV40DynamicFiltersIgnoreFirst, AV39DynamicFiltersRemoving) ;
+         }
+         // The integrity hashes are sent only on the path that advanced the page, after the hidden
+         // field and the optional refresh.
+         send_integrity_footer_hashes( ) ;
+         // GRID_nEOF is read again here instead of reusing the earlier check, so the result
+         // reflects its value after the steps above. 0 means the page moved and the end has not
+         // been reached, and 2 means the end flag is set.
+         return (short)((GRID_nEOF==0) ? 0 : 2) ;
+      }
+
+   }
+
+}

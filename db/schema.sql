@@ -1,0 +1,130 @@
+-- The tables and columns that the built cursors use, typed from their parameter and result
+-- definitions. SQLite stands in for SQL Server; the start creates the database from this file.
+
+-- Preferences by source, fiscal year, module and name (locpreferencia).
+CREATE TABLE [XI000005] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEjeMT] SMALLINT NOT NULL,
+  [CveModApl] NCHAR(10) NOT NULL,
+  [CvePref] NCHAR(10) NOT NULL,
+  [ValTexPref] NCHAR(250),
+  [ValTLaPref] NVARCHAR(2000),
+  [ValNumPref] DECIMAL(18,4),
+  [ValOpcPref] NCHAR(1),
+  PRIMARY KEY ([CveFteMT], [CveEjeMT], [CveModApl], [CvePref])
+);
+
+-- People (owners, applicants, agents).
+CREATE TABLE [XIPERSONAS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CvePersona] INT NOT NULL,
+  [TipoPersona] NCHAR(1),
+  [RFCPersona] NVARCHAR(20),
+  [NombreCompletoPersona] NVARCHAR(300),
+  PRIMARY KEY ([CveFteMT], [CvePersona])
+);
+
+-- Colonies, keyed by country, state, region, district, municipality, locality and colony.
+CREATE TABLE [XICOLONIAS] (
+  [CvePais] NVARCHAR(3) NOT NULL,
+  [CveEntidadFederativa] NVARCHAR(3) NOT NULL,
+  [CveRegion] NVARCHAR(3) NOT NULL,
+  [CveDistrito] NVARCHAR(3) NOT NULL,
+  [CveMunicipio] NVARCHAR(3) NOT NULL,
+  [CveLocalidad] NVARCHAR(4) NOT NULL,
+  [CveColonia] NCHAR(10) NOT NULL,
+  [NombreColonia] NVARCHAR(100),
+  [CodigoPostalColonia] INT,
+  PRIMARY KEY ([CvePais], [CveEntidadFederativa], [CveRegion], [CveDistrito], [CveMunicipio], [CveLocalidad], [CveColonia])
+);
+
+-- Properties.
+CREATE TABLE [ALPREDIO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [PredioId] DECIMAL(16,0) NOT NULL,
+  [CvePersona] INT,
+  [PredioCveCatastral] NVARCHAR(50),
+  [PredioContribuyenteNombre] NCHAR(100),
+  [PredioTotalTerreno] DECIMAL(16,4),
+  [ZonaId] SMALLINT,
+  [PredioStatus] NCHAR(1),
+  [PredioPobSector] NCHAR(5),
+  [PredioRegionId] NVARCHAR(3),
+  [PredioCodigoPostal] INT,
+  [PredioLoteCUP] NVARCHAR(10),
+  [PredioManzanaCUP] NVARCHAR(10),
+  [PredioNumInt] NCHAR(10),
+  [PredioNumExt] NVARCHAR(10),
+  [PredioCalle] NCHAR(50),
+  [PredioPaisId] NVARCHAR(3),
+  [PredioEntidadFederativaId] NVARCHAR(3),
+  [PredioDistritoId] NVARCHAR(3),
+  [PredioMunicipioId] NVARCHAR(3),
+  [PredioLocalidadId] NVARCHAR(4),
+  [PredioColoniaId] NCHAR(10),
+  PRIMARY KEY ([CveFteMT], [PredioId])
+);
+
+-- Urban development procedures, their variants and the variants' versions.
+CREATE TABLE [CQCatTramitesDU] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUDescripcion] NCHAR(210),
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId])
+);
+
+CREATE TABLE [CQCatTramitesDUVariante] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatTramitesDUVarianteDescripcion] NCHAR(210),
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID])
+);
+
+CREATE TABLE [CQCatTramitesDUVarianteVersion] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatTramitesDUVarianteVersionId] SMALLINT NOT NULL,
+  [CatTramitesDUVarVersionVigIniFecha] DATETIME,
+  [CatTramitesDUVarVersionVigFinFecha] DATETIME,
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId])
+);
+
+-- Procedure records and their building levels.
+CREATE TABLE [CQControlTramiteOR] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(10) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [CatTramitesDUId] INT,
+  [CatTramitesDUVarianteID] SMALLINT,
+  [CatTramitesDUVarianteVersionId] SMALLINT,
+  [ControlTramiteORDescripcion] NCHAR(250),
+  [ControlTramiteORDocumentoFolio] NVARCHAR(40),
+  [ControlTramiteORAmparaCveCatastral] NVARCHAR(2000),
+  [ControlTramiteORPredioId] DECIMAL(16,0),
+  [ControlTramiteORPropietarioPersonaId] INT,
+  [ControlTramiteORSolicitantePersonaId] INT,
+  [ControlTramiteORGestorPersonaId] INT,
+  [ControlTramiteORSolicitaPropietarioSiNo] NCHAR(1),
+  [ControlTramiteORSolicitanteComprador] BIT,
+  [ControlTramiteORSolicitanteEmail] NVARCHAR(100),
+  [ControlTramiteORSolicitanteOficinaPhone] NCHAR(20),
+  [ControlTramiteORSolicitanteMovilPhone] NCHAR(20),
+  [ControlTramiteORSolicitanteAddress] NVARCHAR(1024),
+  [ControlTramiteORGestorPropietarioSiNo] NCHAR(1),
+  [ControlTramiteORGestorEmail] NVARCHAR(100),
+  [ControlTramiteORGestorOficinaPhone] NCHAR(20),
+  [ControlTramiteORGestorMovilPhone] NCHAR(20),
+  [ControlTramiteORGestorAddress] NVARCHAR(1024),
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId])
+);
+
+CREATE TABLE [CQControlTramiteORNivel] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(10) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteORNivelId] SMALLINT NOT NULL,
+  [ControlTramiteORNivelM2] DECIMAL(16,2),
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId])
+);

@@ -1,0 +1,209 @@
+// Stand-in for the generated code's request context (GeneXus.Application): the current
+// request and response, cookies, session, data stores, messages, locale formats and the
+// state that a page's events share. Written from the callers in the build; no published
+// source was used.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Text;
+using System.Web;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Utils;
+
+namespace GeneXus.Application
+{
+	/// <summary>
+	/// The context that generated objects share. It is a class rather than an interface so that
+	/// each member is written once; GxContext is the one kind there is.
+	/// </summary>
+	public abstract class IGxContext
+	{
+		private readonly Dictionary<string, IGxDataStore> dataStores = new Dictionary<string, IGxDataStore>();
+		private string theme = "";
+		private readonly StringBuilder ajaxValues = new StringBuilder();
+		private IGxSession session;
+
+		public short Gx_err;
+		public string wjLoc = "";
+		public short nUserReturn;
+		public short wbHandled;
+		public short wbGlbDoneStart;
+		public msglist GX_msglist = new msglist();
+		public LocalUtil localUtil = new LocalUtil();
+		public HttpAjaxContext httpAjaxContext = new HttpAjaxContext();
+
+		public HttpContext HttpContext { get; set; }
+		public HttpResponse GX_webresponse => HttpContext?.Response;
+
+		public IGxDataStore GetDataStore( string name )
+		{
+			IGxDataStore ds;
+			if ( !dataStores.TryGetValue(name, out ds) )
+				dataStores[name] = ds = new GxDataStore();
+			return ds;
+		}
+
+		public void CloseConnections( )
+		{
+			foreach ( IGxDataStore ds in dataStores.Values )
+				ds.Close();
+		}
+
+		public void SetSubmitInitialConfig( IGxContext caller ) { HttpContext = caller.HttpContext; }
+
+		public void SetDefaultTheme( string name ) { if ( theme == "" ) theme = name; }
+		public string GetTheme( ) => theme;
+
+		public string GetRequestMethod( ) => HttpContext?.Request.HttpMethod ?? "GET";
+		public bool isAjaxRequest( ) => HttpContext != null && HttpContext.Request.Headers["GxAjaxRequest"] == "1";
+		public bool isSpaRequest( ) => HttpContext != null && HttpContext.Request.Headers["X-SPA-REQUEST"] == "1";
+		public bool ExposeMetadata( ) => false;
+		public bool IsLocalStorageSupported( ) => false;
+
+		/// <summary>Remembers the current URL in the session, so that a later page can return to it.</summary>
+		public void PushCurrentUrl( )
+		{
+			if ( HttpContext != null && !isAjaxRequest() )
+				GetSession().Set("GX_CURRENT_URL", HttpContext.Request.RawUrl);
+		}
+
+		public string GetCookie( string name )
+		{
+			HttpCookie c = HttpContext?.Request.Cookies[name];
+			return c == null ? "" : HttpUtility.UrlDecode(c.Value ?? "");
+		}
+
+		public short SetCookie( string name, string value, string path, DateTime expires, string domain, short secure )
+		{
+			if ( HttpContext == null )
+				return 0;
+			var c = new HttpCookie(name, HttpUtility.UrlEncode(value)) { Path = path == "" ? "/" : path, Secure = secure != 0 };
+			if ( expires != DateTime.MinValue )
+				c.Expires = expires;
+			if ( domain != "" )
+				c.Domain = domain;
+			HttpContext.Response.Cookies.Set(c);
+			HttpContext.Request.Cookies.Set(c);
+			return 0;
+		}
+
+		public IGxSession GetSession( )
+		{
+			if ( session == null )
+				session = new GxWebSession(HttpContext?.Session);
+			return session;
+		}
+
+		public void WriteHtmlText( string text ) => HttpContext?.Response.Write(text);
+
+		public string GetImagePath( string id, string name, string theme ) => "Resources/" + (name != "" ? name : id);
+		public string GetImageSrcSet( string url ) => "";
+
+		private readonly List<string> scripts = new List<string>();
+		public void AddJavascriptSource( string src, string query, bool userDefined, bool isInlined )
+		{
+			if ( !scripts.Contains(src) )
+				scripts.Add(src);
+		}
+
+		private bool wrapped;
+		public void SetWrapped( bool value ) { wrapped = value; }
+		public bool isWrapped( ) => wrapped;
+
+		public bool WillRedirect( ) => wjLoc != "";
+
+		public void Redirect( string url )
+		{
+			if ( HttpContext != null )
+				HttpContext.Response.Redirect(url, false);
+		}
+
+		/// <summary>Queued client commands; a plain form post has none to send.</summary>
+		public void DispatchAjaxCommands( ) { }
+
+		public string getJSONResponse( ) => "{" + httpAjaxContext.Values() + "}";
+	}
+
+	public class GxContext : IGxContext
+	{
+		public GxContext( ) { HttpContext = System.Web.HttpContext.Current; }
+	}
+
+	/// <summary>The values that an Ajax answer carries back to the client.</summary>
+	public class HttpAjaxContext
+	{
+		private readonly List<string> values = new List<string>();
+		private readonly Stack<string> components = new Stack<string>();
+
+		public void ajax_rsp_assign_attri( string prefix, string name, string value )
+		{
+			values.Add(Json.Quote(prefix + name) + ":" + Json.Quote(value));
+		}
+
+		public void ajax_rspStartCmp( string prefix ) { components.Push(prefix); }
+		public void ajax_rspEndCmp( ) { if ( components.Count > 0 ) components.Pop(); }
+
+		public string Values( ) => string.Join(",", values);
+	}
+
+	/// <summary>The messages that an object shows to the user.</summary>
+	public class msglist : List<string>
+	{
+		public void addItem( string text ) => Add(text);
+		public short ItemCount => (short)Count;
+	}
+
+	/// <summary>Formats and reads values with the application's pictures; dates are day/month/year.</summary>
+	public class LocalUtil
+	{
+		public string Format( DateTime d, string picture )
+		{
+			if ( d == DateTime.MinValue )
+				return picture.Length > 8 ? "  /  /    " : "  /  /  ";
+			return d.ToString(picture.Length > 8 ? "dd/MM/yyyy" : "dd/MM/yy", CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>Numeric pictures: 9 is a digit always shown, Z a digit shown when significant.</summary>
+		public string Format( decimal n, string picture )
+		{
+			if ( picture == "" )
+				return n.ToString(CultureInfo.InvariantCulture);
+			int dot = picture.IndexOf('.');
+			int dec = dot < 0 ? 0 : picture.Length - dot - 1;
+			string text = Math.Round(n, dec, MidpointRounding.AwayFromZero).ToString("F" + dec, CultureInfo.InvariantCulture);
+			if ( picture.Contains(",") )
+			{
+				decimal whole = Math.Truncate(Math.Abs(Math.Round(n, dec, MidpointRounding.AwayFromZero)));
+				text = (n < 0 ? "-" : "") + whole.ToString("#,0", CultureInfo.InvariantCulture) + (dec > 0 ? text.Substring(text.IndexOf('.')) : "");
+			}
+			return text.PadLeft(picture.Length);
+		}
+
+		public string Format( string s, string picture ) => picture.StartsWith("@!") ? StringUtil.Upper(s) : s;
+
+		public decimal CToN( string s, string decSep, string thousandSep )
+		{
+			s = (s ?? "").Trim();
+			if ( thousandSep != "" )
+				s = s.Replace(thousandSep, "");
+			return NumberUtil.Val(s, decSep);
+		}
+
+		/// <summary>Reads a date written as day/month/year (format 2), month/day/year (1) or year/month/day (3).</summary>
+		public DateTime CToD( string s, int format )
+		{
+			string[] p = (s ?? "").Trim().Split('/', '-', '.');
+			int a, b, c;
+			if ( p.Length != 3 || !int.TryParse(p[0], out a) || !int.TryParse(p[1], out b) || !int.TryParse(p[2].Split(' ', 'T')[0], out c) )
+				return DateTime.MinValue;
+			int day = a, month = b, year = c;
+			if ( format == 1 ) { day = b; month = a; }
+			if ( format == 3 || p[0].Length == 4 ) { year = a; month = b; day = c; }
+			if ( year < 100 )
+				year += year < 50 ? 2000 : 1900;
+			try { return new DateTime(year, month, day); }
+			catch ( ArgumentOutOfRangeException ) { return DateTime.MinValue; }
+		}
+	}
+}

@@ -1,0 +1,347 @@
+// Stand-in for the generated code's data access runtime (GeneXus.Data, GeneXus.Data.NTier):
+// the "SQL Server" data store hands each cursor's SQL, with its parameters, to SQLite through
+// Mono.Data.Sqlite and fills the cursor's buffers with the rows. Written from the callers in
+// the build; no published source was used.
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Text.RegularExpressions;
+using GeneXus.Application;
+using GeneXus.Data.NTier.ADO;
+using Mono.Data.Sqlite;
+
+namespace GeneXus.Data
+{
+	[Flags]
+	public enum GxErrorMask { GX_NOMASK = 0, GX_MASKNOTFOUND = 1, GX_MASKDUPKEY = 2, GX_MASKLOOPLOCK = 4, GX_MASKOBJEXIST = 8, GX_MASKFOREIGNKEY = 16 }
+
+	public enum GxCacheFrequency { OFF = 0, TIME_TO_TIME = 1, HARDLY_EVER = 2, ALMOST_NEVER = 3 }
+
+	/// <summary>
+	/// Hands T-SQL to SQLite, adapting only the forms that the built cursors use.
+	/// </summary>
+	public static class SqlAdapter
+	{
+		static readonly Regex Hints = new Regex(@"\s+WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST)(\s*,\s*\w+)*\s*\)|\s+OPTION\s*\(\s*FAST\s+\d+\s*\)", RegexOptions.IgnoreCase);
+		static readonly Regex Top = new Regex(@"^\s*SELECT\s+TOP\s*\(?\s*(\d+|@\w+)\s*\)?\s+", RegexOptions.IgnoreCase);
+
+		public static string ToSqlite( string sql )
+		{
+			sql = Hints.Replace(sql, "");
+			Match top = Top.Match(sql);
+			if ( top.Success )
+				sql = "SELECT " + sql.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
+			return sql;
+		}
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	public interface IGxDataStore
+	{
+		SqliteConnection Connection { get; }
+		void Close( );
+	}
+
+	/// <summary>The data store named "Default": one SQLite file whose path is a web.config setting.</summary>
+	public class GxDataStore : IGxDataStore
+	{
+		private SqliteConnection connection;
+
+		private static readonly object creating = new object();
+
+		/// <summary>A path from web.config, relative to the web root.</summary>
+		public static string SettingPath( string key, string fallback )
+		{
+			string path = ConfigurationManager.AppSettings[key] ?? fallback;
+			if ( !Path.IsPathRooted(path) )
+				path = Path.Combine(System.Web.HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory, path);
+			return Path.GetFullPath(path);
+		}
+
+		public SqliteConnection Connection
+		{
+			get
+			{
+				if ( connection == null )
+				{
+					string path = SettingPath("DatabasePath", "../db/program.db");
+					lock ( creating )
+					{
+						bool missing = !File.Exists(path);
+						connection = new SqliteConnection("Data Source=" + path + ";Version=3;");
+						connection.Open();
+						if ( missing )
+						{
+							using ( var cmd = connection.CreateCommand() )
+							{
+								cmd.CommandText = File.ReadAllText(SettingPath("SchemaPath", "../db/schema.sql"));
+								cmd.ExecuteNonQuery();
+							}
+						}
+					}
+				}
+				return connection;
+			}
+		}
+
+		public void Close( )
+		{
+			if ( connection != null )
+				connection.Dispose();
+			connection = null;
+		}
+	}
+
+	public static class DataStoreUtil
+	{
+		public static void LoadDataStores( IGxContext context ) { context.GetDataStore("Default"); }
+	}
+
+	public interface IFieldGetter
+	{
+		string getString( int id, int size );
+		string getVarchar( int id );
+		string getLongVarchar( int id );
+		short getShort( int id );
+		int getInt( int id );
+		long getLong( int id );
+		decimal getDecimal( int id );
+		double getDouble( int id );
+		bool getBool( int id );
+		DateTime getGXDate( int id );
+		DateTime getGXDateTime( int id );
+		bool wasNull( int id );
+	}
+
+	public interface IFieldSetter
+	{
+		void SetParameter( int id, object value );
+		void setNull( int id, object dbtype );
+	}
+
+	public interface IDataStoreHelper
+	{
+		ICursor[] getCursors( );
+		void getResults( int cursor, IFieldGetter rslt, Object[] buf );
+		void setParameters( int cursor, IFieldSetter stmt, Object[] parms );
+	}
+
+	public class DataStoreHelperBase
+	{
+	}
+
+	public interface ICursor
+	{
+		CursorDef Definition { get; }
+	}
+
+	public interface IDataStoreProvider
+	{
+		void execute( int cursor, Object[] parms );
+		void execute( int cursor );
+		void readNext( int cursor );
+		int getStatus( int cursor );
+		void close( int cursor );
+	}
+
+	/// <summary>
+	/// Runs one object's cursors: execute sets the parameters and reads the first row into the
+	/// buffers (status 101 when there is none), readNext reads the next, close ends the read.
+	/// </summary>
+	public class DataStoreProvider : IDataStoreProvider
+	{
+		private readonly IGxContext context;
+		private readonly IDataStoreHelper helper;
+		private readonly ICursor[] cursors;
+		private readonly Object[][] buffers;
+		private readonly SqliteDataReader[] readers;
+		private readonly int[] status;
+
+		public DataStoreProvider( IGxContext context, IDataStoreHelper helper, Object[][] buffers )
+		{
+			this.context = context;
+			this.helper = helper;
+			this.buffers = buffers;
+			cursors = helper.getCursors();
+			readers = new SqliteDataReader[cursors.Length];
+			status = new int[cursors.Length];
+		}
+
+		public void execute( int cursor ) => execute(cursor, new Object[0]);
+
+		public void execute( int cursor, Object[] parms )
+		{
+			close(cursor);
+			CursorDef def = cursors[cursor].Definition;
+			var cmd = context.GetDataStore("Default").Connection.CreateCommand();
+			cmd.CommandText = SqlAdapter.ToSqlite(def.Statement);
+			helper.setParameters(cursor, new FieldSetter(cmd, def.Parameters), parms);
+			context.Gx_err = 0;
+			if ( cursors[cursor] is ForEachCursor )
+			{
+				readers[cursor] = cmd.ExecuteReader();
+				readNext(cursor);
+			}
+			else
+			{
+				cmd.ExecuteNonQuery();
+				status[cursor] = 0;
+			}
+		}
+
+		public void readNext( int cursor )
+		{
+			SqliteDataReader reader = readers[cursor];
+			if ( reader != null && reader.Read() )
+			{
+				status[cursor] = 0;
+				helper.getResults(cursor, new FieldGetter(reader), buffers[cursor]);
+			}
+			else
+			{
+				status[cursor] = 101;
+			}
+		}
+
+		public int getStatus( int cursor ) => status[cursor];
+
+		public void close( int cursor )
+		{
+			if ( readers[cursor] != null )
+				readers[cursor].Dispose();
+			readers[cursor] = null;
+		}
+	}
+
+	/// <summary>Binds parameters by position to the names in the cursor's definition.</summary>
+	public class FieldSetter : IFieldSetter
+	{
+		private readonly SqliteCommand cmd;
+		private readonly Object[] defs;
+
+		public FieldSetter( SqliteCommand cmd, Object[] defs )
+		{
+			this.cmd = cmd;
+			this.defs = defs ?? new Object[0];
+		}
+
+		private string Name( int id ) => (string)((Object[])defs[id - 1])[0];
+
+		public void SetParameter( int id, object value )
+		{
+			if ( value is string s )
+				value = s.TrimEnd(' ');   // the data base ignores trailing blanks in comparisons
+			else if ( value is DateTime d )
+				value = d == DateTime.MinValue ? (object)DBNull.Value : d.ToString(d.TimeOfDay.Ticks == 0 ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+			else if ( value is decimal m )
+				value = (double)m;
+			cmd.Parameters.Add(new SqliteParameter(Name(id), value));
+		}
+
+		public void setNull( int id, object dbtype ) => cmd.Parameters.Add(new SqliteParameter(Name(id), DBNull.Value));
+	}
+
+	/// <summary>Reads columns (numbered from 1) of the current row as the cursors' types.</summary>
+	public class FieldGetter : IFieldGetter
+	{
+		private readonly SqliteDataReader reader;
+
+		public FieldGetter( SqliteDataReader reader ) { this.reader = reader; }
+
+		private object Value( int id )
+		{
+			object v = reader.GetValue(id - 1);
+			return v is DBNull ? null : v;
+		}
+
+		public bool wasNull( int id ) => reader.IsDBNull(id - 1);
+
+		/// <summary>A fixed-length column comes back padded with blanks to its size.</summary>
+		public string getString( int id, int size ) => getVarchar(id).PadRight(size);
+		public string getVarchar( int id ) => Convert.ToString(Value(id), CultureInfo.InvariantCulture) ?? "";
+		public string getLongVarchar( int id ) => getVarchar(id);
+		public short getShort( int id ) => Convert.ToInt16(Value(id) ?? 0, CultureInfo.InvariantCulture);
+		public int getInt( int id ) => Convert.ToInt32(Value(id) ?? 0, CultureInfo.InvariantCulture);
+		public long getLong( int id ) => Convert.ToInt64(Value(id) ?? 0, CultureInfo.InvariantCulture);
+		public decimal getDecimal( int id ) => Convert.ToDecimal(Value(id) ?? 0, CultureInfo.InvariantCulture);
+		public double getDouble( int id ) => Convert.ToDouble(Value(id) ?? 0, CultureInfo.InvariantCulture);
+
+		public bool getBool( int id )
+		{
+			object v = Value(id);
+			if ( v == null )
+				return false;
+			if ( v is bool b )
+				return b;
+			if ( v is string s )
+				return s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase);
+			return Convert.ToInt64(v, CultureInfo.InvariantCulture) != 0;
+		}
+
+		public DateTime getGXDateTime( int id )
+		{
+			object v = Value(id);
+			if ( v == null )
+				return DateTime.MinValue;
+			if ( v is DateTime d )
+				return d;
+			DateTime parsed;
+			return DateTime.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed) ? parsed : DateTime.MinValue;
+		}
+
+		public DateTime getGXDate( int id ) => getGXDateTime(id).Date;
+	}
+}
+
+namespace GeneXus.Data.NTier.ADO
+{
+	public class CursorDef
+	{
+		public CursorDef( string name, string stmt, bool current, GxErrorMask mask, bool hasNested, IDataStoreHelper parent, Object[] parms, int blockSize, GxCacheFrequency cache, bool hold, bool hasTransaction )
+		{
+			Name = name;
+			Statement = stmt;
+			Parameters = parms;
+		}
+
+		public CursorDef( string name, string stmt, GxErrorMask mask, Object[] parms )
+		{
+			Name = name;
+			Statement = stmt;
+			Parameters = parms;
+		}
+
+		public string Name { get; }
+		public string Statement { get; }
+		public Object[] Parameters { get; }
+	}
+
+	public class Cursor : ICursor
+	{
+		public Cursor( CursorDef def ) { Definition = def; }
+		public CursorDef Definition { get; }
+	}
+
+	/// <summary>A cursor that reads rows.</summary>
+	public class ForEachCursor : Cursor
+	{
+		public ForEachCursor( CursorDef def ) : base(def) { }
+	}
+
+	/// <summary>A cursor that changes rows.</summary>
+	public class UpdateCursor : Cursor
+	{
+		public UpdateCursor( CursorDef def ) : base(def) { }
+	}
+}
+
+namespace GeneXus.Data.ADO { internal static class NamespaceMarker { } }
+namespace GeneXus.DataAccess { internal static class NamespaceMarker { } }
+namespace GeneXus.Db { internal static class NamespaceMarker { } }
+namespace GeneXus.SQL { internal static class NamespaceMarker { } }
+namespace GeneXus.Reorg { internal static class NamespaceMarker { } }

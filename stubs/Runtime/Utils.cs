@@ -1,0 +1,274 @@
+// Stand-in for the generated code's runtime utilities (GeneXus.Utils): string, number and
+// date helpers, property bags and the base of the structured data types. Written from the
+// callers in the build; no published source was used.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+using System.Xml;
+using System.Xml.Serialization;
+using GeneXus.Application;
+
+namespace GeneXus.Utils
+{
+	public static class StringUtil
+	{
+		public static int Len( string s ) => s == null ? 0 : s.Length;
+		public static string Trim( string s ) => (s ?? "").Trim(' ');
+		public static string RTrim( string s ) => (s ?? "").TrimEnd(' ');
+		public static string LTrim( string s ) => (s ?? "").TrimStart(' ');
+		public static string Upper( string s ) => (s ?? "").ToUpperInvariant();
+		public static string Lower( string s ) => (s ?? "").ToLowerInvariant();
+
+		/// <summary>Compares as the data base does: trailing blanks do not count.</summary>
+		public static int StrCmp( string a, string b ) => string.CompareOrdinal(RTrim(a), RTrim(b));
+
+		public static string Left( string s, int n )
+		{
+			s = s ?? "";
+			return n <= 0 ? "" : (n >= s.Length ? s : s.Substring(0, n));
+		}
+
+		public static string Right( string s, int n )
+		{
+			s = s ?? "";
+			return n <= 0 ? "" : (n >= s.Length ? s : s.Substring(s.Length - n));
+		}
+
+		/// <summary>One-based start; a length past the end is cut.</summary>
+		public static string Substring( string s, int start, int len )
+		{
+			s = s ?? "";
+			int from = Math.Max(start, 1) - 1;
+			if ( from >= s.Length || len <= 0 )
+				return "";
+			return s.Substring(from, Math.Min(len, s.Length - from));
+		}
+
+		/// <summary>One-based position of sub in s from start, 0 when absent.</summary>
+		public static int StringSearch( string s, string sub, int start )
+		{
+			if ( string.IsNullOrEmpty(s) || string.IsNullOrEmpty(sub) )
+				return 0;
+			int from = Math.Max(start, 1) - 1;
+			if ( from >= s.Length )
+				return 0;
+			return s.IndexOf(sub, from, StringComparison.Ordinal) + 1;
+		}
+
+		public static string BoolToStr( bool b ) => b ? "true" : "false";
+
+		public static bool StrToBool( string s )
+		{
+			s = Trim(s).ToLowerInvariant();
+			return s == "true" || s == "1" || s == "on";
+		}
+
+		/// <summary>The number with dec decimals in at most len characters, blanks on the left.</summary>
+		public static string NToC( decimal n, int len, int dec, string decSep, string thousandSep )
+		{
+			string text = Math.Round(n, dec, MidpointRounding.AwayFromZero).ToString("F" + dec, CultureInfo.InvariantCulture);
+			if ( decSep != "." )
+				text = text.Replace(".", decSep);
+			return text.PadLeft(len);
+		}
+
+		public static string LTrimStr( decimal n, int len, int dec ) => LTrim(NToC(n, len, dec, ".", ""));
+		public static string LTrimStr( double n, int len, int dec ) => LTrimStr((decimal)n, len, dec);
+
+		public static string Str( decimal n, int len, int dec ) => NToC(n, len, dec, ".", "");
+	}
+
+	public static class NumberUtil
+	{
+		/// <summary>Reads the leading number of s; what is not a number gives 0.</summary>
+		public static decimal Val( string s, string decSep )
+		{
+			s = (s ?? "").Trim();
+			if ( decSep != "." )
+				s = s.Replace(decSep, ".");
+			int end = 0;
+			while ( end < s.Length && (char.IsDigit(s[end]) || s[end] == '.' || (end == 0 && (s[end] == '-' || s[end] == '+'))) )
+				end++;
+			decimal value;
+			return decimal.TryParse(s.Substring(0, end), NumberStyles.Float, CultureInfo.InvariantCulture, out value) ? value : 0;
+		}
+	}
+
+	public static class GXUtil
+	{
+		public static void SaveToEventLog( string source, Exception e ) => Console.Error.WriteLine(source + ": " + e);
+		public static void WriteLog( string message ) => Console.Error.WriteLine(message);
+		public static void WriteLogError( string message ) => Console.Error.WriteLine("ERROR " + message);
+
+		/// <summary>The keyed hash that a page writes beside the hidden values it protects.</summary>
+		public static string GetEncryptedHash( string value, string key )
+		{
+			using ( var hmac = new HMACSHA256(Encoding.UTF8.GetBytes(key ?? "")) )
+				return Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes(value ?? "")));
+		}
+
+		public static bool CheckEncryptedHash( string value, string hash, string key )
+		{
+			return !string.IsNullOrEmpty(hash) && string.Equals(GetEncryptedHash(value, key), hash, StringComparison.Ordinal);
+		}
+	}
+
+	/// <summary>An ordered name/value list; its text form is what the hidden-value hash covers.</summary>
+	public class GXProperties
+	{
+		private readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
+
+		public void Add( string name, string value ) => Set(name, value);
+
+		public void Set( string name, string value )
+		{
+			int i = items.FindIndex(p => p.Key == name);
+			if ( i >= 0 )
+				items[i] = new KeyValuePair<string, string>(name, value);
+			else
+				items.Add(new KeyValuePair<string, string>(name, value));
+		}
+
+		public string Get( string name )
+		{
+			int i = items.FindIndex(p => p.Key == name);
+			return i >= 0 ? items[i].Value : "";
+		}
+
+		public int Count => items.Count;
+
+		public override string ToString()
+		{
+			var sb = new StringBuilder();
+			foreach ( var p in items )
+				sb.Append(p.Key).Append(p.Value);
+			return sb.ToString();
+		}
+
+		public string ToJSonString()
+		{
+			var sb = new StringBuilder("{");
+			foreach ( var p in items )
+			{
+				if ( sb.Length > 1 )
+					sb.Append(',');
+				sb.Append(Json.Quote(p.Key)).Append(':').Append(Json.Quote(p.Value));
+			}
+			return sb.Append('}').ToString();
+		}
+	}
+
+	public static class Json
+	{
+		public static string Quote( string s )
+		{
+			var sb = new StringBuilder("\"");
+			foreach ( char c in s ?? "" )
+			{
+				switch ( c )
+				{
+					case '"': sb.Append("\\\""); break;
+					case '\\': sb.Append("\\\\"); break;
+					case '\n': sb.Append("\\n"); break;
+					case '\r': sb.Append("\\r"); break;
+					case '\t': sb.Append("\\t"); break;
+					default:
+						if ( c < ' ' )
+							sb.Append("\\u").Append(((int)c).ToString("x4"));
+						else
+							sb.Append(c);
+						break;
+				}
+			}
+			return sb.Append('"').ToString();
+		}
+	}
+
+	/// <summary>
+	/// Base of the structured data types (Sdt...). A type exposes its members as properties named
+	/// gxTpr_X with an [XmlElement] giving the element name; the XML form is written and read
+	/// from those properties.
+	/// </summary>
+	public class GxUserType
+	{
+		public GxUserType( ) { }
+		public GxUserType( IGxContext context ) { this.context = context; }
+
+		protected IGxContext context;
+
+		private IEnumerable<KeyValuePair<string, PropertyInfo>> Members()
+		{
+			foreach ( PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance) )
+			{
+				if ( !p.Name.StartsWith("gxTpr_") || !p.CanRead || !p.CanWrite )
+					continue;
+				var el = (XmlElementAttribute)Attribute.GetCustomAttribute(p, typeof(XmlElementAttribute));
+				yield return new KeyValuePair<string, PropertyInfo>(el != null && el.ElementName != "" ? el.ElementName : p.Name.Substring(6), p);
+			}
+		}
+
+		public string ToXml( bool includeHeader, bool includeState, string name, string sNameSpace )
+		{
+			var sb = new StringBuilder();
+			var settings = new XmlWriterSettings { OmitXmlDeclaration = !includeHeader };
+			using ( var w = XmlWriter.Create(sb, settings) )
+			{
+				w.WriteStartElement(name, sNameSpace);
+				foreach ( var m in Members() )
+				{
+					object v = m.Value.GetValue(this, null);
+					string text;
+					if ( v is DateTime d )
+						text = d == DateTime.MinValue ? "0000-00-00" : d.ToString(d.TimeOfDay.Ticks == 0 ? "yyyy-MM-dd" : "yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
+					else if ( v is bool b )
+						text = b ? "true" : "false";
+					else
+						text = Convert.ToString(v, CultureInfo.InvariantCulture) ?? "";
+					w.WriteElementString(m.Key, sNameSpace, text);
+				}
+				w.WriteEndElement();
+			}
+			return sb.ToString();
+		}
+
+		/// <summary>Reads back what ToXml wrote; empty or foreign text leaves the members as they are.</summary>
+		public bool FromXml( string sXML, object messages, string name, string sNameSpace )
+		{
+			if ( string.IsNullOrWhiteSpace(sXML) )
+				return false;
+			var doc = new XmlDocument();
+			try { doc.LoadXml(sXML); }
+			catch ( XmlException ) { return false; }
+			if ( doc.DocumentElement == null || doc.DocumentElement.LocalName != name )
+				return false;
+			foreach ( var m in Members() )
+			{
+				XmlNode node = null;
+				foreach ( XmlNode child in doc.DocumentElement.ChildNodes )
+					if ( child.LocalName == m.Key )
+						node = child;
+				if ( node == null )
+					continue;
+				m.Value.SetValue(this, FromText(node.InnerText, m.Value.PropertyType), null);
+			}
+			return true;
+		}
+
+		private static object FromText( string text, Type type )
+		{
+			if ( type == typeof(string) )
+				return text;
+			if ( type == typeof(bool) )
+				return StringUtil.StrToBool(text);
+			if ( type == typeof(DateTime) )
+			{
+				DateTime d;
+				return DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
+			}
+			return Convert.ChangeType(NumberUtil.Val(text, "."), type, CultureInfo.InvariantCulture);
+		}
+	}
+}

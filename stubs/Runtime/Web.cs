@@ -1,0 +1,451 @@
+// Stand-in for the generated code's web runtime (GeneXus.Http, GeneXus.WebControls): the
+// base of pages and components as ASP.NET handlers, the handler factory that finds a class
+// from its URL, the HTML helpers, the controls, the session and the request object. Written
+// from the callers in the build; no published source was used.
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Web;
+using System.Web.SessionState;
+using GeneXus.Application;
+using GeneXus.Encryption;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+
+namespace GeneXus.Http
+{
+	public interface IGxSession
+	{
+		string Get( string key );
+		void Set( string key, string value );
+		void Remove( string key );
+	}
+
+	/// <summary>The ASP.NET session; outside a request, a private dictionary.</summary>
+	public class GxWebSession : IGxSession
+	{
+		private readonly HttpSessionState session;
+		private readonly Dictionary<string, string> local = new Dictionary<string, string>();
+
+		public GxWebSession( HttpSessionState session ) { this.session = session; }
+
+		public string Get( string key )
+		{
+			string value;
+			if ( session != null )
+				return session[key] as string ?? "";
+			return local.TryGetValue(key, out value) ? value : "";
+		}
+
+		public void Set( string key, string value )
+		{
+			if ( session != null )
+				session[key] = value;
+			else
+				local[key] = value;
+		}
+
+		public void Remove( string key )
+		{
+			if ( session != null )
+				session.Remove(key);
+			else
+				local.Remove(key);
+		}
+	}
+
+	/// <summary>
+	/// Maps a URL to the generated class: "calque.x.aspx" is GeneXus.Programs.calque.x, a name
+	/// with no module is GeneXus.Programs.x.
+	/// </summary>
+	public class GXHttpHandlerFactory : IHttpHandlerFactory
+	{
+		public static Type FindType( string path )
+		{
+			string file = VirtualPathUtility.GetFileName(path ?? "") ?? "";
+			int dot = file.LastIndexOf('.');
+			string name = (dot > 0 ? file.Substring(0, dot) : file).ToLowerInvariant();
+			if ( name == "" )
+				return null;
+			foreach ( var asm in AppDomain.CurrentDomain.GetAssemblies() )
+			{
+				Type t = asm.GetType("GeneXus.Programs." + name, false, true);
+				if ( t != null && typeof(IHttpHandler).IsAssignableFrom(t) && !t.IsAbstract )
+					return t;
+			}
+			return null;
+		}
+
+		public IHttpHandler GetHandler( HttpContext context, string requestType, string url, string pathTranslated )
+		{
+			Type t = FindType(context.Request.Path);
+			if ( t == null )
+				throw new HttpException(404, "Not found: " + context.Request.Path);
+			return (IHttpHandler)Activator.CreateInstance(t);
+		}
+
+		public void ReleaseHandler( IHttpHandler handler ) { }
+	}
+
+	/// <summary>Base of every object opened by URL: pages, components, web procedures.</summary>
+	public abstract class GXHttpHandler : IHttpHandler, IRequiresSessionState
+	{
+		public IGxContext context;
+		protected bool IsMain;
+		protected bool isStatic;
+		protected string sPrefix = "";
+		protected string sCompPrefix = "";
+		protected string sSFPrefix = "";
+		protected string sDynURL = "";
+		protected string GXKey = "";
+		protected string GX_FocusControl = "";
+		protected string FormProcess = "";
+		protected string bodyStyle = "";
+		protected string ClassString = "";
+		protected string StyleString = "";
+		protected int idxLst;
+
+		private string[] parms;
+		private int nextPar;
+		private bool ajaxCallMode, ajaxEventMode, fullAjaxMode, outputEnabled = true, jsOutputEnabled = true, justCreated;
+
+		public bool IsReusable => false;
+
+		public virtual void ProcessRequest( HttpContext httpContext )
+		{
+			context.HttpContext = httpContext;
+			webExecute();
+		}
+
+		public virtual void webExecute( ) { }
+		public virtual void initialize( ) { }
+		public virtual void cleanup( ) { }
+		protected virtual void createObjects( ) { }
+
+		/// <summary>The URL parameters: the query string split at commas, each one decoded.</summary>
+		protected string[] Parms( )
+		{
+			if ( parms == null )
+			{
+				string q = context.HttpContext?.Request.Url.Query ?? "";
+				q = q.StartsWith("?") ? q.Substring(1) : q;
+				parms = q == "" ? new string[0] : q.Split(',');
+				for ( int i = 0; i < parms.Length; i++ )
+					parms[i] = HttpUtility.UrlDecode(parms[i]);
+			}
+			return parms;
+		}
+
+		protected string GetNextPar( ) => nextPar < Parms().Length ? Parms()[nextPar++] : "";
+
+		/// <summary>Parameters are not encrypted in this configuration, so they come as they are.</summary>
+		protected string DecryptAjaxCall( string value ) => value;
+
+		/// <summary>A request marked as Ajax is valid only when it came as one.</summary>
+		protected bool IsValidAjaxCall( bool insideAjaxCall ) => !insideAjaxCall || context.isAjaxRequest();
+
+		protected void setAjaxCallMode( ) { ajaxCallMode = true; }
+		protected void setAjaxEventMode( ) { ajaxEventMode = true; }
+		protected bool isAjaxCallMode( ) => ajaxCallMode;
+		protected bool isAjaxEventMode( ) => ajaxEventMode;
+		protected bool isFullAjaxMode( ) => fullAjaxMode;
+		protected void enableOutput( ) { outputEnabled = true; }
+		protected void disableOutput( ) { outputEnabled = false; }
+		protected bool isOutputEnabled( ) => outputEnabled;
+		protected void enableJsOutput( ) { jsOutputEnabled = true; }
+		protected void disableJsOutput( ) { jsOutputEnabled = false; }
+		protected bool isJsOutputEnabled( ) => jsOutputEnabled;
+		protected void setjustcreated( ) { justCreated = true; }
+		protected bool GetJustCreated( ) => justCreated;
+
+		/// <summary>A dynamic call names a server-side validation that this program has none of.</summary>
+		protected void dyncall( string name ) { context.HttpContext.Response.StatusCode = 404; }
+
+		/// <summary>A single-page request would be answered in part; these pages always answer whole.</summary>
+		protected void ValidateSpaRequest( ) { }
+
+		protected string cgiGet( string name ) => context.HttpContext?.Request.Form[name] ?? "";
+
+		protected static object getParm( object[] obj, int i ) => obj != null && i < obj.Length ? obj[i] : null;
+
+		protected void AssignAttri( string prefix, bool global, string name, string value )
+		{
+			if ( context.isAjaxRequest() )
+				context.httpAjaxContext.ajax_rsp_assign_attri(prefix, name, value);
+		}
+
+		protected void AssignAttri( string prefix, bool global, string name, bool value ) => AssignAttri(prefix, global, name, StringUtil.BoolToStr(value));
+
+		protected void AssignProp( string prefix, bool global, string control, string property, string value, bool sendAjax )
+		{
+			if ( context.isAjaxRequest() )
+				context.httpAjaxContext.ajax_rsp_assign_attri(prefix, control + "_" + property, value);
+		}
+
+		private readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
+		protected void setEventMetadata( string name, string metadata )
+		{
+			string before;
+			eventMetadata[name] = eventMetadata.TryGetValue(name, out before) ? before + metadata : metadata;
+		}
+
+		protected string UrlEncode( string s ) => HttpUtility.UrlEncode(s ?? "");
+
+		/// <summary>Links are relative to the web root, where every object's URL lies.</summary>
+		protected string formatLink( string url ) => url;
+
+		protected void AddString( string s )
+		{
+			if ( outputEnabled )
+				context.WriteHtmlText(s);
+		}
+
+		protected void flushBuffer( ) { }
+
+		protected string Encrypt64( string value, string key ) => Crypto.Encrypt64(value, key);
+		protected string Decrypt64( string value, string key ) => Crypto.Decrypt64(value, key);
+
+		protected string GetCacheInvalidationToken( ) => "1";
+
+		protected void AddStyleSheetFile( string file, string query, bool isGxThemeHidden ) { }
+		protected void AddThemeStyleSheetFile( string kind, string file, string query ) { }
+	}
+
+	/// <summary>
+	/// Base of page parts. Opened alone by its URL, a component takes the URL's parameters as
+	/// its own (setparameters) and answers with its markup inside a plain HTML page.
+	/// </summary>
+	public abstract class GXWebComponent : GXHttpHandler
+	{
+		private bool urlCreated;
+
+		public override void ProcessRequest( HttpContext httpContext )
+		{
+			context.HttpContext = httpContext;
+			string first = Parms().Length > 0 ? Parms()[0] : "";
+			if ( first == "dyncomponent" || first == "dyncall" || first == "gxajaxEvt" || first == "gxfullajaxEvt" )
+			{
+				webExecute();
+				return;
+			}
+			setparameters(Parms());
+			string action = httpContext.Request.RawUrl;
+			context.WriteHtmlText("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"/><title>" + HttpUtility.HtmlEncode(GetType().Name) + "</title></head><body>\n");
+			context.WriteHtmlText("<form id=\"MAINFORM\" method=\"post\" action=\"" + HttpUtility.HtmlAttributeEncode(action) + "\">\n");
+			getresponse(action);
+			context.WriteHtmlText("</form>\n</body></html>\n");
+		}
+
+		public virtual void SetPrefix( string sPPrefix ) { sPrefix = sPPrefix; }
+		public virtual void setparameters( Object[] obj ) { }
+		public virtual string getresponse( string sGXDynURL ) => "";
+		public virtual void componentbind( Object[] obj ) { }
+		public virtual void componentrestorestate( string sPPrefix, string sPSFPrefix ) { }
+		public virtual void componentprepare( Object[] obj ) { }
+		public virtual void componentprocess( string sPPrefix, string sPSFPrefix, string sCompEvt ) { }
+		public virtual void componentstart( ) { }
+		public virtual void componentdraw( ) { }
+		public virtual string getstring( string sGXControl ) => "";
+		public virtual void componentjscripts( ) { }
+		public virtual void componentthemes( ) { }
+		public virtual void initialize_properties( ) { }
+		public virtual bool SupportAjaxEvent( ) => false;
+		public virtual void InitializeDynEvents( ) { }
+
+		protected bool IsUrlCreated( ) => urlCreated;
+
+		protected void AddComponentObject( string prefix, string name, bool justCreated ) { urlCreated = true; }
+
+		/// <summary>The component's messages join the page's list.</summary>
+		protected void SaveComponentMsgList( string prefix ) { }
+
+		protected void send_integrity_footer_hashes( ) { }
+	}
+
+	/// <summary>HTML writers for the generated markup.</summary>
+	public static class GxWebStd
+	{
+		private static string Enc( string s ) => HttpUtility.HtmlAttributeEncode(s ?? "");
+
+		public static void gx_hidden_field( IGxContext context, string name, string value )
+		{
+			context.WriteHtmlText("<input type=\"hidden\" name=\"" + Enc(name) + "\" id=\"" + Enc(name) + "\" value=\"" + Enc(value) + "\"/>");
+		}
+
+		public static bool gx_redirect( IGxContext context )
+		{
+			if ( !context.WillRedirect() )
+				return false;
+			context.Redirect(context.wjLoc);
+			return true;
+		}
+
+		public static void gx_html_headers( IGxContext context, int noCache, string charset, string title, GXWebListControl meta, GXWebListControl metaequiv, bool addWrappedTag )
+		{
+		}
+
+		public static void gx_div_start( IGxContext context, string id, int visible, int width, string widthUnit, int height, string heightUnit, string className, string hAlign, string vAlign, string tags, string style, string tag )
+		{
+			tag = tag == "" ? "div" : tag;
+			context.WriteHtmlText("<" + tag + (id != "" ? " id=\"" + Enc(id) + "\"" : "") + (className != "" ? " class=\"" + Enc(className.Trim()) + "\"" : "") + (visible == 0 ? " style=\"display:none\"" : "") + ">");
+		}
+
+		public static void gx_div_end( IGxContext context, string hAlign, string vAlign, string tag )
+		{
+			context.WriteHtmlText("</" + (tag == "" ? "div" : tag) + ">");
+		}
+
+		public static void gx_table_start( IGxContext context, string id, string name, string tags, string className, int border, string align, string tooltip, int cellPadding, int cellSpacing, string style, string rules, string extra, int visible )
+		{
+			context.WriteHtmlText("<table id=\"" + Enc(id) + "\"" + (className != "" ? " class=\"" + Enc(className) + "\"" : "") + ">");
+		}
+
+		public static void gx_label_element( IGxContext context, string forControl, string caption, string className, int captionPosition, bool visible, string style )
+		{
+			context.WriteHtmlText("<label for=\"" + Enc(forControl) + "\" class=\"" + Enc(className) + "\"" + (visible ? "" : " style=\"display:none\"") + ">" + HttpUtility.HtmlEncode(caption) + "</label>");
+		}
+
+		/// <summary>An input field; read-only when disabled, hidden when not visible, a link when one is given.</summary>
+		public static void gx_single_line_edit( IGxContext context, string name, string value, string formattedValue, string tags, string eventJs, string linkUrl, string linkTarget, string tooltip, string placeholder, string jsonClick, int jsCode, string className, string style, string roClassName, string columnClass, string columnHeaderClass, int visible, int enabled, int rtEnabled, string type, string step, int width, string widthUnit, int height, string heightUnit, int length, int isPassword, int autoComplete, int autoCorrect, int autoCapitalize, int dims, int isSuggest, bool isRequired, string domain, string align, bool sendHidden, string extra, string help )
+		{
+			if ( visible == 0 )
+			{
+				gx_hidden_field(context, name, value);
+				return;
+			}
+			string input = "<input type=\"" + (isPassword != 0 ? "password" : "text") + "\" name=\"" + Enc(name) + "\" id=\"" + Enc(name) + "\" value=\"" + Enc(StringUtil.RTrim(formattedValue)) + "\"" + (length > 0 ? " maxlength=\"" + length + "\"" : "") + " class=\"" + Enc(className) + "\"" + (enabled == 0 ? " readonly=\"readonly\"" : "") + "/>";
+			context.WriteHtmlText(linkUrl != "" ? "<a href=\"" + Enc(linkUrl) + "\">" + input + "</a>" : input);
+		}
+
+		public static void gx_bitmap( IGxContext context, string id, string url, string linkUrl, string linkTarget, string accessKey, string theme, int visible, int enabled, string alt, string tooltip, int borderWidth, int autoResize, int width, string widthUnit, int height, string heightUnit, int verticalSpace, int horizontalSpace, int jsCode, string userOnClick, string events, string style, string className, string align, string hasCache, string extra, string jsonClick, string tags, string originalUrl, string srcSetName, int hasHover, bool sendHidden, bool lazy, string srcSet, string help )
+		{
+			if ( visible != 0 )
+				context.WriteHtmlText("<img id=\"" + Enc(id) + "\" src=\"" + Enc(url) + "\" alt=\"" + Enc(alt) + "\" class=\"" + Enc(className) + "\"/>");
+		}
+
+		public static void gx_combobox_ctrl1( IGxContext context, GXCombobox combo, string name, string value, int length, string jsonClick, int jsCode, string eventJs, string type, string tooltip, int visible, int enabled, int rtEnabled, int dims, int width, string widthUnit, int height, string heightUnit, string style, string className, string roClass, string columnClass, string tags, string extra, bool sendHidden, string help )
+		{
+			if ( visible == 0 )
+			{
+				gx_hidden_field(context, name, value);
+				return;
+			}
+			var sb = new StringBuilder("<select name=\"" + Enc(name) + "\" id=\"" + Enc(name) + "\" class=\"" + Enc(className) + "\"" + (enabled == 0 ? " disabled=\"disabled\"" : "") + ">");
+			foreach ( var item in combo.Items )
+				sb.Append("<option value=\"" + Enc(item.Key) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected=\"selected\"" : "") + ">" + HttpUtility.HtmlEncode(item.Value) + "</option>");
+			context.WriteHtmlText(sb.Append("</select>").ToString());
+		}
+
+		public static void gx_checkbox_ctrl( IGxContext context, string name, string value, string caption, string tooltip, int visible, int enabled, string checkedValue, string title, string style, string className, string extra, string tags )
+		{
+			context.WriteHtmlText("<input type=\"checkbox\" name=\"" + Enc(name) + "\" id=\"" + Enc(name) + "\" value=\"true\"" + (StringUtil.StrToBool(value) ? " checked=\"checked\"" : "") + (enabled == 0 ? " disabled=\"disabled\"" : "") + (visible == 0 ? " style=\"display:none\"" : "") + "/>" + (caption != "" ? "<label for=\"" + Enc(name) + "\">" + HttpUtility.HtmlEncode(caption) + "</label>" : ""));
+		}
+	}
+}
+
+namespace GeneXus.Http.Server
+{
+	/// <summary>The current request as the generated code reads it.</summary>
+	public class GxHttpRequest
+	{
+		private readonly IGxContext context;
+
+		public GxHttpRequest( IGxContext context ) { this.context = context; }
+
+		public string ScriptName => context.HttpContext?.Request.Path ?? "";
+
+		public string QueryString
+		{
+			get
+			{
+				string q = context.HttpContext?.Request.Url.Query ?? "";
+				return q.StartsWith("?") ? q.Substring(1) : q;
+			}
+		}
+	}
+}
+
+namespace GeneXus.WebControls
+{
+	/// <summary>A list of name/value items (a form's meta tags).</summary>
+	public class GXWebListControl
+	{
+		public readonly List<KeyValuePair<string, string>> Items = new List<KeyValuePair<string, string>>();
+
+		public void addItem( string value, string text, int index ) => Items.Add(new KeyValuePair<string, string>(value, text));
+
+		public int ItemCount => Items.Count;
+	}
+
+	/// <summary>A drop-down list: its items, the current value and its state on the page.</summary>
+	public class GXCombobox : GXWebListControl
+	{
+		public string Name = "";
+		public string WebTags = "";
+		public string CurrentValue = "";
+		public int Visible = 1;
+		public int Enabled = 1;
+
+		/// <summary>The value when it is one of the items, else the first item's.</summary>
+		public string getValidValue( string value )
+		{
+			foreach ( var item in Items )
+				if ( StringUtil.StrCmp(item.Key, value) == 0 )
+					return value;
+			return Items.Count > 0 ? Items[0].Key : value;
+		}
+
+		public string ToJavascriptSource( )
+		{
+			var sb = new StringBuilder("{\"v\":[");
+			for ( int i = 0; i < Items.Count; i++ )
+				sb.Append(i > 0 ? "," : "").Append("[" + Json.Quote(Items[i].Key) + "," + Json.Quote(Items[i].Value) + "]");
+			return sb.Append("],\"s\":" + Json.Quote(CurrentValue) + "}").ToString();
+		}
+	}
+
+	public class GXCheckbox
+	{
+		public string Name = "";
+		public string WebTags = "";
+		public string Caption = "";
+		public string CheckedValue = "";
+		public int Enabled = 1;
+		public int Visible = 1;
+	}
+
+	public class GXWebStringCollection : List<string>
+	{
+		public string Item( int i ) => this[i - 1];
+	}
+
+	/// <summary>The page's form: its name, meta tags and scripts.</summary>
+	public class GXWebForm
+	{
+		public string Internalname = "";
+		public string Caption = "";
+		public GXWebListControl Meta = new GXWebListControl();
+		public GXWebListControl Metaequiv = new GXWebListControl();
+		public GXWebStringCollection Jscriptsrc = new GXWebStringCollection();
+	}
+}
+
+namespace GeneXus.Webpanels { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Client { internal static class NamespaceMarker { } }
+namespace GeneXus.Web { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.Mime { internal static class NamespaceMarker { } }
+namespace GeneXus.XML { internal static class NamespaceMarker { } }
+namespace GeneXus.Storage { internal static class NamespaceMarker { } }
+namespace GeneXus.Cache { internal static class NamespaceMarker { } }
+namespace GeneXus.Configuration { internal static class NamespaceMarker { } }
+namespace GeneXus.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.Metadata { internal static class NamespaceMarker { } }
+namespace GeneXus.Search { internal static class NamespaceMarker { } }
+namespace GeneXus.Resources { internal static class NamespaceMarker { } }
+namespace GeneXus.Services { internal static class NamespaceMarker { } }
+namespace GeneXus.Cryptography
+{
+	/// <summary>Named by an alias in the generated pages.</summary>
+	public class GxEncryptionKey { }
+}

@@ -28,9 +28,14 @@ namespace GeneXus.Data
 		static readonly Regex Hints = new Regex(@"\s+WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST)(\s*,\s*\w+)*\s*\)|\s+OPTION\s*\(\s*FAST\s+\d+\s*\)", RegexOptions.IgnoreCase);
 		static readonly Regex Top = new Regex(@"^\s*SELECT\s+TOP\s*\(?\s*(\d+|@\w+)\s*\)?\s+", RegexOptions.IgnoreCase);
 
+		static readonly Regex ConcatAfterLiteral = new Regex(@"('(?:[^']|'')*')\s*\+\s*");
+		static readonly Regex ConcatBeforeLiteral = new Regex(@"\s*\+\s*('(?:[^']|'')*')");
+
 		public static string ToSqlite( string sql )
 		{
 			sql = Hints.Replace(sql, "");
+			sql = ConcatAfterLiteral.Replace(sql, "$1 || ");
+			sql = ConcatBeforeLiteral.Replace(sql, " || $1");
 			Match top = Top.Match(sql);
 			if ( top.Success )
 				sql = "SELECT " + sql.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
@@ -133,6 +138,14 @@ namespace GeneXus.Data.NTier
 
 	public class DataStoreHelperBase
 	{
+		/// <summary>A cursor whose text is built per call gives it here: [SQL, short[] of the parameters it leaves out].</summary>
+		public virtual Object[] getDynamicStatement( int cursor, IGxContext context, Object[] dynConstraints ) => null;
+	}
+
+	/// <summary>The kinds of a dynamic cursor's constraint values.</summary>
+	public static class TypeConstants
+	{
+		public const int INT = 0, STRING = 1, DATE = 2, BOOLEAN = 4, SHORT = 5, LONG = 6;
 	}
 
 	public interface ICursor
@@ -144,6 +157,7 @@ namespace GeneXus.Data.NTier
 	{
 		void execute( int cursor, Object[] parms );
 		void execute( int cursor );
+		void dynParam( int cursor, Object[] dynConstraints );
 		void readNext( int cursor );
 		int getStatus( int cursor );
 		void close( int cursor );
@@ -174,13 +188,39 @@ namespace GeneXus.Data.NTier
 
 		public void execute( int cursor ) => execute(cursor, new Object[0]);
 
+		private readonly Dictionary<int, Object[]> dynamic = new Dictionary<int, Object[]>();
+
+		/// <summary>The values that shape the next execute of a dynamic cursor.</summary>
+		public void dynParam( int cursor, Object[] dynConstraints ) { dynamic[cursor] = (Object[])dynConstraints[0]; }
+
 		public void execute( int cursor, Object[] parms )
 		{
 			close(cursor);
 			CursorDef def = cursors[cursor].Definition;
 			var cmd = context.GetDataStore("Default").Connection.CreateCommand();
-			cmd.CommandText = SqlAdapter.ToSqlite(def.Statement);
-			helper.setParameters(cursor, new FieldSetter(cmd, def.Parameters), parms);
+			string sql = def.Statement;
+			Object[] defs = def.Parameters;
+			if ( dynamic.ContainsKey(cursor) )
+			{
+				// The helper builds the text and says which parameters it leaves out; those come
+				// first in what setParameters reads, ahead of the values.
+				Object[] stmt = ((DataStoreHelperBase)helper).getDynamicStatement(cursor, context, dynamic[cursor]);
+				sql = (string)stmt[0];
+				var mask = (short[])stmt[1];
+				var all = new Object[mask.Length + parms.Length];
+				var used = new List<Object>();
+				for ( int i = 0; i < mask.Length; i++ )
+				{
+					all[i] = mask[i];
+					if ( mask[i] == 0 && i < defs.Length )
+						used.Add(defs[i]);
+				}
+				Array.Copy(parms, 0, all, mask.Length, parms.Length);
+				parms = all;
+				defs = used.ToArray();
+			}
+			cmd.CommandText = SqlAdapter.ToSqlite(sql);
+			helper.setParameters(cursor, new FieldSetter(cmd, defs), parms);
 			context.Gx_err = 0;
 			if ( cursors[cursor] is ForEachCursor )
 			{
@@ -345,3 +385,6 @@ namespace GeneXus.DataAccess { internal static class NamespaceMarker { } }
 namespace GeneXus.Db { internal static class NamespaceMarker { } }
 namespace GeneXus.SQL { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorg { internal static class NamespaceMarker { } }
+namespace GeneXus.Printer { internal static class NamespaceMarker { } }
+namespace GeneXus.Notifications { internal static class NamespaceMarker { } }
+namespace GeneXus.Mail { internal static class NamespaceMarker { } }

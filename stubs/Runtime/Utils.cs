@@ -187,10 +187,62 @@ namespace GeneXus.Utils
 		}
 	}
 
+	/// <summary>A collection of structured data items; Item(i) counts from 1.</summary>
+	public interface IGxCollection
+	{
+		int Count { get; }
+		object ItemObject( int i );
+		void AddObject( object item );
+		void Clear( );
+		Type ItemType { get; }
+	}
+
+	public class GXBaseCollection<T> : IGxCollection, System.Collections.IEnumerable
+	{
+		private readonly List<T> items = new List<T>();
+		protected IGxContext context;
+
+		public GXBaseCollection( ) { }
+		public GXBaseCollection( IGxContext context, string type, string ns ) { this.context = context; }
+
+		public int Count => items.Count;
+		public T Item( int i ) => items[i - 1];
+		public object ItemObject( int i ) => items[i - 1];
+		public Type ItemType => typeof(T);
+		public void Add( T item ) => items.Add(item);
+
+		/// <summary>Adds at a 1-based position; 0 adds at the end.</summary>
+		public void Add( T item, int idx )
+		{
+			if ( idx <= 0 || idx > items.Count )
+				items.Add(item);
+			else
+				items.Insert(idx - 1, item);
+		}
+
+		public void AddObject( object item ) => items.Add((T)item);
+		public void Clear( ) => items.Clear();
+		public void RemoveItem( int i ) => items.RemoveAt(i - 1);
+		public System.Collections.IEnumerator GetEnumerator( ) => items.GetEnumerator();
+
+		public string ToXml( bool includeHeader, bool includeState, string name, string sNameSpace ) => GxUserType.CollectionToXml(this, name, sNameSpace, "Item");
+		public bool FromXml( string sXML, object messages, string name, string sNameSpace ) => GxUserType.CollectionFromXml(this, sXML);
+		public string ToJSonString( ) => GxUserType.ToJson(this).ToString(Newtonsoft.Json.Formatting.None);
+		public bool FromJSonString( string s ) => FromJSonString(s, null);
+		public bool FromJSonString( string s, object messages ) => GxUserType.FromJson(this, s);
+	}
+
+	/// <summary>A collection of business component items.</summary>
+	public class GXBCCollection<T> : GXBaseCollection<T>
+	{
+		public GXBCCollection( ) { }
+		public GXBCCollection( IGxContext context, string type, string ns ) : base(context, type, ns) { }
+	}
+
 	/// <summary>
 	/// Base of the structured data types (Sdt...). A type exposes its members as properties named
-	/// gxTpr_X with an [XmlElement] giving the element name; the XML form is written and read
-	/// from those properties.
+	/// gxTpr_X with an [XmlElement] giving the element name; its XML and JSON forms are written
+	/// and read from those properties, collections as lists of items.
 	/// </summary>
 	public class GxUserType
 	{
@@ -199,9 +251,9 @@ namespace GeneXus.Utils
 
 		protected IGxContext context;
 
-		private IEnumerable<KeyValuePair<string, PropertyInfo>> Members()
+		private static IEnumerable<KeyValuePair<string, PropertyInfo>> Members( Type type )
 		{
-			foreach ( PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance) )
+			foreach ( PropertyInfo p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance) )
 			{
 				if ( !p.Name.StartsWith("gxTpr_") || !p.CanRead || !p.CanWrite )
 					continue;
@@ -210,51 +262,39 @@ namespace GeneXus.Utils
 			}
 		}
 
-		public string ToXml( bool includeHeader, bool includeState, string name, string sNameSpace )
+		private static string ToText( object v )
 		{
-			var sb = new StringBuilder();
-			var settings = new XmlWriterSettings { OmitXmlDeclaration = !includeHeader };
-			using ( var w = XmlWriter.Create(sb, settings) )
-			{
-				w.WriteStartElement(name, sNameSpace);
-				foreach ( var m in Members() )
-				{
-					object v = m.Value.GetValue(this, null);
-					string text;
-					if ( v is DateTime d )
-						text = d == DateTime.MinValue ? "0000-00-00" : d.ToString(d.TimeOfDay.Ticks == 0 ? "yyyy-MM-dd" : "yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
-					else if ( v is bool b )
-						text = b ? "true" : "false";
-					else
-						text = Convert.ToString(v, CultureInfo.InvariantCulture) ?? "";
-					w.WriteElementString(m.Key, sNameSpace, text);
-				}
-				w.WriteEndElement();
-			}
-			return sb.ToString();
+			if ( v is DateTime d )
+				return d == DateTime.MinValue ? "0000-00-00" : d.ToString(d.TimeOfDay.Ticks == 0 ? "yyyy-MM-dd" : "yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
+			if ( v is bool b )
+				return b ? "true" : "false";
+			return Convert.ToString(v, CultureInfo.InvariantCulture) ?? "";
 		}
 
-		/// <summary>Reads back what ToXml wrote; empty or foreign text leaves the members as they are.</summary>
-		public bool FromXml( string sXML, object messages, string name, string sNameSpace )
+		private static void Write( XmlWriter w, object o, string name, string ns )
 		{
-			if ( string.IsNullOrWhiteSpace(sXML) )
-				return false;
-			var doc = new XmlDocument();
-			try { doc.LoadXml(sXML); }
-			catch ( XmlException ) { return false; }
-			if ( doc.DocumentElement == null || doc.DocumentElement.LocalName != name )
-				return false;
-			foreach ( var m in Members() )
+			w.WriteStartElement(name, ns);
+			if ( o is IGxCollection col )
 			{
-				XmlNode node = null;
-				foreach ( XmlNode child in doc.DocumentElement.ChildNodes )
-					if ( child.LocalName == m.Key )
-						node = child;
-				if ( node == null )
-					continue;
-				m.Value.SetValue(this, FromText(node.InnerText, m.Value.PropertyType), null);
+				for ( int i = 1; i <= col.Count; i++ )
+					Write(w, col.ItemObject(i), "Item", ns);
 			}
-			return true;
+			else if ( o is GxUserType )
+			{
+				foreach ( var m in Members(o.GetType()) )
+				{
+					object v = m.Value.GetValue(o, null);
+					if ( v is IGxCollection || v is GxUserType )
+						Write(w, v, m.Key, ns);
+					else
+						w.WriteElementString(m.Key, ns, ToText(v));
+				}
+			}
+			else
+			{
+				w.WriteString(ToText(o));
+			}
+			w.WriteEndElement();
 		}
 
 		private static object FromText( string text, Type type )
@@ -270,5 +310,148 @@ namespace GeneXus.Utils
 			}
 			return Convert.ChangeType(NumberUtil.Val(text, "."), type, CultureInfo.InvariantCulture);
 		}
+
+		private static void Read( XmlNode node, object o )
+		{
+			if ( o is IGxCollection col )
+			{
+				col.Clear();
+				foreach ( XmlNode child in node.ChildNodes )
+				{
+					if ( child.NodeType != XmlNodeType.Element )
+						continue;
+					if ( typeof(GxUserType).IsAssignableFrom(col.ItemType) )
+					{
+						object item = Activator.CreateInstance(col.ItemType);
+						Read(child, item);
+						col.AddObject(item);
+					}
+					else
+					{
+						col.AddObject(FromText(child.InnerText, col.ItemType));
+					}
+				}
+				return;
+			}
+			foreach ( var m in Members(o.GetType()) )
+			{
+				foreach ( XmlNode child in node.ChildNodes )
+				{
+					if ( child.LocalName != m.Key )
+						continue;
+					object current = m.Value.GetValue(o, null);
+					if ( current is IGxCollection || current is GxUserType )
+						Read(child, current);
+					else
+						m.Value.SetValue(o, FromText(child.InnerText, m.Value.PropertyType), null);
+				}
+			}
+		}
+
+		private static XmlNode Parse( string sXML )
+		{
+			if ( string.IsNullOrWhiteSpace(sXML) )
+				return null;
+			var doc = new XmlDocument();
+			try { doc.LoadXml(sXML); }
+			catch ( XmlException ) { return null; }
+			return doc.DocumentElement;
+		}
+
+		private static string Xml( object o, string name, string ns, bool includeHeader )
+		{
+			var sb = new StringBuilder();
+			using ( var w = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = !includeHeader }) )
+				Write(w, o, name, ns);
+			return sb.ToString();
+		}
+
+		public string ToXml( bool includeHeader, bool includeState, string name, string sNameSpace ) => Xml(this, name, sNameSpace, includeHeader);
+
+		/// <summary>Reads back what ToXml wrote; empty or foreign text leaves the members as they are.</summary>
+		public bool FromXml( string sXML, object messages, string name, string sNameSpace )
+		{
+			XmlNode root = Parse(sXML);
+			if ( root == null || root.LocalName != name )
+				return false;
+			Read(root, this);
+			return true;
+		}
+
+		internal static string CollectionToXml( IGxCollection col, string name, string ns, string item ) => Xml(col, name, ns, false);
+
+		internal static bool CollectionFromXml( IGxCollection col, string sXML )
+		{
+			XmlNode root = Parse(sXML);
+			if ( root == null )
+				return false;
+			Read(root, col);
+			return true;
+		}
+
+		internal static Newtonsoft.Json.Linq.JToken ToJson( object o )
+		{
+			if ( o is IGxCollection col )
+			{
+				var a = new Newtonsoft.Json.Linq.JArray();
+				for ( int i = 1; i <= col.Count; i++ )
+					a.Add(ToJson(col.ItemObject(i)));
+				return a;
+			}
+			if ( o is GxUserType )
+			{
+				var j = new Newtonsoft.Json.Linq.JObject();
+				foreach ( var m in Members(o.GetType()) )
+					j[m.Key] = ToJson(m.Value.GetValue(o, null));
+				return j;
+			}
+			return o is DateTime ? new Newtonsoft.Json.Linq.JValue(ToText(o)) : new Newtonsoft.Json.Linq.JValue(o);
+		}
+
+		private static void FromJson( Newtonsoft.Json.Linq.JToken token, object o )
+		{
+			if ( o is IGxCollection col )
+			{
+				col.Clear();
+				if ( token is Newtonsoft.Json.Linq.JArray a )
+					foreach ( var t in a )
+					{
+						if ( typeof(GxUserType).IsAssignableFrom(col.ItemType) )
+						{
+							object item = Activator.CreateInstance(col.ItemType);
+							FromJson(t, item);
+							col.AddObject(item);
+						}
+						else
+						{
+							col.AddObject(FromText(t.ToString(), col.ItemType));
+						}
+					}
+				return;
+			}
+			if ( !(token is Newtonsoft.Json.Linq.JObject obj) )
+				return;
+			foreach ( var m in Members(o.GetType()) )
+			{
+				Newtonsoft.Json.Linq.JToken v;
+				if ( !obj.TryGetValue(m.Key, StringComparison.OrdinalIgnoreCase, out v) )
+					continue;
+				object current = m.Value.GetValue(o, null);
+				if ( current is IGxCollection || current is GxUserType )
+					FromJson(v, current);
+				else
+					m.Value.SetValue(o, FromText(v.ToString(), m.Value.PropertyType), null);
+			}
+		}
+
+		internal static bool FromJson( object o, string s )
+		{
+			try { FromJson(Newtonsoft.Json.Linq.JToken.Parse(s ?? ""), o); return true; }
+			catch ( Newtonsoft.Json.JsonException ) { return false; }
+		}
+
+		public string ToJSonString( ) => ToJson(this).ToString(Newtonsoft.Json.Formatting.None);
+		public bool FromJSonString( string s ) => FromJson(this, s);
+		public bool FromJSonString( string s, object messages ) => FromJson(this, s);
 	}
 }

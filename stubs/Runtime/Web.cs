@@ -164,7 +164,32 @@ namespace GeneXus.Http
 		/// <summary>A single-page request would be answered in part; these pages always answer whole.</summary>
 		protected void ValidateSpaRequest( ) { }
 
-		protected string cgiGet( string name ) => context.HttpContext?.Request.Form[name] ?? "";
+		/// <summary>
+		/// A user control's button posts "EVENT;FIELD=VALUE" in this field: the event reads as the
+		/// posted event name and the field as a posted value, as a script would have set them.
+		/// </summary>
+		public const string UserControlEventField = "_GXUCEVENT";
+
+		protected string cgiGet( string name )
+		{
+			var form = context.HttpContext?.Request.Form;
+			if ( form == null )
+				return "";
+			string uc = form[UserControlEventField];
+			if ( !string.IsNullOrEmpty(uc) )
+			{
+				string[] parts = uc.Split(';');
+				if ( name == "_EventName" )
+					return "E" + parts[0] + ".";
+				for ( int i = 1; i < parts.Length; i++ )
+				{
+					int eq = parts[i].IndexOf('=');
+					if ( eq > 0 && parts[i].Substring(0, eq) == name )
+						return parts[i].Substring(eq + 1);
+				}
+			}
+			return form[name] ?? "";
+		}
 
 		protected static object getParm( object[] obj, int i ) => obj != null && i < obj.Length ? obj[i] : null;
 
@@ -343,6 +368,19 @@ namespace GeneXus.Http
 	}
 }
 
+namespace GeneXus.Http
+{
+	/// <summary>The page's form: its name, meta tags and scripts.</summary>
+	public class GXWebForm
+	{
+		public string Internalname = "";
+		public string Caption = "";
+		public GeneXus.WebControls.GXWebListControl Meta = new GeneXus.WebControls.GXWebListControl();
+		public GeneXus.WebControls.GXWebListControl Metaequiv = new GeneXus.WebControls.GXWebListControl();
+		public GeneXus.WebControls.GXWebStringCollection Jscriptsrc = new GeneXus.WebControls.GXWebStringCollection();
+	}
+}
+
 namespace GeneXus.Http.Server
 {
 	/// <summary>The current request as the generated code reads it.</summary>
@@ -419,15 +457,6 @@ namespace GeneXus.WebControls
 		public string Item( int i ) => this[i - 1];
 	}
 
-	/// <summary>The page's form: its name, meta tags and scripts.</summary>
-	public class GXWebForm
-	{
-		public string Internalname = "";
-		public string Caption = "";
-		public GXWebListControl Meta = new GXWebListControl();
-		public GXWebListControl Metaequiv = new GXWebListControl();
-		public GXWebStringCollection Jscriptsrc = new GXWebStringCollection();
-	}
 }
 
 namespace GeneXus.Webpanels { internal static class NamespaceMarker { } }

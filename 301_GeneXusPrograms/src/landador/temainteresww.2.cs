@@ -15,7 +15,6 @@ namespace GeneXus.Programs.landador {
       private short subGrid_Sortable ;
       private short subGrid_Allowselection ;
       private short subGrid_Allowcollapsing ;
-      private int subGrid_Rows ;
       private int Gridpaginationbar_Rowsperpageselectedvalue ;
       private int Gridpaginationbar_Pagestoshow ;
       private int Ddo_temainteresnombre_Datalistupdateminimumcharacters ;

@@ -1,0 +1,71 @@
+// The master pages that the pages load by name: the shortest that wraps a page's data area into
+// a whole HTML page. No part of the program held them; written from their callers.
+using System;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Http;
+
+namespace GeneXus.Programs.wwpbaseobjects
+{
+	public class workwithplusmasterpage : GXMasterPage
+	{
+		public workwithplusmasterpage( )
+		{
+			context = new GxContext( );
+		}
+
+		public workwithplusmasterpage( IGxContext context )
+		{
+			this.context = context;
+		}
+
+		/// <summary>
+		/// Runs the page's start event, then the event that the request posted, then writes the
+		/// page: its headers, its form with the content and its messages, and the closing form.
+		/// An Ajax call that the start already answered writes nothing more.
+		/// </summary>
+		public override void webExecute( )
+		{
+			if ( DataArea.ExecuteStartEvent( ) != 0 )
+			{
+				return  ;
+			}
+			DataArea.DispatchEvents( ) ;
+			if ( context.isAjaxRequest( ) )
+			{
+				return  ;
+			}
+			if ( GxWebStd.gx_redirect( context) )
+			{
+				return  ;
+			}
+			DataArea.RenderHtmlHeaders( ) ;
+			DataArea.RenderHtmlOpenForm( ) ;
+			context.WriteHtmlText( "<div class=\"MasterPage\">") ;
+			foreach ( string message in context.GX_msglist )
+			{
+				context.WriteHtmlText( "<div class=\"gx-message\">"+HttpUtility.HtmlEncode( message)+"</div>") ;
+			}
+			DataArea.RenderHtmlContent( ) ;
+			context.WriteHtmlText( "</div>") ;
+			DataArea.RenderHtmlCloseForm( ) ;
+			context.WriteHtmlText( "</body></html>") ;
+		}
+	}
+
+	/// <summary>The master page of prompts: the same page frame.</summary>
+	public class workwithplusmasterpageprompt : workwithplusmasterpage
+	{
+		public workwithplusmasterpageprompt( IGxContext context ) : base(context)
+		{
+		}
+	}
+
+	/// <summary>The master page of the landador pages: the same page frame.</summary>
+	public class workwithplusmasterpagekute : workwithplusmasterpage
+	{
+		public workwithplusmasterpagekute( IGxContext context ) : base(context)
+		{
+		}
+	}
+}

@@ -1,0 +1,186 @@
+// Stand-in for the grids and user controls of generated pages (GeneXus.WebControls). With no
+// client script here, a grid always draws as a server-side HTML table ("wrapped"), and a user
+// control draws as plain HTML: the pagination bar as buttons that post its ChangePage event,
+// the others as an element carrying their properties. Written from the callers in the build;
+// no published source was used.
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Http;
+using GeneXus.Utils;
+
+namespace GeneXus.WebControls
+{
+	public class GXWebColumn
+	{
+		public readonly GXProperties Properties = new GXProperties();
+
+		public static GXWebColumn GetNew( bool isAjax ) => new GXWebColumn();
+
+		public void AddObjectProperty( string name, object value ) => Properties.Set(name, Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+	}
+
+	public class GXWebGrid
+	{
+		private readonly IGxContext context;
+		private readonly GXProperties properties = new GXProperties();
+		private readonly List<GXWebColumn> columns = new List<GXWebColumn>();
+		private readonly List<List<string>> rows = new List<List<string>>();
+		private int wrapped;
+
+		public GXWebGrid( IGxContext context ) { this.context = context; }
+
+		public void SetWrapped( int value ) { wrapped = value; }
+
+		/// <summary>1: the page writes the grid as an HTML table, which is how every grid draws here but in an Ajax answer.</summary>
+		public int GetWrapped( ) => context.isAjaxRequest() ? wrapped : 1;
+
+		public bool IsAjaxCallback => context.isAjaxRequest();
+
+		public void AddObjectProperty( string name, object value ) => properties.Set(name, Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+		public void AddColumnProperties( GXWebColumn column ) => columns.Add(column);
+
+		public void Clear( )
+		{
+			columns.Clear();
+			rows.Clear();
+		}
+
+		public void ClearRows( ) => rows.Clear();
+
+		public int PageSize( ) => (int)NumberUtil.Val(properties.Get("PageSize"), ".");
+
+		/// <summary>Ends a row; in a drawn table that closes the row's markup.</summary>
+		public void AddRow( GXWebRow row )
+		{
+			rows.Add(row.Values);
+			if ( GetWrapped() == 1 )
+				context.WriteHtmlText("</tr>");
+		}
+
+		public string GridValuesHidden( ) => "[]";
+
+		public string ToJavascriptSource( )
+		{
+			var sb = new StringBuilder("{\"Count\":" + rows.Count + ",\"Rows\":[");
+			for ( int i = 0; i < rows.Count; i++ )
+			{
+				sb.Append(i > 0 ? "," : "").Append('[');
+				for ( int j = 0; j < rows[i].Count; j++ )
+					sb.Append(j > 0 ? "," : "").Append(Json.Quote(rows[i][j]));
+				sb.Append(']');
+			}
+			return sb.Append("]}").ToString();
+		}
+	}
+
+	/// <summary>One row of a grid; in a drawn table each column draws into the cell the page opened.</summary>
+	public class GXWebRow
+	{
+		private readonly IGxContext context;
+		private readonly GXWebGrid grid;
+		public readonly List<string> Values = new List<string>();
+
+		private GXWebRow( IGxContext context, GXWebGrid grid )
+		{
+			this.context = context;
+			this.grid = grid;
+		}
+
+		public static GXWebRow GetNew( IGxContext context ) => new GXWebRow(context, null);
+		public static GXWebRow GetNew( IGxContext context, GXWebGrid grid ) => new GXWebRow(context, grid);
+
+		private static string Text( object o ) => Convert.ToString(o, System.Globalization.CultureInfo.InvariantCulture) ?? "";
+
+		public void AddColumnProperties( string type, int visible, bool isAjax, object[] props )
+		{
+			string value = "";
+			string html = "";
+			switch ( type )
+			{
+				case "edit":
+				{
+					string name = Text(props[0]);
+					value = Text(props.Length > 2 && Text(props[2]) != "" ? props[2] : props[1]).Trim();
+					string link = props.Length > 5 ? Text(props[5]) : "";
+					bool enabled = props.Length > 18 && Convert.ToInt32(props[18]) != 0;
+					bool shown = !(props.Length > 17 && Convert.ToInt32(props[17]) == 0);
+					string inner = enabled
+						? "<input type=\"text\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>"
+						: "<span id=\"span_" + HttpUtility.HtmlAttributeEncode(name) + "\">" + HttpUtility.HtmlEncode(value) + "</span>";
+					if ( link != "" )
+						inner = "<a href=\"" + HttpUtility.HtmlAttributeEncode(link) + "\">" + inner + "</a>";
+					html = shown ? inner : "";
+					break;
+				}
+				case "combobox":
+				{
+					var combo = props[0] as GXCombobox;
+					value = Text(props[2]);
+					string shownText = value;
+					if ( combo != null )
+						foreach ( var item in combo.Items )
+							if ( StringUtil.StrCmp(item.Key, value) == 0 )
+								shownText = item.Value;
+					html = "<span id=\"span_" + HttpUtility.HtmlAttributeEncode(Text(props[1])) + "\">" + HttpUtility.HtmlEncode(shownText) + "</span>";
+					break;
+				}
+				case "checkbox":
+					value = Text(props[1]);
+					html = "<input type=\"checkbox\" disabled=\"disabled\"" + (StringUtil.StrToBool(value) ? " checked=\"checked\"" : "") + "/>";
+					break;
+				case "bitmap":
+					value = Text(props[1]);
+					html = "<img src=\"" + HttpUtility.HtmlAttributeEncode(value) + "\" alt=\"\"/>";
+					break;
+			}
+			Values.Add(value);
+			if ( grid != null && grid.GetWrapped() == 1 )
+				context.WriteHtmlText(html + "</td>");
+		}
+	}
+
+	/// <summary>A user control: its properties, and its markup.</summary>
+	public class GXUserControl
+	{
+		private readonly GXProperties properties = new GXProperties();
+
+		public void SetProperty( string name, object value ) => properties.Set(name, Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+
+		public void SendProperty( string name, object value ) => SetProperty(name, value);
+
+		public void SendProperty( IGxContext context, string prefix, bool global, string control, string name, object value ) => SetProperty(name, value);
+
+		public string GetProperty( string name ) => properties.Get(name);
+
+		public void Render( IGxContext context, string type, string internalName, string containerName )
+		{
+			string id = HttpUtility.HtmlAttributeEncode(containerName);
+			if ( type == "dvelop.dvpaginationbar" )
+			{
+				var sb = new StringBuilder("<div id=\"" + id + "\" class=\"" + HttpUtility.HtmlAttributeEncode(properties.Get("Class")) + "\">");
+				string current = properties.Get("CurrentPage"), count = properties.Get("PageCount");
+				Button(sb, internalName, "1", properties.Get("First"));
+				Button(sb, internalName, "Previous", properties.Get("Previous"));
+				if ( current != "" )
+					sb.Append("<span class=\"PaginationBarCaption\">" + HttpUtility.HtmlEncode(properties.Get("Caption").Replace("<CURRENT_PAGE>", current).Replace("<TOTAL_PAGES>", count)) + "</span>");
+				Button(sb, internalName, "Next", properties.Get("Next"));
+				if ( count != "" )
+					Button(sb, internalName, count, properties.Get("Last"));
+				context.WriteHtmlText(sb.Append("</div>").ToString());
+			}
+			else
+			{
+				context.WriteHtmlText("<div id=\"" + id + "\" data-gx-control=\"" + HttpUtility.HtmlAttributeEncode(type) + "\" data-gx-properties=\"" + HttpUtility.HtmlAttributeEncode(properties.ToJSonString()) + "\"></div>");
+			}
+		}
+
+		/// <summary>A button that posts the control's ChangePage event with the page it selects.</summary>
+		private static void Button( StringBuilder sb, string control, string page, string caption )
+		{
+			sb.Append("<button type=\"submit\" name=\"" + GXHttpHandler.UserControlEventField + "\" value=\"" + HttpUtility.HtmlAttributeEncode(control + ".CHANGEPAGE;" + control + "_Selectedpage=" + page) + "\">" + HttpUtility.HtmlEncode(caption == "" ? page : caption) + "</button>");
+		}
+	}
+}

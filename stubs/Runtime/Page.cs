@@ -1,0 +1,67 @@
+// Stand-in for the base of generated pages (GeneXus.Http.GXDataArea), of master pages
+// (GXMasterPage), and for the class loader that finds a master page or procedure by name
+// (GeneXus.Metadata). Written from the callers in the build; no published source was used.
+using System;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Http;
+
+namespace GeneXus.Http
+{
+	/// <summary>
+	/// A page opened by URL. Its master page drives it: the start event, then the events that
+	/// the request carries, then the markup (headers, form, content, closing form).
+	/// </summary>
+	public abstract class GXDataArea : GXHttpHandler
+	{
+		protected GXMasterPage MasterPageObj;
+
+		public virtual void initialize_properties( ) { }
+		public virtual bool SupportAjaxEvent( ) => false;
+		public virtual void InitializeDynEvents( ) { }
+		public virtual short ExecuteStartEvent( ) => 0;
+		public virtual void DispatchEvents( ) { }
+		public virtual bool HasEnterEvent( ) => false;
+		public virtual void RenderHtmlHeaders( ) { }
+		public virtual void RenderHtmlOpenForm( ) { }
+		public virtual void RenderHtmlContent( ) { }
+		public virtual void RenderHtmlCloseForm( ) { }
+		public virtual GXWebForm GetForm( ) => null;
+		public virtual string GetSelfLink( ) => "";
+		public virtual string GetPgmname( ) => GetType().Name;
+		public virtual string GetPgmdesc( ) => GetType().Name;
+	}
+
+	/// <summary>A master page: it wraps a page's data area into a whole HTML page.</summary>
+	public abstract class GXMasterPage : GXHttpHandler
+	{
+		protected GXDataArea DataArea;
+		public bool IsPopUp;
+
+		public void setDataArea( GXDataArea dataArea, bool isPopUp )
+		{
+			DataArea = dataArea;
+			IsPopUp = isPopUp;
+		}
+
+		public virtual void master_styles( ) { }
+	}
+}
+
+namespace GeneXus.Metadata
+{
+	public static class ClassLoader
+	{
+		/// <summary>The class of the program with this full name, made with these constructor arguments.</summary>
+		public static object GetInstance( string name, string fullName, object[] args )
+		{
+			foreach ( var asm in AppDomain.CurrentDomain.GetAssemblies() )
+			{
+				Type t = asm.GetType(fullName, false, true);
+				if ( t != null )
+					return Activator.CreateInstance(t, args);
+			}
+			throw new TypeLoadException("No class " + fullName);
+		}
+	}
+}

@@ -13,7 +13,7 @@ namespace GeneXus.Programs.calque
   /// match the statements registered for this data store. Changing one side without the other
   /// misreads columns or shifts bound values.
   /// </summary>
-  public  class controltramiteorlicfuncionamientoww__default:  DataStoreHelperBase, IDataStoreHelper	
+  public partial class controltramiteorlicfuncionamientoww__default:  DataStoreHelperBase, IDataStoreHelper	
   {
     /// <summary>
     /// Copies the current row of the given cursor into one-element arrays owned by the caller. Each

@@ -6,7 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Encryption;
 using GeneXus.Utils;
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
 	public partial class asistenterenovaciones : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

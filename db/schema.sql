@@ -128,3 +128,19 @@ CREATE TABLE [CQControlTramiteORNivel] (
   [ControlTramiteORNivelM2] DECIMAL(16,2),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId])
 );
+
+-- Audit log of catalogue changes by source, module and catalogue (registrobitacorae).
+CREATE TABLE [XI000105] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [BitacoraEventosModulo] NCHAR(10) NOT NULL,
+  [BitacoraEventosCatalogo] INT NOT NULL,
+  [BitacoraEventosId] INT NOT NULL,
+  [BitacoraEventosDato] NCHAR(250),
+  [BitacoraEventosUsuario] NCHAR(8),
+  [BitacoraEventosValAnterior] NVARCHAR(500),
+  [BitacoraEventosValActual] NVARCHAR(500),
+  [BitacoraEventosRegistroFecha] DATETIME,
+  [BitacoraEventosRegistroHora] NCHAR(8),
+  [BitacoraEventosTipoMovimiento] NCHAR(3),
+  PRIMARY KEY ([CveFteMT], [BitacoraEventosModulo], [BitacoraEventosCatalogo], [BitacoraEventosId])
+);

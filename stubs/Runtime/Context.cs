@@ -44,6 +44,9 @@ namespace GeneXus.Application
 			return ds;
 		}
 
+		/// <summary>Each statement is committed as it runs (the data store opens no transaction), so nothing waits here.</summary>
+		public void CommitDataStores( string name, IDataStoreProvider provider ) { }
+
 		public void CloseConnections( )
 		{
 			foreach ( IGxDataStore ds in dataStores.Values )
@@ -112,6 +115,22 @@ namespace GeneXus.Application
 		public bool isWrapped( ) => wrapped;
 
 		public bool WillRedirect( ) => wjLoc != "";
+
+		private static readonly Dictionary<string, string> messages = new Dictionary<string, string>
+		{
+			{ "GXM_noupdate", "No se pudo guardar el registro." },
+		};
+
+		/// <summary>The text of a runtime message with its values put in.</summary>
+		public string GetMessage( string id, params object[] args )
+		{
+			string text;
+			if ( !messages.TryGetValue(id, out text) )
+				text = id;
+			for ( int i = args.Length; i >= 1; i-- )
+				text = text.Replace("%" + i, Convert.ToString(args[i - 1], CultureInfo.InvariantCulture));
+			return text;
+		}
 
 		public void Redirect( string url )
 		{

@@ -50,12 +50,21 @@ namespace GeneXus.Data.NTier
 	{
 		SqliteConnection Connection { get; }
 		void Close( );
+		SmartCacheProvider SmartCacheProvider { get; }
+	}
+
+	/// <summary>Query results are not cached here, so a table's change leaves nothing stale to mark.</summary>
+	public class SmartCacheProvider
+	{
+		public void SetUpdated( string table ) { }
 	}
 
 	/// <summary>The data store named "Default": one SQLite file whose path is a web.config setting.</summary>
 	public class GxDataStore : IGxDataStore
 	{
 		private SqliteConnection connection;
+
+		public SmartCacheProvider SmartCacheProvider { get; } = new SmartCacheProvider();
 
 		private static readonly object creating = new object();
 
@@ -386,5 +395,13 @@ namespace GeneXus.Db { internal static class NamespaceMarker { } }
 namespace GeneXus.SQL { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorg { internal static class NamespaceMarker { } }
 namespace GeneXus.Printer { internal static class NamespaceMarker { } }
+namespace GeneXus.Reports { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Types { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.GQuery { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.GAM { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.SDT { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.OAuth { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.SAPWrapper { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.SOAPWrapper { internal static class NamespaceMarker { } }
 namespace GeneXus.Notifications { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail { internal static class NamespaceMarker { } }

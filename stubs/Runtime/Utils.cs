@@ -454,4 +454,12 @@ namespace GeneXus.Utils
 		public bool FromJSonString( string s ) => FromJson(this, s);
 		public bool FromJSonString( string s, object messages ) => FromJson(this, s);
 	}
+
+	public static class DateTimeUtil
+	{
+		/// <summary>The data base server's date; the data store runs in this process, so it is this machine's.</summary>
+		public static DateTime ServerDate( IGxContext context, GeneXus.Data.NTier.IDataStoreProvider provider ) => DateTime.Today;
+		/// <summary>The data base server's time of day, as hh:mm:ss.</summary>
+		public static string ServerTime( IGxContext context, GeneXus.Data.NTier.IDataStoreProvider provider ) => DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+	}
 }

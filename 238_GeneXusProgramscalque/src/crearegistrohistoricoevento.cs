@@ -226,7 +226,7 @@ namespace GeneXus.Programs.calque {
             }
          );
          AV14WWPContext = new GeneXus.Programs.wwpbaseobjects.SdtWWPContext(context);
-         Gx_err = 0;
+         context.Gx_err = 0;
       }
 
       private int AV9ControlTramiteORId ;

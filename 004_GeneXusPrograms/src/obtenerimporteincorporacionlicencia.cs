@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Threading;
+using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.Common;

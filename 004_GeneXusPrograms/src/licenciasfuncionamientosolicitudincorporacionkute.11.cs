@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Http.Server;
 using GeneXus.Storage;
+using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.XML;
 using System;

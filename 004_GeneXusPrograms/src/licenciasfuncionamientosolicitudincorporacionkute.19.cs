@@ -19,7 +19,7 @@ using GeneXus.Encryption;
 using GeneXus.WebControls;
 using GeneXus.Http.Client;
 using GeneXus.Razor;
-using GxEncryptionKey = GeneXus.Encryption.GxEncryptionKey;
+using GxEncryptionKey = GeneXus.Cryptography.GxEncryptionKey;
 namespace GeneXus.Programs {
 	public partial class licenciasfuncionamientosolicitudincorporacionkute : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

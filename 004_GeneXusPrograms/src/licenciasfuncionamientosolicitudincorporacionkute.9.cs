@@ -4,6 +4,7 @@ namespace GeneXus.Programs {
 	using GeneXus.Metadata;
 	using GeneXus.Reorg;
 	using GeneXus.Search;
+	using GeneXus.Http;
 	using GeneXus.Utils;
 	using GeneXus.WebControls;
 	using GeneXus.XML;

@@ -117,6 +117,8 @@ CREATE TABLE [CQControlTramiteOR] (
   [ControlTramiteORGestorOficinaPhone] NCHAR(20),
   [ControlTramiteORGestorMovilPhone] NCHAR(20),
   [ControlTramiteORGestorAddress] NVARCHAR(1024),
+  [ControlTramiteORSolicitudTotalImporte] DECIMAL(18,2),
+  [ControlTramiteORPagoEstatus] NCHAR(1),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId])
 );
 
@@ -143,4 +145,66 @@ CREATE TABLE [XI000105] (
   [BitacoraEventosRegistroHora] NCHAR(8),
   [BitacoraEventosTipoMovimiento] NCHAR(3),
   PRIMARY KEY ([CveFteMT], [BitacoraEventosModulo], [BitacoraEventosCatalogo], [BitacoraEventosId])
+-- The history of events of a procedure record.
+CREATE TABLE [CQControlTramiteORHistEvento] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(10) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteORHistEventoId] INT NOT NULL,
+  [ControlTramiteORHistEventoFecha] DATETIME,
+  [ControlTramiteORHistEventoHora] NCHAR(8),
+  [ControlTramiteORHistEventoUsuario] NCHAR(8),
+  [ControlTramiteORHistEventoEstatus] NCHAR(2),
+  [ControlTramiteORHistEventoObservaciones] NVARCHAR(300),
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORHistEventoId])
+);
+
+-- Payment requests of procedures and the receipts that paid them.
+CREATE TABLE [CQSPagoDU] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [SPagoDUId] INT NOT NULL,
+  [SpagoDUEntidadControl] NVARCHAR(10),
+  [SpagoDUControlTramiteORId] INT,
+  [SPagoDUEstatus] NCHAR(2),
+  [SPagoDUPagoFecha] DATETIME,
+  [SpagoDUReciboSerie] NCHAR(5),
+  [SpagoDUReciboFolio] DECIMAL(10,0),
+  PRIMARY KEY ([CveFteMT], [SPagoDUId])
+);
+
+-- Kinds of operation.
+CREATE TABLE [CQCatTipoOperacion] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTipoOperacionId] NCHAR(2) NOT NULL,
+  [CatTipoOperacionDescripcion] NCHAR(40),
+  PRIMARY KEY ([CveFteMT], [CatTipoOperacionId])
+);
+
+-- Control entities by source.
+CREATE TABLE [CIBPEntidadesUniversal] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(10) NOT NULL,
+  [NombreEntidadControl] NVARCHAR(40),
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl])
+);
+
+-- Licence and rubbish fees by business line and fiscal year.
+CREATE TABLE [TETarifasLicenciasBasura] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TarifasLicenciasBasuraEjercicio] SMALLINT NOT NULL,
+  [TarifasLicenciasBasuraGiroId] INT NOT NULL,
+  [TarifasLicenciasBasuraImpoteLicencia] DECIMAL(18,2),
+  PRIMARY KEY ([CveFteMT], [TarifasLicenciasBasuraEjercicio], [TarifasLicenciasBasuraGiroId])
+);
+
+-- Discounts on licence income by fiscal year, kind and concept, with their period and rate.
+CREATE TABLE [TELICENCIASFUENTESINGRESOSDESCUENTOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuentesIngresosDescuentosEjercicio] SMALLINT NOT NULL,
+  [LicenciasFuentesIngresosDescuentosTipo] NCHAR(3) NOT NULL,
+  [LicenciasFuentesIngresosDescuentosConcepto] SMALLINT NOT NULL,
+  [LicenciasFuentesIngresosDescuentosFechaInicial] DATETIME,
+  [LicenciasFuentesIngresosDescuentosFechaFinal] DATETIME,
+  [LicenciasFuentesIngresosDescuentosTasa] DECIMAL(18,4),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuentesIngresosDescuentosEjercicio], [LicenciasFuentesIngresosDescuentosTipo], [LicenciasFuentesIngresosDescuentosConcepto])
 );

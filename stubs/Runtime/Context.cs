@@ -44,14 +44,17 @@ namespace GeneXus.Application
 			return ds;
 		}
 
-		/// <summary>Each statement is committed as it runs (the data store opens no transaction), so nothing waits here.</summary>
-		public void CommitDataStores( string name, IDataStoreProvider provider ) { }
-
 		public void CloseConnections( )
 		{
 			foreach ( IGxDataStore ds in dataStores.Values )
 				ds.Close();
 		}
+
+		/// <summary>The data store runs in autocommit mode: each change is committed as it runs, so there is nothing left to commit.</summary>
+		public void CommitDataStores( string name, object provider ) { }
+
+		/// <summary>The web root's folder on disk, where the objects write the files they send.</summary>
+		public string GetPhysicalPath( ) => System.Web.HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory;
 
 		public void SetSubmitInitialConfig( IGxContext caller ) { HttpContext = caller.HttpContext; }
 

@@ -49,8 +49,8 @@ namespace GeneXus.Data.NTier
 	public interface IGxDataStore
 	{
 		SqliteConnection Connection { get; }
-		void Close( );
 		SmartCacheProvider SmartCacheProvider { get; }
+		void Close( );
 	}
 
 	/// <summary>Query results are not cached here, so a table's change leaves nothing stale to mark.</summary>
@@ -58,6 +58,7 @@ namespace GeneXus.Data.NTier
 	{
 		public void SetUpdated( string table ) { }
 	}
+
 
 	/// <summary>The data store named "Default": one SQLite file whose path is a web.config setting.</summary>
 	public class GxDataStore : IGxDataStore
@@ -238,8 +239,17 @@ namespace GeneXus.Data.NTier
 			}
 			else
 			{
-				cmd.ExecuteNonQuery();
-				status[cursor] = 0;
+				// A change that breaks a key (an insert of a row that is there) gives status 1, as
+				// the callers test it; any other failure is an error.
+				try
+				{
+					cmd.ExecuteNonQuery();
+					status[cursor] = 0;
+				}
+				catch ( SqliteException e ) when ( e.ErrorCode == SQLiteErrorCode.Constraint && (e.Message.Contains("UNIQUE") || e.Message.Contains("PRIMARY KEY")) )
+				{
+					status[cursor] = 1;
+				}
 			}
 		}
 
@@ -405,3 +415,4 @@ namespace GeneXus.Data.NTier.SAPWrapper { internal static class NamespaceMarker 
 namespace GeneXus.Data.NTier.SOAPWrapper { internal static class NamespaceMarker { } }
 namespace GeneXus.Notifications { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Common { internal static class NamespaceMarker { } }

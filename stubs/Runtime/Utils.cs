@@ -37,12 +37,14 @@ namespace GeneXus.Utils
 			return n <= 0 ? "" : (n >= s.Length ? s : s.Substring(s.Length - n));
 		}
 
-		/// <summary>One-based start; a length past the end is cut.</summary>
+		/// <summary>One-based start; a length past the end is cut, a negative length runs to the end.</summary>
 		public static string Substring( string s, int start, int len )
 		{
 			s = s ?? "";
 			int from = Math.Max(start, 1) - 1;
-			if ( from >= s.Length || len <= 0 )
+			if ( len < 0 )
+				len = s.Length;
+			if ( from >= s.Length || len == 0 )
 				return "";
 			return s.Substring(from, Math.Min(len, s.Length - from));
 		}
@@ -57,6 +59,17 @@ namespace GeneXus.Utils
 				return 0;
 			return s.IndexOf(sub, from, StringComparison.Ordinal) + 1;
 		}
+
+		/// <summary>s filled on the right with fill up to len characters.</summary>
+		public static string PadR( string s, int len, string fill )
+		{
+			var sb = new StringBuilder(s ?? "");
+			while ( sb.Length < len && !string.IsNullOrEmpty(fill) )
+				sb.Append(fill);
+			return sb.Length > len ? sb.ToString(0, len) : sb.ToString();
+		}
+
+		public static string StringReplace( string s, string from, string to ) => string.IsNullOrEmpty(from) ? (s ?? "") : (s ?? "").Replace(from, to ?? "");
 
 		public static string BoolToStr( bool b ) => b ? "true" : "false";
 
@@ -95,6 +108,83 @@ namespace GeneXus.Utils
 			decimal value;
 			return decimal.TryParse(s.Substring(0, end), NumberStyles.Float, CultureInfo.InvariantCulture, out value) ? value : 0;
 		}
+
+		private static readonly Random random = new Random();
+
+		/// <summary>A random number from 0 up to, not including, 1.</summary>
+		public static double Random( )
+		{
+			lock ( random )
+				return random.NextDouble();
+		}
+	}
+
+	/// <summary>The data base server's clock, read through the data store of the cursors that ask.</summary>
+	public static class DateTimeUtil
+	{
+		private static DateTime ServerNow( IGxContext context )
+		{
+			using ( var cmd = context.GetDataStore("Default").Connection.CreateCommand() )
+			{
+				cmd.CommandText = "SELECT datetime('now', 'localtime')";
+				return DateTime.ParseExact((string)cmd.ExecuteScalar(), "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+			}
+		}
+
+		public static DateTime ServerDate( IGxContext context, object provider ) => ServerNow(context).Date;
+
+		public static int Year( DateTime d ) => d == DateTime.MinValue ? 0 : d.Year;
+
+		/// <summary>The time as "HH:MM:SS".</summary>
+		public static string ServerTime( IGxContext context, object provider ) => ServerNow(context).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+	}
+
+	/// <summary>
+	/// A text file on disk, named relative to a base folder. Each step sets ErrCode (0: done) and
+	/// ErrDescription rather than throwing, as the callers check them.
+	/// </summary>
+	public class GxFile
+	{
+		private readonly string basePath;
+		private System.IO.StreamWriter writer;
+
+		public GxFile( string basePath ) { this.basePath = basePath ?? ""; }
+
+		public string Source { get; set; } = "";
+		public int ErrCode { get; private set; }
+		public string ErrDescription { get; private set; } = "";
+
+		public string GetAbsoluteName( ) => System.IO.Path.GetFullPath(System.IO.Path.Combine(basePath, Source));
+
+		private void Run( Action step )
+		{
+			try
+			{
+				step();
+				ErrCode = 0;
+				ErrDescription = "";
+			}
+			catch ( Exception e ) when ( e is System.IO.IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException )
+			{
+				ErrCode = 1;
+				ErrDescription = e.Message;
+			}
+		}
+
+		/// <summary>Creates the file empty.</summary>
+		public void Create( ) => Run(() => System.IO.File.WriteAllText(GetAbsoluteName(), ""));
+
+		/// <summary>Opens the file to add lines; the encoding is UTF-8 when none is named.</summary>
+		public void OpenWrite( string encoding ) => Run(() => writer = new System.IO.StreamWriter(GetAbsoluteName(), true, encoding == "" ? new UTF8Encoding(false) : Encoding.GetEncoding(encoding)));
+
+		public void WriteLine( string line ) => Run(() => writer.WriteLine(line));
+
+		public void Close( ) => Run(() =>
+		{
+			if ( writer != null )
+				writer.Dispose();
+			writer = null;
+		});
 	}
 
 	public static class GXUtil
@@ -453,13 +543,5 @@ namespace GeneXus.Utils
 		public string ToJSonString( ) => ToJson(this).ToString(Newtonsoft.Json.Formatting.None);
 		public bool FromJSonString( string s ) => FromJson(this, s);
 		public bool FromJSonString( string s, object messages ) => FromJson(this, s);
-	}
-
-	public static class DateTimeUtil
-	{
-		/// <summary>The data base server's date; the data store runs in this process, so it is this machine's.</summary>
-		public static DateTime ServerDate( IGxContext context, GeneXus.Data.NTier.IDataStoreProvider provider ) => DateTime.Today;
-		/// <summary>The data base server's time of day, as hh:mm:ss.</summary>
-		public static string ServerTime( IGxContext context, GeneXus.Data.NTier.IDataStoreProvider provider ) => DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
 	}
 }

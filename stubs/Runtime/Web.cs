@@ -403,6 +403,51 @@ namespace GeneXus.Http.Server
 	}
 }
 
+namespace GeneXus.Http.Server
+{
+	/// <summary>The current response as the generated code writes it: headers, text and files.</summary>
+	public class GxHttpResponse
+	{
+		private readonly IGxContext context;
+
+		public GxHttpResponse( IGxContext context ) { this.context = context; }
+
+		public void AppendHeader( string name, string value )
+		{
+			HttpResponse r = context.HttpContext?.Response;
+			if ( r == null )
+				return;
+			if ( name.Equals("Content-Type", StringComparison.OrdinalIgnoreCase) )
+				r.ContentType = value;
+			else
+				r.AppendHeader(name, value);
+		}
+
+		public void AddString( string s ) => context.HttpContext?.Response.Write(s);
+
+		/// <summary>Sends the file's bytes as the response body.</summary>
+		public void AddFile( string path ) => context.HttpContext?.Response.BinaryWrite(System.IO.File.ReadAllBytes(path));
+	}
+}
+
+namespace GeneXus.Procedure
+{
+	/// <summary>A procedure opened by URL: it writes its answer (a file, a report) to the response.</summary>
+	public abstract class GXWebProcedure : GeneXus.Http.GXHttpHandler
+	{
+		public override void cleanup( ) { }
+
+		/// <summary>A procedure opened by URL owns its context: it releases what it opened.</summary>
+		protected void exitApplication( )
+		{
+			if ( IsMain )
+				context.CloseConnections();
+		}
+
+		public static System.Threading.WaitCallback PropagateCulture( System.Threading.WaitCallback callback ) => GXProcedure.PropagateCulture(callback);
+	}
+}
+
 namespace GeneXus.WebControls
 {
 	/// <summary>A list of name/value items (a form's meta tags).</summary>

@@ -145,6 +145,8 @@ CREATE TABLE [XI000105] (
   [BitacoraEventosRegistroHora] NCHAR(8),
   [BitacoraEventosTipoMovimiento] NCHAR(3),
   PRIMARY KEY ([CveFteMT], [BitacoraEventosModulo], [BitacoraEventosCatalogo], [BitacoraEventosId])
+);
+
 -- The history of events of a procedure record.
 CREATE TABLE [CQControlTramiteORHistEvento] (
   [CveFteMT] NCHAR(10) NOT NULL,

@@ -15,12 +15,12 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM CQControlTramiteOR; DELETE FROM CQControlTramiteORNivel; DELETE FROM XIPERSONAS; DELETE FROM ALPREDIO; DELETE FROM XICOLONIAS; DELETE FROM CQCatTramitesDU; DELETE FROM CQCatTramitesDUVariante; DELETE FROM CQCatTramitesDUVarianteVersion; DELETE FROM XI000005");
-			web.Sql("INSERT INTO XIPERSONAS VALUES ('MT01', 7, 'F', 'PEPJ800101', 'JUAN PEREZ'), ('MT01', 8, 'M', 'ACM010101', 'ACME SA')");
-			web.Sql("INSERT INTO XICOLONIAS VALUES ('MEX','QRO','001','001','001','0001','COL5','CENTRO HISTORICO',76000)");
+			web.Sql("INSERT INTO XIPERSONAS (CveFteMT, CvePersona, TipoPersona, RFCPersona, NombreCompletoPersona) VALUES ('MT01', 7, 'F', 'PEPJ800101', 'JUAN PEREZ'), ('MT01', 8, 'M', 'ACM010101', 'ACME SA')");
+			web.Sql("INSERT INTO XICOLONIAS (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, CveColonia, NombreColonia, CodigoPostalColonia) VALUES ('MEX','QRO','001','001','001','0001','COL5','CENTRO HISTORICO',76000)");
 			web.Sql("INSERT INTO ALPREDIO (CveFteMT,PredioId,CvePersona,PredioCveCatastral,PredioCalle,PredioNumExt,PredioNumInt,PredioManzanaCUP,PredioLoteCUP,PredioPaisId,PredioEntidadFederativaId,PredioRegionId,PredioDistritoId,PredioMunicipioId,PredioLocalidadId,PredioColoniaId,PredioStatus) VALUES ('MT01',501,4242,'CC-0501','HIDALGO','12',@p0,'4','7','MEX','QRO','001','001','001','0001','COL5','A')", "B");
-			web.Sql("INSERT INTO CQCatTramitesDU VALUES ('MT01', 3, 'LICENCIA DE FUNCIONAMIENTO'); INSERT INTO CQCatTramitesDUVariante VALUES ('MT01', 3, 1, 'APERTURA'); INSERT INTO CQCatTramitesDUVarianteVersion VALUES ('MT01', 3, 1, 1, '2026-01-01', '2026-12-31')");
+			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CatTramitesDUDescripcion) VALUES ('MT01', 3, 'LICENCIA DE FUNCIONAMIENTO'); INSERT INTO CQCatTramitesDUVariante (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteDescripcion) VALUES ('MT01', 3, 1, 'APERTURA'); INSERT INTO CQCatTramitesDUVarianteVersion (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteVersionId, CatTramitesDUVarVersionVigIniFecha, CatTramitesDUVarVersionVigFinFecha) VALUES ('MT01', 3, 1, 1, '2026-01-01', '2026-12-31')");
 			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT,CveEntidadControl,ControlTramiteORId,CatTramitesDUId,CatTramitesDUVarianteID,CatTramitesDUVarianteVersionId,ControlTramiteORDocumentoFolio,ControlTramiteORPredioId,ControlTramiteORPropietarioPersonaId,ControlTramiteORSolicitantePersonaId,ControlTramiteORGestorPersonaId,ControlTramiteORSolicitaPropietarioSiNo) VALUES ('MT01','LF',9,3,1,1,'F-9',501,7,7,8,'N')");
-			web.Sql("INSERT INTO CQControlTramiteORNivel VALUES ('MT01','LF',9,1,100.25), ('MT01','LF',9,2,50.5)");
+			web.Sql("INSERT INTO CQControlTramiteORNivel (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORNivelId, ControlTramiteORNivelM2) VALUES ('MT01','LF',9,1,100.25), ('MT01','LF',9,2,50.5)");
 		}
 
 		[Fact]
@@ -72,7 +72,7 @@ namespace Program.Tests
 		[Fact]
 		public void PreferenceIsReturnedWhenItExistsAndFlaggedWhenNot( )
 		{
-			web.Sql("INSERT INTO XI000005 VALUES ('MT01', 2026, 'CALQUE', 'COLOR', 'AZUL', 'texto largo', 3.5, 'S')");
+			web.Sql("INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValTLaPref, ValNumPref, ValOpcPref) VALUES ('MT01', 2026, 'CALQUE', 'COLOR', 'AZUL', 'texto largo', 3.5, 'S')");
 			var found = (string[])web.Run(LocPreferencia, "result", "COLOR");
 			Assert.Equal(new[] { "AZUL", "texto largo", "3.5", "S", "S" }, found);
 			var missing = (string[])web.Run(LocPreferencia, "result", "TAMANO");

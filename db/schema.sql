@@ -38,6 +38,18 @@ CREATE TABLE [XICOLONIAS] (
   PRIMARY KEY ([CvePais], [CveEntidadFederativa], [CveRegion], [CveDistrito], [CveMunicipio], [CveLocalidad], [CveColonia])
 );
 
+-- Localities, keyed by country, state, region, district, municipality and locality.
+CREATE TABLE [XILOCALIDADES] (
+  [CvePais] NVARCHAR(3) NOT NULL,
+  [CveEntidadFederativa] NVARCHAR(3) NOT NULL,
+  [CveRegion] NVARCHAR(3) NOT NULL,
+  [CveDistrito] NVARCHAR(3) NOT NULL,
+  [CveMunicipio] NVARCHAR(3) NOT NULL,
+  [CveLocalidad] NVARCHAR(4) NOT NULL,
+  [NombreLocalidad] NVARCHAR(100),
+  PRIMARY KEY ([CvePais], [CveEntidadFederativa], [CveRegion], [CveDistrito], [CveMunicipio], [CveLocalidad])
+);
+
 -- Properties.
 CREATE TABLE [ALPREDIO] (
   [CveFteMT] NCHAR(10) NOT NULL,
@@ -88,6 +100,13 @@ CREATE TABLE [CQCatTramitesDUVarianteVersion] (
   [CatTramitesDUVarianteVersionId] SMALLINT NOT NULL,
   [CatTramitesDUVarVersionVigIniFecha] DATETIME,
   [CatTramitesDUVarVersionVigFinFecha] DATETIME,
+  [CatTramitesDUVarianteVersionAltaFecha] DATETIME,
+  [CatTramitesDUVarVersionDatoCalculo] NCHAR(2),
+  [CatTramitesDUVarVersionNumeroUMAS] DECIMAL(16,4),
+  [CatTramitesDUVarVersionMontoFijo] DECIMAL(16,2),
+  [CatTramitesDUVarVersionMontoVariable] DECIMAL(16,2),
+  [CatTramitesDUVarVersionClaveCatastralSiNo] NCHAR(1),
+  [CatTramitesDUVarVersionUltimoRequisito] SMALLINT,
   PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId])
 );
 

@@ -35,6 +35,11 @@ namespace GeneXus.Programs.wwpbaseobjects
 			{
 				return  ;
 			}
+			if ( context.nUserReturn == 1 )
+			{
+				ReturnToCaller( ) ;
+				return  ;
+			}
 			if ( GxWebStd.gx_redirect( context) )
 			{
 				return  ;
@@ -50,6 +55,21 @@ namespace GeneXus.Programs.wwpbaseobjects
 			context.WriteHtmlText( "</div>") ;
 			DataArea.RenderHtmlCloseForm( ) ;
 			context.WriteHtmlText( "</body></html>") ;
+		}
+
+		/// <summary>
+		/// A page that returns (a prompt's selection) answers with the values it hands back to its
+		/// caller, one hidden field each under the name the page gives it, in place of its form.
+		/// </summary>
+		protected void ReturnToCaller( )
+		{
+			context.WriteHtmlText( "<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"/></head><body><form id=\"GXRETURN\">") ;
+			for ( int i = 0; i < context.WebReturnParms.Length; i++ )
+			{
+				string name = i < context.WebReturnParmsMetadata.Length ? Convert.ToString( context.WebReturnParmsMetadata[i]) : "P" + i;
+				GxWebStd.gx_hidden_field( context, name, Convert.ToString( context.WebReturnParms[i], System.Globalization.CultureInfo.InvariantCulture));
+			}
+			context.WriteHtmlText( "</form></body></html>") ;
 		}
 	}
 

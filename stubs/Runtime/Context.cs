@@ -29,9 +29,12 @@ namespace GeneXus.Application
 		public short nUserReturn;
 		public short wbHandled;
 		public short wbGlbDoneStart;
+		public int wjLocDisableFrm;
 		public msglist GX_msglist = new msglist();
 		public LocalUtil localUtil = new LocalUtil();
-		public HttpAjaxContext httpAjaxContext = new HttpAjaxContext();
+		public HttpAjaxContext httpAjaxContext;
+
+		protected IGxContext( ) { httpAjaxContext = new HttpAjaxContext(this); }
 
 		public HttpContext HttpContext { get; set; }
 		public HttpResponse GX_webresponse => HttpContext?.Response;
@@ -122,6 +125,7 @@ namespace GeneXus.Application
 		private static readonly Dictionary<string, string> messages = new Dictionary<string, string>
 		{
 			{ "GXM_noupdate", "No se pudo guardar el registro." },
+			{ "GXM_faildate", "Fecha no válida en %1" },
 		};
 
 		/// <summary>The text of a runtime message with its values put in.</summary>
@@ -144,6 +148,16 @@ namespace GeneXus.Application
 		/// <summary>Queued client commands; a plain form post has none to send.</summary>
 		public void DispatchAjaxCommands( ) { }
 
+		/// <summary>A plain form post redraws the whole page, grids refreshed, so there is no refresh or row to queue.</summary>
+		public void DoAjaxRefresh( ) { }
+		public void DoAjaxLoad( int grid, GeneXus.WebControls.GXWebRow row ) { }
+
+		/// <summary>The values a prompt hands back to its caller, and their names.</summary>
+		public Object[] WebReturnParms = new Object[0];
+		public Object[] WebReturnParmsMetadata = new Object[0];
+		public void setWebReturnParms( Object[] values ) { WebReturnParms = values; }
+		public void setWebReturnParmsMetadata( Object[] names ) { WebReturnParmsMetadata = names; }
+
 		public string getJSONResponse( ) => "{" + httpAjaxContext.Values() + "}";
 	}
 
@@ -157,6 +171,21 @@ namespace GeneXus.Application
 	{
 		private readonly List<string> values = new List<string>();
 		private readonly Stack<string> components = new Stack<string>();
+		private readonly IGxContext context;
+
+		public HttpAjaxContext( IGxContext context ) { this.context = context; }
+
+		/// <summary>A structured value (a data type or collection) sent back as JSON.</summary>
+		public void ajax_rsp_assign_sdt_attri( string prefix, bool global, string name, object value )
+		{
+			values.Add(Json.Quote(prefix + name) + ":" + GxUserType.ToJson(value).ToString(Newtonsoft.Json.Formatting.None));
+		}
+
+		/// <summary>A structured value that travels in a hidden field of the page, as JSON.</summary>
+		public void ajax_rsp_assign_hidden_sdt( string name, object value )
+		{
+			GxWebStd.gx_hidden_field(context, name, GxUserType.ToJson(value).ToString(Newtonsoft.Json.Formatting.None));
+		}
 
 		public void ajax_rsp_assign_attri( string prefix, string name, string value )
 		{
@@ -173,6 +202,7 @@ namespace GeneXus.Application
 	public class msglist : List<string>
 	{
 		public void addItem( string text ) => Add(text);
+		public void addItem( string text, int type, string control ) => Add(text);
 		public short ItemCount => (short)Count;
 	}
 
@@ -203,6 +233,22 @@ namespace GeneXus.Application
 		}
 
 		public string Format( string s, string picture ) => picture.StartsWith("@!") ? StringUtil.Upper(s) : s;
+
+		/// <summary>Format 0, the form hidden values use, is year/month/day; 2 is day/month/year.</summary>
+		public string DToC( DateTime d, int format, string sep )
+		{
+			if ( d == DateTime.MinValue )
+				return "";
+			return d.ToString(format == 0 || format == 3 ? "yyyy'" + sep + "'MM'" + sep + "'dd" : (format == 1 ? "MM'" + sep + "'dd'" + sep + "'yyyy" : "dd'" + sep + "'MM'" + sep + "'yyyy"), CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>1 when the text is a date in this format or no date at all (blank), else 0.</summary>
+		public int VCDate( string s, int format )
+		{
+			if ( (s ?? "").Trim(' ', '/', '-', '.') == "" )
+				return 1;
+			return CToD(s, format) == DateTime.MinValue ? 0 : 1;
+		}
 
 		public decimal CToN( string s, string decSep, string thousandSep )
 		{

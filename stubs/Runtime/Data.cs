@@ -26,6 +26,7 @@ namespace GeneXus.Data
 	public static class SqlAdapter
 	{
 		static readonly Regex Hints = new Regex(@"\s+WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST)(\s*,\s*\w+)*\s*\)|\s+OPTION\s*\(\s*FAST\s+\d+\s*\)", RegexOptions.IgnoreCase);
+		static readonly Regex OffsetFetch = new Regex(@"\s+OFFSET\s+(@\w+|\d+)\s+ROWS\s+FETCH\s+NEXT\s+(.+?)\s+ROWS\s+ONLY\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 		static readonly Regex Top = new Regex(@"^\s*SELECT\s+TOP\s*\(?\s*(\d+|@\w+)\s*\)?\s+", RegexOptions.IgnoreCase);
 
 		static readonly Regex ConcatAfterLiteral = new Regex(@"('(?:[^']|'')*')\s*\+\s*");
@@ -36,6 +37,7 @@ namespace GeneXus.Data
 			sql = Hints.Replace(sql, "");
 			sql = ConcatAfterLiteral.Replace(sql, "$1 || ");
 			sql = ConcatBeforeLiteral.Replace(sql, " || $1");
+			sql = OffsetFetch.Replace(sql, " LIMIT $2 OFFSET $1");
 			Match top = Top.Match(sql);
 			if ( top.Success )
 				sql = "SELECT " + sql.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;

@@ -89,6 +89,8 @@ namespace GeneXus.WebControls
 			this.grid = grid;
 		}
 
+		public GXWebRow( ) { }
+
 		public static GXWebRow GetNew( IGxContext context ) => new GXWebRow(context, null);
 		public static GXWebRow GetNew( IGxContext context, GXWebGrid grid ) => new GXWebRow(context, grid);
 

@@ -92,6 +92,29 @@ namespace GeneXus.Utils
 		public static string LTrimStr( double n, int len, int dec ) => LTrimStr((decimal)n, len, dec);
 
 		public static string Str( decimal n, int len, int dec ) => NToC(n, len, dec, ".", "");
+
+		/// <summary>The text filled on the left with the fill's first character up to len characters.</summary>
+		public static string PadL( string s, int len, string fill ) => (s ?? "").PadLeft(len, string.IsNullOrEmpty(fill) ? ' ' : fill[0]);
+
+		/// <summary>The text with %1, %2... replaced by the values in order.</summary>
+		public static string Format( string text, params string[] values )
+		{
+			var sb = new StringBuilder();
+			for ( int i = 0; i < (text ?? "").Length; i++ )
+			{
+				if ( text[i] == '%' && i + 1 < text.Length && text[i + 1] >= '1' && text[i + 1] <= '9' )
+				{
+					int n = text[i + 1] - '1';
+					sb.Append(n < values.Length ? values[n] : "");
+					i++;
+				}
+				else
+				{
+					sb.Append(text[i]);
+				}
+			}
+			return sb.ToString();
+		}
 	}
 
 	public static class NumberUtil
@@ -132,6 +155,8 @@ namespace GeneXus.Utils
 		}
 
 		public static DateTime ServerDate( IGxContext context, object provider ) => ServerNow(context).Date;
+
+		public static DateTime Today( IGxContext context ) => DateTime.Today;
 
 		public static int Year( DateTime d ) => d == DateTime.MinValue ? 0 : d.Year;
 
@@ -322,6 +347,12 @@ namespace GeneXus.Utils
 		public bool FromJSonString( string s, object messages ) => GxUserType.FromJson(this, s);
 	}
 
+	/// <summary>A list of strings (a dynamic list's codes or descriptions); Item(i) counts from 1.</summary>
+	public class GxStringCollection : List<string>
+	{
+		public string Item( int i ) => this[i - 1];
+	}
+
 	/// <summary>A collection of business component items.</summary>
 	public class GXBCCollection<T> : GXBaseCollection<T>
 	{
@@ -479,7 +510,7 @@ namespace GeneXus.Utils
 			return true;
 		}
 
-		internal static Newtonsoft.Json.Linq.JToken ToJson( object o )
+		public static Newtonsoft.Json.Linq.JToken ToJson( object o )
 		{
 			if ( o is IGxCollection col )
 			{
@@ -534,7 +565,7 @@ namespace GeneXus.Utils
 			}
 		}
 
-		internal static bool FromJson( object o, string s )
+		public static bool FromJson( object o, string s )
 		{
 			try { FromJson(Newtonsoft.Json.Linq.JToken.Parse(s ?? ""), o); return true; }
 			catch ( Newtonsoft.Json.JsonException ) { return false; }

@@ -191,6 +191,24 @@ namespace GeneXus.Http
 			return form[name] ?? "";
 		}
 
+		protected msglist GX_msglist => context.GX_msglist;
+
+		/// <summary>A structured value posted back in a hidden field as JSON; an empty field leaves it as it is.</summary>
+		protected void ajax_req_read_hidden_sdt( string json, object value )
+		{
+			if ( !string.IsNullOrEmpty(json) )
+				GxUserType.FromJson(value, json);
+		}
+
+		/// <summary>The signature of a value that the page sends and must get back unchanged.</summary>
+		protected string GetSecureSignedToken( string cmpCtx, object value, IGxContext context )
+		{
+			string text = value is DateTime d ? d.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture) : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+			return GXUtil.GetEncryptedHash(cmpCtx + text, Crypto.GetServerKey());
+		}
+
+		protected void send_integrity_footer_hashes( ) { }
+
 		protected static object getParm( object[] obj, int i ) => obj != null && i < obj.Length ? obj[i] : null;
 
 		protected void AssignAttri( string prefix, bool global, string name, string value )
@@ -283,8 +301,6 @@ namespace GeneXus.Http
 
 		/// <summary>The component's messages join the page's list.</summary>
 		protected void SaveComponentMsgList( string prefix ) { }
-
-		protected void send_integrity_footer_hashes( ) { }
 	}
 
 	/// <summary>HTML writers for the generated markup.</summary>
@@ -296,6 +312,8 @@ namespace GeneXus.Http
 		{
 			context.WriteHtmlText("<input type=\"hidden\" name=\"" + Enc(name) + "\" id=\"" + Enc(name) + "\" value=\"" + Enc(value) + "\"/>");
 		}
+
+		public static void gx_boolean_hidden_field( IGxContext context, string name, bool value ) => gx_hidden_field(context, name, StringUtil.BoolToStr(value));
 
 		public static bool gx_redirect( IGxContext context )
 		{
@@ -378,6 +396,10 @@ namespace GeneXus.Http
 		public GeneXus.WebControls.GXWebListControl Meta = new GeneXus.WebControls.GXWebListControl();
 		public GeneXus.WebControls.GXWebListControl Metaequiv = new GeneXus.WebControls.GXWebListControl();
 		public GeneXus.WebControls.GXWebStringCollection Jscriptsrc = new GeneXus.WebControls.GXWebStringCollection();
+		public string Headerrawhtml = "";
+		public string Background = "";
+		public int Textcolor;
+		public int Backcolor;
 	}
 }
 
@@ -468,6 +490,9 @@ namespace GeneXus.WebControls
 		public string CurrentValue = "";
 		public int Visible = 1;
 		public int Enabled = 1;
+		public GXWebControlTitle Title = new GXWebControlTitle();
+
+		public void removeAllItems( ) => Items.Clear();
 
 		/// <summary>The value when it is one of the items, else the first item's.</summary>
 		public string getValidValue( string value )
@@ -485,6 +510,12 @@ namespace GeneXus.WebControls
 				sb.Append(i > 0 ? "," : "").Append("[" + Json.Quote(Items[i].Key) + "," + Json.Quote(Items[i].Value) + "]");
 			return sb.Append("],\"s\":" + Json.Quote(CurrentValue) + "}").ToString();
 		}
+	}
+
+	/// <summary>The title a grid column's control shows in the grid's header.</summary>
+	public class GXWebControlTitle
+	{
+		public string Text = "";
 	}
 
 	public class GXCheckbox
@@ -518,6 +549,19 @@ namespace GeneXus.Metadata { internal static class NamespaceMarker { } }
 namespace GeneXus.Search { internal static class NamespaceMarker { } }
 namespace GeneXus.Resources { internal static class NamespaceMarker { } }
 namespace GeneXus.Services { internal static class NamespaceMarker { } }
+namespace GeneXus.Server.InProcess { internal static class NamespaceMarker { } }
+namespace GeneXus.Messaging { internal static class NamespaceMarker { } }
+namespace GeneXus.Management { internal static class NamespaceMarker { } }
+namespace GeneXus.Classes { internal static class NamespaceMarker { } }
+namespace GeneXus.Images { internal static class NamespaceMarker { } }
+namespace GeneXus.Handlers { internal static class NamespaceMarker { } }
+namespace GeneXus.WebServices.WSToMXServer { internal static class NamespaceMarker { } }
+namespace GeneXus.XML.WSToXMLServer { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.UI { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Services { internal static class NamespaceMarker { } }
+namespace Model { internal static class NamespaceMarker { } }
+namespace SoapService { internal static class NamespaceMarker { } }
+namespace WebServicePack { internal static class NamespaceMarker { } }
 namespace GeneXus.Cryptography
 {
 	/// <summary>Named by an alias in the generated pages.</summary>

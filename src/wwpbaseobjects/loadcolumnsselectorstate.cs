@@ -1,47 +1,104 @@
-// The columns selector state that the user saved under a key, kept in the session. Written from its callers.
+// The columns selector state (XML) kept for the signed-in user under the key, as the grid state
+// is kept, or an empty text. Written from its callers; no part of the program held it.
 using System;
 using GeneXus.Application;
-using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-
-namespace GeneXus.Programs.wwpbaseobjects
-{
+using GeneXus.Data.NTier;
+using System.Threading;
+using GeneXus.Http;
+namespace GeneXus.Programs.wwpbaseobjects {
 	public class loadcolumnsselectorstate : GXProcedure
 	{
+		public loadcolumnsselectorstate( )
+		{
+			context = new GxContext( ) ;
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true ;
+			context.SetDefaultTheme("WorkWithPlusTheme");
+		}
+
 		public loadcolumnsselectorstate( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
 		}
 
-		public void execute( string aP0_Key ,
-		                     out string aP1_Value )
+		public void release( )
 		{
-			this.AV8Key = aP0_Key;
-			initialize();
-			executePrivate();
-			aP1_Value=this.AV9Value;
 		}
 
-		public string executeUdp( string aP0_Key )
+		public void execute( string aP0_UserCustomKey ,
+							  out string aP1_UserCustomValue )
 		{
-			execute(aP0_Key, out aP1_Value);
-			return AV9Value ;
+			this.AV8UserCustomKey = aP0_UserCustomKey;
+			this.AV10UserCustomValue = "" ;
+			initialize();
+			executePrivate();
+			aP1_UserCustomValue=this.AV10UserCustomValue;
+		}
+
+		public string executeUdp( string aP0_UserCustomKey )
+		{
+			execute(aP0_UserCustomKey, out aP1_UserCustomValue);
+			return AV10UserCustomValue ;
+		}
+
+		public void executeSubmit( string aP0_UserCustomKey ,
+							  out string aP1_UserCustomValue )
+		{
+			loadcolumnsselectorstate objloadcolumnsselectorstate;
+			objloadcolumnsselectorstate = new loadcolumnsselectorstate();
+			objloadcolumnsselectorstate.AV8UserCustomKey = aP0_UserCustomKey;
+			objloadcolumnsselectorstate.context.SetSubmitInitialConfig(context);
+			objloadcolumnsselectorstate.initialize();
+			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objloadcolumnsselectorstate);
+			aP1_UserCustomValue=this.AV10UserCustomValue;
+		}
+
+		private void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((loadcolumnsselectorstate)stateInfo).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog("Design", e);
+				throw;
+			}
 		}
 
 		void executePrivate( )
 		{
-			AV9Value = context.GetSession().Get("WWPUserKeyValue." + AV8Key);
+			AV10UserCustomValue = AV9Session.Get(AV8UserCustomKey);
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors( )
+		{
 		}
 
 		public override void initialize( )
 		{
-			AV9Value = "";
+			AV9Session = context.GetSession();
+			context.Gx_err = 0;
 		}
 
-		private string AV8Key ;
-		private string AV9Value ;
-		private string aP1_Value ;
+		private string AV8UserCustomKey ;
+		private string AV10UserCustomValue ;
+		private IGxSession AV9Session ;
+		private string aP1_UserCustomValue ;
 	}
+
 }

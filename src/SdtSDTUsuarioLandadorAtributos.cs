@@ -1,0 +1,30 @@
+// The attributes of the signed-in user that the landador pages check: source, fiscal year and
+// user subtype. Written from its callers; no part of the program held it.
+using System;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs
+{
+	[XmlRoot(ElementName = "SDTUsuarioLandadorAtributos")]
+	public class SdtSDTUsuarioLandadorAtributos : GxUserType
+	{
+		public SdtSDTUsuarioLandadorAtributos( )
+		{
+		}
+
+		public SdtSDTUsuarioLandadorAtributos( IGxContext context ) : base(context)
+		{
+		}
+
+		[XmlElement(ElementName = "CveFteMT")]
+		public string gxTpr_Cveftemt { get; set; } = "";
+
+		[XmlElement(ElementName = "CveEjeMT")]
+		public short gxTpr_Cveejemt { get; set; }
+
+		[XmlElement(ElementName = "SubTipoUsuarioKuteId")]
+		public string gxTpr_Subtipousuariokuteid { get; set; } = "";
+	}
+}

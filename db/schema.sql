@@ -229,3 +229,12 @@ CREATE TABLE [TELICENCIASFUENTESINGRESOSDESCUENTOS] (
   [LicenciasFuentesIngresosDescuentosTasa] DECIMAL(18,4),
   PRIMARY KEY ([CveFteMT], [LicenciasFuentesIngresosDescuentosEjercicio], [LicenciasFuentesIngresosDescuentosTipo], [LicenciasFuentesIngresosDescuentosConcepto])
 );
+
+-- Topics of interest by source (landador.temainteresww).
+CREATE TABLE KUTEMAINTERES (
+  CveFteMT NCHAR(10) NOT NULL,
+  TemaInteresId INT NOT NULL,
+  TemaInteresNombre NCHAR(60) NOT NULL DEFAULT '',
+  TemaInteresExplicacion NVARCHAR(200) NOT NULL DEFAULT '',
+  PRIMARY KEY (CveFteMT, TemaInteresId)
+);

@@ -54,7 +54,7 @@ namespace GeneXus.Application
 		}
 
 		/// <summary>The data store runs in autocommit mode: each change is committed as it runs, so there is nothing left to commit.</summary>
-		public void CommitDataStores( string name, object provider ) { }
+		public void CommitDataStores( string name, params object[] providers ) { }
 
 		/// <summary>The web root's folder on disk, where the objects write the files they send.</summary>
 		public string GetPhysicalPath( ) => System.Web.HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory;
@@ -204,6 +204,7 @@ namespace GeneXus.Application
 		public void addItem( string text ) => Add(text);
 		public void addItem( string text, int type, string control ) => Add(text);
 		public short ItemCount => (short)Count;
+		public int DisplayMode;
 	}
 
 	/// <summary>Formats and reads values with the application's pictures; dates are day/month/year.</summary>

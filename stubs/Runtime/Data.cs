@@ -61,7 +61,6 @@ namespace GeneXus.Data.NTier
 		public void SetUpdated( string table ) { }
 	}
 
-
 	/// <summary>The data store named "Default": one SQLite file whose path is a web.config setting.</summary>
 	public class GxDataStore : IGxDataStore
 	{

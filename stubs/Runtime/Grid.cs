@@ -173,6 +173,14 @@ namespace GeneXus.WebControls
 					Button(sb, internalName, count, properties.Get("Last"));
 				context.WriteHtmlText(sb.Append("</div>").ToString());
 			}
+			else if ( type == "dvelop.gxbootstrap.confirmpanel" )
+			{
+				// The panel's question with its Yes and No buttons, each posting the panel's Close event with its result.
+				var sb = new StringBuilder("<div id=\"" + id + "\" class=\"ConfirmPanel\"><span>" + HttpUtility.HtmlEncode(properties.Get("ConfirmationText")) + "</span>");
+				sb.Append("<button type=\"submit\" name=\"" + GXHttpHandler.UserControlEventField + "\" value=\"" + HttpUtility.HtmlAttributeEncode(internalName + ".CLOSE;" + internalName + "_Result=Yes") + "\">" + HttpUtility.HtmlEncode(properties.Get("YesButtonCaption")) + "</button>");
+				sb.Append("<button type=\"submit\" name=\"" + GXHttpHandler.UserControlEventField + "\" value=\"" + HttpUtility.HtmlAttributeEncode(internalName + ".CLOSE;" + internalName + "_Result=No") + "\">" + HttpUtility.HtmlEncode(properties.Get("NoButtonCaption")) + "</button>");
+				context.WriteHtmlText(sb.Append("</div>").ToString());
+			}
 			else
 			{
 				context.WriteHtmlText("<div id=\"" + id + "\" data-gx-control=\"" + HttpUtility.HtmlAttributeEncode(type) + "\" data-gx-properties=\"" + HttpUtility.HtmlAttributeEncode(properties.ToJSonString()) + "\"></div>");

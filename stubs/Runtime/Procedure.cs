@@ -25,6 +25,9 @@ namespace GeneXus.Procedure
 				context.CloseConnections();
 		}
 
+		/// <summary>Runs the procedure's body on a pool thread, with the caller's culture.</summary>
+		protected void Submit( WaitCallback callback, object state ) => ThreadPool.QueueUserWorkItem(PropagateCulture(callback), state);
+
 		/// <summary>Runs the callback with the culture of the thread that queued it.</summary>
 		public static WaitCallback PropagateCulture( WaitCallback callback )
 		{

@@ -115,11 +115,17 @@ namespace GeneXus.Utils
 			}
 			return sb.ToString();
 		}
+
+		/// <summary>Two texts joined by the separator.</summary>
+		public static string Concat( string a, string b, string sep ) => (a ?? "") + (sep ?? "") + (b ?? "");
 	}
 
 	public static class NumberUtil
 	{
 		/// <summary>Reads the leading number of s; what is not a number gives 0.</summary>
+		/// <summary>The whole part of a number, its fraction dropped.</summary>
+		public static decimal Int( decimal n ) => Math.Truncate(n);
+
 		public static decimal Val( string s, string decSep )
 		{
 			s = (s ?? "").Trim();

@@ -114,7 +114,7 @@ namespace GeneXus.Programs.calque {
 			AV8Ejercicio = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, pr_default)));
 			// The setting is keyed by source, year, module "CALQUE" and key "DEPENDENDU". Only the
 			// text value is used. The existence flag and the other values are ignored.
-			new calque.locpreferencia(context ).execute(  A7CveFteMT,  AV8Ejercicio,  "CALQUE",  "DEPENDENDU", out  AV9ValText, out  AV10ValTextL, out  AV11ValNum, out  AV12ValOpc, out  AV13pExiste) ;
+			new GeneXus.Programs.locpreferencia(context ).execute(  A7CveFteMT,  AV8Ejercicio,  "CALQUE",  "DEPENDENDU", out  AV9ValText, out  AV10ValTextL, out  AV11ValNum, out  AV12ValOpc, out  AV13pExiste) ;
 			// Trimmed because the stored text may carry padding. The trimmed text is returned
 			// whether or not the setting was found.
 			AV14ControlTramiteORDependencia = StringUtil.Trim( AV9ValText);

@@ -38,6 +38,17 @@ CREATE TABLE [XICOLONIAS] (
   PRIMARY KEY ([CvePais], [CveEntidadFederativa], [CveRegion], [CveDistrito], [CveMunicipio], [CveLocalidad], [CveColonia])
 );
 
+-- Municipalities, keyed by country, state, region, district and municipality.
+CREATE TABLE [XIMUNICIPIOS] (
+  [CvePais] NVARCHAR(3) NOT NULL,
+  [CveEntidadFederativa] NVARCHAR(3) NOT NULL,
+  [CveRegion] NVARCHAR(3) NOT NULL,
+  [CveDistrito] NVARCHAR(3) NOT NULL,
+  [CveMunicipio] NVARCHAR(3) NOT NULL,
+  [NombreMunicipio] NVARCHAR(100),
+  PRIMARY KEY ([CvePais], [CveEntidadFederativa], [CveRegion], [CveDistrito], [CveMunicipio])
+);
+
 -- Localities, keyed by country, state, region, district, municipality and locality.
 CREATE TABLE [XILOCALIDADES] (
   [CvePais] NVARCHAR(3) NOT NULL,
@@ -74,6 +85,8 @@ CREATE TABLE [ALPREDIO] (
   [PredioMunicipioId] NVARCHAR(3),
   [PredioLocalidadId] NVARCHAR(4),
   [PredioColoniaId] NCHAR(10),
+  [PredioLote] INT,
+  [ManzanaId] SMALLINT,
   PRIMARY KEY ([CveFteMT], [PredioId])
 );
 
@@ -138,6 +151,16 @@ CREATE TABLE [CQControlTramiteOR] (
   [ControlTramiteORGestorAddress] NVARCHAR(1024),
   [ControlTramiteORSolicitudTotalImporte] DECIMAL(18,2),
   [ControlTramiteORPagoEstatus] NCHAR(1),
+  [ControlTramiteORAltaFecha] DATETIME,
+  [ControlTramiteORPredioEditaCalle] NVARCHAR(400),
+  [ControlTramiteORPredioEditaNumExt] NVARCHAR(10),
+  [ControlTramiteORPredioEditaNumInt] NVARCHAR(10),
+  [ControlTramiteORPredioEditaColonia] NVARCHAR(100),
+  [ControlTramiteORPredioFracLote] INT,
+  [ControlTramiteORPredioFracManzana] SMALLINT,
+  [ControlTramiteORPredioEditaCodigoPostal] INT,
+  [ControlTramiteORPredioEditaMunicipio] NVARCHAR(3),
+  [ControlTramiteORPredioEditaLocalidad] NVARCHAR(4),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId])
 );
 

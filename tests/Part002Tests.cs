@@ -7,8 +7,8 @@ using Xunit;
 namespace Program.Tests
 {
 	/// <summary>
-	/// Part 002: the procedures its component calls that no part held (the component itself has
-	/// not joined the build yet): the property's locality, the document's branch and matter number.
+	/// Part 002: the procedures its component calls that no part held: the property's locality,
+	/// the document's branch and matter number.
 	/// </summary>
 	public class Part002Tests : IClassFixture<WebFixture>
 	{

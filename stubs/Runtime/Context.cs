@@ -109,6 +109,16 @@ namespace GeneXus.Application
 		public string GetImagePath( string id, string name, string theme ) => "Resources/" + (name != "" ? name : id);
 		public string GetImageSrcSet( string url ) => "";
 
+		/// <summary>A file under the web root as a URL relative to it; anything else (a URL, a
+		/// path outside the root) comes back as it is.</summary>
+		public string PathToRelativeUrl( string path )
+		{
+			string root = GetPhysicalPath();
+			if ( !string.IsNullOrEmpty(path) && System.IO.Path.IsPathRooted(path) && path.StartsWith(root, StringComparison.Ordinal) )
+				return path.Substring(root.Length).TrimStart('/', '\\').Replace('\\', '/');
+			return path;
+		}
+
 		private readonly List<string> scripts = new List<string>();
 		public void AddJavascriptSource( string src, string query, bool userDefined, bool isInlined )
 		{

@@ -251,6 +251,7 @@ namespace GeneXus.Http
 		protected string GetCacheInvalidationToken( ) => "1";
 
 		protected void AddStyleSheetFile( string file, string query, bool isGxThemeHidden ) { }
+		protected void AddStyleSheetFile( string file, string query ) => AddStyleSheetFile(file, query, false);
 		protected void AddThemeStyleSheetFile( string kind, string file, string query ) { }
 	}
 

@@ -8,25 +8,17 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Utils;
    using GeneXus.Data.NTier;
    using GeneXus.WebControls;
+   using GeneXus.Http;
 
    public partial class catdirectoresroww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       private short GRID_nEOF;
-      private int subGrid_Rows;
       private int A435CatDirectoresROPersonaID;
       private int A424CatDirectoresROID;
       private int A438ProfesionesId;
-      private long GRID_nFirstRecordOnPage;
       private long GRID_nCurrentRecord;
-      private long GRID_nRecordCount;
-      private short AV14OrderedBy;
       private short wbEnd;
       private short wbStart;
-      private short subGrid_Backcolorstyle;
-      private short subGrid_Sortable;
-      private string AV107Grid_InternalName;
-      private string AV7CveFteMT;
-      private string AV171Pgmname;
       private string A1481ProfesionesAbreviatura;
       private string A432CatDirectoresRONombre;
       private string A434CatDirectoresROApellidoMaterno;
@@ -63,32 +55,8 @@ namespace GeneXus.Programs.calque {
       private string lV167Calque_catdirectoresrowwds_25_catdirectoresrocelular3;
       private string lV168Calque_catdirectoresrowwds_26_catdirectoresrodireccion3;
       private string lV169Calque_catdirectoresrowwds_27_tfcatdirectoresronombrecompleto;
-      private string AV143Calque_catdirectoresrowwds_1_dynamicfiltersselector1;
-      private string AV145Calque_catdirectoresrowwds_3_catdirectoresronombrecompleto1;
-      private string AV146Calque_catdirectoresrowwds_4_catdirectoresrorfc1;
-      private string AV147Calque_catdirectoresrowwds_5_catdirectoresroemail1;
-      private string AV148Calque_catdirectoresrowwds_6_catdirectoresrotelefono1;
-      private string AV149Calque_catdirectoresrowwds_7_catdirectoresrocelular1;
-      private string AV150Calque_catdirectoresrowwds_8_catdirectoresrodireccion1;
-      private string AV152Calque_catdirectoresrowwds_10_dynamicfiltersselector2;
-      private string AV154Calque_catdirectoresrowwds_12_catdirectoresronombrecompleto2;
-      private string AV155Calque_catdirectoresrowwds_13_catdirectoresrorfc2;
-      private string AV156Calque_catdirectoresrowwds_14_catdirectoresroemail2;
-      private string AV157Calque_catdirectoresrowwds_15_catdirectoresrotelefono2;
-      private string AV158Calque_catdirectoresrowwds_16_catdirectoresrocelular2;
-      private string AV159Calque_catdirectoresrowwds_17_catdirectoresrodireccion2;
-      private string AV161Calque_catdirectoresrowwds_19_dynamicfiltersselector3;
-      private string AV163Calque_catdirectoresrowwds_21_catdirectoresronombrecompleto3;
-      private string AV164Calque_catdirectoresrowwds_22_catdirectoresrorfc3;
-      private string AV165Calque_catdirectoresrowwds_23_catdirectoresroemail3;
-      private string AV166Calque_catdirectoresrowwds_24_catdirectoresrotelefono3;
-      private string AV167Calque_catdirectoresrowwds_25_catdirectoresrocelular3;
-      private string AV168Calque_catdirectoresrowwds_26_catdirectoresrodireccion3;
-      private string AV170Calque_catdirectoresrowwds_28_tfcatdirectoresronombrecompleto_sel;
-      private string AV169Calque_catdirectoresrowwds_27_tfcatdirectoresronombrecompleto;
       private string A429CatDirectoresROImagenCedula;
       private DateTime A431CatDirectoresROFechaVigencia;
-      private bool AV15OrderedDsc;
       /// <summary>
       /// The n-prefixed flags come from the cursor alongside the value of the same number and mark
       /// that column as null for the current row.
@@ -97,8 +65,6 @@ namespace GeneXus.Programs.calque {
       private bool n426CatDirectoresROEmail;
       private bool n429CatDirectoresROImagenCedula;
       private bool gxdyncontrolsrefreshing;
-      private bool AV151Calque_catdirectoresrowwds_9_dynamicfiltersenabled2;
-      private bool AV160Calque_catdirectoresrowwds_18_dynamicfiltersenabled3;
       private GXWebGrid GridContainer ;
       private IDataStoreProvider pr_default ;
       /// <summary>
@@ -124,9 +90,6 @@ namespace GeneXus.Programs.calque {
       private string[] H002V2_A432CatDirectoresRONombre ;
       private string[] H002V2_A429CatDirectoresROImagenCedula ;
       private bool[] H002V2_n429CatDirectoresROImagenCedula ;
-      private short AV144Calque_catdirectoresrowwds_2_dynamicfiltersoperator1 ;
-      private short AV153Calque_catdirectoresrowwds_11_dynamicfiltersoperator2 ;
-      private short AV162Calque_catdirectoresrowwds_20_dynamicfiltersoperator3 ;
       private int GXPagingFrom2 ;
       private int GXPagingTo2 ;
       private int nGXsfl_154_idx=1 ;

@@ -5,7 +5,7 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.WebControls;
 
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
 	/// <summary>
 	/// CATALOGOS.CatDirectoresROWW
 	/// </summary>
@@ -270,7 +270,6 @@ namespace GeneXus.Programs.synobex {
       private short subGrid_Sortable ;
       private short subGrid_Allowselection ;
       private short subGrid_Allowcollapsing ;
-      private int subGrid_Rows ;
       private int Gridpaginationbar_Rowsperpageselectedvalue ;
       private int Gridpaginationbar_Pagestoshow ;
       private int Ddo_catdirectoresronombrecompleto_Datalistupdateminimumcharacters ;

@@ -261,3 +261,32 @@ CREATE TABLE KUTEMAINTERES (
   TemaInteresExplicacion NVARCHAR(200) NOT NULL DEFAULT '',
   PRIMARY KEY (CveFteMT, TemaInteresId)
 );
+
+-- Professions by source (the directors' list reads their abbreviation).
+CREATE TABLE [CQProfesiones] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [ProfesionesId] INT NOT NULL,
+  [ProfesionesAbreviatura] NVARCHAR(8),
+  PRIMARY KEY ([CveFteMT], [ProfesionesId])
+);
+
+-- Directors and co-responsible parties of building works by source (calque.catdirectoresroww).
+CREATE TABLE [CQCatDirectoresRO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatDirectoresROID] INT NOT NULL,
+  [CatDirectoresROPersonaID] INT,
+  [CatDirectoresRONombre] NVARCHAR(120),
+  [CatDirectoresROApellidoPaterno] NVARCHAR(50),
+  [CatDirectoresROApellidoMaterno] NVARCHAR(50),
+  [CatDirectoresRORFC] NVARCHAR(15),
+  [CatDirectoresROEmail] NCHAR(100),
+  [CatDirectoresROTelefono] NCHAR(20),
+  [CatDirectoresROCelular] NCHAR(20),
+  [CatDirectoresRODireccion] NVARCHAR(1024),
+  [ProfesionesId] INT,
+  [CatDirectoresROColegio] NVARCHAR(100),
+  [CatDirectoresROImagenCedula] NVARCHAR(2048),
+  [CatDirectoresROFechaVigencia] DATETIME,
+  [CatDirectoresROEmailPersona] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [CatDirectoresROID])
+);

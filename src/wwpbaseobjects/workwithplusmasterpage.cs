@@ -44,6 +44,9 @@ namespace GeneXus.Programs.wwpbaseobjects
 			{
 				return  ;
 			}
+			// What the start and the events wrote before the page opens (hidden values they set)
+			// is dropped: the closing form writes each value the page keeps with its final value.
+			context.HttpContext?.Response.Clear( ) ;
 			DataArea.RenderHtmlHeaders( ) ;
 			DataArea.RenderHtmlOpenForm( ) ;
 			context.WriteHtmlText( "<div class=\"MasterPage\">") ;

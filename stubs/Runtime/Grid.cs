@@ -50,7 +50,8 @@ namespace GeneXus.WebControls
 
 		public void ClearRows( ) => rows.Clear();
 
-		public int PageSize( ) => (int)NumberUtil.Val(properties.Get("PageSize"), ".");
+		/// <summary>The rows a page of the grid shows.</summary>
+		public int PageSize { get; set; }
 
 		/// <summary>Ends a row; in a drawn table that closes the row's markup.</summary>
 		public void AddRow( GXWebRow row )
@@ -107,8 +108,8 @@ namespace GeneXus.WebControls
 					string name = Text(props[0]);
 					value = Text(props.Length > 2 && Text(props[2]) != "" ? props[2] : props[1]).Trim();
 					string link = props.Length > 5 ? Text(props[5]) : "";
-					bool enabled = props.Length > 18 && Convert.ToInt32(props[18]) != 0;
-					bool shown = !(props.Length > 17 && Convert.ToInt32(props[17]) == 0);
+					bool enabled = props.Length > 17 && Convert.ToInt32(props[17]) != 0;
+					bool shown = !(props.Length > 16 && Convert.ToInt32(props[16]) == 0);
 					string inner = enabled
 						? "<input type=\"text\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>"
 						: "<span id=\"span_" + HttpUtility.HtmlAttributeEncode(name) + "\">" + HttpUtility.HtmlEncode(value) + "</span>";
@@ -149,7 +150,8 @@ namespace GeneXus.WebControls
 	{
 		private readonly GXProperties properties = new GXProperties();
 
-		public void SetProperty( string name, object value ) => properties.Set(name, Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+		/// <summary>A structured value (data type or collection) is kept as its JSON.</summary>
+		public void SetProperty( string name, object value ) => properties.Set(name, value is GxUserType || value is IGxCollection ? GxUserType.ToJson(value).ToString(Newtonsoft.Json.Formatting.None) : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
 
 		public void SendProperty( string name, object value ) => SetProperty(name, value);
 

@@ -62,6 +62,9 @@ namespace GeneXus.Encryption
 		/// <summary>This server's key; it lives as long as the process.</summary>
 		public static string GetServerKey( ) => serverKey;
 
+		/// <summary>The key of this site's protected values: the server's.</summary>
+		public static string GetSiteKey( ) => serverKey;
+
 		private static byte[] KeyBytes( string key )
 		{
 			using ( var md5 = MD5.Create() )

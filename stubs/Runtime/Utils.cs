@@ -224,6 +224,9 @@ namespace GeneXus.Utils
 		public static void WriteLog( string message ) => Console.Error.WriteLine(message);
 		public static void WriteLogError( string message ) => Console.Error.WriteLine("ERROR " + message);
 
+		/// <summary>The text made safe inside a URL's query.</summary>
+		public static string UrlEncode( string s ) => System.Web.HttpUtility.UrlEncode(s ?? "");
+
 		/// <summary>The keyed hash that a page writes beside the hidden values it protects.</summary>
 		public static string GetEncryptedHash( string value, string key )
 		{

@@ -250,6 +250,11 @@ namespace GeneXus.Http
 
 		protected string GetCacheInvalidationToken( ) => "1";
 
+		/// <summary>The keyed hash of a protected value as the page shows it, for the row or control prefix given.</summary>
+		protected string GetSecureSignedToken( string prefix, string value, IGxContext context ) => GXUtil.GetEncryptedHash(prefix + value, GXKey);
+
+		protected bool VerifySecureSignedToken( string prefix, string value, string token, IGxContext context ) => GXUtil.CheckEncryptedHash(prefix + value, token, GXKey);
+
 		protected void AddStyleSheetFile( string file, string query, bool isGxThemeHidden ) { }
 		protected void AddStyleSheetFile( string file, string query ) => AddStyleSheetFile(file, query, false);
 		protected void AddThemeStyleSheetFile( string kind, string file, string query ) { }
@@ -394,13 +399,13 @@ namespace GeneXus.Http
 	{
 		public string Internalname = "";
 		public string Caption = "";
-		public GeneXus.WebControls.GXWebListControl Meta = new GeneXus.WebControls.GXWebListControl();
-		public GeneXus.WebControls.GXWebListControl Metaequiv = new GeneXus.WebControls.GXWebListControl();
-		public GeneXus.WebControls.GXWebStringCollection Jscriptsrc = new GeneXus.WebControls.GXWebStringCollection();
 		public string Headerrawhtml = "";
 		public string Background = "";
 		public int Textcolor;
 		public int Backcolor;
+		public GeneXus.WebControls.GXWebListControl Meta = new GeneXus.WebControls.GXWebListControl();
+		public GeneXus.WebControls.GXWebListControl Metaequiv = new GeneXus.WebControls.GXWebListControl();
+		public GeneXus.WebControls.GXWebStringCollection Jscriptsrc = new GeneXus.WebControls.GXWebStringCollection();
 	}
 }
 
@@ -414,6 +419,8 @@ namespace GeneXus.Http.Server
 		public GxHttpRequest( IGxContext context ) { this.context = context; }
 
 		public string ScriptName => context.HttpContext?.Request.Path ?? "";
+
+		public string Method => context.HttpContext?.Request.HttpMethod ?? "GET";
 
 		public string QueryString
 		{
@@ -481,6 +488,8 @@ namespace GeneXus.WebControls
 		public void addItem( string value, string text, int index ) => Items.Add(new KeyValuePair<string, string>(value, text));
 
 		public int ItemCount => Items.Count;
+
+		public void removeAllItems( ) => Items.Clear();
 	}
 
 	/// <summary>A drop-down list: its items, the current value and its state on the page.</summary>
@@ -542,6 +551,7 @@ namespace GeneXus.Web { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Mime { internal static class NamespaceMarker { } }
 namespace GeneXus.XML { internal static class NamespaceMarker { } }
+namespace GeneXus.Xml { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static class NamespaceMarker { } }
 namespace GeneXus.Cache { internal static class NamespaceMarker { } }
 namespace GeneXus.Configuration { internal static class NamespaceMarker { } }

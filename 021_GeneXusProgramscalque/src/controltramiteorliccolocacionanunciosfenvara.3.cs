@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Json;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorliccolocacionanunciosfenvara : GXWebComponent, System.Web.SessionState.IRequiresSessionState

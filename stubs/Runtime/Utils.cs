@@ -311,6 +311,12 @@ namespace GeneXus.Utils
 		}
 	}
 
+	/// <summary>A list of strings (the codes and descriptions of a dynamic control's items).</summary>
+	public class GxStringCollection : List<string>
+	{
+		public string Item( int i ) => this[i - 1];
+	}
+
 	/// <summary>A collection of structured data items; Item(i) counts from 1.</summary>
 	public interface IGxCollection
 	{
@@ -354,12 +360,6 @@ namespace GeneXus.Utils
 		public string ToJSonString( ) => GxUserType.ToJson(this).ToString(Newtonsoft.Json.Formatting.None);
 		public bool FromJSonString( string s ) => FromJSonString(s, null);
 		public bool FromJSonString( string s, object messages ) => GxUserType.FromJson(this, s);
-	}
-
-	/// <summary>A list of strings (a dynamic list's codes or descriptions); Item(i) counts from 1.</summary>
-	public class GxStringCollection : List<string>
-	{
-		public string Item( int i ) => this[i - 1];
 	}
 
 	/// <summary>A collection of business component items.</summary>

@@ -487,9 +487,9 @@ namespace GeneXus.WebControls
 
 		public void addItem( string value, string text, int index ) => Items.Add(new KeyValuePair<string, string>(value, text));
 
-		public int ItemCount => Items.Count;
-
 		public void removeAllItems( ) => Items.Clear();
+
+		public int ItemCount => Items.Count;
 	}
 
 	/// <summary>A drop-down list: its items, the current value and its state on the page.</summary>
@@ -501,8 +501,6 @@ namespace GeneXus.WebControls
 		public int Visible = 1;
 		public int Enabled = 1;
 		public GXWebControlTitle Title = new GXWebControlTitle();
-
-		public void removeAllItems( ) => Items.Clear();
 
 		/// <summary>The value when it is one of the items, else the first item's.</summary>
 		public string getValidValue( string value )
@@ -573,6 +571,13 @@ namespace GeneXus.Http.Services { internal static class NamespaceMarker { } }
 namespace Model { internal static class NamespaceMarker { } }
 namespace SoapService { internal static class NamespaceMarker { } }
 namespace WebServicePack { internal static class NamespaceMarker { } }
+namespace GeneXus.Graphics { internal static class NamespaceMarker { } }
+namespace GeneXus.WebModal { internal static class NamespaceMarker { } }
+namespace GeneXus.Webservice { internal static class NamespaceMarker { } }
+namespace GeneXus.WebSockets { internal static class NamespaceMarker { } }
+namespace GeneXus.XML.Xsd { internal static class NamespaceMarker { } }
+namespace GeneXus.XML.XSLT { internal static class NamespaceMarker { } }
+namespace GeneXus.Servlet { internal static class NamespaceMarker { } }
 namespace GeneXus.Cryptography
 {
 	/// <summary>Named by an alias in the generated pages.</summary>

@@ -87,6 +87,9 @@ CREATE TABLE [ALPREDIO] (
   [PredioColoniaId] NCHAR(10),
   [PredioLote] INT,
   [ManzanaId] SMALLINT,
+  [CatastroEntreCalle] NVARCHAR(100),
+  [CatastroYCalle] NVARCHAR(100),
+  [CatastroPoblacionId] INT,
   PRIMARY KEY ([CveFteMT], [PredioId])
 );
 
@@ -185,6 +188,23 @@ CREATE TABLE [CQControlTramiteOR] (
   [ControlTramiteORDictamenFecha] DATETIME,
   [ControlTramiteORTipoAnuncio] NCHAR(2),
   [ControlTramiteORTipoTramite] NCHAR(2),
+  [ControlTramiteORDROEstatus] NCHAR(1),
+  [ControlTramiteORDocumentoEstatus] NCHAR(2),
+  [ControlTramiteORPantallaId] INT,
+  [ControlTramiteORManzanaId] SMALLINT,
+  [ControlTramiteORActividad] NVARCHAR(1024),
+  [ControlTramiteORDocumentoExpedicionFecha] DATETIME,
+  [ControlTramiteORDocumentoVigenciaFecha] DATETIME,
+  [ControlTramiteORPredioSinCveCatastral] BIT,
+  [ControlTramiteORPredioOtroCveCatastral] NVARCHAR(50),
+  [ControlTramiteORPredioMetrosTotalTerreno] DECIMAL(16,4),
+  [ControlTramiteORPredioEditaEntreCalle] NVARCHAR(100),
+  [ControlTramiteORPredioEditaYCalle] NVARCHAR(100),
+  [ControlTramiteORPredioEditaLote] NVARCHAR(10),
+  [ControlTramiteORPredioEditaManzana] NVARCHAR(10),
+  [ControlTramiteORPropietarioEditaRFC] NVARCHAR(20),
+  [ControlTramiteORSolicitanteEditaRFC] NVARCHAR(20),
+  [ControlTramiteORGestorEditaRFC] NVARCHAR(20),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId])
 );
 
@@ -313,4 +333,81 @@ CREATE TABLE [CQCatDirectoresRO] (
   [CatDirectoresROFechaVigencia] DATETIME,
   [CatDirectoresROEmailPersona] NVARCHAR(100),
   PRIMARY KEY ([CveFteMT], [CatDirectoresROID])
+);
+
+-- Populations of the cadastre, by source.
+CREATE TABLE [ALCATASTROPOBLACION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatastroPoblacionId] INT NOT NULL,
+  [CatastroPoblacionNombre] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [CatastroPoblacionId])
+);
+
+-- Tax and fee requests: groups of procedures, procedures, their income sources, requests and
+-- the requests' income-source lines (tsolicitudimportefijodetalle).
+CREATE TABLE [TLGRUPOTRAMITE] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [GrupoTramiteId] INT NOT NULL,
+  [GrupoTramiteNombre] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [GrupoTramiteId])
+);
+
+CREATE TABLE [TLTRAMITE] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [GrupoTramiteId] INT NOT NULL,
+  [TramiteId] INT NOT NULL,
+  [TramiteNombre] NVARCHAR(100),
+  [TramiteVencimiento] NCHAR(1),
+  [TramiteDiaVencimiento] SMALLINT,
+  PRIMARY KEY ([CveFteMT], [GrupoTramiteId], [TramiteId])
+);
+
+CREATE TABLE [COQFTEINGRESOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveFteIng] DECIMAL(10,0) NOT NULL,
+  [DesFteIng] NVARCHAR(100),
+  [FteIngImporte] DECIMAL(16,2),
+  [FteIngPerModDetalle] NCHAR(1),
+  [FteIngTipo] NCHAR(1),
+  [FteIngFtoLFteIng] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [CveFteIng])
+);
+
+CREATE TABLE [TLTRAMITEFUENTESINGRESO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [GrupoTramiteId] INT NOT NULL,
+  [TramiteId] INT NOT NULL,
+  [CveFteIng] DECIMAL(10,0) NOT NULL,
+  PRIMARY KEY ([CveFteMT], [GrupoTramiteId], [TramiteId], [CveFteIng])
+);
+
+CREATE TABLE [TLSOLICITUD] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TramiteId] INT NOT NULL,
+  [GrupoTramiteId] INT NOT NULL,
+  [SolicitudId] DECIMAL(16,0) NOT NULL,
+  [SolicitudVencimientoFecha] DATETIME,
+  [CvePersona] INT,
+  PRIMARY KEY ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId])
+);
+
+CREATE TABLE [TLSOLICITUDFUENTESINGRESO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TramiteId] INT NOT NULL,
+  [GrupoTramiteId] INT NOT NULL,
+  [SolicitudId] DECIMAL(16,0) NOT NULL,
+  [SolicitudDetalleId] INT NOT NULL,
+  [SolicitudDetalleProtege] NCHAR(1),
+  [SolicitudDetallePermiteEliminar] NCHAR(1),
+  [SolicitudDetalleFteIngDescuento] NCHAR(1),
+  [SolicitudDetalleCantidad] DECIMAL(14,2),
+  [SolicitudDetallePrincipal] DECIMAL(10,0),
+  [SolicitudDetalleImporteFijo] DECIMAL(16,2),
+  [SolicitudDetalleEjericicio] SMALLINT,
+  [SolicitudDetallePeriodo] SMALLINT,
+  [SolicitudDetalleImporteUnitario] DECIMAL(16,2),
+  [SolicitudDetalleDescuento] NCHAR(1),
+  [SolicitudDetallePrincipalClave] INT,
+  [SolicitudDetalleFteIngId] DECIMAL(10,0),
+  PRIMARY KEY ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId], [SolicitudDetalleId])
 );

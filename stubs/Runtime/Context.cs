@@ -105,6 +105,23 @@ namespace GeneXus.Application
 		}
 
 		public void WriteHtmlText( string text ) => HttpContext?.Response.Write(text);
+		public void WriteHtmlTextNl( string text ) => WriteHtmlText(text + "\n");
+		public void SendWebValue( string text ) => WriteHtmlText(HttpUtility.HtmlEncode(text ?? ""));
+		public void skipLines( int lines ) => WriteHtmlText(new string('\n', Math.Max(lines, 0)));
+		public void CloseHtmlHeader( ) => WriteHtmlTextNl("</head>");
+
+		/// <summary>The number that versions the runtime's own scripts in their URLs.</summary>
+		public string GetBuildNumber( int build ) => build.ToString(CultureInfo.InvariantCulture);
+
+		/// <summary>The browser's kind; no script here tells them apart, so every browser is of kind 0.</summary>
+		public int GetBrowserType( ) => 0;
+		public string GetBrowserVersion( ) => HttpContext?.Request.Browser?.Version ?? "";
+
+		/// <summary>Ends the transaction of an object's updates: its changes become lasting.</summary>
+		public void CommitDataStores( string objectName, GeneXus.Data.NTier.IDataStoreProvider provider ) => GetDataStore("Default").Commit();
+
+		/// <summary>Undoes the updates an object made since its last commit.</summary>
+		public void RollbackDataStores( string objectName, GeneXus.Data.NTier.IDataStoreProvider provider ) => GetDataStore("Default").Rollback();
 
 		public string GetImagePath( string id, string name, string theme ) => "Resources/" + (name != "" ? name : id);
 		public string GetImageSrcSet( string url ) => "";
@@ -132,9 +149,19 @@ namespace GeneXus.Application
 
 		public bool WillRedirect( ) => wjLoc != "";
 
+		/// <summary>The texts of the runtime's standard messages, by code; %1 takes the first argument.</summary>
 		private static readonly Dictionary<string, string> messages = new Dictionary<string, string>
 		{
-			{ "GXM_noupdate", "No se pudo guardar el registro." },
+			{ "GXM_badnum", "El valor no es un número válido." },
+			{ "GXM_confdelete", "Confirme la eliminación de los datos." },
+			{ "GXM_mustconfirm", "Confirme los datos." },
+			{ "GXM_lock", "Los datos de %1 están bloqueados por otro usuario." },
+			{ "GXM_waschg", "Los datos de %1 fueron cambiados por otro usuario." },
+			{ "GXM_noupdate", "Ya existe un registro con esa clave." },
+			{ "GXM_sucadded", "Los datos fueron agregados." },
+			{ "GXM_sucupdated", "Los datos fueron actualizados." },
+			{ "GXM_sucdeleted", "Los datos fueron eliminados." },
+			{ "GXM_unexp", "Error inesperado." },
 			{ "GXM_faildate", "Fecha no válida en %1" },
 		};
 
@@ -211,10 +238,15 @@ namespace GeneXus.Application
 	/// <summary>The messages that an object shows to the user.</summary>
 	public class msglist : List<string>
 	{
-		public void addItem( string text ) => Add(text);
-		public void addItem( string text, int type, string control ) => Add(text);
-		public short ItemCount => (short)Count;
+		/// <summary>How the page shows the messages (the generated code sets 1: in the page).</summary>
 		public int DisplayMode;
+
+		public void addItem( string text ) => Add(text);
+		public void addItem( string text, int type, string attribute ) => Add(text);
+		public void addItem( string text, int type, string attribute, bool popup ) => Add(text);
+		public void addItem( string text, string id, int type, string attribute ) => Add(text);
+		public void addItem( string text, string id, int type, string attribute, bool popup ) => Add(text);
+		public short ItemCount => (short)Count;
 	}
 
 	/// <summary>Formats and reads values with the application's pictures; dates are day/month/year.</summary>

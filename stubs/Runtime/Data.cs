@@ -20,6 +20,36 @@ namespace GeneXus.Data
 
 	public enum GxCacheFrequency { OFF = 0, TIME_TO_TIME = 1, HARDLY_EVER = 2, ALMOST_NEVER = 3 }
 
+	/// <summary>The SQL Server dialect, as the generated cursors name it.</summary>
+	public class GxSqlServer
+	{
+	}
+
+	/// <summary>Writes values into a cursor's dynamic SQL as literals of the dialect.</summary>
+	public class GxDbmsUtils
+	{
+		public GxDbmsUtils( GxSqlServer dbms ) { }
+
+		/// <summary>prefix + the values as SQL literals separated by ", " + suffix (strings quoted, quotes doubled, trailing blanks cut).</summary>
+		public string ValueList( GeneXus.Utils.IGxCollection values, string prefix, string suffix )
+		{
+			var items = new List<string>();
+			for ( int i = 1; i <= values.Count; i++ )
+			{
+				object v = values.ItemObject(i);
+				if ( v is string )
+					items.Add("'" + ((string)v).TrimEnd(' ').Replace("'", "''") + "'");
+				else if ( v is DateTime )
+					items.Add("'" + ((DateTime)v).ToString(((DateTime)v).TimeOfDay.Ticks == 0 ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'");
+				else if ( v is bool )
+					items.Add((bool)v ? "1" : "0");
+				else
+					items.Add(Convert.ToString(v, CultureInfo.InvariantCulture));
+			}
+			return prefix + string.Join(", ", items) + suffix;
+		}
+	}
+
 	/// <summary>
 	/// Hands T-SQL to SQLite, adapting only the forms that the built cursors use.
 	/// </summary>
@@ -53,6 +83,9 @@ namespace GeneXus.Data.NTier
 		SqliteConnection Connection { get; }
 		SmartCacheProvider SmartCacheProvider { get; }
 		void Close( );
+		SqliteTransaction Transaction { get; }
+		void Commit( );
+		void Rollback( );
 	}
 
 	/// <summary>Query results are not cached here, so a table's change leaves nothing stale to mark.</summary>
@@ -65,8 +98,6 @@ namespace GeneXus.Data.NTier
 	public class GxDataStore : IGxDataStore
 	{
 		private SqliteConnection connection;
-
-		public SmartCacheProvider SmartCacheProvider { get; } = new SmartCacheProvider();
 
 		private static readonly object creating = new object();
 
@@ -105,8 +136,38 @@ namespace GeneXus.Data.NTier
 			}
 		}
 
+		private SqliteTransaction transaction;
+
+		public SmartCacheProvider SmartCacheProvider { get; } = new SmartCacheProvider();
+
+		/// <summary>The transaction that an object's updates run in, begun by its first update.</summary>
+		public SqliteTransaction Transaction
+		{
+			get
+			{
+				if ( transaction == null )
+					transaction = Connection.BeginTransaction();
+				return transaction;
+			}
+		}
+
+		public void Commit( )
+		{
+			if ( transaction != null )
+				transaction.Commit();
+			transaction = null;
+		}
+
+		public void Rollback( )
+		{
+			if ( transaction != null )
+				transaction.Rollback();
+			transaction = null;
+		}
+
 		public void Close( )
 		{
+			Rollback();
 			if ( connection != null )
 				connection.Dispose();
 			connection = null;
@@ -240,8 +301,9 @@ namespace GeneXus.Data.NTier
 			}
 			else
 			{
-				// A change that breaks a key (an insert of a row that is there) gives status 1, as
-				// the callers test it; any other failure is an error.
+				// Updates run in the data store's transaction; a change that breaks a key (an insert of a
+				// row that is there) gives status 1, as the callers test it; any other failure is an error.
+				cmd.Transaction = context.GetDataStore("Default").Transaction;
 				try
 				{
 					cmd.ExecuteNonQuery();
@@ -417,3 +479,12 @@ namespace GeneXus.Data.NTier.SOAPWrapper { internal static class NamespaceMarker
 namespace GeneXus.Notifications { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Common { internal static class NamespaceMarker { } }
+namespace GeneXus.Mail.Handling { internal static class NamespaceMarker { } }
+namespace GeneXus.Bitmap { internal static class NamespaceMarker { } }
+namespace GeneXus.Links { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.WebServices { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.Common { internal static class NamespaceMarker { } }
+namespace GeneXus.Artifacts { internal static class NamespaceMarker { } }
+namespace GeneXus.XMLSerializer { internal static class NamespaceMarker { } }
+namespace GeneXus.Controls.Web { internal static class NamespaceMarker { } }

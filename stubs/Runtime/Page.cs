@@ -16,20 +16,15 @@ namespace GeneXus.Http
 	{
 		protected GXMasterPage MasterPageObj;
 
-		public virtual void initialize_properties( ) { }
-		public virtual bool SupportAjaxEvent( ) => false;
-		public virtual void InitializeDynEvents( ) { }
 		public virtual short ExecuteStartEvent( ) => 0;
 		public virtual void DispatchEvents( ) { }
 		public virtual bool HasEnterEvent( ) => false;
-		public virtual void RenderHtmlHeaders( ) { }
+		public new virtual void RenderHtmlHeaders( ) { }
 		public virtual void RenderHtmlOpenForm( ) { }
 		public virtual void RenderHtmlContent( ) { }
 		public virtual void RenderHtmlCloseForm( ) { }
 		public virtual GXWebForm GetForm( ) => null;
 		public virtual string GetSelfLink( ) => "";
-		public virtual string GetPgmname( ) => GetType().Name;
-		public virtual string GetPgmdesc( ) => GetType().Name;
 	}
 
 	/// <summary>A master page: it wraps a page's data area into a whole HTML page.</summary>

@@ -119,6 +119,14 @@ namespace GeneXus.Http
 
 		public virtual void webExecute( ) { }
 		public virtual void initialize( ) { }
+		public virtual void initialize_properties( ) { }
+		public virtual bool SupportAjaxEvent( ) => false;
+		public virtual void InitializeDynEvents( ) { }
+		public virtual string GetPgmname( ) => GetType().Name;
+		public virtual string GetPgmdesc( ) => GetType().Name;
+
+		/// <summary>A handler that draws a whole page writes its head here.</summary>
+		protected virtual void RenderHtmlHeaders( ) { }
 		public virtual void cleanup( ) { }
 		protected virtual void createObjects( ) { }
 
@@ -209,6 +217,32 @@ namespace GeneXus.Http
 
 		protected void send_integrity_footer_hashes( ) { }
 
+		protected string GetEncryptedHash( string value, string key ) => GXUtil.GetEncryptedHash(value, key);
+
+		/// <summary>The page's messages, shown in the form (there is no script to show them otherwise).</summary>
+		protected void SendState( )
+		{
+			if ( context.GX_msglist.Count == 0 )
+				return;
+			var sb = new StringBuilder("<div class=\"gx_ev ErrorViewer\" id=\"gxErrorViewer\">");
+			foreach ( string m in context.GX_msglist )
+				sb.Append("<span>" + HttpUtility.HtmlEncode(m) + "</span>");
+			context.WriteHtmlText(sb.Append("</div>").ToString());
+		}
+
+		/// <summary>Ajax parameters are not encrypted here (see DecryptAjaxCall), so there is no key to send.</summary>
+		protected void SendAjaxEncryptionKey( ) { }
+
+		/// <summary>The session's anti-forgery token: the hash of the session cookie, as a hidden field.</summary>
+		protected void SendSecurityToken( string prefix )
+		{
+			GxWebStd.gx_hidden_field(context, prefix + "GX_AJAX_TOKEN", GXUtil.GetEncryptedHash(context.GetCookie("GX_SESSION_ID"), "GX_AJAX_TOKEN"));
+		}
+
+		/// <summary>Components and server commands travel to a client script; a page drawn whole has none.</summary>
+		protected void SendComponentObjects( ) { }
+		protected void SendServerCommands( ) { }
+
 		protected static object getParm( object[] obj, int i ) => obj != null && i < obj.Length ? obj[i] : null;
 
 		protected void AssignAttri( string prefix, bool global, string name, string value )
@@ -297,9 +331,6 @@ namespace GeneXus.Http
 		public virtual string getstring( string sGXControl ) => "";
 		public virtual void componentjscripts( ) { }
 		public virtual void componentthemes( ) { }
-		public virtual void initialize_properties( ) { }
-		public virtual bool SupportAjaxEvent( ) => false;
-		public virtual void InitializeDynEvents( ) { }
 
 		protected bool IsUrlCreated( ) => urlCreated;
 
@@ -329,8 +360,30 @@ namespace GeneXus.Http
 			return true;
 		}
 
+		/// <summary>The start of a whole page: the document type, the head and its meta tags (the caller closes the head).</summary>
 		public static void gx_html_headers( IGxContext context, int noCache, string charset, string title, GXWebListControl meta, GXWebListControl metaequiv, bool addWrappedTag )
 		{
+			set_html_headers(context, noCache, charset, "");
+			var sb = new StringBuilder("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"/>");
+			foreach ( var item in meta.Items )
+				sb.Append("<meta name=\"" + Enc(item.Key) + "\" content=\"" + Enc(item.Value) + "\"/>");
+			foreach ( var item in metaequiv.Items )
+				sb.Append("<meta http-equiv=\"" + Enc(item.Key) + "\" content=\"" + Enc(item.Value) + "\"/>");
+			context.WriteHtmlText(sb.Append("\n").ToString());
+		}
+
+		/// <summary>The answer's headers: no caching unless asked (noCache 1 allows it), the content type when given.</summary>
+		public static void set_html_headers( IGxContext context, int noCache, string charset, string contentType )
+		{
+			var response = context.HttpContext?.Response;
+			if ( response == null )
+				return;
+			if ( noCache == 0 )
+				response.AppendHeader("Cache-Control", "no-store");
+			if ( contentType != "" )
+				response.ContentType = contentType;
+			if ( charset != "" )
+				response.Charset = charset;
 		}
 
 		public static void gx_div_start( IGxContext context, string id, int visible, int width, string widthUnit, int height, string heightUnit, string className, string hAlign, string vAlign, string tags, string style, string tag )
@@ -532,6 +585,7 @@ namespace GeneXus.WebControls
 		public string WebTags = "";
 		public string Caption = "";
 		public string CheckedValue = "";
+		public string TooltipText = "";
 		public int Enabled = 1;
 		public int Visible = 1;
 	}

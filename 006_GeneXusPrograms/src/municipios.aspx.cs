@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
    /// master page, and region and district are dropdowns that depend on the country and state
    /// fields.
    /// </summary>
-   public class municipios : GXDataArea, IRequiresSessionState
+   public partial class municipios : GXDataArea, IRequiresSessionState
    {
       /// <summary>
       /// This constructor is used when the page is the request's entry point. It builds its own

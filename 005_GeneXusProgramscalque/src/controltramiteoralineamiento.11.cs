@@ -9,6 +9,7 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Procedure;
    using GeneXus.Metadata;
    using GeneXus.Utils;
+   using GeneXus.Http;
    using System.Xml.Serialization;
    public partial class controltramiteoralineamiento : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

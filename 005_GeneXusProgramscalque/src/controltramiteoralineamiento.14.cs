@@ -22,20 +22,10 @@ using GeneXus.Programs;
 using GeneXus.Programs.calque;
 namespace GeneXus.Programs.calque {
 	public partial class controltramiteoralineamiento : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {
-      private short nRcdDeleted_78 ;
-      private short nRcdExists_78 ;
-      private short nIsMod_78 ;
-      private short AnyError ;
       private int Z769ControlTramiteORColindanciaId ;
-      private int A769ControlTramiteORColindanciaId ;
-      private int edtControlTramiteORColindanciaId_Enabled ;
-      private int edtControlTramiteORColindanciaMedida_Enabled ;
-      private int edtControlTramiteORColindanciaDescripcion_Enabled ;
       private decimal Z771ControlTramiteORColindanciaMedida ;
-      private decimal A771ControlTramiteORColindanciaMedida ;
       private string Z770ControlTramiteORColindanciaOG ;
       private string Z772ControlTramiteORColindanciaDescripcion ;
-      private string GX_FocusControl ;
       private string edtControlTramiteORNivelId_Internalname ;
       private string dynNivelEdificacionId_Internalname ;
       private string edtControlTramiteORNivelM2_Internalname ;
@@ -46,19 +36,10 @@ namespace GeneXus.Programs.calque {
       private string edtControlTramiteORNivelPUImporte_Internalname ;
       private string edtControlTramiteORNivelSubTotalImporte_Internalname ;
       private string cmbControlTramiteORNivelPagoEstatus_Internalname ;
-      private string A770ControlTramiteORColindanciaOG ;
-      private string A772ControlTramiteORColindanciaDescripcion ;
-      private string edtControlTramiteORColindanciaId_Internalname ;
-      private string cmbControlTramiteORColindanciaOG_Internalname ;
-      private string edtControlTramiteORColindanciaMedida_Internalname ;
-      private string edtControlTramiteORColindanciaDescripcion_Internalname ;
       private string GXCCtl ;
       private bool wbErr ;
-      private GXCombobox cmbControlTramiteORColindanciaOG ;
-      private int nGXsfl_254_idx ;
       private int nGXsfl_236_idx ;
       private string sGXsfl_236_idx ;
-      private string sGXsfl_254_idx ;
       private string sGXsfl_236_fel_idx ;
       /// <summary>
       /// Reads one posted row of the boundaries grid (suffix 254) into the row fields, and checks

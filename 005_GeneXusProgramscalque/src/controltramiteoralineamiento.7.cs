@@ -13,11 +13,10 @@ namespace GeneXus.Programs.calque {
    /// gives each request read and write access to session state. The gxLoad methods below each
    /// write one JSON reply for a single referenced record.
    /// </summary>
-   public class controltramiteoralineamiento : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteoralineamiento : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       short A460CatTramitesDUVarianteID ;
       short A472CatTramitesDUVarianteVersionId ;
-      short AnyError ;
       short A779ControlTramiteORManzanaId ;
       short A785ControlTramiteORPredioZonaId ;
       short RcdFound186 ;
@@ -29,10 +28,8 @@ namespace GeneXus.Programs.calque {
       int A565ControlTramiteORPredioCodigoPostal ;
       int A780ControlTramiteORPredioLote ;
       long A549ControlTramiteORPredioId ;
-      decimal A557ControlTramiteORSumaM2 ;
       decimal A781ControlTramiteORPredioTotalTerreno ;
       string A7CveFteMT ;
-      string GX_FocusControl ;
       string A526ControlTramiteORGestorTipoPersona ;
       string A522ControlTramiteORSolicitanteTipoPersona ;
       string A461CatTramitesDUDescripcion ;
@@ -52,7 +49,6 @@ namespace GeneXus.Programs.calque {
       /// value is null and are passed to or read from queries along with it.
       /// </summary>
       bool n549ControlTramiteORPredioId ;
-      bool n557ControlTramiteORSumaM2 ;
       bool n524ControlTramiteORGestorPersonaId ;
       bool n466CatTramitesDUFundamentoJuridico ;
       bool n817ControltramiteORPredioSector ;

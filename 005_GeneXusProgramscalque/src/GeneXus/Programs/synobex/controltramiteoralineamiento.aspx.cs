@@ -5,6 +5,7 @@ using System;
 using System.Web.UI;
 using System.Xml.Serialization;
 using GeneXus.Http.Server;
+using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Data;
 namespace GeneXus.Programs.synobex {

@@ -46,6 +46,11 @@ CREATE TABLE [XIMUNICIPIOS] (
   [CveDistrito] NVARCHAR(3) NOT NULL,
   [CveMunicipio] NVARCHAR(3) NOT NULL,
   [NombreMunicipio] NVARCHAR(100),
+  [NombreOficialMunicipio] NCHAR(100),
+  [NombrePopularMunicipio] NCHAR(100),
+  [ReferenciaMunicipio01] NCHAR(100),
+  [ReferenciaMunicipio02] NCHAR(100),
+  [ReferenciaMunicipio03] NCHAR(100),
   PRIMARY KEY ([CvePais], [CveEntidadFederativa], [CveRegion], [CveDistrito], [CveMunicipio])
 );
 
@@ -410,4 +415,68 @@ CREATE TABLE [TLSOLICITUDFUENTESINGRESO] (
   [SolicitudDetallePrincipalClave] INT,
   [SolicitudDetalleFteIngId] DECIMAL(10,0),
   PRIMARY KEY ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId], [SolicitudDetalleId])
+);
+
+-- Countries, states, regions and districts: the parents of a municipality (municipios).
+CREATE TABLE [XIPAISES] (
+  [CvePais] NVARCHAR(3) NOT NULL,
+  [NombrePais] NCHAR(100),
+  PRIMARY KEY ([CvePais])
+);
+
+CREATE TABLE [XIENTIDADESFEDERATIVAS] (
+  [CvePais] NVARCHAR(3) NOT NULL,
+  [CveEntidadFederativa] NVARCHAR(3) NOT NULL,
+  [NombreEntidadFederativa] NCHAR(100),
+  PRIMARY KEY ([CvePais], [CveEntidadFederativa])
+);
+
+CREATE TABLE [XIREGIONES] (
+  [CvePais] NVARCHAR(3) NOT NULL,
+  [CveEntidadFederativa] NVARCHAR(3) NOT NULL,
+  [CveRegion] NVARCHAR(3) NOT NULL,
+  [NombreRegion] NCHAR(100),
+  PRIMARY KEY ([CvePais], [CveEntidadFederativa], [CveRegion])
+);
+
+CREATE TABLE [XIDISTRITOS] (
+  [CvePais] NVARCHAR(3) NOT NULL,
+  [CveEntidadFederativa] NVARCHAR(3) NOT NULL,
+  [CveRegion] NVARCHAR(3) NOT NULL,
+  [CveDistrito] NVARCHAR(3) NOT NULL,
+  [NombreDistrito] NCHAR(100),
+  PRIMARY KEY ([CvePais], [CveEntidadFederativa], [CveRegion], [CveDistrito])
+);
+
+-- Operating licences and incorporation requests, by the municipality of their establishment.
+CREATE TABLE [TELICENCIASFUNCIONAMIENTO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamientoId] DECIMAL(16,0) NOT NULL,
+  [LicenciasFuncionamientoEstablecimientoPais] NVARCHAR(3),
+  [LicenciasFuncionamientoEstablecimientoEntidadFederativa] NVARCHAR(3),
+  [LicenciasFuncionamientoEstablecimientoRegion] NVARCHAR(3),
+  [LicenciasFuncionamientoEstablecimientoDistrito] NVARCHAR(3),
+  [LicenciasFuncionamientoEstablecimientoMunicipio] NVARCHAR(3),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoId])
+);
+
+CREATE TABLE [TELicenciasFuncionamientoSolicitudIncorporacion] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamientoSolicitudIncorporacionId] DECIMAL(16,0) NOT NULL,
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPais] NVARCHAR(3),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoEntidadFederativa] NVARCHAR(3),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoRegion] NVARCHAR(3),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoDistrito] NVARCHAR(3),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoMunicipio] NVARCHAR(3),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoSolicitudIncorporacionId])
+);
+
+-- Age ranges (landador.rangoedadww and its export).
+CREATE TABLE [KURANGOEDAD] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [RangoEdadId] INT NOT NULL,
+  [RangoEdadDescripcion] NCHAR(40),
+  [RangoEdadMinimaEdad] SMALLINT,
+  [RangoEdadMaximaEdad] SMALLINT,
+  PRIMARY KEY ([CveFteMT], [RangoEdadId])
 );

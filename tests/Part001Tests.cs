@@ -14,7 +14,7 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM CQCatTramitesDU; DELETE FROM CQCatTramitesDUVariante; DELETE FROM CQCatTramitesDUVarianteVersion");
-			web.Sql("INSERT INTO CQCatTramitesDU VALUES ('MT01', 3, 'LICENCIA DE FUNCIONAMIENTO'); INSERT INTO CQCatTramitesDUVariante VALUES ('MT01', 3, 1, 'APERTURA'), ('MT01', 3, 2, 'RENOVACION')");
+			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CatTramitesDUDescripcion) VALUES ('MT01', 3, 'LICENCIA DE FUNCIONAMIENTO'); INSERT INTO CQCatTramitesDUVariante (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteDescripcion) VALUES ('MT01', 3, 1, 'APERTURA'), ('MT01', 3, 2, 'RENOVACION')");
 			web.Sql("INSERT INTO CQCatTramitesDUVarianteVersion (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteVersionId, CatTramitesDUVarianteVersionAltaFecha, CatTramitesDUVarVersionDatoCalculo, CatTramitesDUVarVersionMontoFijo, CatTramitesDUVarVersionClaveCatastralSiNo) VALUES ('MT01', 3, 1, 1, '2024-12-15', 'MF', 1500.5, 'S'), ('MT01', 3, 1, 2, '2025-12-20', 'UM', 0, 'N'), ('MT01', 3, 2, 1, '2025-12-20', 'MF', 99, 'N')");
 		}
 

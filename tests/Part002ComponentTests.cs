@@ -25,7 +25,7 @@ namespace Program.Tests
 			web.Sql("INSERT INTO CIBPEntidadesUniversal (CveFteMT, CveEntidadControl, NombreEntidadControl) VALUES ('MT01','DU','DESARROLLO URBANO'), ('MT01','LF','LICENCIAS')");
 			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT,CveEntidadControl,ControlTramiteORId,CatTramitesDUId,CatTramitesDUVarianteID,CatTramitesDUVarianteVersionId,ControlTramiteORPredioId,ControlTramiteORPropietarioPersonaId,ControlTramiteORSolicitantePersonaId,ControlTramiteORGestorPersonaId,ControlTramiteORAltaFecha,ControlTramiteORPredioEditaCalle,ControlTramiteORPredioEditaNumExt,ControlTramiteORPredioEditaColonia) VALUES ('MT01','DU',152,4,2,1,501,7,7,8,'2025-03-04','JUAREZ','40','CENTRO')");
 			web.Sql("INSERT INTO CQControlTramiteORNivel (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORNivelId, ControlTramiteORNivelM2) VALUES ('MT01','DU',152,1,80.5), ('MT01','DU',152,2,40)");
-			web.Sql("INSERT INTO XI000005 VALUES ('MT01', @p0, 'CALQUE', 'DEPENDENDU', 'DIRECCION DE DESARROLLO URBANO', '', 0, ''), ('MT01', @p0, 'CALQUE', 'RAMODUHUI', 'RAMO 33', '', 0, '')", DateTime.Today.Year);
+			web.Sql("INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValTLaPref, ValNumPref, ValOpcPref) VALUES ('MT01', @p0, 'CALQUE', 'DEPENDENDU', 'DIRECCION DE DESARROLLO URBANO', '', 0, ''), ('MT01', @p0, 'CALQUE', 'RAMODUHUI', 'RAMO 33', '', 0, '')", DateTime.Today.Year);
 		}
 
 		[Fact]

@@ -18,7 +18,7 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM ALPREDIO; DELETE FROM XILOCALIDADES; DELETE FROM XI000005");
-			web.Sql("INSERT INTO XILOCALIDADES VALUES ('MEX','QRO','001','001','001','0001','SANTIAGO DE QUERETARO')");
+			web.Sql("INSERT INTO XILOCALIDADES (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, NombreLocalidad) VALUES ('MEX','QRO','001','001','001','0001','SANTIAGO DE QUERETARO')");
 			web.Sql("INSERT INTO ALPREDIO (CveFteMT,PredioId,PredioPaisId,PredioEntidadFederativaId,PredioRegionId,PredioDistritoId,PredioMunicipioId,PredioLocalidadId) VALUES ('MT01',501,'MEX','QRO','001','001','001','0001'), ('MT01',502,'MEX','QRO','001','001','001','0009')");
 		}
 
@@ -38,7 +38,7 @@ namespace Program.Tests
 		[Fact]
 		public void BranchIsTheYearsPreference( )
 		{
-			web.Sql("INSERT INTO XI000005 VALUES ('MT01', @p0, 'CALQUE', 'RAMODUHUI', 'RAMO 33  ', '', 0, '')", DateTime.Today.Year);
+			web.Sql("INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValTLaPref, ValNumPref, ValOpcPref) VALUES ('MT01', @p0, 'CALQUE', 'RAMODUHUI', 'RAMO 33  ', '', 0, '')", DateTime.Today.Year);
 			Assert.Equal("RAMO 33", web.Run(Ramo, "result"));
 		}
 

@@ -16,8 +16,8 @@ namespace Program.Tests
 			this.web = web;
 			int year = DateTime.Now.Year;
 			web.Sql("DELETE FROM TETarifasLicenciasBasura; DELETE FROM TELICENCIASFUENTESINGRESOSDESCUENTOS; DELETE FROM XI000005");
-			web.Sql("INSERT INTO TETarifasLicenciasBasura VALUES ('MT01', @p0, 12, 3600), ('MT01', @p0, 13, 0)", year);
-			web.Sql("INSERT INTO TELICENCIASFUENTESINGRESOSDESCUENTOS VALUES ('MT01', @p0, 'LIC', 5, @p1, @p2, 50)", year, DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd"), DateTime.Now.AddDays(1).ToString("yyyy-MM-dd"));
+			web.Sql("INSERT INTO TETarifasLicenciasBasura (CveFteMT, TarifasLicenciasBasuraEjercicio, TarifasLicenciasBasuraGiroId, TarifasLicenciasBasuraImpoteLicencia) VALUES ('MT01', @p0, 12, 3600), ('MT01', @p0, 13, 0)", year);
+			web.Sql("INSERT INTO TELICENCIASFUENTESINGRESOSDESCUENTOS (CveFteMT, LicenciasFuentesIngresosDescuentosEjercicio, LicenciasFuentesIngresosDescuentosTipo, LicenciasFuentesIngresosDescuentosConcepto, LicenciasFuentesIngresosDescuentosFechaInicial, LicenciasFuentesIngresosDescuentosFechaFinal, LicenciasFuentesIngresosDescuentosTasa) VALUES ('MT01', @p0, 'LIC', 5, @p1, @p2, 50)", year, DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd"), DateTime.Now.AddDays(1).ToString("yyyy-MM-dd"));
 		}
 
 		private decimal Fee( int giro, string tipo, string inapam ) => (decimal)web.Run(Fee, "result", giro, tipo, inapam);

@@ -14,10 +14,10 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM XIPAISES; DELETE FROM XIENTIDADESFEDERATIVAS; DELETE FROM XIREGIONES; DELETE FROM XIDISTRITOS; DELETE FROM XIMUNICIPIOS; DELETE FROM XILOCALIDADES");
-			web.Sql("INSERT INTO XIPAISES VALUES ('MEX','MEXICO'); INSERT INTO XIENTIDADESFEDERATIVAS VALUES ('MEX','QRO','QUERETARO')");
-			web.Sql("INSERT INTO XIREGIONES VALUES ('MEX','QRO','R01','SIERRA'), ('MEX','QRO','R02','SEMIDESIERTO')");
-			web.Sql("INSERT INTO XIDISTRITOS VALUES ('MEX','QRO','R01','D01','JALPAN'), ('MEX','QRO','R02','D02','CADEREYTA')");
-			web.Sql("INSERT INTO XIMUNICIPIOS VALUES ('MEX','QRO','R01','D01','009','JALPAN DE SERRA','JALPAN','JALPAN','REF A','','')");
+			web.Sql("INSERT INTO XIPAISES (CvePais, NombrePais) VALUES ('MEX','MEXICO'); INSERT INTO XIENTIDADESFEDERATIVAS (CvePais, CveEntidadFederativa, NombreEntidadFederativa) VALUES ('MEX','QRO','QUERETARO')");
+			web.Sql("INSERT INTO XIREGIONES (CvePais, CveEntidadFederativa, CveRegion, NombreRegion) VALUES ('MEX','QRO','R01','SIERRA'), ('MEX','QRO','R02','SEMIDESIERTO')");
+			web.Sql("INSERT INTO XIDISTRITOS (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, NombreDistrito) VALUES ('MEX','QRO','R01','D01','JALPAN'), ('MEX','QRO','R02','D02','CADEREYTA')");
+			web.Sql("INSERT INTO XIMUNICIPIOS (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, NombreOficialMunicipio, NombrePopularMunicipio, NombreMunicipio, ReferenciaMunicipio01, ReferenciaMunicipio02, ReferenciaMunicipio03) VALUES ('MEX','QRO','R01','D01','009','JALPAN DE SERRA','JALPAN','JALPAN','REF A','','')");
 		}
 
 		private static Dictionary<string, string> Keys( string region, string district, string municipality, string evt )
@@ -117,7 +117,7 @@ namespace Program.Tests
 		[Fact]
 		public void DeleteRemovesTheRecordUnlessALocalityNamesIt( )
 		{
-			web.Sql("INSERT INTO XILOCALIDADES VALUES ('MEX','QRO','R01','D01','009','0001','JALPAN')");
+			web.Sql("INSERT INTO XILOCALIDADES (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, NombreLocalidad) VALUES ('MEX','QRO','R01','D01','009','0001','JALPAN')");
 			Page refused = web.Post(Url, Resend(Get("R01", "D01", "009"), "EDELETE."));
 			Assert.Contains("porque existe en &#39;Localidades&#39;", refused.Html);
 			Assert.Equal("UPD", Get("R01", "D01", "009").Field("vMODE"));
@@ -130,7 +130,7 @@ namespace Program.Tests
 		[Fact]
 		public void NextShowsTheFollowingRecordInKeyOrder( )
 		{
-			web.Sql("INSERT INTO XIMUNICIPIOS VALUES ('MEX','QRO','R02','D02','004','CADEREYTA DE MONTES','CADEREYTA','CADEREYTA','','','')");
+			web.Sql("INSERT INTO XIMUNICIPIOS (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, NombreOficialMunicipio, NombrePopularMunicipio, NombreMunicipio, ReferenciaMunicipio01, ReferenciaMunicipio02, ReferenciaMunicipio03) VALUES ('MEX','QRO','R02','D02','004','CADEREYTA DE MONTES','CADEREYTA','CADEREYTA','','','')");
 			Page page = web.Post(Url, Resend(Get("R01", "D01", "009"), "ENEXT."));
 			Assert.Equal("004", page.Field("CVEMUNICIPIO"));
 			Assert.Equal("CADEREYTA DE MONTES", page.Field("NOMBREOFICIALMUNICIPIO"));

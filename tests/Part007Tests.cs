@@ -19,7 +19,7 @@ namespace Program.Tests
 			string[] names = { "NINOS", "ADOLESCENTES", "JOVENES", "ADULTOS", "ADULTOS MAYORES", "BEBES", "INFANTES", "ESCOLARES", "PREPARATORIA", "UNIVERSITARIOS", "MEDIANA EDAD", "TERCERA EDAD" };
 			int[] min = { 0, 12, 18, 30, 60, 0, 3, 6, 15, 18, 40, 65 };
 			for ( int i = 0; i < names.Length; i++ )
-				web.Sql("INSERT INTO KURANGOEDAD VALUES ('MT01', @p0, @p1, @p2, 120)", i + 1, names[i], min[i]);
+				web.Sql("INSERT INTO KURANGOEDAD (CveFteMT, RangoEdadId, RangoEdadDescripcion, RangoEdadMinimaEdad, RangoEdadMaximaEdad) VALUES ('MT01', @p0, @p1, @p2, 120)", i + 1, names[i], min[i]);
 		}
 
 		private static List<string> Rows( Page page )

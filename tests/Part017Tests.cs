@@ -12,10 +12,10 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM CQControlTramiteOR; DELETE FROM XIPERSONAS; DELETE FROM ALPREDIO; DELETE FROM ALCATASTROPOBLACION; DELETE FROM XIMUNICIPIOS; DELETE FROM XILOCALIDADES");
-			web.Sql("INSERT INTO XIPERSONAS VALUES ('MT01', 7, 'F', 'PEPJ800101', 'JUAN PEREZ'), ('MT01', 8, 'M', 'ACM010101', 'ACME SA')");
-			web.Sql("INSERT INTO ALCATASTROPOBLACION VALUES ('MT01', 3, 'SANTA ROSA'), ('MT01', 4, 'EL PUEBLITO')");
-			web.Sql("INSERT INTO XIMUNICIPIOS VALUES ('MEX','QRO','001','001','014','QUERETARO')");
-			web.Sql("INSERT INTO XILOCALIDADES VALUES ('MEX','QRO','001','001','014','0001','QUERETARO CENTRO'), ('MEX','QRO','001','001','014','0002','JURIQUILLA')");
+			web.Sql("INSERT INTO XIPERSONAS (CveFteMT, CvePersona, TipoPersona, RFCPersona, NombreCompletoPersona) VALUES ('MT01', 7, 'F', 'PEPJ800101', 'JUAN PEREZ'), ('MT01', 8, 'M', 'ACM010101', 'ACME SA')");
+			web.Sql("INSERT INTO ALCATASTROPOBLACION (CveFteMT, CatastroPoblacionId, CatastroPoblacionNombre) VALUES ('MT01', 3, 'SANTA ROSA'), ('MT01', 4, 'EL PUEBLITO')");
+			web.Sql("INSERT INTO XIMUNICIPIOS (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, NombreMunicipio) VALUES ('MEX','QRO','001','001','014','QUERETARO')");
+			web.Sql("INSERT INTO XILOCALIDADES (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, NombreLocalidad) VALUES ('MEX','QRO','001','001','014','0001','QUERETARO CENTRO'), ('MEX','QRO','001','001','014','0002','JURIQUILLA')");
 			web.Sql("INSERT INTO ALPREDIO (CveFteMT,PredioId,PredioCveCatastral,PredioEntidadFederativaId,PredioRegionId,PredioMunicipioId,CatastroPoblacionId) VALUES ('MT01',501,'CC-0501','QRO','001','014',3)");
 			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT,CveEntidadControl,ControlTramiteORId,ControlTramiteORDocumentoFolio,ControlTramiteORPredioId,ControlTramiteORPropietarioPersonaId,ControlTramiteORSolicitantePersonaId,ControlTramiteORGestorPersonaId,ControlTramiteORDocumentoExpedicionFecha,ControlTramiteORPredioSinCveCatastral,ControlTramiteORPredioOtroCveCatastral,ControlTramiteORPredioEditaMunicipio,ControlTramiteORPredioEditaLocalidad,ControlTramiteORPredioMetrosTotalTerreno) VALUES ('MT01','LC',5,'LC-5',501,7,7,8,'2026-03-01',0,'X-1','014','0002',250.75)");
 		}

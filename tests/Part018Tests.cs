@@ -12,11 +12,11 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM XIPERSONAS; DELETE FROM TLGRUPOTRAMITE; DELETE FROM TLTRAMITE; DELETE FROM COQFTEINGRESOS; DELETE FROM TLTRAMITEFUENTESINGRESO; DELETE FROM TLSOLICITUD; DELETE FROM TLSOLICITUDFUENTESINGRESO");
-			web.Sql("INSERT INTO XIPERSONAS VALUES ('MT01', 7, 'F', 'PEPJ800101', 'JUAN PEREZ')");
-			web.Sql("INSERT INTO TLGRUPOTRAMITE VALUES ('MT01', 2, 'LICENCIAS'); INSERT INTO TLTRAMITE VALUES ('MT01', 2, 5, 'ANUNCIOS', 'S', 15)");
-			web.Sql("INSERT INTO COQFTEINGRESOS VALUES ('MT01', 4101, 'DERECHOS POR ANUNCIO', 350.5, 'N', 'F', 'FTO1'); INSERT INTO TLTRAMITEFUENTESINGRESO VALUES ('MT01', 2, 5, 4101)");
-			web.Sql("INSERT INTO TLSOLICITUD VALUES ('MT01', 5, 2, 900, '2026-06-30', 7)");
-			web.Sql("INSERT INTO TLSOLICITUDFUENTESINGRESO VALUES ('MT01',5,2,900,1,'N','S','N',2,0,701,2026,6,350.5,'N',0,4101)");
+			web.Sql("INSERT INTO XIPERSONAS (CveFteMT, CvePersona, TipoPersona, RFCPersona, NombreCompletoPersona) VALUES ('MT01', 7, 'F', 'PEPJ800101', 'JUAN PEREZ')");
+			web.Sql("INSERT INTO TLGRUPOTRAMITE (CveFteMT, GrupoTramiteId, GrupoTramiteNombre) VALUES ('MT01', 2, 'LICENCIAS'); INSERT INTO TLTRAMITE (CveFteMT, GrupoTramiteId, TramiteId, TramiteNombre, TramiteVencimiento, TramiteDiaVencimiento) VALUES ('MT01', 2, 5, 'ANUNCIOS', 'S', 15)");
+			web.Sql("INSERT INTO COQFTEINGRESOS (CveFteMT, CveFteIng, DesFteIng, FteIngImporte, FteIngPerModDetalle, FteIngTipo, FteIngFtoLFteIng) VALUES ('MT01', 4101, 'DERECHOS POR ANUNCIO', 350.5, 'N', 'F', 'FTO1'); INSERT INTO TLTRAMITEFUENTESINGRESO (CveFteMT, GrupoTramiteId, TramiteId, CveFteIng) VALUES ('MT01', 2, 5, 4101)");
+			web.Sql("INSERT INTO TLSOLICITUD (CveFteMT, TramiteId, GrupoTramiteId, SolicitudId, SolicitudVencimientoFecha, CvePersona) VALUES ('MT01', 5, 2, 900, '2026-06-30', 7)");
+			web.Sql("INSERT INTO TLSOLICITUDFUENTESINGRESO (CveFteMT, TramiteId, GrupoTramiteId, SolicitudId, SolicitudDetalleId, SolicitudDetalleProtege, SolicitudDetallePermiteEliminar, SolicitudDetalleFteIngDescuento, SolicitudDetalleCantidad, SolicitudDetallePrincipal, SolicitudDetalleImporteFijo, SolicitudDetalleEjericicio, SolicitudDetallePeriodo, SolicitudDetalleImporteUnitario, SolicitudDetalleDescuento, SolicitudDetallePrincipalClave, SolicitudDetalleFteIngId) VALUES ('MT01',5,2,900,1,'N','S','N',2,0,701,2026,6,350.5,'N',0,4101)");
 		}
 
 		[Fact]

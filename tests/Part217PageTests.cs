@@ -17,7 +17,7 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM CQCatDirectoresRO; DELETE FROM CQProfesiones");
-			web.Sql("INSERT INTO CQProfesiones VALUES ('MT01', 1, 'ARQ'), ('MT01', 2, 'ING')");
+			web.Sql("INSERT INTO CQProfesiones (CveFteMT, ProfesionesId, ProfesionesAbreviatura) VALUES ('MT01', 1, 'ARQ'), ('MT01', 2, 'ING')");
 			string[] names = { "ANA", "BETO", "CARLA", "DIEGO", "ELENA", "FELIPE", "GABY", "HUGO", "IRMA", "JUAN", "KARLA", "LUIS" };
 			for ( int i = 1; i <= names.Length; i++ )
 				web.Sql("INSERT INTO CQCatDirectoresRO (CveFteMT,CatDirectoresROID,CatDirectoresRONombre,CatDirectoresROApellidoPaterno,CatDirectoresROApellidoMaterno,CatDirectoresRORFC,CatDirectoresROEmail,CatDirectoresROTelefono,CatDirectoresROCelular,CatDirectoresRODireccion,ProfesionesId) VALUES ('MT01',@p0,@p1,'PEREZ','LOPEZ',@p2,@p3,@p4,'4400','CALLE ' || @p0,@p5)",

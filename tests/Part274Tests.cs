@@ -15,9 +15,9 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM CQSPagoDU; DELETE FROM CQControlTramiteOR; DELETE FROM CQControlTramiteORHistEvento");
-			web.Sql("INSERT INTO CQSPagoDU VALUES ('MT01', 31, 'LF', 9, 'PE', NULL, '', 0)");
+			web.Sql("INSERT INTO CQSPagoDU (CveFteMT, SPagoDUId, SpagoDUEntidadControl, SpagoDUControlTramiteORId, SPagoDUEstatus, SPagoDUPagoFecha, SpagoDUReciboSerie, SpagoDUReciboFolio) VALUES ('MT01', 31, 'LF', 9, 'PE', NULL, '', 0)");
 			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT,CveEntidadControl,ControlTramiteORId,ControlTramiteORPagoEstatus) VALUES ('MT01','LF',9,'N'), ('MT01','LF',10,'N')");
-			web.Sql("INSERT INTO CQControlTramiteORHistEvento VALUES ('MT01','LF',9,1,'2026-01-02','10:00:00','ANA','AL','Alta')");
+			web.Sql("INSERT INTO CQControlTramiteORHistEvento (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORHistEventoId, ControlTramiteORHistEventoFecha, ControlTramiteORHistEventoHora, ControlTramiteORHistEventoUsuario, ControlTramiteORHistEventoEstatus, ControlTramiteORHistEventoObservaciones) VALUES ('MT01','LF',9,1,'2026-01-02','10:00:00','ANA','AL','Alta')");
 		}
 
 		private string Scalar( string sql )

@@ -28,7 +28,7 @@ namespace Program.Tests
 		private void Rows( int count )
 		{
 			for ( int i = 1; i <= count; i++ )
-				web.Sql("INSERT INTO KUTEMAINTERES VALUES ('MT01', @p0, @p1, @p2)", i, "Tema " + i.ToString("00"), "Explica " + i);
+				web.Sql("INSERT INTO KUTEMAINTERES (CveFteMT, TemaInteresId, TemaInteresNombre, TemaInteresExplicacion) VALUES ('MT01', @p0, @p1, @p2)", i, "Tema " + i.ToString("00"), "Explica " + i);
 		}
 
 		[Fact]

@@ -14,7 +14,7 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM CQCatTipoOperacion");
-			web.Sql("INSERT INTO CQCatTipoOperacion VALUES ('MT01','01','TRASLADO'), ('MT01','02','FUSION; DIVISION'), ('MT01','03','=HYPERLINK(1)')");
+			web.Sql("INSERT INTO CQCatTipoOperacion (CveFteMT, CatTipoOperacionId, CatTipoOperacionDescripcion) VALUES ('MT01','01','TRASLADO'), ('MT01','02','FUSION; DIVISION'), ('MT01','03','=HYPERLINK(1)')");
 		}
 
 		private static string[] Lines( Page page ) => page.Html.Replace("\r", "").TrimEnd('\n').Split('\n').Select(l => string.Join(";", l.Split(';').Select(f => f.TrimEnd(' ')))).ToArray();

@@ -397,6 +397,7 @@ namespace GeneXus.Programs {
          {
             /* Using cursor T000316 */
             pr_default.execute(14, new Object[] {A5CveMunicipio, A59NombreOficialMunicipio, A60NombrePopularMunicipio, A57NombreMunicipio, A61ReferenciaMunicipio01, A62ReferenciaMunicipio02, A63ReferenciaMunicipio03, A2CvePais, A3CveEntidadFederativa, A13CveRegion, A4CveDistrito});
+            context.CommitDataStores("municipios",pr_default);
             GX_msglist.addItem("Datos agregados.");
             InitAll033( ) ;
             Gx_mode = "INS";
@@ -414,6 +415,7 @@ namespace GeneXus.Programs {
          {
             /* Using cursor T000317 */
             pr_default.execute(15, new Object[] {A59NombreOficialMunicipio, A60NombrePopularMunicipio, A57NombreMunicipio, A61ReferenciaMunicipio01, A62ReferenciaMunicipio02, A63ReferenciaMunicipio03, A2CvePais, A3CveEntidadFederativa, A13CveRegion, A4CveDistrito, A5CveMunicipio});
+            context.CommitDataStores("municipios",pr_default);
             GX_msglist.addItem("Datos actualizados.");
             InitAll033( ) ;
             Gx_mode = "INS";
@@ -431,6 +433,7 @@ namespace GeneXus.Programs {
          {
             /* Using cursor T000318 */
             pr_default.execute(16, new Object[] {A2CvePais, A3CveEntidadFederativa, A13CveRegion, A4CveDistrito, A5CveMunicipio});
+            context.CommitDataStores("municipios",pr_default);
             GX_msglist.addItem("Datos eliminados.");
             InitAll033( ) ;
             Gx_mode = "INS";

@@ -53,8 +53,8 @@ namespace GeneXus.Application
 				ds.Close();
 		}
 
-		/// <summary>The data store runs in autocommit mode: each change is committed as it runs, so there is nothing left to commit.</summary>
-		public void CommitDataStores( string name, params object[] providers ) { }
+		/// <summary>Ends the transaction of the updates of an object that names several data stores.</summary>
+		public void CommitDataStores( string name, params object[] providers ) => GetDataStore("Default").Commit();
 
 		/// <summary>The web root's folder on disk, where the objects write the files they send.</summary>
 		public string GetPhysicalPath( ) => System.Web.HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory;
@@ -104,7 +104,14 @@ namespace GeneXus.Application
 			return session;
 		}
 
-		public void WriteHtmlText( string text ) => HttpContext?.Response.Write(text);
+		private bool outputOff;
+		public void enableOutput( ) { outputOff = false; }
+		public void disableOutput( ) { outputOff = true; }
+		public void WriteHtmlText( string text )
+		{
+			if ( !outputOff )
+				HttpContext?.Response.Write(text);
+		}
 		public void WriteHtmlTextNl( string text ) => WriteHtmlText(text + "\n");
 		public void SendWebValue( string text ) => WriteHtmlText(HttpUtility.HtmlEncode(text ?? ""));
 		public void skipLines( int lines ) => WriteHtmlText(new string('\n', Math.Max(lines, 0)));
@@ -146,6 +153,9 @@ namespace GeneXus.Application
 		private bool wrapped;
 		public void SetWrapped( bool value ) { wrapped = value; }
 		public bool isWrapped( ) => wrapped;
+
+		/// <summary>Buttons submit the form, which carries their event.</summary>
+		public string GetButtonType( ) => "submit";
 
 		public bool WillRedirect( ) => wjLoc != "";
 

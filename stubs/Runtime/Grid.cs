@@ -84,13 +84,13 @@ namespace GeneXus.WebControls
 		private readonly GXWebGrid grid;
 		public readonly List<string> Values = new List<string>();
 
+		public GXWebRow( ) { }
+
 		private GXWebRow( IGxContext context, GXWebGrid grid )
 		{
 			this.context = context;
 			this.grid = grid;
 		}
-
-		public GXWebRow( ) { }
 
 		public static GXWebRow GetNew( IGxContext context ) => new GXWebRow(context, null);
 		public static GXWebRow GetNew( IGxContext context, GXWebGrid grid ) => new GXWebRow(context, grid);

@@ -125,7 +125,6 @@ namespace GeneXus.Utils
 		/// <summary>The whole part of a number, its fraction dropped.</summary>
 		public static decimal Int( decimal n ) => Math.Truncate(n);
 
-		/// <summary>Reads the leading number of s; what is not a number gives 0.</summary>
 		public static decimal Val( string s, string decSep )
 		{
 			s = (s ?? "").Trim();
@@ -222,33 +221,16 @@ namespace GeneXus.Utils
 	{
 		public static void SaveToEventLog( string source, Exception e ) => Console.Error.WriteLine(source + ": " + e);
 		public static void WriteLog( string message ) => Console.Error.WriteLine(message);
+
+		/// <summary>The text as it may stand inside a quoted script string.</summary>
+		public static string EncodeJSConstant( string s )
+		{
+			string q = Json.Quote(s ?? "");
+			return q.Substring(1, q.Length - 2);
+		}
 		public static void WriteLogError( string message ) => Console.Error.WriteLine("ERROR " + message);
 		public static void WriteLogInfo( string message ) => Console.Error.WriteLine("INFO " + message);
 		public static void WriteLogRaw( string message, object value ) => Console.Error.WriteLine(message + Convert.ToString(value, CultureInfo.InvariantCulture));
-
-		/// <summary>Text made safe inside a double-quoted script or JSON string.</summary>
-		public static string EncodeJSConstant( string s )
-		{
-			var sb = new StringBuilder();
-			foreach ( char c in s ?? "" )
-			{
-				switch ( c )
-				{
-					case '\\': sb.Append("\\\\"); break;
-					case '"': sb.Append("\\\""); break;
-					case '\n': sb.Append("\\n"); break;
-					case '\r': sb.Append("\\r"); break;
-					case '\t': sb.Append("\\t"); break;
-					default:
-						if ( c < ' ' || c == '<' || c == '>' )
-							sb.Append("\\u").Append(((int)c).ToString("x4"));
-						else
-							sb.Append(c);
-						break;
-				}
-			}
-			return sb.ToString();
-		}
 
 		/// <summary>The text made safe inside a URL's query.</summary>
 		public static string UrlEncode( string s ) => System.Web.HttpUtility.UrlEncode(s ?? "");

@@ -105,6 +105,9 @@ namespace GeneXus.Http
 		protected string StyleString = "";
 		protected int idxLst;
 
+		/// <summary>The messages the object shows: the context's list.</summary>
+		protected msglist GX_msglist => context.GX_msglist;
+
 		private string[] parms;
 		private int nextPar;
 		private bool ajaxCallMode, ajaxEventMode, fullAjaxMode, outputEnabled = true, jsOutputEnabled = true, justCreated;
@@ -198,8 +201,6 @@ namespace GeneXus.Http
 			}
 			return form[name] ?? "";
 		}
-
-		protected msglist GX_msglist => context.GX_msglist;
 
 		/// <summary>A structured value posted back in a hidden field as JSON; an empty field leaves it as it is.</summary>
 		protected void ajax_req_read_hidden_sdt( string json, object value )
@@ -345,6 +346,34 @@ namespace GeneXus.Http
 	{
 		private static string Enc( string s ) => HttpUtility.HtmlAttributeEncode(s ?? "");
 
+		public static void ClassAttribute( IGxContext context, string className )
+		{
+			context.WriteHtmlText(" class=\"" + Enc(className) + "\"");
+		}
+
+		public static void gx_label_ctrl( IGxContext context, string id, string caption, string linkUrl, string linkTarget, string jsonClick, string eventJs, string style, string className, int format, string tooltip, int visible, int enabled, int jsCode, int captionPosition, string help )
+		{
+			if ( visible != 0 )
+				context.WriteHtmlText("<span id=\"" + Enc(id) + "\" class=\"" + Enc(className) + "\">" + (format == 1 ? caption : HttpUtility.HtmlEncode(caption)) + "</span>");
+		}
+
+		/// <summary>
+		/// A button. Its event script ends with the quoted name of the event it fires ('EENTER.'):
+		/// the button posts the form with that name as _EventName. A button with no event, or a
+		/// disabled one, posts nothing.
+		/// </summary>
+		public static void gx_button_ctrl( IGxContext context, string id, string link, string caption, string jsonClick, int jsCode, string tooltip, string accessKey, string style, string className, int visible, int enabled, string type, string eventJs, string tags, string extra, string buttonType )
+		{
+			if ( visible == 0 )
+				return;
+			string evt = "";
+			int end = eventJs.LastIndexOf('\'');
+			int start = end > 0 ? eventJs.LastIndexOf('\'', end - 1) : -1;
+			if ( start >= 0 )
+				evt = eventJs.Substring(start + 1, end - start - 1);
+			context.WriteHtmlText("<button type=\"" + (evt != "" ? "submit" : "button") + "\" id=\"" + Enc(id) + "\" class=\"" + Enc(className) + "\"" + (evt != "" ? " name=\"_EventName\" value=\"" + Enc(evt) + "\"" : "") + (enabled == 0 ? " disabled=\"disabled\"" : "") + ">" + HttpUtility.HtmlEncode(caption) + "</button>");
+		}
+
 		public static void gx_hidden_field( IGxContext context, string name, string value )
 		{
 			context.WriteHtmlText("<input type=\"hidden\" name=\"" + Enc(name) + "\" id=\"" + Enc(name) + "\" value=\"" + Enc(value) + "\"/>");
@@ -452,6 +481,7 @@ namespace GeneXus.Http
 	{
 		public string Internalname = "";
 		public string Caption = "";
+		public string Class = "";
 		public string Headerrawhtml = "";
 		public string Background = "";
 		public int Textcolor;
@@ -543,6 +573,7 @@ namespace GeneXus.WebControls
 		public void removeAllItems( ) => Items.Clear();
 
 		public int ItemCount => Items.Count;
+
 	}
 
 	/// <summary>A drop-down list: its items, the current value and its state on the page.</summary>
@@ -637,3 +668,27 @@ namespace GeneXus.Cryptography
 	/// <summary>Named by an alias in the generated pages.</summary>
 	public class GxEncryptionKey { }
 }
+namespace GeneXus.Timer { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.SpaCommunication { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.HttpService { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Hsm { internal static class NamespaceMarker { } }
+namespace GeneXus.WebComponents { internal static class NamespaceMarker { } }
+namespace GeneXus.Searchable { internal static class NamespaceMarker { } }
+namespace GeneXus.Builders { internal static class NamespaceMarker { } }
+namespace GxClasses.Web { internal static class NamespaceMarker { } }
+namespace GeneXus.Controls { internal static class NamespaceMarker { } }
+namespace GeneXus.Controls.GXToolTip { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Ado { internal static class NamespaceMarker { } }
+namespace GeneXus.Diagnostics { internal static class NamespaceMarker { } }
+namespace GeneXus.Expressions { internal static class NamespaceMarker { } }
+namespace GeneXus.Html { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Filters { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Server.WebObjects { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Util { internal static class NamespaceMarker { } }
+namespace GeneXus.HttpHandlerFactory { internal static class NamespaceMarker { } }
+namespace GeneXus.Mesh { internal static class NamespaceMarker { } }
+namespace GeneXus.SOAP { internal static class NamespaceMarker { } }
+namespace GeneXus.Themes { internal static class NamespaceMarker { } }
+namespace GeneXus.Trn { internal static class NamespaceMarker { } }
+namespace GeneXus.WebForm { internal static class NamespaceMarker { } }
+namespace GeneXus.XMLSerialize { internal static class NamespaceMarker { } }

@@ -262,6 +262,10 @@ CREATE TABLE [CQSPagoDU] (
   [SPagoDUPagoFecha] DATETIME,
   [SpagoDUReciboSerie] NCHAR(5),
   [SpagoDUReciboFolio] DECIMAL(10,0),
+  [SPagoDUUsuario] NCHAR(8),
+  [SPagoDUFecha] DATETIME,
+  [SPagoDUHora] NCHAR(8),
+  [SPagoDUTotal] DECIMAL(14,2),
   PRIMARY KEY ([CveFteMT], [SPagoDUId])
 );
 
@@ -479,4 +483,29 @@ CREATE TABLE [KURANGOEDAD] (
   [RangoEdadMinimaEdad] SMALLINT,
   [RangoEdadMaximaEdad] SMALLINT,
   PRIMARY KEY ([CveFteMT], [RangoEdadId])
+);
+
+-- Document types by source (the file transaction's list of documents).
+CREATE TABLE [CQTiposDocumentos] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TipoDocumentosId] NCHAR(10) NOT NULL,
+  [TipoDocumentosDescripcion] NCHAR(80),
+  PRIMARY KEY ([CveFteMT], [TipoDocumentosId])
+);
+
+-- The files of a procedure: the document, who added it and when, and the stored file.
+CREATE TABLE [CQControlTramiteORExpediente] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(10) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteORExpedienteid] INT NOT NULL,
+  [ControlTramiteORExpedienteDocumentoId] NCHAR(10),
+  [ControlTramiteORExpedienteArchivo] NVARCHAR(1024),
+  [ControlTramiteORExpedienteArchivoExtension] NCHAR(10),
+  [ControlTramiteORExpedienteArchivoNombre] NCHAR(100),
+  [ControlTramiteORExpedienteAltaFecha] DATETIME,
+  [ControlTramiteORExpedienteAltaHora] NCHAR(8),
+  [ControlTramiteORExpedienteAltaUsuario] NCHAR(20),
+  [ControlTramiteORExpedienteObservaciones] NVARCHAR(2000),
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORExpedienteid])
 );

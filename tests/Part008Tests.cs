@@ -13,9 +13,9 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM CQTiposDocumentos; DELETE FROM CQControlTramiteOR; DELETE FROM CQControlTramiteORExpediente");
-			web.Sql("INSERT INTO CQTiposDocumentos VALUES ('MT01','ACTA','ACTA CONSTITUTIVA'), ('MT01','INE','IDENTIFICACION')");
+			web.Sql("INSERT INTO CQTiposDocumentos (CveFteMT, TipoDocumentosId, TipoDocumentosDescripcion) VALUES ('MT01','ACTA','ACTA CONSTITUTIVA'), ('MT01','INE','IDENTIFICACION')");
 			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT,CveEntidadControl,ControlTramiteORId) VALUES ('MT01','LF',9)");
-			web.Sql("INSERT INTO CQControlTramiteORExpediente VALUES ('MT01','LF',9,3,'INE','files/ine.pdf','pdf','ine','2026-03-01','10:20:30','ANA','copia')");
+			web.Sql("INSERT INTO CQControlTramiteORExpediente (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORExpedienteid, ControlTramiteORExpedienteDocumentoId, ControlTramiteORExpedienteArchivo, ControlTramiteORExpedienteArchivoExtension, ControlTramiteORExpedienteArchivoNombre, ControlTramiteORExpedienteAltaFecha, ControlTramiteORExpedienteAltaHora, ControlTramiteORExpedienteAltaUsuario, ControlTramiteORExpedienteObservaciones) VALUES ('MT01','LF',9,3,'INE','files/ine.pdf','pdf','ine','2026-03-01','10:20:30','ANA','copia')");
 		}
 
 		private static Page SignedIn( ) => new Page { Cookies = { ["MT_User"] = "PEDRO", ["MT_Fuente"] = "MT01" } };
@@ -50,7 +50,7 @@ namespace Program.Tests
 			Assert.Equal("PEDRO", first.Field("CONTROLTRAMITEOREXPEDIENTEALTAUSUARIO"));
 			Page saved = Save(url, first, "ACTA", "original");
 			Assert.Equal(200, saved.Status);
-			Assert.Contains("Los datos han sido agregados.", saved.Html);
+			Assert.Contains("Los datos fueron agregados.", saved.Html);
 			Page shown = web.Get(Page + "?DSP,MT01,LF,9,4");
 			Assert.Equal("original", shown.Field("CONTROLTRAMITEOREXPEDIENTEOBSERVACIONES"));
 			Assert.Equal("PEDRO", shown.Field("CONTROLTRAMITEOREXPEDIENTEALTAUSUARIO"));

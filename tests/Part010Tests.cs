@@ -18,8 +18,8 @@ namespace Program.Tests
 			string today = DateTime.Today.ToString("yyyy-MM-dd");
 			web.Sql("DELETE FROM CQSPagoDU; DELETE FROM CQControlTramiteOR; DELETE FROM CQControlTramiteORNivel");
 			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT,CveEntidadControl,ControlTramiteORId,ControlTramiteORDescripcion) VALUES ('MT01','LF',9,'LICENCIA CENTRO'), ('MT01','LF',10,'LICENCIA NORTE')");
-			web.Sql("INSERT INTO CQControlTramiteORNivel VALUES ('MT01','LF',9,1,100.25), ('MT01','LF',9,2,50.5)");
-			web.Sql("INSERT INTO CQSPagoDU VALUES ('MT01',1,'LF',9,'A','PEDRO',@p0,'00:00:00','P',150), ('MT01',2,'LF',10,'A','PEDRO',@p0,'00:00:01','P',99.5), ('MT01',3,'LF',9,'B','ANA','2026-01-05','11:00:00','C',10)", today);
+			web.Sql("INSERT INTO CQControlTramiteORNivel (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORNivelId, ControlTramiteORNivelM2) VALUES ('MT01','LF',9,1,100.25), ('MT01','LF',9,2,50.5)");
+			web.Sql("INSERT INTO CQSPagoDU (CveFteMT, SPagoDUId, SpagoDUEntidadControl, SpagoDUControlTramiteORId, SpagoDUReciboSerie, SPagoDUUsuario, SPagoDUFecha, SPagoDUHora, SPagoDUEstatus, SPagoDUTotal) VALUES ('MT01',1,'LF',9,'A','PEDRO',@p0,'00:00:00','P',150), ('MT01',2,'LF',10,'A','PEDRO',@p0,'00:00:01','P',99.5), ('MT01',3,'LF',9,'B','ANA','2026-01-05','11:00:00','C',10)", today);
 		}
 
 		private static Page SignedIn( ) => new Page { Cookies = { ["MT_User"] = "PEDRO", ["MT_Fuente"] = "MT01" } };
@@ -70,7 +70,7 @@ namespace Program.Tests
 		public void PagesHoldTenRowsAndTheBarMovesToTheNext( )
 		{
 			for ( int i = 4; i <= 15; i++ )
-				web.Sql("INSERT INTO CQSPagoDU VALUES ('MT01',@p0,'LF',10,'A','LUIS','2026-02-01','08:00:00','P',@p0)", i);
+				web.Sql("INSERT INTO CQSPagoDU (CveFteMT, SPagoDUId, SpagoDUEntidadControl, SpagoDUControlTramiteORId, SpagoDUReciboSerie, SPagoDUUsuario, SPagoDUFecha, SPagoDUHora, SPagoDUEstatus, SPagoDUTotal) VALUES ('MT01',@p0,'LF',10,'A','LUIS','2026-02-01','08:00:00','P',@p0)", i);
 			Page first = Cleaned();
 			Assert.Equal(10, Ids(first).Count);
 			Assert.Contains("Página 1 de 2", HttpUtility.HtmlDecode(first.Html));

@@ -691,7 +691,7 @@ namespace GeneXus.Programs.calque
 		                            int nVisible )
 		{
 			context.WriteHtmlText( (nVisible==0) ? "<td style=\"display:none\">" : "<td>") ;
-			GridRow.AddColumnProperties("edit", 1, false, new Object[] {sCtrlName+"_"+sGXsfl_113_idx,sValue,sValue,"","",sLink,"","","","",0,"","","","","",0,nVisible,0,"text","",0,"px",17,"px",0,0,0,113,1,-1,-1,true,"","right",false,""});
+			GridRow.AddColumnProperties("edit", 1, false, new Object[] {sCtrlName+"_"+sGXsfl_113_idx,sValue,sValue,"","",sLink,"","","","",0,"","","","",0,nVisible,0,"text","",0,"px",17,"px",0,0,0,113,1,-1,-1,true,"","right",false,""});
 		}
 
 		protected void send_integrity_footer_hashes( )

@@ -30,5 +30,26 @@ namespace GeneXus.Programs.wwpbaseobjects
 
 		[XmlElement(ElementName = "TransactionName")]
 		public string gxTpr_Transactionname { get; set; } = "";
+
+		[XmlElement(ElementName = "Attributes")]
+		public GXBaseCollection<SdtWWPTransactionContext_Attribute> gxTpr_Attributes { get; set; } = new GXBaseCollection<SdtWWPTransactionContext_Attribute>();
+	}
+
+	/// <summary>A value that the caller fixes for the transaction: the attribute's name and value.</summary>
+	public class SdtWWPTransactionContext_Attribute : GxUserType
+	{
+		public SdtWWPTransactionContext_Attribute( )
+		{
+		}
+
+		public SdtWWPTransactionContext_Attribute( IGxContext context ) : base(context)
+		{
+		}
+
+		[XmlElement(ElementName = "AttributeName")]
+		public string gxTpr_Attributename { get; set; } = "";
+
+		[XmlElement(ElementName = "AttributeValue")]
+		public string gxTpr_Attributevalue { get; set; } = "";
 	}
 }

@@ -39,6 +39,12 @@ namespace GeneXus.Application
 		public HttpContext HttpContext { get; set; }
 		public HttpResponse GX_webresponse => HttpContext?.Response;
 
+		/// <summary>This request's number; a context made from another shares it.</summary>
+		public int handle;
+
+		/// <summary>The data stores opened so far, by name.</summary>
+		public Dictionary<string, IGxDataStore> DataStores => dataStores;
+
 		public IGxDataStore GetDataStore( string name )
 		{
 			IGxDataStore ds;
@@ -210,7 +216,26 @@ namespace GeneXus.Application
 
 	public class GxContext : IGxContext
 	{
-		public GxContext( ) { HttpContext = System.Web.HttpContext.Current; }
+		public GxContext( )
+		{
+			HttpContext = System.Web.HttpContext.Current;
+			if ( HttpContext != null && !HttpContext.Items.Contains(MessagesKey) )
+				HttpContext.Items[MessagesKey] = GX_msglist;
+		}
+
+		/// <summary>The messages of the request, which every context made for it shares.</summary>
+		private const string MessagesKey = "GX_msglist";
+
+		/// <summary>A context for the same request: its number, its data stores and its HttpContext.</summary>
+		public GxContext( int handle, Dictionary<string, IGxDataStore> dataStores, HttpContext httpContext )
+		{
+			this.handle = handle;
+			foreach ( var ds in dataStores )
+				DataStores[ds.Key] = ds.Value;
+			HttpContext = httpContext;
+			if ( httpContext != null && httpContext.Items[MessagesKey] is msglist shared )
+				GX_msglist = shared;
+		}
 	}
 
 	/// <summary>The values that an Ajax answer carries back to the client.</summary>
@@ -312,6 +337,15 @@ namespace GeneXus.Application
 		}
 
 		/// <summary>Reads a date written as day/month/year (format 2), month/day/year (1) or year/month/day (3).</summary>
+		/// <summary>The current time of day as hh:mm:ss.</summary>
+		public string Time( ) => DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+
+		public DateTime YMDToD( int year, int month, int day )
+		{
+			try { return new DateTime(year, month, day); }
+			catch ( ArgumentOutOfRangeException ) { return DateTime.MinValue; }
+		}
+
 		public DateTime CToD( string s, int format )
 		{
 			string[] p = (s ?? "").Trim().Split('/', '-', '.');

@@ -462,29 +462,3 @@ namespace GeneXus.Data.NTier.ADO
 	}
 }
 
-namespace GeneXus.Data.ADO { internal static class NamespaceMarker { } }
-namespace GeneXus.DataAccess { internal static class NamespaceMarker { } }
-namespace GeneXus.Db { internal static class NamespaceMarker { } }
-namespace GeneXus.SQL { internal static class NamespaceMarker { } }
-namespace GeneXus.Reorg { internal static class NamespaceMarker { } }
-namespace GeneXus.Printer { internal static class NamespaceMarker { } }
-namespace GeneXus.Reports { internal static class NamespaceMarker { } }
-namespace GeneXus.Data.Types { internal static class NamespaceMarker { } }
-namespace GeneXus.Data.GQuery { internal static class NamespaceMarker { } }
-namespace GeneXus.Data.NTier.GAM { internal static class NamespaceMarker { } }
-namespace GeneXus.Data.NTier.SDT { internal static class NamespaceMarker { } }
-namespace GeneXus.Data.NTier.OAuth { internal static class NamespaceMarker { } }
-namespace GeneXus.Data.NTier.SAPWrapper { internal static class NamespaceMarker { } }
-namespace GeneXus.Data.NTier.SOAPWrapper { internal static class NamespaceMarker { } }
-namespace GeneXus.Notifications { internal static class NamespaceMarker { } }
-namespace GeneXus.Mail { internal static class NamespaceMarker { } }
-namespace GeneXus.Data.Common { internal static class NamespaceMarker { } }
-namespace GeneXus.Mail.Handling { internal static class NamespaceMarker { } }
-namespace GeneXus.Bitmap { internal static class NamespaceMarker { } }
-namespace GeneXus.Links { internal static class NamespaceMarker { } }
-namespace GeneXus.Http.Security { internal static class NamespaceMarker { } }
-namespace GeneXus.WebServices { internal static class NamespaceMarker { } }
-namespace GeneXus.Programs.Common { internal static class NamespaceMarker { } }
-namespace GeneXus.Artifacts { internal static class NamespaceMarker { } }
-namespace GeneXus.XMLSerializer { internal static class NamespaceMarker { } }
-namespace GeneXus.Controls.Web { internal static class NamespaceMarker { } }

@@ -90,6 +90,7 @@ namespace GeneXus.Utils
 
 		public static string LTrimStr( decimal n, int len, int dec ) => LTrim(NToC(n, len, dec, ".", ""));
 		public static string LTrimStr( double n, int len, int dec ) => LTrimStr((decimal)n, len, dec);
+		public static string LTrimStr( long n, int len, int dec ) => LTrimStr((decimal)n, len, dec);
 
 		public static string Str( decimal n, int len, int dec ) => NToC(n, len, dec, ".", "");
 
@@ -317,6 +318,19 @@ namespace GeneXus.Utils
 			}
 			return sb.Append('"').ToString();
 		}
+	}
+
+	/// <summary>A message of a list that a program hands back: its id, kind and text.</summary>
+	public class SdtMessages_Message : GxUserType
+	{
+		[XmlElement(ElementName = "Id")]
+		public string gxTpr_Id { get; set; } = "";
+
+		[XmlElement(ElementName = "Type")]
+		public short gxTpr_Type { get; set; }
+
+		[XmlElement(ElementName = "Description")]
+		public string gxTpr_Description { get; set; } = "";
 	}
 
 	/// <summary>A list of strings (the codes and descriptions of a dynamic control's items).</summary>

@@ -108,6 +108,9 @@ namespace GeneXus.Http
 		/// <summary>The messages the object shows: the context's list.</summary>
 		protected msglist GX_msglist => context.GX_msglist;
 
+		/// <summary>Leaves for another object's URL once the request is done.</summary>
+		protected void CallWebObject( string url ) { context.wjLoc = url; }
+
 		private string[] parms;
 		private int nextPar;
 		private bool ajaxCallMode, ajaxEventMode, fullAjaxMode, outputEnabled = true, jsOutputEnabled = true, justCreated;
@@ -628,67 +631,8 @@ namespace GeneXus.WebControls
 
 }
 
-namespace GeneXus.Webpanels { internal static class NamespaceMarker { } }
-namespace GeneXus.Http.Client { internal static class NamespaceMarker { } }
-namespace GeneXus.Web { internal static class NamespaceMarker { } }
-namespace GeneXus.Web.Security { internal static class NamespaceMarker { } }
-namespace GeneXus.Mime { internal static class NamespaceMarker { } }
-namespace GeneXus.XML { internal static class NamespaceMarker { } }
-namespace GeneXus.Xml { internal static class NamespaceMarker { } }
-namespace GeneXus.Storage { internal static class NamespaceMarker { } }
-namespace GeneXus.Cache { internal static class NamespaceMarker { } }
-namespace GeneXus.Configuration { internal static class NamespaceMarker { } }
-namespace GeneXus.Security { internal static class NamespaceMarker { } }
-namespace GeneXus.Metadata { internal static class NamespaceMarker { } }
-namespace GeneXus.Search { internal static class NamespaceMarker { } }
-namespace GeneXus.Resources { internal static class NamespaceMarker { } }
-namespace GeneXus.Services { internal static class NamespaceMarker { } }
-namespace GeneXus.Server.InProcess { internal static class NamespaceMarker { } }
-namespace GeneXus.Messaging { internal static class NamespaceMarker { } }
-namespace GeneXus.Management { internal static class NamespaceMarker { } }
-namespace GeneXus.Classes { internal static class NamespaceMarker { } }
-namespace GeneXus.Images { internal static class NamespaceMarker { } }
-namespace GeneXus.Handlers { internal static class NamespaceMarker { } }
-namespace GeneXus.WebServices.WSToMXServer { internal static class NamespaceMarker { } }
-namespace GeneXus.XML.WSToXMLServer { internal static class NamespaceMarker { } }
-namespace GeneXus.Web.UI { internal static class NamespaceMarker { } }
-namespace GeneXus.Http.Services { internal static class NamespaceMarker { } }
-namespace Model { internal static class NamespaceMarker { } }
-namespace SoapService { internal static class NamespaceMarker { } }
-namespace WebServicePack { internal static class NamespaceMarker { } }
-namespace GeneXus.Graphics { internal static class NamespaceMarker { } }
-namespace GeneXus.WebModal { internal static class NamespaceMarker { } }
-namespace GeneXus.Webservice { internal static class NamespaceMarker { } }
-namespace GeneXus.WebSockets { internal static class NamespaceMarker { } }
-namespace GeneXus.XML.Xsd { internal static class NamespaceMarker { } }
-namespace GeneXus.XML.XSLT { internal static class NamespaceMarker { } }
-namespace GeneXus.Servlet { internal static class NamespaceMarker { } }
 namespace GeneXus.Cryptography
 {
 	/// <summary>Named by an alias in the generated pages.</summary>
 	public class GxEncryptionKey { }
 }
-namespace GeneXus.Timer { internal static class NamespaceMarker { } }
-namespace GeneXus.Web.SpaCommunication { internal static class NamespaceMarker { } }
-namespace GeneXus.Http.HttpService { internal static class NamespaceMarker { } }
-namespace GeneXus.Http.Hsm { internal static class NamespaceMarker { } }
-namespace GeneXus.WebComponents { internal static class NamespaceMarker { } }
-namespace GeneXus.Searchable { internal static class NamespaceMarker { } }
-namespace GeneXus.Builders { internal static class NamespaceMarker { } }
-namespace GxClasses.Web { internal static class NamespaceMarker { } }
-namespace GeneXus.Controls { internal static class NamespaceMarker { } }
-namespace GeneXus.Controls.GXToolTip { internal static class NamespaceMarker { } }
-namespace GeneXus.Data.Ado { internal static class NamespaceMarker { } }
-namespace GeneXus.Diagnostics { internal static class NamespaceMarker { } }
-namespace GeneXus.Expressions { internal static class NamespaceMarker { } }
-namespace GeneXus.Html { internal static class NamespaceMarker { } }
-namespace GeneXus.Http.Filters { internal static class NamespaceMarker { } }
-namespace GeneXus.Http.Server.WebObjects { internal static class NamespaceMarker { } }
-namespace GeneXus.Http.Util { internal static class NamespaceMarker { } }
-namespace GeneXus.HttpHandlerFactory { internal static class NamespaceMarker { } }
-namespace GeneXus.Mesh { internal static class NamespaceMarker { } }
-namespace GeneXus.SOAP { internal static class NamespaceMarker { } }
-namespace GeneXus.Themes { internal static class NamespaceMarker { } }
-namespace GeneXus.Trn { internal static class NamespaceMarker { } }
-namespace GeneXus.WebForm { internal static class NamespaceMarker { } }
-namespace GeneXus.XMLSerialize { internal static class NamespaceMarker { } }

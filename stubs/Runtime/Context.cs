@@ -17,7 +17,7 @@ namespace GeneXus.Application
 	/// The context that generated objects share. It is a class rather than an interface so that
 	/// each member is written once; GxContext is the one kind there is.
 	/// </summary>
-	public abstract class IGxContext
+	public abstract partial class IGxContext
 	{
 		private readonly Dictionary<string, IGxDataStore> dataStores = new Dictionary<string, IGxDataStore>();
 		private string theme = "";
@@ -214,7 +214,7 @@ namespace GeneXus.Application
 		public string getJSONResponse( ) => "{" + httpAjaxContext.Values() + "}";
 	}
 
-	public class GxContext : IGxContext
+	public partial class GxContext : IGxContext
 	{
 		public GxContext( )
 		{
@@ -239,7 +239,7 @@ namespace GeneXus.Application
 	}
 
 	/// <summary>The values that an Ajax answer carries back to the client.</summary>
-	public class HttpAjaxContext
+	public partial class HttpAjaxContext
 	{
 		private readonly List<string> values = new List<string>();
 		private readonly Stack<string> components = new Stack<string>();
@@ -271,7 +271,7 @@ namespace GeneXus.Application
 	}
 
 	/// <summary>The messages that an object shows to the user.</summary>
-	public class msglist : List<string>
+	public partial class msglist : List<string>
 	{
 		/// <summary>How the page shows the messages (the generated code sets 1: in the page).</summary>
 		public int DisplayMode;
@@ -285,7 +285,7 @@ namespace GeneXus.Application
 	}
 
 	/// <summary>Formats and reads values with the application's pictures; dates are day/month/year.</summary>
-	public class LocalUtil
+	public partial class LocalUtil
 	{
 		public string Format( DateTime d, string picture )
 		{

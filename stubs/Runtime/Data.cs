@@ -21,12 +21,12 @@ namespace GeneXus.Data
 	public enum GxCacheFrequency { OFF = 0, TIME_TO_TIME = 1, HARDLY_EVER = 2, ALMOST_NEVER = 3 }
 
 	/// <summary>The SQL Server dialect, as the generated cursors name it.</summary>
-	public class GxSqlServer
+	public partial class GxSqlServer
 	{
 	}
 
 	/// <summary>Writes values into a cursor's dynamic SQL as literals of the dialect.</summary>
-	public class GxDbmsUtils
+	public partial class GxDbmsUtils
 	{
 		public GxDbmsUtils( GxSqlServer dbms ) { }
 
@@ -53,7 +53,7 @@ namespace GeneXus.Data
 	/// <summary>
 	/// Hands T-SQL to SQLite, adapting only the forms that the built cursors use.
 	/// </summary>
-	public static class SqlAdapter
+	public static partial class SqlAdapter
 	{
 		static readonly Regex Hints = new Regex(@"\s+WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST)(\s*,\s*\w+)*\s*\)|\s+OPTION\s*\(\s*FAST\s+\d+\s*\)", RegexOptions.IgnoreCase);
 		static readonly Regex OffsetFetch = new Regex(@"\s+OFFSET\s+(@\w+|\d+)\s+ROWS\s+FETCH\s+NEXT\s+(.+?)\s+ROWS\s+ONLY\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
@@ -89,13 +89,13 @@ namespace GeneXus.Data.NTier
 	}
 
 	/// <summary>Query results are not cached here, so a table's change leaves nothing stale to mark.</summary>
-	public class SmartCacheProvider
+	public partial class SmartCacheProvider
 	{
 		public void SetUpdated( string table ) { }
 	}
 
 	/// <summary>The data store named "Default": one SQLite file whose path is a web.config setting.</summary>
-	public class GxDataStore : IGxDataStore
+	public partial class GxDataStore : IGxDataStore
 	{
 		private SqliteConnection connection;
 
@@ -174,7 +174,7 @@ namespace GeneXus.Data.NTier
 		}
 	}
 
-	public static class DataStoreUtil
+	public static partial class DataStoreUtil
 	{
 		public static void LoadDataStores( IGxContext context ) { context.GetDataStore("Default"); }
 	}
@@ -208,14 +208,14 @@ namespace GeneXus.Data.NTier
 		void setParameters( int cursor, IFieldSetter stmt, Object[] parms );
 	}
 
-	public class DataStoreHelperBase
+	public partial class DataStoreHelperBase
 	{
 		/// <summary>A cursor whose text is built per call gives it here: [SQL, short[] of the parameters it leaves out].</summary>
 		public virtual Object[] getDynamicStatement( int cursor, IGxContext context, Object[] dynConstraints ) => null;
 	}
 
 	/// <summary>The kinds of a dynamic cursor's constraint values.</summary>
-	public static class TypeConstants
+	public static partial class TypeConstants
 	{
 		public const int INT = 0, STRING = 1, DATE = 2, BOOLEAN = 4, SHORT = 5, LONG = 6;
 	}
@@ -239,7 +239,7 @@ namespace GeneXus.Data.NTier
 	/// Runs one object's cursors: execute sets the parameters and reads the first row into the
 	/// buffers (status 101 when there is none), readNext reads the next, close ends the read.
 	/// </summary>
-	public class DataStoreProvider : IDataStoreProvider
+	public partial class DataStoreProvider : IDataStoreProvider
 	{
 		private readonly IGxContext context;
 		private readonly IDataStoreHelper helper;
@@ -341,7 +341,7 @@ namespace GeneXus.Data.NTier
 	}
 
 	/// <summary>Binds parameters by position to the names in the cursor's definition.</summary>
-	public class FieldSetter : IFieldSetter
+	public partial class FieldSetter : IFieldSetter
 	{
 		private readonly SqliteCommand cmd;
 		private readonly Object[] defs;
@@ -369,7 +369,7 @@ namespace GeneXus.Data.NTier
 	}
 
 	/// <summary>Reads columns (numbered from 1) of the current row as the cursors' types.</summary>
-	public class FieldGetter : IFieldGetter
+	public partial class FieldGetter : IFieldGetter
 	{
 		private readonly SqliteDataReader reader;
 
@@ -422,7 +422,7 @@ namespace GeneXus.Data.NTier
 
 namespace GeneXus.Data.NTier.ADO
 {
-	public class CursorDef
+	public partial class CursorDef
 	{
 		public CursorDef( string name, string stmt, bool current, GxErrorMask mask, bool hasNested, IDataStoreHelper parent, Object[] parms, int blockSize, GxCacheFrequency cache, bool hold, bool hasTransaction )
 		{
@@ -443,20 +443,20 @@ namespace GeneXus.Data.NTier.ADO
 		public Object[] Parameters { get; }
 	}
 
-	public class Cursor : ICursor
+	public partial class Cursor : ICursor
 	{
 		public Cursor( CursorDef def ) { Definition = def; }
 		public CursorDef Definition { get; }
 	}
 
 	/// <summary>A cursor that reads rows.</summary>
-	public class ForEachCursor : Cursor
+	public partial class ForEachCursor : Cursor
 	{
 		public ForEachCursor( CursorDef def ) : base(def) { }
 	}
 
 	/// <summary>A cursor that changes rows.</summary>
-	public class UpdateCursor : Cursor
+	public partial class UpdateCursor : Cursor
 	{
 		public UpdateCursor( CursorDef def ) : base(def) { }
 	}

@@ -13,7 +13,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.WebControls
 {
-	public class GXWebColumn
+	public partial class GXWebColumn
 	{
 		public readonly GXProperties Properties = new GXProperties();
 
@@ -22,7 +22,7 @@ namespace GeneXus.WebControls
 		public void AddObjectProperty( string name, object value ) => Properties.Set(name, Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
 	}
 
-	public class GXWebGrid
+	public partial class GXWebGrid
 	{
 		private readonly IGxContext context;
 		private readonly GXProperties properties = new GXProperties();
@@ -78,7 +78,7 @@ namespace GeneXus.WebControls
 	}
 
 	/// <summary>One row of a grid; in a drawn table each column draws into the cell the page opened.</summary>
-	public class GXWebRow
+	public partial class GXWebRow
 	{
 		private readonly IGxContext context;
 		private readonly GXWebGrid grid;
@@ -146,7 +146,7 @@ namespace GeneXus.WebControls
 	}
 
 	/// <summary>A user control: its properties, and its markup.</summary>
-	public class GXUserControl
+	public partial class GXUserControl
 	{
 		private readonly GXProperties properties = new GXProperties();
 

@@ -12,7 +12,7 @@ namespace GeneXus.Http
 	/// A page opened by URL. Its master page drives it: the start event, then the events that
 	/// the request carries, then the markup (headers, form, content, closing form).
 	/// </summary>
-	public abstract class GXDataArea : GXHttpHandler
+	public abstract partial class GXDataArea : GXHttpHandler
 	{
 		protected GXMasterPage MasterPageObj;
 
@@ -28,7 +28,7 @@ namespace GeneXus.Http
 	}
 
 	/// <summary>A master page: it wraps a page's data area into a whole HTML page.</summary>
-	public abstract class GXMasterPage : GXHttpHandler
+	public abstract partial class GXMasterPage : GXHttpHandler
 	{
 		protected GXDataArea DataArea;
 		public bool IsPopUp;
@@ -45,7 +45,7 @@ namespace GeneXus.Http
 
 namespace GeneXus.Metadata
 {
-	public static class ClassLoader
+	public static partial class ClassLoader
 	{
 		/// <summary>The class of the program with this full name, made with these constructor arguments.</summary>
 		public static object GetInstance( string name, string fullName, object[] args )

@@ -10,7 +10,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Procedure
 {
-	public class GXProcedure
+	public partial class GXProcedure
 	{
 		public IGxContext context;
 		protected bool IsMain;
@@ -44,7 +44,7 @@ namespace GeneXus.Procedure
 namespace GeneXus.Encryption
 {
 	/// <summary>Keys and the symmetric encryption that session cookies and hidden values use.</summary>
-	public static class Crypto
+	public static partial class Crypto
 	{
 		private static readonly string serverKey = NewKey();
 

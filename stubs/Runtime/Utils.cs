@@ -13,7 +13,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Utils
 {
-	public static class StringUtil
+	public static partial class StringUtil
 	{
 		public static int Len( string s ) => s == null ? 0 : s.Length;
 		public static string Trim( string s ) => (s ?? "").Trim(' ');
@@ -121,7 +121,7 @@ namespace GeneXus.Utils
 		public static string Concat( string a, string b, string sep ) => (a ?? "") + (sep ?? "") + (b ?? "");
 	}
 
-	public static class NumberUtil
+	public static partial class NumberUtil
 	{
 		/// <summary>The whole part of a number, its fraction dropped.</summary>
 		public static decimal Int( decimal n ) => Math.Truncate(n);
@@ -149,7 +149,7 @@ namespace GeneXus.Utils
 	}
 
 	/// <summary>The data base server's clock, read through the data store of the cursors that ask.</summary>
-	public static class DateTimeUtil
+	public static partial class DateTimeUtil
 	{
 		private static DateTime ServerNow( IGxContext context )
 		{
@@ -174,7 +174,7 @@ namespace GeneXus.Utils
 	/// A text file on disk, named relative to a base folder. Each step sets ErrCode (0: done) and
 	/// ErrDescription rather than throwing, as the callers check them.
 	/// </summary>
-	public class GxFile
+	public partial class GxFile
 	{
 		private readonly string basePath;
 		private System.IO.StreamWriter writer;
@@ -218,7 +218,7 @@ namespace GeneXus.Utils
 		});
 	}
 
-	public static class GXUtil
+	public static partial class GXUtil
 	{
 		public static void SaveToEventLog( string source, Exception e ) => Console.Error.WriteLine(source + ": " + e);
 		public static void WriteLog( string message ) => Console.Error.WriteLine(message);
@@ -250,7 +250,7 @@ namespace GeneXus.Utils
 	}
 
 	/// <summary>An ordered name/value list; its text form is what the hidden-value hash covers.</summary>
-	public class GXProperties
+	public partial class GXProperties
 	{
 		private readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
 
@@ -294,7 +294,7 @@ namespace GeneXus.Utils
 		}
 	}
 
-	public static class Json
+	public static partial class Json
 	{
 		public static string Quote( string s )
 		{
@@ -321,7 +321,7 @@ namespace GeneXus.Utils
 	}
 
 	/// <summary>A message of a list that a program hands back: its id, kind and text.</summary>
-	public class SdtMessages_Message : GxUserType
+	public partial class SdtMessages_Message : GxUserType
 	{
 		[XmlElement(ElementName = "Id")]
 		public string gxTpr_Id { get; set; } = "";
@@ -334,7 +334,7 @@ namespace GeneXus.Utils
 	}
 
 	/// <summary>A list of strings (the codes and descriptions of a dynamic control's items).</summary>
-	public class GxStringCollection : List<string>
+	public partial class GxStringCollection : List<string>
 	{
 		public string Item( int i ) => this[i - 1];
 	}
@@ -349,7 +349,7 @@ namespace GeneXus.Utils
 		Type ItemType { get; }
 	}
 
-	public class GXBaseCollection<T> : IGxCollection, System.Collections.IEnumerable
+	public partial class GXBaseCollection<T> : IGxCollection, System.Collections.IEnumerable
 	{
 		private readonly List<T> items = new List<T>();
 		protected IGxContext context;
@@ -385,17 +385,17 @@ namespace GeneXus.Utils
 	}
 
 	/// <summary>A collection of simple values (strings, numbers, dates).</summary>
-	public class GxSimpleCollection<T> : GXBaseCollection<T>
+	public partial class GxSimpleCollection<T> : GXBaseCollection<T>
 	{
 	}
 
 	/// <summary>What a transaction tells about its content; these transactions give none.</summary>
-	public class GxContentInfo
+	public partial class GxContentInfo
 	{
 	}
 
 	/// <summary>A collection of business component items.</summary>
-	public class GXBCCollection<T> : GXBaseCollection<T>
+	public partial class GXBCCollection<T> : GXBaseCollection<T>
 	{
 		public GXBCCollection( ) { }
 		public GXBCCollection( IGxContext context, string type, string ns ) : base(context, type, ns) { }
@@ -406,7 +406,7 @@ namespace GeneXus.Utils
 	/// gxTpr_X with an [XmlElement] giving the element name; its XML and JSON forms are written
 	/// and read from those properties, collections as lists of items.
 	/// </summary>
-	public class GxUserType
+	public partial class GxUserType
 	{
 		public GxUserType( ) { }
 		public GxUserType( IGxContext context ) { this.context = context; }

@@ -22,7 +22,7 @@ namespace GeneXus.Http
 	}
 
 	/// <summary>The ASP.NET session; outside a request, a private dictionary.</summary>
-	public class GxWebSession : IGxSession
+	public partial class GxWebSession : IGxSession
 	{
 		private readonly HttpSessionState session;
 		private readonly Dictionary<string, string> local = new Dictionary<string, string>();
@@ -58,7 +58,7 @@ namespace GeneXus.Http
 	/// Maps a URL to the generated class: "calque.x.aspx" is GeneXus.Programs.calque.x, a name
 	/// with no module is GeneXus.Programs.x.
 	/// </summary>
-	public class GXHttpHandlerFactory : IHttpHandlerFactory
+	public partial class GXHttpHandlerFactory : IHttpHandlerFactory
 	{
 		public static Type FindType( string path )
 		{
@@ -88,7 +88,7 @@ namespace GeneXus.Http
 	}
 
 	/// <summary>Base of every object opened by URL: pages, components, web procedures.</summary>
-	public abstract class GXHttpHandler : IHttpHandler, IRequiresSessionState
+	public abstract partial class GXHttpHandler : IHttpHandler, IRequiresSessionState
 	{
 		public IGxContext context;
 		protected bool IsMain;
@@ -302,7 +302,7 @@ namespace GeneXus.Http
 	/// Base of page parts. Opened alone by its URL, a component takes the URL's parameters as
 	/// its own (setparameters) and answers with its markup inside a plain HTML page.
 	/// </summary>
-	public abstract class GXWebComponent : GXHttpHandler
+	public abstract partial class GXWebComponent : GXHttpHandler
 	{
 		private bool urlCreated;
 
@@ -345,7 +345,7 @@ namespace GeneXus.Http
 	}
 
 	/// <summary>HTML writers for the generated markup.</summary>
-	public static class GxWebStd
+	public static partial class GxWebStd
 	{
 		private static string Enc( string s ) => HttpUtility.HtmlAttributeEncode(s ?? "");
 
@@ -480,7 +480,7 @@ namespace GeneXus.Http
 namespace GeneXus.Http
 {
 	/// <summary>The page's form: its name, meta tags and scripts.</summary>
-	public class GXWebForm
+	public partial class GXWebForm
 	{
 		public string Internalname = "";
 		public string Caption = "";
@@ -498,7 +498,7 @@ namespace GeneXus.Http
 namespace GeneXus.Http.Server
 {
 	/// <summary>The current request as the generated code reads it.</summary>
-	public class GxHttpRequest
+	public partial class GxHttpRequest
 	{
 		private readonly IGxContext context;
 
@@ -522,7 +522,7 @@ namespace GeneXus.Http.Server
 namespace GeneXus.Http.Server
 {
 	/// <summary>The current response as the generated code writes it: headers, text and files.</summary>
-	public class GxHttpResponse
+	public partial class GxHttpResponse
 	{
 		private readonly IGxContext context;
 
@@ -549,7 +549,7 @@ namespace GeneXus.Http.Server
 namespace GeneXus.Procedure
 {
 	/// <summary>A procedure opened by URL: it writes its answer (a file, a report) to the response.</summary>
-	public abstract class GXWebProcedure : GeneXus.Http.GXHttpHandler
+	public abstract partial class GXWebProcedure : GeneXus.Http.GXHttpHandler
 	{
 		public override void cleanup( ) { }
 
@@ -567,7 +567,7 @@ namespace GeneXus.Procedure
 namespace GeneXus.WebControls
 {
 	/// <summary>A list of name/value items (a form's meta tags).</summary>
-	public class GXWebListControl
+	public partial class GXWebListControl
 	{
 		public readonly List<KeyValuePair<string, string>> Items = new List<KeyValuePair<string, string>>();
 
@@ -580,7 +580,7 @@ namespace GeneXus.WebControls
 	}
 
 	/// <summary>A drop-down list: its items, the current value and its state on the page.</summary>
-	public class GXCombobox : GXWebListControl
+	public partial class GXCombobox : GXWebListControl
 	{
 		public string Name = "";
 		public string WebTags = "";
@@ -608,12 +608,12 @@ namespace GeneXus.WebControls
 	}
 
 	/// <summary>The title a grid column's control shows in the grid's header.</summary>
-	public class GXWebControlTitle
+	public partial class GXWebControlTitle
 	{
 		public string Text = "";
 	}
 
-	public class GXCheckbox
+	public partial class GXCheckbox
 	{
 		public string Name = "";
 		public string WebTags = "";
@@ -624,7 +624,7 @@ namespace GeneXus.WebControls
 		public int Visible = 1;
 	}
 
-	public class GXWebStringCollection : List<string>
+	public partial class GXWebStringCollection : List<string>
 	{
 		public string Item( int i ) => this[i - 1];
 	}
@@ -634,5 +634,5 @@ namespace GeneXus.WebControls
 namespace GeneXus.Cryptography
 {
 	/// <summary>Named by an alias in the generated pages.</summary>
-	public class GxEncryptionKey { }
+	public partial class GxEncryptionKey { }
 }

@@ -1,6 +1,5 @@
-// Gives the name of the colony where a property lies: the property's colony key in ALPREDIO,
-// looked up in the colony catalogue XICOLONIAS. Written from its callers (the pages that show
-// a procedure's property); no part of the program held it.
+// Gives the key of the person who owns a property (ALPREDIO's CvePersona). Written from its
+// callers (the pages that show a procedure's property); no part of the program held it.
 using System;
 using System.Data;
 using GeneXus.Application;
@@ -9,10 +8,10 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-namespace GeneXus.Programs {
-	public class obtenerpredicolonianombre : GXProcedure
+namespace GeneXus.Programs.calque {
+	public class obtenerprediocvepersonsa : GXProcedure
 	{
-		public obtenerpredicolonianombre( )
+		public obtenerprediocvepersonsa( )
 		{
 			context = new GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context);
@@ -21,7 +20,7 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("WorkWithPlusTheme");
 		}
 
-		public obtenerpredicolonianombre( IGxContext context )
+		public obtenerprediocvepersonsa( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -30,23 +29,23 @@ namespace GeneXus.Programs {
 
 		public void execute( string aP0_CveFteMT ,
 							 long aP1_PredioId ,
-							 out string aP2_ColoniaNombre )
+							 out int aP2_CvePersona )
 		{
 			this.AV8CveFteMT = aP0_CveFteMT;
 			this.AV9PredioId = aP1_PredioId;
-			this.AV10ColoniaNombre = "" ;
+			this.AV10CvePersona = 0 ;
 			initialize();
 			executePrivate();
-			aP2_ColoniaNombre=this.AV10ColoniaNombre;
+			aP2_CvePersona=this.AV10CvePersona;
 		}
 
 		void executePrivate( )
 		{
-			/* Using cursor P00CN2 */
+			/* Using cursor P00CP2 */
 			pr_default.execute(0, new Object[] {AV8CveFteMT, AV9PredioId});
 			if ( (pr_default.getStatus(0) != 101) )
 			{
-				AV10ColoniaNombre = P00CN2_A0NombreColonia[0];
+				AV10CvePersona = P00CP2_A0CvePersona[0];
 			}
 			pr_default.close(0);
 			cleanup();
@@ -63,11 +62,11 @@ namespace GeneXus.Programs {
 
 		public override void initialize( )
 		{
-			P00CN2_A0NombreColonia = new string[] {""} ;
-			pr_default = new DataStoreProvider(context, new obtenerpredicolonianombre__default(),
+			P00CP2_A0CvePersona = new int[1] ;
+			pr_default = new DataStoreProvider(context, new obtenerprediocvepersonsa__default(),
 				new Object[][] {
 					new Object[] {
-					P00CN2_A0NombreColonia
+					P00CP2_A0CvePersona
 					}
 				}
 			);
@@ -76,13 +75,13 @@ namespace GeneXus.Programs {
 
 		private long AV9PredioId ;
 		private string AV8CveFteMT ;
-		private string AV10ColoniaNombre ;
+		private int AV10CvePersona ;
 		private IGxDataStore dsDefault ;
 		private IDataStoreProvider pr_default ;
-		private string[] P00CN2_A0NombreColonia ;
+		private int[] P00CP2_A0CvePersona ;
 	}
 
-	public class obtenerpredicolonianombre__default : DataStoreHelperBase, IDataStoreHelper
+	public class obtenerprediocvepersonsa__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		private static CursorDef[] def;
 
@@ -98,13 +97,13 @@ namespace GeneXus.Programs {
 		{
 			if ( def == null )
 			{
-				Object[] prmP00CN2 ;
-				prmP00CN2 = new Object[] {
+				Object[] prmP00CP2 ;
+				prmP00CP2 = new Object[] {
 				new Object[] {"@AV8CveFteMT",SqlDbType.NChar,10,0} ,
 				new Object[] {"@AV9PredioId",SqlDbType.Decimal,16,0}
 				} ;
 				def= new CursorDef[] {
-					new CursorDef("P00CN2", "SELECT T2.[NombreColonia] FROM ([ALPREDIO] T1 INNER JOIN [XICOLONIAS] T2 ON T2.[CvePais] = T1.[PredioPaisId] AND T2.[CveEntidadFederativa] = T1.[PredioEntidadFederativaId] AND T2.[CveRegion] = T1.[PredioRegionId] AND T2.[CveDistrito] = T1.[PredioDistritoId] AND T2.[CveMunicipio] = T1.[PredioMunicipioId] AND T2.[CveLocalidad] = T1.[PredioLocalidadId] AND T2.[CveColonia] = T1.[PredioColoniaId]) WHERE T1.[CveFteMT] = @AV8CveFteMT and T1.[PredioId] = @AV9PredioId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00CN2,1, GxCacheFrequency.OFF ,false,true )
+					new CursorDef("P00CP2", "SELECT [CvePersona] FROM [ALPREDIO] WHERE [CveFteMT] = @AV8CveFteMT and [PredioId] = @AV9PredioId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00CP2,1, GxCacheFrequency.OFF ,false,true )
 				};
 			}
 		}
@@ -116,7 +115,7 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
-					((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+					((int[]) buf[0])[0] = rslt.getInt(1) ;
 					return;
 			}
 		}

@@ -1,5 +1,6 @@
-// Gives the key of the person who owns a property (ALPREDIO's CvePersona). Written from its
-// callers (the pages that show a procedure's property); no part of the program held it.
+// Gives the name of the colony where a property lies: the property's colony key in ALPREDIO,
+// looked up in the colony catalogue XICOLONIAS. Written from its callers (the pages that show
+// a procedure's property); no part of the program held it.
 using System;
 using System.Data;
 using GeneXus.Application;
@@ -8,10 +9,10 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-namespace GeneXus.Programs {
-	public class obtenerprediocvepersonsa : GXProcedure
+namespace GeneXus.Programs.calque {
+	public class obtenerpredicolonianombre : GXProcedure
 	{
-		public obtenerprediocvepersonsa( )
+		public obtenerpredicolonianombre( )
 		{
 			context = new GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context);
@@ -20,7 +21,7 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("WorkWithPlusTheme");
 		}
 
-		public obtenerprediocvepersonsa( IGxContext context )
+		public obtenerpredicolonianombre( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -29,23 +30,23 @@ namespace GeneXus.Programs {
 
 		public void execute( string aP0_CveFteMT ,
 							 long aP1_PredioId ,
-							 out int aP2_CvePersona )
+							 out string aP2_ColoniaNombre )
 		{
 			this.AV8CveFteMT = aP0_CveFteMT;
 			this.AV9PredioId = aP1_PredioId;
-			this.AV10CvePersona = 0 ;
+			this.AV10ColoniaNombre = "" ;
 			initialize();
 			executePrivate();
-			aP2_CvePersona=this.AV10CvePersona;
+			aP2_ColoniaNombre=this.AV10ColoniaNombre;
 		}
 
 		void executePrivate( )
 		{
-			/* Using cursor P00CP2 */
+			/* Using cursor P00CN2 */
 			pr_default.execute(0, new Object[] {AV8CveFteMT, AV9PredioId});
 			if ( (pr_default.getStatus(0) != 101) )
 			{
-				AV10CvePersona = P00CP2_A0CvePersona[0];
+				AV10ColoniaNombre = P00CN2_A0NombreColonia[0];
 			}
 			pr_default.close(0);
 			cleanup();
@@ -62,11 +63,11 @@ namespace GeneXus.Programs {
 
 		public override void initialize( )
 		{
-			P00CP2_A0CvePersona = new int[1] ;
-			pr_default = new DataStoreProvider(context, new obtenerprediocvepersonsa__default(),
+			P00CN2_A0NombreColonia = new string[] {""} ;
+			pr_default = new DataStoreProvider(context, new obtenerpredicolonianombre__default(),
 				new Object[][] {
 					new Object[] {
-					P00CP2_A0CvePersona
+					P00CN2_A0NombreColonia
 					}
 				}
 			);
@@ -75,13 +76,13 @@ namespace GeneXus.Programs {
 
 		private long AV9PredioId ;
 		private string AV8CveFteMT ;
-		private int AV10CvePersona ;
+		private string AV10ColoniaNombre ;
 		private IGxDataStore dsDefault ;
 		private IDataStoreProvider pr_default ;
-		private int[] P00CP2_A0CvePersona ;
+		private string[] P00CN2_A0NombreColonia ;
 	}
 
-	public class obtenerprediocvepersonsa__default : DataStoreHelperBase, IDataStoreHelper
+	public class obtenerpredicolonianombre__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		private static CursorDef[] def;
 
@@ -97,13 +98,13 @@ namespace GeneXus.Programs {
 		{
 			if ( def == null )
 			{
-				Object[] prmP00CP2 ;
-				prmP00CP2 = new Object[] {
+				Object[] prmP00CN2 ;
+				prmP00CN2 = new Object[] {
 				new Object[] {"@AV8CveFteMT",SqlDbType.NChar,10,0} ,
 				new Object[] {"@AV9PredioId",SqlDbType.Decimal,16,0}
 				} ;
 				def= new CursorDef[] {
-					new CursorDef("P00CP2", "SELECT [CvePersona] FROM [ALPREDIO] WHERE [CveFteMT] = @AV8CveFteMT and [PredioId] = @AV9PredioId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00CP2,1, GxCacheFrequency.OFF ,false,true )
+					new CursorDef("P00CN2", "SELECT T2.[NombreColonia] FROM ([ALPREDIO] T1 INNER JOIN [XICOLONIAS] T2 ON T2.[CvePais] = T1.[PredioPaisId] AND T2.[CveEntidadFederativa] = T1.[PredioEntidadFederativaId] AND T2.[CveRegion] = T1.[PredioRegionId] AND T2.[CveDistrito] = T1.[PredioDistritoId] AND T2.[CveMunicipio] = T1.[PredioMunicipioId] AND T2.[CveLocalidad] = T1.[PredioLocalidadId] AND T2.[CveColonia] = T1.[PredioColoniaId]) WHERE T1.[CveFteMT] = @AV8CveFteMT and T1.[PredioId] = @AV9PredioId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00CN2,1, GxCacheFrequency.OFF ,false,true )
 				};
 			}
 		}
@@ -115,7 +116,7 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
-					((int[]) buf[0])[0] = rslt.getInt(1) ;
+					((string[]) buf[0])[0] = rslt.getVarchar(1) ;
 					return;
 			}
 		}

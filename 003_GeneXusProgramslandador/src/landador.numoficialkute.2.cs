@@ -355,99 +355,17 @@ namespace GeneXus.Programs.landador {
             }
         }
 
-        private short A460CatTramitesDUVarianteID;
-        private short A472CatTramitesDUVarianteVersionId;
-        private short AnyError;
-        private short nKeyPressed;
-        private short A1489ControlTramiteORPredioFracManzana;
         /// <summary>
         /// This is 1 when the last lookup or navigation found a row and 0 otherwise.
         /// </summary>
         private short RcdFound48;
-        private int Z528ControlTramiteORId;
-        private int A528ControlTramiteORId;
-        private int A459CatTramitesDUId;
-        private int A524ControlTramiteORGestorPersonaId;
-        private int A506ControlTramiteORPropietarioPersonaId;
-        private int A520ControlTramiteORSolicitantePersonaId;
-        private int A1488ControlTramiteORPredioFracLote;
-        private int A1070ControlTramiteORPantallaId;
-        private long A549ControlTramiteORPredioId;
-        private long A1652ControlTramiteORSolicitudLandadorId;
         /// <summary>
         /// These are the key values as they were at the last load, compared against the editable A
         /// fields.
         /// </summary>
         private string Z7CveFteMT;
-        private string A7CveFteMT;
-        private string Gx_mode;
-        private string GX_FocusControl;
-        private string dynCatTramitesDUId_Internalname;
-        private string A1486ControlTramiteORTramiteTipo;
-        private string A1495ControlTramiteORPredioReferencias;
-        private string A1487ControlTramiteORPredioFracNombre;
-        private string A724ControlTramiteORGestorMovilPhone;
-        private string A723ControlTramiteORGestorOficinaPhone;
-        private string edtCveFteMT_Internalname;
-        private string A529ControlTramiteORDescripcion;
-        private string A530ControlTramiteOREstatus;
-        private string A531ControlTramiteORPagoEstatus;
-        private string A764ControlTramiteORGestorPropietarioSiNo;
-        private string A534ControlTramiteORSolicitaPropietarioSiNo;
-        private string sMode48;
-        private bool n549ControlTramiteORPredioId;
-        private bool n524ControlTramiteORGestorPersonaId;
-        private bool n1486ControlTramiteORTramiteTipo;
-        private bool n1070ControlTramiteORPantallaId;
-        private bool n1652ControlTramiteORSolicitudLandadorId;
-        private bool n1495ControlTramiteORPredioReferencias;
-        private bool n1487ControlTramiteORPredioFracNombre;
-        private bool n1488ControlTramiteORPredioFracLote;
-        private bool n1489ControlTramiteORPredioFracManzana;
-        private string Z217CveEntidadControl;
-        private string A217CveEntidadControl;
-        private IDataStoreProvider pr_default;
         /// <summary>
         /// These are the row buffers filled by the cursors, and each one is read at index 0.
         /// </summary>
-        private int[] T004C3_A528ControlTramiteORId;
-        private string[] T004C3_A529ControlTramiteORDescripcion;
-        private string[] T004C3_A1486ControlTramiteORTramiteTipo;
-        private bool[] T004C3_n1486ControlTramiteORTramiteTipo;
-        private string[] T004C3_A530ControlTramiteOREstatus;
-        private string[] T004C3_A531ControlTramiteORPagoEstatus;
-        private string[] T004C3_A1495ControlTramiteORPredioReferencias;
-        private bool[] T004C3_n1495ControlTramiteORPredioReferencias;
-        private string[] T004C3_A1487ControlTramiteORPredioFracNombre;
-        private bool[] T004C3_n1487ControlTramiteORPredioFracNombre;
-        private int[] T004C3_A1488ControlTramiteORPredioFracLote;
-        private bool[] T004C3_n1488ControlTramiteORPredioFracLote;
-        private short[] T004C3_A1489ControlTramiteORPredioFracManzana;
-        private bool[] T004C3_n1489ControlTramiteORPredioFracManzana;
-        private string[] T004C3_A724ControlTramiteORGestorMovilPhone;
-        private string[] T004C3_A723ControlTramiteORGestorOficinaPhone;
-        private int[] T004C3_A1070ControlTramiteORPantallaId;
-        private bool[] T004C3_n1070ControlTramiteORPantallaId;
-        private long[] T004C3_A1652ControlTramiteORSolicitudLandadorId;
-        private bool[] T004C3_n1652ControlTramiteORSolicitudLandadorId;
-        private string[] T004C3_A764ControlTramiteORGestorPropietarioSiNo;
-        private string[] T004C3_A534ControlTramiteORSolicitaPropietarioSiNo;
-        private string[] T004C3_A7CveFteMT;
-        private int[] T004C3_A524ControlTramiteORGestorPersonaId;
-        private bool[] T004C3_n524ControlTramiteORGestorPersonaId;
-        private int[] T004C3_A506ControlTramiteORPropietarioPersonaId;
-        private int[] T004C3_A520ControlTramiteORSolicitantePersonaId;
-        private long[] T004C3_A549ControlTramiteORPredioId;
-        private bool[] T004C3_n549ControlTramiteORPredioId;
-        private int[] T004C3_A459CatTramitesDUId;
-        private short[] T004C3_A460CatTramitesDUVarianteID;
-        private short[] T004C3_A472CatTramitesDUVarianteVersionId;
-        private string[] T004C3_A217CveEntidadControl;
-        private string[] T004C22_A7CveFteMT;
-        private string[] T004C22_A217CveEntidadControl;
-        private int[] T004C22_A528ControlTramiteORId;
-        private string[] T004C23_A7CveFteMT;
-        private string[] T004C23_A217CveEntidadControl;
-        private int[] T004C23_A528ControlTramiteORId;
     }
 }

@@ -19,7 +19,6 @@ using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Reports;
 using GeneXus.Utils;
-using GeneXus.Programs.gxplatform;
 using GeneXus.WebControls;
 namespace GeneXus.Programs.landador {
    public partial class numoficialkute : GXHttpHandler, IRequiresSessionState

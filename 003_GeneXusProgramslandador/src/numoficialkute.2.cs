@@ -404,144 +404,18 @@ namespace GeneXus.Programs.landador {
 
       #region Class Members Initialization
       #pragma warning disable 169
-      private short Z1489ControlTramiteORPredioFracManzana ;
-      private short Z460CatTramitesDUVarianteID ;
-      private short Z472CatTramitesDUVarianteVersionId ;
-      private short A460CatTramitesDUVarianteID ;
-      private short A472CatTramitesDUVarianteVersionId ;
-      private short IsConfirmed ;
-      private short AnyError ;
-      private short nKeyPressed ;
-      private short A1489ControlTramiteORPredioFracManzana ;
-      private short AV14Insert_CatTramitesDUVarianteID ;
-      private short AV15Insert_CatTramitesDUVarianteVersionId ;
-      private short GX_JID ;
-      private int Z528ControlTramiteORId ;
-      private int Z1488ControlTramiteORPredioFracLote ;
-      private int Z1070ControlTramiteORPantallaId ;
-      private int Z524ControlTramiteORGestorPersonaId ;
-      private int Z506ControlTramiteORPropietarioPersonaId ;
-      private int Z520ControlTramiteORSolicitantePersonaId ;
-      private int Z459CatTramitesDUId ;
-      private int A528ControlTramiteORId ;
-      private int A459CatTramitesDUId ;
-      private int A524ControlTramiteORGestorPersonaId ;
-      private int A506ControlTramiteORPropietarioPersonaId ;
-      private int A520ControlTramiteORSolicitantePersonaId ;
       /// <summary>
       /// AfterTrn acts only when this flag is 1, and then resets it to 0.
       /// </summary>
       private int trnEnded ;
-      private int edtavPrediocvecatastral_Visible ;
-      private int edtavPrediocvecatastral_Enabled ;
-      private int edtControlTramiteORPredioCveCatastral_Visible ;
-      private int A1488ControlTramiteORPredioFracLote ;
-      private int bttBtntrn_enter_Visible ;
-      private int edtCveFteMT_Visible ;
-      private int edtCveEntidadControl_Visible ;
-      private int edtControlTramiteORId_Visible ;
-      private int edtControlTramiteORDescripcion_Visible ;
-      private int edtCatTramitesDUVarianteVersionId_Visible ;
-      private int edtControlTramiteORPredioId_Visible ;
-      private int A1070ControlTramiteORPantallaId ;
-      private int AV13Insert_CatTramitesDUId ;
-      private int AV18Insert_ControlTramiteORGestorPersonaId ;
-      private int AV21Insert_ControlTramiteORSolicitantePersonaId ;
       /// <summary>
       /// The position in the transaction context attributes, which is also pushed to the client.
       /// </summary>
       private int AV33GXV1 ;
-      private int AV17Insert_ControlTramiteORPropietarioPersonaId ;
-      private long Z1652ControlTramiteORSolicitudLandadorId ;
-      private long Z549ControlTramiteORPredioId ;
-      private long A549ControlTramiteORPredioId ;
-      private long AV23TramiteSolicitudId ;
-      private long A1652ControlTramiteORSolicitudLandadorId ;
-      private long AV16Insert_ControlTramiteORPredioId ;
-      private string Z7CveFteMT ;
-      private string Z529ControlTramiteORDescripcion ;
-      private string Z1486ControlTramiteORTramiteTipo ;
-      private string Z530ControlTramiteOREstatus ;
-      private string Z531ControlTramiteORPagoEstatus ;
-      private string Z1495ControlTramiteORPredioReferencias ;
-      private string Z1487ControlTramiteORPredioFracNombre ;
-      private string Z724ControlTramiteORGestorMovilPhone ;
-      private string Z723ControlTramiteORGestorOficinaPhone ;
-      private string Z764ControlTramiteORGestorPropietarioSiNo ;
-      private string Z534ControlTramiteORSolicitaPropietarioSiNo ;
-      private string A7CveFteMT ;
       /// <summary>
       /// The mode codes compared in this class are "INS", "UPD" and "DSP".
       /// </summary>
       private string Gx_mode ;
-      private string A1486ControlTramiteORTramiteTipo ;
-      private string A461CatTramitesDUDescripcion ;
-      private string A470CatTramitesDUVarianteDescripcion ;
-      private string edtavPrediocvecatastral_Internalname ;
-      private string edtControlTramiteORPredioCveCatastral_Internalname ;
-      private string A562ControlTramiteORPredioCalle ;
-      private string A1495ControlTramiteORPredioReferencias ;
-      private string A1487ControlTramiteORPredioFracNombre ;
-      private string A883ControlTramiteORPropietarioTelefono ;
-      private string A724ControlTramiteORGestorMovilPhone ;
-      private string A723ControlTramiteORGestorOficinaPhone ;
-      private string bttBtntrn_enter_Internalname ;
-      private string edtCveFteMT_Internalname ;
-      private string edtCveEntidadControl_Internalname ;
-      private string edtControlTramiteORId_Internalname ;
-      private string edtControlTramiteORDescripcion_Internalname ;
-      private string A529ControlTramiteORDescripcion ;
-      private string edtCatTramitesDUVarianteVersionId_Internalname ;
-      private string edtControlTramiteORPredioId_Internalname ;
-      private string A530ControlTramiteOREstatus ;
-      private string A531ControlTramiteORPagoEstatus ;
-      private string A764ControlTramiteORGestorPropietarioSiNo ;
-      private string A534ControlTramiteORSolicitaPropietarioSiNo ;
-      private string AV32Pgmname ;
-      private string sEvt ;
-      private string EvtGridId ;
-      private string EvtRowId ;
-      private string sEvtType ;
-      private string Z883ControlTramiteORPropietarioTelefono ;
-      private string Z461CatTramitesDUDescripcion ;
-      private string Z470CatTramitesDUVarianteDescripcion ;
-      private string Z562ControlTramiteORPredioCalle ;
-      private bool returnInSub ;
-      private string Z217CveEntidadControl ;
-      private string A217CveEntidadControl ;
-      private string A550ControlTramiteORPredioCveCatastral ;
-      private string A507ControlTramiteORPropietarioNombreCompleto ;
-      private string A546ControlTramiteORPropietarioRFC ;
-      private string A525ControlTramiteORGestorNombreCompleto ;
-      private string Z525ControlTramiteORGestorNombreCompleto ;
-      private string Z507ControlTramiteORPropietarioNombreCompleto ;
-      private string Z546ControlTramiteORPropietarioRFC ;
-      private string Z550ControlTramiteORPredioCveCatastral ;
-      private IGxSession AV12WebSession ;
-      private string[] T004C3_A529ControlTramiteORDescripcion ;
-      private string[] T004C3_A1486ControlTramiteORTramiteTipo ;
-      private string[] T004C3_A530ControlTramiteOREstatus ;
-      private string[] T004C3_A531ControlTramiteORPagoEstatus ;
-      private string[] T004C3_A1495ControlTramiteORPredioReferencias ;
-      private string[] T004C3_A1487ControlTramiteORPredioFracNombre ;
-      private int[] T004C3_A1488ControlTramiteORPredioFracLote ;
-      private short[] T004C3_A1489ControlTramiteORPredioFracManzana ;
-      private string[] T004C3_A724ControlTramiteORGestorMovilPhone ;
-      private string[] T004C3_A723ControlTramiteORGestorOficinaPhone ;
-      private int[] T004C3_A1070ControlTramiteORPantallaId ;
-      private long[] T004C3_A1652ControlTramiteORSolicitudLandadorId ;
-      private string[] T004C3_A764ControlTramiteORGestorPropietarioSiNo ;
-      private string[] T004C3_A534ControlTramiteORSolicitaPropietarioSiNo ;
-      private int[] T004C3_A524ControlTramiteORGestorPersonaId ;
-      private int[] T004C3_A506ControlTramiteORPropietarioPersonaId ;
-      private int[] T004C3_A520ControlTramiteORSolicitantePersonaId ;
-      private long[] T004C3_A549ControlTramiteORPredioId ;
-      private int[] T004C3_A459CatTramitesDUId ;
-      private short[] T004C3_A460CatTramitesDUVarianteID ;
-      private short[] T004C3_A472CatTramitesDUVarianteVersionId ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPContext AV10WWPContext ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPTransactionContext AV11TrnContext ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPTransactionContext_Attribute AV19TrnContextAtt ;
       #pragma warning restore 169
       #endregion
    }

@@ -64,7 +64,6 @@ namespace GeneXus.Programs.landador
 		private short AV14Insert_CatTramitesDUVarianteID ;
 		private short AV15Insert_CatTramitesDUVarianteVersionId ;
 		private short Gx_BScreen ;
-		private short RcdFound48 ;
 		private short GX_JID ;
 		private short nIsDirty_48 ;
 		/// <summary>
@@ -88,7 +87,6 @@ namespace GeneXus.Programs.landador
 		private int A506ControlTramiteORPropietarioPersonaId ;
 		private int A520ControlTramiteORSolicitantePersonaId ;
 		private int AV9ControlTramiteORId ;
-		private int trnEnded ;
 		private int edtCatTramitesDUVarianteID_Enabled ;
 		private int imgprompt_460_Visible ;
 		private int edtCatTramitesDUDescripcion_Enabled ;
@@ -138,7 +136,6 @@ namespace GeneXus.Programs.landador
 		private int AV18Insert_ControlTramiteORGestorPersonaId ;
 		private int AV21Insert_ControlTramiteORSolicitantePersonaId ;
 		private int Dvpanel_tableattributes_Gxcontroltype ;
-		private int AV33GXV1 ;
 		private int AV17Insert_ControlTramiteORPropietarioPersonaId ;
 		private int idxLst ;
 		private int gxdynajaxindex ;
@@ -160,7 +157,6 @@ namespace GeneXus.Programs.landador
 		private string sPrefix ;
 		private string wcpOGx_mode ;
 		private string wcpOAV7CveFteMT ;
-		private string Z7CveFteMT ;
 		private string Z529ControlTramiteORDescripcion ;
 		private string Z1486ControlTramiteORTramiteTipo ;
 		private string Z530ControlTramiteOREstatus ;
@@ -176,7 +172,6 @@ namespace GeneXus.Programs.landador
 		private string gxfirstwebparm_bkp ;
 		private string AV7CveFteMT ;
 		private string A7CveFteMT ;
-		private string Gx_mode ;
 		private string GXKey ;
 		private string PreviousTooltip ;
 		private string PreviousCaption ;
@@ -366,7 +361,7 @@ namespace GeneXus.Programs.landador
 		private GeneXus.Utils.GXProperties forbiddenHiddens ;
 		private GeneXus.WebControls.GXUserControl ucDvpanel_tableattributes ;
 		private GeneXus.Http.GXWebForm Form ;
-		private GeneXus.Data.IGxDataStore dsDefault ;
+		private GeneXus.Data.NTier.IGxDataStore dsDefault ;
 		private GeneXus.WebControls.GXCombobox dynCatTramitesDUId ;
 		private GeneXus.WebControls.GXCombobox cmbControlTramiteORTramiteTipo ;
 		private GeneXus.Data.NTier.IDataStoreProvider pr_default ;

@@ -249,7 +249,7 @@ namespace GeneXus.Programs.calque {
       private string AV16ControlTramiteORFolioPaseCaja ;
       private string A630SpagoDUEntidadControl ;
       private GeneXus.Programs.wwpbaseobjects.SdtWWPContext AV9WWPContext ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private string aP0_CveFteMT ;
       private string aP1_CveEntidadControl ;
       private int aP2_ControlTramiteORId ;

@@ -21,6 +21,7 @@ CREATE TABLE [XIPERSONAS] (
   [TipoPersona] NCHAR(1),
   [RFCPersona] NVARCHAR(20),
   [NombreCompletoPersona] NVARCHAR(300),
+  [PersonaTelefono] NCHAR(20),
   PRIMARY KEY ([CveFteMT], [CvePersona])
 );
 
@@ -210,6 +211,9 @@ CREATE TABLE [CQControlTramiteOR] (
   [ControlTramiteORPropietarioEditaRFC] NVARCHAR(20),
   [ControlTramiteORSolicitanteEditaRFC] NVARCHAR(20),
   [ControlTramiteORGestorEditaRFC] NVARCHAR(20),
+  [ControlTramiteORTramiteTipo] NCHAR(3),
+  [ControlTramiteORPredioReferencias] NCHAR(500),
+  [ControlTramiteORPredioFracNombre] NCHAR(60),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId])
 );
 
@@ -266,6 +270,7 @@ CREATE TABLE [CQSPagoDU] (
   [SPagoDUFecha] DATETIME,
   [SPagoDUHora] NCHAR(8),
   [SPagoDUTotal] DECIMAL(14,2),
+  [SPagoDUControlTramiteORTramiteId] INT,
   PRIMARY KEY ([CveFteMT], [SPagoDUId])
 );
 
@@ -397,6 +402,7 @@ CREATE TABLE [TLSOLICITUD] (
   [SolicitudId] DECIMAL(16,0) NOT NULL,
   [SolicitudVencimientoFecha] DATETIME,
   [CvePersona] INT,
+  [SolicitudEstado] NCHAR(2),
   PRIMARY KEY ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId])
 );
 
@@ -508,4 +514,69 @@ CREATE TABLE [CQControlTramiteORExpediente] (
   [ControlTramiteORExpedienteAltaUsuario] NCHAR(20),
   [ControlTramiteORExpedienteObservaciones] NVARCHAR(2000),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORExpedienteid])
+);
+
+-- Rows that name a procedure record and keep it from being deleted (landador.numoficialkute).
+CREATE TABLE [CQControlTramiteORNivelCopia] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(10) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteORNivelCopiaId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelCopiaId])
+);
+
+CREATE TABLE [CQControlTramiteORAnidado] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(10) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteORAnidadoiD] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnidadoiD])
+);
+
+CREATE TABLE [CQControlTramiteORFirmante] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(10) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteORFirmanteId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORFirmanteId])
+);
+
+CREATE TABLE [CQControlTramiteORAnexo] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(10) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteORAnexoId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnexoId])
+);
+
+CREATE TABLE [CQControlTramiteORColindancia] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(10) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteORColindanciaId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORColindanciaId])
+);
+
+CREATE TABLE [CQControlTramiteORParticipacion] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(10) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteORParticipacionId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORParticipacionId])
+);
+
+CREATE TABLE [CQControlTramiteORRequisito] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(10) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteORRequisitoId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORRequisitoId])
+);
+
+CREATE TABLE [CQSProrrogaDU] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [SProrrogaDUId] INT NOT NULL,
+  [SProrrogaDUEntidadControl] NVARCHAR(10),
+  [SProrrogaDUControlTramiteORId] INT,
+  PRIMARY KEY ([CveFteMT], [SProrrogaDUId])
 );

@@ -245,7 +245,7 @@ namespace GeneXus.Programs.landador
 				// The seed is replaced, because the called procedure returns through an out
 				// parameter that it must assign.
 				GXt_int1 = A558ControlTramiteORPredioCvePersonaFromula;
-				new GeneXus.Programs.obtenerprediocvepersonsa(context ).execute( A7CveFteMT, A549ControlTramiteORPredioId, out  GXt_int1) ;
+				new calque.obtenerprediocvepersonsa(context ).execute( A7CveFteMT, A549ControlTramiteORPredioId, out  GXt_int1) ;
 				AssignAttri("", false, "A7CveFteMT", A7CveFteMT);
 				AssignAttri("", false, "A549ControlTramiteORPredioId", StringUtil.LTrimStr( (decimal)(A549ControlTramiteORPredioId), 16, 0));
 				A558ControlTramiteORPredioCvePersonaFromula = GXt_int1;

@@ -26,7 +26,7 @@ namespace GeneXus.Programs.landador
          }
          GXACATTRAMITESDUID_html4C48( A7CveFteMT) ;
          GXt_int1 = A558ControlTramiteORPredioCvePersonaFromula;
-         new GeneXus.Programs.obtenerprediocvepersonsa(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_int1) ;
+         new calque.obtenerprediocvepersonsa(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_int1) ;
          AssignAttri("", false, "A7CveFteMT", A7CveFteMT);
          AssignAttri("", false, "A549ControlTramiteORPredioId", StringUtil.LTrimStr( (decimal)(A549ControlTramiteORPredioId), 16, 0));
          A558ControlTramiteORPredioCvePersonaFromula = GXt_int1;
@@ -165,7 +165,7 @@ namespace GeneXus.Programs.landador
          // Marks the record as changed before the predio persona is recomputed.
          nIsDirty_48 = 1;
          GXt_int1 = A558ControlTramiteORPredioCvePersonaFromula;
-         new GeneXus.Programs.obtenerprediocvepersonsa(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_int1) ;
+         new calque.obtenerprediocvepersonsa(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_int1) ;
          AssignAttri("", false, "A7CveFteMT", A7CveFteMT);
          AssignAttri("", false, "A549ControlTramiteORPredioId", StringUtil.LTrimStr( (decimal)(A549ControlTramiteORPredioId), 16, 0));
          A558ControlTramiteORPredioCvePersonaFromula = GXt_int1;

@@ -195,7 +195,7 @@ namespace GeneXus.Programs.landador {
             AssignAttri("", false, "A562ControlTramiteORPredioCalle", A562ControlTramiteORPredioCalle);
             pr_default.close(27);
             GXt_int1 = A558ControlTramiteORPredioCvePersonaFromula;
-            new GeneXus.Programs.obtenerprediocvepersonsa(context ).execute( A7CveFteMT, A549ControlTramiteORPredioId, out  GXt_int1) ;
+            new calque.obtenerprediocvepersonsa(context ).execute( A7CveFteMT, A549ControlTramiteORPredioId, out  GXt_int1) ;
             A558ControlTramiteORPredioCvePersonaFromula = GXt_int1;
             AssignAttri("", false, "A558ControlTramiteORPredioCvePersonaFromula", StringUtil.LTrimStr( (decimal)(A558ControlTramiteORPredioCvePersonaFromula), 8, 0));
             /* Using cursor T004C30 */

@@ -179,6 +179,7 @@ namespace GeneXus.Application
 			{ "GXM_sucdeleted", "Los datos fueron eliminados." },
 			{ "GXM_unexp", "Error inesperado." },
 			{ "GXM_faildate", "Fecha no válida en %1" },
+			{ "GXM_del", "No se puede eliminar: hay registros de %1 que lo usan." },
 		};
 
 		/// <summary>The text of a runtime message with its values put in.</summary>

@@ -8,8 +8,10 @@ namespace GeneXus.Builder { internal static class NamespaceMarker { } }
 namespace GeneXus.Builders { internal static class NamespaceMarker { } }
 namespace GeneXus.Cache { internal static class NamespaceMarker { } }
 namespace GeneXus.Classes { internal static class NamespaceMarker { } }
+namespace GeneXus.Command { internal static class NamespaceMarker { } }
 namespace GeneXus.Configuration { internal static class NamespaceMarker { } }
 namespace GeneXus.Controller { internal static class NamespaceMarker { } }
+namespace GeneXus.Controls { internal static class NamespaceMarker { } }
 namespace GeneXus.Controls.Web { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.ADO { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Common { internal static class NamespaceMarker { } }
@@ -24,6 +26,7 @@ namespace GeneXus.DataAccess { internal static class NamespaceMarker { } }
 namespace GeneXus.Db { internal static class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal static class NamespaceMarker { } }
 namespace GeneXus.Graphics { internal static class NamespaceMarker { } }
+namespace GeneXus.Gui { internal static class NamespaceMarker { } }
 namespace GeneXus.Handlers { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Client { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Filters { internal static class NamespaceMarker { } }
@@ -52,9 +55,11 @@ namespace GeneXus.Resources { internal static class NamespaceMarker { } }
 namespace GeneXus.SQL { internal static class NamespaceMarker { } }
 namespace GeneXus.Search { internal static class NamespaceMarker { } }
 namespace GeneXus.Searchable { internal static class NamespaceMarker { } }
+namespace GeneXus.Secure { internal static class NamespaceMarker { } }
 namespace GeneXus.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Server { internal static class NamespaceMarker { } }
 namespace GeneXus.Server.InProcess { internal static class NamespaceMarker { } }
+namespace GeneXus.Server.Logging { internal static class NamespaceMarker { } }
 namespace GeneXus.Services { internal static class NamespaceMarker { } }
 namespace GeneXus.Servlet { internal static class NamespaceMarker { } }
 namespace GeneXus.SoapServer { internal static class NamespaceMarker { } }

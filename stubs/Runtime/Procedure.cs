@@ -18,6 +18,9 @@ namespace GeneXus.Procedure
 		public virtual void initialize( ) { }
 		public virtual void cleanup( ) { }
 
+		/// <summary>Sends the browser on to another object's URL once the request is done.</summary>
+		protected void CallWebObject( string url ) { context.wjLoc = url; }
+
 		/// <summary>A procedure that runs as the main object releases what it opened.</summary>
 		protected void exitApplication( )
 		{

@@ -856,11 +856,11 @@ namespace GeneXus.Programs.calque {
       {
          /* 'LOADPARAMETERS' Routine */
          AV8Ejercicio = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, pr_default)));
-         new GeneXus.Programs.locpreferencia(context ).execute(  A7CveFteMT,  AV8Ejercicio,  "CALQUE",  "TIT1REPORT", out  AV10ValText, out  AV11ValTextL, out  AV12ValNum, out  AV13ValOpc, out  AV14pExiste) ;
+         new GeneXus.Programs.locpreferencia(context ).execute(  AV29CveFteMT,  AV8Ejercicio,  "CALQUE",  "TIT1REPORT", out  AV10ValText, out  AV11ValTextL, out  AV12ValNum, out  AV13ValOpc, out  AV14pExiste) ;
          // pExiste is not checked, so whatever ValText holds after the call becomes the title,
          // blank included.
          AV15TIT1REPORT = AV10ValText;
-         new GeneXus.Programs.locpreferencia(context ).execute(  A7CveFteMT,  AV8Ejercicio,  "CALQUE",  "TIT2REPORT", out  AV10ValText, out  AV11ValTextL, out  AV12ValNum, out  AV13ValOpc, out  AV14pExiste) ;
+         new GeneXus.Programs.locpreferencia(context ).execute(  AV29CveFteMT,  AV8Ejercicio,  "CALQUE",  "TIT2REPORT", out  AV10ValText, out  AV11ValTextL, out  AV12ValNum, out  AV13ValOpc, out  AV14pExiste) ;
          AV16TIT2REPORT = AV10ValText;
       }
 

@@ -17,7 +17,6 @@ using GeneXus.UI;
 using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.WebControls;
-using GeneXus.Programs.trn;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.XML;

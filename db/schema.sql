@@ -129,6 +129,16 @@ CREATE TABLE [CQCatTramitesDUVarianteVersion] (
   [CatTramitesDUVarVersionMontoVariable] DECIMAL(16,2),
   [CatTramitesDUVarVersionClaveCatastralSiNo] NCHAR(1),
   [CatTramitesDUVarVersionUltimoRequisito] SMALLINT,
+  [CatTramitesDUVarVersionEstatus] NCHAR(1),
+  [CatTramitesDUVarVersionModificaConstruccion] BIT,
+  [CatTramitesDUVarVersionSancionMontoMaximo] DECIMAL(16,2),
+  [CatTramitesDUVarVersionSancionMontoMinimo] DECIMAL(16,2),
+  [CatTramitesDUVarVersionSancionDatoCalculo] NCHAR(2),
+  [CatTramitesDUVarVersionTpoFirmaCriptoforma] NCHAR(1),
+  [CatTramitesDUVarVersionMontoMaximo] DECIMAL(14,4),
+  [CatTramitesDUVarVersionMontoMinimo] DECIMAL(14,4),
+  [CatTramitesDUVarVersionPorcentaje] DECIMAL(6,2),
+  [CatTramitesDUVarVersionTieneCosto] NCHAR(1),
   PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId])
 );
 
@@ -214,6 +224,7 @@ CREATE TABLE [CQControlTramiteOR] (
   [ControlTramiteORTramiteTipo] NCHAR(3),
   [ControlTramiteORPredioReferencias] NCHAR(500),
   [ControlTramiteORPredioFracNombre] NCHAR(60),
+  [ControlTramiteORAutorizacionDefinitivaSiNo] NCHAR(1),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId])
 );
 
@@ -579,4 +590,49 @@ CREATE TABLE [CQSProrrogaDU] (
   [SProrrogaDUEntidadControl] NVARCHAR(10),
   [SProrrogaDUControlTramiteORId] INT,
   PRIMARY KEY ([CveFteMT], [SProrrogaDUId])
+);
+
+-- The participants of a procedure variant's version.
+CREATE TABLE [CQCatTramiteVersionParticipante] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatTramitesDUVarianteVersionId] SMALLINT NOT NULL,
+  [CatTramiteVersionParticipanteId] INT NOT NULL,
+  [TipoObraParticipacionId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CatTramiteVersionParticipanteId])
+);
+
+CREATE TABLE [CIBPEntidadesUniversalUsuario] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(10) NOT NULL,
+  [EntidadUsuarioId] NCHAR(8) NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [EntidadUsuarioId])
+);
+
+-- Users (XI000063) and the users of this module (CQUsuarioCalque).
+CREATE TABLE [XI000063] (
+  [CveUsr] NCHAR(8) NOT NULL,
+  [NomUsr] NCHAR(40),
+  PRIMARY KEY ([CveUsr])
+);
+
+CREATE TABLE [CQUsuarioCalque] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEjeMT] SMALLINT NOT NULL,
+  [UsuarioCalqueId] NCHAR(8) NOT NULL,
+  [UsuarioCalqueEstatus] NCHAR(1),
+  PRIMARY KEY ([CveFteMT], [CveEjeMT], [UsuarioCalqueId])
+);
+
+-- The requisites that each version of a procedure variant asks for, and how many copies.
+CREATE TABLE [CQCatTramiteVarianteVersionRequisitos] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatTramitesDUVarianteVersionId] SMALLINT NOT NULL,
+  [CatTramitesDUVarVersionRequisitosId] INT NOT NULL,
+  [RequisitoId] NCHAR(15),
+  [CatTramiteVersionRequisitosTantos] SMALLINT,
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CatTramitesDUVarVersionRequisitosId])
 );

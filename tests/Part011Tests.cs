@@ -15,11 +15,11 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM CQControlTramiteOR; DELETE FROM XIPERSONAS; DELETE FROM ALPREDIO; DELETE FROM CQCatTramitesDU; DELETE FROM CQCatTramitesDUVariante; DELETE FROM CIBPEntidadesUniversal; DELETE FROM XI000005");
-			web.Sql("INSERT INTO XIPERSONAS VALUES ('MT01', 7, 'F', 'PEPJ800101', 'JUAN PEREZ'), ('MT01', 8, 'F', 'X', '=1+2')");
+			web.Sql("INSERT INTO XIPERSONAS (CveFteMT, CvePersona, TipoPersona, RFCPersona, NombreCompletoPersona) VALUES ('MT01', 7, 'F', 'PEPJ800101', 'JUAN PEREZ'), ('MT01', 8, 'F', 'X', '=1+2')");
 			web.Sql("INSERT INTO ALPREDIO (CveFteMT,PredioId,PredioCveCatastral) VALUES ('MT01',501,'CC-0501')");
-			web.Sql("INSERT INTO CQCatTramitesDU VALUES ('MT01', 3, 'LICENCIA DE FUNCIONAMIENTO'); INSERT INTO CQCatTramitesDUVariante VALUES ('MT01', 3, 1, 'APERTURA')");
-			web.Sql("INSERT INTO CIBPEntidadesUniversal VALUES ('MT01','LF','LICENCIAS')");
-			web.Sql("INSERT INTO XI000005 VALUES ('MT01', @p0, 'CALQUE', 'TIT1REPORT', 'MUNICIPIO', '', 0, '')", DateTime.Today.Year);
+			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CatTramitesDUDescripcion) VALUES ('MT01', 3, 'LICENCIA DE FUNCIONAMIENTO'); INSERT INTO CQCatTramitesDUVariante (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteDescripcion) VALUES ('MT01', 3, 1, 'APERTURA')");
+			web.Sql("INSERT INTO CIBPEntidadesUniversal (CveFteMT, CveEntidadControl, NombreEntidadControl) VALUES ('MT01','LF','LICENCIAS')");
+			web.Sql("INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValTLaPref, ValNumPref, ValOpcPref) VALUES ('MT01', @p0, 'CALQUE', 'TIT1REPORT', 'MUNICIPIO', '', 0, '')", DateTime.Today.Year);
 			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT,CveEntidadControl,ControlTramiteORId,CatTramitesDUId,CatTramitesDUVarianteID,ControlTramiteORPredioId,ControlTramiteORSolicitantePersonaId,ControlTramiteORAltaFecha,ControlTramiteOREstatus,ControlTramiteORPagoEstatus,ControlTramiteORAutorizacionDefinitivaSiNo) VALUES ('MT01','LF',9,3,1,501,7,'2026-03-15','AU','P','S'), ('MT01','LF',10,3,1,NULL,8,'2026-04-01','RE','PP','N'), ('MT01','LF',11,3,1,501,99,'2026-04-02','AU','P','S')");
 		}
 

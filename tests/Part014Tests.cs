@@ -13,15 +13,15 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM CQCatTramitesDU; DELETE FROM CQCatTramitesDUVariante; DELETE FROM CQCatTramitesDUVarianteVersion; DELETE FROM CQCatTramiteVersionParticipante; DELETE FROM XI000005");
-			web.Sql("INSERT INTO CQCatTramitesDU VALUES ('MT01', 3, 'LICENCIA DE CONSTRUCCION'); INSERT INTO CQCatTramitesDUVariante VALUES ('MT01', 3, 1, 'OBRA NUEVA')");
+			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CatTramitesDUDescripcion) VALUES ('MT01', 3, 'LICENCIA DE CONSTRUCCION'); INSERT INTO CQCatTramitesDUVariante (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteDescripcion) VALUES ('MT01', 3, 1, 'OBRA NUEVA')");
 			web.Sql("INSERT INTO CQCatTramitesDUVarianteVersion (CveFteMT,CatTramitesDUId,CatTramitesDUVarianteID,CatTramitesDUVarianteVersionId,CatTramitesDUVarVersionVigIniFecha,CatTramitesDUVarVersionVigFinFecha,CatTramitesDUVarVersionDatoCalculo,CatTramitesDUVarVersionEstatus,CatTramitesDUVarVersionNumeroUMAS,CatTramitesDUVarVersionMontoFijo,CatTramitesDUVarVersionTieneCosto) VALUES ('MT01',3,1,2,'2026-01-01','2026-12-31','UM','E',2.5,0,'S')");
-			web.Sql("INSERT INTO CQCatTramiteVersionParticipante VALUES ('MT01',3,1,2,1,1), ('MT01',3,1,2,4,1), ('MT01',3,1,3,9,1)");
+			web.Sql("INSERT INTO CQCatTramiteVersionParticipante (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteVersionId, CatTramiteVersionParticipanteId, TipoObraParticipacionId) VALUES ('MT01',3,1,2,1,1), ('MT01',3,1,2,4,1), ('MT01',3,1,3,9,1)");
 		}
 
 		[Fact]
 		public void ComponentShowsTheVersionItsUmasAmountAndLastParticipant( )
 		{
-			web.Sql("INSERT INTO XI000005 VALUES ('MT01', @p0, 'CALQUE', 'IMPORTEUMA', '', '', 100.5, '')", DateTime.Today.Year);
+			web.Sql("INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValTLaPref, ValNumPref, ValOpcPref) VALUES ('MT01', @p0, 'CALQUE', 'IMPORTEUMA', '', '', 100.5, '')", DateTime.Today.Year);
 			Page page = web.Get(Url);
 			Assert.Equal(200, page.Status);
 			Assert.Equal("LICENCIA DE CONSTRUCCION", page.Field("CATTRAMITESDUDESCRIPCION"));

@@ -15,9 +15,9 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM CQCatTramitesDU; DELETE FROM CQCatTramitesDUVariante; DELETE FROM CQCatTramitesDUVarianteVersion; DELETE FROM CQCatTramiteVarianteVersionRequisitos");
-			web.Sql("INSERT INTO CQCatTramitesDU VALUES ('MT01', 3, 'LICENCIA DE CONSTRUCCION'); INSERT INTO CQCatTramitesDUVariante VALUES ('MT01', 3, 1, 'OBRA NUEVA'), ('MT01', 3, 2, 'AMPLIACION')");
+			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CatTramitesDUDescripcion) VALUES ('MT01', 3, 'LICENCIA DE CONSTRUCCION'); INSERT INTO CQCatTramitesDUVariante (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteDescripcion) VALUES ('MT01', 3, 1, 'OBRA NUEVA'), ('MT01', 3, 2, 'AMPLIACION')");
 			web.Sql("INSERT INTO CQCatTramitesDUVarianteVersion (CveFteMT,CatTramitesDUId,CatTramitesDUVarianteID,CatTramitesDUVarianteVersionId,CatTramitesDUVarVersionVigIniFecha,CatTramitesDUVarVersionVigFinFecha,CatTramitesDUVarVersionDatoCalculo,CatTramitesDUVarVersionNumeroUMAS,CatTramitesDUVarVersionMontoFijo,CatTramitesDUVarVersionClaveCatastralSiNo,CatTramitesDUVarianteVersionAltaFecha,CatTramitesDUVarVersionUltimoRequisito) VALUES ('MT01',3,1,1,'2026-01-01','2026-12-31','UM',2.5,0,'S','2026-01-02',3), ('MT01',3,2,1,'2026-02-01','2026-11-30','MF',0,1500,'N','2026-01-05',1)");
-			web.Sql("INSERT INTO CQCatTramiteVarianteVersionRequisitos VALUES ('MT01',3,1,1,1,'ACTA',2), ('MT01',3,2,1,1,'ACTA',1), ('MT01',3,2,1,2,'PLANO',1)");
+			web.Sql("INSERT INTO CQCatTramiteVarianteVersionRequisitos (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteVersionId, CatTramitesDUVarVersionRequisitosId, RequisitoId, CatTramiteVersionRequisitosTantos) VALUES ('MT01',3,1,1,1,'ACTA',2), ('MT01',3,2,1,1,'ACTA',1), ('MT01',3,2,1,2,'PLANO',1)");
 		}
 
 		/// <summary>The grid's rows, each as the texts of its cells.</summary>
@@ -70,7 +70,7 @@ namespace Program.Tests
 		public void PaginationBarShowsTenRowsAPage( )
 		{
 			for ( int i = 2; i <= 12; i++ )
-				web.Sql("INSERT INTO CQCatTramiteVarianteVersionRequisitos VALUES ('MT01',3,1,1,@p0,'ACTA',1)", 10 + i);
+				web.Sql("INSERT INTO CQCatTramiteVarianteVersionRequisitos (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteVersionId, CatTramitesDUVarVersionRequisitosId, RequisitoId, CatTramiteVersionRequisitosTantos) VALUES ('MT01',3,1,1,@p0,'ACTA',1)", 10 + i);
 			Page first = web.Get(Url);
 			Assert.Equal(10, Rows(first).Length);
 			var form = first.Form();

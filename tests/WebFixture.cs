@@ -76,7 +76,7 @@ namespace Program.Tests
 				headers.Add(new[] { "Content-Length", bytes.Length.ToString() });
 			}
 			Answer a = Worker.Process(verb, "/" + pq[0], pq.Length > 1 ? pq[1] : "", headers.ToArray(), bytes);
-			var page = new Page { Status = a.Status, Html = Encoding.UTF8.GetString(a.Body) };
+			var page = new Page { Status = a.Status, Html = Encoding.UTF8.GetString(a.Body), Body = a.Body };
 			if ( previous != null )
 				foreach ( var c in previous.Cookies )
 					page.Cookies[c.Key] = c.Value;
@@ -108,6 +108,7 @@ namespace Program.Tests
 	{
 		public int Status;
 		public string Html;
+		public byte[] Body;
 		public Dictionary<string, string> Cookies = new Dictionary<string, string>();
 
 		/// <summary>The value of the form field with this name, blanks on the right removed.</summary>

@@ -1017,7 +1017,7 @@ namespace GeneXus.Programs.calque
 								   string sLink )
 		{
 			context.WriteHtmlText( "<td>") ;
-			GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)sCtrlName+"_"+sGXsfl_106_idx,sValue,sValue,"","",sLink,"","","","","",0,"Attribute","","","","",1,0,0,"text","",0,"px",17,"px",0,0,0,106,1,-1,-1,true,"","left",false,""});
+			GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)sCtrlName+"_"+sGXsfl_106_idx,sValue,sValue,"","",sLink,"","","","",0,"Attribute","","","","",1,0,0,"text","",0,"px",17,"px",0,0,0,106,1,-1,-1,true,"","left",false,""});
 		}
 
 		/// <summary>The saved values and the hash of the protected ones close the component's form, as STRUP3Z0 reads and checks them on a post.</summary>

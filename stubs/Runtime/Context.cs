@@ -204,6 +204,7 @@ namespace GeneXus.Application
 
 		/// <summary>A plain form post redraws the whole page, grids refreshed, so there is no refresh or row to queue.</summary>
 		public void DoAjaxRefresh( ) { }
+		public void DoAjaxRefreshCmp( string prefix ) { }
 		public void DoAjaxLoad( int grid, GeneXus.WebControls.GXWebRow row ) { }
 
 		/// <summary>The values a prompt hands back to its caller, and their names.</summary>
@@ -251,7 +252,7 @@ namespace GeneXus.Application
 		/// <summary>A structured value (a data type or collection) sent back as JSON.</summary>
 		public void ajax_rsp_assign_sdt_attri( string prefix, bool global, string name, object value )
 		{
-			values.Add(Json.Quote(prefix + name) + ":" + GxUserType.ToJson(value).ToString(Newtonsoft.Json.Formatting.None));
+			values.Add(GeneXus.Utils.Json.Quote(prefix + name) + ":" + GxUserType.ToJson(value).ToString(Newtonsoft.Json.Formatting.None));
 		}
 
 		/// <summary>A structured value that travels in a hidden field of the page, as JSON.</summary>
@@ -262,7 +263,7 @@ namespace GeneXus.Application
 
 		public void ajax_rsp_assign_attri( string prefix, string name, string value )
 		{
-			values.Add(Json.Quote(prefix + name) + ":" + Json.Quote(value));
+			values.Add(GeneXus.Utils.Json.Quote(prefix + name) + ":" + GeneXus.Utils.Json.Quote(value));
 		}
 
 		public void ajax_rspStartCmp( string prefix ) { components.Push(prefix); }

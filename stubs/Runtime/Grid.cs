@@ -70,7 +70,7 @@ namespace GeneXus.WebControls
 			{
 				sb.Append(i > 0 ? "," : "").Append('[');
 				for ( int j = 0; j < rows[i].Count; j++ )
-					sb.Append(j > 0 ? "," : "").Append(Json.Quote(rows[i][j]));
+					sb.Append(j > 0 ? "," : "").Append(GeneXus.Utils.Json.Quote(rows[i][j]));
 				sb.Append(']');
 			}
 			return sb.Append("]}").ToString();

@@ -164,6 +164,9 @@ namespace GeneXus.Utils
 
 		public static DateTime Today( IGxContext context ) => DateTime.Today;
 
+		/// <summary>The date with its time of day taken off.</summary>
+		public static DateTime ResetTime( DateTime d ) => d.Date;
+
 		public static int Year( DateTime d ) => d == DateTime.MinValue ? 0 : d.Year;
 
 		/// <summary>The time as "HH:MM:SS".</summary>
@@ -174,12 +177,21 @@ namespace GeneXus.Utils
 	/// A text file on disk, named relative to a base folder. Each step sets ErrCode (0: done) and
 	/// ErrDescription rather than throwing, as the callers check them.
 	/// </summary>
+	public static partial class GxDirectory
+	{
+		/// <summary>Where temporary files go: the system's temporary folder.</summary>
+		public static string TemporaryFilesPath => System.IO.Path.GetTempPath().TrimEnd(System.IO.Path.DirectorySeparatorChar);
+	}
+
 	public partial class GxFile
 	{
 		private readonly string basePath;
 		private System.IO.StreamWriter writer;
 
 		public GxFile( string basePath ) { this.basePath = basePath ?? ""; }
+
+		/// <summary>The separator of a path's folders on this machine.</summary>
+		public string Separator => System.IO.Path.DirectorySeparatorChar.ToString();
 
 		public string Source { get; set; } = "";
 		public int ErrCode { get; private set; }

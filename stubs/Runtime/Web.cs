@@ -566,8 +566,16 @@ namespace GeneXus.Procedure
 
 namespace GeneXus.WebControls
 {
-	/// <summary>A list of name/value items (a form's meta tags).</summary>
-	public partial class GXWebListControl
+	/// <summary>What every control has: whether it shows, whether it can be changed, and its column title in a grid.</summary>
+	public partial class GXWebControl
+	{
+		public int Visible = 1;
+		public int Enabled = 1;
+		public GXWebControlTitle Title = new GXWebControlTitle();
+	}
+
+	/// <summary>A list of name/value items (a form's meta tags, a drop-down's options).</summary>
+	public partial class GXWebListControl : GXWebControl
 	{
 		public readonly List<KeyValuePair<string, string>> Items = new List<KeyValuePair<string, string>>();
 
@@ -585,9 +593,6 @@ namespace GeneXus.WebControls
 		public string Name = "";
 		public string WebTags = "";
 		public string CurrentValue = "";
-		public int Visible = 1;
-		public int Enabled = 1;
-		public GXWebControlTitle Title = new GXWebControlTitle();
 
 		/// <summary>The value when it is one of the items, else the first item's.</summary>
 		public string getValidValue( string value )
@@ -602,8 +607,8 @@ namespace GeneXus.WebControls
 		{
 			var sb = new StringBuilder("{\"v\":[");
 			for ( int i = 0; i < Items.Count; i++ )
-				sb.Append(i > 0 ? "," : "").Append("[" + Json.Quote(Items[i].Key) + "," + Json.Quote(Items[i].Value) + "]");
-			return sb.Append("],\"s\":" + Json.Quote(CurrentValue) + "}").ToString();
+				sb.Append(i > 0 ? "," : "").Append("[" + GeneXus.Utils.Json.Quote(Items[i].Key) + "," + GeneXus.Utils.Json.Quote(Items[i].Value) + "]");
+			return sb.Append("],\"s\":" + GeneXus.Utils.Json.Quote(CurrentValue) + "}").ToString();
 		}
 	}
 

@@ -2,6 +2,7 @@ using GeneXus.Programs;
 using System;
 using System.Web.SessionState;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

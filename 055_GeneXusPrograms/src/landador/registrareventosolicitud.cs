@@ -85,7 +85,7 @@ namespace GeneXus.Programs.landador {
 		void executePrivate( )
 		{
 			GXt_char1 = "Landador";
-			new GeneXus.Programs.landador.obtienedatosmodulo(context ).execute(  ref  GXt_char1, out  AV8ModuloReferenciaCarpetaNombre, out  AV9ModuloReferenciaPuerto, out  AV10ModuloReferenciaServidorNombre) ;
+			new GeneXus.Programs.obtienedatosmodulo(context ).execute(  ref  GXt_char1, out  AV8ModuloReferenciaCarpetaNombre, out  AV9ModuloReferenciaPuerto, out  AV10ModuloReferenciaServidorNombre) ;
 			// Only a blank folder name triggers the defaults. When it does, port and server are
 			// replaced too, even if the lookup returned them.
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( AV8ModuloReferenciaCarpetaNombre)) )

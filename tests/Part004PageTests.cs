@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using System.Web;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Program.Tests
+{
+	/// <summary>Part 004: the incorporation request transaction page, inside the kute master page.</summary>
+	public class Part004PageTests : IClassFixture<WebFixture>
+	{
+		private readonly WebFixture web;
+		private const string P = "LICENCIASFUNCIONAMIENTOSOLICITUDINCORPORACION";
+		private const string E = P + "ESTABLECIMIENTO";
+
+		public Part004PageTests( WebFixture web )
+		{
+			this.web = web;
+			web.Sql("DELETE FROM TELicenciasFuncionamientoSolicitudIncorporacion; DELETE FROM XIPERSONAS; DELETE FROM TEGIROSCOMERCIALES; DELETE FROM TETIPOSZONAS; DELETE FROM TETIPOSESTABLECIMIENTOS; DELETE FROM TEOFICINASFISCALES; DELETE FROM TECATEGORIAS; DELETE FROM XILOCALIDADES; DELETE FROM XICOLONIAS; DELETE FROM TETarifasLicenciasBasura");
+			web.Sql("INSERT INTO XIPERSONAS (CveFteMT, CvePersona, TipoPersona, RFCPersona, CURPPersona, NombreCompletoPersona) VALUES ('MT01', 7, 'F', 'PEPJ800101', 'PEPJ800101HQTRRN09', 'JUAN PEREZ')");
+			web.Sql("INSERT INTO TEGIROSCOMERCIALES VALUES ('MT01', 5, 'ABARROTES'); INSERT INTO TETIPOSZONAS VALUES ('MT01', 2, 'CENTRO'); INSERT INTO TETIPOSESTABLECIMIENTOS VALUES ('MT01', 3, 'LOCAL')");
+			web.Sql("INSERT INTO TEOFICINASFISCALES VALUES ('MT01', 1, 'CENTRAL'), ('MT01', 4, 'OFICINA NORTE'); INSERT INTO TECATEGORIAS VALUES ('MT01', 1, 'GENERAL')");
+			web.Sql("INSERT INTO XILOCALIDADES (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, NombreLocalidad) VALUES ('MEX','QRO','001','001','001','0001','QUERETARO')");
+			web.Sql("INSERT INTO XICOLONIAS VALUES ('MEX','QRO','001','001','001','0001','COL5','CENTRO HISTORICO',76000)");
+			web.Sql("INSERT INTO TETarifasLicenciasBasura VALUES ('MT01', @p0, 5, 850.5)", DateTime.Now.Year);
+			web.Sql("INSERT INTO TELicenciasFuncionamientoSolicitudIncorporacion (CveFteMT, LicenciasFuncionamientoSolicitudIncorporacionId, LicenciasFuncionamientoSolicitudIncorporacionTipo, LicenciasFuncionamientoSolicitudIncorporacionStatus, LicenciasFuncionamientoSolicitudIncorporacionFechaAlta, LicenciasFuncionamientoSolicitudIncorporacionPersonaId, LicenciasFuncionamientoSolicitudIncorporacionNombreComercial, TiposZonasId, OficinasFiscalesId, TiposEstablecimientosId, LicenciasFuncionamientoSolicitudIncorporacionGiroComercialPrincipalId, "
+				+ "LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPais, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoEntidadFederativa, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoRegion, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoDistrito, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoMunicipio, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoLocalidad, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoColonia, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoCalle, LicenciasFuncionamientoSolicitudIncorporacionMetrosConstruidos) "
+				+ "VALUES ('MT01', 41, 'Lic', 'A', '2026-03-01', 7, 'LA TIENDITA', 2, 4, 3, 5, 'MEX','QRO','001','001','001','0001','COL5','MADERO', 45.5)");
+		}
+
+		private string Scalar( string sql )
+		{
+			using ( var c = new SqliteConnection("Data Source=" + web.Database + ";Version=3;") )
+			{
+				c.Open();
+				using ( var cmd = c.CreateCommand() )
+				{
+					cmd.CommandText = sql;
+					return Convert.ToString(cmd.ExecuteScalar(), System.Globalization.CultureInfo.InvariantCulture);
+				}
+			}
+		}
+
+		/// <summary>The form as a browser posts it: its inputs and each list's selected (or first) option.</summary>
+		private static Dictionary<string, string> FormOf( Page page )
+		{
+			Dictionary<string, string> form = page.Form();
+			foreach ( Match s in Regex.Matches(page.Html, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline) )
+			{
+				Match o = Regex.Match(s.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
+				if ( !o.Success )
+					o = Regex.Match(s.Groups[2].Value, "<option value=\"([^\"]*)\"");
+				form[s.Groups[1].Value] = o.Success ? HttpUtility.HtmlDecode(o.Groups[1].Value) : "";
+			}
+			return form;
+		}
+
+		private Dictionary<string, string> NewRequest( Page page )
+		{
+			Dictionary<string, string> form = FormOf(page);
+			form[P + "ID"] = "42";
+			form[P + "NOMBRECOMERCIAL"] = "PAPELERIA SOL";
+			form[P + "PERSONAID"] = "7";
+			form["TIPOSZONASID"] = "2";
+			form["TIPOSESTABLECIMIENTOSID"] = "3";
+			form[P + "GIROCOMERCIALPRINCIPALID"] = "5";
+			form[E + "PAIS"] = "MEX";
+			form[E + "ENTIDADFEDERATIVA"] = "QRO";
+			form[E + "REGION"] = "001";
+			form[E + "DISTRITO"] = "001";
+			form[E + "MUNICIPIO"] = "001";
+			form[E + "LOCALIDAD"] = "0001";
+			form[E + "COLONIA"] = "COL5";
+			form[E + "CALLE"] = "JUAREZ";
+			form[E + "NUMEXTERIOR"] = "5";
+			form[E + "ENTRELACALLE"] = "HIDALGO";
+			form[E + "TELEFONO1"] = "4420000000";
+			form[P + "NUMEROEMPLEOSGENERADOS"] = "3";
+			form[E + "DIASHORARIOAUTORIZADO"] = "L-S";
+			form[E + "HORAAPERTURA"] = "08:00";
+			form[E + "HORACIERRE"] = "20:00";
+			form[E + "OBSERVACIONES"] = "NINGUNA";
+			form["LICENCIASFUNCIONAMIENTOSOLICITUDINCUSODESTINO"] = "COMERCIO";
+			form["_EventName"] = "EENTER.";
+			return form;
+		}
+
+		[Fact]
+		public void PageShowsTheRecordOfItsKeysInsideTheMasterPage( )
+		{
+			Page page = web.Get("licenciasfuncionamientosolicitudincorporacionkute.aspx?DSP,MT01,41,0");
+			Assert.Equal(200, page.Status);
+			Assert.Contains("<div class=\"MasterPage\">", page.Html);
+			Assert.Equal("LA TIENDITA", page.Field(P + "NOMBRECOMERCIAL"));
+			Assert.Equal("JUAN PEREZ", page.Field(P + "NOMBRECOMPLETO"));
+			Assert.Equal("ABARROTES", page.Field(P + "GIROCOMERCIALDESCRIPCION"));
+			Assert.Equal("OFICINA NORTE", page.Field("OFICINASFISCALESNOMBRE"));
+			Assert.Equal("CENTRO HISTORICO", page.Field(E + "COLONIANOMBRE"));
+			Assert.Equal("76000", page.Field(E + "CODIGOPOSTAL"));
+			Assert.Equal("45.5000", page.Field(P + "METROSCONSTRUIDOS"));
+			// Display mode shows the record read-only.
+			Assert.Matches("name=\"" + P + "NOMBRECOMERCIAL\"[^>]*readonly=\"readonly\"", page.Html);
+		}
+
+		[Fact]
+		public void InsertPostedAsAFormIsStoredWithItsFee( )
+		{
+			const string url = "licenciasfuncionamientosolicitudincorporacionkute.aspx?INS,MT01,0,0";
+			Page blank = web.Get(url);
+			Dictionary<string, string> form = NewRequest(blank);
+			// The fiscal year of the fee, as the page carries it when its caller opened it.
+			form["vINCVEEJEMT"] = DateTime.Now.Year.ToString();
+			Page done = web.Post(url, form, blank);
+			Assert.Equal(200, done.Status);
+			Assert.Equal("PAPELERIA SOL|850.5|OPERGOB|JUAREZ|1", Scalar("SELECT LicenciasFuncionamientoSolicitudIncorporacionNombreComercial || '|' || LicenciasFuncionamientoSolicitudIncorporacionImporte || '|' || TRIM(LicenciasFuncionamientoSolicitudIncorporacionUsuario) || '|' || LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoCalle || '|' || OficinasFiscalesId FROM TELicenciasFuncionamientoSolicitudIncorporacion WHERE LicenciasFuncionamientoSolicitudIncorporacionId = 42"));
+		}
+
+		[Fact]
+		public void InsertWithoutAFeeForTheYearIsRefused( )
+		{
+			const string url = "licenciasfuncionamientosolicitudincorporacionkute.aspx?INS,MT01,0,0";
+			Page blank = web.Get(url);
+			Page refused = web.Post(url, NewRequest(blank), blank);
+			Assert.Contains("Importe de Licencia es requerido.", refused.Html);
+			Assert.Equal("0", Scalar("SELECT COUNT(*) FROM TELicenciasFuncionamientoSolicitudIncorporacion WHERE LicenciasFuncionamientoSolicitudIncorporacionId = 42"));
+		}
+
+		[Fact]
+		public void InsertNamingAnUnknownBusinessLineIsRefused( )
+		{
+			const string url = "licenciasfuncionamientosolicitudincorporacionkute.aspx?INS,MT01,0,0";
+			Page blank = web.Get(url);
+			Dictionary<string, string> form = NewRequest(blank);
+			form["vINCVEEJEMT"] = DateTime.Now.Year.ToString();
+			form[P + "GIROCOMERCIALPRINCIPALID"] = "99";
+			Page refused = web.Post(url, form, blank);
+			Assert.Contains("No existe &#39;Licencias Giros Comerciales Principal&#39;.", refused.Html);
+			Assert.Equal("0", Scalar("SELECT COUNT(*) FROM TELicenciasFuncionamientoSolicitudIncorporacion WHERE LicenciasFuncionamientoSolicitudIncorporacionId = 42"));
+		}
+	}
+}

@@ -1,5 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
 using System.Text.RegularExpressions;
 using System.Web;
 using Mono.Data.Sqlite;
@@ -25,8 +29,8 @@ namespace Program.Tests
 			web.Sql("INSERT INTO XICOLONIAS VALUES ('MEX','QRO','001','001','001','0001','COL5','CENTRO HISTORICO',76000)");
 			web.Sql("INSERT INTO TETarifasLicenciasBasura VALUES ('MT01', @p0, 5, 850.5)", DateTime.Now.Year);
 			web.Sql("INSERT INTO TELicenciasFuncionamientoSolicitudIncorporacion (CveFteMT, LicenciasFuncionamientoSolicitudIncorporacionId, LicenciasFuncionamientoSolicitudIncorporacionTipo, LicenciasFuncionamientoSolicitudIncorporacionStatus, LicenciasFuncionamientoSolicitudIncorporacionFechaAlta, LicenciasFuncionamientoSolicitudIncorporacionPersonaId, LicenciasFuncionamientoSolicitudIncorporacionNombreComercial, TiposZonasId, OficinasFiscalesId, TiposEstablecimientosId, LicenciasFuncionamientoSolicitudIncorporacionGiroComercialPrincipalId, "
-				+ "LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPais, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoEntidadFederativa, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoRegion, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoDistrito, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoMunicipio, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoLocalidad, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoColonia, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoCalle, LicenciasFuncionamientoSolicitudIncorporacionMetrosConstruidos) "
-				+ "VALUES ('MT01', 41, 'Lic', 'A', '2026-03-01', 7, 'LA TIENDITA', 2, 4, 3, 5, 'MEX','QRO','001','001','001','0001','COL5','MADERO', 45.5)");
+				+ "LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPais, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoEntidadFederativa, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoRegion, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoDistrito, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoMunicipio, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoLocalidad, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoColonia, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoCalle, LicenciasFuncionamientoSolicitudIncorporacionMetrosConstruidos, LicenciasFuncionamientoSolicitudIncorporacionFechaInicioOperacion) "
+				+ "VALUES ('MT01', 41, 'Lic', 'A', '2026-03-01', 7, 'LA TIENDITA', 2, 4, 3, 5, 'MEX','QRO','001','001','001','0001','COL5','MADERO', 45.5, '2026-03-01')");
 		}
 
 		private string Scalar( string sql )
@@ -137,6 +141,66 @@ namespace Program.Tests
 			Page refused = web.Post(url, form, blank);
 			Assert.Contains("No existe &#39;Licencias Giros Comerciales Principal&#39;.", refused.Html);
 			Assert.Equal("0", Scalar("SELECT COUNT(*) FROM TELicenciasFuncionamientoSolicitudIncorporacion WHERE LicenciasFuncionamientoSolicitudIncorporacionId = 42"));
+		}
+			[Fact]
+		public void UpdateIsStoredAndMarksTheCitizensRequestWithItsEvent( )
+		{
+			// The landador module's event service, answering on this machine where the module table says.
+			// The module table keeps the port as a small integer, so the service takes a free port below 32768.
+			int port = 0;
+			for ( int candidate = 21000 + System.Diagnostics.Process.GetCurrentProcess().Id % 5000; port == 0 && candidate < 32768; candidate++ )
+			{
+				var probe = new TcpListener(IPAddress.Loopback, candidate);
+				try
+				{
+					probe.Start();
+					port = candidate;
+				}
+				catch ( SocketException )
+				{
+				}
+				finally
+				{
+					probe.Stop();
+				}
+			}
+			web.Sql("DELETE FROM XIMODULOREFERENCIA; DELETE FROM KUMITRAMITESOLICITUD");
+			web.Sql("INSERT INTO XIMODULOREFERENCIA VALUES ('Landador', @p0, '127.0.0.1', 'Landador'); INSERT INTO KUMITRAMITESOLICITUD VALUES ('MT01', 900, 0)", port);
+			using ( var service = new HttpListener() )
+			{
+				service.Prefixes.Add("http://127.0.0.1:" + port + "/Landador/");
+				service.Start();
+				Task<string> received = Task.Run(() =>
+				{
+					HttpListenerContext call = service.GetContext();
+					string body = new StreamReader(call.Request.InputStream).ReadToEnd();
+					call.Response.StatusCode = 200;
+					call.Response.Close();
+					return call.Request.Url.AbsolutePath + " " + body;
+				});
+				string url = "licenciasfuncionamientosolicitudincorporacionkute.aspx?UPD,MT01,41,900";
+				Page shown = web.Get(url);
+				Dictionary<string, string> form = FormOf(shown);
+				form["vINCVEEJEMT"] = DateTime.Now.Year.ToString();
+				form[P + "NOMBRECOMERCIAL"] = "LA TIENDITA DOS";
+				form[E + "NUMEXTERIOR"] = "10";
+				form[E + "ENTRELACALLE"] = "ZARAGOZA";
+				form[E + "TELEFONO1"] = "4421234567";
+				form[P + "NUMEROEMPLEOSGENERADOS"] = "2";
+				form[E + "DIASHORARIOAUTORIZADO"] = "L-V";
+				form[E + "HORAAPERTURA"] = "09:00";
+				form[E + "HORACIERRE"] = "18:00";
+				form[E + "OBSERVACIONES"] = "NINGUNA";
+				form["LICENCIASFUNCIONAMIENTOSOLICITUDINCUSODESTINO"] = "COMERCIO";
+				form["_EventName"] = "EENTER.";
+				Page done = web.Post(url, form, shown);
+				Assert.Equal(200, done.Status);
+				Assert.True(received.Wait(10000), Regex.Match(done.Html, "<div class=\"gx-message\">[^<]*</div>").Value);
+				Assert.StartsWith("/Landador/awsregistrareventosolicitud.aspx ", received.Result);
+				Assert.Contains("<MiTramiteSolicitudId>900</MiTramiteSolicitudId><CatEventosId>17</CatEventosId>", received.Result);
+			}
+			Assert.Equal("LA TIENDITA DOS", Scalar("SELECT LicenciasFuncionamientoSolicitudIncorporacionNombreComercial FROM TELicenciasFuncionamientoSolicitudIncorporacion WHERE LicenciasFuncionamientoSolicitudIncorporacionId = 41"));
+			Assert.Equal("True", Scalar("SELECT MiTramiteSolicitudDatosValEstatus FROM KUMITRAMITESOLICITUD WHERE MiTramiteSolicitudId = 900"));
 		}
 	}
 }

@@ -22,6 +22,8 @@ CREATE TABLE [XIPERSONAS] (
   [RFCPersona] NVARCHAR(20),
   [NombreCompletoPersona] NVARCHAR(300),
   [PersonaTelefono] NCHAR(20),
+  [CURPPersona] NCHAR(18),
+  [FechaNacimientoPersona] DATETIME,
   PRIMARY KEY ([CveFteMT], [CvePersona])
 );
 
@@ -489,6 +491,81 @@ CREATE TABLE [TELicenciasFuncionamientoSolicitudIncorporacion] (
   [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoRegion] NVARCHAR(3),
   [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoDistrito] NVARCHAR(3),
   [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoMunicipio] NVARCHAR(3),
+  [LicenciasFuncionamientoSolicitudIncorporacionUsuario] NCHAR(8),
+  [LicenciasFuncionamientoSolicitudIncorporacionTipo] NCHAR(3),
+  [SIncorporacionPermisoVigenciaDe] DATETIME,
+  [SIncorporacionPermisoVigenciaHasta] DATETIME,
+  [LicenciasFuncionamientoSolicitudIncorporacionLicenciasFuncionamientoId] DECIMAL(16,0),
+  [LicenciasFuncionamientoSolicitudIncorporacionStatus] NCHAR(2),
+  [LicenciasFuncionamientoSolicitudIncorporacionFechaAlta] DATETIME,
+  [LicenciasFuncionamientoSolicitudIncorporacionFechaBaja] DATETIME,
+  [LicenciasFuncionamientoSolicitudIncorporacionFechaSuspencion] DATETIME,
+  [LicenciasFuncionamientoSolicitudIncorporacionPersonaId] INT,
+  [LicenciasFuncionamientoSolicitudIncorporacionNombreComercial] NVARCHAR(100),
+  [TiposZonasId] INT,
+  [OficinasFiscalesId] INT,
+  [TiposEstablecimientosId] INT,
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoLocalidad] NVARCHAR(4),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoColonia] NCHAR(10),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoCalle] NVARCHAR(150),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoNumExterior] NVARCHAR(10),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoNumInterior] NVARCHAR(10),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoEntreLaCalle] NVARCHAR(100),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoTelefono1] NCHAR(15),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoTelefono2] NCHAR(15),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoTelefono3] NCHAR(15),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoFax1] NCHAR(15),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPaginaWEB] NCHAR(100),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoCorreoElectronico] NCHAR(100),
+  [LicenciasFuncionamientoSolicitudIncorporacionGiroComercialPrincipalId] INT,
+  [LicenciasFuncionamientoSolicitudIncorporacionCategoriasId] INT,
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoNivelControl] SMALLINT,
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoConVentaAlcohol] NCHAR(1),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoNivelAlcohol] SMALLINT,
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoNumPatente] NCHAR(20),
+  [LicenciasFuncionamientoSolicitudIncorporacionMontoInversion] DECIMAL(18,4),
+  [LicenciasFuncionamientoSolicitudIncorporacionNumeroEmpleosGenerados] INT,
+  [LicenciasFuncionamientoSolicitudIncorporacionFechaInicioOperacion] DATETIME,
+  [LicenciasFuncionamientoSolicitudIncorporacionNumeroControlBasura] DECIMAL(10,4),
+  [LicenciasFuncionamientoSolicitudIncorporacionCobrarBasuraMotivo] NVARCHAR(250),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoDiasHorarioAutorizado] NVARCHAR(40),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoHoraApertura] NCHAR(8),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoHoraCierre] NCHAR(8),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoDiasFinSemanaAutorizado] NVARCHAR(40),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoHoraAperturaFinSemana] NCHAR(8),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoHoraCierreFinSemana] NCHAR(8),
+  [LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoObservaciones] NVARCHAR(2097152),
+  [PredioId] DECIMAL(16,0),
+  [LicenciasFuncionamientoSolicitudIncorporacionImporte] DECIMAL(18,4),
+  [LicenciasFuncionamientoSolicitudIncorporacionCobrarBasura] NCHAR(1),
+  [LicenciasFuncionamientoSolicitudIncorporacionCobrarLicencia] NCHAR(1),
+  [LicenciasFuncionamientoSolicitudIncorporacionImporteBasura] DECIMAL(18,4),
+  [LicenciasFuncionamientoSolicitudIncorporacionMetrosConstruidos] DECIMAL(15,4),
+  [LicenciasFuncionamientoSolicitudIncorporacionUsoSuelo] NCHAR(25),
+  [LicenciasFuncionamientoSolicitudIncorporacionUsoSueloFecha] DATETIME,
+  [LicenciasFuncionamientoSolicitudIncorporacionFisonomia] NCHAR(20),
+  [LicenciasFuncionamientoSolicitudIncorporacionFisonomiaFecha] DATETIME,
+  [LicenciasFuncionamientoSolicitudIncorporacionTieneClaveCatastral] NCHAR(1),
+  [LicenciasFuncionamientoSolicitudIncorporacionRiesgo] NCHAR(1),
+  [LicenciasFuncionamientoSolicitudIncorporacionProteccionCivil] NCHAR(20),
+  [LicenciasFuncionamientoSolicitudIncorporacionAnterior] NCHAR(20),
+  [LicenciasFuncionamientoSolicitudIncorporacionZofedId] DECIMAL(16,0),
+  [LicenciasFuncionamientoSolicitudIncorporacionPrincipal] DECIMAL(16,0),
+  [LicenciasFuncionamientoSolicitudIncorporacionOpcHorario] NCHAR(1),
+  [LicenciasFuncionamientoSolicitudIncorUsoId] INT,
+  [LicenciasFuncionamientoSolicitudIncUsoDestino] NCHAR(250),
+  [LicenciasFuncionamientoSolicitudIncorporacionIsMatriz] NCHAR(1),
+  [LicenciasFuncionamientoSolicitudIncorporacionIsSucursalLicencia] NCHAR(1),
+  [LicenciasFuncionamientoSolicitudIncorporacionMatrizId] DECIMAL(16,0),
+  [LicenciasFuncionamientoSolicitudIncorporacionNombreMatriz] NVARCHAR(100),
+  [LicenciasFuncionamientoSolicitudIncorporacionNoHabitacion] SMALLINT,
+  [LicenciasFuncionamientoSolicitudIncorporacionHolograma1] SMALLINT,
+  [LicenciasFuncionamientoSolicitudIncorporacionHolograma2] SMALLINT,
+  [LicenciasFuncionamientoSolicitudIncorporacionObservaciones] NVARCHAR(2097152),
+  [LicenciasFuncionamientoSolicitudIncorporacionGeolocation] NCHAR(50),
+  [LicenciasFuncionamientoSolicitudIncorporacionNumeroPersonas] INT,
+  [LicenciasFuncionamientoSolicitudIncorporacionNumTramLinea] DECIMAL(16,0),
+  [LicenciasFuncionamientoSolicitudIncorporacionAplicaINAPAM] NCHAR(1) ,
   PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoSolicitudIncorporacionId])
 );
 
@@ -635,4 +712,81 @@ CREATE TABLE [CQCatTramiteVarianteVersionRequisitos] (
   [RequisitoId] NCHAR(15),
   [CatTramiteVersionRequisitosTantos] SMALLINT,
   PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CatTramitesDUVarVersionRequisitosId])
+);
+
+CREATE TABLE [TELicenciasFuncionamientoSolicitudIncorporacionGirosSecundarios] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamientoSolicitudIncorporacionId] DECIMAL(16,0) NOT NULL,
+  [LicenciasFuncionamientoSolicitudIncorporacionGiroComercialSecundarioId] INT NOT NULL,
+  [LicenciasFuncionamientoSolicitudIncorporacionGiroComercialSecundarioObservaciones] NVARCHAR(250),
+  [LicenciasFuncionamientoSolicitudIncorporacionGiroComercialSecundarioImporte] DECIMAL(18,4),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoSolicitudIncorporacionId], [LicenciasFuncionamientoSolicitudIncorporacionGiroComercialSecundarioId])
+);
+
+-- Business lines, kinds of zone and of establishment, tax offices, categories and uses of the
+-- licences, and federal-zone concessions, by source.
+CREATE TABLE [TEGIROSCOMERCIALES] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [GirosComercialesId] INT NOT NULL,
+  [GirosComercialesDescripcion] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [GirosComercialesId])
+);
+
+CREATE TABLE [TETIPOSZONAS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TiposZonasId] INT NOT NULL,
+  [TiposZonasDescripcion] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [TiposZonasId])
+);
+
+CREATE TABLE [TETIPOSESTABLECIMIENTOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TiposEstablecimientosId] INT NOT NULL,
+  [TiposEstablecimientosDescripcion] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [TiposEstablecimientosId])
+);
+
+CREATE TABLE [TEOFICINASFISCALES] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [OficinasFiscalesId] INT NOT NULL,
+  [OficinasFiscalesNombre] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [OficinasFiscalesId])
+);
+
+CREATE TABLE [TECATEGORIAS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CategoriasId] INT NOT NULL,
+  [CategoriasDescripcion] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [CategoriasId])
+);
+
+CREATE TABLE [TEUSOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [UsoId] INT NOT NULL,
+  [UsoDescripcion] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [UsoId])
+);
+
+CREATE TABLE [TEZOFED] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [ZofedId] DECIMAL(16,0) NOT NULL,
+  [ZofedFolioConcesion] NCHAR(20),
+  PRIMARY KEY ([CveFteMT], [ZofedId])
+);
+
+-- Where each module of the system answers (the servers of its web services).
+CREATE TABLE [XIMODULOREFERENCIA] (
+  [ModuloReferenciaId] NCHAR(10) NOT NULL,
+  [ModuloReferenciaPuerto] SMALLINT,
+  [ModuloReferenciaServidorNombre] NVARCHAR(100),
+  [ModuloReferenciaCarpetaNombre] NVARCHAR(100),
+  PRIMARY KEY ([ModuloReferenciaId])
+);
+
+-- Citizens' requests of the landador module and whether their data was validated.
+CREATE TABLE [KUMITRAMITESOLICITUD] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudDatosValEstatus] BOOLEAN,
+  PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId])
 );

@@ -266,6 +266,18 @@ namespace GeneXus.Application
 			values.Add(GeneXus.Utils.Json.Quote(prefix + name) + ":" + GeneXus.Utils.Json.Quote(value));
 		}
 
+		/// <summary>The grid row an Ajax answer would carry while it is drawn.</summary>
+		public object SendingGridRow { get; private set; }
+		public void ajax_sending_grid_row( object row ) { SendingGridRow = row; }
+
+		public void ajax_rsp_assign_grid( string name, object grid )
+		{
+			if ( grid is GeneXus.WebControls.GXWebGrid g )
+				values.Add(GeneXus.Utils.Json.Quote(name) + ":" + g.ToJavascriptSource());
+		}
+
+		public string getJSONContainerResponse( GeneXus.WebControls.GXWebGrid grid ) => grid.ToJavascriptSource();
+
 		public void ajax_rspStartCmp( string prefix ) { components.Push(prefix); }
 		public void ajax_rspEndCmp( ) { if ( components.Count > 0 ) components.Pop(); }
 

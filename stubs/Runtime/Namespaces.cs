@@ -32,16 +32,19 @@ namespace GeneXus.Data.NTier.OAuth { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SAPWrapper { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SDT { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SOAPWrapper { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.Transactional { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Types { internal static class NamespaceMarker { } }
 namespace GeneXus.DataAccess { internal static class NamespaceMarker { } }
 namespace GeneXus.Db { internal static class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal static class NamespaceMarker { } }
+namespace GeneXus.Diagnostics { internal static class NamespaceMarker { } }
 namespace GeneXus.Expressions { internal static class NamespaceMarker { } }
 namespace GeneXus.Graphics { internal static class NamespaceMarker { } }
 namespace GeneXus.Gui { internal static class NamespaceMarker { } }
 namespace GeneXus.Handlers { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Client { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Filters { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.GXNetCompatibility { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Hsm { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HttpService { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Security { internal static class NamespaceMarker { } }
@@ -52,6 +55,7 @@ namespace GeneXus.Images { internal static class NamespaceMarker { } }
 namespace GeneXus.Invoke { internal static class NamespaceMarker { } }
 namespace GeneXus.Json { internal static class NamespaceMarker { } }
 namespace GeneXus.Links { internal static class NamespaceMarker { } }
+namespace GeneXus.Localization { internal static class NamespaceMarker { } }
 namespace GeneXus.Long { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail.Attachment { internal static class NamespaceMarker { } }
@@ -67,6 +71,7 @@ namespace GeneXus.Mock.Mail { internal static class NamespaceMarker { } }
 namespace GeneXus.Notifications { internal static class NamespaceMarker { } }
 namespace GeneXus.Printer { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.Common { internal static class NamespaceMarker { } }
+namespace GeneXus.Razor { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorg { internal static class NamespaceMarker { } }
 namespace GeneXus.Reports { internal static class NamespaceMarker { } }
 namespace GeneXus.Resources { internal static class NamespaceMarker { } }
@@ -99,6 +104,7 @@ namespace GeneXus.Web.UI { internal static class NamespaceMarker { } }
 namespace GeneXus.WebComponents { internal static class NamespaceMarker { } }
 namespace GeneXus.WebComponentsBase { internal static class NamespaceMarker { } }
 namespace GeneXus.WebControls.ExtendedControls { internal static class NamespaceMarker { } }
+namespace GeneXus.WebForms { internal static class NamespaceMarker { } }
 namespace GeneXus.WebModal { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices.WSToMXServer { internal static class NamespaceMarker { } }

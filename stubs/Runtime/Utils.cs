@@ -241,6 +241,9 @@ namespace GeneXus.Utils
 			string q = Json.Quote(s ?? "");
 			return q.Substring(1, q.Length - 2);
 		}
+		/// <summary>A value made safe to pass as one URL parameter.</summary>
+		public static string ValueEncode( string s ) => Uri.EscapeDataString(s ?? "");
+
 		public static void WriteLogError( string message ) => Console.Error.WriteLine("ERROR " + message);
 		public static void WriteLogInfo( string message ) => Console.Error.WriteLine("INFO " + message);
 		public static void WriteLogRaw( string message, object value ) => Console.Error.WriteLine(message + Convert.ToString(value, CultureInfo.InvariantCulture));

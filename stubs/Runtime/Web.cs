@@ -184,8 +184,23 @@ namespace GeneXus.Http
 		/// </summary>
 		public const string UserControlEventField = "_GXUCEVENT";
 
+		private Dictionary<string, string> postChanges;
+
+		/// <summary>Sets a posted value as the rest of the request reads it (cgiGet), as if the form had sent it.</summary>
+		protected void ChangePostValue( string name, string value )
+		{
+			if ( postChanges == null )
+				postChanges = new Dictionary<string, string>();
+			postChanges[name] = value;
+		}
+
+		protected void DeletePostValue( string name ) => ChangePostValue(name, "");
+
 		protected string cgiGet( string name )
 		{
+			string changed;
+			if ( postChanges != null && postChanges.TryGetValue(name, out changed) )
+				return changed;
 			var form = context.HttpContext?.Request.Form;
 			if ( form == null )
 				return "";
@@ -585,13 +600,6 @@ namespace GeneXus.WebControls
 
 		public int ItemCount => Items.Count;
 
-	}
-
-	/// <summary>A drop-down list: its items, the current value and its state on the page.</summary>
-	public partial class GXCombobox : GXWebListControl
-	{
-		public string Name = "";
-		public string WebTags = "";
 		public string CurrentValue = "";
 
 		/// <summary>The value when it is one of the items, else the first item's.</summary>
@@ -602,6 +610,15 @@ namespace GeneXus.WebControls
 					return value;
 			return Items.Count > 0 ? Items[0].Key : value;
 		}
+
+	}
+
+	/// <summary>A drop-down list: its items, the current value and its state on the page.</summary>
+	public partial class GXCombobox : GXWebListControl
+	{
+		public string Name = "";
+		public string WebTags = "";
+
 
 		public string ToJavascriptSource( )
 		{

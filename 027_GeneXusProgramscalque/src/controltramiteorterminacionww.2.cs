@@ -18,7 +18,6 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GxClasses.Web;
 using GxClasses.Helpers;
-using GxEncryptionKey = GeneXus.Utils.GxEncryptionKey;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorterminacionww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

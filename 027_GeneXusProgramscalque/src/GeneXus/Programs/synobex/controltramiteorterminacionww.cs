@@ -19,7 +19,7 @@ using GeneXus.Session;
 using GeneXus.Security;
 using GeneXus.XML;
 using GeneXus.GxScheduler;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorterminacionww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -9,7 +9,7 @@ using GeneXus.Management;
 using System;
 using System.Xml.Serialization;
 using GeneXus.Http;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorterminacionww : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       protected void E20822( )

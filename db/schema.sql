@@ -227,6 +227,14 @@ CREATE TABLE [CQControlTramiteOR] (
   [ControlTramiteORPredioReferencias] NCHAR(500),
   [ControlTramiteORPredioFracNombre] NCHAR(60),
   [ControlTramiteORAutorizacionDefinitivaSiNo] NCHAR(1),
+  [ControlTramiteORResolutivoEstatus] NCHAR(2),
+  [ControlTramiteORProrrogaPagoEstatus] NCHAR(2),
+  [ControlTramiteORPagoSigEstatus] NCHAR(2),
+  [ControlTramiteORTermTramite] NCHAR(210),
+  [ControlTramiteORTermVariante] NCHAR(210),
+  [ControlTramiteORDocumentoTermFolio] NVARCHAR(126),
+  [ControlTramiteORDocumentoTermExpedicionFecha] DATETIME,
+  [ControlTramiteORDocumentoTermEstatus] NCHAR(2),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId])
 );
 

@@ -27,6 +27,7 @@ namespace GeneXus.Core { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.ADO { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Common { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.GQuery { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.GxDataProvider { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.GAM { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.OAuth { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SAPWrapper { internal static class NamespaceMarker { } }

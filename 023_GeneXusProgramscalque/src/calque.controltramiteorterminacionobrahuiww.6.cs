@@ -22,23 +22,17 @@ namespace GeneXus.Programs.calque
 {
    public partial class controltramiteorterminacionobrahuiww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      private short AV13OrderedBy ;
       private short AV33IdPantallaNumerico ;
-      private int subGrid_Rows ;
       private int AV78ControlTramiteORId_Selected ;
       private int A528ControlTramiteORId ;
-      private string AV229Pgmname ;
       private string AV76CveFteMT_Selected ;
       private string A7CveFteMT ;
       private string GXt_char3 ;
-      private bool AV14OrderedDsc ;
-      private bool returnInSub ;
       private string AV77CveEntidadControl_Selected ;
       private string A217CveEntidadControl ;
       private string AV82ReciboURL ;
       private GeneXus.Http.IGxSession AV54Session ;
       private GeneXus.Application.GXWindow AV50Window ;
-      private Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
       protected void S262( )
       {
          /* 'UPD' Routine */

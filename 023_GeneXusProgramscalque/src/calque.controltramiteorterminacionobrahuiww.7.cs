@@ -14,7 +14,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using Ext.Win;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

@@ -19,7 +19,7 @@ namespace GeneXus.Programs.calque
             // already run this method. The check only asks whether def is null. It does not look
             // at its length or contents, so a def already holding an array is kept whatever it
             // contains.
-            if (this.def == null)
+            if (def == null)
             {
                 object[] prmH00LW2 = new object[]
                 {
@@ -238,7 +238,7 @@ namespace GeneXus.Programs.calque
                 // CursorDef throws, def stays null, and the next call to cursorDefinitions starts
                 // over rather than keeping a half-filled array. Assigning def earlier would make
                 // the null check skip the rebuild and leave a slot empty.
-                this.def = cursors;
+                def = cursors;
             }
         }
     }

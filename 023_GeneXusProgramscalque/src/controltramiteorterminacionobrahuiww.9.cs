@@ -1,6 +1,5 @@
 using System;
 using GeneXus.SchemaDefinition;
-using com.genexus.gxmobile.application;
 using GeneXus.Cryptography;
 using GeneXus.Http;
 using GeneXus.Http.Client;
@@ -14,7 +13,6 @@ using GeneXus.Data.NTier.OpenEdge;
 using GeneXus.Data.NTier.MySql;
 using GeneXus.Data.NTier.Oracle;
 using GeneXus.Data.NTier.SQLite;
-using MySql.Data.Types;
 using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.WebControls;
@@ -26,285 +24,145 @@ namespace GeneXus.Programs.calque
 {
   public partial class controltramiteorterminacionobrahuiww : GXDataArea, System.Web.SessionState.IRequiresSessionState
   {
-    private short AV17DynamicFiltersOperator1;
 
-    private short AV25DynamicFiltersOperator2;
 
-    private short AV101DynamicFiltersOperator3;
 
-    private short AV117DynamicFiltersOperator4;
 
-    private short AV133DynamicFiltersOperator5;
 
-    private short AV13OrderedBy;
 
-    private short AV57ManageFiltersExecutionStep;
 
-    private int subGrid_Rows;
 
-    private int AV84ControlTramiteORId1;
 
-    private int AV92ControlTramiteORId2;
 
-    private int AV104ControlTramiteORId3;
 
-    private int AV120ControlTramiteORId4;
 
-    private int AV136ControlTramiteORId5;
 
-    private string AV18ControlTramiteOREstatus1;
 
-    private string AV83ControlTramiteORPagoEstatus1;
 
-    private string AV89ControlTramiteORDocumentoEstatus1;
 
-    private string AV90CatTramitesDUDescripcion1;
 
-    private string AV22CatTramitesDUVarianteDescripcion1;
 
-    private string AV26ControlTramiteOREstatus2;
 
-    private string AV91ControlTramiteORPagoEstatus2;
 
-    private string AV97ControlTramiteORDocumentoEstatus2;
 
-    private string AV98CatTramitesDUDescripcion2;
 
-    private string AV30CatTramitesDUVarianteDescripcion2;
 
-    private string AV102ControlTramiteOREstatus3;
 
-    private string AV103ControlTramiteORPagoEstatus3;
 
-    private string AV111ControlTramiteORDocumentoEstatus3;
 
-    private string AV113CatTramitesDUDescripcion3;
 
-    private string AV114CatTramitesDUVarianteDescripcion3;
 
-    private string AV118ControlTramiteOREstatus4;
 
-    private string AV119ControlTramiteORPagoEstatus4;
 
-    private string AV127ControlTramiteORDocumentoEstatus4;
 
-    private string AV129CatTramitesDUDescripcion4;
 
-    private string AV130CatTramitesDUVarianteDescripcion4;
 
-    private string AV134ControlTramiteOREstatus5;
 
-    private string AV135ControlTramiteORPagoEstatus5;
 
-    private string AV143ControlTramiteORDocumentoEstatus5;
 
-    private string AV145CatTramitesDUDescripcion5;
 
-    private string AV146CatTramitesDUVarianteDescripcion5;
 
-    private string AV229Pgmname;
 
-    private string cmbavDynamicfiltersselector1_Internalname;
 
-    private string cmbavDynamicfiltersoperator1_Internalname;
 
-    private string cmbavControltramiteorestatus1_Internalname;
 
-    private string cmbavControltramiteorpagoestatus1_Internalname;
 
-    private string cmbavControltramiteordocumentoestatus1_Internalname;
 
-    private string cmbavDynamicfiltersselector2_Internalname;
 
-    private string cmbavDynamicfiltersoperator2_Internalname;
 
-    private string cmbavControltramiteorestatus2_Internalname;
 
-    private string cmbavControltramiteorpagoestatus2_Internalname;
 
-    private string cmbavControltramiteordocumentoestatus2_Internalname;
 
-    private string cmbavDynamicfiltersselector3_Internalname;
 
-    private string cmbavDynamicfiltersoperator3_Internalname;
 
-    private string cmbavControltramiteorestatus3_Internalname;
 
-    private string cmbavControltramiteorpagoestatus3_Internalname;
 
-    private string cmbavControltramiteordocumentoestatus3_Internalname;
 
-    private string cmbavDynamicfiltersselector4_Internalname;
 
-    private string cmbavDynamicfiltersoperator4_Internalname;
 
-    private string cmbavControltramiteorestatus4_Internalname;
 
-    private string cmbavControltramiteorpagoestatus4_Internalname;
 
-    private string cmbavControltramiteordocumentoestatus4_Internalname;
 
-    private string cmbavDynamicfiltersselector5_Internalname;
 
-    private string cmbavDynamicfiltersoperator5_Internalname;
 
-    private string cmbavControltramiteorestatus5_Internalname;
 
-    private string cmbavControltramiteorpagoestatus5_Internalname;
 
-    private string cmbavControltramiteordocumentoestatus5_Internalname;
 
-    private DateTime AV85ControlTramiteORAltaFecha1;
 
-    private DateTime AV86ControlTramiteORAltaFecha_To1;
 
-    private DateTime AV87ControlTramiteORDocumentoExpedicionFecha1;
 
-    private DateTime AV88ControlTramiteORDocumentoExpedicionFecha_To1;
 
-    private DateTime AV93ControlTramiteORAltaFecha2;
 
-    private DateTime AV94ControlTramiteORAltaFecha_To2;
 
-    private DateTime AV95ControlTramiteORDocumentoExpedicionFecha2;
 
-    private DateTime AV96ControlTramiteORDocumentoExpedicionFecha_To2;
 
-    private DateTime AV105ControlTramiteORAltaFecha3;
 
-    private DateTime AV106ControlTramiteORAltaFecha_To3;
 
-    private DateTime AV109ControlTramiteORDocumentoExpedicionFecha3;
 
-    private DateTime AV110ControlTramiteORDocumentoExpedicionFecha_To3;
 
-    private DateTime AV121ControlTramiteORAltaFecha4;
 
-    private DateTime AV122ControlTramiteORAltaFecha_To4;
 
-    private DateTime AV125ControlTramiteORDocumentoExpedicionFecha4;
 
-    private DateTime AV126ControlTramiteORDocumentoExpedicionFecha_To4;
 
-    private DateTime AV137ControlTramiteORAltaFecha5;
 
-    private DateTime AV138ControlTramiteORAltaFecha_To5;
 
-    private DateTime AV141ControlTramiteORDocumentoExpedicionFecha5;
 
-    private DateTime AV142ControlTramiteORDocumentoExpedicionFecha_To5;
 
-    private bool AV14OrderedDsc;
 
-    private bool AV23DynamicFiltersEnabled2;
 
-    private bool AV99DynamicFiltersEnabled3;
 
-    private bool AV115DynamicFiltersEnabled4;
 
-    private bool AV131DynamicFiltersEnabled5;
 
-    private bool AV32DynamicFiltersIgnoreFirst;
 
-    private bool AV31DynamicFiltersRemoving;
 
-    private bool returnInSub;
 
-    private string AV16DynamicFiltersSelector1;
 
-    private string AV19ControlTramiteORPredioCveCatastral1;
 
-    private string AV20ControlTramiteORDocumentoFolio1;
 
-    private string AV21ControlTramiteORSolicitanteNombreCompleto1;
 
-    private string AV24DynamicFiltersSelector2;
 
-    private string AV27ControlTramiteORPredioCveCatastral2;
 
-    private string AV28ControlTramiteORDocumentoFolio2;
 
-    private string AV29ControlTramiteORSolicitanteNombreCompleto2;
 
-    private string AV100DynamicFiltersSelector3;
 
-    private string AV107ControlTramiteORPredioCveCatastral3;
 
-    private string AV108ControlTramiteORDocumentoFolio3;
 
-    private string AV112ControlTramiteORSolicitanteNombreCompleto3;
 
-    private string AV116DynamicFiltersSelector4;
 
-    private string AV123ControlTramiteORPredioCveCatastral4;
 
-    private string AV124ControlTramiteORDocumentoFolio4;
 
-    private string AV128ControlTramiteORSolicitanteNombreCompleto4;
 
-    private string AV132DynamicFiltersSelector5;
 
-    private string AV139ControlTramiteORPredioCveCatastral5;
 
-    private string AV140ControlTramiteORDocumentoFolio5;
 
-    private string AV144ControlTramiteORSolicitanteNombreCompleto5;
 
-    private GXCombobox cmbavDynamicfiltersselector1;
 
-    private GXCombobox cmbavDynamicfiltersoperator1;
 
-    private GXCombobox cmbavControltramiteorestatus1;
 
-    private GXCombobox cmbavControltramiteorpagoestatus1;
 
-    private GXCombobox cmbavControltramiteordocumentoestatus1;
 
-    private GXCombobox cmbavDynamicfiltersselector2;
 
-    private GXCombobox cmbavDynamicfiltersoperator2;
 
-    private GXCombobox cmbavControltramiteorestatus2;
 
-    private GXCombobox cmbavControltramiteorpagoestatus2;
 
-    private GXCombobox cmbavControltramiteordocumentoestatus2;
 
-    private GXCombobox cmbavDynamicfiltersselector3;
 
-    private GXCombobox cmbavDynamicfiltersoperator3;
 
-    private GXCombobox cmbavControltramiteorestatus3;
 
-    private GXCombobox cmbavControltramiteorpagoestatus3;
 
-    private GXCombobox cmbavControltramiteordocumentoestatus3;
 
-    private GXCombobox cmbavDynamicfiltersselector4;
 
-    private GXCombobox cmbavDynamicfiltersoperator4;
 
-    private GXCombobox cmbavControltramiteorestatus4;
 
-    private GXCombobox cmbavControltramiteorpagoestatus4;
 
-    private GXCombobox cmbavControltramiteordocumentoestatus4;
 
-    private GXCombobox cmbavDynamicfiltersselector5;
 
-    private GXCombobox cmbavDynamicfiltersoperator5;
 
-    private GXCombobox cmbavControltramiteorestatus5;
 
-    private GXCombobox cmbavControltramiteorpagoestatus5;
 
-    private GXCombobox cmbavControltramiteordocumentoestatus5;
 
-    private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV55ManageFiltersData;
 
-    private wwpbaseobjects.SdtWWPGridState AV10GridState;
 
-    private wwpbaseobjects.SdtWWPColumnsSelector AV48ColumnsSelector;
 
     protected void E20LW2( )
     {

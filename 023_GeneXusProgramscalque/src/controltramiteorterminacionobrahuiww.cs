@@ -310,7 +310,7 @@ namespace GeneXus.Programs.calque {
       /// Integrity hashes are sent before RFLW2 runs. The footer hashes are added only when
       /// isFullAjaxMode is true, so a refresh outside full Ajax mode sends the header hashes alone.
       /// </summary>
-      public override void Refresh( )
+      public void Refresh( )
       {
          this.send_integrity_hashes( ) ;
          this.RFLW2( ) ;

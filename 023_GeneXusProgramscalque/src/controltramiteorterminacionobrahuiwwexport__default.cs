@@ -5,6 +5,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
 using GeneXus.Utils;
+using GeneXus.Application;
+using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs.calque {
 	/// <summary>
 	/// This is the data-access helper for the export. It builds the filtered and sorted query,

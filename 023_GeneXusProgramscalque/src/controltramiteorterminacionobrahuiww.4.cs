@@ -135,7 +135,7 @@ public partial class controltramiteorterminacionobrahuiww : GeneXus.Http.GXDataA
       // Writes the offset to the page as an unsigned whole number with no decimals, and trims the
       // padding from the 15-character format, so 40 is sent as "40". This runs in both modes, so
       // the client holds the new offset even when no refresh follows.
-      GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+      GeneXus.Http.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
       // Outside full Ajax mode the grid is not refreshed here; only the hidden field and the
       // footer call take effect.
       if ( isFullAjaxMode( ) )

@@ -9,73 +9,14 @@ using System.Web.Services;
 
 using GeneXus.Application;
 using GeneXus.Http;
+using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Web Forms page behind the appraisal request form. IRequiresSessionState gives it read and
    /// write access to the ASP.NET session.
    /// </summary>
-   public class solicitudavaluo : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class solicitudavaluo : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
-      private short Gx_BScreen ;
-      private short AnyError ;
-      private short A310PredioUltimoEjericicioPagado ;
-      private short A311PredioUltimoPeriodoPagado ;
-      private short RcdFound234 ;
-      private short nIsDirty_234 ;
-      private int A2232PersonaAvaluoISAIId ;
-      private int A2226SolicitudAvaluoCatastroPoblacionId ;
-      private int A2218SolicitudAvaluoId ;
-      private long A223PredioId ;
-      private String A7CveFteMT ;
-      private String GX_FocusControl ;
-      private String edtCveFteMT_Internalname ;
-      private String A2276SolicitudAvaluoStatus ;
-      private String cmbSolicitudAvaluoStatus_Internalname ;
-      private String A2229SolicitudAvaluoTipoPredio ;
-      private String cmbSolicitudAvaluoTipoPredio_Internalname ;
-      private String A2281SolicitudAvaluoPredioUbicacionComercial ;
-      private String cmbSolicitudAvaluoPredioUbicacionComercial_Internalname ;
-      private String A2287SolicitudAvaluoCalculoAutomatico ;
-      private String cmbSolicitudAvaluoCalculoAutomatico_Internalname ;
-      private String A265PredioStatus ;
-      private String A2304SolicitudAvaluoAplicaServicios ;
-      private String cmbSolicitudAvaluoAplicaServicios_Internalname ;
-      private String A2307SolicitudAvaluoSolVigente ;
-      private String cmbSolicitudAvaluoSolVigente_Internalname ;
-      private String A2311SolicitudAvaluoAplicaTodoAnio ;
-      private String cmbSolicitudAvaluoAplicaTodoAnio_Internalname ;
-      private String A2360SolicitudAvaluoISAI ;
-      private String cmbSolicitudAvaluoISAI_Internalname ;
-      private String A2358SolicitudAvaluoClasificacionInconsistencia ;
-      private String cmbSolicitudAvaluoClasificacionInconsistencia_Internalname ;
-      private String A2359SolicitudAvaluoTipoInconsistencia ;
-      private String cmbSolicitudAvaluoTipoInconsistencia_Internalname ;
-      private String A2364SolicitudAvaluoExento ;
-      private String cmbSolicitudAvaluoExento_Internalname ;
-      private String A2368SolicitudAvaluoEstatusISAI ;
-      private String cmbSolicitudAvaluoEstatusISAI_Internalname ;
-      private String edtSolicitudAvaluoAltaFecha_Internalname ;
-      private DateTime A2275SolicitudAvaluoAltaFecha ;
-      private bool n2232PersonaAvaluoISAIId ;
-      private bool n310PredioUltimoEjericicioPagado ;
-      private bool n311PredioUltimoPeriodoPagado ;
-      private String A263PredioCveCatastral ;
-      private String A2373PersonaAvaluoISAINombre ;
-      private IDataStoreProvider pr_default ;
-      private String[] T007I8_A2373PersonaAvaluoISAINombre ;
-      private String[] T007I10_A263PredioCveCatastral ;
-      private short[] T007I10_A310PredioUltimoEjericicioPagado ;
-      private bool[] T007I10_n310PredioUltimoEjericicioPagado ;
-      private short[] T007I10_A311PredioUltimoPeriodoPagado ;
-      private bool[] T007I10_n311PredioUltimoPeriodoPagado ;
-      private String[] T007I10_A265PredioStatus ;
-      private String[] T007I13_A2373PersonaAvaluoISAINombre ;
-      private String[] T007I14_A263PredioCveCatastral ;
-      private short[] T007I14_A310PredioUltimoEjericicioPagado ;
-      private bool[] T007I14_n310PredioUltimoEjericicioPagado ;
-      private short[] T007I14_A311PredioUltimoPeriodoPagado ;
-      private bool[] T007I14_n311PredioUltimoPeriodoPagado ;
-      private String[] T007I14_A265PredioStatus ;
 
       /// <summary>
       /// Checks every reference and coded field of the request. A failed check does not stop the

@@ -280,9 +280,6 @@ namespace GeneXus.Programs {
 		/// current pipeline.
 		/// </summary>
 		private short AnyError ;
-		private short A2220SolicitudAvaluoEjercicioAvaluoActual ;
-		private short A310PredioUltimoEjericicioPagado ;
-		private short A311PredioUltimoPeriodoPagado ;
 		/// <summary>
 		/// Nonzero while the detail-row scan is positioned on a row.
 		/// </summary>
@@ -291,121 +288,18 @@ namespace GeneXus.Programs {
 		/// Set by move_next. 0 means no request follows the deleted one.
 		/// </summary>
 		private short RcdFound234 ;
-		private int A2232PersonaAvaluoISAIId ;
-		private int A2226SolicitudAvaluoCatastroPoblacionId ;
-		private int A2218SolicitudAvaluoId ;
-		private int A2221SolicitudAvaluoCoeficienteZonaId ;
-		private int A2222SolicitudAvaluoCoeficienteUbicacionId ;
-		private int A2223SolicitudAvaluoCoeficienteFrenteId ;
-		private int A2224SolicitudAvaluoCoeficienteSuperficieId ;
-		private int A2230UsoSueloSolAvaluoId ;
-		private int A2219SolicitudAvaluoEstadoFisicoId ;
-		private int A2306SolicitudAvaluoSolAnterior ;
-		private int A2286SolicitudAvaluoUltimoRegistro ;
-		private int A2310SolicitudAvaluoSolModPago ;
-		private int A2317SolicitudAvaluoTramiteStatus ;
-		private int A2371SolicitudAvaluoGrupoTramiteISAI ;
-		private int A2372SolicitudAvaluoTramiteISAI ;
-		private long A223PredioId ;
-		private decimal A2278SolicitudAvaluoTerrenoImporte ;
-		private decimal A2279SolicitudAvaluoConstruccionImporte ;
-		private decimal A2280SolicitudAvaluoCatastralImporte ;
-		private decimal A2277SolicitudAvaluoArea ;
-		private decimal A2299SolicitudAvaluoTasaImpuestoPredial ;
-		private decimal A2305SolicitudAvaluoImpuestoPredialFisico ;
-		private decimal A2313SolicitudAvaluoAreaPrivativo ;
-		private decimal A2314SolicitudAvaluoAreaComun ;
-		private decimal A2353SolicitudAvaluoAreaAnt ;
-		private decimal A2354SolicitudAvaluoAreaConsAnt ;
-		private decimal A2355SolicitudAvaluoValorTerrenoAnt ;
-		private decimal A2356SolicitudAvaluoValorConstruccionAnt ;
-		private decimal A2324SolicitudAvaluoValorCatAnt ;
-		private decimal A2357SolicitudAvaluoImpuestoPredialAnt ;
-		private decimal A2365SolicitudAvaluoPorcentajeValor ;
 		/// <summary>
 		/// Part of every key used by the shown cursors, together with the request or property id.
 		/// </summary>
 		private string A7CveFteMT ;
-		private string Gx_mode ;
-		private string A2276SolicitudAvaluoStatus ;
-		private string A2229SolicitudAvaluoTipoPredio ;
-		private string A2281SolicitudAvaluoPredioUbicacionComercial ;
-		private string A2287SolicitudAvaluoCalculoAutomatico ;
-		private string A265PredioStatus ;
-		private string A2304SolicitudAvaluoAplicaServicios ;
-		private string A2307SolicitudAvaluoSolVigente ;
-		private string A2311SolicitudAvaluoAplicaTodoAnio ;
-		private string A2360SolicitudAvaluoISAI ;
-		private string A2358SolicitudAvaluoClasificacionInconsistencia ;
-		private string A2359SolicitudAvaluoTipoInconsistencia ;
-		private string A2364SolicitudAvaluoExento ;
-		private string A2368SolicitudAvaluoEstatusISAI ;
-		private string A2227SolicitudAvaluoPobSectorId ;
-		private string A2228SolicitudAvaluoPobSectorZonaId ;
-		private string A2352SolicitudAvaluoOperacionDes ;
-		private string A2327SolicitudAvaluoUsuarioAlta ;
-		private string A2369SolicitudAvaluoReciboFolioISAI ;
-		private string A2370SolicitudAvaluoReciboSerieISAI ;
-		private string endTrnMsgTxt ;
-		private string endTrnMsgCod ;
 		/// <summary>
 		/// Holds the post-delete mode while Gx_mode is temporarily set to "DLT".
 		/// </summary>
 		private string sMode234 ;
-		private DateTime A2275SolicitudAvaluoAltaFecha ;
-		private bool n2232PersonaAvaluoISAIId ;
-		private bool n2229SolicitudAvaluoTipoPredio ;
-		private bool n2281SolicitudAvaluoPredioUbicacionComercial ;
-		private bool n2287SolicitudAvaluoCalculoAutomatico ;
-		private bool n2304SolicitudAvaluoAplicaServicios ;
-		private bool n2307SolicitudAvaluoSolVigente ;
-		private bool n2311SolicitudAvaluoAplicaTodoAnio ;
-		private bool n2360SolicitudAvaluoISAI ;
-		private bool n2358SolicitudAvaluoClasificacionInconsistencia ;
-		private bool n2359SolicitudAvaluoTipoInconsistencia ;
-		private bool n2364SolicitudAvaluoExento ;
-		private bool n2368SolicitudAvaluoEstatusISAI ;
-		private bool n2230UsoSueloSolAvaluoId ;
-		private bool n2277SolicitudAvaluoArea ;
-		private bool n2219SolicitudAvaluoEstadoFisicoId ;
-		private bool n2299SolicitudAvaluoTasaImpuestoPredial ;
-		private bool n2305SolicitudAvaluoImpuestoPredialFisico ;
-		private bool n2306SolicitudAvaluoSolAnterior ;
-		private bool n2286SolicitudAvaluoUltimoRegistro ;
-		private bool n2310SolicitudAvaluoSolModPago ;
-		private bool n2317SolicitudAvaluoTramiteStatus ;
-		private bool n2313SolicitudAvaluoAreaPrivativo ;
-		private bool n2314SolicitudAvaluoAreaComun ;
-		private bool n2352SolicitudAvaluoOperacionDes ;
-		private bool n2327SolicitudAvaluoUsuarioAlta ;
-		private bool n2353SolicitudAvaluoAreaAnt ;
-		private bool n2354SolicitudAvaluoAreaConsAnt ;
-		private bool n2355SolicitudAvaluoValorTerrenoAnt ;
-		private bool n2356SolicitudAvaluoValorConstruccionAnt ;
-		private bool n2324SolicitudAvaluoValorCatAnt ;
-		private bool n2357SolicitudAvaluoImpuestoPredialAnt ;
-		private bool n2365SolicitudAvaluoPorcentajeValor ;
-		private bool n2369SolicitudAvaluoReciboFolioISAI ;
-		private bool n2370SolicitudAvaluoReciboSerieISAI ;
-		private bool n2371SolicitudAvaluoGrupoTramiteISAI ;
-		private bool n2372SolicitudAvaluoTramiteISAI ;
-		private bool n310PredioUltimoEjericicioPagado ;
-		private bool n311PredioUltimoPeriodoPagado ;
-		private bool n2342SolicitudAvaluoObservaciones ;
-		private string A2342SolicitudAvaluoObservaciones ;
-		private string A263PredioCveCatastral ;
-		private string A2373PersonaAvaluoISAINombre ;
-		private GeneXus.Data.IGxDataStore dsDefault ;
-		private GeneXus.Data.NTier.IDataStoreProvider pr_default ;
 		/// <summary>
 		/// Filled by cursor 19. Only index 0 is read.
 		/// </summary>
 		private string[] T007I21_A263PredioCveCatastral ;
-		private short[] T007I21_A310PredioUltimoEjericicioPagado ;
-		private bool[] T007I21_n310PredioUltimoEjericicioPagado ;
-		private short[] T007I21_A311PredioUltimoPeriodoPagado ;
-		private bool[] T007I21_n311PredioUltimoPeriodoPagado ;
-		private string[] T007I21_A265PredioStatus ;
 		/// <summary>
 		/// Filled by cursor 20. Only index 0 is read.
 		/// </summary>

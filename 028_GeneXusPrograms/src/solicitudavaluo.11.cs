@@ -20,68 +20,6 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class solicitudavaluo : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      private short Z2292SolicitudAvaluoConstruccionValor ;
-      private short Z2296SolicitudAvaluoConstruccionEdadTotalInmueble ;
-      private short Z2295SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
-      private short nRcdDeleted_235 ;
-      private short nRcdExists_235 ;
-      private short nIsMod_235 ;
-      private short IsModified ;
-      private short AnyError ;
-      private short A2292SolicitudAvaluoConstruccionValor ;
-      private short A2296SolicitudAvaluoConstruccionEdadTotalInmueble ;
-      private short A2295SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
-      private short RcdFound235 ;
-      private short RcdFound234 ;
-      private int nRC_GXsfl_318 ;
-      private int Z2233SolicitudAvaluoConstruccionId ;
-      private int Z2235SolicitudAvaluoConstruccionTipoInmuebleId ;
-      private int A2235SolicitudAvaluoConstruccionTipoInmuebleId ;
-      private int trnEnded ;
-      private int A2218SolicitudAvaluoId ;
-      private int A2233SolicitudAvaluoConstruccionId ;
-      private int edtSolicitudAvaluoConstruccionId_Enabled ;
-      private int edtSolicitudAvaluoConstruccionTipoInmuebleId_Enabled ;
-      private int edtSolicitudAvaluoConstruccionTipoInmuebleDescripcion_Enabled ;
-      private int edtSolicitudAvaluoConstruccionEstructuraEdoConservacionId_Enabled ;
-      private int edtSolicitudAvaluoConstruccionEstructuraEdoConservacionDescripcion_Enabled ;
-      private int edtSolicitudAvaluoConstruccionArea_Enabled ;
-      private int edtSolicitudAvaluoConstruccionValor_Enabled ;
-      private int edtSolicitudAvaluoConstruccionEdadTotalInmueble_Enabled ;
-      private int edtSolicitudAvaluoConstruccionEdadTranscurridaInmueble_Enabled ;
-      private int edtSolicitudAvaluoConstruccionCoeficienteConstruccion_Enabled ;
-      private decimal Z2293SolicitudAvaluoConstruccionCoeficienteConstruccion ;
-      private decimal Z2289SolicitudAvaluoConstruccionArea ;
-      private decimal A2289SolicitudAvaluoConstruccionArea ;
-      private decimal A2293SolicitudAvaluoConstruccionCoeficienteConstruccion ;
-      private string Z2380SolicitudAvaluoConstruccionClase ;
-      private string Z2234SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
-      private string A7CveFteMT ;
-      private string A2234SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
-      private string A2375SolicitudAvaluoConstruccionTipoInmuebleDescripcion ;
-      private string A2378SolicitudAvaluoConstruccionEstructuraEdoConservacionDescripcion ;
-      private string A2380SolicitudAvaluoConstruccionClase ;
-      private string edtSolicitudAvaluoConstruccionId_Internalname ;
-      private string edtSolicitudAvaluoConstruccionTipoInmuebleId_Internalname ;
-      private string edtSolicitudAvaluoConstruccionTipoInmuebleDescripcion_Internalname ;
-      private string edtSolicitudAvaluoConstruccionEstructuraEdoConservacionId_Internalname ;
-      private string edtSolicitudAvaluoConstruccionEstructuraEdoConservacionDescripcion_Internalname ;
-      private string edtSolicitudAvaluoConstruccionArea_Internalname ;
-      private string edtSolicitudAvaluoConstruccionValor_Internalname ;
-      private string edtSolicitudAvaluoConstruccionEdadTotalInmueble_Internalname ;
-      private string edtSolicitudAvaluoConstruccionEdadTranscurridaInmueble_Internalname ;
-      private string edtSolicitudAvaluoConstruccionCoeficienteConstruccion_Internalname ;
-      private string cmbSolicitudAvaluoConstruccionClase_Internalname ;
-      private string GXCCtl ;
-      private string sMode234 ;
-      private GXCombobox cmbSolicitudAvaluoConstruccionClase ;
-      private IDataStoreProvider pr_default ;
-      private string[] T007I23_A7CveFteMT ;
-      private int[] T007I23_A2218SolicitudAvaluoId ;
-      private int nGXsfl_318_idx=1 ;
-      private string sGXsfl_318_idx="0001" ;
       /// <summary>
       /// Walks every grid row and chooses insert, update or delete for each one. This method never
       /// advances nGXsfl_318_idx, so the loop ends only if ReadRow7I235 moves it forward. With

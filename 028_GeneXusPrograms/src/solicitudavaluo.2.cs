@@ -296,7 +296,6 @@ namespace GeneXus.Programs {
          }
       }
 
-      private int nGXsfl_318_idx=1 ;
       /// <summary>
       /// Padded text form of nGXsfl_318_idx: index 1 is "0001". Both must change together.
       /// </summary>

@@ -361,74 +361,9 @@ namespace GeneXus.Programs
 			GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
 		}
 
-		private short Z2292SolicitudAvaluoConstruccionValor ;
-		private short Z2296SolicitudAvaluoConstruccionEdadTotalInmueble ;
-		private short Z2295SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
-		private short nRcdDeleted_235 ;
-		private short nRcdExists_235 ;
-		private short nIsMod_235 ;
-		private short AnyError ;
-		private short A2292SolicitudAvaluoConstruccionValor ;
-		private short A2296SolicitudAvaluoConstruccionEdadTotalInmueble ;
-		private short A2295SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
-		private int nRC_GXsfl_318 ;
-		private int Z2233SolicitudAvaluoConstruccionId ;
-		private int Z2235SolicitudAvaluoConstruccionTipoInmuebleId ;
-		private int A2235SolicitudAvaluoConstruccionTipoInmuebleId ;
-		private int A2233SolicitudAvaluoConstruccionId ;
-		private int edtSolicitudAvaluoConstruccionId_Enabled ;
-		private int edtSolicitudAvaluoConstruccionTipoInmuebleId_Enabled ;
-		private int edtSolicitudAvaluoConstruccionTipoInmuebleDescripcion_Enabled ;
-		private int edtSolicitudAvaluoConstruccionEstructuraEdoConservacionId_Enabled ;
-		private int edtSolicitudAvaluoConstruccionEstructuraEdoConservacionDescripcion_Enabled ;
-		private int edtSolicitudAvaluoConstruccionArea_Enabled ;
-		private int edtSolicitudAvaluoConstruccionValor_Enabled ;
-		private int edtSolicitudAvaluoConstruccionEdadTotalInmueble_Enabled ;
-		private int edtSolicitudAvaluoConstruccionEdadTranscurridaInmueble_Enabled ;
-		private int edtSolicitudAvaluoConstruccionCoeficienteConstruccion_Enabled ;
-		private int defedtSolicitudAvaluoConstruccionId_Enabled ;
 		/// <summary>
 		/// The index starts at 1, which matches the initial suffix "0001".
 		/// </summary>
 		private int nGXsfl_318_idx=1 ;
-		private decimal Z2293SolicitudAvaluoConstruccionCoeficienteConstruccion ;
-		private decimal Z2289SolicitudAvaluoConstruccionArea ;
-		private decimal A2289SolicitudAvaluoConstruccionArea ;
-		private decimal A2293SolicitudAvaluoConstruccionCoeficienteConstruccion ;
-		private string Z2380SolicitudAvaluoConstruccionClase ;
-		private string Z2234SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
-		private string A2234SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
-		private string GXKey ;
-		private string sGXsfl_318_idx="0001" ;
-		private string GX_FocusControl ;
-		private string A2375SolicitudAvaluoConstruccionTipoInmuebleDescripcion ;
-		private string A2378SolicitudAvaluoConstruccionEstructuraEdoConservacionDescripcion ;
-		private string A2380SolicitudAvaluoConstruccionClase ;
-		private string edtSolicitudAvaluoConstruccionId_Internalname ;
-		private string edtSolicitudAvaluoConstruccionTipoInmuebleId_Internalname ;
-		private string edtSolicitudAvaluoConstruccionTipoInmuebleDescripcion_Internalname ;
-		private string edtSolicitudAvaluoConstruccionEstructuraEdoConservacionId_Internalname ;
-		private string edtSolicitudAvaluoConstruccionEstructuraEdoConservacionDescripcion_Internalname ;
-		private string edtSolicitudAvaluoConstruccionArea_Internalname ;
-		private string edtSolicitudAvaluoConstruccionValor_Internalname ;
-		private string edtSolicitudAvaluoConstruccionEdadTotalInmueble_Internalname ;
-		private string edtSolicitudAvaluoConstruccionEdadTranscurridaInmueble_Internalname ;
-		private string edtSolicitudAvaluoConstruccionCoeficienteConstruccion_Internalname ;
-		private string cmbSolicitudAvaluoConstruccionClase_Internalname ;
-		private string GXCCtl ;
-		private string sDynURL ;
-		private string FormProcess ;
-		private string bodyStyle ;
-		private bool n2234SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
-		private bool n2235SolicitudAvaluoConstruccionTipoInmuebleId ;
-		private bool toggleJsOutput ;
-		private bool wbErr ;
-		private bool n2293SolicitudAvaluoConstruccionCoeficienteConstruccion ;
-		private bool n2289SolicitudAvaluoConstruccionArea ;
-		private bool n2296SolicitudAvaluoConstruccionEdadTotalInmueble ;
-		private bool n2295SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
-		private bool n2380SolicitudAvaluoConstruccionClase ;
-		private GXCombobox cmbSolicitudAvaluoConstruccionClase ;
-		private GXWebForm Form ;
 	}
 }

@@ -22,7 +22,6 @@ namespace GeneXus.Programs
 		private short gxcookieaux ;
 		private short IsConfirmed ;
 		private short IsModified ;
-		private short AnyError ;
 		private short nKeyPressed ;
 		private short Z2220SolicitudAvaluoEjercicioAvaluoActual ;
 		private short initialized ;
@@ -54,7 +53,6 @@ namespace GeneXus.Programs
 		private short subGridlevel_construccion_Allowcollapsing ;
 		private short subGridlevel_construccion_Collapsed ;
 		private short nBlankRcdCount235 ;
-		private short RcdFound235 ;
 		private short Z2292SolicitudAvaluoConstruccionValor ;
 		private short Z2296SolicitudAvaluoConstruccionEdadTotalInmueble ;
 		private short Z2295SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
@@ -62,7 +60,6 @@ namespace GeneXus.Programs
 		private short GX_JID ;
 		private short Z310PredioUltimoEjericicioPagado ;
 		private short Z311PredioUltimoPeriodoPagado ;
-		private short RcdFound234 ;
 		private short nIsDirty_234 ;
 		private short nIsDirty_235 ;
 		private short subGridlevel_construccion_Backstyle ;
@@ -299,7 +296,6 @@ namespace GeneXus.Programs
 		private string scmdbuf ;
 		private string gxfirstwebparm ;
 		private string gxfirstwebparm_bkp ;
-		private string A7CveFteMT ;
 		private string A2234SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
 		private string Gx_mode ;
 		private string GXKey ;
@@ -491,7 +487,6 @@ namespace GeneXus.Programs
 		private string endTrnMsgCod ;
 		private string GXCCtl ;
 		private string Z265PredioStatus ;
-		private string sMode234 ;
 		private string Z2375SolicitudAvaluoConstruccionTipoInmuebleDescripcion ;
 		private string Z2378SolicitudAvaluoConstruccionEstructuraEdoConservacionDescripcion ;
 		private string subGridlevel_construccion_Class ;
@@ -970,13 +965,11 @@ namespace GeneXus.Programs
 		private short[] T007I6_A2220SolicitudAvaluoEjercicioAvaluoActual ;
 		private int[] T007I6_A2226SolicitudAvaluoCatastroPoblacionId ;
 		private long[] T007I6_A223PredioId ;
-		private string[] T007I21_A263PredioCveCatastral ;
 		private short[] T007I21_A310PredioUltimoEjericicioPagado ;
 		private bool[] T007I21_n310PredioUltimoEjericicioPagado ;
 		private short[] T007I21_A311PredioUltimoPeriodoPagado ;
 		private bool[] T007I21_n311PredioUltimoPeriodoPagado ;
 		private string[] T007I21_A265PredioStatus ;
-		private string[] T007I22_A2373PersonaAvaluoISAINombre ;
 		private string[] T007I23_A7CveFteMT ;
 		private int[] T007I23_A2218SolicitudAvaluoId ;
 		private int[] T007I24_A2218SolicitudAvaluoId ;

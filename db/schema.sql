@@ -98,6 +98,8 @@ CREATE TABLE [ALPREDIO] (
   [CatastroEntreCalle] NVARCHAR(100),
   [CatastroYCalle] NVARCHAR(100),
   [CatastroPoblacionId] INT,
+  [PredioUltimoEjericicioPagado] SMALLINT,
+  [PredioUltimoPeriodoPagado] SMALLINT,
   PRIMARY KEY ([CveFteMT], [PredioId])
 );
 
@@ -797,4 +799,99 @@ CREATE TABLE [KUMITRAMITESOLICITUD] (
   [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
   [MiTramiteSolicitudDatosValEstatus] BOOLEAN,
   PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId])
+);
+
+-- Appraisal requests (solicitudavaluo, part 028), their construction lines, and the property
+-- types, conservation states and ISAI persons that the lines and requests name.
+CREATE TABLE [AL28SOLICITUDAVALUO] (
+  [SolicitudAvaluoId] INT NOT NULL,
+  [SolicitudAvaluoAltaFecha] DATETIME,
+  [SolicitudAvaluoStatus] NVARCHAR(100),
+  [SolicitudAvaluoTipoPredio] NVARCHAR(100),
+  [SolicitudAvaluoPobSectorId] NVARCHAR(100),
+  [SolicitudAvaluoPobSectorZonaId] NVARCHAR(100),
+  [SolicitudAvaluoTerrenoImporte] DECIMAL(16,4),
+  [SolicitudAvaluoConstruccionImporte] DECIMAL(16,4),
+  [SolicitudAvaluoCatastralImporte] DECIMAL(16,4),
+  [SolicitudAvaluoCoeficienteZonaId] INT,
+  [SolicitudAvaluoCoeficienteUbicacionId] INT,
+  [SolicitudAvaluoCoeficienteFrenteId] INT,
+  [SolicitudAvaluoCoeficienteSuperficieId] INT,
+  [UsoSueloSolAvaluoId] INT,
+  [SolicitudAvaluoPredioUbicacionComercial] NVARCHAR(100),
+  [SolicitudAvaluoArea] DECIMAL(16,4),
+  [SolicitudAvaluoEstadoFisicoId] INT,
+  [SolicitudAvaluoTasaImpuestoPredial] DECIMAL(16,4),
+  [SolicitudAvaluoCalculoAutomatico] NVARCHAR(100),
+  [SolicitudAvaluoAplicaServicios] NVARCHAR(100),
+  [SolicitudAvaluoImpuestoPredialFisico] DECIMAL(16,4),
+  [SolicitudAvaluoSolAnterior] INT,
+  [SolicitudAvaluoSolVigente] NVARCHAR(100),
+  [SolicitudAvaluoUltimoRegistro] INT,
+  [SolicitudAvaluoSolModPago] INT,
+  [SolicitudAvaluoAplicaTodoAnio] NVARCHAR(100),
+  [SolicitudAvaluoISAI] NVARCHAR(100),
+  [SolicitudAvaluoTramiteStatus] INT,
+  [SolicitudAvaluoAreaPrivativo] DECIMAL(16,4),
+  [SolicitudAvaluoAreaComun] DECIMAL(16,4),
+  [SolicitudAvaluoOperacionDes] NVARCHAR(100),
+  [SolicitudAvaluoUsuarioAlta] NVARCHAR(100),
+  [SolicitudAvaluoObservaciones] NVARCHAR(100),
+  [SolicitudAvaluoAreaAnt] DECIMAL(16,4),
+  [SolicitudAvaluoAreaConsAnt] DECIMAL(16,4),
+  [SolicitudAvaluoValorTerrenoAnt] DECIMAL(16,4),
+  [SolicitudAvaluoValorConstruccionAnt] DECIMAL(16,4),
+  [SolicitudAvaluoValorCatAnt] DECIMAL(16,4),
+  [SolicitudAvaluoImpuestoPredialAnt] DECIMAL(16,4),
+  [SolicitudAvaluoClasificacionInconsistencia] NVARCHAR(100),
+  [SolicitudAvaluoTipoInconsistencia] NVARCHAR(100),
+  [SolicitudAvaluoExento] NVARCHAR(100),
+  [SolicitudAvaluoPorcentajeValor] DECIMAL(16,4),
+  [SolicitudAvaluoEstatusISAI] NVARCHAR(100),
+  [SolicitudAvaluoReciboFolioISAI] NVARCHAR(100),
+  [SolicitudAvaluoReciboSerieISAI] NVARCHAR(100),
+  [SolicitudAvaluoGrupoTramiteISAI] INT,
+  [SolicitudAvaluoTramiteISAI] INT,
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [PersonaAvaluoISAIId] INT,
+  [SolicitudAvaluoEjercicioAvaluoActual] SMALLINT,
+  [SolicitudAvaluoCatastroPoblacionId] INT,
+  [PredioId] DECIMAL(16,0),
+  PRIMARY KEY ([CveFteMT], [SolicitudAvaluoId])
+);
+
+CREATE TABLE [AL28SOLICITUDAVALUOCONSTRUCCION] (
+  [SolicitudAvaluoId] INT NOT NULL,
+  [SolicitudAvaluoConstruccionId] INT NOT NULL,
+  [SolicitudAvaluoConstruccionCoeficienteConstruccion] DECIMAL(16,4),
+  [SolicitudAvaluoConstruccionArea] DECIMAL(16,4),
+  [SolicitudAvaluoConstruccionValor] SMALLINT,
+  [SolicitudAvaluoConstruccionEdadTotalInmueble] SMALLINT,
+  [SolicitudAvaluoConstruccionEdadTranscurridaInmueble] SMALLINT,
+  [SolicitudAvaluoConstruccionClase] NVARCHAR(100),
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [SolicitudAvaluoConstruccionEstructuraEdoConservacionId] NVARCHAR(100),
+  [SolicitudAvaluoConstruccionTipoInmuebleId] INT,
+  PRIMARY KEY ([CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoConstruccionId])
+);
+
+CREATE TABLE [AL28TIPOINMUEBLE] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TipoInmuebleId] INT NOT NULL,
+  [TipoInmuebleDescripcion] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [TipoInmuebleId])
+);
+
+CREATE TABLE [AL28ESTRUCTURAEDOCONSERVACION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [EstructuraEdoConservacionId] NVARCHAR(100) NOT NULL,
+  [EstructuraEdoConservacionDescripcion] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [EstructuraEdoConservacionId])
+);
+
+CREATE TABLE [AL28PERSONAAVALUOISAI] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [PersonaAvaluoISAIId] INT NOT NULL,
+  [PersonaAvaluoISAINombre] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [PersonaAvaluoISAIId])
 );

@@ -8,6 +8,9 @@ using System.Web;
 using GeneXus.Host;
 using Mono.Data.Sqlite;
 
+// Each fixture starts its own ASP.NET application domain; they are made one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Program.Tests
 {
 	/// <summary>

@@ -139,6 +139,12 @@ namespace GeneXus.Application
 		public string GetImagePath( string id, string name, string theme ) => "Resources/" + (name != "" ? name : id);
 		public string GetImageSrcSet( string url ) => "";
 
+		/// <summary>A colour held as 0xRRGGBB, as CSS writes it (#RRGGBB).</summary>
+		public string BuildHTMLColor( int color ) => "#" + (color & 0xFFFFFF).ToString("X6", CultureInfo.InvariantCulture);
+
+		/// <summary>A file or image path as a URL the page can name: under the web root, relative to it.</summary>
+		public string convertURL( string path ) => PathToRelativeUrl(path);
+
 		/// <summary>A file under the web root as a URL relative to it; anything else (a URL, a
 		/// path outside the root) comes back as it is.</summary>
 		public string PathToRelativeUrl( string path )

@@ -58,7 +58,7 @@ namespace GeneXus.WebControls
 		{
 			rows.Add(row.Values);
 			if ( GetWrapped() == 1 )
-				context.WriteHtmlText("</tr>");
+				context.WriteHtmlText(row.UndrawnCells.Count > 0 ? "<tr><td>" + string.Join("</td><td>", row.UndrawnCells) + "</td></tr>" : "</tr>");
 		}
 
 		public string GridValuesHidden( ) => "[]";
@@ -83,6 +83,7 @@ namespace GeneXus.WebControls
 		private readonly IGxContext context;
 		private readonly GXWebGrid grid;
 		public readonly List<string> Values = new List<string>();
+		public readonly List<string> UndrawnCells = new List<string>();
 
 		public GXWebRow( ) { }
 
@@ -112,7 +113,7 @@ namespace GeneXus.WebControls
 					bool shown = !(props.Length > 16 && Convert.ToInt32(props[16]) == 0);
 					string inner = enabled
 						? "<input type=\"text\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>"
-						: "<span id=\"span_" + HttpUtility.HtmlAttributeEncode(name) + "\">" + HttpUtility.HtmlEncode(value) + "</span>";
+						: "<span id=\"span_" + HttpUtility.HtmlAttributeEncode(name) + "\">" + HttpUtility.HtmlEncode(value) + "</span><input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>";   // a read-only cell posts its value back, as a read-only field does
 					if ( link != "" )
 						inner = "<a href=\"" + HttpUtility.HtmlAttributeEncode(link) + "\">" + inner + "</a>";
 					html = shown ? inner : "";
@@ -127,7 +128,7 @@ namespace GeneXus.WebControls
 						foreach ( var item in combo.Items )
 							if ( StringUtil.StrCmp(item.Key, value) == 0 )
 								shownText = item.Value;
-					html = "<span id=\"span_" + HttpUtility.HtmlAttributeEncode(Text(props[1])) + "\">" + HttpUtility.HtmlEncode(shownText) + "</span>";
+					html = "<span id=\"span_" + HttpUtility.HtmlAttributeEncode(Text(props[1])) + "\">" + HttpUtility.HtmlEncode(shownText) + "</span><input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(Text(props[1])) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>";
 					break;
 				}
 				case "checkbox":
@@ -142,6 +143,8 @@ namespace GeneXus.WebControls
 			Values.Add(value);
 			if ( grid != null && grid.GetWrapped() == 1 )
 				context.WriteHtmlText(html + "</td>");
+			else if ( grid == null && visible != 0 )
+				UndrawnCells.Add(html);   // a row made without its grid (a transaction's level) is drawn whole when the grid adds it
 		}
 	}
 

@@ -653,6 +653,12 @@ namespace GeneXus.WebControls
 
 }
 
+namespace GeneXus.Security
+{
+	/// <summary>Named by an alias in the generated pages, as GeneXus.Cryptography's is.</summary>
+	public partial class GxEncryptionKey { }
+}
+
 namespace GeneXus.Cryptography
 {
 	/// <summary>Named by an alias in the generated pages.</summary>

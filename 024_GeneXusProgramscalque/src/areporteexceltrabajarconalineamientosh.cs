@@ -13,11 +13,11 @@ namespace GeneXus.Programs.calque
 		{
 			// Titles are looked up by the server's current year.
 			AV8Ejercicio = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, pr_default)));
-			new GeneXus.Programs.locpreferencia(context ).execute(  A7CveFteMT,  AV8Ejercicio,  "CALQUE",  "TIT1REPORT", out  AV10ValText, out  AV11ValTextL, out  AV12ValNum, out  AV13ValOpc, out  AV14pExiste) ;
+			new GeneXus.Programs.locpreferencia(context ).execute(  AV29CveFteMT,  AV8Ejercicio,  "CALQUE",  "TIT1REPORT", out  AV10ValText, out  AV11ValTextL, out  AV12ValNum, out  AV13ValOpc, out  AV14pExiste) ;
 			AV15TIT1REPORT = AV10ValText;
 			// The second lookup reuses the same output variables, so the first title is copied out
 			// before this call overwrites it.
-			new GeneXus.Programs.locpreferencia(context ).execute(  A7CveFteMT,  AV8Ejercicio,  "CALQUE",  "TIT2REPORT", out  AV10ValText, out  AV11ValTextL, out  AV12ValNum, out  AV13ValOpc, out  AV14pExiste) ;
+			new GeneXus.Programs.locpreferencia(context ).execute(  AV29CveFteMT,  AV8Ejercicio,  "CALQUE",  "TIT2REPORT", out  AV10ValText, out  AV11ValTextL, out  AV12ValNum, out  AV13ValOpc, out  AV14pExiste) ;
 			AV16TIT2REPORT = AV10ValText;
 		}
 

@@ -310,6 +310,24 @@ CREATE TABLE [CIBPEntidadesUniversal] (
   [CveFteMT] NCHAR(10) NOT NULL,
   [CveEntidadControl] NVARCHAR(10) NOT NULL,
   [NombreEntidadControl] NVARCHAR(40),
+  [TipoEntidadControl] NCHAR(3),
+  [NombreExtEntidadControl] NVARCHAR(80),
+  [NivelEntidadControl] SMALLINT,
+  [CodigoEntidadControlNivel01] NCHAR(2),
+  [CodigoEntidadControlNivel02] NCHAR(2),
+  [CodigoEntidadControlNivel03] NCHAR(2),
+  [CodigoEntidadControlNivel04] NCHAR(2),
+  [CodigoEntidadControlNivel05] NCHAR(2),
+  [CodigoEntidadControlNivel06] NCHAR(2),
+  [CodigoEntidadControlNivel07] NCHAR(2),
+  [CodigoEntidadControlNivel08] NCHAR(2),
+  [CodigoEntidadControlNivel09] NCHAR(2),
+  [CodigoEntidadControlNivel10] NCHAR(2),
+  [RefEntidadControl01] NCHAR(10),
+  [RefEntidadControl02] NCHAR(10),
+  [RefEntidadControl03] NCHAR(10),
+  [ObsEntidadControl] NVARCHAR(10240),
+  [CveNombreEntidadControl] NCHAR(100),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl])
 );
 
@@ -894,4 +912,12 @@ CREATE TABLE [AL28PERSONAAVALUOISAI] (
   [PersonaAvaluoISAIId] INT NOT NULL,
   [PersonaAvaluoISAINombre] NVARCHAR(100),
   PRIMARY KEY ([CveFteMT], [PersonaAvaluoISAIId])
+);
+
+-- Part 026: the procedure categories (filter data of their work-with grid).
+CREATE TABLE [CQCategoriaTramite] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CategoriaTramiteId] INT NOT NULL,
+  [CategoriaTramiteNombre] NCHAR(40),
+  PRIMARY KEY ([CveFteMT], [CategoriaTramiteId])
 );

@@ -35,6 +35,7 @@ namespace GeneXus.Data.NTier.SAPWrapper { internal static class NamespaceMarker 
 namespace GeneXus.Data.NTier.SDT { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SOAPWrapper { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Transactional { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Smart { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Types { internal static class NamespaceMarker { } }
 namespace GeneXus.DataAccess { internal static class NamespaceMarker { } }
 namespace GeneXus.Db { internal static class NamespaceMarker { } }
@@ -76,12 +77,14 @@ namespace GeneXus.Notifications { internal static class NamespaceMarker { } }
 namespace GeneXus.Presentation { internal static class NamespaceMarker { } }
 namespace GeneXus.Printer { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.Common { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.programcommon { internal static class NamespaceMarker { } }
 namespace GeneXus.Razor { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorg { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorganization { internal static class NamespaceMarker { } }
 namespace GeneXus.Reports { internal static class NamespaceMarker { } }
 namespace GeneXus.Resources { internal static class NamespaceMarker { } }
 namespace GeneXus.Rest { internal static class NamespaceMarker { } }
+namespace GeneXus.Router { internal static class NamespaceMarker { } }
 namespace GeneXus.SOAP { internal static class NamespaceMarker { } }
 namespace GeneXus.SOAP.Attributes { internal static class NamespaceMarker { } }
 namespace GeneXus.SOAP.Messages { internal static class NamespaceMarker { } }

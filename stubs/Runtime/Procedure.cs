@@ -13,7 +13,7 @@ namespace GeneXus.Procedure
 	public partial class GXProcedure
 	{
 		public IGxContext context;
-		protected bool IsMain;
+		public bool IsMain;
 
 		public virtual void initialize( ) { }
 		public virtual void cleanup( ) { }

@@ -108,6 +108,8 @@ CREATE TABLE [CQCatTramitesDU] (
   [CveFteMT] NCHAR(10) NOT NULL,
   [CatTramitesDUId] INT NOT NULL,
   [CatTramitesDUDescripcion] NCHAR(210),
+  [CveEntidadControl] NVARCHAR(10),
+  [CatTramitesDUPantallaID] INT,
   PRIMARY KEY ([CveFteMT], [CatTramitesDUId])
 );
 
@@ -116,6 +118,7 @@ CREATE TABLE [CQCatTramitesDUVariante] (
   [CatTramitesDUId] INT NOT NULL,
   [CatTramitesDUVarianteID] SMALLINT NOT NULL,
   [CatTramitesDUVarianteDescripcion] NCHAR(210),
+  [CatTramitesDUVarianteObligatorioDRO] NCHAR(1),
   PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID])
 );
 
@@ -237,6 +240,9 @@ CREATE TABLE [CQControlTramiteOR] (
   [ControlTramiteORDocumentoTermFolio] NVARCHAR(126),
   [ControlTramiteORDocumentoTermExpedicionFecha] DATETIME,
   [ControlTramiteORDocumentoTermEstatus] NCHAR(2),
+  [ControlTramiteORCancelaFecha] DATETIME,
+  [ControlTramiteORCancelaUsuario] NVARCHAR(60),
+  [ControlTramiteORCancelaObservaciones] NVARCHAR(4000),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId])
 );
 
@@ -654,6 +660,13 @@ CREATE TABLE [CQControlTramiteORFirmante] (
   [CveEntidadControl] NVARCHAR(10) NOT NULL,
   [ControlTramiteORId] INT NOT NULL,
   [ControlTramiteORFirmanteId] INT NOT NULL,
+  [CatTramitesDUFirmanteId] INT,
+  [ControlTramiteORFirmanteTitulo] NCHAR(80),
+  [ControlTramiteORFirmantePuesto] NCHAR(80),
+  [ControlTramiteORFirmanteNombre] NCHAR(80),
+  [ControlTramiteORFirmanteFecha] DATETIME,
+  [ControlTramiteORFirmanteUsuario] NCHAR(8),
+  [ControlTramiteORFirmanteActividad] NCHAR(1),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORFirmanteId])
 );
 
@@ -678,6 +691,7 @@ CREATE TABLE [CQControlTramiteORParticipacion] (
   [CveEntidadControl] NVARCHAR(10) NOT NULL,
   [ControlTramiteORId] INT NOT NULL,
   [ControlTramiteORParticipacionId] INT NOT NULL,
+  [TipoObraParticipacionId] INT,
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORParticipacionId])
 );
 
@@ -686,6 +700,7 @@ CREATE TABLE [CQControlTramiteORRequisito] (
   [CveEntidadControl] NVARCHAR(10) NOT NULL,
   [ControlTramiteORId] INT NOT NULL,
   [ControlTramiteORRequisitoId] INT NOT NULL,
+  [ControlTramiteORRequisitoEstatus] NCHAR(2),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORRequisitoId])
 );
 

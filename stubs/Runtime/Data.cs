@@ -352,7 +352,7 @@ namespace GeneXus.Data.NTier
 			this.defs = defs ?? new Object[0];
 		}
 
-		private string Name( int id ) => (string)((Object[])defs[id - 1])[0];
+		private string Name( int id ) => defs[id - 1] is ParDef p ? p.Name : (string)((Object[])defs[id - 1])[0];
 
 		public void SetParameter( int id, object value )
 		{

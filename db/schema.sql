@@ -24,6 +24,7 @@ CREATE TABLE [XIPERSONAS] (
   [PersonaTelefono] NCHAR(20),
   [CURPPersona] NCHAR(18),
   [FechaNacimientoPersona] DATETIME,
+  [DireccionPersona] NVARCHAR(300),
   PRIMARY KEY ([CveFteMT], [CvePersona])
 );
 
@@ -420,6 +421,9 @@ CREATE TABLE [TLTRAMITE] (
   [TramiteNombre] NVARCHAR(100),
   [TramiteVencimiento] NCHAR(1),
   [TramiteDiaVencimiento] SMALLINT,
+  [TramiteDescripcion] NVARCHAR(300),
+  [FuenteIngresoRedondeoId] SMALLINT,
+  [FuenteIngresoRedondeoDescripcion] SMALLINT,
   PRIMARY KEY ([CveFteMT], [GrupoTramiteId], [TramiteId])
 );
 
@@ -450,6 +454,11 @@ CREATE TABLE [TLSOLICITUD] (
   [SolicitudVencimientoFecha] DATETIME,
   [CvePersona] INT,
   [SolicitudEstado] NCHAR(2),
+  [SolicitudDescripcion] NVARCHAR(100),
+  [SolicitudFecha] DATETIME,
+  [SolicitudCantidad] DECIMAL(16,2),
+  [SolicitudRedondear] NCHAR(1),
+  [SolicitudObservaciones] NVARCHAR(2097152),
   PRIMARY KEY ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId])
 );
 
@@ -935,4 +944,14 @@ CREATE TABLE [CQCategoriaTramite] (
   [CategoriaTramiteId] INT NOT NULL,
   [CategoriaTramiteNombre] NCHAR(40),
   PRIMARY KEY ([CveFteMT], [CategoriaTramiteId])
+);
+
+-- A request's movements (tsolicitudfijo refuses to delete a request that has one).
+CREATE TABLE [TLSOLICITUDMOVIMIENTOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TramiteId] INT NOT NULL,
+  [GrupoTramiteId] INT NOT NULL,
+  [SolicitudId] DECIMAL(16,0) NOT NULL,
+  [SolicitudMovimientoId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId], [SolicitudMovimientoId])
 );

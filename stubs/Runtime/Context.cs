@@ -186,6 +186,11 @@ namespace GeneXus.Application
 			{ "GXM_unexp", "Error inesperado." },
 			{ "GXM_faildate", "Fecha no válida en %1" },
 			{ "GXM_del", "No se puede eliminar: hay registros de %1 que lo usan." },
+			{ "GXM_recdeleted", "El registro fue eliminado por otro usuario." },
+			{ "GXM_getbeforeupd", "Use Obtener antes de modificar la clave." },
+			{ "GXM_getbeforedlt", "Use Obtener antes de eliminar." },
+			{ "GXM_keynfound", "No se encontró un registro con esa clave." },
+			{ "GXM_norectobrow", "No hay más registros en esa dirección." },
 		};
 
 		/// <summary>The text of a runtime message with its values put in.</summary>

@@ -3,6 +3,7 @@
 namespace Artech.Security { internal static class NamespaceMarker { } }
 namespace CALQUE { internal static class NamespaceMarker { } }
 namespace GeneXus.Address { internal static class NamespaceMarker { } }
+namespace GeneXus.Artech.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Artifacts { internal static class NamespaceMarker { } }
 namespace GeneXus.Bitmap { internal static class NamespaceMarker { } }
 namespace GeneXus.Builder { internal static class NamespaceMarker { } }
@@ -73,15 +74,18 @@ namespace GeneXus.Metadata { internal static class NamespaceMarker { } }
 namespace GeneXus.Mime { internal static class NamespaceMarker { } }
 namespace GeneXus.Mock { internal static class NamespaceMarker { } }
 namespace GeneXus.Mock.Mail { internal static class NamespaceMarker { } }
+namespace GeneXus.Module { internal static class NamespaceMarker { } }
 namespace GeneXus.Notifications { internal static class NamespaceMarker { } }
 namespace GeneXus.Presentation { internal static class NamespaceMarker { } }
 namespace GeneXus.Printer { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.Common { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.programcommon { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.sistema_impl { internal static class NamespaceMarker { } }
 namespace GeneXus.Razor { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorg { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorganization { internal static class NamespaceMarker { } }
 namespace GeneXus.Reports { internal static class NamespaceMarker { } }
+namespace GeneXus.Resorces { internal static class NamespaceMarker { } }
 namespace GeneXus.Resources { internal static class NamespaceMarker { } }
 namespace GeneXus.Rest { internal static class NamespaceMarker { } }
 namespace GeneXus.Router { internal static class NamespaceMarker { } }
@@ -94,6 +98,8 @@ namespace GeneXus.Search.Lucene { internal static class NamespaceMarker { } }
 namespace GeneXus.Searchable { internal static class NamespaceMarker { } }
 namespace GeneXus.Secure { internal static class NamespaceMarker { } }
 namespace GeneXus.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.Security.Auth { internal static class NamespaceMarker { } }
+namespace GeneXus.Security.Exceptions { internal static class NamespaceMarker { } }
 namespace GeneXus.Server { internal static class NamespaceMarker { } }
 namespace GeneXus.Server.InProcess { internal static class NamespaceMarker { } }
 namespace GeneXus.Server.Logging { internal static class NamespaceMarker { } }
@@ -101,6 +107,7 @@ namespace GeneXus.Services { internal static class NamespaceMarker { } }
 namespace GeneXus.Servlet { internal static class NamespaceMarker { } }
 namespace GeneXus.SoapServer { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static class NamespaceMarker { } }
+namespace GeneXus.Subscriptions { internal static class NamespaceMarker { } }
 namespace GeneXus.Timer { internal static class NamespaceMarker { } }
 namespace GeneXus.Toc { internal static class NamespaceMarker { } }
 namespace GeneXus.Transactions { internal static class NamespaceMarker { } }
@@ -121,6 +128,7 @@ namespace GeneXus.WebServices { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices.WSToMXServer { internal static class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal static class NamespaceMarker { } }
+namespace GeneXus.WebSpecificStyle { internal static class NamespaceMarker { } }
 namespace GeneXus.Webpanels { internal static class NamespaceMarker { } }
 namespace GeneXus.Webservice { internal static class NamespaceMarker { } }
 namespace GeneXus.Webx { internal static class NamespaceMarker { } }
@@ -137,6 +145,8 @@ namespace GeneXus.XSLT { internal static class NamespaceMarker { } }
 namespace GeneXus.Xml { internal static class NamespaceMarker { } }
 namespace GeneXus.XmlRpc { internal static class NamespaceMarker { } }
 namespace GxClasses.Web { internal static class NamespaceMarker { } }
+namespace Jayrock.Json { internal static class NamespaceMarker { } }
+namespace Jayrock.Json.Conversion { internal static class NamespaceMarker { } }
 namespace Model { internal static class NamespaceMarker { } }
 namespace SoapService { internal static class NamespaceMarker { } }
 namespace WebServicePack { internal static class NamespaceMarker { } }

@@ -123,6 +123,9 @@ namespace GeneXus.Utils
 
 	public static partial class NumberUtil
 	{
+		/// <summary>The number rounded to the given decimals, halves away from zero (1234.5 gives 1235).</summary>
+		public static decimal Round( decimal n, int digits ) => Math.Round(n, digits, MidpointRounding.AwayFromZero);
+
 		/// <summary>The whole part of a number, its fraction dropped.</summary>
 		public static decimal Int( decimal n ) => Math.Truncate(n);
 

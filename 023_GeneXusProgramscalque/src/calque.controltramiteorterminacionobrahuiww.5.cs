@@ -1,5 +1,4 @@
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.uc;
 using System.Web.UI.WebControls;
 using GeneXus.Http.Server;
 using GeneXus.Utils;

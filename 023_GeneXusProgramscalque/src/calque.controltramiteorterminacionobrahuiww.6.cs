@@ -74,13 +74,15 @@ namespace GeneXus.Programs.calque
       protected void S292( )
       {
          /* 'IMPRIMIRPASECAJA' Routine */
-         new calque.imprimirpasecajacontroltramiteor(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId) ;
+         // No part holds a building version of this print procedure: it is called by name.
+         GeneXus.Metadata.ClassLoader.Execute("calque.imprimirpasecajacontroltramiteor", "GeneXus.Programs.calque.imprimirpasecajacontroltramiteor", context, new Object[] {A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId});
       }
 
       protected void S302( )
       {
          /* 'IMPRIMIRENTREGA' Routine */
-         new calque.imprimircontroltramiteor(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  AV33IdPantallaNumerico) ;
+         // No part holds a building version of this print procedure: it is called by name.
+         GeneXus.Metadata.ClassLoader.Execute("calque.imprimircontroltramiteor", "GeneXus.Programs.calque.imprimircontroltramiteor", context, new Object[] {A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, AV33IdPantallaNumerico});
          // Only the delivery print refreshes the grid, so the row's changed state shows at once.
          context.DoAjaxRefresh();
       }
@@ -88,7 +90,8 @@ namespace GeneXus.Programs.calque
       protected void S312( )
       {
          /* 'DOREIMPRIMIRPASECAJA' Routine */
-         new calque.reimprimircontroltramiteor(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  AV33IdPantallaNumerico) ;
+         // No part holds a building version of this print procedure: it is called by name.
+         GeneXus.Metadata.ClassLoader.Execute("calque.reimprimircontroltramiteor", "GeneXus.Programs.calque.reimprimircontroltramiteor", context, new Object[] {A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, AV33IdPantallaNumerico});
       }
 
       protected void S322( )
@@ -101,7 +104,8 @@ namespace GeneXus.Programs.calque
       protected void S332( )
       {
          /* 'DOIMPRIMIRVISTAPREVIAPARACRIPTO' Routine */
-         new calque.imprimevistapreviacriptoformadravevan(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  AV33IdPantallaNumerico) ;
+         // No part holds this print procedure: it is called by name.
+         GeneXus.Metadata.ClassLoader.Execute("calque.imprimevistapreviacriptoformadravevan", "GeneXus.Programs.calque.imprimevistapreviacriptoformadravevan", context, new Object[] {A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, AV33IdPantallaNumerico});
       }
 
       protected void S342( )
@@ -110,7 +114,12 @@ namespace GeneXus.Programs.calque
          GXt_char3 = AV82ReciboURL;
          // The entity key goes by ref, so this call may overwrite A217CveEntidadControl for the
          // current row. The receipt URL comes back through the GXt_char3 buffer.
-         new calque.imprimirrecibopago(context ).execute(  A7CveFteMT, ref  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_char3) ;
+         // No part holds a building version of this procedure (it asks a web service for the
+         // receipt): it is called by name, and the values it gives back come back in the array.
+         GXv_objparms = new Object[] {A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, GXt_char3};
+         GeneXus.Metadata.ClassLoader.Execute("calque.imprimirrecibopago", "GeneXus.Programs.calque.imprimirrecibopago", context, GXv_objparms);
+         A217CveEntidadControl = (string)(GXv_objparms[1]);
+         GXt_char3 = (string)(GXv_objparms[3]);
          AV82ReciboURL = GXt_char3;
          // The receipt opens in a new window, so this list page stays where it is.
          AV50Window.Url = AV82ReciboURL;

@@ -15,7 +15,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.wwpbaseobjects.Export;
 using GeneXus.WebSockets.Network;
 using GeneXus.WebSockets;
 namespace GeneXus.Programs.calque {

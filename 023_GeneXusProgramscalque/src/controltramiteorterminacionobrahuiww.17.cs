@@ -54,11 +54,15 @@ namespace GeneXus.Programs.calque {
       }
 
       /// <summary>The page draws as it refreshes: the grid's first row (or its end) writes the
-      /// markup around it.</summary>
+      /// markup around it. An event may have refreshed the grid already (its output is not the
+      /// page's), so the page is drawn from its start.</summary>
       protected void Draw( )
       {
          if ( GxWebError == 0 )
          {
+            wbLoad = false;
+            wbEnd = 0;
+            GRID_nCurrentRecord = 0;
             Refresh( ) ;
          }
       }
@@ -126,6 +130,14 @@ namespace GeneXus.Programs.calque {
          context.wbHandled = 0;
          wbErr = false;
          STRUPLW0( ) ;
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            /* Which dynamic filter rows the page showed: the events that add and remove rows take them as input. */
+            AV23DynamicFiltersEnabled2 = StringUtil.StrToBool( cgiGet( "vDYNAMICFILTERSENABLED2"));
+            AV99DynamicFiltersEnabled3 = StringUtil.StrToBool( cgiGet( "vDYNAMICFILTERSENABLED3"));
+            AV115DynamicFiltersEnabled4 = StringUtil.StrToBool( cgiGet( "vDYNAMICFILTERSENABLED4"));
+            AV131DynamicFiltersEnabled5 = StringUtil.StrToBool( cgiGet( "vDYNAMICFILTERSENABLED5"));
+         }
       }
 
       /// <summary>
@@ -215,6 +227,10 @@ namespace GeneXus.Programs.calque {
          GxWebStd.gx_hidden_field( context, "GXH_vCATTRAMITESDUVARIANTEDESCRIPCION5", StringUtil.RTrim( AV146CatTramitesDUVarianteDescripcion5));
          GxWebStd.gx_hidden_field( context, "nRC_GXsfl_388", StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_GXsfl_388), 8, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "vGRIDCURRENTPAGE", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV72GridCurrentPage), 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "vDYNAMICFILTERSENABLED2", StringUtil.BoolToStr( AV23DynamicFiltersEnabled2));
+         GxWebStd.gx_hidden_field( context, "vDYNAMICFILTERSENABLED3", StringUtil.BoolToStr( AV99DynamicFiltersEnabled3));
+         GxWebStd.gx_hidden_field( context, "vDYNAMICFILTERSENABLED4", StringUtil.BoolToStr( AV115DynamicFiltersEnabled4));
+         GxWebStd.gx_hidden_field( context, "vDYNAMICFILTERSENABLED5", StringUtil.BoolToStr( AV131DynamicFiltersEnabled5));
          GxWebStd.gx_hidden_field( context, "vGRIDPAGECOUNT", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV73GridPageCount), 10, 0, ".", "")));
          context.httpAjaxContext.ajax_rsp_assign_hidden_sdt("vMANAGEFILTERSDATA", AV55ManageFiltersData);
          context.httpAjaxContext.ajax_rsp_assign_hidden_sdt("vDDO_TITLESETTINGSICONS", AV70DDO_TitleSettingsIcons);

@@ -743,6 +743,7 @@ CREATE TABLE [CIBPEntidadesUniversalUsuario] (
 CREATE TABLE [XI000063] (
   [CveUsr] NCHAR(8) NOT NULL,
   [NomUsr] NCHAR(40),
+  [TpoUsr] NCHAR(1),
   PRIMARY KEY ([CveUsr])
 );
 
@@ -954,4 +955,14 @@ CREATE TABLE [TLSOLICITUDMOVIMIENTOS] (
   [SolicitudId] DECIMAL(16,0) NOT NULL,
   [SolicitudMovimientoId] INT NOT NULL,
   PRIMARY KEY ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId], [SolicitudMovimientoId])
+);
+
+-- The values of a module user's attributes by source and fiscal year (verificaatributousuario).
+CREATE TABLE [CQUsuarioCalqueAtributos] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEjeMT] SMALLINT NOT NULL,
+  [UsuarioCalqueId] NCHAR(8) NOT NULL,
+  [UsuarioCalqueAtributosId] NCHAR(10) NOT NULL,
+  [UsuarioCalqueAtributosValor] NCHAR(1),
+  PRIMARY KEY ([CveFteMT], [CveEjeMT], [UsuarioCalqueId], [UsuarioCalqueAtributosId])
 );

@@ -14,7 +14,7 @@ namespace GeneXus.Data.NTier
 	/// <summary>One parameter of a cursor: its name in the statement, type, size and scale; Nullable lets a null go in.</summary>
 	public partial class ParDef
 	{
-		public ParDef( string name, GXType type, int length, int scale )
+		public ParDef( string name, object type, int length, int scale )
 		{
 			Name = name;
 			Type = type;
@@ -23,7 +23,7 @@ namespace GeneXus.Data.NTier
 		}
 
 		public string Name { get; }
-		public GXType Type { get; }
+		public object Type { get; }
 		public int Length { get; }
 		public int Scale { get; }
 		public bool Nullable { get; set; }

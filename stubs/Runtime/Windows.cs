@@ -1,0 +1,110 @@
+// Additions for part 023 (the building-completion list) and the procedures it calls: namespace
+// markers for the pieces' using lines; the window an event asks to open (GXWindow,
+// IGxContext.NewWindow); a user control's
+// method run from an event (executeUsercontrolMethod); a date-time from text (LocalUtil.CToT);
+// and a procedure run by its name (ClassLoader.Execute). Written from their callers; no
+// published source was used.
+
+namespace GeneXus.Application
+{
+	using System;
+	using System.Collections.Generic;
+
+	/// <summary>A window that a page asks to open at another URL (a report, a receipt).</summary>
+	public partial class GXWindow
+	{
+		public string Url = "";
+		public Object[] ReturnParms = new Object[0];
+
+		/// <summary>The variables that the window's object gives back to the caller.</summary>
+		public void SetReturnParms( Object[] parms ) { ReturnParms = parms; }
+	}
+
+	public abstract partial class IGxContext
+	{
+		/// <summary>
+		/// The windows that this request's events asked to open. With no client script the page
+		/// cannot open them itself: it draws each as a link that opens in a new window.
+		/// </summary>
+		public readonly List<GXWindow> NewWindows = new List<GXWindow>();
+
+		public void NewWindow( GXWindow window ) { NewWindows.Add(window); }
+	}
+}
+
+
+namespace GeneXus.Http
+{
+	using System;
+	using System.Collections.Generic;
+
+	public abstract partial class GXHttpHandler
+	{
+		private readonly List<string> usercontrolMethods = new List<string>();
+
+		/// <summary>
+		/// Asks a user control on the page to run one of its methods (a confirmation panel's
+		/// Confirm). With no client script the page draws the control in the state the method
+		/// leaves it: the call is kept for the page's markup to ask about.
+		/// </summary>
+		public void executeUsercontrolMethod( string prefix, bool global, string container, string method, string input, Object[] parms )
+		{
+			usercontrolMethods.Add(prefix + container + "." + method);
+		}
+
+		/// <summary>Whether this request's events asked the control in this container to run the method.</summary>
+		protected bool UsercontrolMethodCalled( string container, string method ) => usercontrolMethods.Contains(sPrefix + container + "." + method);
+	}
+}
+
+namespace GeneXus.Application
+{
+	using System;
+	using System.Globalization;
+
+	public partial class LocalUtil
+	{
+		/// <summary>A date with its time of day ("dd/MM/yyyy HH:mm[:ss]"); the date reads as CToD reads it.</summary>
+		public DateTime CToT( string s, int format )
+		{
+			string text = (s ?? "").Trim();
+			DateTime date = CToD(text, format);
+			if ( date == DateTime.MinValue )
+				return date;
+			int space = text.IndexOfAny(new[] { ' ', 'T' });
+			TimeSpan time;
+			if ( space > 0 && TimeSpan.TryParse(text.Substring(space + 1), CultureInfo.InvariantCulture, out time) )
+				return date.Add(time);
+			return date;
+		}
+	}
+}
+
+namespace GeneXus.Metadata
+{
+	using System;
+	using System.Reflection;
+	using GeneXus.Application;
+
+	public static partial class ClassLoader
+	{
+		/// <summary>
+		/// Runs the procedure with this full name in the caller's context: its execute with these
+		/// arguments; the ones it gives back (ref, out) come back in the array. A program that is
+		/// not in the build fails as GetInstance does.
+		/// </summary>
+		public static void Execute( string name, string fullName, IGxContext context, Object[] parms )
+		{
+			object program = GetInstance(name, fullName, new Object[] {context});
+			foreach ( MethodInfo method in program.GetType().GetMethods() )
+			{
+				if ( method.Name == "execute" && method.GetParameters().Length == parms.Length )
+				{
+					method.Invoke(program, parms);
+					return;
+				}
+			}
+			throw new MissingMethodException(fullName, "execute");
+		}
+	}
+}

@@ -1,9 +1,7 @@
-// Additions for part 023 (the building-completion list) and the procedures it calls: namespace
-// markers for the pieces' using lines; the window an event asks to open (GXWindow,
-// IGxContext.NewWindow); a user control's
-// method run from an event (executeUsercontrolMethod); a date-time from text (LocalUtil.CToT);
-// and a procedure run by its name (ClassLoader.Execute). Written from their callers; no
-// published source was used.
+// Stand-in additions for pages' events (GeneXus.Application, GeneXus.Http, GeneXus.Metadata): the
+// window an event asks to open (GXWindow, IGxContext.NewWindow), a user control's method run from
+// an event (executeUsercontrolMethod), a date-time from text (LocalUtil.CToT) and a procedure run
+// by its name (ClassLoader.Execute). Written from their callers; no published source was used.
 
 namespace GeneXus.Application
 {

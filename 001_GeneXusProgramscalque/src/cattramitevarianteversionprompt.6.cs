@@ -730,7 +730,6 @@ namespace GeneXus.Programs.calque {
       public override void RenderHtmlHeaders( )
       {
          GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, true);
-         context.WriteHtmlText( "<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"/>") ;
       }
 
       public override void RenderHtmlOpenForm( )

@@ -277,7 +277,6 @@ namespace GeneXus.Programs.landador {
       public void RenderHtmlHeaders( )
       {
          GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, true);
-         context.WriteHtmlText( "<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"/>") ;
       }
 
       public void RenderHtmlOpenForm( )

@@ -21,7 +21,6 @@ namespace GeneXus.Programs {
       public override void RenderHtmlHeaders( )
       {
          GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, true);
-         context.WriteHtmlText( "<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"/>") ;
          define_styles( ) ;
          include_jscripts( ) ;
       }

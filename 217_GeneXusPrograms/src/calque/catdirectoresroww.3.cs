@@ -65,8 +65,6 @@ namespace GeneXus.Programs.calque {
 
       public override void RenderHtmlHeaders( )
       {
-         context.WriteHtmlText( "<!DOCTYPE html>") ;
-         context.WriteHtmlText( "<html><head><meta charset=\"utf-8\"/>") ;
          GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, true);
       }
 

@@ -71,7 +71,6 @@ namespace GeneXus.Programs.landador {
 
       public override void RenderHtmlHeaders( )
       {
-         context.WriteHtmlText( "<!DOCTYPE html><html><head><meta charset=\"utf-8\"/>") ;
          GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, true);
       }
 

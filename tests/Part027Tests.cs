@@ -11,7 +11,7 @@ namespace Program.Tests
 {
 	/// <summary>
 	/// Part 027: the cursors of the building-completion list (calque.controltramiteorterminacionww)
-	/// and of its export. The page itself is not in the build yet.
+	/// and of its export. The page itself is tested in Part027PageTests.
 	/// </summary>
 	public class Part027Tests : IClassFixture<WebFixture>
 	{

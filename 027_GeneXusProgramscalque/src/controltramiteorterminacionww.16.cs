@@ -53,7 +53,7 @@ namespace GeneXus.Programs.calque {
       private SdtWWPGridState_DynamicFilter AV12GridStateDynamicFilter ;
       private DateTime AV152DDO_ControlTramiteORDocumentoVigenciaFechaAuxDate ;
       private DateTime AV153DDO_ControlTramiteORDocumentoVigenciaFechaAuxDateTo ;
-      private int AV157IdPantallaNumerico ;
+      private short AV157IdPantallaNumerico ;
       private string AV167TFControlTramiteORPagoSigEstatus_SelsJson ;
       private string AV192ControlTramiteORDocumentoVigenciaFechaWithTags ;
       private string AV251Calque_controltramiteorterminacionwwds_1_dynamicfiltersselector1 ;

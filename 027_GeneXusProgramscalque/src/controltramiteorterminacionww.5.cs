@@ -1,3 +1,4 @@
+using GeneXus.Http;
 using GeneXus.Programs;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Utils;

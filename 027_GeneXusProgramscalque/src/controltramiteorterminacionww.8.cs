@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Application;
+using GeneXus.Http;
 using GeneXus.Data.ADO;
 using GeneXus.Storage;
 using GeneXus.Data.NTier;

@@ -473,6 +473,17 @@ namespace GeneXus.Programs.calque {
                      return ;
          }
       }
+
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                     return ;
+         }
+      }
    }
 
 }

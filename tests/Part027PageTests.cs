@@ -180,7 +180,7 @@ namespace Program.Tests
 			var args = (object[])AppDomain.CurrentDomain.GetData("args");
 			var context = new GxContext();
 			new imprimirpasecajaterminacionobra(context).execute("MT01", "TO", (int)args[0]);
-			AppDomain.CurrentDomain.SetData("url", context.wjLoc);
+			AppDomain.CurrentDomain.SetData("url", context.NewWindows.Count > 0 ? context.NewWindows[context.NewWindows.Count - 1].Url : "");
 		}
 
 		private static void LicenceReprint( )
@@ -188,7 +188,7 @@ namespace Program.Tests
 			var args = (object[])AppDomain.CurrentDomain.GetData("args");
 			var context = new GxContext();
 			new reimprimircontroltramiteorlicconstruccion(context).execute("MT01", "TO", (int)args[0], 9);
-			AppDomain.CurrentDomain.SetData("url", context.wjLoc);
+			AppDomain.CurrentDomain.SetData("url", context.NewWindows.Count > 0 ? context.NewWindows[context.NewWindows.Count - 1].Url : "");
 		}
 	}
 }

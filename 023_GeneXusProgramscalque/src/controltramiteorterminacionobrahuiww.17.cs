@@ -34,11 +34,6 @@ namespace GeneXus.Programs.calque {
       public override void RenderHtmlCloseForm( )
       {
          SendCloseFormHiddens( ) ;
-         /* The windows the events asked to open (a receipt, a report): with no script, a link each. */
-         foreach ( GXWindow window in context.NewWindows )
-         {
-            context.WriteHtmlText( "<a class=\"NewWindow\" href=\""+HttpUtility.HtmlAttributeEncode( window.Url)+"\" target=\"_blank\">"+HttpUtility.HtmlEncode( window.Url)+"</a>") ;
-         }
          context.WriteHtmlText( "</form>") ;
       }
 

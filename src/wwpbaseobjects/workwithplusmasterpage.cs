@@ -55,6 +55,10 @@ namespace GeneXus.Programs.wwpbaseobjects
 				context.WriteHtmlText( "<div class=\"gx-message\">"+HttpUtility.HtmlEncode( message)+"</div>") ;
 			}
 			DataArea.RenderHtmlContent( ) ;
+			foreach ( GXWindow window in context.NewWindows )
+			{
+				context.WriteHtmlText( "<a class=\"NewWindow\" href=\""+HttpUtility.HtmlAttributeEncode( window.Url)+"\" target=\"_blank\">"+HttpUtility.HtmlEncode( window.Url)+"</a>") ;
+			}
 			context.WriteHtmlText( "</div>") ;
 			DataArea.RenderHtmlCloseForm( ) ;
 			context.WriteHtmlText( "</body></html>") ;

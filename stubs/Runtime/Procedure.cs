@@ -18,6 +18,9 @@ namespace GeneXus.Procedure
 		public virtual void initialize( ) { }
 		public virtual void cleanup( ) { }
 
+		/// <summary>The request's messages, where a procedure adds what the calling page shows.</summary>
+		protected msglist GX_msglist => context.GX_msglist;
+
 		/// <summary>Sends the browser on to another object's URL once the request is done.</summary>
 		protected void CallWebObject( string url ) { context.wjLoc = url; }
 

@@ -22,9 +22,23 @@ namespace GeneXus.Application
 	{
 		/// <summary>
 		/// The windows that this request's events asked to open. With no client script the page
-		/// cannot open them itself: it draws each as a link that opens in a new window.
+		/// cannot open them itself: the master page draws each as a link that opens in a new window.
 		/// </summary>
-		public readonly List<GXWindow> NewWindows = new List<GXWindow>();
+		public List<GXWindow> NewWindows
+		{
+			get
+			{
+				// Every context made for the request (the page's, its master page's) shares the list.
+				if ( HttpContext == null )
+					return ownWindows;
+				var shared = HttpContext.Items["GX_NewWindows"] as List<GXWindow>;
+				if ( shared == null )
+					HttpContext.Items["GX_NewWindows"] = shared = new List<GXWindow>();
+				return shared;
+			}
+		}
+
+		private readonly List<GXWindow> ownWindows = new List<GXWindow>();
 
 		public void NewWindow( GXWindow window ) { NewWindows.Add(window); }
 	}

@@ -6,7 +6,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.DataAbstraction;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;

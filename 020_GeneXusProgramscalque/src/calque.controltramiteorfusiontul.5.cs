@@ -18,7 +18,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Data.Extensions;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs.calque {
   public partial class controltramiteorfusiontul : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -15,7 +15,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
-using GeneXus.Http.HttpClient;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs.calque {

@@ -5,6 +5,7 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Controller;
 using GeneXus.Services;
+using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -12,7 +13,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GxClasses.Web;
-using GeneXus.SecurityAPI;
 namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorfusiontul : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState

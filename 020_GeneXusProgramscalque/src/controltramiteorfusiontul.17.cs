@@ -4,12 +4,9 @@ using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.Web.SessionHandling;
-using GeneXus.Web.Validation;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.Server.HttpHandler;
 using System.Web.SessionState;
 namespace GeneXus.Programs.calque {
 public partial class controltramiteorfusiontul : GeneXus.Http.GXDataArea ,System.Web.SessionState.IRequiresSessionState

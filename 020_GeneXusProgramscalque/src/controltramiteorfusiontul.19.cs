@@ -10,8 +10,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebControls.SpecialTypes;
-using GeneXus.MetaDataSecurity;
 using System.Data.Common;
 using System.Web;
 using System.Xml.Serialization;

@@ -11,6 +11,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Storage;
 using System.Data.SqlClient;
+using GeneXus.Http;
 using System.Web.SessionState;
 namespace GeneXus.Programs.calque
 {

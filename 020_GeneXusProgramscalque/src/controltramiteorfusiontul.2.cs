@@ -24,7 +24,6 @@ using GeneXus.WebControls;
 using GeneXus.Mime;
 using GeneXus.HttpHandlerFactory;
 using GeneXus.Metadata;
-using GeneXus.WebControlBuilder;
 using GeneXus.WebComponents;
 using GeneXus.XMLSerializer;
 namespace GeneXus.Programs.calque {

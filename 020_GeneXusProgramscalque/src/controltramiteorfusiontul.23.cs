@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Cache;
-using Artech.Packaging;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Images;

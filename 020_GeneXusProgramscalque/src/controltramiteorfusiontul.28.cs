@@ -88,11 +88,6 @@ namespace GeneXus.Programs.calque
       private GXCombobox dynCatUnidadesId ;
       private GXCombobox dynControlTramiteORNivelVarianteId ;
       private GXCombobox cmbControlTramiteORNivelPagoEstatus ;
-      private int nGXsfl_308_idx ;
-      private int nGXsfl_347_idx ;
-      private String sGXsfl_308_idx ;
-      private String sGXsfl_347_idx ;
-      private String sGXsfl_347_fel_idx ;
 
       /// <summary>
       /// Reads one posted row of the building-levels grid into the A fields. The Z and O fields

@@ -21,7 +21,6 @@ using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.Webjobs;
 using GeneXus.XML;
 using GeneXus.Xml;
 using Model;

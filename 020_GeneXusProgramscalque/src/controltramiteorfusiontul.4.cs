@@ -2,7 +2,6 @@ using System.Drawing.Imaging;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Artech;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Utils;

@@ -19,7 +19,6 @@ using GeneXus.Reorg ;
 using GeneXus.Search ;
 using GeneXus.Security ;
 using GeneXus.Services ;
-using GeneXus.Themes ;
 using GeneXus.Transactions ;
 using GeneXus.Utils ;
 using GeneXus.Web ;

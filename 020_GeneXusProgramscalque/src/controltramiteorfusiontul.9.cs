@@ -5,11 +5,9 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data;
-using GeneXus.Data.GXDBReports;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Logging;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Reorg;
@@ -19,10 +17,7 @@ using GeneXus.Secure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GxConstants = GeneXus.Application.GxConstants;
 using GxClasses.Web;
-using GxEncryptionKey = GeneXus.Utils.GxEncryptionKey;
-using GxInternetConstants = GeneXus.Application.GxInternetConstants;
 namespace GeneXus.Programs.calque {
 	public partial class controltramiteorfusiontul : GXDataArea, IRequiresSessionState
    {

@@ -9,7 +9,6 @@ using GeneXus.Http;
 using GeneXus.HttpHandlerFactory;
 using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Networking;
 using GeneXus.Notifications;
 using GeneXus.Procedure;
 using GeneXus.Printer;
@@ -19,7 +18,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Web.Notifications;
 using System;
 using System.Diagnostics;
 using System.Net.Security;
@@ -28,7 +26,6 @@ using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 using GeneXus.Programs.calque;
-using GeneXus.Programs.rnm;
 namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorfusiontul : GXDataArea, IRequiresSessionState
@@ -37,7 +34,6 @@ namespace GeneXus.Programs.calque
 		private short nRcdExists_182 ;
 		private short nIsMod_182 ;
 		private short A415RequisitoOpcionId ;
-		private short AnyError ;
 		private short nKeyPressed ;
 		private short subGridlevel_controltramiteorrequisito_Backcolorstyle ;
 		private short subGridlevel_controltramiteorrequisito_Allowselection ;
@@ -72,7 +68,6 @@ namespace GeneXus.Programs.calque
 		private decimal B557ControlTramiteORSumaM2 ;
 		private string A403RequisitosId ;
 		private string Gx_mode ;
-		private string GX_FocusControl ;
 		private string sStyleString ;
 		private string subGridlevel_controltramiteorrequisito_Header ;
 		private string A405RequisitosDescripcion ;
@@ -81,16 +76,6 @@ namespace GeneXus.Programs.calque
 		private string A729ControlTramiteORRequisitoArchivoNombre ;
 		private string A731ControlTramiteORRequisitoArchivoExtension ;
 		private string sMode182 ;
-		private string edtControlTramiteORRequisitoId_Internalname ;
-		private string dynRequisitosId_Internalname ;
-		private string edtRequisitosDescripcion_Internalname ;
-		private string dynRequisitoOpcionId_Internalname ;
-		private string cmbControlTramiteORRequisitoEstatus_Internalname ;
-		private string edtControlTramiteORRequisitoFecha_Internalname ;
-		private string edtControlTramiteORRequisitoObservaciones_Internalname ;
-		private string edtControlTramiteORRequisitoArchivo_Internalname ;
-		private string edtControlTramiteORRequisitoArchivoNombre_Internalname ;
-		private string edtControlTramiteORRequisitoArchivoExtension_Internalname ;
 		private DateTime A540ControlTramiteORRequisitoFecha ;
 		private bool n557ControlTramiteORSumaM2 ;
 		private bool n919ControlTramiteORManualDerechosImporte ;
@@ -101,9 +86,6 @@ namespace GeneXus.Programs.calque
 		private GXCombobox dynRequisitosId ;
 		private GXCombobox dynRequisitoOpcionId ;
 		private GXCombobox cmbControlTramiteORRequisitoEstatus ;
-		private int nGXsfl_347_idx=1 ;
-		private string sGXsfl_347_idx="0001" ;
-		private bool bGXsfl_347_Refreshing=false ;
 		/// <summary>
 		/// Builds the requirement grid in one of three ways, chosen by nKeyPressed and AnyError. A
 		/// clean key 1 reloads stored rows. Key 3, key 4, or key 1 with errors replays the rows the

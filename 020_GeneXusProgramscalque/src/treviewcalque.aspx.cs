@@ -10,6 +10,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
+using GeneXus.Http;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 namespace GeneXus.Programs.calque

@@ -138,7 +138,7 @@ namespace GeneXus.Programs.calque
             // ref, so it may change them. That is why both are sent back to the form right after
             // this call. Every later call and cursor in this block keys on them, so all of them
             // must run after this one.
-            new GeneXus.Programs.obtenerfolioexpediente(context ).execute( A7CveFteMT, ref  A217CveEntidadControl, ref  A528ControlTramiteORId, out  GXt_char1) ;
+            new GeneXus.Programs.calque.obtenerfolioexpediente(context ).execute( A7CveFteMT, ref  A217CveEntidadControl, ref  A528ControlTramiteORId, out  GXt_char1) ;
             AssignAttri("", false, "A217CveEntidadControl", A217CveEntidadControl);
             AssignAttri("", false, "A528ControlTramiteORId", StringUtil.LTrimStr( (decimal)(A528ControlTramiteORId), 8, 0));
             A880ControlTramiteORFolioExpediente = GXt_char1;
@@ -146,7 +146,7 @@ namespace GeneXus.Programs.calque
             // GXt_int2 is shared scratch for both counters. Each counter gets an O copy of its
             // freshly computed value.
             GXt_int2 = A787ControlTramiteORContadorcolindancia;
-            new GeneXus.Programs.obtenernumerocolindancia(context ).execute( A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, out  GXt_int2) ;
+            new GeneXus.Programs.calque.obtenernumerocolindancia(context ).execute( A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, out  GXt_int2) ;
             A787ControlTramiteORContadorcolindancia = GXt_int2;
             AssignAttri("", false, "A787ControlTramiteORContadorcolindancia", StringUtil.LTrimStr( (decimal)(A787ControlTramiteORContadorcolindancia), 6, 0));
             O787ControlTramiteORContadorcolindancia = A787ControlTramiteORContadorcolindancia;
@@ -155,23 +155,23 @@ namespace GeneXus.Programs.calque
             // before the next call overwrites it. The code string passed to each call selects
             // which area it returns.
             GXt_decimal3 = A738ControlTramiteORSupConstruidaEComunM2;
-            new GeneXus.Programs.obtenerm2construcciontipo(context ).execute( A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, "CC", out  GXt_decimal3) ;
+            new GeneXus.Programs.calque.obtenerm2construcciontipo(context ).execute( A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, "CC", out  GXt_decimal3) ;
             A738ControlTramiteORSupConstruidaEComunM2 = GXt_decimal3;
             AssignAttri("", false, "A738ControlTramiteORSupConstruidaEComunM2", StringUtil.LTrimStr( A738ControlTramiteORSupConstruidaEComunM2, 16, 2));
             GXt_decimal3 = A737ControlTramiteORSupConstruidaEPrivativaM2;
-            new GeneXus.Programs.obtenerm2construcciontipo(context ).execute( A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, "CP", out  GXt_decimal3) ;
+            new GeneXus.Programs.calque.obtenerm2construcciontipo(context ).execute( A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, "CP", out  GXt_decimal3) ;
             A737ControlTramiteORSupConstruidaEPrivativaM2 = GXt_decimal3;
             AssignAttri("", false, "A737ControlTramiteORSupConstruidaEPrivativaM2", StringUtil.LTrimStr( A737ControlTramiteORSupConstruidaEPrivativaM2, 16, 2));
             GXt_decimal3 = A736ControlTramiteORSupConstruidaComunM2;
-            new GeneXus.Programs.obtenerm2construcciontipo(context ).execute( A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, "HC", out  GXt_decimal3) ;
+            new GeneXus.Programs.calque.obtenerm2construcciontipo(context ).execute( A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, "HC", out  GXt_decimal3) ;
             A736ControlTramiteORSupConstruidaComunM2 = GXt_decimal3;
             AssignAttri("", false, "A736ControlTramiteORSupConstruidaComunM2", StringUtil.LTrimStr( A736ControlTramiteORSupConstruidaComunM2, 16, 2));
             GXt_decimal3 = A735ControlTramiteORSupConstruidaPrivativaM2;
-            new GeneXus.Programs.obtenerm2construcciontipo(context ).execute( A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, "HP", out  GXt_decimal3) ;
+            new GeneXus.Programs.calque.obtenerm2construcciontipo(context ).execute( A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, "HP", out  GXt_decimal3) ;
             A735ControlTramiteORSupConstruidaPrivativaM2 = GXt_decimal3;
             AssignAttri("", false, "A735ControlTramiteORSupConstruidaPrivativaM2", StringUtil.LTrimStr( A735ControlTramiteORSupConstruidaPrivativaM2, 16, 2));
             GXt_int2 = A559ControlTramiteORContadorNivel;
-            new GeneXus.Programs.obtenernumeronivel(context ).execute( A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, out  GXt_int2) ;
+            new GeneXus.Programs.calque.obtenernumeronivel(context ).execute( A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, out  GXt_int2) ;
             A559ControlTramiteORContadorNivel = GXt_int2;
             AssignAttri("", false, "A559ControlTramiteORContadorNivel", StringUtil.LTrimStr( (decimal)(A559ControlTramiteORContadorNivel), 6, 0));
             O559ControlTramiteORContadorNivel = A559ControlTramiteORContadorNivel;
@@ -212,7 +212,7 @@ namespace GeneXus.Programs.calque
             // The colony name is fetched into AV41 first, so A847 takes it only when it is still
             // blank.
             GXt_char1 = AV41ControlTramiteORPredioEditaColonia ;
-            new GeneXus.Programs.obtenerpredicolonianombre(context ).execute( A7CveFteMT, A549ControlTramiteORPredioId, out  GXt_char1) ;
+            new GeneXus.Programs.calque.obtenerpredicolonianombre(context ).execute( A7CveFteMT, A549ControlTramiteORPredioId, out  GXt_char1) ;
             AV41ControlTramiteORPredioEditaColonia = GXt_char1 ;
             AssignAttri("", false, "AV41ControlTramiteORPredioEditaColonia", AV41ControlTramiteORPredioEditaColonia);
             // Each Edita field is taken from the property record only while blank, so anything
@@ -297,11 +297,11 @@ namespace GeneXus.Programs.calque
                }
             }
             GXt_char1 = A786ControlTramiteORPredioColoniaNombreFormula;
-            new GeneXus.Programs.obtenerpredicolonianombre(context ).execute( A7CveFteMT, A549ControlTramiteORPredioId, out  GXt_char1) ;
+            new GeneXus.Programs.calque.obtenerpredicolonianombre(context ).execute( A7CveFteMT, A549ControlTramiteORPredioId, out  GXt_char1) ;
             A786ControlTramiteORPredioColoniaNombreFormula = GXt_char1;
             AssignAttri("", false, "A786ControlTramiteORPredioColoniaNombreFormula", A786ControlTramiteORPredioColoniaNombreFormula);
             GXt_int2 = A558ControlTramiteORPredioCvePersonaFromula;
-            new GeneXus.Programs.obtenerprediocvepersonsa(context ).execute( A7CveFteMT, A549ControlTramiteORPredioId, out  GXt_int2) ;
+            new GeneXus.Programs.calque.obtenerprediocvepersonsa(context ).execute( A7CveFteMT, A549ControlTramiteORPredioId, out  GXt_int2) ;
             A558ControlTramiteORPredioCvePersonaFromula = GXt_int2;
             AssignAttri("", false, "A558ControlTramiteORPredioCvePersonaFromula", StringUtil.LTrimStr( (decimal)(A558ControlTramiteORPredioCvePersonaFromula), 8, 0));
             // Owner rule: a nonzero Insert_ owner wins. Otherwise the owner is the property's
@@ -436,7 +436,7 @@ namespace GeneXus.Programs.calque
             // Penalties are computed from A557ControlTramiteORSumaM2, so this must follow the sum
             // load above, where a missing row gives 0.
             GXt_decimal3 = A620ControlTramiteORSancionesImporte;
-            new GeneXus.Programs.calculasancionesduimporte(context ).execute( A7CveFteMT, A459CatTramitesDUId, A460CatTramitesDUVarianteID, A472CatTramitesDUVarianteVersionId, A557ControlTramiteORSumaM2, out  GXt_decimal3) ;
+            new GeneXus.Programs.calque.calculasancionesduimporte(context ).execute( A7CveFteMT, A459CatTramitesDUId, A460CatTramitesDUVarianteID, A472CatTramitesDUVarianteVersionId, A557ControlTramiteORSumaM2, out  GXt_decimal3) ;
             A620ControlTramiteORSancionesImporte = GXt_decimal3;
             AssignAttri("", false, "A620ControlTramiteORSancionesImporte", StringUtil.LTrimStr( A620ControlTramiteORSancionesImporte, 16, 2));
             GetControlTramiteORDerechosImporte( A217CveEntidadControl, A528ControlTramiteORId, A472CatTramitesDUVarianteVersionId, A459CatTramitesDUId, A7CveFteMT) ;

@@ -42,7 +42,7 @@ namespace GeneXus.Programs.calque
          GxWebStd.set_html_headers( context, 0, "", "");
          // The reply has the shape [["value"],101]. NToC uses "." as the decimal point and no
          // thousands separator, and LTrim removes the left padding from the 16-wide field.
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A738ControlTramiteORSupConstruidaEComunM2, 16, 2, ".", "")))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A738ControlTramiteORSupConstruidaEComunM2, 16, 2, ".", "")))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -57,7 +57,7 @@ namespace GeneXus.Programs.calque
          A737ControlTramiteORSupConstruidaEPrivativaM2 = GXt_decimal3;
          AssignAttri("", false, "A737ControlTramiteORSupConstruidaEPrivativaM2", StringUtil.LTrimStr( A737ControlTramiteORSupConstruidaEPrivativaM2, 16, 2));
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A737ControlTramiteORSupConstruidaEPrivativaM2, 16, 2, ".", "")))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A737ControlTramiteORSupConstruidaEPrivativaM2, 16, 2, ".", "")))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -72,7 +72,7 @@ namespace GeneXus.Programs.calque
          A736ControlTramiteORSupConstruidaComunM2 = GXt_decimal3;
          AssignAttri("", false, "A736ControlTramiteORSupConstruidaComunM2", StringUtil.LTrimStr( A736ControlTramiteORSupConstruidaComunM2, 16, 2));
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A736ControlTramiteORSupConstruidaComunM2, 16, 2, ".", "")))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A736ControlTramiteORSupConstruidaComunM2, 16, 2, ".", "")))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -87,7 +87,7 @@ namespace GeneXus.Programs.calque
          A735ControlTramiteORSupConstruidaPrivativaM2 = GXt_decimal3;
          AssignAttri("", false, "A735ControlTramiteORSupConstruidaPrivativaM2", StringUtil.LTrimStr( A735ControlTramiteORSupConstruidaPrivativaM2, 16, 2));
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A735ControlTramiteORSupConstruidaPrivativaM2, 16, 2, ".", "")))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A735ControlTramiteORSupConstruidaPrivativaM2, 16, 2, ".", "")))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -107,7 +107,7 @@ namespace GeneXus.Programs.calque
          A620ControlTramiteORSancionesImporte = GXt_decimal3;
          AssignAttri("", false, "A620ControlTramiteORSancionesImporte", StringUtil.LTrimStr( A620ControlTramiteORSancionesImporte, 16, 2));
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A620ControlTramiteORSancionesImporte, 16, 2, ".", "")))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A620ControlTramiteORSancionesImporte, 16, 2, ".", "")))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -125,7 +125,7 @@ namespace GeneXus.Programs.calque
          A559ControlTramiteORContadorNivel = GXt_int2;
          AssignAttri("", false, "A559ControlTramiteORContadorNivel", StringUtil.LTrimStr( (decimal)(A559ControlTramiteORContadorNivel), 6, 0));
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A559ControlTramiteORContadorNivel), 6, 0, ".", "")))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A559ControlTramiteORContadorNivel), 6, 0, ".", "")))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -142,7 +142,7 @@ namespace GeneXus.Programs.calque
          A558ControlTramiteORPredioCvePersonaFromula = GXt_int2;
          AssignAttri("", false, "A558ControlTramiteORPredioCvePersonaFromula", StringUtil.LTrimStr( (decimal)(A558ControlTramiteORPredioCvePersonaFromula), 8, 0));
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A558ControlTramiteORPredioCvePersonaFromula), 8, 0, ".", "")))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A558ControlTramiteORPredioCvePersonaFromula), 8, 0, ".", "")))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -173,7 +173,7 @@ namespace GeneXus.Programs.calque
          }
          GxWebStd.set_html_headers( context, 0, "", "");
          // This reply sends the file number as stored, with no trimming.
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( A1706ControlTramiteORNumeroExpediente)+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( A1706ControlTramiteORNumeroExpediente)+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -193,7 +193,7 @@ namespace GeneXus.Programs.calque
             AssignAttri("", false, "A803ControlTramiteORRestricciones", A803ControlTramiteORRestricciones);
          }
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( A803ControlTramiteORRestricciones)+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( A803ControlTramiteORRestricciones)+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -211,7 +211,7 @@ namespace GeneXus.Programs.calque
          AV41ControlTramiteORPredioEditaColonia = GXt_char1;
          AssignAttri("", false, "AV41ControlTramiteORPredioEditaColonia", AV41ControlTramiteORPredioEditaColonia);
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.RTrim( AV41ControlTramiteORPredioEditaColonia))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( AV41ControlTramiteORPredioEditaColonia))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -232,7 +232,7 @@ namespace GeneXus.Programs.calque
             AssignAttri("", false, "A1945ControlTramiteORPredioEditaRegion", A1945ControlTramiteORPredioEditaRegion);
          }
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.RTrim( A1945ControlTramiteORPredioEditaRegion))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A1945ControlTramiteORPredioEditaRegion))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -252,7 +252,7 @@ namespace GeneXus.Programs.calque
             AssignAttri("", false, "A1946ControlTramiteORPredioEditaManzana", A1946ControlTramiteORPredioEditaManzana);
          }
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.RTrim( A1946ControlTramiteORPredioEditaManzana))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A1946ControlTramiteORPredioEditaManzana))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -272,7 +272,7 @@ namespace GeneXus.Programs.calque
             AssignAttri("", false, "A1947ControlTramiteORPredioEditaLote", A1947ControlTramiteORPredioEditaLote);
          }
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.RTrim( A1947ControlTramiteORPredioEditaLote))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A1947ControlTramiteORPredioEditaLote))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -293,7 +293,7 @@ namespace GeneXus.Programs.calque
          A899ControlTramiteORNivelUsoDescripcion = GXt_char1;
          AssignAttri("", false, "A899ControlTramiteORNivelUsoDescripcion", A899ControlTramiteORNivelUsoDescripcion);
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.RTrim( A899ControlTramiteORNivelUsoDescripcion))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A899ControlTramiteORNivelUsoDescripcion))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -314,7 +314,7 @@ namespace GeneXus.Programs.calque
          A734ControlTramiteORNivelSubTotalImporte = GXt_decimal3;
          AssignAttri("", false, "A734ControlTramiteORNivelSubTotalImporte", StringUtil.LTrimStr( A734ControlTramiteORNivelSubTotalImporte, 16, 4));
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A734ControlTramiteORNivelSubTotalImporte, 16, 4, ".", "")))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A734ControlTramiteORNivelSubTotalImporte, 16, 4, ".", "")))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -330,7 +330,7 @@ namespace GeneXus.Programs.calque
          A620ControlTramiteORSancionesImporte = GXt_decimal3;
          AssignAttri("", false, "A620ControlTramiteORSancionesImporte", StringUtil.LTrimStr( A620ControlTramiteORSancionesImporte, 16, 2));
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A620ControlTramiteORSancionesImporte, 16, 2, ".", "")))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A620ControlTramiteORSancionesImporte, 16, 2, ".", "")))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -349,7 +349,7 @@ namespace GeneXus.Programs.calque
          A733ControlTramiteORNivelPUImporte = GXt_decimal3;
          AssignAttri("", false, "A733ControlTramiteORNivelPUImporte", StringUtil.LTrimStr( A733ControlTramiteORNivelPUImporte, 11, 4));
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A733ControlTramiteORNivelPUImporte, 11, 4, ".", "")))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A733ControlTramiteORNivelPUImporte, 11, 4, ".", "")))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -363,7 +363,7 @@ namespace GeneXus.Programs.calque
          A559ControlTramiteORContadorNivel = GXt_int2;
          AssignAttri("", false, "A559ControlTramiteORContadorNivel", StringUtil.LTrimStr( (decimal)(A559ControlTramiteORContadorNivel), 6, 0));
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A559ControlTramiteORContadorNivel), 6, 0, ".", "")))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A559ControlTramiteORContadorNivel), 6, 0, ".", "")))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -382,7 +382,7 @@ namespace GeneXus.Programs.calque
             AssignAttri("", false, "A559ControlTramiteORContadorNivel", StringUtil.LTrimStr( (decimal)(A559ControlTramiteORContadorNivel), 6, 0));
          }
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A559ControlTramiteORContadorNivel), 6, 0, ".", "")))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A559ControlTramiteORContadorNivel), 6, 0, ".", "")))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -404,7 +404,7 @@ namespace GeneXus.Programs.calque
             n807ControlTramiteORNivelManualPUImporte = false;
          }
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A807ControlTramiteORNivelManualPUImporte, 16, 2, ".", "")))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A807ControlTramiteORNivelManualPUImporte, 16, 2, ".", "")))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -422,7 +422,7 @@ namespace GeneXus.Programs.calque
          AV39MaximoPUIMporte = GXt_decimal3;
          AssignAttri("", false, "AV39MaximoPUIMporte", StringUtil.LTrimStr( AV39MaximoPUIMporte, 16, 2));
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( AV39MaximoPUIMporte, 16, 2, ".", "")))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( AV39MaximoPUIMporte, 16, 2, ".", "")))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }
@@ -439,7 +439,7 @@ namespace GeneXus.Programs.calque
          // as null rather than 0.
          n549ControlTramiteORPredioId = ((0==A549ControlTramiteORPredioId) ? true : false);
          GxWebStd.set_html_headers( context, 0, "", "");
-         AddString( "["+"["+"\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A549ControlTramiteORPredioId), 16, 0, ".", "")))+"\"");
+         AddString( "["+"["+"\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A549ControlTramiteORPredioId), 16, 0, ".", "")))+"\"");
          AddString( "]"+",");
          AddString( "101"+"]");
       }

@@ -863,13 +863,9 @@ namespace GeneXus.Programs.calque {
             } ;
             Object[] prmT006A110 ;
             prmT006A110 = new Object[] {
-            new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
-            new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,10,0} ,
-            new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
             } ;
             Object[] prmT006A111 ;
             prmT006A111 = new Object[] {
-            new Object[] {"@AV29ENTDEFAULT",SqlDbType.NVarChar,2048,0} ,
             new Object[] {"@ControlTramiteORPredioEditaMunicipio",SqlDbType.NVarChar,2048,0}
             } ;
             Object[] prmT006A112 ;
@@ -1008,8 +1004,8 @@ namespace GeneXus.Programs.calque {
                 ,new CursorDef("T006A107", "SELECT [RequisitosDescripcion] FROM [CQRequisito] WHERE [CveFteMT] = @CveFteMT AND [RequisitosId] = @RequisitosId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT006A107, 1, GxCacheFrequency.OFF ,true,false )
                 ,new CursorDef("T006A108", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORRequisitoId] FROM [CQControlTramiteORRequisito] WHERE [CveFteMT] = @CveFteMT and [CveEntidadControl] = @CveEntidadControl and [ControlTramiteORId] = @ControlTramiteORId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORRequisitoId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT006A108, 1, GxCacheFrequency.OFF ,true,false )
                 ,new CursorDef("T006A109", "SELECT [CveFteMT], [CatTramitesDUId], [CatTramitesDUDescripcion] FROM [CQCatTramitesDU] WHERE [CveFteMT] = @CveFteMT ORDER BY [CatTramitesDUDescripcion] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT006A109, 1, GxCacheFrequency.OFF ,true,false )
-                ,new CursorDef("T006A110", "SELECT T1.[ControlTramiteORPredioId] AS ControlTramiteORPredioId, T1.[CveFteMT], T1.[CveEntidadControl], T1.[ControlTramiteORId], T2.[CatastroPoblacionId] AS ControlTramiteORPredioPoblacion, T3.[CatastroPoblacionNombre] FROM (([CQControlTramiteOR] T1 LEFT JOIN [ALPREDIO] T2 ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[ControlTramiteORPredioId]) INNER JOIN [ALCATASTROPOBLACION] T3 ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[CatastroPoblacionId] = T2.[CatastroPoblacionId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[CveEntidadControl] = @CveEntidadControl and T1.[ControlTramiteORId] = @ControlTramiteORId ORDER BY T3.[CatastroPoblacionNombre]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT006A110, 1, GxCacheFrequency.OFF ,true,false )
-                ,new CursorDef("T006A111", "SELECT [CvePais], [CveEntidadFederativa], [CveRegion], [CveDistrito], [CveMunicipio], [CveLocalidad], [NombreLocalidad] FROM [XILOCALIDADES] WHERE ([CveEntidadFederativa] = @AV29ENTDEFAULT) AND ([CveMunicipio] = @ControlTramiteORPredioEditaMunicipio) ORDER BY [NombreLocalidad] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT006A111, 1, GxCacheFrequency.OFF ,true,false )
+                ,new CursorDef("T006A110", "SELECT T1.[ControlTramiteORPredioId] AS ControlTramiteORPredioId, T1.[CveFteMT], T1.[CveEntidadControl], T1.[ControlTramiteORId], T2.[CatastroPoblacionId] AS ControlTramiteORPredioPoblacion, T3.[CatastroPoblacionNombre] FROM (([CQControlTramiteOR] T1 LEFT JOIN [ALPREDIO] T2 ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[ControlTramiteORPredioId]) INNER JOIN [ALCATASTROPOBLACION] T3 ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[CatastroPoblacionId] = T2.[CatastroPoblacionId]) ORDER BY T3.[CatastroPoblacionNombre]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT006A110, 1, GxCacheFrequency.OFF ,true,false )
+                ,new CursorDef("T006A111", "SELECT [CvePais], [CveEntidadFederativa], [CveRegion], [CveDistrito], [CveMunicipio], [CveLocalidad], [NombreLocalidad] FROM [XILOCALIDADES] WHERE [CveMunicipio] = @ControlTramiteORPredioEditaMunicipio ORDER BY [NombreLocalidad] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT006A111, 1, GxCacheFrequency.OFF ,true,false )
                 ,new CursorDef("T006A112", "SELECT [CveFteMT], [NivelEdificacionId], [NivelEdificacionDescripcion] FROM [CQNivelEdificacion] WHERE [CveFteMT] = @CveFteMT ORDER BY [NivelEdificacionDescripcion] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT006A112, 1, GxCacheFrequency.OFF ,true,false )
                 ,new CursorDef("T006A113", "SELECT [CveFteMT], [CatUnidadesId], [CatUnidadesAbreviatura] FROM [CQCatUnidades] WHERE [CveFteMT] = @CveFteMT ORDER BY [CatUnidadesAbreviatura] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT006A113, 1, GxCacheFrequency.OFF ,true,false )
                 ,new CursorDef("T006A114", "SELECT [CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteDescripcion] FROM [CQCatTramitesDUVariante] WHERE ([CveFteMT] = @CveFteMT) AND ([CatTramitesDUId] = @CatTramitesDUId) ORDER BY [CatTramitesDUVarianteDescripcion] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT006A114, 1, GxCacheFrequency.OFF ,true,false )
@@ -3551,14 +3547,15 @@ namespace GeneXus.Programs.calque {
                case 90 :
                   stmt.SetParameter(1, (string)parms[0]);
                   return;
-               case 91 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (string)parms[1]);
-                  stmt.SetParameter(3, (int)parms[2]);
-                  return;
                case 92 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (string)parms[1]);
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.NVarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (string)parms[1]);
+                  }
                   return;
                case 93 :
                   stmt.SetParameter(1, (string)parms[0]);
@@ -3568,7 +3565,14 @@ namespace GeneXus.Programs.calque {
                   return;
                case 95 :
                   stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (int)parms[1]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (int)parms[2]);
+                  }
                   return;
                case 96 :
                   stmt.SetParameter(1, (string)parms[0]);

@@ -25,6 +25,7 @@ CREATE TABLE [XIPERSONAS] (
   [CURPPersona] NCHAR(18),
   [FechaNacimientoPersona] DATETIME,
   [DireccionPersona] NVARCHAR(300),
+  [PersonaCorreo] NVARCHAR(100),
   PRIMARY KEY ([CveFteMT], [CvePersona])
 );
 
@@ -111,6 +112,7 @@ CREATE TABLE [CQCatTramitesDU] (
   [CatTramitesDUDescripcion] NCHAR(210),
   [CveEntidadControl] NVARCHAR(10),
   [CatTramitesDUPantallaID] INT,
+  [CatTramitesDUFundamentoJuridico] NVARCHAR(2048),
   PRIMARY KEY ([CveFteMT], [CatTramitesDUId])
 );
 
@@ -244,6 +246,17 @@ CREATE TABLE [CQControlTramiteOR] (
   [ControlTramiteORCancelaFecha] DATETIME,
   [ControlTramiteORCancelaUsuario] NVARCHAR(60),
   [ControlTramiteORCancelaObservaciones] NVARCHAR(4000),
+  [ControlTramiteORNumeroExpediente] NVARCHAR(100),
+  [ControlTramiteORFundamento] NVARCHAR(2048),
+  [ControlTramiteORRestricciones] NVARCHAR(2048),
+  [ControlTramiteORPredioEditaUbicacion] NVARCHAR(100),
+  [ControlTramiteORPredioEditaRegion] NVARCHAR(100),
+  [ControlTramiteORAltaUsuario] NVARCHAR(100),
+  [ControlTramiteORSancionImporte] DECIMAL(16,4),
+  [ControlTramiteOREscrituras] NVARCHAR(2048),
+  [ControlTramiteORNumeroActa] NVARCHAR(100),
+  [ControlTramiteORNumeroTramite] NVARCHAR(100),
+  [ControlTramiteORNumeroUGA] NVARCHAR(100),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId])
 );
 
@@ -253,6 +266,15 @@ CREATE TABLE [CQControlTramiteORNivel] (
   [ControlTramiteORId] INT NOT NULL,
   [ControlTramiteORNivelId] SMALLINT NOT NULL,
   [ControlTramiteORNivelM2] DECIMAL(16,2),
+  [ControlTramiteORNivelManualPUImporte] DECIMAL(16,4),
+  [ControlTramiteORNivelUso] NVARCHAR(100),
+  [ControlTramiteORNivelSupHabitacional] DECIMAL(16,4),
+  [ControlTramiteORNivelSupComercial] DECIMAL(16,4),
+  [ControlTramiteORNivelDescripcion] NVARCHAR(2048),
+  [ControlTramiteORNivelVarianteId] SMALLINT,
+  [ControlTramiteORNivelPagoEstatus] NVARCHAR(100),
+  [NivelEdificacionId] INT,
+  [CatUnidadesId] INT,
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId])
 );
 
@@ -692,6 +714,14 @@ CREATE TABLE [CQControlTramiteORColindancia] (
   [CveEntidadControl] NVARCHAR(10) NOT NULL,
   [ControlTramiteORId] INT NOT NULL,
   [ControlTramiteORColindanciaId] INT NOT NULL,
+  [ControlTramiteORFusionConservaSiNo] NVARCHAR(100),
+  [ControlTramiteORColindanciaOG] NVARCHAR(100),
+  [ControlTramiteORNumFinca] NVARCHAR(100),
+  [ControlTramiteORColindanciaMedida] DECIMAL(16,4),
+  [ControlTramiteORColindanciaDescripcion] NVARCHAR(2048),
+  [ControlTramiteORFusionCveCatastral] NVARCHAR(100),
+  [ControlTramiteORFusionUsoSuelo] NVARCHAR(100),
+  [ControlTramiteORFusionDestino] NVARCHAR(100),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORColindanciaId])
 );
 
@@ -710,6 +740,13 @@ CREATE TABLE [CQControlTramiteORRequisito] (
   [ControlTramiteORId] INT NOT NULL,
   [ControlTramiteORRequisitoId] INT NOT NULL,
   [ControlTramiteORRequisitoEstatus] NCHAR(2),
+  [ControlTramiteORRequisitoFecha] DATETIME,
+  [ControlTramiteORRequisitoObservaciones] NVARCHAR(2048),
+  [ControlTramiteORRequisitoArchivoExtension] NVARCHAR(100),
+  [ControlTramiteORRequisitoArchivoNombre] NVARCHAR(100),
+  [RequisitosId] NVARCHAR(100),
+  [RequisitoOpcionId] SMALLINT,
+  [ControlTramiteORRequisitoArchivo] NVARCHAR(2048),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORRequisitoId])
 );
 
@@ -965,4 +1002,83 @@ CREATE TABLE [CQUsuarioCalqueAtributos] (
   [UsuarioCalqueAtributosId] NCHAR(10) NOT NULL,
   [UsuarioCalqueAtributosValor] NCHAR(1),
   PRIMARY KEY ([CveFteMT], [CveEjeMT], [UsuarioCalqueId], [UsuarioCalqueAtributosId])
+);
+
+-- Requirements and their document options, building levels, units and the procedure's
+-- condominium, cancellation, visit, partial plan, specification and sketch records.
+CREATE TABLE [CQRequisito] (
+  [CveFteMT] NVARCHAR(100) NOT NULL,
+  [RequisitosId] NVARCHAR(100) NOT NULL,
+  [RequisitosDescripcion] NVARCHAR(2048),
+  PRIMARY KEY ([CveFteMT], [RequisitosId])
+);
+
+CREATE TABLE [CQRequisitoOpcion] (
+  [CveFteMT] NVARCHAR(100) NOT NULL,
+  [RequisitosId] NVARCHAR(100) NOT NULL,
+  [RequisitoOpcionId] SMALLINT NOT NULL,
+  [TipoDocumentosId] INT,
+  PRIMARY KEY ([CveFteMT], [RequisitosId], [RequisitoOpcionId])
+);
+
+CREATE TABLE [CQNivelEdificacion] (
+  [CveFteMT] NVARCHAR(100) NOT NULL,
+  [NivelEdificacionId] INT NOT NULL,
+  [NivelEdificacionDescripcion] NVARCHAR(2048),
+  PRIMARY KEY ([CveFteMT], [NivelEdificacionId])
+);
+
+CREATE TABLE [CQCatUnidades] (
+  [CveFteMT] NVARCHAR(100) NOT NULL,
+  [CatUnidadesId] INT NOT NULL,
+  [CatUnidadesAbreviatura] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [CatUnidadesId])
+);
+
+CREATE TABLE [CQControlTramiteORCondominio] (
+  [CveFteMT] NVARCHAR(100) NOT NULL,
+  [CveEntidadControl] NVARCHAR(100) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteORCondominioId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORCondominioId])
+);
+
+CREATE TABLE [CQControlTramiteORCancelacion] (
+  [CveFteMT] NVARCHAR(100) NOT NULL,
+  [CveEntidadControl] NVARCHAR(100) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteORCancelacionId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORCancelacionId])
+);
+
+CREATE TABLE [CQCTORBitacoraVisita] (
+  [CveFteMT] NVARCHAR(100) NOT NULL,
+  [CveEntidadControl] NVARCHAR(100) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [CTORBitacoraVisitaId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [CTORBitacoraVisitaId])
+);
+
+CREATE TABLE [CQControlTramiteORPlanParcial] (
+  [CveFteMT] NVARCHAR(100) NOT NULL,
+  [CveEntidadControl] NVARCHAR(100) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [CTORPlanParcialId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [CTORPlanParcialId])
+);
+
+CREATE TABLE [CQControlTramiteOREspecificaciones] (
+  [CveFteMT] NVARCHAR(100) NOT NULL,
+  [CveEntidadControl] NVARCHAR(100) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteOREspecificacionesId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteOREspecificacionesId])
+);
+
+CREATE TABLE [CQControlTramiteORAnexosCroquis] (
+  [CveFteMT] NVARCHAR(100) NOT NULL,
+  [CveEntidadControl] NVARCHAR(100) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteORAnexosCroquisId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnexosCroquisId])
 );

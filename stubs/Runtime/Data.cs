@@ -61,10 +61,12 @@ namespace GeneXus.Data
 
 		static readonly Regex ConcatAfterLiteral = new Regex(@"('(?:[^']|'')*')\s*\+\s*");
 		static readonly Regex ConcatBeforeLiteral = new Regex(@"\s*\+\s*('(?:[^']|'')*')");
+		static readonly Regex Today = new Regex(@"CONVERT\s*\(\s*DATE\s*,\s*GETDATE\s*\(\s*\)\s*\)", RegexOptions.IgnoreCase);
 
 		public static string ToSqlite( string sql )
 		{
 			sql = Hints.Replace(sql, "");
+			sql = Today.Replace(sql, "date('now', 'localtime')");
 			sql = ConcatAfterLiteral.Replace(sql, "$1 || ");
 			sql = ConcatBeforeLiteral.Replace(sql, " || $1");
 			sql = OffsetFetch.Replace(sql, " LIMIT $2 OFFSET $1");

@@ -25,8 +25,9 @@ namespace GeneXus.Programs.wwpbaseobjects
 		}
 
 		/// <summary>
-		/// The filters saved under the key (kept in the session as the XML of the options list),
-		/// one option each; none saved gives an empty list.
+		/// The filters saved under the key (kept in the session as the XML of the options list,
+		/// each item with the grid state saved with it, see SdtWWPSavedFilter, which the options
+		/// leave out), one option each; none saved gives an empty list.
 		/// </summary>
 		public void execute( string aP0_FiltersKey ,
 									string aP1_CleanFiltersScript ,

@@ -92,7 +92,7 @@ namespace GeneXus.Office
 	}
 
 	/// <summary>A range of cells: what is assigned goes to every cell of it.</summary>
-	public class ExcelCells
+	public partial class ExcelCells
 	{
 		private readonly ExcelDocumentI document;
 		private readonly ExcelRange range;

@@ -90,8 +90,7 @@ namespace GeneXus.Programs.calque
       protected void S312( )
       {
          /* 'DOREIMPRIMIRPASECAJA' Routine */
-         // No part holds a building version of this print procedure: it is called by name.
-         GeneXus.Metadata.ClassLoader.Execute("calque.reimprimircontroltramiteor", "GeneXus.Programs.calque.reimprimircontroltramiteor", context, new Object[] {A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, AV33IdPantallaNumerico});
+         new calque.reimprimircontroltramiteor(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  AV33IdPantallaNumerico) ;
       }
 
       protected void S322( )

@@ -103,8 +103,7 @@ namespace GeneXus.Programs.calque
       protected void S332( )
       {
          /* 'DOIMPRIMIRVISTAPREVIAPARACRIPTO' Routine */
-         // No part holds this print procedure: it is called by name.
-         GeneXus.Metadata.ClassLoader.Execute("calque.imprimevistapreviacriptoformadravevan", "GeneXus.Programs.calque.imprimevistapreviacriptoformadravevan", context, new Object[] {A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, AV33IdPantallaNumerico});
+         new calque.imprimevistapreviacriptoformadravevan(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  AV33IdPantallaNumerico) ;
       }
 
       protected void S342( )
@@ -113,12 +112,7 @@ namespace GeneXus.Programs.calque
          GXt_char3 = AV82ReciboURL;
          // The entity key goes by ref, so this call may overwrite A217CveEntidadControl for the
          // current row. The receipt URL comes back through the GXt_char3 buffer.
-         // No part holds a building version of this procedure (it asks a web service for the
-         // receipt): it is called by name, and the values it gives back come back in the array.
-         GXv_objparms = new Object[] {A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, GXt_char3};
-         GeneXus.Metadata.ClassLoader.Execute("calque.imprimirrecibopago", "GeneXus.Programs.calque.imprimirrecibopago", context, GXv_objparms);
-         A217CveEntidadControl = (string)(GXv_objparms[1]);
-         GXt_char3 = (string)(GXv_objparms[3]);
+         new calque.imprimirrecibopago(context ).execute(  A7CveFteMT, ref  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_char3) ;
          AV82ReciboURL = GXt_char3;
          // The receipt opens in a new window, so this list page stays where it is.
          AV50Window.Url = AV82ReciboURL;

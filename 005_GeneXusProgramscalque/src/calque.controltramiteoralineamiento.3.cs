@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus;
 using GeneXus.Utils;
-using GeneXus.Trn;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Http;

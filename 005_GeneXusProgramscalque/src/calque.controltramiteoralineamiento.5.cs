@@ -7,7 +7,6 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Configuration;
 using GeneXus.Data;
-using GeneXus.Data.Ado;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;

@@ -6,7 +6,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Http.Server.WebObjects;
 using System;
 using System.Web;
 using System.Web.UI;

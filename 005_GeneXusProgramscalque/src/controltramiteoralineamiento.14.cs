@@ -16,7 +16,6 @@ using GeneXus.Http.Client;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.SOAP;
-using GeneXus.Themes;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Programs.calque;

@@ -22,7 +22,6 @@ using GeneXus.Mime;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.Util;
 namespace GeneXus.Programs.calque
 {
    public partial class controltramiteoralineamiento : GXDataArea, System.Web.SessionState.IRequiresSessionState

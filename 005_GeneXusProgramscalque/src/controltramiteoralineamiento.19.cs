@@ -9,7 +9,6 @@ using GeneXus.Services;
 using GeneXus.WebControls;
 using GeneXus.Xml;
 using GeneXus.XML;
-using GeneXus.Controls.GXToolTip;
 using System.Web;
 using System.Web.SessionState;
 using System.Xml.Serialization;
@@ -20,7 +19,6 @@ using GeneXus.Http;
 using GeneXus.Security;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Html;
 namespace GeneXus.Programs.calque {
 	public partial class controltramiteoralineamiento : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

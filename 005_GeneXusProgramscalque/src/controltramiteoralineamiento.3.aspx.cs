@@ -61,8 +61,8 @@ namespace GeneXus.Programs.calque {
 
       public override void DispatchEvents( )
       {
-         // Dispatching events runs the full Process cycle.
-         Process( ) ;
+         // The start event's standaloneStartup has already run Process for this request's
+         // event; running it again would post the same Enter twice.
       }
 
       public override bool HasEnterEvent( )

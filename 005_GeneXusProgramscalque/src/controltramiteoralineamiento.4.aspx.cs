@@ -18,7 +18,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using GeneXus.Security;
-using GeneXus.Mesh;
 using GeneXus.Messaging;
 using GeneXus.Diagnostics;
 using System.Web.Services.Protocols;

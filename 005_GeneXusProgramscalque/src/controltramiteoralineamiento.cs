@@ -13,7 +13,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebForm;
 using GeneXus.Controls;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs.calque

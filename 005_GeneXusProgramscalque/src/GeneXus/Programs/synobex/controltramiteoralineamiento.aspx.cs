@@ -8,7 +8,7 @@ using GeneXus.Http.Server;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Data;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteoralineamiento : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -257,6 +257,9 @@ CREATE TABLE [CQControlTramiteOR] (
   [ControlTramiteORNumeroActa] NVARCHAR(100),
   [ControlTramiteORNumeroTramite] NVARCHAR(100),
   [ControlTramiteORNumeroUGA] NVARCHAR(100),
+  [ControlTramiteOREstadoPredioM2] DECIMAL(18,4),
+  [ControlTramiteORCroquisImage_GXI] NVARCHAR(256),
+  [ControlTramiteORCroquisImage] NVARCHAR(256),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId])
 );
 
@@ -747,6 +750,7 @@ CREATE TABLE [CQControlTramiteORRequisito] (
   [RequisitosId] NVARCHAR(100),
   [RequisitoOpcionId] SMALLINT,
   [ControlTramiteORRequisitoArchivo] NVARCHAR(2048),
+  [ControlTramiteORRequisitoIsObligatorio] BIT,
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORRequisitoId])
 );
 

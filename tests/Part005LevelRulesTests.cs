@@ -15,13 +15,11 @@ namespace Program.Tests
 	/// cadastral key is obligatory, whether a requirement is complete, whether the property owes
 	/// its tax, and a level's fee.
 	/// </summary>
-	public class Part005PageTests : IClassFixture<WebFixture>
+	public class Part005LevelRulesTests : IClassFixture<WebFixture>
 	{
 		private readonly WebFixture web;
-		private const string Url = "calque.controltramiteoralineamiento.aspx?UPD,MT01,DU,5";
-		private const string PageOut = "the page stays out of the build until calque.calculasancionesduimporte exists (no part says how the sanctions are computed)";
 
-		public Part005PageTests( WebFixture web )
+		public Part005LevelRulesTests( WebFixture web )
 		{
 			this.web = web;
 			web.Sql("DELETE FROM CQControlTramiteOR; DELETE FROM CQControlTramiteORNivel; DELETE FROM CQControlTramiteORColindancia; DELETE FROM CQControlTramiteORRequisito; DELETE FROM CQCatTramitesDU; DELETE FROM CQCatTramitesDUVariante; DELETE FROM CQCatTramitesDUVarianteVersion; DELETE FROM CIBPEntidadesUniversal; DELETE FROM XIPERSONAS; DELETE FROM ALPREDIO; DELETE FROM CQNivelEdificacion; DELETE FROM CQCatUnidades; DELETE FROM CQRequisito; DELETE FROM CQRequisitoOpcion; DELETE FROM CQTiposDocumentos");
@@ -52,62 +50,6 @@ namespace Program.Tests
 			}
 		}
 
-		/// <summary>The form as a browser posts it: its inputs and each list's selected (or first) option.</summary>
-		private static Dictionary<string, string> FormOf( Page page )
-		{
-			Dictionary<string, string> form = page.Form();
-			foreach ( Match s in Regex.Matches(page.Html, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline) )
-			{
-				Match o = Regex.Match(s.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
-				if ( !o.Success )
-					o = Regex.Match(s.Groups[2].Value, "<option value=\"([^\"]*)\"");
-				form[s.Groups[1].Value] = o.Success ? HttpUtility.HtmlDecode(o.Groups[1].Value) : "";
-			}
-			return form;
-		}
-
-		[Fact(Skip = PageOut)]
-		public void OpensTheProcedureWithItsLevelsBoundariesAndFee( )
-		{
-			Page page = web.Get(Url);
-			Assert.Equal(200, page.Status);
-			Assert.Contains("Trabajar con Alineamientos", page.Html);
-			Assert.Equal("ALINEAMIENTO CASA", page.Field("CONTROLTRAMITEORDESCRIPCION"));
-			Assert.Equal("JUAN PEREZ", page.Field("CONTROLTRAMITEORPROPIETARIONOMBRECOMPLETO"));
-			Assert.Equal("HABITACIONAL", page.Field("CATTRAMITESDUVARIANTEDESCRIPCION"));
-			Assert.Equal("120.50", page.Field("CONTROLTRAMITEORNIVELM2_0001"));
-			Assert.Equal("CALLE JUAREZ", page.Field("CONTROLTRAMITEORCOLINDANCIADESCRIPCION_0001"));
-			// One level of 120.50 m2 priced per unit at 10.00.
-			Assert.Equal("1205.00", page.Field("CONTROLTRAMITEORDERECHOSIMPORTE"));
-		}
-
-		[Fact(Skip = PageOut)]
-		public void StoresAPostedUpdate( )
-		{
-			web.Sql("UPDATE CQControlTramiteORRequisito SET ControlTramiteORRequisitoArchivo = 'plano.pdf' WHERE ControlTramiteORRequisitoId = 1");
-			Page page = web.Get(Url);
-			Dictionary<string, string> form = FormOf(page);
-			form["CONTROLTRAMITEORDESCRIPCION"] = "ALINEAMIENTO CASA NORTE";
-			form["CONTROLTRAMITEORSOLICITANTEMOVILPHONE"] = "4421234567";
-			form["CONTROLTRAMITEORGESTORPERSONAID"] = "7";
-			form["_EventName"] = "EENTER.";
-			web.Post(Url, form, page);
-			Assert.Equal("ALINEAMIENTO CASA NORTE|4421234567|7|1205", Scalar("SELECT ControlTramiteORDescripcion || '|' || ControlTramiteORSolicitanteMovilPhone || '|' || ControlTramiteORGestorPersonaId || '|' || ControlTramiteORSolicitudTotalImporte FROM CQControlTramiteOR WHERE ControlTramiteORId = 5"));
-		}
-
-		[Fact(Skip = PageOut)]
-		public void AnObligatoryRequirementWithoutItsFileStopsTheUpdate( )
-		{
-			Page page = web.Get(Url);
-			Dictionary<string, string> form = FormOf(page);
-			form["CONTROLTRAMITEORDESCRIPCION"] = "OTRA";
-			form["CONTROLTRAMITEORSOLICITANTEMOVILPHONE"] = "4421234567";
-			form["CONTROLTRAMITEORGESTORPERSONAID"] = "7";
-			form["_EventName"] = "EENTER.";
-			Page after = web.Post(Url, form, page);
-			Assert.Contains("El requisito es obligatorio, por favor agregue el archivo correspondiente", HttpUtility.HtmlDecode(after.Html));
-			Assert.Equal("ALINEAMIENTO CASA", Scalar("SELECT ControlTramiteORDescripcion FROM CQControlTramiteOR WHERE ControlTramiteORId = 5"));
-		}
 
 		[Fact]
 		public void LastLevelAndBoundaryNumbersAreTheHighestIds( )

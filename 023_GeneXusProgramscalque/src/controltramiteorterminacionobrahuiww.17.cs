@@ -926,7 +926,6 @@ namespace GeneXus.Programs.calque {
       private short GxWebError ;
       private bool wbLoad ;
       private short subGrid_Islastpage ;
-      private Object[] GXv_objparms ;
    }
 
 }

@@ -48,12 +48,7 @@ namespace GeneXus.Programs.calque {
          }
          // The export returns either a file name or an error message. The branch below relies on
          // an empty file name meaning the export failed.
-         // No part holds the export: it is called by name, and its file name and message come
-         // back in the array.
-         GXv_objparms = new Object[] {AV34ExcelFilename, AV35ErrorMessage};
-         GeneXus.Metadata.ClassLoader.Execute("calque.controltramiteorterminacionobrahuiwwexport", "GeneXus.Programs.calque.controltramiteorterminacionobrahuiwwexport", context, GXv_objparms);
-         AV34ExcelFilename = (string)(GXv_objparms[0]);
-         AV35ErrorMessage = (string)(GXv_objparms[1]);
+         new calque.controltramiteorterminacionobrahuiwwexport(context ).execute( out  AV34ExcelFilename, out  AV35ErrorMessage) ;
          if ( StringUtil.StrCmp(AV34ExcelFilename, "") != 0 )
          {
             // Re-enables the form after redirecting to the file, so the page stays usable once the

@@ -269,9 +269,9 @@ namespace GeneXus.Programs.calque {
          // The user's column choice is kept in the session under this key as XML. A non-empty
          // value is restored from it. An empty or absent value sends control to S202, and a return
          // flagged there abandons the rest of the refresh.
-         if ( StringUtil.StrCmp(AV54Session.Get("CALQUE.ControlTramiteORTerminacionObraCaltenoWWColumnsSelector"), "") != 0 )
+         if ( StringUtil.StrCmp(AV54Session.Get("CALQUE.ControlTramiteORTerminacionObraHuiWWColumnsSelector"), "") != 0 )
          {
-            AV36ColumnsSelectorXML = AV54Session.Get("CALQUE.ControlTramiteORTerminacionObraCaltenoWWColumnsSelector");
+            AV36ColumnsSelectorXML = AV54Session.Get("CALQUE.ControlTramiteORTerminacionObraHuiWWColumnsSelector");
             AV48ColumnsSelector.FromXml(AV36ColumnsSelectorXML, null, "WWPColumnsSelector", "Calque");
          }
          else

@@ -90,6 +90,16 @@ namespace GeneXus.Host
 		public override void SendKnownResponseHeader( int index, string value ) { Answer.Headers.Add(new[] { GetKnownResponseHeaderName(index), value }); }
 		public override void SendUnknownResponseHeader( string name, string value ) { Answer.Headers.Add(new[] { name, value }); }
 		public override void SendResponseFromMemory( byte[] data, int length ) { output.Write(data, 0, length); }
+		// Static files (an export's .xlsx in the web root) come through here, not through memory.
+		public override void SendResponseFromFile( string filename, long offset, long length )
+		{
+			using ( FileStream file = File.OpenRead(filename) )
+			{
+				file.Position = offset;
+				byte[] data = new byte[length < 0 ? file.Length - offset : length];
+				output.Write(data, 0, file.Read(data, 0, data.Length));
+			}
+		}
 		public override void FlushResponse( bool finalFlush ) { }
 
 		public override void EndOfRequest( )

@@ -196,7 +196,9 @@ namespace GeneXus.Programs.calque {
          }
       }
 
-      /// <summary>The posted event: "_EventName" is "E" + the event's name + ".".</summary>
+      /// <summary>The posted event: "_EventName" is "E" + the event's name + "."; a row's event
+      /// adds the row's four digits ("EVACCIONES.CLICK.0003") and reads that row's posted values
+      /// first.</summary>
       protected void EVT820( )
       {
          sXEvt = cgiGet( "_EventName");
@@ -315,6 +317,79 @@ namespace GeneXus.Programs.calque {
                {
                   /* Execute user event: E32822 */
                   E32822 ();
+               }
+            }
+            else
+            {
+               sEvtType = StringUtil.Right( sEvt, 4);
+               sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-4));
+               if ( StringUtil.StrCmp(StringUtil.Left( sEvt, 15), "VACCIONES.CLICK") == 0 )
+               {
+                  nGXsfl_386_idx = (int)(NumberUtil.Val( sEvtType, "."));
+                  sGXsfl_386_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_386_idx), 4, 0), 4, "0");
+                  SubsflControlProps_3862( ) ;
+                  cmbavAcciones.Name = cmbavAcciones_Internalname;
+                  cmbavAcciones.CurrentValue = cgiGet( cmbavAcciones_Internalname);
+                  AV128Acciones = (short)(NumberUtil.Val( cgiGet( cmbavAcciones_Internalname), "."));
+                  AssignAttri("", false, cmbavAcciones_Internalname, StringUtil.LTrimStr( (decimal)(AV128Acciones), 4, 0));
+                  A7CveFteMT = StringUtil.Upper( cgiGet( edtCveFteMT_Internalname));
+                  A217CveEntidadControl = cgiGet( edtCveEntidadControl_Internalname);
+                  A528ControlTramiteORId = (int)(context.localUtil.CToN( cgiGet( edtControlTramiteORId_Internalname), ".", ","));
+                  A535ControlTramiteORAltaFecha = DateTimeUtil.ResetTime( context.localUtil.CToT( cgiGet( edtControlTramiteORAltaFecha_Internalname), 0));
+                  A664ControlTramiteORDocumentoFolio = cgiGet( edtControlTramiteORDocumentoFolio_Internalname);
+                  AV192ControlTramiteORDocumentoVigenciaFechaWithTags = cgiGet( edtavControltramiteordocumentovigenciafechawithtags_Internalname);
+                  AssignAttri("", false, edtavControltramiteordocumentovigenciafechawithtags_Internalname, AV192ControlTramiteORDocumentoVigenciaFechaWithTags);
+                  A666ControlTramiteORDocumentoVigenciaFecha = DateTimeUtil.ResetTime( context.localUtil.CToT( cgiGet( edtControlTramiteORDocumentoVigenciaFecha_Internalname), 0));
+                  n666ControlTramiteORDocumentoVigenciaFecha = false;
+                  cmbControlTramiteOREstatus.Name = cmbControlTramiteOREstatus_Internalname;
+                  cmbControlTramiteOREstatus.CurrentValue = cgiGet( cmbControlTramiteOREstatus_Internalname);
+                  A530ControlTramiteOREstatus = cgiGet( cmbControlTramiteOREstatus_Internalname);
+                  A550ControlTramiteORPredioCveCatastral = cgiGet( edtControlTramiteORPredioCveCatastral_Internalname);
+                  A557ControlTramiteORSumaM2 = context.localUtil.CToN( cgiGet( edtControlTramiteORSumaM2_Internalname), ".", ",");
+                  n557ControlTramiteORSumaM2 = false;
+                  cmbControlTramiteORPagoSigEstatus.Name = cmbControlTramiteORPagoSigEstatus_Internalname;
+                  cmbControlTramiteORPagoSigEstatus.CurrentValue = cgiGet( cmbControlTramiteORPagoSigEstatus_Internalname);
+                  A784ControlTramiteORPagoSigEstatus = cgiGet( cmbControlTramiteORPagoSigEstatus_Internalname);
+                  A791ControlTramiteORDocumentoTermFolio = cgiGet( edtControlTramiteORDocumentoTermFolio_Internalname);
+                  A812ControlTramiteORDocumentoTermExpedicionFecha = DateTimeUtil.ResetTime( context.localUtil.CToT( cgiGet( edtControlTramiteORDocumentoTermExpedicionFecha_Internalname), 0));
+                  n812ControlTramiteORDocumentoTermExpedicionFecha = false;
+                  cmbControlTramiteORDocumentoTermEstatus.Name = cmbControlTramiteORDocumentoTermEstatus_Internalname;
+                  cmbControlTramiteORDocumentoTermEstatus.CurrentValue = cgiGet( cmbControlTramiteORDocumentoTermEstatus_Internalname);
+                  A811ControlTramiteORDocumentoTermEstatus = cgiGet( cmbControlTramiteORDocumentoTermEstatus_Internalname);
+                  n811ControlTramiteORDocumentoTermEstatus = false;
+                  A529ControlTramiteORDescripcion = cgiGet( edtControlTramiteORDescripcion_Internalname);
+                  A459CatTramitesDUId = (int)(context.localUtil.CToN( cgiGet( edtCatTramitesDUId_Internalname), ".", ","));
+                  A461CatTramitesDUDescripcion = cgiGet( edtCatTramitesDUDescripcion_Internalname);
+                  n461CatTramitesDUDescripcion = false;
+                  A460CatTramitesDUVarianteID = (short)(context.localUtil.CToN( cgiGet( edtCatTramitesDUVarianteID_Internalname), ".", ","));
+                  A470CatTramitesDUVarianteDescripcion = cgiGet( edtCatTramitesDUVarianteDescripcion_Internalname);
+                  cmbControlTramiteORPagoEstatus.Name = cmbControlTramiteORPagoEstatus_Internalname;
+                  cmbControlTramiteORPagoEstatus.CurrentValue = cgiGet( cmbControlTramiteORPagoEstatus_Internalname);
+                  A531ControlTramiteORPagoEstatus = cgiGet( cmbControlTramiteORPagoEstatus_Internalname);
+                  cmbControlTramiteORResolutivoEstatus.Name = cmbControlTramiteORResolutivoEstatus_Internalname;
+                  cmbControlTramiteORResolutivoEstatus.CurrentValue = cgiGet( cmbControlTramiteORResolutivoEstatus_Internalname);
+                  A532ControlTramiteORResolutivoEstatus = cgiGet( cmbControlTramiteORResolutivoEstatus_Internalname);
+                  cmbControlTramiteORDocumentoEstatus.Name = cmbControlTramiteORDocumentoEstatus_Internalname;
+                  cmbControlTramiteORDocumentoEstatus.CurrentValue = cgiGet( cmbControlTramiteORDocumentoEstatus_Internalname);
+                  A533ControlTramiteORDocumentoEstatus = cgiGet( cmbControlTramiteORDocumentoEstatus_Internalname);
+                  cmbControlTramiteORDROEstatus.Name = cmbControlTramiteORDROEstatus_Internalname;
+                  cmbControlTramiteORDROEstatus.CurrentValue = cgiGet( cmbControlTramiteORDROEstatus_Internalname);
+                  A760ControlTramiteORDROEstatus = cgiGet( cmbControlTramiteORDROEstatus_Internalname);
+                  A521ControlTramiteORSolicitanteNombreCompleto = StringUtil.Upper( cgiGet( edtControlTramiteORSolicitanteNombreCompleto_Internalname));
+                  A792ControlTramiteORTermTramite = cgiGet( edtControlTramiteORTermTramite_Internalname);
+                  A793ControlTramiteORTermVariante = cgiGet( edtControlTramiteORTermVariante_Internalname);
+                  sEvtType = StringUtil.Right( sEvt, 1);
+                  if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
+                  {
+                     sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                     if ( StringUtil.StrCmp(sEvt, "VACCIONES.CLICK") == 0 )
+                     {
+                        context.wbHandled = 1;
+                        dynload_actions( ) ;
+                        /* Execute user event: E36822 */
+                        E36822 ();
+                     }
+                  }
                }
             }
          }

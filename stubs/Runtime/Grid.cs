@@ -58,7 +58,7 @@ namespace GeneXus.WebControls
 		{
 			rows.Add(row.Values);
 			if ( GetWrapped() == 1 )
-				context.WriteHtmlText(row.UndrawnCells.Count > 0 ? "<tr><td>" + string.Join("</td><td>", row.UndrawnCells) + "</td></tr>" : "</tr>");
+				context.WriteHtmlText(row.UndrawnCells.Count > 0 ? "<tr><td>" + string.Join("</td><td>", row.UndrawnCells) + "</td></tr>" : string.Concat(row.HiddenFields) + "</tr>");
 		}
 
 		public string GridValuesHidden( ) => "[]";
@@ -83,6 +83,9 @@ namespace GeneXus.WebControls
 		private readonly IGxContext context;
 		private readonly GXWebGrid grid;
 		public readonly List<string> Values = new List<string>();
+
+		/// <summary>The row's hidden columns as hidden fields, written when the grid ends the row.</summary>
+		public readonly List<string> HiddenFields = new List<string>();
 		public readonly List<string> UndrawnCells = new List<string>();
 
 		public GXWebRow( ) { }
@@ -117,12 +120,28 @@ namespace GeneXus.WebControls
 					if ( link != "" )
 						inner = "<a href=\"" + HttpUtility.HtmlAttributeEncode(link) + "\">" + inner + "</a>";
 					html = shown ? inner : "";
+					if ( !shown && grid != null )
+						HiddenFields.Add("<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>");   // a hidden column still posts its value with the row
 					break;
 				}
 				case "combobox":
 				{
 					var combo = props[0] as GXCombobox;
 					value = Text(props[2]);
+					// An enabled menu whose script names a row event ('EVACCIONES.CLICK.0001'): its
+					// options to choose from and a button that posts the event with the choice.
+					string script = props.Length > 6 ? Text(props[6]) : "";
+					int end = script.LastIndexOf('\'');
+					int start = end > 0 ? script.LastIndexOf('\'', end - 1) : -1;
+					string evt = start >= 0 ? script.Substring(start + 1, end - start - 1) : "";
+					if ( combo != null && evt != "" && props.Length > 10 && Convert.ToInt32(props[10]) != 0 )
+					{
+						var menu = new StringBuilder("<select name=\"" + HttpUtility.HtmlAttributeEncode(Text(props[1])) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(Text(props[1])) + "\">");
+						foreach ( var item in combo.Items )
+							menu.Append("<option value=\"" + HttpUtility.HtmlAttributeEncode(item.Key) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected=\"selected\"" : "") + ">" + HttpUtility.HtmlEncode(item.Value) + "</option>");
+						html = menu.Append("</select><button type=\"submit\" name=\"_EventName\" value=\"" + HttpUtility.HtmlAttributeEncode(evt) + "\">Ir</button>").ToString();
+						break;
+					}
 					string shownText = value;
 					if ( combo != null )
 						foreach ( var item in combo.Items )

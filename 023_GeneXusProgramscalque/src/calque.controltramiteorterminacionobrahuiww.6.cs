@@ -74,8 +74,7 @@ namespace GeneXus.Programs.calque
       protected void S292( )
       {
          /* 'IMPRIMIRPASECAJA' Routine */
-         // No part holds a building version of this print procedure: it is called by name.
-         GeneXus.Metadata.ClassLoader.Execute("calque.imprimirpasecajacontroltramiteor", "GeneXus.Programs.calque.imprimirpasecajacontroltramiteor", context, new Object[] {A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId});
+         new calque.imprimirpasecajacontroltramiteor(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId) ;
       }
 
       protected void S302( )

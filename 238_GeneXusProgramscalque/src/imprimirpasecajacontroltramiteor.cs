@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
@@ -433,7 +434,7 @@ namespace GeneXus.Programs.calque {
       private GXWindow AV20Window ;
    }
 
-   public class imprimirpasecajacontroltramiteor__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class imprimirpasecajacontroltramiteor__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
@@ -491,11 +492,11 @@ namespace GeneXus.Programs.calque {
          // All reads use NOLOCK, so rows from other transactions that have not yet committed can
          // be seen.
          def= new CursorDef[] {
-             new CursorDef("P004D2", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [CatTramitesDUId] FROM [ControlTramiteOR] WITH (NOLOCK) WHERE [CveFteMT] = @A7CveFteMT and [CveEntidadControl] = @A217CveEntidadControl and [ControlTramiteORId] = @A528ControlTramiteORId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId]  OPTION (OPTIMIZE FOR UNKNOWN )",true, GxErrorMask.GX_NOMASK, false, this,prmP004D2,100, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P004D3", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelVarianteId], [ControlTramiteORNivelId] FROM [ControlTramiteORNivel] WITH (NOLOCK) WHERE [CveFteMT] = @A7CveFteMT and [CveEntidadControl] = @A217CveEntidadControl and [ControlTramiteORId] = @A528ControlTramiteORId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId]  OPTION (OPTIMIZE FOR UNKNOWN )",true, GxErrorMask.GX_NOMASK, false, this,prmP004D3,4, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P004D4", "SELECT [CveFteMT], [SpagoDUEntidadControl], [SpagoDUControlTramiteORId], [SPagoDUEstatus], [SPagoDUVencimientoFecha], [SPagoDUId] FROM [SPagoDU] WITH (NOLOCK) WHERE [CveFteMT] = @A7CveFteMT and [SpagoDUEntidadControl] = @A217CveEntidadControl and [SpagoDUControlTramiteORId] = @A528ControlTramiteORId ORDER BY [SpagoDUId] DESC  OPTION (OPTIMIZE FOR UNKNOWN )",true, GxErrorMask.GX_NOMASK, false, this,prmP004D4,10, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P004D5", "SELECT [CveFteMT], [CatTramitesDUVarianteID], [CatTramitesDUId], [CveEjeMT], [FteIngresoTramiteDUDerechoId], [FteIngresoTramiteDUSancionId] FROM [CatTramitesDUVariante] WITH (NOLOCK) WHERE [CveFteMT] = @A7CveFteMT and [CveEjeMT] = @AV12CveEjeMT and [CatTramitesDUId] = @AV22CatTramitesDUId and [CatTramitesDUVarianteID] = @AV23CatTramitesDUVarianteID ORDER BY [CveFteMT], [CatTramitesDUVarianteID], [CatTramitesDUId], [CveEjeMT], [FteIngresoTramiteDUDerechoId] DESC  OPTION (OPTIMIZE FOR UNKNOWN )",true, GxErrorMask.GX_NOMASK, false, this,prmP004D5,100, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P004D6", "SELECT [CveFteMT], [CatTramitesDUVarianteID], [CatTramitesDUId], [CatTramitesDUVarianteDescripcion] FROM [CatTramitesDUVariante] WITH (NOLOCK) WHERE [CveFteMT] = @A7CveFteMT and [CatTramitesDUId] = @AV22CatTramitesDUId and [CatTramitesDUVarianteID] = @AV23CatTramitesDUVarianteID ORDER BY [CveFteMT], [CatTramitesDUVarianteID], [CatTramitesDUId] DESC  OPTION (OPTIMIZE FOR UNKNOWN )",true, GxErrorMask.GX_NOMASK, false, this,prmP004D6,100, GxCacheFrequency.OFF ,true,false )
+             new CursorDef("P004D2", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [CatTramitesDUId] FROM [CQControlTramiteOR] WITH (NOLOCK) WHERE [CveFteMT] = @A7CveFteMT and [CveEntidadControl] = @A217CveEntidadControl and [ControlTramiteORId] = @A528ControlTramiteORId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId]  OPTION (OPTIMIZE FOR UNKNOWN )",true, GxErrorMask.GX_NOMASK, false, this,prmP004D2,100, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P004D3", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelVarianteId], [ControlTramiteORNivelId] FROM [CQControlTramiteORNivel] WITH (NOLOCK) WHERE [CveFteMT] = @A7CveFteMT and [CveEntidadControl] = @A217CveEntidadControl and [ControlTramiteORId] = @A528ControlTramiteORId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId]  OPTION (OPTIMIZE FOR UNKNOWN )",true, GxErrorMask.GX_NOMASK, false, this,prmP004D3,4, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P004D4", "SELECT [CveFteMT], [SpagoDUEntidadControl], [SpagoDUControlTramiteORId], [SPagoDUEstatus], [SPagoDUVencimientoFecha], [SPagoDUId] FROM [CQSPagoDU] WITH (NOLOCK) WHERE [CveFteMT] = @A7CveFteMT and [SpagoDUEntidadControl] = @A217CveEntidadControl and [SpagoDUControlTramiteORId] = @A528ControlTramiteORId ORDER BY [SpagoDUId] DESC  OPTION (OPTIMIZE FOR UNKNOWN )",true, GxErrorMask.GX_NOMASK, false, this,prmP004D4,10, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P004D5", "SELECT [CveFteMT], [CatTramitesDUVarianteID], [CatTramitesDUId], [CveEjeMT], [FteIngresoTramiteDUDerechoId], [FteIngresoTramiteDUSancionId] FROM [CQCatTramitesDUVariante] WITH (NOLOCK) WHERE [CveFteMT] = @A7CveFteMT and [CveEjeMT] = @AV12CveEjeMT and [CatTramitesDUId] = @AV22CatTramitesDUId and [CatTramitesDUVarianteID] = @AV23CatTramitesDUVarianteID ORDER BY [CveFteMT], [CatTramitesDUVarianteID], [CatTramitesDUId], [CveEjeMT], [FteIngresoTramiteDUDerechoId] DESC  OPTION (OPTIMIZE FOR UNKNOWN )",true, GxErrorMask.GX_NOMASK, false, this,prmP004D5,100, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P004D6", "SELECT [CveFteMT], [CatTramitesDUVarianteID], [CatTramitesDUId], [CatTramitesDUVarianteDescripcion] FROM [CQCatTramitesDUVariante] WITH (NOLOCK) WHERE [CveFteMT] = @A7CveFteMT and [CatTramitesDUId] = @AV22CatTramitesDUId and [CatTramitesDUVarianteID] = @AV23CatTramitesDUVarianteID ORDER BY [CveFteMT], [CatTramitesDUVarianteID], [CatTramitesDUId] DESC  OPTION (OPTIMIZE FOR UNKNOWN )",true, GxErrorMask.GX_NOMASK, false, this,prmP004D6,100, GxCacheFrequency.OFF ,true,false )
           };
        }
     }

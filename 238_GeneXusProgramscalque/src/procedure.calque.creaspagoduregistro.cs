@@ -237,7 +237,7 @@ namespace GeneXus.Programs.calque {
       private bool n752SPagoDUVencimientoFecha ;
       private string AV8SpagoDUEntidadControl ;
       private string A630SpagoDUEntidadControl ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
       private int aP4_SpagoDuId ;
    }

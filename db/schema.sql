@@ -122,6 +122,9 @@ CREATE TABLE [CQCatTramitesDUVariante] (
   [CatTramitesDUVarianteID] SMALLINT NOT NULL,
   [CatTramitesDUVarianteDescripcion] NCHAR(210),
   [CatTramitesDUVarianteObligatorioDRO] NCHAR(1),
+  [CveEjeMT] SMALLINT,
+  [FteIngresoTramiteDUDerechoId] DECIMAL(10,0),
+  [FteIngresoTramiteDUSancionId] DECIMAL(10,0),
   PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID])
 );
 
@@ -278,6 +281,7 @@ CREATE TABLE [CQControlTramiteORNivel] (
   [ControlTramiteORNivelPagoEstatus] NVARCHAR(100),
   [NivelEdificacionId] INT,
   [CatUnidadesId] INT,
+  [ControlTramiteORNivelTotalImporte] DECIMAL(18,2),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId])
 );
 
@@ -326,6 +330,11 @@ CREATE TABLE [CQSPagoDU] (
   [SPagoDUHora] NCHAR(8),
   [SPagoDUTotal] DECIMAL(14,2),
   [SPagoDUControlTramiteORTramiteId] INT,
+  [SPagoDUVencimientoFecha] DATETIME,
+  [SPagoDUEjercicioInicial] SMALLINT,
+  [SPagoDUEjercicioFinal] SMALLINT,
+  [SPagoDUPeriodoInicial] SMALLINT,
+  [SPagoDUPeriodoFinal] SMALLINT,
   PRIMARY KEY ([CveFteMT], [SPagoDUId])
 );
 
@@ -484,6 +493,9 @@ CREATE TABLE [TLSOLICITUD] (
   [SolicitudCantidad] DECIMAL(16,2),
   [SolicitudRedondear] NCHAR(1),
   [SolicitudObservaciones] NVARCHAR(2097152),
+  [SolicitudUsuario] NCHAR(10),
+  [SolicitudTipoIngreso] NCHAR(5),
+  [SolicitudPadronId] DECIMAL(16,0),
   PRIMARY KEY ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId])
 );
 
@@ -505,6 +517,8 @@ CREATE TABLE [TLSOLICITUDFUENTESINGRESO] (
   [SolicitudDetalleDescuento] NCHAR(1),
   [SolicitudDetallePrincipalClave] INT,
   [SolicitudDetalleFteIngId] DECIMAL(10,0),
+  [SolicitudDetalleUnidadMedida] NVARCHAR(10),
+  [SolicitudDetalleTramiteDescripcion] NVARCHAR(250),
   PRIMARY KEY ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId], [SolicitudDetalleId])
 );
 
@@ -988,16 +1002,6 @@ CREATE TABLE [CQCategoriaTramite] (
   PRIMARY KEY ([CveFteMT], [CategoriaTramiteId])
 );
 
--- A request's movements (tsolicitudfijo refuses to delete a request that has one).
-CREATE TABLE [TLSOLICITUDMOVIMIENTOS] (
-  [CveFteMT] NCHAR(10) NOT NULL,
-  [TramiteId] INT NOT NULL,
-  [GrupoTramiteId] INT NOT NULL,
-  [SolicitudId] DECIMAL(16,0) NOT NULL,
-  [SolicitudMovimientoId] INT NOT NULL,
-  PRIMARY KEY ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId], [SolicitudMovimientoId])
-);
-
 -- The values of a module user's attributes by source and fiscal year (verificaatributousuario).
 CREATE TABLE [CQUsuarioCalqueAtributos] (
   [CveFteMT] NCHAR(10) NOT NULL,
@@ -1085,4 +1089,17 @@ CREATE TABLE [CQControlTramiteORAnexosCroquis] (
   [ControlTramiteORId] INT NOT NULL,
   [ControlTramiteORAnexosCroquisId] INT NOT NULL,
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnexosCroquisId])
+);
+
+-- A cashier's request's movements, as the pass procedures name the table (creasolicitudpasecajatramitedu).
+CREATE TABLE [TLSOLICITUDMOVIMIENTO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [GrupoTramiteId] INT NOT NULL,
+  [TramiteId] INT NOT NULL,
+  [SolicitudId] DECIMAL(16,0) NOT NULL,
+  [SolicitudMovimientoId] INT NOT NULL,
+  [SolicitudMovimientoFecha] DATETIME,
+  [SolicitudMovimientoUsuario] NCHAR(10),
+  [SolicitudMovimientoDescripcion] NVARCHAR(75),
+  PRIMARY KEY ([CveFteMT], [GrupoTramiteId], [TramiteId], [SolicitudId], [SolicitudMovimientoId])
 );

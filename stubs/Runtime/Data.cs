@@ -55,7 +55,7 @@ namespace GeneXus.Data
 	/// </summary>
 	public static partial class SqlAdapter
 	{
-		static readonly Regex Hints = new Regex(@"\s+WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST)(\s*,\s*\w+)*\s*\)|\s+OPTION\s*\(\s*FAST\s+\d+\s*\)", RegexOptions.IgnoreCase);
+		static readonly Regex Hints = new Regex(@"\s+WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|READPAST)(\s*,\s*\w+)*\s*\)|\s+OPTION\s*\(\s*(FAST\s+\d+|OPTIMIZE\s+FOR\s+UNKNOWN)\s*\)", RegexOptions.IgnoreCase);
 		static readonly Regex OffsetFetch = new Regex(@"\s+OFFSET\s+(@\w+|\d+)\s+ROWS\s+FETCH\s+NEXT\s+(.+?)\s+ROWS\s+ONLY\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 		static readonly Regex Top = new Regex(@"^\s*SELECT\s+TOP\s*\(?\s*(\d+|@\w+)\s*\)?\s+", RegexOptions.IgnoreCase);
 

@@ -172,6 +172,12 @@ namespace GeneXus.Utils
 
 		public static int Year( DateTime d ) => d == DateTime.MinValue ? 0 : d.Year;
 
+		/// <summary>The month, 1 to 12; 0 for the empty date, as Year gives 0.</summary>
+		public static int Month( DateTime d ) => d == DateTime.MinValue ? 0 : d.Month;
+
+		/// <summary>The date so many days later (earlier when negative); the empty date stays empty.</summary>
+		public static DateTime DAdd( DateTime d, int days ) => d == DateTime.MinValue ? d : d.AddDays(days);
+
 		/// <summary>The time as "HH:MM:SS".</summary>
 		public static string ServerTime( IGxContext context, object provider ) => ServerNow(context).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
 	}

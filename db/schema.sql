@@ -108,6 +108,7 @@ CREATE TABLE [ALPREDIO] (
 -- Urban development procedures, their variants and the variants' versions.
 CREATE TABLE [CQCatTramitesDU] (
   [CveFteMT] NCHAR(10) NOT NULL,
+  [tramitepreafirme_cveftEMT] NCHAR(10) GENERATED ALWAYS AS ([CveFteMT]) VIRTUAL,
   [CatTramitesDUId] INT NOT NULL,
   [CatTramitesDUDescripcion] NCHAR(210),
   [CveEntidadControl] NVARCHAR(10),
@@ -158,6 +159,7 @@ CREATE TABLE [CQCatTramitesDUVarianteVersion] (
 -- Procedure records and their building levels.
 CREATE TABLE [CQControlTramiteOR] (
   [CveFteMT] NCHAR(10) NOT NULL,
+  [tramitepreafirme_cveftEMT] NCHAR(10) GENERATED ALWAYS AS ([CveFteMT]) VIRTUAL,
   [CveEntidadControl] NVARCHAR(10) NOT NULL,
   [ControlTramiteORId] INT NOT NULL,
   [CatTramitesDUId] INT,
@@ -1103,3 +1105,11 @@ CREATE TABLE [TLSOLICITUDMOVIMIENTO] (
   [SolicitudMovimientoDescripcion] NVARCHAR(75),
   PRIMARY KEY ([CveFteMT], [GrupoTramiteId], [TramiteId], [SolicitudId], [SolicitudMovimientoId])
 );
+
+-- Part 005's direct cancellation names the source key tramitepreafirme_cveftEMT (a generated
+-- column of CQControlTramiteOR and CQCatTramitesDU above), and part 238's cashier pass reads the
+-- procedure tables without their CQ prefix: these names give the same rows to its SQL as written.
+CREATE VIEW [ControlTramiteOR] AS SELECT * FROM [CQControlTramiteOR];
+CREATE VIEW [ControlTramiteORNivel] AS SELECT * FROM [CQControlTramiteORNivel];
+CREATE VIEW [SPagoDU] AS SELECT * FROM [CQSPagoDU];
+CREATE VIEW [CatTramitesDUVariante] AS SELECT * FROM [CQCatTramitesDUVariante];

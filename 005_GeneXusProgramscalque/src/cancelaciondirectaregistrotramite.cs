@@ -590,7 +590,7 @@ namespace GeneXus.Programs.calque {
        {
           Object[] prmP009Y2;
           prmP009Y2 = new Object[] {
-          new ParDef("@CveFteMT",GXType.Char,10,0) ,
+          new ParDef("@tramitepreafirme_cveftemt",GXType.Char,10,0) ,
           new ParDef("@CveEntidadControl",GXType.Char,10,0) ,
           new ParDef("@ControlTramiteORId",GXType.Int32,9,0)
           };
@@ -600,22 +600,22 @@ namespace GeneXus.Programs.calque {
           new ParDef("@ControlTramiteORPropietarioPersonaId",GXType.Int32,9,0) ,
           new ParDef("@ControlTramiteORSolicitantePersonaId",GXType.Int32,9,0) ,
           new ParDef("@ControlTramiteORGestorPersonaId",GXType.Int32,9,0){Nullable=true} ,
-          new ParDef("@CveFteMT",GXType.Char,10,0) ,
+          new ParDef("@tramitepreafirme_cveftemt",GXType.Char,10,0) ,
           new ParDef("@CveEntidadControl",GXType.Char,10,0) ,
           new ParDef("@ControlTramiteORId",GXType.Int32,9,0)
           };
           Object[] prmP009Y4;
           prmP009Y4 = new Object[] {
-          new ParDef("@CveFteMT",GXType.Char,10,0) ,
+          new ParDef("@tramitepreafirme_cveftemt",GXType.Char,10,0) ,
           new ParDef("@CatTramitesDUId",GXType.Int32,9,0) ,
           new ParDef("@CveEntidadControl",GXType.Char,10,0)
           };
           // P009Y2 locks the row with UPDLOCK because P009Y3 then updates that same row. P009Y4
           // only reads the procedure catalogue.
           def= new CursorDef[] {
-              new CursorDef("P009Y2", "SELECT CveFteMT, CveEntidadControl, ControlTramiteORId, CatTramitesDUId, ControlTramiteORSolicitudLandadorId, ControlTramiteORPredioId, ControlTramiteORPropietarioPersonaId, ControlTramiteORSolicitantePersonaId, ControlTramiteORGestorPersonaId FROM CQControlTramiteOR WITH (UPDLOCK) WHERE CveFteMT = @CveFteMT and CveEntidadControl = @CveEntidadControl and ControlTramiteORId = @ControlTramiteORId ORDER BY CveFteMT, CveEntidadControl, ControlTramiteORId  OPTION (FAST 16)",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009Y2,0,GxCacheFrequency.OFF,false,true )
-             ,new CursorDef("P009Y3", "UPDATE CQControlTramiteOR SET ControlTramiteORPredioId=@ControlTramiteORPredioId, ControlTramiteORPropietarioPersonaId=@ControlTramiteORPropietarioPersonaId, ControlTramiteORSolicitantePersonaId=@ControlTramiteORSolicitantePersonaId, ControlTramiteORGestorPersonaId=@ControlTramiteORGestorPersonaId  WHERE CveFteMT = @CveFteMT and CveEntidadControl = @CveEntidadControl and ControlTramiteORId = @ControlTramiteORId", GxErrorMask.GX_NOMASK,prmP009Y3)
-             ,new CursorDef("P009Y4", "SELECT CveFteMT, CveEntidadControl, CatTramitesDUId, CatTramitesDUPantallaID FROM CQCatTramitesDU WHERE CveFteMT = @CveFteMT and CatTramitesDUId = @CatTramitesDUId and CveEntidadControl = @CveEntidadControl ORDER BY CveFteMT, CveEntidadControl, CatTramitesDUId  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmP009Y4,1,GxCacheFrequency.OFF,true,true )
+              new CursorDef("P009Y2", "SELECT tramitepreafirme_cveftEMT, CveEntidadControl, ControlTramiteORId, CatTramitesDUId, ControlTramiteORSolicitudLandadorId, ControlTramiteORPredioId, ControlTramiteORPropietarioPersonaId, ControlTramiteORSolicitantePersonaId, ControlTramiteORGestorPersonaId FROM CQControlTramiteOR WITH (UPDLOCK) WHERE tramitepreafirme_cveftEMT = @tramitepreafirme_cveftemt and CveEntidadControl = @CveEntidadControl and ControlTramiteORId = @ControlTramiteORId ORDER BY tramitepreafirme_cveftEMT, CveEntidadControl, ControlTramiteORId  OPTION (FAST 16)",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009Y2,0,GxCacheFrequency.OFF,false,true )
+             ,new CursorDef("P009Y3", "UPDATE CQControlTramiteOR SET ControlTramiteORPredioId=@ControlTramiteORPredioId, ControlTramiteORPropietarioPersonaId=@ControlTramiteORPropietarioPersonaId, ControlTramiteORSolicitantePersonaId=@ControlTramiteORSolicitantePersonaId, ControlTramiteORGestorPersonaId=@ControlTramiteORGestorPersonaId  WHERE tramitepreafirme_cveftEMT = @tramitepreafirme_cveftemt and CveEntidadControl = @CveEntidadControl and ControlTramiteORId = @ControlTramiteORId", GxErrorMask.GX_NOMASK,prmP009Y3)
+             ,new CursorDef("P009Y4", "SELECT tramitepreafirme_cveftEMT, CveEntidadControl, CatTramitesDUId, CatTramitesDUPantallaID FROM CQCatTramitesDU WHERE tramitepreafirme_cveftEMT = @tramitepreafirme_cveftemt and CatTramitesDUId = @CatTramitesDUId and CveEntidadControl = @CveEntidadControl ORDER BY tramitepreafirme_cveftEMT, CveEntidadControl, CatTramitesDUId  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmP009Y4,1,GxCacheFrequency.OFF,true,true )
           };
        }
     }

@@ -164,7 +164,6 @@ namespace GeneXus.Application
 
 		private bool wrapped;
 		public void SetWrapped( bool value ) { wrapped = value; }
-		public bool isWrapped( ) => wrapped;
 
 		/// <summary>Buttons submit the form, which carries their event.</summary>
 		public string GetButtonType( ) => "submit";

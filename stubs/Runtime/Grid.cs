@@ -37,8 +37,6 @@ namespace GeneXus.WebControls
 		/// <summary>1: the page writes the grid as an HTML table, which is how every grid draws here but in an Ajax answer.</summary>
 		public int GetWrapped( ) => context.isAjaxRequest() ? wrapped : 1;
 
-		public bool IsAjaxCallback => context.isAjaxRequest();
-
 		public void AddObjectProperty( string name, object value ) => properties.Set(name, Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
 		public void AddColumnProperties( GXWebColumn column ) => columns.Add(column);
 

@@ -20,7 +20,6 @@ namespace GeneXus.Utils
 		public static string RTrim( string s ) => (s ?? "").TrimEnd(' ');
 		public static string LTrim( string s ) => (s ?? "").TrimStart(' ');
 		public static string Upper( string s ) => (s ?? "").ToUpperInvariant();
-		public static string Lower( string s ) => (s ?? "").ToLowerInvariant();
 
 		/// <summary>Compares as the data base does: trailing blanks do not count.</summary>
 		public static int StrCmp( string a, string b ) => string.CompareOrdinal(RTrim(a), RTrim(b));
@@ -344,17 +343,11 @@ namespace GeneXus.Utils
 		}
 	}
 
-	/// <summary>A message of a list that a program hands back: its id, kind and text.</summary>
+	/// <summary>A message of a list that a program hands back, by its id.</summary>
 	public partial class SdtMessages_Message : GxUserType
 	{
 		[XmlElement(ElementName = "Id")]
 		public string gxTpr_Id { get; set; } = "";
-
-		[XmlElement(ElementName = "Type")]
-		public short gxTpr_Type { get; set; }
-
-		[XmlElement(ElementName = "Description")]
-		public string gxTpr_Description { get; set; } = "";
 	}
 
 	/// <summary>A list of strings (the codes and descriptions of a dynamic control's items).</summary>

@@ -161,7 +161,6 @@ namespace GeneXus.Http
 		protected void setAjaxCallMode( ) { ajaxCallMode = true; }
 		protected void setAjaxEventMode( ) { ajaxEventMode = true; }
 		protected bool isAjaxCallMode( ) => ajaxCallMode;
-		protected bool isAjaxEventMode( ) => ajaxEventMode;
 		protected bool isFullAjaxMode( ) => fullAjaxMode;
 		protected void enableOutput( ) { outputEnabled = true; }
 		protected void disableOutput( ) { outputEnabled = false; }
@@ -306,7 +305,6 @@ namespace GeneXus.Http
 		/// <summary>The keyed hash of a protected value as the page shows it, for the row or control prefix given.</summary>
 		protected string GetSecureSignedToken( string prefix, string value, IGxContext context ) => GXUtil.GetEncryptedHash(prefix + value, GXKey);
 
-		protected bool VerifySecureSignedToken( string prefix, string value, string token, IGxContext context ) => GXUtil.CheckEncryptedHash(prefix + value, token, GXKey);
 
 		protected void AddStyleSheetFile( string file, string query, bool isGxThemeHidden ) { }
 		protected void AddStyleSheetFile( string file, string query ) => AddStyleSheetFile(file, query, false);

@@ -93,7 +93,7 @@ namespace GeneXus.Programs.calque
             GXt_decimal3 = A620ControlTramiteORSancionesImporte;
             // This must run after the sum is loaded from cursor 36, because
             // A557ControlTramiteORSumaM2 is passed in by reference.
-            new calculasancionesduimporte(context ).execute( ref  A7CveFteMT, ref  A459CatTramitesDUId, ref  A460CatTramitesDUVarianteID, ref  A472CatTramitesDUVarianteVersionId, ref  A557ControlTramiteORSumaM2, out  GXt_decimal3) ;
+            new calculasancionesduimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A460CatTramitesDUVarianteID,  A472CatTramitesDUVarianteVersionId,  A557ControlTramiteORSumaM2, out  GXt_decimal3) ;
             A620ControlTramiteORSancionesImporte = GXt_decimal3;
             AssignAttri("", false, "A620ControlTramiteORSancionesImporte", StringUtil.LTrimStr( A620ControlTramiteORSancionesImporte, 16, 2));
             // A613ControlTramiteORDerechosImporte is read on the next line, so this call has to

@@ -51,6 +51,58 @@ namespace Program.Tests
 		}
 
 
+		private const string Url = "calque.controltramiteoralineamiento.aspx?UPD,MT01,DU,5";
+
+		/// <summary>The form as a browser posts it: its inputs and each list's selected (or first) option.</summary>
+		private static Dictionary<string, string> FormOf( Page page )
+		{
+			Dictionary<string, string> form = page.Form();
+			foreach ( Match s in Regex.Matches(page.Html, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline) )
+			{
+				Match o = Regex.Match(s.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
+				if ( !o.Success )
+					o = Regex.Match(s.Groups[2].Value, "<option value=\"([^\"]*)\"");
+				form[s.Groups[1].Value] = o.Success ? HttpUtility.HtmlDecode(o.Groups[1].Value) : "";
+			}
+			return form;
+		}
+
+		[Fact]
+		public void OpensTheProcedureWithItsLevelsBoundariesAndAmounts( )
+		{
+			Page page = web.Get(Url);
+			Assert.Equal(200, page.Status);
+			Assert.Equal("ALINEAMIENTO CASA", page.Field("CONTROLTRAMITEORDESCRIPCION"));
+			Assert.Equal("JUAN PEREZ", page.Field("CONTROLTRAMITEORPROPIETARIONOMBRECOMPLETO"));
+			Assert.Equal("120.50", page.Field("CONTROLTRAMITEORNIVELM2_0001"));
+			Assert.Equal("CALLE JUAREZ", page.Field("CONTROLTRAMITEORCOLINDANCIADESCRIPCION_0001"));
+			// One level of 120.50 m2 priced per unit at 10.00; no sanction, so the total is the fee.
+			Assert.Equal("1205.00|0.00|1205.00", page.Field("CONTROLTRAMITEORDERECHOSIMPORTE") + "|" + page.Field("CONTROLTRAMITEORSANCIONESIMPORTE") + "|" + page.Field("CONTROLTRAMITEORTOTALIMPORTE"));
+		}
+
+		[Fact]
+		public void EnterStoresThePostedUpdateUnlessAnObligatoryRequirementLacksItsFile( )
+		{
+			Page page = web.Get(Url);
+			Dictionary<string, string> form = FormOf(page);
+			form["CONTROLTRAMITEORDESCRIPCION"] = "ALINEAMIENTO CASA NORTE";
+			form["CONTROLTRAMITEORSOLICITANTEMOVILPHONE"] = "4421234567";
+			form["CONTROLTRAMITEORGESTORPERSONAID"] = "7";
+			form["_EventName"] = "EENTER.";
+			Page after = web.Post(Url, form, page);
+			Assert.Contains("El requisito es obligatorio, por favor agregue el archivo correspondiente", HttpUtility.HtmlDecode(after.Html));
+			Assert.Equal("ALINEAMIENTO CASA", Scalar("SELECT ControlTramiteORDescripcion FROM CQControlTramiteOR WHERE ControlTramiteORId = 5"));
+			web.Sql("UPDATE CQControlTramiteORRequisito SET ControlTramiteORRequisitoArchivo = 'plano.pdf' WHERE ControlTramiteORRequisitoId = 1");
+			page = web.Get(Url);
+			form = FormOf(page);
+			form["CONTROLTRAMITEORDESCRIPCION"] = "ALINEAMIENTO CASA NORTE";
+			form["CONTROLTRAMITEORSOLICITANTEMOVILPHONE"] = "4421234567";
+			form["CONTROLTRAMITEORGESTORPERSONAID"] = "7";
+			form["_EventName"] = "EENTER.";
+			web.Post(Url, form, page);
+			Assert.Equal("ALINEAMIENTO CASA NORTE|4421234567|1205", Scalar("SELECT ControlTramiteORDescripcion || '|' || ControlTramiteORSolicitanteMovilPhone || '|' || ControlTramiteORSolicitudTotalImporte FROM CQControlTramiteOR WHERE ControlTramiteORId = 5"));
+		}
+
 		[Fact]
 		public void LastLevelAndBoundaryNumbersAreTheHighestIds( )
 		{

@@ -222,7 +222,7 @@ namespace GeneXus.Programs.calque {
          // NivelEdificacionId is always replaced by the first level returned for A7CveFteMT,
          // whatever value it held before.
          GXt_int3 = A455NivelEdificacionId;
-         new GeneXus.Programs.obtieneprimerniveledificacion(context ).execute(  A7CveFteMT, out  GXt_int3) ;
+         new GeneXus.Programs.calque.obtieneprimerniveledificacion(context ).execute(  A7CveFteMT, out  GXt_int3) ;
          A455NivelEdificacionId = GXt_int3;
          /* Using cursor T005410 */
          pr_default.execute(8, new Object[] {A7CveFteMT, A455NivelEdificacionId});

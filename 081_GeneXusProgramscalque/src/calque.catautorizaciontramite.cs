@@ -73,7 +73,7 @@ namespace GeneXus.Programs.calque {
             GXt_char4 = "UPD";
             GXt_int6 = O472CatTramitesDUVarianteVersionId;
             GXt_int5 = A472CatTramitesDUVarianteVersionId;
-            new GeneXus.Programs.registrobitacoranum(context ).execute(  A7CveFteMT,  "Calque", ref  GXt_int1, ref  GXt_char7, ref  GXt_char4, ref  GXt_int6, ref  GXt_int5) ;
+            new GeneXus.Programs.calque.registrobitacoranum(context ).execute(  A7CveFteMT,  "Calque", ref  GXt_int1, ref  GXt_char7, ref  GXt_char4, ref  GXt_int6, ref  GXt_int5) ;
             // The logging procedure takes the new version by ref, so whatever it leaves there
             // becomes the saved version. Convert.ToInt16 throws OverflowException if that value is
             // outside the short range.

@@ -11,10 +11,7 @@ namespace GeneXus.Programs.calque {
       protected void E15562( )
       {
          AV26IsCveCatastralExistente = false;
-         // Both keys are passed by ref, so the validator may change them. The empty-key check in
-         // the else branch reads AV17PredioCveCatastral as it stands after this call, not as the
-         // user typed it.
-         new GeneXus.Programs.landador.validarprediocvecatastral(context ).execute( ref  AV9CveFteMT, ref  AV17PredioCveCatastral, out  AV26IsCveCatastralExistente) ;
+         new GeneXus.Programs.landador.validarprediocvecatastral(context ).execute(  AV9CveFteMT,  AV17PredioCveCatastral, out  AV26IsCveCatastralExistente) ;
          if ( ! AV26IsCveCatastralExistente )
          {
             // Images are looked up by key within the current theme, so the same key can resolve to

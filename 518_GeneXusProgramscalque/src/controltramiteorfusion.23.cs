@@ -424,7 +424,7 @@ namespace GeneXus.Programs.calque {
       {
          GXt_int1 = A455NivelEdificacionId;
          // Returns the first building level found for this CveFteMT.
-         new GeneXus.Programs.obtieneprimerniveledificacion(context ).execute( A7CveFteMT, out  GXt_int1) ;
+         new GeneXus.Programs.calque.obtieneprimerniveledificacion(context ).execute( A7CveFteMT, out  GXt_int1) ;
          A455NivelEdificacionId = GXt_int1;
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;

@@ -113,7 +113,7 @@ namespace GeneXus.Programs.synobex {
 				A1759ControlTramiteORCOntadorEspecificaciones = GXt_int1;
 				AssignAttri("", false, "A1759ControlTramiteORCOntadorEspecificaciones", StringUtil.LTrimStr( (decimal)(A1759ControlTramiteORCOntadorEspecificaciones), 8, 0));
 				GXt_int1 = A567ControlTramiteORContadorParticipacion;
-				new GeneXus.Programs.synobex.obtenerultimoparticipacion(context ).execute( A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_int1) ;
+				new GeneXus.Programs.calque.obtenerultimoparticipacion(context ).execute( A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_int1) ;
 				A567ControlTramiteORContadorParticipacion = GXt_int1;
 				AssignAttri("", false, "A567ControlTramiteORContadorParticipacion", StringUtil.LTrimStr( (decimal)(A567ControlTramiteORContadorParticipacion), 8, 0));
 				// The participation and level counters also keep an O copy as their baseline. The

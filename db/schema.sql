@@ -1113,3 +1113,24 @@ CREATE VIEW [ControlTramiteOR] AS SELECT * FROM [CQControlTramiteOR];
 CREATE VIEW [ControlTramiteORNivel] AS SELECT * FROM [CQControlTramiteORNivel];
 CREATE VIEW [SPagoDU] AS SELECT * FROM [CQSPagoDU];
 CREATE VIEW [CatTramitesDUVariante] AS SELECT * FROM [CQCatTramitesDUVariante];
+
+-- The cryptoform certificates that generacertificadocriptoforma stores (signature and seal of a
+-- printed document, by its reference) and verificacertificadocriptoforma looks up.
+CREATE TABLE [CFCRIPTOFORMACERTIFICADO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CriptoformaCertificadoId] DECIMAL(16,0) NOT NULL,
+  [CriptoformaCertificadoDocumentoReferencia] NVARCHAR(40),
+  [CriptoformaCertificadoTramite] NVARCHAR(10),
+  [CriptoformaCertificadoFecha] DATETIME,
+  [CriptoformaCertificadoHora] NCHAR(8),
+  [CriptoformaCertificadoUsuario] NVARCHAR(100),
+  [CriptoformaCertificadoFolio] NVARCHAR(30),
+  [CriptoformaCertificadFirma] NVARCHAR(100),
+  [CriptoformaCertificadSello] NVARCHAR(4000),
+  [CriptoformaCertificadoCadenaOriginal] NVARCHAR(500),
+  PRIMARY KEY ([CveFteMT], [CriptoformaCertificadoId])
+);
+
+-- The procedure nested in a procedure (verificaexistetramiteanidado finds a nested one's parent).
+ALTER TABLE [CQControlTramiteORAnidado] ADD COLUMN [ControlTramiteORAnidadoEntidadControl] NVARCHAR(10);
+ALTER TABLE [CQControlTramiteORAnidado] ADD COLUMN [ControlTramiteORAnidadoControlId] INT;

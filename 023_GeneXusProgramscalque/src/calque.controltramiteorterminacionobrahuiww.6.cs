@@ -80,8 +80,7 @@ namespace GeneXus.Programs.calque
       protected void S302( )
       {
          /* 'IMPRIMIRENTREGA' Routine */
-         // No part holds a building version of this print procedure: it is called by name.
-         GeneXus.Metadata.ClassLoader.Execute("calque.imprimircontroltramiteor", "GeneXus.Programs.calque.imprimircontroltramiteor", context, new Object[] {A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, AV33IdPantallaNumerico});
+         new calque.imprimircontroltramiteor(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  AV33IdPantallaNumerico) ;
          // Only the delivery print refreshes the grid, so the row's changed state shows at once.
          context.DoAjaxRefresh();
       }

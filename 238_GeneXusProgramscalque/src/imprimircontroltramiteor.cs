@@ -2,6 +2,7 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Reports;
 using GeneXus.Utils;
@@ -2141,7 +2142,7 @@ namespace GeneXus.Programs.calque {
       private GeneXus.Programs.wwpbaseobjects.SdtWWPContext AV31WWPContext ;
    }
 
-   public class imprimircontroltramiteor__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class imprimircontroltramiteor__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {

@@ -16,7 +16,7 @@ using Mono.Data.Sqlite;
 namespace GeneXus.Data
 {
 	[Flags]
-	public enum GxErrorMask { GX_NOMASK = 0, GX_MASKNOTFOUND = 1, GX_MASKDUPKEY = 2, GX_MASKLOOPLOCK = 4, GX_MASKOBJEXIST = 8, GX_MASKFOREIGNKEY = 16 }
+	public enum GxErrorMask { GX_NOMASK = 0, GX_MASKNOTFOUND = 1, GX_MASKDUPKEY = 2, GX_MASKLOOPLOCK = 4, GX_MASKOBJEXIST = 8, GX_MASKFOREIGNKEY = 16, GX_MASKFORWONLY = 32 }
 
 	public enum GxCacheFrequency { OFF = 0, TIME_TO_TIME = 1, HARDLY_EVER = 2, ALMOST_NEVER = 3 }
 
@@ -195,6 +195,7 @@ namespace GeneXus.Data.NTier
 		DateTime getGXDate( int id );
 		DateTime getGXDateTime( int id );
 		bool wasNull( int id );
+		string getMultimediaFile( int id, string gxi );
 	}
 
 	public interface IFieldSetter
@@ -389,6 +390,8 @@ namespace GeneXus.Data.NTier
 		public string getString( int id, int size ) => getVarchar(id).PadRight(size);
 		public string getVarchar( int id ) => Convert.ToString(Value(id), CultureInfo.InvariantCulture) ?? "";
 		public string getLongVarchar( int id ) => getVarchar(id);
+		/// <summary>A multimedia column holds the file's path (its URL is the _GXI column passed in).</summary>
+		public string getMultimediaFile( int id, string gxi ) => getVarchar(id);
 		public short getShort( int id ) => Convert.ToInt16(Value(id) ?? 0, CultureInfo.InvariantCulture);
 		public int getInt( int id ) => Convert.ToInt32(Value(id) ?? 0, CultureInfo.InvariantCulture);
 		public long getLong( int id ) => Convert.ToInt64(Value(id) ?? 0, CultureInfo.InvariantCulture);

@@ -188,3 +188,4 @@ namespace Jayrock.Json.Conversion { internal static class NamespaceMarker { } }
 namespace Model { internal static class NamespaceMarker { } }
 namespace SoapService { internal static class NamespaceMarker { } }
 namespace WebServicePack { internal static class NamespaceMarker { } }
+namespace GeneXusExcelReader { internal static class NamespaceMarker { } }

@@ -364,7 +364,7 @@ namespace GeneXus.Programs {
       private String A2119CriptoformaCertificadFirma ;
       private String A2120CriptoformaCertificadSello ;
       private String A2135CriptoformaCertificadoCadenaOriginal ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
       private long[] P00YY3_A2114CriptoformaCertificadoId ;
       private String[] P00YY3_A7CveFteMT ;

@@ -7,7 +7,7 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
 	/// <summary>
 	/// Returns the next consecutive folio number for a document: the count of matching records
 	/// whose status is not 'EP', plus one.

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-	/// <summary>Part 023's row actions that print: the cryptoform preview and the receipt reprint.</summary>
+	/// <summary>Part 023's row actions that print: the cryptoform preview, the print and the receipt reprint.</summary>
 	public class Part023ActionsTests : IClassFixture<WebFixture>
 	{
 		private readonly WebFixture web;
@@ -109,6 +109,16 @@ namespace Program.Tests
 			Assert.Contains("No existe vista previa de criptoforma.", preview.Html);
 			Assert.DoesNotContain("acriptoformaterminacionobravistaprevia", preview.Html);
 			Assert.Equal("", Scalar(Events.Replace("@id", "1")));
+		}
+
+		[Fact]
+		public void PrintRunsThePrintProcedureWhichWarnsThatNoCryptoformIsDesignedUnderHuimilpan( )
+		{
+			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT,CveEntidadControl,ControlTramiteORId,ControlTramiteORSolicitantePersonaId,ControlTramiteORPredioId,ControlTramiteORPantallaId,CatTramitesDUId,CatTramitesDUVarianteID,ControlTramiteOREstatus,ControlTramiteORPagoEstatus,ControlTramiteORDocumentoEstatus,ControlTramiteORAltaFecha) VALUES ('MT01','DU',3,1,500,9,7,1,'AU','P','EP','2024-03-03')");
+			Page page = web.Get(Url);
+			Assert.DoesNotContain("No existe el dise", RowAction(page, "0003", "6").Html);
+			Preference("ALTEP", "ACTSISHUIM", "S", 0);
+			Assert.Contains("Advertencia: No existe el dise&#241;o de la criptoforma.", RowAction(web.Get(Url), "0003", "6").Html);
 		}
 
 		[Fact]

@@ -50,8 +50,8 @@ namespace GeneXus.Programs.calque {
 
 		void executePrivate( )
 		{
-			AV15BitacoraEventosValAnterior = context.localUtil.Format( AV13ValAnterior, "99/99/9999");
-			AV16BitacoraEventosValActual = context.localUtil.Format( AV14ValActual, "99/99/9999");
+			AV15BitacoraEventosValAnterior = context.localUtil.DToC( AV13ValAnterior, 2, "/");
+			AV16BitacoraEventosValActual = context.localUtil.DToC( AV14ValActual, 2, "/");
 			new registrobitacorae(context ).execute(  AV8CveFteMT,  AV9BitacoraEventosModulo, ref  AV10BitacoraEventosCatalogo, ref  AV11BitacoraEventosDato, ref  AV12BitacoraEventosTipoMovimiento, ref  AV15BitacoraEventosValAnterior, ref  AV16BitacoraEventosValActual) ;
 			cleanup();
 		}

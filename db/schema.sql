@@ -1113,3 +1113,21 @@ CREATE VIEW [ControlTramiteOR] AS SELECT * FROM [CQControlTramiteOR];
 CREATE VIEW [ControlTramiteORNivel] AS SELECT * FROM [CQControlTramiteORNivel];
 CREATE VIEW [SPagoDU] AS SELECT * FROM [CQSPagoDU];
 CREATE VIEW [CatTramitesDUVariante] AS SELECT * FROM [CQCatTramitesDUVariante];
+
+-- A licence's trade name, holder (a person) and establishment remarks (part 029's prompt reads them).
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoNombreComercial] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoPersonaId] INT;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoObservaciones] NVARCHAR(300);
+
+-- Requests to change a licence's owner (part 029's prompt; part 353's transaction).
+CREATE TABLE [TELICENCIASFUNCIONAMIENTOSOLICITUDCAMBIOPROPIETARIO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamientoSolCambioPropietarioId] INT NOT NULL,
+  [LicenciasFuncionamientoId] DECIMAL(16,0),
+  [LicenciasFuncionamientoSolCambioPropietarioUsuario] NCHAR(8),
+  [LicenciasFuncionamientoSolCambioPropietarioFecha] DATETIME,
+  [LicenciasFuncionamientoSolCambioPropietarioPersonaId] INT,
+  [LicenciasFuncionamientoSolCambioPropietarioMotivo] NVARCHAR(300),
+  [LicenciasFuncionamientoSolCambioPropietarioObservaciones] NVARCHAR(300),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoSolCambioPropietarioId])
+);

@@ -139,6 +139,7 @@ namespace GeneXus.Servlet { internal static class NamespaceMarker { } }
 namespace GeneXus.Session { internal static class NamespaceMarker { } }
 namespace GeneXus.SoapServer { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static class NamespaceMarker { } }
+namespace GeneXus.Strings { internal static class NamespaceMarker { } }
 namespace GeneXus.Subscriptions { internal static class NamespaceMarker { } }
 namespace GeneXus.Themes { internal static class NamespaceMarker { } }
 namespace GeneXus.Timer { internal static class NamespaceMarker { } }
@@ -183,6 +184,7 @@ namespace GeneXus.Xml { internal static class NamespaceMarker { } }
 namespace GeneXus.XmlRpc { internal static class NamespaceMarker { } }
 namespace GxClasses.Helpers { internal static class NamespaceMarker { } }
 namespace GxClasses.Web { internal static class NamespaceMarker { } }
+namespace GxReplication { internal static class NamespaceMarker { } }
 namespace Jayrock.Json { internal static class NamespaceMarker { } }
 namespace Jayrock.Json.Conversion { internal static class NamespaceMarker { } }
 namespace Model { internal static class NamespaceMarker { } }

@@ -1134,3 +1134,20 @@ CREATE TABLE [CFCRIPTOFORMACERTIFICADO] (
 -- The procedure nested in a procedure (verificaexistetramiteanidado finds a nested one's parent).
 ALTER TABLE [CQControlTramiteORAnidado] ADD COLUMN [ControlTramiteORAnidadoEntidadControl] NVARCHAR(10);
 ALTER TABLE [CQControlTramiteORAnidado] ADD COLUMN [ControlTramiteORAnidadoControlId] INT;
+-- A licence's trade name, holder (a person) and establishment remarks (part 029's prompt reads them).
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoNombreComercial] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoPersonaId] INT;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoObservaciones] NVARCHAR(300);
+
+-- Requests to change a licence's owner (part 029's prompt; part 353's transaction).
+CREATE TABLE [TELICENCIASFUNCIONAMIENTOSOLICITUDCAMBIOPROPIETARIO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamientoSolCambioPropietarioId] INT NOT NULL,
+  [LicenciasFuncionamientoId] DECIMAL(16,0),
+  [LicenciasFuncionamientoSolCambioPropietarioUsuario] NCHAR(8),
+  [LicenciasFuncionamientoSolCambioPropietarioFecha] DATETIME,
+  [LicenciasFuncionamientoSolCambioPropietarioPersonaId] INT,
+  [LicenciasFuncionamientoSolCambioPropietarioMotivo] NVARCHAR(300),
+  [LicenciasFuncionamientoSolCambioPropietarioObservaciones] NVARCHAR(300),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoSolCambioPropietarioId])
+);

@@ -793,7 +793,7 @@ namespace GeneXus.Programs.calque {
       private string AV30NewLine ;
       private string AV12ErrorMessage ;
       private GeneXus.Http.IGxSession AV19Session ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       private string[] P006G3_A7CveFteMT ;
       private decimal[] P006G3_A598SPagoDUTotal ;

@@ -70,6 +70,9 @@ namespace GeneXus.Utils
 
 		public static string StringReplace( string s, string from, string to ) => string.IsNullOrEmpty(from) ? (s ?? "") : (s ?? "").Replace(from, to ?? "");
 
+		/// <summary>The character of the given code.</summary>
+		public static string Chr( int code ) => ((char)code).ToString();
+
 		public static string BoolToStr( bool b ) => b ? "true" : "false";
 
 		public static bool StrToBool( string s )

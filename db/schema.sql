@@ -1113,3 +1113,18 @@ CREATE VIEW [ControlTramiteOR] AS SELECT * FROM [CQControlTramiteOR];
 CREATE VIEW [ControlTramiteORNivel] AS SELECT * FROM [CQControlTramiteORNivel];
 CREATE VIEW [SPagoDU] AS SELECT * FROM [CQSPagoDU];
 CREATE VIEW [CatTramitesDUVariante] AS SELECT * FROM [CQCatTramitesDUVariante];
+
+-- Notices by source and the topics of interest each notice is for (landador.avisotemainteresprompt).
+CREATE TABLE [KUAVISO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [AvisoId] INT NOT NULL,
+  [AvisoTitulo] NCHAR(100) NOT NULL DEFAULT '',
+  PRIMARY KEY ([CveFteMT], [AvisoId])
+);
+
+CREATE TABLE [KUAVISOTEMAINTERES] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [AvisoId] INT NOT NULL,
+  [TemaInteresId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [AvisoId], [TemaInteresId])
+);

@@ -1150,4 +1150,17 @@ CREATE TABLE [TELICENCIASFUNCIONAMIENTOSOLICITUDCAMBIOPROPIETARIO] (
   [LicenciasFuncionamientoSolCambioPropietarioMotivo] NVARCHAR(300),
   [LicenciasFuncionamientoSolCambioPropietarioObservaciones] NVARCHAR(300),
   PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoSolCambioPropietarioId])
+-- Notices by source and the topics of interest each notice is for (landador.avisotemainteresprompt).
+CREATE TABLE [KUAVISO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [AvisoId] INT NOT NULL,
+  [AvisoTitulo] NCHAR(100) NOT NULL DEFAULT '',
+  PRIMARY KEY ([CveFteMT], [AvisoId])
+);
+
+CREATE TABLE [KUAVISOTEMAINTERES] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [AvisoId] INT NOT NULL,
+  [TemaInteresId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [AvisoId], [TemaInteresId])
 );

@@ -1113,3 +1113,27 @@ CREATE VIEW [ControlTramiteOR] AS SELECT * FROM [CQControlTramiteOR];
 CREATE VIEW [ControlTramiteORNivel] AS SELECT * FROM [CQControlTramiteORNivel];
 CREATE VIEW [SPagoDU] AS SELECT * FROM [CQSPagoDU];
 CREATE VIEW [CatTramitesDUVariante] AS SELECT * FROM [CQCatTramitesDUVariante];
+
+-- Appointments and their groupers, as part 046's filter-data cursors read them.
+CREATE TABLE [KUTRAMITECITA] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TramiteCitaId] INT NOT NULL,
+  [TramiteCitaFecha] DATETIME,
+  [TramiteCitaInicialHora] NCHAR(8),
+  [TramiteCitaFolio] NCHAR(60),
+  [TramiteCitaEstatus] NCHAR(1),
+  [TramiteCitaAgrupadorCitaId] BIGINT,
+  [TramiteCitaCatTramitesDUId] INT,
+  [TramiteCitaCUsuarioEditEmail] NVARCHAR(100),
+  [TramiteCitaCUsuarioEditNombre] NCHAR(60),
+  [TramiteCitaCUsuarioEditApellidoPaterno] NCHAR(60),
+  [TramiteCitaCUsuarioEditApellidoMaterno] NCHAR(60),
+  PRIMARY KEY ([CveFteMT], [TramiteCitaId])
+);
+
+CREATE TABLE [KUAGRUPADORTRAMITECITA] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [AgrupadorTramiteCitaId] BIGINT NOT NULL,
+  [AgrupadorTramiteCitaNombre] NCHAR(60),
+  PRIMARY KEY ([CveFteMT], [AgrupadorTramiteCitaId])
+);

@@ -3,7 +3,7 @@ using System.ServiceModel;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs.landador {
-   public class tramitecitawwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+   public partial class tramitecitawwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
       public tramitecitawwgetfilterdata__default()
       {

@@ -12,7 +12,7 @@ namespace GeneXus.Programs.landador
 	/// Data-store helper holding the conditional query behind the procedure filter list. The SQL
 	/// text and its flags are rebuilt on every call from the arguments alone.
 	/// </summary>
-	public  class tramitecitawwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class tramitecitawwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 		protected  Object[] conditional_P00SO6(IGxContext context, string A1839TramiteCitaEstatus ,
                                                GxSimpleCollection<string> AV150Landador_tramitecitawwds_44_tftramitecitaestatus_sels ,

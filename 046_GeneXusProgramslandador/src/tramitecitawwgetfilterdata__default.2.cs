@@ -14,7 +14,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
-using com.genexus.reorg;
 using GeneXus.Programs;
 namespace GeneXus.Programs.landador
 {

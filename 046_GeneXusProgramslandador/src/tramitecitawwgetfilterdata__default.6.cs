@@ -8,7 +8,7 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
 namespace GeneXus.Programs.landador {
-   public class tramitecitawwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+   public partial class tramitecitawwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
       /// <summary>
       /// Builds the SELECT text for the suggestion query from the three dynamic filters and the

@@ -1,4 +1,3 @@
-using QueryHelper = GeneXus.Data.NTier.QueryHelper;
 using System;
 using System.Data.Common;
 using GeneXus.Data;

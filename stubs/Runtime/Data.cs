@@ -21,8 +21,18 @@ namespace GeneXus.Data
 	public enum GxCacheFrequency { OFF = 0, TIME_TO_TIME = 1, HARDLY_EVER = 2, ALMOST_NEVER = 3 }
 
 	/// <summary>The SQL Server dialect, as the generated cursors name it.</summary>
-	public partial class GxSqlServer
+	public partial class GxSqlServer : IGxDataRecord
 	{
+	}
+
+	/// <summary>A dialect as some cursors hand it to GxDbmsUtils.</summary>
+	public interface IGxDataRecord
+	{
+	}
+
+	public partial class GxDbmsUtils
+	{
+		public GxDbmsUtils( IGxDataRecord dbms ) { }
 	}
 
 	/// <summary>Writes values into a cursor's dynamic SQL as literals of the dialect.</summary>

@@ -1137,3 +1137,15 @@ CREATE TABLE [KUAGRUPADORTRAMITECITA] (
   [AgrupadorTramiteCitaNombre] NCHAR(60),
   PRIMARY KEY ([CveFteMT], [AgrupadorTramiteCitaId])
 );
+
+-- A procedure's signers, as part 044's filter-data cursors read them (joined to XIPERSONAS).
+CREATE TABLE [CQCatTramitesDUFirmante] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUFirmanteId] INT NOT NULL,
+  [CatTramitesDUFirmantePersonaId] INT NOT NULL,
+  [CatTramitesDUFirmanteTitulo] NCHAR(80) NOT NULL,
+  [CatTramitesDUFirmantePuesto] NCHAR(160) NOT NULL,
+  [CatTramitesDUFirmanteEstatus] NCHAR(2) NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUFirmanteId])
+);

@@ -1163,4 +1163,38 @@ CREATE TABLE [KUAVISOTEMAINTERES] (
   [AvisoId] INT NOT NULL,
   [TemaInteresId] INT NOT NULL,
   PRIMARY KEY ([CveFteMT], [AvisoId], [TemaInteresId])
+-- Appointments and their groupers, as part 046's filter-data cursors read them.
+CREATE TABLE [KUTRAMITECITA] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TramiteCitaId] INT NOT NULL,
+  [TramiteCitaFecha] DATETIME,
+  [TramiteCitaInicialHora] NCHAR(8),
+  [TramiteCitaFolio] NCHAR(60),
+  [TramiteCitaEstatus] NCHAR(1),
+  [TramiteCitaAgrupadorCitaId] BIGINT,
+  [TramiteCitaCatTramitesDUId] INT,
+  [TramiteCitaCUsuarioEditEmail] NVARCHAR(100),
+  [TramiteCitaCUsuarioEditNombre] NCHAR(60),
+  [TramiteCitaCUsuarioEditApellidoPaterno] NCHAR(60),
+  [TramiteCitaCUsuarioEditApellidoMaterno] NCHAR(60),
+  PRIMARY KEY ([CveFteMT], [TramiteCitaId])
+);
+
+CREATE TABLE [KUAGRUPADORTRAMITECITA] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [AgrupadorTramiteCitaId] BIGINT NOT NULL,
+  [AgrupadorTramiteCitaNombre] NCHAR(60),
+  PRIMARY KEY ([CveFteMT], [AgrupadorTramiteCitaId])
+);
+
+-- A procedure's signers, as part 044's filter-data cursors read them (joined to XIPERSONAS).
+CREATE TABLE [CQCatTramitesDUFirmante] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUFirmanteId] INT NOT NULL,
+  [CatTramitesDUFirmantePersonaId] INT NOT NULL,
+  [CatTramitesDUFirmanteTitulo] NCHAR(80) NOT NULL,
+  [CatTramitesDUFirmantePuesto] NCHAR(160) NOT NULL,
+  [CatTramitesDUFirmanteEstatus] NCHAR(2) NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUFirmanteId])
 );

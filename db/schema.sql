@@ -1113,3 +1113,19 @@ CREATE VIEW [ControlTramiteOR] AS SELECT * FROM [CQControlTramiteOR];
 CREATE VIEW [ControlTramiteORNivel] AS SELECT * FROM [CQControlTramiteORNivel];
 CREATE VIEW [SPagoDU] AS SELECT * FROM [CQSPagoDU];
 CREATE VIEW [CatTramitesDUVariante] AS SELECT * FROM [CQCatTramitesDUVariante];
+
+-- The inspectors (part 052's filter data).
+CREATE TABLE [CQDUInspectores] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [DUInspectoresId] INT NOT NULL,
+  [DUInspectoresEstatus] NCHAR(2),
+  [DUInspectoresAltaFecha] DATETIME,
+  [DUInspectoresUsuarioId] NCHAR(8),
+  [DUInspectoresCveIdentificacion] DECIMAL(10,0),
+  [DUInspectoresTurno] NCHAR(1),
+  [DUInspectoresZona] NCHAR(60),
+  [DUInspectoresVigInicialFecha] DATETIME,
+  [DUInspectoresVigFinalFecha] DATETIME,
+  [DUInspectoresCveDispositivo] NVARCHAR(128),
+  PRIMARY KEY ([CveFteMT], [DUInspectoresId])
+);

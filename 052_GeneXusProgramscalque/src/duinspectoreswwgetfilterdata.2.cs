@@ -5,7 +5,6 @@ using GeneXus.Search;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Xml.Serialization;
-using com.genexus;
 namespace GeneXus.Programs.calque {
    public partial class duinspectoreswwgetfilterdata : GXProcedure
    {

@@ -25,6 +25,20 @@ namespace GeneXus.Data
 	{
 	}
 
+	/// <summary>A dialect as the generated cursors cast it when they build a value list.</summary>
+	public interface IGxDataRecord
+	{
+	}
+
+	public partial class GxSqlServer : IGxDataRecord
+	{
+	}
+
+	public partial class GxDbmsUtils
+	{
+		public GxDbmsUtils( IGxDataRecord dbms ) { }
+	}
+
 	/// <summary>Writes values into a cursor's dynamic SQL as literals of the dialect.</summary>
 	public partial class GxDbmsUtils
 	{

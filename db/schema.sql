@@ -1129,3 +1129,56 @@ CREATE TABLE [CQDUInspectores] (
   [DUInspectoresCveDispositivo] NVARCHAR(128),
   PRIMARY KEY ([CveFteMT], [DUInspectoresId])
 );
+
+-- The rubbish fee of a business line that the licence renewal charges (obtenerimporterenovacionlicencia).
+ALTER TABLE [TETarifasLicenciasBasura] ADD COLUMN [TarifasLicenciasBasuraImporteBasura] DECIMAL(18,2);
+
+-- Licence renewal requests (tlicenciasfuncionamientosolicitudrenovacion).
+CREATE TABLE [TELICENCIASFUNCIONAMIENTOSOLICITUDRENOVACION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamientoSolicitudRenovacionId] DECIMAL(16,0) NOT NULL,
+  [LicenciasFuncionamientoSolicitudRenovacionUsuario] NCHAR(8),
+  [LicenciasFuncionamientoSolicitudRenovacionPeriodicidad] SMALLINT,
+  [LicenciasFuncionamientoSolicitudRenovacionImporte] DECIMAL(16,2),
+  [LicenciasFuncionamientoSolicitudRenovacionFecha] DATETIME,
+  [LicenciasFuncionamientoSolicitudRenovacionReanudaFecha] DATETIME,
+  [LicenciasFuncionamientoSolicitudRenovacionObservaciones] NVARCHAR(300),
+  [LicenciasFuncionamientoSolicitudRenovacionCobrarBasura] NCHAR(1),
+  [LicenciasFuncionamientoSolicitudRenovacionInternoFolio] NCHAR(60),
+  [LicenciasFuncionamientoSRProteccionCivilFecha] DATETIME,
+  [LicenciasFuncionamientoSRUsoSueloFecha] DATETIME,
+  [LicenciasFuncionamientoSRProteccionCivilFolio] NVARCHAR(20),
+  [LicenciasFuncionamientoSRTipoUsoSuelo] NVARCHAR(20),
+  [LicenciasFuncionamientoSrUsoSuelo] NVARCHAR(20),
+  [LicenciasFuncionamientoSrExpAcrPro] NVARCHAR(50),
+  [LicenciasFuncionamientoSrExpFecha] DATETIME,
+  [LicenciasFuncionamientoSrExpDigFolio] NVARCHAR(20),
+  [LicenciasFuncionamientoSRCorrientePredialSiNo] NCHAR(1),
+  [LicenciasFuncionamientoSRCambioDomicilioSiNo] NCHAR(1),
+  [LicenciasFuncionamientoSRCambioPropietarioSiNo] NCHAR(1),
+  [LicenciasFuncionamientoSRCambiofactibilidadGiroSiNo] NCHAR(1),
+  [LicenciasFuncionamientoSRNuevaColoniaNombre] NCHAR(50),
+  [LicenciasFuncionamientoSRNuevaCalle] NVARCHAR(100),
+  [LicenciasFuncionamientoSRNuevoNumExterior] NVARCHAR(10),
+  [LicenciasFuncionamientoSRNuevoCodigoPostal] INT,
+  [LicenciasFuncionamientoSRNuevoPropietarioNombre] NVARCHAR(100),
+  [LicenciasFuncionamientoSRNuevoPropietarioRFC] NVARCHAR(15),
+  [LicenciasFuncionamientoSolicitudRenovacionNumTramiteLinea] DECIMAL(16,0),
+  [LicenciasFuncionamientoSolicitudRenovacionAplicaINAPAM] NCHAR(1),
+  [LicenciasFuncionamientoSolicitudRenovacionFteIngreso] DECIMAL(10,0),
+  [LicenciasFuncionamientoId] DECIMAL(16,0),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoSolicitudRenovacionId])
+);
+
+-- The licence's establishment, owner and business line as the renewal request reads them.
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoLocalidad] NVARCHAR(4);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoColonia] NVARCHAR(4);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoObservaciones] NVARCHAR(300);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoStatus] NCHAR(1);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoNombreComercial] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoCalle] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoEntreLasCalles] NVARCHAR(200);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoNumExterior] NVARCHAR(10);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoNumInterior] NVARCHAR(10);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoPersonaId] INT;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoGiroComercialPrincipalId] INT;

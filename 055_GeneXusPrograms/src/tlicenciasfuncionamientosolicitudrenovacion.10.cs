@@ -17,7 +17,6 @@ using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Messaging;
 using GeneXus.Metadata;
-using GeneXus.Mime.Mail;
 using GeneXus.Printer;
 using GeneXus.Resources;
 using GeneXus.Security;

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;

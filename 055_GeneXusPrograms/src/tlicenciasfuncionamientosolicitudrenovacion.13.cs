@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Resources;

@@ -111,7 +111,7 @@ namespace GeneXus.Programs
 					AV20ActualEjercicio = (short)(context.localUtil.CToN( cgiGet( "vACTUALEJERCICIO"), ".", ","));
 					AV37IniFecha = context.localUtil.CToD( cgiGet( "vINIFECHA"), 0);
 					Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( "vGXBSCREEN"), ".", ","));
-					AV38ACTDRANEBEX = cgiGet( "vACTDRANEBEX");
+					AV38ACTSISHUIM = cgiGet( "vACTSISHUIM");
 					// This is the NumTramiteLinea value that goes into the hashed set, so it must
 					// be read before the hash is built.
 					A1716LicenciasFuncionamientoSolicitudRenovacionNumTramiteLinea = (long)(context.localUtil.CToN( cgiGet( "LICENCIASFUNCIONAMIENTOSOLICITUDRENOVACIONNUMTRAMITELINEA"), ".", ","));

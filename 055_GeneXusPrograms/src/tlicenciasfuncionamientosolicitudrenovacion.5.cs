@@ -12,7 +12,6 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.Printer;
-using GeneXus.ResourceManager;
 using GeneXus.Search;
 using System.Web;
 using GeneXus.Programs;

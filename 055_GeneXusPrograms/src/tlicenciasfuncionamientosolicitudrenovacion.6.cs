@@ -16,8 +16,6 @@ using System.Web.SessionState;
 using System.Web;
 using System.Web.Security;
 using System.Drawing.Imaging;
-using GeneXus.Drawing;
-using GeneXus.XMLSchema;
 
 namespace GeneXus.Programs
 {

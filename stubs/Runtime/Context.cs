@@ -162,6 +162,8 @@ namespace GeneXus.Application
 				scripts.Add(src);
 		}
 
+		public void AddJavascriptSource( string src, string query, bool userDefined ) => AddJavascriptSource(src, query, userDefined, false);
+
 		private bool wrapped;
 		public void SetWrapped( bool value ) { wrapped = value; }
 

@@ -1,0 +1,210 @@
+// The licence-renewal request form's controls (DrawControls), which no piece holds: one labelled
+// field a control that its pieces name and read back from the post, in the order they set them up,
+// then the confirm and cancel buttons; and the start of a request (standaloneStartup).
+using System;
+using GeneXus.Application;
+using GeneXus.Http;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   public partial class tlicenciasfuncionamientosolicitudrenovacion : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   {
+      protected void DrawControls( )
+      {
+         GxWebStd.gx_div_start( context, divTablemain_Internalname, 1, 0, "px", 0, "px", "TableMainTransaction", "left", "top", "", "", "div");
+         GxWebStd.gx_div_start( context, divTableattributes_Internalname, 1, 0, "px", 0, "px", "Table", "left", "top", "", "", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoId_Internalname, "Id", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1377LicenciasFuncionamientoId), 16, 0, ".", "")), StringUtil.LTrim( StringUtil.NToC( (decimal)(A1377LicenciasFuncionamientoId), 16, 0, ".", "")), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoId_Enabled, 0, "number", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSolicitudRenovacionFecha_Internalname, "Fecha", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSolicitudRenovacionFecha_Internalname, context.localUtil.Format(A1596LicenciasFuncionamientoSolicitudRenovacionFecha, "99/99/9999"), context.localUtil.Format(A1596LicenciasFuncionamientoSolicitudRenovacionFecha, "99/99/9999"), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSolicitudRenovacionFecha_Enabled, 0, "date", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoEstablecimientoObservaciones_Internalname, "Establecimiento Observaciones", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoEstablecimientoObservaciones_Internalname, StringUtil.RTrim( A1390LicenciasFuncionamientoEstablecimientoObservaciones), StringUtil.RTrim( A1390LicenciasFuncionamientoEstablecimientoObservaciones), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoEstablecimientoObservaciones_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoNombreCompleto_Internalname, "Nombre Completo", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoNombreCompleto_Internalname, StringUtil.RTrim( A1392LicenciasFuncionamientoNombreCompleto), StringUtil.RTrim( A1392LicenciasFuncionamientoNombreCompleto), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoNombreCompleto_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoNombreComercial_Internalname, "Nombre Comercial", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoNombreComercial_Internalname, StringUtil.RTrim( A1393LicenciasFuncionamientoNombreComercial), StringUtil.RTrim( A1393LicenciasFuncionamientoNombreComercial), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoNombreComercial_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSolicitudRenovacionInternoFolio_Internalname, "Interno Folio", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSolicitudRenovacionInternoFolio_Internalname, StringUtil.RTrim( A1602LicenciasFuncionamientoSolicitudRenovacionInternoFolio), StringUtil.RTrim( A1602LicenciasFuncionamientoSolicitudRenovacionInternoFolio), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSolicitudRenovacionInternoFolio_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, cmbLicenciasFuncionamientoSolicitudRenovacionPeriodicidad_Internalname, "Periodicidad", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbLicenciasFuncionamientoSolicitudRenovacionPeriodicidad, cmbLicenciasFuncionamientoSolicitudRenovacionPeriodicidad_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1601LicenciasFuncionamientoSolicitudRenovacionPeriodicidad), 4, 0, ".", "")), 1, "", 0, "", "", "", 1, cmbLicenciasFuncionamientoSolicitudRenovacionPeriodicidad.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSolicitudRenovacionReanudaFecha_Internalname, "Reanuda Fecha", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSolicitudRenovacionReanudaFecha_Internalname, context.localUtil.Format(A1597LicenciasFuncionamientoSolicitudRenovacionReanudaFecha, "99/99/9999"), context.localUtil.Format(A1597LicenciasFuncionamientoSolicitudRenovacionReanudaFecha, "99/99/9999"), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSolicitudRenovacionReanudaFecha_Enabled, 0, "date", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, cmbLicenciasFuncionamientoSolicitudRenovacionAplicaINAPAM_Internalname, "Aplica INAPAM", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbLicenciasFuncionamientoSolicitudRenovacionAplicaINAPAM, cmbLicenciasFuncionamientoSolicitudRenovacionAplicaINAPAM_Internalname, StringUtil.RTrim( A1854LicenciasFuncionamientoSolicitudRenovacionAplicaINAPAM), 1, "", 0, "", "", "", 1, cmbLicenciasFuncionamientoSolicitudRenovacionAplicaINAPAM.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSolicitudRenovacionImporte_Internalname, "Importe", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSolicitudRenovacionImporte_Internalname, StringUtil.LTrim( StringUtil.NToC( A1643LicenciasFuncionamientoSolicitudRenovacionImporte, 18, 2, ".", "")), StringUtil.LTrim( StringUtil.NToC( A1643LicenciasFuncionamientoSolicitudRenovacionImporte, 18, 2, ".", "")), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSolicitudRenovacionImporte_Enabled, 0, "number", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSolicitudRenovacionObservaciones_Internalname, "Observaciones", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSolicitudRenovacionObservaciones_Internalname, StringUtil.RTrim( A1598LicenciasFuncionamientoSolicitudRenovacionObservaciones), StringUtil.RTrim( A1598LicenciasFuncionamientoSolicitudRenovacionObservaciones), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSolicitudRenovacionObservaciones_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, cmbLicenciasFuncionamientoSRCorrientePredialSiNo_Internalname, "Corriente Predial Si No", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbLicenciasFuncionamientoSRCorrientePredialSiNo, cmbLicenciasFuncionamientoSRCorrientePredialSiNo_Internalname, StringUtil.RTrim( A1622LicenciasFuncionamientoSRCorrientePredialSiNo), 1, "", 0, "", "", "", 1, cmbLicenciasFuncionamientoSRCorrientePredialSiNo.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, cmbLicenciasFuncionamientoSRCambiofactibilidadGiroSiNo_Internalname, "Cambiofactibilidad Giro Si No", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbLicenciasFuncionamientoSRCambiofactibilidadGiroSiNo, cmbLicenciasFuncionamientoSRCambiofactibilidadGiroSiNo_Internalname, StringUtil.RTrim( A1625LicenciasFuncionamientoSRCambiofactibilidadGiroSiNo), 1, "", 0, "", "", "", 1, cmbLicenciasFuncionamientoSRCambiofactibilidadGiroSiNo.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, cmbLicenciasFuncionamientoSRCambioPropietarioSiNo_Internalname, "Cambio Propietario Si No", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbLicenciasFuncionamientoSRCambioPropietarioSiNo, cmbLicenciasFuncionamientoSRCambioPropietarioSiNo_Internalname, StringUtil.RTrim( A1624LicenciasFuncionamientoSRCambioPropietarioSiNo), 1, "", 0, "", "", "", 1, cmbLicenciasFuncionamientoSRCambioPropietarioSiNo.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSRNuevoPropietarioNombre_Internalname, "Nuevo Propietario Nombre", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSRNuevoPropietarioNombre_Internalname, StringUtil.RTrim( A1630LicenciasFuncionamientoSRNuevoPropietarioNombre), StringUtil.RTrim( A1630LicenciasFuncionamientoSRNuevoPropietarioNombre), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSRNuevoPropietarioNombre_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSRNuevoPropietarioRFC_Internalname, "Nuevo Propietario RFC", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSRNuevoPropietarioRFC_Internalname, StringUtil.RTrim( A1631LicenciasFuncionamientoSRNuevoPropietarioRFC), StringUtil.RTrim( A1631LicenciasFuncionamientoSRNuevoPropietarioRFC), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSRNuevoPropietarioRFC_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, cmbLicenciasFuncionamientoSRCambioDomicilioSiNo_Internalname, "Cambio Domicilio Si No", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbLicenciasFuncionamientoSRCambioDomicilioSiNo, cmbLicenciasFuncionamientoSRCambioDomicilioSiNo_Internalname, StringUtil.RTrim( A1623LicenciasFuncionamientoSRCambioDomicilioSiNo), 1, "", 0, "", "", "", 1, cmbLicenciasFuncionamientoSRCambioDomicilioSiNo.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSRNuevaColoniaNombre_Internalname, "Nueva Colonia Nombre", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSRNuevaColoniaNombre_Internalname, StringUtil.RTrim( A1626LicenciasFuncionamientoSRNuevaColoniaNombre), StringUtil.RTrim( A1626LicenciasFuncionamientoSRNuevaColoniaNombre), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSRNuevaColoniaNombre_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSRNuevaCalle_Internalname, "Nueva Calle", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSRNuevaCalle_Internalname, StringUtil.RTrim( A1627LicenciasFuncionamientoSRNuevaCalle), StringUtil.RTrim( A1627LicenciasFuncionamientoSRNuevaCalle), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSRNuevaCalle_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSRNuevoNumExterior_Internalname, "Nuevo Num Exterior", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSRNuevoNumExterior_Internalname, StringUtil.RTrim( A1628LicenciasFuncionamientoSRNuevoNumExterior), StringUtil.RTrim( A1628LicenciasFuncionamientoSRNuevoNumExterior), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSRNuevoNumExterior_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSRNuevoCodigoPostal_Internalname, "Nuevo Codigo Postal", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSRNuevoCodigoPostal_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1629LicenciasFuncionamientoSRNuevoCodigoPostal), 8, 0, ".", "")), StringUtil.LTrim( StringUtil.NToC( (decimal)(A1629LicenciasFuncionamientoSRNuevoCodigoPostal), 8, 0, ".", "")), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSRNuevoCodigoPostal_Enabled, 0, "number", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoEstablecimientoLocalidadNombre_Internalname, "Establecimiento Localidad Nombre", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoEstablecimientoLocalidadNombre_Internalname, StringUtil.RTrim( A1420LicenciasFuncionamientoEstablecimientoLocalidadNombre), StringUtil.RTrim( A1420LicenciasFuncionamientoEstablecimientoLocalidadNombre), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoEstablecimientoLocalidadNombre_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoEstablecimientoColoniaNombre_Internalname, "Establecimiento Colonia Nombre", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoEstablecimientoColoniaNombre_Internalname, StringUtil.RTrim( A1421LicenciasFuncionamientoEstablecimientoColoniaNombre), StringUtil.RTrim( A1421LicenciasFuncionamientoEstablecimientoColoniaNombre), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoEstablecimientoColoniaNombre_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoEstablecimientoCodigoPostal_Internalname, "Establecimiento Codigo Postal", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoEstablecimientoCodigoPostal_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1424LicenciasFuncionamientoEstablecimientoCodigoPostal), 8, 0, ".", "")), StringUtil.LTrim( StringUtil.NToC( (decimal)(A1424LicenciasFuncionamientoEstablecimientoCodigoPostal), 8, 0, ".", "")), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoEstablecimientoCodigoPostal_Enabled, 0, "number", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoEstablecimientoEntreLasCalles_Internalname, "Establecimiento Entre Las Calles", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoEstablecimientoEntreLasCalles_Internalname, StringUtil.RTrim( A1425LicenciasFuncionamientoEstablecimientoEntreLasCalles), StringUtil.RTrim( A1425LicenciasFuncionamientoEstablecimientoEntreLasCalles), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoEstablecimientoEntreLasCalles_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoEstablecimientoNumExterior_Internalname, "Establecimiento Num Exterior", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoEstablecimientoNumExterior_Internalname, StringUtil.RTrim( A1422LicenciasFuncionamientoEstablecimientoNumExterior), StringUtil.RTrim( A1422LicenciasFuncionamientoEstablecimientoNumExterior), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoEstablecimientoNumExterior_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoEstablecimientoNumInterior_Internalname, "Establecimiento Num Interior", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoEstablecimientoNumInterior_Internalname, StringUtil.RTrim( A1423LicenciasFuncionamientoEstablecimientoNumInterior), StringUtil.RTrim( A1423LicenciasFuncionamientoEstablecimientoNumInterior), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoEstablecimientoNumInterior_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSolicitudRenovacionFteIngreso_Internalname, "Fte Ingreso", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSolicitudRenovacionFteIngreso_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1594LicenciasFuncionamientoSolicitudRenovacionFteIngreso), 16, 0, ".", "")), StringUtil.LTrim( StringUtil.NToC( (decimal)(A1594LicenciasFuncionamientoSolicitudRenovacionFteIngreso), 16, 0, ".", "")), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSolicitudRenovacionFteIngreso_Enabled, 0, "number", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSolicitudRenovacionDescFteIngresos_Internalname, "Desc Fte Ingresos", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSolicitudRenovacionDescFteIngresos_Internalname, StringUtil.RTrim( A1599LicenciasFuncionamientoSolicitudRenovacionDescFteIngresos), StringUtil.RTrim( A1599LicenciasFuncionamientoSolicitudRenovacionDescFteIngresos), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSolicitudRenovacionDescFteIngresos_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSRProteccionCivilFecha_Internalname, "Proteccion Civil Fecha", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSRProteccionCivilFecha_Internalname, context.localUtil.Format(A1603LicenciasFuncionamientoSRProteccionCivilFecha, "99/99/9999"), context.localUtil.Format(A1603LicenciasFuncionamientoSRProteccionCivilFecha, "99/99/9999"), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSRProteccionCivilFecha_Enabled, 0, "date", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSRUsoSueloFecha_Internalname, "Uso Suelo Fecha", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSRUsoSueloFecha_Internalname, context.localUtil.Format(A1604LicenciasFuncionamientoSRUsoSueloFecha, "99/99/9999"), context.localUtil.Format(A1604LicenciasFuncionamientoSRUsoSueloFecha, "99/99/9999"), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSRUsoSueloFecha_Enabled, 0, "date", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSRProteccionCivilFolio_Internalname, "Proteccion Civil Folio", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSRProteccionCivilFolio_Internalname, StringUtil.RTrim( A1605LicenciasFuncionamientoSRProteccionCivilFolio), StringUtil.RTrim( A1605LicenciasFuncionamientoSRProteccionCivilFolio), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSRProteccionCivilFolio_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSRTipoUsoSuelo_Internalname, "Tipo Uso Suelo", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSRTipoUsoSuelo_Internalname, StringUtil.RTrim( A1606LicenciasFuncionamientoSRTipoUsoSuelo), StringUtil.RTrim( A1606LicenciasFuncionamientoSRTipoUsoSuelo), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSRTipoUsoSuelo_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSrUsoSuelo_Internalname, "Uso Suelo", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSrUsoSuelo_Internalname, StringUtil.RTrim( A1607LicenciasFuncionamientoSrUsoSuelo), StringUtil.RTrim( A1607LicenciasFuncionamientoSrUsoSuelo), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSrUsoSuelo_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSrExpAcrPro_Internalname, "Exp Acr Pro", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSrExpAcrPro_Internalname, StringUtil.RTrim( A1608LicenciasFuncionamientoSrExpAcrPro), StringUtil.RTrim( A1608LicenciasFuncionamientoSrExpAcrPro), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSrExpAcrPro_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSrExpFecha_Internalname, "Exp Fecha", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSrExpFecha_Internalname, context.localUtil.Format(A1609LicenciasFuncionamientoSrExpFecha, "99/99/9999"), context.localUtil.Format(A1609LicenciasFuncionamientoSrExpFecha, "99/99/9999"), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSrExpFecha_Enabled, 0, "date", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSrExpDigFolio_Internalname, "Exp Dig Folio", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSrExpDigFolio_Internalname, StringUtil.RTrim( A1610LicenciasFuncionamientoSrExpDigFolio), StringUtil.RTrim( A1610LicenciasFuncionamientoSrExpDigFolio), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSrExpDigFolio_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoSolicitudRenovacionUsuario_Internalname, "Usuario", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoSolicitudRenovacionUsuario_Internalname, StringUtil.RTrim( A1595LicenciasFuncionamientoSolicitudRenovacionUsuario), StringUtil.RTrim( A1595LicenciasFuncionamientoSolicitudRenovacionUsuario), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoSolicitudRenovacionUsuario_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", cmbLicenciasFuncionamientoStatus.Visible, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, cmbLicenciasFuncionamientoStatus_Internalname, "Status", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbLicenciasFuncionamientoStatus, cmbLicenciasFuncionamientoStatus_Internalname, StringUtil.RTrim( A1391LicenciasFuncionamientoStatus), 1, "", 0, "", "", "", cmbLicenciasFuncionamientoStatus.Visible, cmbLicenciasFuncionamientoStatus.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoEstablecimientoCalle_Internalname, "Establecimiento Calle", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoEstablecimientoCalle_Internalname, StringUtil.RTrim( A1394LicenciasFuncionamientoEstablecimientoCalle), StringUtil.RTrim( A1394LicenciasFuncionamientoEstablecimientoCalle), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoEstablecimientoCalle_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoGiroComercialPrincipalId_Internalname, "Giro Comercial Principal Id", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoGiroComercialPrincipalId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1386LicenciasFuncionamientoGiroComercialPrincipalId), 8, 0, ".", "")), StringUtil.LTrim( StringUtil.NToC( (decimal)(A1386LicenciasFuncionamientoGiroComercialPrincipalId), 8, 0, ".", "")), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoGiroComercialPrincipalId_Enabled, 0, "number", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoGiroComercialDescripcion_Internalname, "Giro Comercial Descripcion", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoGiroComercialDescripcion_Internalname, StringUtil.RTrim( A1432LicenciasFuncionamientoGiroComercialDescripcion), StringUtil.RTrim( A1432LicenciasFuncionamientoGiroComercialDescripcion), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoGiroComercialDescripcion_Enabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", cmbLicenciasFuncionamientoSolicitudRenovacionCobrarBasura.Visible, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, cmbLicenciasFuncionamientoSolicitudRenovacionCobrarBasura_Internalname, "Cobrar Basura", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbLicenciasFuncionamientoSolicitudRenovacionCobrarBasura, cmbLicenciasFuncionamientoSolicitudRenovacionCobrarBasura_Internalname, StringUtil.RTrim( A1600LicenciasFuncionamientoSolicitudRenovacionCobrarBasura), 1, "", 0, "", "", "", cmbLicenciasFuncionamientoSolicitudRenovacionCobrarBasura.Visible, cmbLicenciasFuncionamientoSolicitudRenovacionCobrarBasura.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, edtLicenciasFuncionamientoPersonaId_Internalname, "Persona Id", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtLicenciasFuncionamientoPersonaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1385LicenciasFuncionamientoPersonaId), 8, 0, ".", "")), StringUtil.LTrim( StringUtil.NToC( (decimal)(A1385LicenciasFuncionamientoPersonaId), 8, 0, ".", "")), "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtLicenciasFuncionamientoPersonaId_Enabled, 0, "number", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_TLicenciasFuncionamientoSolicitudRenovacion.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         context.WriteHtmlText( "<button type=\"submit\" id=\""+bttBtntrn_enter_Internalname+"\" class=\"Button ButtonMaterial\" name=\""+GXHttpHandler.UserControlEventField+"\" value=\"ENTER\""+((bttBtntrn_enter_Enabled==0) ? " disabled=\"disabled\"" : "")+">Confirmar</button>") ;
+         if ( bttBtntrn_cancel_Visible != 0 )
+         {
+            context.WriteHtmlText( "<button type=\"submit\" id=\""+bttBtntrn_cancel_Internalname+"\" class=\"Button ButtonMaterialDefault\" name=\""+GXHttpHandler.UserControlEventField+"\" value=\"CANCEL\">Cancelar</button>") ;
+         }
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+      }
+
+      protected void standaloneStartup( )
+      {
+         standaloneStartupServer( ) ;
+         disable_std_buttons( ) ;
+         enableDisable( ) ;
+         Process( ) ;
+      }
+
+   }
+
+}

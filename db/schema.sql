@@ -1134,6 +1134,7 @@ CREATE TABLE [CFCRIPTOFORMACERTIFICADO] (
 -- The procedure nested in a procedure (verificaexistetramiteanidado finds a nested one's parent).
 ALTER TABLE [CQControlTramiteORAnidado] ADD COLUMN [ControlTramiteORAnidadoEntidadControl] NVARCHAR(10);
 ALTER TABLE [CQControlTramiteORAnidado] ADD COLUMN [ControlTramiteORAnidadoControlId] INT;
+
 -- A licence's trade name, holder (a person) and establishment remarks (part 029's prompt reads them).
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoNombreComercial] NVARCHAR(100);
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoPersonaId] INT;
@@ -1150,6 +1151,8 @@ CREATE TABLE [TELICENCIASFUNCIONAMIENTOSOLICITUDCAMBIOPROPIETARIO] (
   [LicenciasFuncionamientoSolCambioPropietarioMotivo] NVARCHAR(300),
   [LicenciasFuncionamientoSolCambioPropietarioObservaciones] NVARCHAR(300),
   PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoSolCambioPropietarioId])
+);
+
 -- Notices by source and the topics of interest each notice is for (landador.avisotemainteresprompt).
 CREATE TABLE [KUAVISO] (
   [CveFteMT] NCHAR(10) NOT NULL,
@@ -1163,6 +1166,8 @@ CREATE TABLE [KUAVISOTEMAINTERES] (
   [AvisoId] INT NOT NULL,
   [TemaInteresId] INT NOT NULL,
   PRIMARY KEY ([CveFteMT], [AvisoId], [TemaInteresId])
+);
+
 -- Appointments and their groupers, as part 046's filter-data cursors read them.
 CREATE TABLE [KUTRAMITECITA] (
   [CveFteMT] NCHAR(10) NOT NULL,
@@ -1198,6 +1203,7 @@ CREATE TABLE [CQCatTramitesDUFirmante] (
   [CatTramitesDUFirmanteEstatus] NCHAR(2) NOT NULL,
   PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUFirmanteId])
 );
+
 -- The inspectors (part 052's filter data).
 CREATE TABLE [CQDUInspectores] (
   [CveFteMT] NCHAR(10) NOT NULL,
@@ -1257,12 +1263,9 @@ CREATE TABLE [TELICENCIASFUNCIONAMIENTOSOLICITUDRENOVACION] (
 -- The licence's establishment, owner and business line as the renewal request reads them.
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoLocalidad] NVARCHAR(4);
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoColonia] NVARCHAR(4);
-ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoObservaciones] NVARCHAR(300);
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoStatus] NCHAR(1);
-ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoNombreComercial] NVARCHAR(100);
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoCalle] NVARCHAR(100);
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoEntreLasCalles] NVARCHAR(200);
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoNumExterior] NVARCHAR(10);
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoNumInterior] NVARCHAR(10);
-ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoPersonaId] INT;
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoGiroComercialPrincipalId] INT;

@@ -1113,3 +1113,22 @@ CREATE VIEW [ControlTramiteOR] AS SELECT * FROM [CQControlTramiteOR];
 CREATE VIEW [ControlTramiteORNivel] AS SELECT * FROM [CQControlTramiteORNivel];
 CREATE VIEW [SPagoDU] AS SELECT * FROM [CQSPagoDU];
 CREATE VIEW [CatTramitesDUVariante] AS SELECT * FROM [CQCatTramitesDUVariante];
+
+-- Part 290's renewal assistant: a procedure's document renewal (its status, payment status, date,
+-- user and observations) and the extension requests (registrasolicitudprorroga).
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORRenovacionEstatus] NCHAR(1);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORRenovacionEstatusPago] NCHAR(2);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORRenovacionFecha] DATETIME;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORRenovacionUsuario] NCHAR(8);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORRenovacionObservaciones] NVARCHAR(300);
+ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUDescripcion] NCHAR(80);
+ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUAltaFecha] DATETIME;
+ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUAltaUsuario] NCHAR(8);
+ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUObservaciones] NVARCHAR(2000);
+ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUProrrogaMeses] SMALLINT;
+ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUVigenciaActualFecha] DATETIME;
+ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUVigenciaFinalFecha] DATETIME;
+ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUEstatus] NCHAR(2);
+ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUReciboFolio] NCHAR(5);
+ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUReciboSerie] DECIMAL(10,0);
+ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUTotalImporte] DECIMAL(16,2);

@@ -25,6 +25,10 @@ namespace GeneXus.Http
 		public virtual void RenderHtmlCloseForm( ) { }
 		public virtual GXWebForm GetForm( ) => null;
 		public virtual string GetSelfLink( ) => "";
+
+		/// <summary>A page drawn inside another takes its parameters and answers with its markup.</summary>
+		public virtual void setparameters( Object[] obj ) { }
+		public virtual string getresponse( string sGXDynURL ) => "";
 	}
 
 	/// <summary>A master page: it wraps a page's data area into a whole HTML page.</summary>

@@ -174,6 +174,9 @@ namespace GeneXus.Utils
 		/// <summary>The month, 1 to 12; 0 for the empty date, as Year gives 0.</summary>
 		public static int Month( DateTime d ) => d == DateTime.MinValue ? 0 : d.Month;
 
+		/// <summary>The date so many months later (earlier when negative); the empty date stays empty.</summary>
+		public static DateTime AddMth( DateTime d, int months ) => d == DateTime.MinValue ? d : d.AddMonths(months);
+
 		/// <summary>The date so many days later (earlier when negative); the empty date stays empty.</summary>
 		public static DateTime DAdd( DateTime d, int days ) => d == DateTime.MinValue ? d : d.AddDays(days);
 

@@ -389,8 +389,8 @@ namespace GeneXus.Programs.calque {
          // Reads two preference values into AV27ACTSISTULU and AV29ACTSISHUIM. The shared outputs
          // AV24, AV25, AV26 and AV28 are overwritten by the second call, so after this routine
          // they reflect only "ACTSISHUIM".
-         new GeneXus.Programs.calque.locpreferencia(context ).execute( A7CveFteMT, AV23Ejercicio, "CALQUE", "ACTSISTULU", out  AV24ValText, out  AV25ValTextL, out  AV26ValNum, out  AV27ACTSISTULU, out  AV28pExiste) ;
-         new GeneXus.Programs.calque.locpreferencia(context ).execute( A7CveFteMT, AV23Ejercicio, "ALTEP", "ACTSISHUIM", out  AV24ValText, out  AV25ValTextL, out  AV26ValNum, out  AV29ACTSISHUIM, out  AV28pExiste) ;
+         new GeneXus.Programs.locpreferencia(context ).execute( A7CveFteMT, AV23Ejercicio, "CALQUE", "ACTSISTULU", out  AV24ValText, out  AV25ValTextL, out  AV26ValNum, out  AV27ACTSISTULU, out  AV28pExiste) ;
+         new GeneXus.Programs.locpreferencia(context ).execute( A7CveFteMT, AV23Ejercicio, "ALTEP", "ACTSISHUIM", out  AV24ValText, out  AV25ValTextL, out  AV26ValNum, out  AV29ACTSISHUIM, out  AV28pExiste) ;
       }
 
       protected void nextLoad( )

@@ -43,7 +43,7 @@ namespace GeneXus.Programs.calque
 		{
 			if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
 			{
-				if ( ( context.WillRedirect( ) || ( context.nUserReturn == 1 ) ) && ! wbErr )
+				if ( ! ( context.WillRedirect( ) || ( context.nUserReturn == 1 ) ) && ! wbErr )
 				{
 					/* Read Variables from form. */
 					sEvt = cgiGet( "_EventName");

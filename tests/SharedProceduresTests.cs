@@ -9,8 +9,8 @@ namespace Program.Tests
 	/// <summary>
 	/// The procedures that many parts call and no part held (issue 9), called as their callers call
 	/// them: the last participation, the first building level, whether a cadastral key exists, a
-	/// property's address, the event log of numbers, amounts and dates, and a printed document's
-	/// folio with its operation logged.
+	/// property's address, the event log of numbers, amounts and dates, a printed document's folio
+	/// with its operation logged, and the print's nested-procedure and certificate look-ups.
 	/// </summary>
 	public class SharedProceduresTests : IClassFixture<WebFixture>
 	{
@@ -74,6 +74,25 @@ namespace Program.Tests
 			// A procedure that is not there is neither printed nor logged.
 			web.Run(Imprimir, "result", 6);
 			Assert.Equal("1", Scalar("SELECT COUNT(*) FROM XI000105"));
+		}
+
+		[Fact]
+		public void PrintFindsANestedProceduresParentAndADocumentsCertificate( )
+		{
+			web.Sql("DELETE FROM CQControlTramiteORAnidado; DELETE FROM CFCRIPTOFORMACERTIFICADO");
+			web.Sql("INSERT INTO CQControlTramiteORAnidado (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORAnidadoiD, ControlTramiteORAnidadoEntidadControl, ControlTramiteORAnidadoControlId) VALUES ('MT01', 'DU', 5, 1, 'DU', 8)");
+			web.Sql("INSERT INTO CFCRIPTOFORMACERTIFICADO (CveFteMT, CriptoformaCertificadoId, CriptoformaCertificadoDocumentoReferencia) VALUES ('MT01', 1, 'MT01DU802/05/2024')");
+			Assert.Equal("True|DU|5|False||0|True|False", web.Run(Anidados, "result"));
+		}
+
+		private static void Anidados( )
+		{
+			var context = new GxContext();
+			new verificaexistetramiteanidado(context).execute("MT01", "DU", 8, out bool hijo, out string entidad, out int padre);
+			new verificaexistetramiteanidado(context).execute("MT01", "DU", 5, out bool otro, out string otraEntidad, out int otroPadre);
+			new GeneXus.Programs.verificacertificadocriptoforma(context).execute("MT01", "MT01DU802/05/2024", out bool sellado);
+			new GeneXus.Programs.verificacertificadocriptoforma(context).execute("MT01", "MT01DU902/05/2024", out bool sinSello);
+			AppDomain.CurrentDomain.SetData("result", string.Join("|", hijo, entidad, padre, otro, otraEntidad, otroPadre, sellado, sinSello));
 		}
 
 		private static void Numbers( )

@@ -110,8 +110,9 @@ namespace GeneXus.WebControls
 					string name = Text(props[0]);
 					value = Text(props.Length > 2 && Text(props[2]) != "" ? props[2] : props[1]).Trim();
 					string link = props.Length > 5 ? Text(props[5]) : "";
-					bool enabled = props.Length > 17 && Convert.ToInt32(props[17]) != 0;
-					bool shown = !(props.Length > 16 && Convert.ToInt32(props[16]) == 0);
+					int at = props.Length > 37 ? props.Length - 37 : 0;   // a longer form holds one more text before the click script
+					bool enabled = props.Length > 17 + at && Convert.ToInt32(props[17 + at]) != 0;
+					bool shown = !(props.Length > 16 + at && Convert.ToInt32(props[16 + at]) == 0);
 					string inner = enabled
 						? "<input type=\"text\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>"
 						: "<span id=\"span_" + HttpUtility.HtmlAttributeEncode(name) + "\">" + HttpUtility.HtmlEncode(value) + "</span><input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>";   // a read-only cell posts its value back, as a read-only field does

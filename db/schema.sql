@@ -1131,3 +1131,31 @@ CREATE TABLE [TELICENCIASFUNCIONAMIENTOSOLICITUDCAMBIOPROPIETARIO] (
   [LicenciasFuncionamientoSolCambioPropietarioObservaciones] NVARCHAR(300),
   PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoSolCambioPropietarioId])
 );
+
+-- Fiscal years of a source (the " T15" that part 034's entities check their source and year against).
+CREATE TABLE [XI000015] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEjeMT] SMALLINT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEjeMT])
+);
+
+-- Entities (NUEs) by source and fiscal year (part 034's transaction catentidades).
+CREATE TABLE [TNCATENTIDADES] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEjeMT] SMALLINT NOT NULL,
+  [CveNue] INT NOT NULL,
+  [NomEnt] NVARCHAR(100),
+  [CveEnt01] SMALLINT, [CveEnt02] SMALLINT, [CveEnt03] SMALLINT, [CveEnt04] SMALLINT, [CveEnt05] SMALLINT,
+  [CveEnt06] SMALLINT, [CveEnt07] SMALLINT, [CveEnt08] SMALLINT, [CveEnt09] SMALLINT, [CveEnt10] SMALLINT,
+  [NuePreProp] NCHAR(1),
+  [NivNue] SMALLINT,
+  [NUEPadre] INT,
+  [RefNUE1] INT, [RefNUE2] INT, [RefNUE3] INT,
+  [RefTextoNUE01] NVARCHAR(100), [RefTextoNUE02] NVARCHAR(100), [RefTextoNUE03] NVARCHAR(100),
+  [NUPNomina] INT,
+  [DepNomina] NVARCHAR(20),
+  [CtaNiv1NUEContabilidad] NVARCHAR(20),
+  [AuxNueContabildad] NVARCHAR(20),
+  [ApliPartidaPreNUE] SMALLINT,
+  PRIMARY KEY ([CveFteMT], [CveEjeMT], [CveNue])
+);

@@ -13,6 +13,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.Http;
 namespace GeneXus.Programs {
 	public partial class catentidades : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

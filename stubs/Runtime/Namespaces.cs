@@ -55,6 +55,7 @@ namespace GeneXus.Deploy { internal static class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureFunctions { internal static class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureFunctions.HandlerSetup { internal static class NamespaceMarker { } }
 namespace GeneXus.Diagnostics { internal static class NamespaceMarker { } }
+namespace GeneXus.Drawing { internal static class NamespaceMarker { } }
 namespace GeneXus.Expressions { internal static class NamespaceMarker { } }
 namespace GeneXus.Filters { internal static class NamespaceMarker { } }
 namespace GeneXus.Graphics { internal static class NamespaceMarker { } }

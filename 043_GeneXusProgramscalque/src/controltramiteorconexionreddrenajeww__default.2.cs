@@ -12,11 +12,11 @@ namespace GeneXus.Programs.calque {
       /// </summary>
       private void cursorDefinitions( )
       {
-         // Definitions are built once per instance and reused. When def is already set, the whole
+         // Definitions are built once and reused. When def is already set, the whole
          // block is skipped and the same CursorDef objects and parameter arrays serve every later
          // execution. The arrays are referenced only through def, so nothing else holds a separate
          // copy that could fall out of step.
-         if ( this.def == null )
+         if ( def == null )
          {
             // Each entry is a four-item array: parameter name, SqlDbType, size, then a last value
             // that is 0 on every entry here. New entries should keep that shape and take their

@@ -20,7 +20,6 @@ namespace GeneXus.Programs {
       private short RcdFound150 ;
       private short Gx_BScreen ;
       private short nIsDirty_150 ;
-      private int Z1548LicenciasFuncionamentoSolicitudCambioGiroId ;
       private int Z1551LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId ;
       private int A1551LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId ;
       private int A1548LicenciasFuncionamentoSolicitudCambioGiroId ;
@@ -49,7 +48,6 @@ namespace GeneXus.Programs {
       private string[] T004630_A1564LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioDesc ;
       private string[] T004630_A1565LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones ;
       private bool[] T004630_n1565LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones ;
-      private string[] T00464_A1564LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioDesc ;
       private string[] T004631_A1564LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioDesc ;
       private string[] T00463_A1565LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones ;
       private bool[] T00463_n1565LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones ;

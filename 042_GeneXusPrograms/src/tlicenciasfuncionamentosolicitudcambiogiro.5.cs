@@ -10,8 +10,6 @@ namespace GeneXus.Programs
   using GeneXus.Data;
   using GeneXus.Data.NTier;
   using GeneXus.Reports;
-  using GeneXus.Optimizer;
-  using GeneXus.Gx.BusinessRules;
   using GeneXus.Application;
   using GeneXus.Metadata;
   using GeneXus.Utils;

@@ -15,7 +15,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.Programs;
-using GeneXus.Programs.licenciasfuncionamentosolicitudcambiogiro_bc;
 
 namespace GeneXus.Programs
 {

@@ -34,12 +34,10 @@ namespace GeneXus.Programs {
       /// </summary>
       private short nRcdDeleted_150 ;
       private short nRcdExists_150 ;
-      private short nIsMod_150 ;
       private short GxWebError ;
       private short gxcookieaux ;
       private short IsConfirmed ;
       private short IsModified ;
-      private short AnyError ;
       private short nKeyPressed ;
       private short initialized ;
       private short nDynComponent ;
@@ -49,13 +47,10 @@ namespace GeneXus.Programs {
       private short subGrid1_Allowcollapsing ;
       private short subGrid1_Collapsed ;
       private short nBlankRcdCount150 ;
-      private short RcdFound150 ;
       private short nBlankRcdUsr150 ;
       private short GX_JID ;
       private short RcdFound149 ;
       private short nIsDirty_149 ;
-      private short Gx_BScreen ;
-      private short nIsDirty_150 ;
       private short subGrid1_Backstyle ;
       /// <summary>
       /// Every Z field has an A field with the same number and type, and most also have a ZZ field.
@@ -69,12 +64,10 @@ namespace GeneXus.Programs {
       private int Z1550LicenciasFuncionamentoSolicitudCambioGiroNuevaCategoriaId ;
       private int Z1549LicenciasFuncionamentoSolicitudCambioGiroNuevoGiroId ;
       private int nRC_GXsfl_135 ;
-      private int Z1551LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId ;
       private int A1550LicenciasFuncionamentoSolicitudCambioGiroNuevaCategoriaId ;
       private int A1549LicenciasFuncionamentoSolicitudCambioGiroNuevoGiroId ;
       private int A1386LicenciasFuncionamientoGiroComercialPrincipalId ;
       private int A1385LicenciasFuncionamientoPersonaId ;
-      private int A1551LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId ;
       private int trnEnded ;
       private int bttBtn_first_Visible ;
       private int bttBtn_previous_Visible ;
@@ -82,7 +75,6 @@ namespace GeneXus.Programs {
       private int bttBtn_last_Visible ;
       private int bttBtn_select_Visible ;
       private int edtCveFteMT_Enabled ;
-      private int A1548LicenciasFuncionamentoSolicitudCambioGiroId ;
       private int edtLicenciasFuncionamentoSolicitudCambioGiroId_Enabled ;
       private int bttBtn_get_Visible ;
       private int bttBtn_get_Enabled ;
@@ -109,9 +101,6 @@ namespace GeneXus.Programs {
       private int edtLicenciasFuncionamentoSolicitudCambioGiroNuevaCategoriaId_Enabled ;
       private int edtLicenciasFuncionamentoSolicitudCambioGiroNuevaCategoriaDescripcion_Enabled ;
       private int edtavnRcdDeleted_150_Enabled ;
-      private int edtLicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId_Enabled ;
-      private int edtLicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioDesc_Enabled ;
-      private int edtLicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones_Enabled ;
       private int subGrid1_Selectedindex ;
       private int subGrid1_Selectioncolor ;
       private int subGrid1_Hoveringcolor ;
@@ -153,18 +142,14 @@ namespace GeneXus.Programs {
       private long GRID1_nFirstRecordOnPage ;
       private long ZZ1377LicenciasFuncionamientoId ;
       private string sPrefix ;
-      private string Z7CveFteMT ;
       private string Z1555LicenciasFuncionamentoSolicitudCambioGiroUsuario ;
       private string Z1559LicenciasFuncionamentoSolicitudCambioGiroACambiar ;
       private string scmdbuf ;
       private string gxfirstwebparm ;
       private string gxfirstwebparm_bkp ;
-      private string A7CveFteMT ;
-      private string Gx_mode ;
       private string GXKey ;
       private string PreviousTooltip ;
       private string PreviousCaption ;
-      private string GX_FocusControl ;
       private string edtCveFteMT_Internalname ;
       private string A1391LicenciasFuncionamientoStatus ;
       private string cmbLicenciasFuncionamientoStatus_Internalname ;
@@ -279,12 +264,6 @@ namespace GeneXus.Programs {
       private string A1563LicenciasFuncionamentoSolicitudCambioGiroNuevaCategoriaDescripcion ;
       private string edtLicenciasFuncionamentoSolicitudCambioGiroNuevaCategoriaDescripcion_Jsonclick ;
       private string subGrid1_Header ;
-      private string A1564LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioDesc ;
-      private string sMode150 ;
-      private string edtavnRcdDeleted_150_Internalname ;
-      private string edtLicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId_Internalname ;
-      private string edtLicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioDesc_Internalname ;
-      private string edtLicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones_Internalname ;
       private string bttBtn_enter_Internalname ;
       private string bttBtn_enter_Jsonclick ;
       private string bttBtn_check_Internalname ;
@@ -302,7 +281,6 @@ namespace GeneXus.Programs {
       private string endTrnMsgTxt ;
       private string endTrnMsgCod ;
       private string sMode149 ;
-      private string GXCCtl ;
       private string Z1391LicenciasFuncionamientoStatus ;
       private string Z1432LicenciasFuncionamientoGiroComercialDescripcion ;
       private string Z1562LicenciasFuncionamentoSolicitudCambioGiroNuevoGiroDescripcion ;
@@ -349,10 +327,8 @@ namespace GeneXus.Programs {
       /// (T00462, T00463, T004630) likewise carry a bool array next to it. The flag and the string
       /// are two separate states, so writing one without the other leaves them disagreeing.
       /// </summary>
-      private bool n1565LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones ;
       private string A1390LicenciasFuncionamientoEstablecimientoObservaciones ;
       private string A1558LicenciasFuncionamentoSolicitudCambioGiroObservaciones ;
-      private string A1565LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones ;
       private string Z1558LicenciasFuncionamentoSolicitudCambioGiroObservaciones ;
       private string Z1390LicenciasFuncionamientoEstablecimientoObservaciones ;
       private string Z1565LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones ;
@@ -374,10 +350,8 @@ namespace GeneXus.Programs {
       private GXWebRow Grid1Row ;
       private GXWebColumn Grid1Column ;
       private GXWebForm Form ;
-      private IGxDataStore dsDefault ;
       private GXCombobox cmbLicenciasFuncionamientoStatus ;
       private GXCombobox cmbLicenciasFuncionamentoSolicitudCambioGiroACambiar ;
-      private IDataStoreProvider pr_default ;
       /// <summary>
       /// The T004612 set is the widest in the class. It spans the request columns (1548, 1555 to
       /// 1563, 7CveFteMT, 1549, 1550) and the licence columns (1377, 1385 to 1394, 1432). It is the
@@ -504,9 +478,6 @@ namespace GeneXus.Programs {
       /// row columns and the 1565 flag.
       /// </summary>
       private int[] T004630_A1548LicenciasFuncionamentoSolicitudCambioGiroId ;
-      private string[] T004630_A1564LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioDesc ;
-      private string[] T004630_A1565LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones ;
-      private bool[] T004630_n1565LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones ;
       private string[] T004630_A7CveFteMT ;
       private int[] T004630_A1551LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId ;
       /// <summary>
@@ -514,7 +485,6 @@ namespace GeneXus.Programs {
       /// and Z1564 in type, and have no ZZ counterpart in this class.
       /// </summary>
       private string[] T00464_A1564LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioDesc ;
-      private string[] T004631_A1564LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioDesc ;
       /// <summary>
       /// T004632 and T004637 hold only 7CveFteMT, 1548 and 1551, the three columns that appear in
       /// every secondary-activity set.
@@ -528,19 +498,14 @@ namespace GeneXus.Programs {
       /// both.
       /// </summary>
       private int[] T00463_A1548LicenciasFuncionamentoSolicitudCambioGiroId ;
-      private string[] T00463_A1565LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones ;
-      private bool[] T00463_n1565LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones ;
       private string[] T00463_A7CveFteMT ;
-      private int[] T00463_A1551LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId ;
       private int[] T00462_A1548LicenciasFuncionamentoSolicitudCambioGiroId ;
       private string[] T00462_A1565LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones ;
       private bool[] T00462_n1565LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones ;
       private string[] T00462_A7CveFteMT ;
       private int[] T00462_A1551LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId ;
-      private string[] T004636_A1564LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioDesc ;
       private string[] T004637_A7CveFteMT ;
       private int[] T004637_A1548LicenciasFuncionamentoSolicitudCambioGiroId ;
-      private int[] T004637_A1551LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId ;
    }
 
 }

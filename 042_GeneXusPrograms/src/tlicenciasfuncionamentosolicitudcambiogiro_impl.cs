@@ -21,7 +21,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Web.Notifications;
 using GeneXus.WebControls;
 using GeneXus.XML;
 

@@ -1128,3 +1128,36 @@ CREATE TABLE [KUAVISOTEMAINTERES] (
   [TemaInteresId] INT NOT NULL,
   PRIMARY KEY ([CveFteMT], [AvisoId], [TemaInteresId])
 );
+
+-- Data sources (the parent of every CveFteMT key that a transaction checks).
+CREATE TABLE [XI000003] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  PRIMARY KEY ([CveFteMT])
+);
+
+-- Links of procedures to public works (calque.vinculacionobraspublicas).
+CREATE TABLE [CQVinculacionObrasPublicas] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [VinculacionObrasPublicasId] INT NOT NULL,
+  [VinculacionObrasPublicasEntidadControl] NVARCHAR(10),
+  [VinculacionObrasPublicasControlTramite] INT,
+  [VinculacionObrasPublicasTramite] INT,
+  [VinculacionObrasPublicasVariante] SMALLINT,
+  [VinculacionObrasPublicasVersion] SMALLINT,
+  [VinculacionObrasPublicasFolio] NVARCHAR(126),
+  [VinculacionObrasPublicasSugerenciaCatastro] NCHAR(210),
+  [VinculacionObrasPublicasExpedicionFecha] DATETIME,
+  [VinculacionObrasPublicasVigenciaFecha] DATETIME,
+  [VinculacionObrasPublicasPredioId] NVARCHAR(25),
+  [VinculacionObrasPublicasPredioColoniaId] NCHAR(10),
+  [VinculacionObrasPublicasPredioColoniaNombre] NCHAR(50),
+  [VinculacionObrasPublicasPredioCalle] NCHAR(50),
+  [VinculacionObrasPublicasPredioNum] NVARCHAR(20),
+  [VinculacionObrasPublicasObservaciones] NVARCHAR(300),
+  [VinculacionObrasPublicasStatusOpCatastral] NCHAR(1),
+  [VinculacionObrasPublicasStatus] NCHAR(2),
+  [VinculacionObrasPublicasFecha] DATETIME,
+  [VinculacionObrasPublicasHora] DATETIME,
+  [VinculacionObrasPublicasUsuario] NCHAR(8),
+  PRIMARY KEY ([CveFteMT], [VinculacionObrasPublicasId])
+);

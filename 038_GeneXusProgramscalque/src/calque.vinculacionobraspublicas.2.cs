@@ -1,4 +1,7 @@
 using System;
+using GeneXus.Application;
+using GeneXus.Http;
+using GeneXus.Utils;
 namespace GeneXus.Programs.calque {
    public partial class vinculacionobraspublicas : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -89,6 +89,17 @@ namespace GeneXus.Application
 				return date.Add(time);
 			return date;
 		}
+
+		/// <summary>A date and time as text ("dd/MM/yyyy HH:mm:ss", as long as the date's and time's lengths say); an empty one as blanks.</summary>
+		public string TToC( DateTime d, int dateLength, int timeLength, int format, int ampm, string dateSep, string timeSep, string sep )
+		{
+			string date = dateLength > 8 ? "dd" + dateSep + "MM" + dateSep + "yyyy" : "dd" + dateSep + "MM" + dateSep + "yy";
+			string time = timeLength >= 8 ? "HH" + timeSep + "mm" + timeSep + "ss" : "HH" + timeSep + "mm";
+			string pattern = dateLength > 0 ? (timeLength > 0 ? date + sep + time : date) : time;
+			if ( d == DateTime.MinValue )
+				return "";
+			return d.ToString(pattern.Replace("/", "'/'").Replace(":", "':'"), CultureInfo.InvariantCulture);
+		}
 	}
 }
 

@@ -1161,3 +1161,28 @@ CREATE TABLE [CQVinculacionObrasPublicas] (
   [VinculacionObrasPublicasUsuario] NCHAR(8),
   PRIMARY KEY ([CveFteMT], [VinculacionObrasPublicasId])
 );
+
+-- The requisites of an applicant's request (landador.wcmitramitesolicitudrequisito) and the
+-- request's user.
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [CUsuarioId] BIGINT;
+CREATE TABLE [KUMITRAMITESOLICITUDREQUISITO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudRequsitoId] INT NOT NULL,
+  [RequisitosId] NCHAR(15),
+  [MiTramiteSolicitudRequisitoOpcionCumplimiento] NVARCHAR(200),
+  [MiTramiteSolicitudRequisitoArchivo] NVARCHAR(1024),
+  [MiTramiteSolicitudRequisitoArchivoNombre] NCHAR(256),
+  [MiTramiteSolicitudRequisitoArchivoExtension] NCHAR(20),
+  [MiTramiteSolicitudRequisitoDosArchivo] NVARCHAR(1024),
+  [MiTramiteSolicitudRequisitoDosArchivoNombre] NCHAR(256),
+  [MiTramiteSolicitudRequisitoDosArchivoExtension] NCHAR(20),
+  [MiTramiteSolicitudRequisitoAnexoFecha] DATETIME,
+  [MiTramiteSolicitudRequisitoIsObligatorio] BOOLEAN,
+  [MiTramiteSolicitudRequisitoEstatus] NCHAR(2),
+  [MiTramiteSolicitudRequisitoObservaciones] NVARCHAR(2048),
+  [MiTramiteSolicitudRequisitoDocumentoId] NCHAR(20),
+  [MiTramiteSolicitudRequisitoCUsuarioId] BIGINT,
+  [MiTramiteSolicitudRequisitoIsMiDocumento] BOOLEAN,
+  PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudRequsitoId])
+);

@@ -560,7 +560,7 @@ namespace GeneXus.Programs.landador
       /// handler.
       /// </summary>
       private GeneXus.Http.IGxSession AV38Session;
-      private global::GxFile gxblobfileaux;
+      private GeneXus.Utils.GxFile gxblobfileaux;
       private GeneXus.WebControls.GXWebGrid GridContainer;
       private GeneXus.WebControls.GXWebRow GridRow;
       private GeneXus.WebControls.GXWebColumn GridColumn;

@@ -324,63 +324,6 @@ namespace GeneXus.Programs.landador
 			}
 		}
 
-		private short AV14OrderedBy ;
-		private short AV63TFMiTramiteSolicitudRequisitoIsObligatorio_Sel ;
-		private int subGrid_Rows ;
-		private int A1113MiTramiteSolicitudRequsitoId ;
-		private int AV86GXV1 ;
-		private long A932MiTramiteSolicitudId ;
-		private string sPrefix ;
-		private string AV43TFRequisitosDescripcion ;
-		private string AV44TFRequisitosDescripcion_Sel ;
-		private string AV46TFMiTramiteSolicitudRequisitoArchivoNombre ;
-		private string AV47TFMiTramiteSolicitudRequisitoArchivoNombre_Sel ;
-		private string AV68TFMiTramiteSolicitudRequisitoDosArchivoNombre ;
-		private string AV69TFMiTramiteSolicitudRequisitoDosArchivoNombre_Sel ;
-		private string AV85Pgmname ;
-		private string Ddo_requisitosdescripcion_Filteredtext_set ;
-		private string Ddo_requisitosdescripcion_Selectedvalue_set ;
-		private string Ddo_mitramitesolicitudrequisitoopcioncumplimiento_Filteredtext_set ;
-		private string Ddo_mitramitesolicitudrequisitoopcioncumplimiento_Selectedvalue_set ;
-		private string Ddo_mitramitesolicitudrequisitoarchivonombre_Filteredtext_set ;
-		private string Ddo_mitramitesolicitudrequisitoarchivonombre_Selectedvalue_set ;
-		private string Ddo_mitramitesolicitudrequisitodosarchivonombre_Filteredtext_set ;
-		private string Ddo_mitramitesolicitudrequisitodosarchivonombre_Selectedvalue_set ;
-		private string Ddo_mitramitesolicitudrequisitoanexofecha_Filteredtext_set ;
-		private string Ddo_mitramitesolicitudrequisitoanexofecha_Filteredtextto_set ;
-		private string Ddo_mitramitesolicitudrequisitoisobligatorio_Selectedvalue_set ;
-		private string Ddo_mitramitesolicitudrequisitoestatus_Selectedvalue_set ;
-		private string A7CveFteMT ;
-		private string A405RequisitosDescripcion ;
-		private string Ddo_requisitosdescripcion_Internalname ;
-		private string Ddo_mitramitesolicitudrequisitoopcioncumplimiento_Internalname ;
-		private string Ddo_mitramitesolicitudrequisitoarchivonombre_Internalname ;
-		private string Ddo_mitramitesolicitudrequisitodosarchivonombre_Internalname ;
-		private string Ddo_mitramitesolicitudrequisitoanexofecha_Internalname ;
-		private string Ddo_mitramitesolicitudrequisitoisobligatorio_Internalname ;
-		private string Ddo_mitramitesolicitudrequisitoestatus_Internalname ;
-		private DateTime AV49TFMiTramiteSolicitudRequisitoAnexoFecha ;
-		private DateTime AV50TFMiTramiteSolicitudRequisitoAnexoFecha_To ;
-		private bool AV15OrderedDsc ;
-		/// <summary>
-		/// Set by a called subroutine to make its callers return at once.
-		/// </summary>
-		private bool returnInSub ;
-		private string AV54TFMiTramiteSolicitudRequisitoEstatus_SelsJson ;
-		private string AV17FilterFullText ;
-		private string AV65TFMiTramiteSolicitudRequisitoOpcionCumplimiento ;
-		private string AV66TFMiTramiteSolicitudRequisitoOpcionCumplimiento_Sel ;
-		private IGxSession AV38Session ;
-		private GXUserControl ucDdo_requisitosdescripcion ;
-		private GXUserControl ucDdo_mitramitesolicitudrequisitoopcioncumplimiento ;
-		private GXUserControl ucDdo_mitramitesolicitudrequisitoarchivonombre ;
-		private GXUserControl ucDdo_mitramitesolicitudrequisitodosarchivonombre ;
-		private GXUserControl ucDdo_mitramitesolicitudrequisitoanexofecha ;
-		private GXUserControl ucDdo_mitramitesolicitudrequisitoisobligatorio ;
-		private GXUserControl ucDdo_mitramitesolicitudrequisitoestatus ;
-		private GxSimpleCollection<string> AV55TFMiTramiteSolicitudRequisitoEstatus_Sels ;
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV12GridState ;
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue AV13GridStateFilterValue ;
 	}
 
 }

@@ -188,3 +188,11 @@ namespace Jayrock.Json.Conversion { internal static class NamespaceMarker { } }
 namespace Model { internal static class NamespaceMarker { } }
 namespace SoapService { internal static class NamespaceMarker { } }
 namespace WebServicePack { internal static class NamespaceMarker { } }
+namespace GeneXus.Order { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Encryption { internal static class NamespaceMarker { } }
+namespace com.genexus { internal static class NamespaceMarker { } }
+namespace Artech.Genexus.Samples.webpanel { internal static class NamespaceMarker { } }
+namespace GeneXus.Storage.GXMediaProvider { internal static class NamespaceMarker { } }
+namespace Artech.Architecture.Common.Objects { internal static class NamespaceMarker { } }
+namespace GeneXus.Linq { internal static class NamespaceMarker { } }
+namespace GeneXus.Cryptography { internal static class NamespaceMarker { } }

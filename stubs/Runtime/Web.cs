@@ -333,6 +333,9 @@ namespace GeneXus.Http
 			context.WriteHtmlText("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"/><title>" + HttpUtility.HtmlEncode(GetType().Name) + "</title></head><body>\n");
 			context.WriteHtmlText("<form id=\"MAINFORM\" method=\"post\" action=\"" + HttpUtility.HtmlAttributeEncode(action) + "\">\n");
 			getresponse(action);
+			// The windows that its events open: as the master page draws them for a page, links.
+			foreach ( GeneXus.Application.GXWindow window in context.NewWindows )
+				context.WriteHtmlText("<a class=\"NewWindow\" href=\"" + HttpUtility.HtmlAttributeEncode(window.Url) + "\" target=\"_blank\">" + HttpUtility.HtmlEncode(window.Url) + "</a>");
 			context.WriteHtmlText("</form>\n</body></html>\n");
 		}
 
@@ -642,6 +645,7 @@ namespace GeneXus.WebControls
 		public string TooltipText = "";
 		public int Enabled = 1;
 		public int Visible = 1;
+		public GXWebControlTitle Title = new GXWebControlTitle();
 	}
 
 	public partial class GXWebStringCollection : List<string>

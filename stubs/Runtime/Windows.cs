@@ -41,6 +41,9 @@ namespace GeneXus.Application
 		private readonly List<GXWindow> ownWindows = new List<GXWindow>();
 
 		public void NewWindow( GXWindow window ) { NewWindows.Add(window); }
+
+		/// <summary>A page that an event opens as a pop-up: like any window, a link that the master page draws.</summary>
+		public void PopUp( string url, Object[] returnParms ) { NewWindows.Add(new GXWindow { Url = url }); }
 	}
 }
 

@@ -68,5 +68,37 @@ namespace Program.Tests
 			Page answer = web.Post(Url, form, first);
 			Assert.Contains("href=\"landador.wpasistentevalidarrequisito.aspx?MT01,55,1,ACTA+CONSTITUTIVA\"", HttpUtility.HtmlDecode(answer.Html));
 		}
+
+		private string Status( ) => (string)web.Run(ReadStatus, "status");
+
+		private static void ReadStatus( )
+		{
+			using ( var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + System.Configuration.ConfigurationManager.AppSettings["DatabasePath"] + ";Version=3;") )
+			{
+				c.Open();
+				var cmd = c.CreateCommand();
+				cmd.CommandText = "SELECT MiTramiteSolicitudRequisitoEstatus || '|' || COALESCE(MiTramiteSolicitudRequisitoObservaciones, '') FROM KUMITRAMITESOLICITUDREQUISITO WHERE CveFteMT = 'MT01' AND MiTramiteSolicitudId = 55 AND MiTramiteSolicitudRequsitoId = 1";
+				AppDomain.CurrentDomain.SetData("status", Convert.ToString(cmd.ExecuteScalar()));
+			}
+		}
+
+		[Fact]
+		public void TheValidationAssistantAuthorizesTheRequisite( )
+		{
+			const string url = "landador.wpasistentevalidarrequisito.aspx?MT01,55,1,ACTA+CONSTITUTIVA";
+			Page page = web.Get(url);
+			Assert.Contains(">ACTA CONSTITUTIVA<", page.Html);
+			web.Post(url, new Dictionary<string, string> { ["_EventName"] = "EENTER." }, page);
+			Assert.Equal("VA|", Status());
+		}
+
+		[Fact]
+		public void TheRejectionAssistantStoresTheObservations( )
+		{
+			const string url = "landador.wpasistenterechazarrequisito.aspx?MT01,55,1,ACTA+CONSTITUTIVA";
+			Page page = web.Get(url);
+			web.Post(url, new Dictionary<string, string> { ["_EventName"] = "EENTER.", ["vOBSERVACIONES"] = "Falta la firma" }, page);
+			Assert.Equal("CO|Falta la firma", Status());
+		}
 	}
 }

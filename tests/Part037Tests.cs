@@ -22,13 +22,18 @@ namespace Program.Tests
 		private static Page SignedIn( ) => new Page { Cookies = { ["MT_User"] = "PEDRO", ["MT_Fuente"] = "MT01" } };
 
 		[Fact]
-		public void ExportGivesTheRowsOfTheListsFiltersAsCsv( )
+		public void TheListsExportButtonGivesItsRowsAsCsv( )
 		{
 			Page list = web.Get("calque.spagoduww.aspx", SignedIn());
 			Dictionary<string, string> form = list.Form();
 			form["_GXUCEVENT"] = "DDO_MANAGEFILTERS.ONOPTIONCLICKED;DDO_MANAGEFILTERS_Activeeventkey=<#Clean#>";
 			list = web.Post("calque.spagoduww.aspx", form, list);
-			Page csv = web.Get("calque.spagoduwwexportcsv.aspx", list);
+			form = list.Form();
+			form["_EventName"] = "E'DOEXPORTCSV'.";
+			Page button = web.Post("calque.spagoduww.aspx", form, list);
+			Assert.Equal(302, button.Status);
+			Assert.Contains("calque.spagoduwwexportcsv.aspx", button.Html);
+			Page csv = web.Get("calque.spagoduwwexportcsv.aspx", button);
 			Assert.Equal(200, csv.Status);
 			string[] lines = csv.Html.TrimEnd().Split('\n');
 			Assert.Equal("DUId;Entidad ;Trámite ;Descripción;M2;Usuario;Fecha;Hora;Estatus;Total", lines[0].TrimEnd('\r'));

@@ -73,7 +73,7 @@ namespace GeneXus.Programs.calque
 			initialize_properties( ) ;
 			if ( GxWebError == 0 )
 			{
-				MasterPageObj = (GeneXus.Http.GXMasterPage) ClassLoader.GetInstance("wwpbaseobjects.workwithplusmasterpage", "GeneXus.Programs.wwpbaseobjects.workwithplusmasterpage", new Object[] {new GxContext( context.handle, context.DataStores, context.HttpContext)});
+				MasterPageObj = (GeneXus.Http.GXMasterPage) ClassLoader.GetInstance("wwpbaseobjects.workwithplusmasterpage", "GeneXus.Programs.wwpbaseobjects.workwithplusmasterpage", new Object[] {context});
 				MasterPageObj.setDataArea(this,false);
 				ValidateSpaRequest();
 				MasterPageObj.webExecute();
@@ -228,6 +228,10 @@ namespace GeneXus.Programs.calque
 							{
 								E32792 ();
 							}
+							else if ( StringUtil.StrCmp(sEvt, "'DOEXPORTCSV'") == 0 )
+							{
+								E40792 ();
+							}
 						}
 					}
 				}
@@ -245,6 +249,17 @@ namespace GeneXus.Programs.calque
 				if (returnInSub) return;
 				subgrid_firstpage( ) ;
 			}
+		}
+
+		/// <summary>The CSV export button: the grid's state is saved for the export, which opens at its own URL (part 037).</summary>
+		protected void E40792( )
+		{
+			/* 'DoExportCSV' Routine */
+			/* Execute user subroutine: 'SAVEGRIDSTATE' */
+			S182 ();
+			if (returnInSub) return;
+			CallWebObject(formatLink("calque.spagoduwwexportcsv.aspx") );
+			context.wjLocDisableFrm = 0;
 		}
 
 		protected void dynload_actions( )
@@ -923,6 +938,7 @@ namespace GeneXus.Programs.calque
 			if ( nRow == 3 )
 			{
 				context.WriteHtmlText( "<button type=\"submit\" class=\"Button\">Buscar</button>") ;
+				context.WriteHtmlText( "<button type=\"submit\" id=\""+bttBtnexportcsv_Internalname+"\" name=\"_EventName\" value=\"E'DOEXPORTCSV'.\" class=\"Button\">Exportar CSV</button>") ;
 			}
 		}
 

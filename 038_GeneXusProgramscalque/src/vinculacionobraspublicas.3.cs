@@ -73,7 +73,7 @@ namespace GeneXus.Programs.calque
 			INITTRN();
 			if ( ( GxWebError == 0 ) && ! isAjaxCallMode( ) )
 			{
-				MasterPageObj = (GeneXus.Http.GXMasterPage) ClassLoader.GetInstance("wwpbaseobjects.workwithplusmasterpage", "GeneXus.Programs.wwpbaseobjects.workwithplusmasterpage", new Object[] {new GxContext( context.handle, context.DataStores, context.HttpContext)});
+				MasterPageObj = (GeneXus.Http.GXMasterPage) ClassLoader.GetInstance("wwpbaseobjects.workwithplusmasterpage", "GeneXus.Programs.wwpbaseobjects.workwithplusmasterpage", new Object[] {context});
 				MasterPageObj.setDataArea(this,false);
 				ValidateSpaRequest();
 				MasterPageObj.webExecute();

@@ -1316,3 +1316,61 @@ CREATE TABLE [TNCATENTIDADES] (
   [ApliPartidaPreNUE] SMALLINT,
   PRIMARY KEY ([CveFteMT], [CveEjeMT], [CveNue])
 );
+
+-- Data sources (the parent of every CveFteMT key that a transaction checks).
+CREATE TABLE [XI000003] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  PRIMARY KEY ([CveFteMT])
+);
+
+-- Links of procedures to public works (calque.vinculacionobraspublicas).
+CREATE TABLE [CQVinculacionObrasPublicas] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [VinculacionObrasPublicasId] INT NOT NULL,
+  [VinculacionObrasPublicasEntidadControl] NVARCHAR(10),
+  [VinculacionObrasPublicasControlTramite] INT,
+  [VinculacionObrasPublicasTramite] INT,
+  [VinculacionObrasPublicasVariante] SMALLINT,
+  [VinculacionObrasPublicasVersion] SMALLINT,
+  [VinculacionObrasPublicasFolio] NVARCHAR(126),
+  [VinculacionObrasPublicasSugerenciaCatastro] NCHAR(210),
+  [VinculacionObrasPublicasExpedicionFecha] DATETIME,
+  [VinculacionObrasPublicasVigenciaFecha] DATETIME,
+  [VinculacionObrasPublicasPredioId] NVARCHAR(25),
+  [VinculacionObrasPublicasPredioColoniaId] NCHAR(10),
+  [VinculacionObrasPublicasPredioColoniaNombre] NCHAR(50),
+  [VinculacionObrasPublicasPredioCalle] NCHAR(50),
+  [VinculacionObrasPublicasPredioNum] NVARCHAR(20),
+  [VinculacionObrasPublicasObservaciones] NVARCHAR(300),
+  [VinculacionObrasPublicasStatusOpCatastral] NCHAR(1),
+  [VinculacionObrasPublicasStatus] NCHAR(2),
+  [VinculacionObrasPublicasFecha] DATETIME,
+  [VinculacionObrasPublicasHora] DATETIME,
+  [VinculacionObrasPublicasUsuario] NCHAR(8),
+  PRIMARY KEY ([CveFteMT], [VinculacionObrasPublicasId])
+);
+
+-- The requisites of an applicant's request (landador.wcmitramitesolicitudrequisito) and the
+-- request's user.
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [CUsuarioId] BIGINT;
+CREATE TABLE [KUMITRAMITESOLICITUDREQUISITO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudRequsitoId] INT NOT NULL,
+  [RequisitosId] NCHAR(15),
+  [MiTramiteSolicitudRequisitoOpcionCumplimiento] NVARCHAR(200),
+  [MiTramiteSolicitudRequisitoArchivo] NVARCHAR(1024),
+  [MiTramiteSolicitudRequisitoArchivoNombre] NCHAR(256),
+  [MiTramiteSolicitudRequisitoArchivoExtension] NCHAR(20),
+  [MiTramiteSolicitudRequisitoDosArchivo] NVARCHAR(1024),
+  [MiTramiteSolicitudRequisitoDosArchivoNombre] NCHAR(256),
+  [MiTramiteSolicitudRequisitoDosArchivoExtension] NCHAR(20),
+  [MiTramiteSolicitudRequisitoAnexoFecha] DATETIME,
+  [MiTramiteSolicitudRequisitoIsObligatorio] BOOLEAN,
+  [MiTramiteSolicitudRequisitoEstatus] NCHAR(2),
+  [MiTramiteSolicitudRequisitoObservaciones] NVARCHAR(2048),
+  [MiTramiteSolicitudRequisitoDocumentoId] NCHAR(20),
+  [MiTramiteSolicitudRequisitoCUsuarioId] BIGINT,
+  [MiTramiteSolicitudRequisitoIsMiDocumento] BOOLEAN,
+  PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudRequsitoId])
+);

@@ -1374,3 +1374,11 @@ CREATE TABLE [KUMITRAMITESOLICITUDREQUISITO] (
   [MiTramiteSolicitudRequisitoIsMiDocumento] BOOLEAN,
   PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudRequsitoId])
 );
+
+-- The users of an appointment grouping (part 063's filter data; a user key of XI000063).
+CREATE TABLE [KUAGRUPADORTRAMITECITAUSUARIO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [AgrupadorTramiteCitaId] BIGINT NOT NULL,
+  [AgrupadorTramiteCitaUsuarioId] NCHAR(8) NOT NULL,
+  PRIMARY KEY ([CveFteMT], [AgrupadorTramiteCitaId], [AgrupadorTramiteCitaUsuarioId])
+);

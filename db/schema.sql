@@ -1382,3 +1382,19 @@ CREATE TABLE [KUAGRUPADORTRAMITECITAUSUARIO] (
   [AgrupadorTramiteCitaUsuarioId] NCHAR(8) NOT NULL,
   PRIMARY KEY ([CveFteMT], [AgrupadorTramiteCitaId], [AgrupadorTramiteCitaUsuarioId])
 );
+
+-- Licence cancellation or suspension requests (part 065's transaction tlicenciasfuncionamentosolicitudbaja).
+CREATE TABLE [TELICENCIASFUNCIONAMENTOSOLICITUDBAJA] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamientoSolicitudBajaId] INT NOT NULL,
+  [LicenciasFuncionamentoSolicitudBajaUsuario] NCHAR(8),
+  [LicenciasFuncionamentoSolicitudBajaTipo] NCHAR(1),
+  [LicenciasFuncionamientoSolicitudBajaFecha] DATETIME,
+  [LicenciasFuncionamentoSolicitudBajaFinOperaciones] DATETIME,
+  [LicenciasFuncionamentoSolicitudBajaMotivo] NVARCHAR(300),
+  [LicenciasFuncionamentoSolicitudBajaOrigen] NCHAR(2),
+  [LicenciasFuncionamentoSolicitudBajaDocumento] NCHAR(20),
+  [LicenciasFuncionamentoSolicitudBajaFolioConstancia] NCHAR(20),
+  [LicenciasFuncionamientoId] DECIMAL(16,0),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoSolicitudBajaId])
+);

@@ -25,7 +25,7 @@ using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.XML;
-using GeneXus.Expression;
+using GeneXus.Expressions;
 using GeneXus.Printer;
 using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs

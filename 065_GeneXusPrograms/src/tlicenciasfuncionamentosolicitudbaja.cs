@@ -469,7 +469,7 @@ namespace GeneXus.Programs
       protected string divTableattributes_Internalname ;
       protected string divTbl1_Internalname ;
       protected string TempTags ;
-      protected string edtLicenciasFuncionamentoSolicitudBajaId_Jsonclick ;
+      protected string edtLicenciasFuncionamientoSolicitudBajaId_Jsonclick ;
       protected string edtLicenciasFuncionamientoId_Internalname ;
       protected string edtLicenciasFuncionamientoId_Jsonclick ;
       protected string edtLicenciasFuncionamientoSolicitudBajaFecha_Internalname ;

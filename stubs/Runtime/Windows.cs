@@ -93,6 +93,23 @@ namespace GeneXus.Application
 			return date;
 		}
 
+		/// <summary>A date with its time of day in the context's date format (day/month/year).</summary>
+		public DateTime CToT( string s ) => CToT(s, 2);
+
+		/// <summary>1 when the text is a date (with or without a time) in this format or no date at all (blank), else 0.</summary>
+		public int VCDateTime( string s, int format, int timeFormat )
+		{
+			if ( (s ?? "").Trim(' ', '/', '-', '.', ':') == "" )
+				return 1;
+			return CToT(s, format) == DateTime.MinValue ? 0 : 1;
+		}
+
+		public DateTime YMDHMSToT( int year, int month, int day, int hour, int minute, int second )
+		{
+			try { return new DateTime(year, month, day, hour, minute, second); }
+			catch ( ArgumentOutOfRangeException ) { return DateTime.MinValue; }
+		}
+
 		/// <summary>A date and time as text ("dd/MM/yyyy HH:mm:ss", as long as the date's and time's lengths say); an empty one as blanks.</summary>
 		public string TToC( DateTime d, int dateLength, int timeLength, int format, int ampm, string dateSep, string timeSep, string sep )
 		{

@@ -1426,3 +1426,26 @@ ALTER TABLE [XIPERSONAS] ADD COLUMN [CveDistrito] NVARCHAR(3);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [CveMunicipio] NVARCHAR(3);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [CveLocalidad] NVARCHAR(4);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [CveColonia] NCHAR(10);
+
+-- An appointment's hours, duration, citizen (a registered user of KUCUSUARIO or the data typed) and
+-- attention (part 064's component), the users of the appointments' module and the grouping that
+-- attends each procedure (CatTramitesDUAgrupadorCitaID, as part 216's transaction lists them).
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaFinalHora] NCHAR(8);
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaDuracionMinutos] SMALLINT;
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaIsUsuarioRegistrado] BOOLEAN;
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaCUsuarioId] BIGINT;
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaCUsuarioEditTelefono] NCHAR(20);
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaCUsuarioEditCelular] NCHAR(20);
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaAtencionUsuario] NCHAR(60);
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaAtencionObservaciones] NVARCHAR(500);
+CREATE TABLE [KUCUSUARIO] (
+  [CUsuarioId] BIGINT NOT NULL,
+  [CUsuarioEmail] NVARCHAR(100),
+  [CUsuarioNombre] NCHAR(60),
+  [CUsuarioApellidoPaterno] NCHAR(60),
+  [CUsuarioApellidoMaterno] NCHAR(60),
+  [CUsuarioTelefono] NCHAR(20),
+  [CUsuarioCelular] NCHAR(20),
+  PRIMARY KEY ([CUsuarioId])
+);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUAgrupadorCitaID] BIGINT;

@@ -156,6 +156,9 @@ namespace GeneXus.Utils
 	/// <summary>The data base server's clock, read through the data store of the cursors that ask.</summary>
 	public static partial class DateTimeUtil
 	{
+		/// <summary>A date as a URL parameter (yyyyMMdd; no date as blank), as LocalUtil.ParseDateParm reads it.</summary>
+		public static string FormatDateParm( DateTime d ) => d == DateTime.MinValue ? "" : d.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+
 		private static DateTime ServerNow( IGxContext context )
 		{
 			using ( var cmd = context.GetDataStore("Default").Connection.CreateCommand() )

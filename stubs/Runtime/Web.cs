@@ -328,7 +328,7 @@ namespace GeneXus.Http
 				webExecute();
 				return;
 			}
-			setparameters(Parms());
+			setparameters(TypedParms());
 			string action = httpContext.Request.RawUrl;
 			context.WriteHtmlText("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"/><title>" + HttpUtility.HtmlEncode(GetType().Name) + "</title></head><body>\n");
 			context.WriteHtmlText("<form id=\"MAINFORM\" method=\"post\" action=\"" + HttpUtility.HtmlAttributeEncode(action) + "\">\n");
@@ -337,6 +337,21 @@ namespace GeneXus.Http
 			foreach ( GeneXus.Application.GXWindow window in context.NewWindows )
 				context.WriteHtmlText("<a class=\"NewWindow\" href=\"" + HttpUtility.HtmlAttributeEncode(window.Url) + "\" target=\"_blank\">" + HttpUtility.HtmlEncode(window.Url) + "</a>");
 			context.WriteHtmlText("</form>\n</body></html>\n");
+		}
+
+		/// <summary>
+		/// The URL's parameters as the component's execute takes them: a date parameter arrives as a
+		/// date (the text that FormatDateParm writes), the others as their text.
+		/// </summary>
+		private Object[] TypedParms( )
+		{
+			string[] text = Parms();
+			var typed = new Object[text.Length];
+			System.Reflection.MethodInfo execute = GetType().GetMethod("execute");
+			System.Reflection.ParameterInfo[] types = execute == null ? new System.Reflection.ParameterInfo[0] : execute.GetParameters();
+			for ( int i = 0; i < text.Length; i++ )
+				typed[i] = i < types.Length && types[i].ParameterType == typeof(DateTime) ? (object)context.localUtil.ParseDateParm(text[i]) : text[i];
+			return typed;
 		}
 
 		public virtual void SetPrefix( string sPPrefix ) { sPrefix = sPPrefix; }

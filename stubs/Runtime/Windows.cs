@@ -93,6 +93,13 @@ namespace GeneXus.Application
 			return date;
 		}
 
+		/// <summary>A date as a URL parameter carries it (yyyyMMdd, as DateTimeUtil.FormatDateParm writes it); blank or unreadable is no date.</summary>
+		public DateTime ParseDateParm( string s )
+		{
+			DateTime d;
+			return DateTime.TryParseExact((s ?? "").Trim(), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
+		}
+
 		/// <summary>A date with its time of day in the context's date format (day/month/year).</summary>
 		public DateTime CToT( string s ) => CToT(s, 2);
 

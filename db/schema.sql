@@ -1316,3 +1316,28 @@ CREATE TABLE [TNCATENTIDADES] (
   [ApliPartidaPreNUE] SMALLINT,
   PRIMARY KEY ([CveFteMT], [CveEjeMT], [CveNue])
 );
+
+-- Requests to change a licence's business line, and the secondary lines each request names (part 042's transaction).
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoCategoriasId] INT;
+CREATE TABLE [TELicenciasFuncionamentoSolicitudCambioGiro] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroId] INT NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroUsuario] NCHAR(8),
+  [LicenciasFuncionamentoSolicitudCambioGiroFecha] DATETIME,
+  [TELicenciasFuncionamentoSolicitudCambioGiroMotivo] NVARCHAR(300),
+  [LicenciasFuncionamentoSolicitudCambioGiroObservaciones] NVARCHAR(300),
+  [LicenciasFuncionamentoSolicitudCambioGiroACambiar] NCHAR(1),
+  [LicenciasFuncionamentoSolicitudCambioGiroAnteriorId] INT,
+  [LicenciasFuncionamentoSolicitudCambioGiroCategoriaAnteriorId] INT,
+  [LicenciasFuncionamentoSolicitudCambioGiroNuevaCategoriaId] INT,
+  [LicenciasFuncionamentoSolicitudCambioGiroNuevoGiroId] INT,
+  [LicenciasFuncionamientoId] DECIMAL(16,0),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamentoSolicitudCambioGiroId])
+);
+CREATE TABLE [TELicenciasFuncionamentoSolicitudCambioGiroGirosSecundarios] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroId] INT NOT NULL,
+  [LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId] INT NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones] NVARCHAR(250),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamentoSolicitudCambioGiroId], [LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId])
+);

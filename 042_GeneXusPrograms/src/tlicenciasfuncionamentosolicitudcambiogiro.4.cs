@@ -203,8 +203,8 @@ namespace GeneXus.Programs {
             Gx_mode = sMode150;
             AssignAttri("", false, "Gx_mode", Gx_mode);
          }
-         // Inputs are disabled after the read in every mode except display and delete.
-         if ( ! ( IsDsp( ) || IsDlt( ) ) )
+         // Display and delete modes show the line's fields read-only.
+         if ( IsDsp( ) || IsDlt( ) )
          {
             DisableAttributes46150( ) ;
          }

@@ -143,6 +143,7 @@ namespace Program.Tests
 		{
 			Page asked = RowAction(web.Get(Url), "0001", "3");
 			Assert.Contains("DVELOP_CONFIRMPANEL_CANCELARContainer", asked.Html);
+			Assert.Contains(">S&#237;</button>", asked.Html);
 			Assert.Equal("1", asked.Field("vCONTROLTRAMITEORID_SELECTED"));
 			var no = Form(asked);
 			no["_GXUCEVENT"] = "DVELOP_CONFIRMPANEL_CANCELAR.CLOSE;DVELOP_CONFIRMPANEL_CANCELAR_Result=No";

@@ -32,6 +32,14 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void PagingCaptionsLookedUpByKeyReadAsWords( )
+		{
+			string html = web.Get(Url).Html;
+			Assert.Contains(">Anterior</button>", html);
+			Assert.Contains(">Siguiente</button>", html);
+		}
+
+		[Fact]
 		public void NameFilterBeginsWithOrContainsTheText( )
 		{
 			Page first = web.Get(Url);

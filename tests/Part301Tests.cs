@@ -97,6 +97,14 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void ConfirmationPanelShowsOnlyWhenAnEventOpensIt( )
+		{
+			Page page = web.Get(Url);
+			Assert.DoesNotContain("DVELOP_CONFIRMPANEL_GENERARCATALOGOContainer", page.Html);
+			Assert.Contains("vTEMAINTERESNOMBRE1", page.Html);
+		}
+
+		[Fact]
 		public void AnsweringNoGeneratesNothing( )
 		{
 			Page first = web.Get(Url);

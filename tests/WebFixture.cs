@@ -35,6 +35,7 @@ namespace Program.Tests
 			foreach ( string f in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll") )
 				if ( !File.Exists(Path.Combine(Root, "bin", Path.GetFileName(f))) )
 					File.Copy(f, Path.Combine(Root, "bin", Path.GetFileName(f)));
+			File.Copy(Path.Combine(repo, "web", "messages.txt"), Path.Combine(Root, "messages.txt"));
 			Database = Path.Combine(Root, "test.db");
 			string schema = Path.Combine(repo, "db", "schema.sql");
 			File.WriteAllText(Path.Combine(Root, "web.config"), File.ReadAllText(Path.Combine(repo, "web", "web.config"))

@@ -170,33 +170,29 @@ namespace GeneXus.Application
 
 		public bool WillRedirect( ) => wjLoc != "";
 
-		/// <summary>The texts of the runtime's standard messages, by code; %1 takes the first argument.</summary>
-		private static readonly Dictionary<string, string> messages = new Dictionary<string, string>
+		/// <summary>
+		/// The texts of the messages and captions that the program looks up by key, read once from
+		/// messages.txt in the web root (one "KEY=text" a line; "#" starts a comment).
+		/// </summary>
+		private static readonly Lazy<Dictionary<string, string>> messages = new Lazy<Dictionary<string, string>>(( ) =>
 		{
-			{ "GXM_badnum", "El valor no es un número válido." },
-			{ "GXM_confdelete", "Confirme la eliminación de los datos." },
-			{ "GXM_mustconfirm", "Confirme los datos." },
-			{ "GXM_lock", "Los datos de %1 están bloqueados por otro usuario." },
-			{ "GXM_waschg", "Los datos de %1 fueron cambiados por otro usuario." },
-			{ "GXM_noupdate", "Ya existe un registro con esa clave." },
-			{ "GXM_sucadded", "Los datos fueron agregados." },
-			{ "GXM_sucupdated", "Los datos fueron actualizados." },
-			{ "GXM_sucdeleted", "Los datos fueron eliminados." },
-			{ "GXM_unexp", "Error inesperado." },
-			{ "GXM_faildate", "Fecha no válida en %1" },
-			{ "GXM_del", "No se puede eliminar: hay registros de %1 que lo usan." },
-			{ "GXM_recdeleted", "El registro fue eliminado por otro usuario." },
-			{ "GXM_getbeforeupd", "Use Obtener antes de modificar la clave." },
-			{ "GXM_getbeforedlt", "Use Obtener antes de eliminar." },
-			{ "GXM_keynfound", "No se encontró un registro con esa clave." },
-			{ "GXM_norectobrow", "No hay más registros en esa dirección." },
-		};
+			var texts = new Dictionary<string, string>();
+			string file = System.IO.Path.Combine(System.Web.HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory, "messages.txt");
+			if ( System.IO.File.Exists(file) )
+				foreach ( string line in System.IO.File.ReadAllLines(file, Encoding.UTF8) )
+				{
+					int eq = line.IndexOf('=');
+					if ( eq > 0 && !line.StartsWith("#") )
+						texts[line.Substring(0, eq).Trim()] = line.Substring(eq + 1);
+				}
+			return texts;
+		});
 
 		/// <summary>The text of a runtime message with its values put in.</summary>
 		public string GetMessage( string id, params object[] args )
 		{
 			string text;
-			if ( !messages.TryGetValue(id, out text) )
+			if ( !messages.Value.TryGetValue(id, out text) )
 				text = id;
 			for ( int i = args.Length; i >= 1; i-- )
 				text = text.Replace("%" + i, Convert.ToString(args[i - 1], CultureInfo.InvariantCulture));

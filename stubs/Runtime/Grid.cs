@@ -186,21 +186,24 @@ namespace GeneXus.WebControls
 			{
 				var sb = new StringBuilder("<div id=\"" + id + "\" class=\"" + HttpUtility.HtmlAttributeEncode(properties.Get("Class")) + "\">");
 				string current = properties.Get("CurrentPage"), count = properties.Get("PageCount");
-				Button(sb, internalName, "1", properties.Get("First"));
-				Button(sb, internalName, "Previous", properties.Get("Previous"));
+				Button(sb, internalName, "1", Caption(context, "First"));
+				Button(sb, internalName, "Previous", Caption(context, "Previous"));
 				if ( current != "" )
 					sb.Append("<span class=\"PaginationBarCaption\">" + HttpUtility.HtmlEncode(properties.Get("Caption").Replace("<CURRENT_PAGE>", current).Replace("<TOTAL_PAGES>", count)) + "</span>");
-				Button(sb, internalName, "Next", properties.Get("Next"));
+				Button(sb, internalName, "Next", Caption(context, "Next"));
 				if ( count != "" )
-					Button(sb, internalName, count, properties.Get("Last"));
+					Button(sb, internalName, count, Caption(context, "Last"));
 				context.WriteHtmlText(sb.Append("</div>").ToString());
 			}
 			else if ( type == "dvelop.gxbootstrap.confirmpanel" )
 			{
-				// The panel's question with its Yes and No buttons, each posting the panel's Close event with its result.
+				// The panel shows only in the answer to the event that opened it (its Confirm method):
+				// its question with its Yes and No buttons, each posting the panel's Close event with its result.
+				if ( !context.UsercontrolMethods.Contains(containerName + ".Confirm") )
+					return;
 				var sb = new StringBuilder("<div id=\"" + id + "\" class=\"ConfirmPanel\"><span>" + HttpUtility.HtmlEncode(properties.Get("ConfirmationText")) + "</span>");
-				sb.Append("<button type=\"submit\" name=\"" + GXHttpHandler.UserControlEventField + "\" value=\"" + HttpUtility.HtmlAttributeEncode(internalName + ".CLOSE;" + internalName + "_Result=Yes") + "\">" + HttpUtility.HtmlEncode(properties.Get("YesButtonCaption")) + "</button>");
-				sb.Append("<button type=\"submit\" name=\"" + GXHttpHandler.UserControlEventField + "\" value=\"" + HttpUtility.HtmlAttributeEncode(internalName + ".CLOSE;" + internalName + "_Result=No") + "\">" + HttpUtility.HtmlEncode(properties.Get("NoButtonCaption")) + "</button>");
+				sb.Append("<button type=\"submit\" name=\"" + GXHttpHandler.UserControlEventField + "\" value=\"" + HttpUtility.HtmlAttributeEncode(internalName + ".CLOSE;" + internalName + "_Result=Yes") + "\">" + HttpUtility.HtmlEncode(Caption(context, "YesButtonCaption")) + "</button>");
+				sb.Append("<button type=\"submit\" name=\"" + GXHttpHandler.UserControlEventField + "\" value=\"" + HttpUtility.HtmlAttributeEncode(internalName + ".CLOSE;" + internalName + "_Result=No") + "\">" + HttpUtility.HtmlEncode(Caption(context, "NoButtonCaption")) + "</button>");
 				context.WriteHtmlText(sb.Append("</div>").ToString());
 			}
 			else
@@ -208,6 +211,9 @@ namespace GeneXus.WebControls
 				context.WriteHtmlText("<div id=\"" + id + "\" data-gx-control=\"" + HttpUtility.HtmlAttributeEncode(type) + "\" data-gx-properties=\"" + HttpUtility.HtmlAttributeEncode(properties.ToJSonString()) + "\"></div>");
 			}
 		}
+
+		/// <summary>A caption property; one that names a message key shows that message's text.</summary>
+		private string Caption( IGxContext context, string name ) => context.GetMessage(properties.Get(name));
 
 		/// <summary>A button that posts the control's ChangePage event with the page it selects.</summary>
 		private static void Button( StringBuilder sb, string control, string page, string caption )

@@ -40,6 +40,22 @@ namespace GeneXus.Application
 
 		private readonly List<GXWindow> ownWindows = new List<GXWindow>();
 
+		/// <summary>The user-control methods ("container.method") that this request's events ran; every context made for the request shares the list.</summary>
+		public List<string> UsercontrolMethods
+		{
+			get
+			{
+				if ( HttpContext == null )
+					return ownUsercontrolMethods;
+				var shared = HttpContext.Items["GX_UsercontrolMethods"] as List<string>;
+				if ( shared == null )
+					HttpContext.Items["GX_UsercontrolMethods"] = shared = new List<string>();
+				return shared;
+			}
+		}
+
+		private readonly List<string> ownUsercontrolMethods = new List<string>();
+
 		public void NewWindow( GXWindow window ) { NewWindows.Add(window); }
 	}
 }
@@ -52,20 +68,18 @@ namespace GeneXus.Http
 
 	public abstract partial class GXHttpHandler
 	{
-		private readonly List<string> usercontrolMethods = new List<string>();
-
 		/// <summary>
 		/// Asks a user control on the page to run one of its methods (a confirmation panel's
 		/// Confirm). With no client script the page draws the control in the state the method
-		/// leaves it: the call is kept for the page's markup to ask about.
+		/// leaves it: the call is kept for the page's markup and the control to ask about.
 		/// </summary>
 		public void executeUsercontrolMethod( string prefix, bool global, string container, string method, string input, Object[] parms )
 		{
-			usercontrolMethods.Add(prefix + container + "." + method);
+			context.UsercontrolMethods.Add(prefix + container + "." + method);
 		}
 
 		/// <summary>Whether this request's events asked the control in this container to run the method.</summary>
-		protected bool UsercontrolMethodCalled( string container, string method ) => usercontrolMethods.Contains(sPrefix + container + "." + method);
+		protected bool UsercontrolMethodCalled( string container, string method ) => context.UsercontrolMethods.Contains(sPrefix + container + "." + method);
 	}
 }
 

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Program.Tests
@@ -79,6 +81,37 @@ namespace Program.Tests
 			Assert.Equal("JUAN PEREZ", added.Field("NOMBRECOMPLETOPERSONA"));
 			Assert.Equal("30.75", added.Field("SOLICITUDDETALLEIMPORTEFIJO_0001"));
 			Assert.Equal("30.75", added.Field("SOLICITUDTOTALFIJO"));
+		}
+
+		[Fact]
+		public void TransparentBodyIsShownOnceThePageHasLoaded( )
+		{
+			string html = web.Get(Url).Html;
+			Assert.Contains("style='-moz-opacity:0;opacity:0;'", html);
+			Assert.Matches("<script>[^<]*'DOMContentLoaded',function\\(\\)\\{document.body.style.opacity='1';\\}[^<]*</script></head>", html);
+		}
+
+		[Fact]
+		public void LineTypedIntoABlankRowIsStoredAsTheBrowserFlagsItsRow( )
+		{
+			Page blank = web.Get(Url);
+			var form = blank.Form();
+			foreach ( var typed in new Dictionary<string, string> { ["CVEFTEMT"] = "MT01", ["GRUPOTRAMITEID"] = "2", ["TRAMITEID"] = "5", ["SOLICITUDID"] = "903", ["SOLICITUDFECHA"] = "01/07/2026", ["CVEPERSONA"] = "7", ["SOLICITUDREDONDEAR"] = "N",
+				["SOLICITUDDETALLEID_0002"] = "1", ["SOLICITUDDETALLEFTEINGID_0002"] = "4101", ["SOLICITUDDETALLEPROTEGE_0002"] = "N", ["SOLICITUDDETALLECANTIDAD_0002"] = "2", ["SOLICITUDDETALLEIMPORTEFIJO_0002"] = "12.50" } )
+			{
+				form[typed.Key] = typed.Value;
+				// What the page's script does on a change: the field's change script sets the field it names.
+				Match set = Regex.Match(blank.Html, "name=\"" + typed.Key + "\"[^>]*data-gxoch1=\"gx.fn.setControlValue\\('([^']*)',(\\d)\\);\"");
+				if ( set.Success )
+					form[set.Groups[1].Value] = set.Groups[2].Value;
+			}
+			Assert.Equal("1", form["nIsMod_15_0002"]);
+			Assert.Equal("0", form["nIsMod_15_0001"]);
+			form["_EventName"] = "EENTER.";
+			Assert.Contains("Los datos fueron agregados.", web.Post(Url, form, blank).Html);
+			Page added = web.Get(Url + "?viewer,MT01,5,2,903");
+			Assert.Equal("12.50", added.Field("SOLICITUDDETALLEIMPORTEFIJO_0001"));
+			Assert.Equal("N", added.Field("SOLICITUDDETALLEPROTEGE_0001"));
 		}
 
 		[Fact]

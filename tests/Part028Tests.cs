@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Text.RegularExpressions;
 using System.Web;
 using Xunit;
 
@@ -24,17 +23,10 @@ namespace Program.Tests
 			web.Sql("INSERT INTO AL28SOLICITUDAVALUOCONSTRUCCION (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId, SolicitudAvaluoConstruccionTipoInmuebleId, SolicitudAvaluoConstruccionEstructuraEdoConservacionId, SolicitudAvaluoConstruccionArea, SolicitudAvaluoConstruccionValor, SolicitudAvaluoConstruccionCoeficienteConstruccion, SolicitudAvaluoConstruccionClase) VALUES ('MT01', 12, 1, 2, 'B', 120.5, 850, 0.95, 'P')");
 		}
 
-		/// <summary>The form as a browser posts it: its fields and each drop-down's selected value (the first when none is).</summary>
+		/// <summary>The form as a browser posts it, with this event.</summary>
 		private static Dictionary<string, string> Resend( Page page, string evt )
 		{
 			var form = page.Form();
-			foreach ( Match m in Regex.Matches(page.Html, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>") )
-			{
-				Match sel = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
-				if ( !sel.Success )
-					sel = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\"");   // none selected: a browser posts the first
-				form[m.Groups[1].Value] = sel.Success ? HttpUtility.HtmlDecode(sel.Groups[1].Value) : "";
-			}
 			form["_EventName"] = evt;
 			return form;
 		}
@@ -70,7 +62,7 @@ namespace Program.Tests
 			Assert.Equal("120.5000", page.Field("SOLICITUDAVALUOCONSTRUCCIONAREA_0001"));
 			Assert.Contains("span_SOLICITUDAVALUOCONSTRUCCIONTIPOINMUEBLEDESCRIPCION_0001\">CASA HABITACION</span>", page.Html);
 			Assert.Contains("span_SOLICITUDAVALUOCONSTRUCCIONESTRUCTURAEDOCONSERVACIONDESCRIPCION_0001\">BUENO</span>", page.Html);
-			Assert.Contains("span_SOLICITUDAVALUOCONSTRUCCIONCLASE_0001\">Privativo</span>", page.Html);
+			Assert.Equal("P", page.Form()["SOLICITUDAVALUOCONSTRUCCIONCLASE_0001"]);
 		}
 
 		[Fact]
@@ -85,7 +77,7 @@ namespace Program.Tests
 			Page again = Load(12);
 			Assert.Equal("COLINDANCIAS REVISADAS", again.Field("SOLICITUDAVALUOOBSERVACIONES"));
 			Assert.Equal("130.2500", again.Field("SOLICITUDAVALUOCONSTRUCCIONAREA_0001"));
-			Assert.Equal("Privativo", Regex.Match(again.Html, "span_SOLICITUDAVALUOCONSTRUCCIONCLASE_0001\">([^<]*)<").Groups[1].Value);
+			Assert.Equal("P", again.Form()["SOLICITUDAVALUOCONSTRUCCIONCLASE_0001"]);
 		}
 
 		[Fact]

@@ -122,12 +122,19 @@ namespace Program.Tests
 			return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value).TrimEnd(' ') : null;
 		}
 
-		/// <summary>Every field of the page's form, as a browser would post it back.</summary>
+		/// <summary>Every field of the page's form, as a browser would post it back: each drop-down with its selected option (the first when none is).</summary>
 		public Dictionary<string, string> Form( )
 		{
 			var form = new Dictionary<string, string>();
 			foreach ( Match m in Regex.Matches(Html, "<input type=\"(?:text|hidden)\" name=\"([^\"]*)\"[^>]*value=\"([^\"]*)\"") )
 				form[m.Groups[1].Value] = HttpUtility.HtmlDecode(m.Groups[2].Value);
+			foreach ( Match m in Regex.Matches(Html, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>") )
+			{
+				Match sel = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
+				if ( !sel.Success )
+					sel = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\"");
+				form[m.Groups[1].Value] = sel.Success ? HttpUtility.HtmlDecode(sel.Groups[1].Value) : "";
+			}
 			return form;
 		}
 	}

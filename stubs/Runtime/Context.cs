@@ -121,7 +121,18 @@ namespace GeneXus.Application
 		public void WriteHtmlTextNl( string text ) => WriteHtmlText(text + "\n");
 		public void SendWebValue( string text ) => WriteHtmlText(HttpUtility.HtmlEncode(text ?? ""));
 		public void skipLines( int lines ) => WriteHtmlText(new string('\n', Math.Max(lines, 0)));
-		public void CloseHtmlHeader( ) => WriteHtmlTextNl("</head>");
+		/// <summary>
+		/// Ends the head with the part of the client script that pages rely on: once loaded, the
+		/// body (written transparent) is shown; when a field carrying a change script
+		/// (data-gxoch1="gx.fn.setControlValue('nIsMod_15_0001',1);") changes, the field it names
+		/// takes the value, so a grid row changed in the browser posts back as modified.
+		/// </summary>
+		public void CloseHtmlHeader( ) => WriteHtmlTextNl("<script>"
+			+ "document.addEventListener('DOMContentLoaded',function(){document.body.style.opacity='1';});"
+			+ "function gxOnChange(e){var m=/setControlValue\\('([^']*)',\\s*'?([^')]*)'?\\)/.exec((e.target.getAttribute&&e.target.getAttribute('data-gxoch1'))||'');"
+			+ "var f=m&&document.getElementsByName(m[1])[0];if(f)f.value=m[2];}"
+			+ "document.addEventListener('input',gxOnChange,true);document.addEventListener('change',gxOnChange,true);"
+			+ "</script></head>");
 
 		/// <summary>The number that versions the runtime's own scripts in their URLs.</summary>
 		public string GetBuildNumber( int build ) => build.ToString(CultureInfo.InvariantCulture);

@@ -99,6 +99,18 @@ namespace GeneXus.WebControls
 
 		private static string Text( object o ) => Convert.ToString(o, System.Globalization.CultureInfo.InvariantCulture) ?? "";
 
+		/// <summary>A cell's change script from its tags (data-gxoch1, such as flagging its row modified), for its field.</summary>
+		private static string OnChange( object[] props )
+		{
+			foreach ( object p in props )
+			{
+				var m = System.Text.RegularExpressions.Regex.Match(p as string ?? "", "data-gxoch1=\"[^\"]*\"");
+				if ( m.Success )
+					return " " + m.Value;
+			}
+			return "";
+		}
+
 		public void AddColumnProperties( string type, int visible, bool isAjax, object[] props )
 		{
 			string value = "";
@@ -113,7 +125,7 @@ namespace GeneXus.WebControls
 					bool enabled = props.Length > 17 && Convert.ToInt32(props[17]) != 0;
 					bool shown = !(props.Length > 16 && Convert.ToInt32(props[16]) == 0);
 					string inner = enabled
-						? "<input type=\"text\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>"
+						? "<input type=\"text\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"" + OnChange(props) + "/>"
 						: "<span id=\"span_" + HttpUtility.HtmlAttributeEncode(name) + "\">" + HttpUtility.HtmlEncode(value) + "</span><input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>";   // a read-only cell posts its value back, as a read-only field does
 					if ( link != "" )
 						inner = "<a href=\"" + HttpUtility.HtmlAttributeEncode(link) + "\">" + inner + "</a>";
@@ -126,18 +138,19 @@ namespace GeneXus.WebControls
 				{
 					var combo = props[0] as GXCombobox;
 					value = Text(props[2]);
-					// An enabled menu whose script names a row event ('EVACCIONES.CLICK.0001'): its
-					// options to choose from and a button that posts the event with the choice.
+					// An enabled menu: its options to choose from (with the cell's change script) and, where
+					// its script names a row event ('EVACCIONES.CLICK.0001'), a button that posts the event
+					// with the choice.
 					string script = props.Length > 6 ? Text(props[6]) : "";
 					int end = script.LastIndexOf('\'');
 					int start = end > 0 ? script.LastIndexOf('\'', end - 1) : -1;
 					string evt = start >= 0 ? script.Substring(start + 1, end - start - 1) : "";
-					if ( combo != null && evt != "" && props.Length > 10 && Convert.ToInt32(props[10]) != 0 )
+					if ( combo != null && props.Length > 10 && Convert.ToInt32(props[10]) != 0 )
 					{
-						var menu = new StringBuilder("<select name=\"" + HttpUtility.HtmlAttributeEncode(Text(props[1])) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(Text(props[1])) + "\">");
+						var menu = new StringBuilder("<select name=\"" + HttpUtility.HtmlAttributeEncode(Text(props[1])) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(Text(props[1])) + "\"" + OnChange(props) + ">");
 						foreach ( var item in combo.Items )
 							menu.Append("<option value=\"" + HttpUtility.HtmlAttributeEncode(item.Key) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected=\"selected\"" : "") + ">" + HttpUtility.HtmlEncode(item.Value) + "</option>");
-						html = menu.Append("</select><button type=\"submit\" name=\"_EventName\" value=\"" + HttpUtility.HtmlAttributeEncode(evt) + "\">Ir</button>").ToString();
+						html = menu.Append("</select>" + (evt != "" ? "<button type=\"submit\" name=\"_EventName\" value=\"" + HttpUtility.HtmlAttributeEncode(evt) + "\">Ir</button>" : "")).ToString();
 						break;
 					}
 					string shownText = value;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Web;
 using Xunit;
 
@@ -78,6 +79,17 @@ namespace Program.Tests
 			Assert.Equal("COLINDANCIAS REVISADAS", again.Field("SOLICITUDAVALUOOBSERVACIONES"));
 			Assert.Equal("130.2500", again.Field("SOLICITUDAVALUOCONSTRUCCIONAREA_0001"));
 			Assert.Equal("P", again.Form()["SOLICITUDAVALUOCONSTRUCCIONCLASE_0001"]);
+		}
+
+		[Fact]
+		public void ConfirmPressedInABrowserPostsItsEventBesideTheFormsEmptyEventField( )
+		{
+			var form = Resend(Load(12), "");   // the form's own _EventName field, empty
+			form["SOLICITUDAVALUOOBSERVACIONES"] = "DESDE EL NAVEGADOR";
+			var fields = form.ToList();
+			fields.Add(new KeyValuePair<string, string>("_EventName", "EENTER."));   // the pressed button's name and value
+			Assert.Contains("Los datos fueron actualizados.", web.Post(Url, fields).Html);
+			Assert.Equal("DESDE EL NAVEGADOR", Load(12).Field("SOLICITUDAVALUOOBSERVACIONES"));
 		}
 
 		[Fact]

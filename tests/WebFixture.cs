@@ -61,7 +61,7 @@ namespace Program.Tests
 
 		public Page Get( string url, Page previous = null ) => Send("GET", url, null, previous);
 
-		public Page Post( string url, IDictionary<string, string> form, Page previous = null )
+		public Page Post( string url, IEnumerable<KeyValuePair<string, string>> form, Page previous = null )
 		{
 			string body = string.Join("&", form.Select(p => HttpUtility.UrlEncode(p.Key) + "=" + HttpUtility.UrlEncode(p.Value)));
 			return Send("POST", url, body, previous);

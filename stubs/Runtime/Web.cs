@@ -216,6 +216,10 @@ namespace GeneXus.Http
 						return parts[i].Substring(eq + 1);
 				}
 			}
+			// A field posted more than once (the form's empty _EventName and the pressed button's event) reads as its last value given.
+			string[] values = form.GetValues(name);
+			if ( values != null && values.Length > 1 )
+				return System.Linq.Enumerable.LastOrDefault(values, v => v != "") ?? "";
 			return form[name] ?? "";
 		}
 

@@ -35,6 +35,7 @@ namespace Program.Tests
 			foreach ( string f in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll") )
 				if ( !File.Exists(Path.Combine(Root, "bin", Path.GetFileName(f))) )
 					File.Copy(f, Path.Combine(Root, "bin", Path.GetFileName(f)));
+			File.Copy(Path.Combine(repo, "web", "messages.txt"), Path.Combine(Root, "messages.txt"));
 			Database = Path.Combine(Root, "test.db");
 			string schema = Path.Combine(repo, "db", "schema.sql");
 			File.WriteAllText(Path.Combine(Root, "web.config"), File.ReadAllText(Path.Combine(repo, "web", "web.config"))
@@ -60,7 +61,7 @@ namespace Program.Tests
 
 		public Page Get( string url, Page previous = null ) => Send("GET", url, null, previous);
 
-		public Page Post( string url, IDictionary<string, string> form, Page previous = null )
+		public Page Post( string url, IEnumerable<KeyValuePair<string, string>> form, Page previous = null )
 		{
 			string body = string.Join("&", form.Select(p => HttpUtility.UrlEncode(p.Key) + "=" + HttpUtility.UrlEncode(p.Value)));
 			return Send("POST", url, body, previous);
@@ -121,12 +122,19 @@ namespace Program.Tests
 			return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value).TrimEnd(' ') : null;
 		}
 
-		/// <summary>Every field of the page's form, as a browser would post it back.</summary>
+		/// <summary>Every field of the page's form, as a browser would post it back: each drop-down with its selected option (the first when none is).</summary>
 		public Dictionary<string, string> Form( )
 		{
 			var form = new Dictionary<string, string>();
 			foreach ( Match m in Regex.Matches(Html, "<input type=\"(?:text|hidden)\" name=\"([^\"]*)\"[^>]*value=\"([^\"]*)\"") )
 				form[m.Groups[1].Value] = HttpUtility.HtmlDecode(m.Groups[2].Value);
+			foreach ( Match m in Regex.Matches(Html, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>") )
+			{
+				Match sel = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
+				if ( !sel.Success )
+					sel = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\"");
+				form[m.Groups[1].Value] = sel.Success ? HttpUtility.HtmlDecode(sel.Groups[1].Value) : "";
+			}
 			return form;
 		}
 	}

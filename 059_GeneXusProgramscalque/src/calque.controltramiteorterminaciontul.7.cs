@@ -16,7 +16,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.WebSocket;
 using GeneXus.Mail;
 using GeneXus.Management;
 using GeneXus.Metadata;

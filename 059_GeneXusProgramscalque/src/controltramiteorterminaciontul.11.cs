@@ -1,10 +1,8 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Controls;
-using GeneXus.Core.wrapper;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Http.wrapper;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -1,5 +1,3 @@
-using com.genexus.distributed;
-using com.genexus.reports;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Http;

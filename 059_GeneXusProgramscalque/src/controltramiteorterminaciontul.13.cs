@@ -25,11 +25,8 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
-using GeneXus.WebServices.RPG;
 using GeneXus.XML;
-using GeneXus.XML.Cursors;
 using GeneXus.Programs;
-using GeneXus.Programs.usercontrols;
 
 namespace GeneXus.Programs.calque {
 	public partial class controltramiteorterminaciontul : GXDataArea , System.Web.SessionState.IRequiresSessionState

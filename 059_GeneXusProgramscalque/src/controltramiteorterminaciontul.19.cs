@@ -18,7 +18,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using System.Web.Security;
 using GeneXus.XML;
-using GxConnection;
 using GeneXus.Storage;
 using System.Data.Common;
 using System.Web.SessionState;

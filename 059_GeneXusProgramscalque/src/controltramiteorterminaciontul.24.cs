@@ -6,7 +6,6 @@ using System.Web.SessionState;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Http.HttpProtocols;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.XML;

@@ -358,9 +358,6 @@ namespace GeneXus.Programs.calque
       /// <summary>
       /// The numeric row index and its 4-digit string form must stay in step, 1 with "0001".
       /// </summary>
-      private int nGXsfl_217_idx=1 ;
-      private String sGXsfl_217_idx="0001" ;
-      private bool bGXsfl_217_Refreshing=false ;
    }
 
 }

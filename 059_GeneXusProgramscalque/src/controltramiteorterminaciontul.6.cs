@@ -252,7 +252,6 @@ namespace GeneXus.Programs.calque
 		private short nIsMod_183 ;
 		private short A732ControlTramiteORNivelVarianteId ;
 		private short IsConfirmed ;
-		private short AnyError ;
 		private short RcdFound183 ;
 		private int nRC_GXsfl_196 ;
 		private int Z554ControlTramiteORNivelId ;
@@ -280,7 +279,6 @@ namespace GeneXus.Programs.calque
 		private decimal Z807ControlTramiteORNivelManualPUImporte ;
 		private decimal O734ControlTramiteORNivelSubTotalImporte ;
 		private decimal O555ControlTramiteORNivelM2 ;
-		private decimal A557ControlTramiteORSumaM2 ;
 		private decimal A555ControlTramiteORNivelM2 ;
 		private decimal A733ControlTramiteORNivelPUImporte ;
 		private decimal A1084ControlTramiteORNivelSupHabitacional ;
@@ -289,7 +287,6 @@ namespace GeneXus.Programs.calque
 		private decimal A807ControlTramiteORNivelManualPUImporte ;
 		private decimal A808ControlTramiteORNivelManualSubTotalImporte ;
 		private decimal A734ControlTramiteORNivelSubTotalImporte ;
-		private decimal A613ControlTramiteORDerechosImporte ;
 		private decimal A620ControlTramiteORSancionesImporte ;
 		private decimal A621ControlTramiteORTotalImporte ;
 		/// <summary>
@@ -304,8 +301,6 @@ namespace GeneXus.Programs.calque
 		private decimal O620ControlTramiteORSancionesImporte ;
 		private string Z726ControlTramiteORNivelUso ;
 		private string Z1109ControlTramiteORNivelPagoEstatus ;
-		private string Gx_mode ;
-		private string GX_FocusControl ;
 		private string A726ControlTramiteORNivelUso ;
 		private string A1109ControlTramiteORNivelPagoEstatus ;
 		private string edtControlTramiteORNivelId_Internalname ;
@@ -324,14 +319,11 @@ namespace GeneXus.Programs.calque
 		private string edtControlTramiteORNivelManualSubTotalImporte_Internalname ;
 		private string edtControlTramiteORNivelSubTotalImporte_Internalname ;
 		private string GXCCtl ;
-		private bool n557ControlTramiteORSumaM2 ;
 		private string A556ControlTramiteORNivelDescripcion ;
 		private GXCombobox dynNivelEdificacionId ;
 		private GXCombobox cmbControlTramiteORNivelUso ;
 		private GXCombobox dynCatUnidadesId ;
 		private GXCombobox cmbControlTramiteORNivelPagoEstatus ;
-		private int nGXsfl_196_idx=1 ;
-		private string sGXsfl_196_idx="0001" ;
 		#endregion
 	}
 }

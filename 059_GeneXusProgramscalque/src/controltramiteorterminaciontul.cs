@@ -7,7 +7,6 @@ using GeneXus.Utils;
 using GeneXus.Http.Client;
 using System.Web.SessionState;
 using GeneXus.Programs;
-using GeneXus.Programs.sweb;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorterminaciontul : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

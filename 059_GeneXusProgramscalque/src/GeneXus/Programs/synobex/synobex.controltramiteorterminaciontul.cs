@@ -12,7 +12,7 @@ using GeneXus.Http;
 using GeneXus.XML;
 using System.Web.SessionState;
 
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorterminaciontul : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{

@@ -72,6 +72,8 @@ namespace GeneXus.Application
 
 		public string GetRequestMethod( ) => HttpContext?.Request.HttpMethod ?? "GET";
 		public bool isAjaxRequest( ) => HttpContext != null && HttpContext.Request.Headers["GxAjaxRequest"] == "1";
+		/// <summary>The host serves browsers only: no request comes from a smart device.</summary>
+		public bool isSmartDevice( ) => false;
 		public bool isSpaRequest( ) => HttpContext != null && HttpContext.Request.Headers["X-SPA-REQUEST"] == "1";
 		public bool ExposeMetadata( ) => false;
 		public bool IsLocalStorageSupported( ) => false;

@@ -62,5 +62,19 @@ namespace GeneXus.Http
 			image = path;
 			imageGXI = "";
 		}
+
+		/// <summary>The name (without extension) of the file posted under the control's name; "" with none.</summary>
+		protected string CGIGetFileName( string internalName )
+		{
+			HttpPostedFile file = context.HttpContext?.Request.Files[internalName];
+			return file == null ? "" : System.IO.Path.GetFileNameWithoutExtension(file.FileName);
+		}
+
+		/// <summary>The extension (without the dot) of the file posted under the control's name; "" with none.</summary>
+		protected string CGIGetFileType( string internalName )
+		{
+			HttpPostedFile file = context.HttpContext?.Request.Files[internalName];
+			return file == null ? "" : System.IO.Path.GetExtension(file.FileName).TrimStart('.');
+		}
 	}
 }

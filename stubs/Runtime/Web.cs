@@ -662,3 +662,12 @@ namespace GeneXus.Cryptography
 	/// <summary>Named by an alias in the generated pages.</summary>
 	public partial class GxEncryptionKey { }
 }
+
+namespace GeneXus.Http
+{
+	/// <summary>The response's text writer as an Ajax answer calls it on the context's response.</summary>
+	public static class GxHttpResponseExtensions
+	{
+		public static void AddString( this HttpResponse response, string s ) => response.Write(s);
+	}
+}

@@ -1316,3 +1316,22 @@ CREATE TABLE [TNCATENTIDADES] (
   [ApliPartidaPreNUE] SMALLINT,
   PRIMARY KEY ([CveFteMT], [CveEjeMT], [CveNue])
 );
+
+-- The completion-of-works page (calque.controltramiteorterminaciontul, part 059): the completion's
+-- procedure, variant and version, its extension months, remarks and authorisation date; a
+-- participation's director; the types of participation in a work and the professions' names.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTermTramiteId] INT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTermVarianteId] INT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTermVersionId] SMALLINT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORMesesProrroga] SMALLINT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTermObraObservaciones] NVARCHAR(2048);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTermAutorizaFecha] DATETIME;
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [CatDirectoresROID] INT;
+ALTER TABLE [CQProfesiones] ADD COLUMN [ProfesionesNombre] NVARCHAR(100);
+CREATE TABLE [CQTipoObraParticipacion] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TipoObraParticipacionId] INT NOT NULL,
+  [TipoObraParticipacionDescripcion] NVARCHAR(100),
+  [TipoObraParticipacionEsDROSiNo] NCHAR(1),
+  PRIMARY KEY ([CveFteMT], [TipoObraParticipacionId])
+);

@@ -38,8 +38,8 @@ namespace GeneXus.Programs.calque {
          edtCatDirectoresROTelefono_Enabled = (int)(context.localUtil.CToN( cgiGet( "CATDIRECTORESROTELEFONO_"+sGXsfl_217_idx+"Enabled"), ".", ","));
          edtProfesionesNombre_Enabled = (int)(context.localUtil.CToN( cgiGet( "PROFESIONESNOMBRE_"+sGXsfl_217_idx+"Enabled"), ".", ","));
          edtCatDirectoresRODireccion_Enabled = (int)(context.localUtil.CToN( cgiGet( "CATDIRECTORESRODIRECCION_"+sGXsfl_217_idx+"Enabled"), ".", ","));
-         imgprompt_524_Link = cgiGet( "PROMPT_422_"+sGXsfl_217_idx+"Link");
-         imgprompt_524_Link = cgiGet( "PROMPT_424_"+sGXsfl_217_idx+"Link");
+         imgprompt_422_Link = cgiGet( "PROMPT_422_"+sGXsfl_217_idx+"Link");
+         imgprompt_424_Link = cgiGet( "PROMPT_424_"+sGXsfl_217_idx+"Link");
          // Accepts only 0 to 99,999,999 inclusive. Outside that range the error is attached to
          // this row's control, the id becomes 0 instead of the posted number, and the remaining
          // fields of the row are still read.

@@ -76,6 +76,19 @@ namespace Program.Tests
 			Assert.Equal("0|", Scalar("SELECT COALESCE(ControlTramiteORGestorPersonaId, 0) || '|' || COALESCE(ControlTramiteORGestorEmail, '') FROM CQControlTramiteOR"));
 		}
 
+		[Fact]
+		public void DeleteIsRefusedWhileAHistoryEventNamesTheRecordAndElseTakesItsGrids( )
+		{
+			const string Delete = "calque.controltramiteorterminaciontul.aspx?DLT,MT01,TO,9";
+			web.Sql("DELETE FROM CQControlTramiteORHistEvento; INSERT INTO CQControlTramiteORHistEvento (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORHistEventoId) VALUES ('MT01', 'TO', 9, 1)");
+			Page page = web.Get(Delete);
+			Assert.Contains("Control Tramite ORHist Evento", web.Post(Delete, EnterForm(page), page).Html);
+			web.Sql("DELETE FROM CQControlTramiteORHistEvento");
+			page = web.Get(Delete);
+			web.Post(Delete, EnterForm(page), page);
+			Assert.Equal("0|0|0|0", Scalar("SELECT (SELECT count(*) FROM CQControlTramiteOR) || '|' || (SELECT count(*) FROM CQControlTramiteORNivel) || '|' || (SELECT count(*) FROM CQControlTramiteORParticipacion) || '|' || (SELECT count(*) FROM CQControlTramiteORRequisito)"));
+		}
+
 		private string Scalar( string sql )
 		{
 			using ( var c = new SqliteConnection("Data Source=" + web.Database + ";Version=3;") )

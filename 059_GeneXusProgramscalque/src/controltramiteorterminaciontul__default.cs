@@ -154,8 +154,8 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@RequisitosId",SqlDbType.NVarChar,0,0}
           } ;
-          Object[] prmT005Z203 ;
-          prmT005Z203 = new Object[] {
+          Object[] prmT005Z5 ;
+          prmT005Z5 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@RequisitosId",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@RequisitoOpcionId",SqlDbType.SmallInt,0,0}
@@ -208,13 +208,13 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
           new Object[] {"@ControlTramiteORNivelId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z212 ;
-          prmT005Z212 = new Object[] {
+          Object[] prmT005Z14 ;
+          prmT005Z14 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@NivelEdificacionId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z213 ;
-          prmT005Z213 = new Object[] {
+          Object[] prmT005Z15 ;
+          prmT005Z15 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CatUnidadesId",SqlDbType.Int,0,0}
           } ;
@@ -268,8 +268,8 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@CatTramitesDUVarianteID",SqlDbType.SmallInt,0,0} ,
           new Object[] {"@CatTramitesDUVarianteVersionId",SqlDbType.SmallInt,0,0}
           } ;
-          Object[] prmT005Z223 ;
-          prmT005Z223 = new Object[] {
+          Object[] prmT005Z25 ;
+          prmT005Z25 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0}
           } ;
@@ -329,8 +329,8 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z234 ;
-          prmT005Z234 = new Object[] {
+          Object[] prmT005Z39 ;
+          prmT005Z39 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
@@ -347,8 +347,8 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0}
           } ;
-          Object[] prmT005Z237 ;
-          prmT005Z237 = new Object[] {
+          Object[] prmT005Z42 ;
+          prmT005Z42 = new Object[] {
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
           new Object[] {"@ControlTramiteORDocumentoFolio",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORDocumentoTermFolio",SqlDbType.NVarChar,0,0} ,
@@ -413,8 +413,8 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@CatTramitesDUVarianteVersionId",SqlDbType.SmallInt,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0}
           } ;
-          Object[] prmT005Z238 ;
-          prmT005Z238 = new Object[] {
+          Object[] prmT005Z43 ;
+          prmT005Z43 = new Object[] {
           new Object[] {"@ControlTramiteORDocumentoFolio",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORDocumentoTermFolio",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORTermTramiteId",SqlDbType.Int,0,0} ,
@@ -479,8 +479,8 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z239 ;
-          prmT005Z239 = new Object[] {
+          Object[] prmT005Z44 ;
+          prmT005Z44 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
@@ -529,92 +529,92 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z248 ;
-          prmT005Z248 = new Object[] {
+          Object[] prmT005Z54 ;
+          prmT005Z54 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z249 ;
-          prmT005Z249 = new Object[] {
+          Object[] prmT005Z55 ;
+          prmT005Z55 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z250 ;
-          prmT005Z250 = new Object[] {
+          Object[] prmT005Z56 ;
+          prmT005Z56 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z251 ;
-          prmT005Z251 = new Object[] {
+          Object[] prmT005Z57 ;
+          prmT005Z57 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z252 ;
-          prmT005Z252 = new Object[] {
+          Object[] prmT005Z58 ;
+          prmT005Z58 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z253 ;
-          prmT005Z253 = new Object[] {
+          Object[] prmT005Z59 ;
+          prmT005Z59 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z254 ;
-          prmT005Z254 = new Object[] {
+          Object[] prmT005Z60 ;
+          prmT005Z60 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z255 ;
-          prmT005Z255 = new Object[] {
+          Object[] prmT005Z61 ;
+          prmT005Z61 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z256 ;
-          prmT005Z256 = new Object[] {
+          Object[] prmT005Z62 ;
+          prmT005Z62 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z257 ;
-          prmT005Z257 = new Object[] {
+          Object[] prmT005Z63 ;
+          prmT005Z63 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z258 ;
-          prmT005Z258 = new Object[] {
+          Object[] prmT005Z64 ;
+          prmT005Z64 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z259 ;
-          prmT005Z259 = new Object[] {
+          Object[] prmT005Z65 ;
+          prmT005Z65 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z260 ;
-          prmT005Z260 = new Object[] {
+          Object[] prmT005Z66 ;
+          prmT005Z66 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z261 ;
-          prmT005Z261 = new Object[] {
+          Object[] prmT005Z67 ;
+          prmT005Z67 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z262 ;
-          prmT005Z262 = new Object[] {
+          Object[] prmT005Z68 ;
+          prmT005Z68 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
@@ -630,25 +630,25 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
           new Object[] {"@ControlTramiteORNivelId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z265 ;
-          prmT005Z265 = new Object[] {
+          Object[] prmT005Z71 ;
+          prmT005Z71 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@NivelEdificacionId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z266 ;
-          prmT005Z266 = new Object[] {
+          Object[] prmT005Z72 ;
+          prmT005Z72 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CatUnidadesId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z267 ;
-          prmT005Z267 = new Object[] {
+          Object[] prmT005Z73 ;
+          prmT005Z73 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
           new Object[] {"@ControlTramiteORNivelId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z268 ;
-          prmT005Z268 = new Object[] {
+          Object[] prmT005Z74 ;
+          prmT005Z74 = new Object[] {
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
           new Object[] {"@ControlTramiteORNivelId",SqlDbType.Int,0,0} ,
@@ -664,8 +664,8 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@NivelEdificacionId",SqlDbType.Int,0,0} ,
           new Object[] {"@CatUnidadesId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z269 ;
-          prmT005Z269 = new Object[] {
+          Object[] prmT005Z75 ;
+          prmT005Z75 = new Object[] {
           new Object[] {"@ControlTramiteORNivelUso",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORNivelSupHabitacional",SqlDbType.Decimal,0,0} ,
           new Object[] {"@ControlTramiteORNivelSupComercial",SqlDbType.Decimal,0,0} ,
@@ -681,8 +681,8 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
           new Object[] {"@ControlTramiteORNivelId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z270 ;
-          prmT005Z270 = new Object[] {
+          Object[] prmT005Z76 ;
+          prmT005Z76 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
@@ -721,15 +721,15 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CatDirectoresROPersonaID",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z277 ;
-          prmT005Z277 = new Object[] {
+          Object[] prmT005Z83 ;
+          prmT005Z83 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
           new Object[] {"@ControlTramiteORParticipacionId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z278 ;
-          prmT005Z278 = new Object[] {
+          Object[] prmT005Z84 ;
+          prmT005Z84 = new Object[] {
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
           new Object[] {"@ControlTramiteORParticipacionId",SqlDbType.Int,0,0} ,
@@ -737,8 +737,8 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@TipoObraParticipacionId",SqlDbType.Int,0,0} ,
           new Object[] {"@CatDirectoresROID",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z279 ;
-          prmT005Z279 = new Object[] {
+          Object[] prmT005Z85 ;
+          prmT005Z85 = new Object[] {
           new Object[] {"@TipoObraParticipacionId",SqlDbType.Int,0,0} ,
           new Object[] {"@CatDirectoresROID",SqlDbType.Int,0,0} ,
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
@@ -746,8 +746,8 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
           new Object[] {"@ControlTramiteORParticipacionId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z280 ;
-          prmT005Z280 = new Object[] {
+          Object[] prmT005Z86 ;
+          prmT005Z86 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
@@ -786,21 +786,21 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
           new Object[] {"@ControlTramiteORRequisitoId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z287 ;
-          prmT005Z287 = new Object[] {
+          Object[] prmT005Z93 ;
+          prmT005Z93 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@RequisitosId",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@RequisitoOpcionId",SqlDbType.SmallInt,0,0}
           } ;
-          Object[] prmT005Z288 ;
-          prmT005Z288 = new Object[] {
+          Object[] prmT005Z94 ;
+          prmT005Z94 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
           new Object[] {"@ControlTramiteORRequisitoId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z289 ;
-          prmT005Z289 = new Object[] {
+          Object[] prmT005Z95 ;
+          prmT005Z95 = new Object[] {
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
           new Object[] {"@ControlTramiteORRequisitoId",SqlDbType.Int,0,0} ,
@@ -814,8 +814,8 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@RequisitosId",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@RequisitoOpcionId",SqlDbType.SmallInt,0,0}
           } ;
-          Object[] prmT005Z290 ;
-          prmT005Z290 = new Object[] {
+          Object[] prmT005Z96 ;
+          prmT005Z96 = new Object[] {
           new Object[] {"@ControlTramiteORRequisitoEstatus",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORRequisitoFecha",SqlDbType.DateTime,0,0} ,
           new Object[] {"@ControlTramiteORRequisitoObservaciones",SqlDbType.NVarChar,0,0} ,
@@ -828,16 +828,16 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
           new Object[] {"@ControlTramiteORRequisitoId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z291 ;
-          prmT005Z291 = new Object[] {
+          Object[] prmT005Z97 ;
+          prmT005Z97 = new Object[] {
           new Object[] {"@ControlTramiteORRequisitoArchivo",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
           new Object[] {"@ControlTramiteORRequisitoId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z292 ;
-          prmT005Z292 = new Object[] {
+          Object[] prmT005Z98 ;
+          prmT005Z98 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0} ,
@@ -871,18 +871,18 @@ namespace GeneXus.Programs.calque {
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z299 ;
-          prmT005Z299 = new Object[] {
+          Object[] prmT005Z105 ;
+          prmT005Z105 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@NivelEdificacionId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z300 ;
-          prmT005Z300 = new Object[] {
+          Object[] prmT005Z106 ;
+          prmT005Z106 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@CatUnidadesId",SqlDbType.Int,0,0}
           } ;
-          Object[] prmT005Z301 ;
-          prmT005Z301 = new Object[] {
+          Object[] prmT005Z107 ;
+          prmT005Z107 = new Object[] {
           new Object[] {"@CveFteMT",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@RequisitosId",SqlDbType.NVarChar,0,0} ,
           new Object[] {"@RequisitoOpcionId",SqlDbType.SmallInt,0,0}
@@ -891,7 +891,7 @@ namespace GeneXus.Programs.calque {
               new CursorDef("T005Z2", "SELECT [RequisitoOpcionId], [RequisitosId], [ControlTramiteORRequisitoEstatus], [ControlTramiteORRequisitoFecha] FROM [CQControlTramiteORRequisito] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORRequisitoId] = @ControlTramiteORRequisitoId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z2, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z3", "SELECT [RequisitoOpcionId], [ControlTramiteORRequisitoId], [RequisitosId], [ControlTramiteORRequisitoEstatus], [ControlTramiteORRequisitoObservaciones], [ControlTramiteORRequisitoArchivo], [ControlTramiteORRequisitoArchivoNombre], [ControlTramiteORRequisitoArchivoExtension], [CveFteMT], [ControlTramiteORRequisitoFecha] FROM [CQControlTramiteORRequisito] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORRequisitoId] = @ControlTramiteORRequisitoId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z3, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z4", "SELECT [RequisitosDescripcion] FROM [CQRequisito] WHERE [CveFteMT] = @CveFteMT AND [RequisitosId] = @RequisitosId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z4, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z203", "SELECT [CveFteMT] FROM [CQRequisitoOpcion] WHERE [CveFteMT] = @CveFteMT AND [RequisitosId] = @RequisitosId AND [RequisitoOpcionId] = @RequisitoOpcionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z203, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z5", "SELECT [CveFteMT] FROM [CQRequisitoOpcion] WHERE [CveFteMT] = @CveFteMT AND [RequisitosId] = @RequisitosId AND [RequisitoOpcionId] = @RequisitoOpcionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z5, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z6", "SELECT [TipoObraParticipacionId], [CatDirectoresROID] FROM [CQControlTramiteORParticipacion] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORParticipacionId] = @ControlTramiteORParticipacionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z6, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z7", "SELECT [TipoObraParticipacionId], [CatDirectoresROID], [CveFteMT], [ControlTramiteORParticipacionId] FROM [CQControlTramiteORParticipacion] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORParticipacionId] = @ControlTramiteORParticipacionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z7, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z8", "SELECT [TipoObraParticipacionDescripcion], [TipoObraParticipacionEsDROSiNo] FROM [CQTipoObraParticipacion] WHERE [CveFteMT] = @CveFteMT AND [TipoObraParticipacionId] = @TipoObraParticipacionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z8, 1, GxCacheFrequency.OFF ,true,false )
@@ -900,8 +900,8 @@ namespace GeneXus.Programs.calque {
              ,              new CursorDef("T005Z11", "SELECT [CatDirectoresRONombre], [CatDirectoresROApellidoPaterno], [CatDirectoresROApellidoMaterno] FROM [CQCatDirectoresRO] WHERE [CveFteMT] = @CveFteMT AND [CatDirectoresROPersonaID] = @CatDirectoresROPersonaID ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z11, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z12", "SELECT [ControlTramiteORNivelUso], [ControlTramiteORNivelSupHabitacional], [ControlTramiteORNivelSupComercial], [ControlTramiteORNivelM2], [ControlTramiteORNivelVarianteId], [ControlTramiteORNivelManualPUImporte], [ControlTramiteORNivelPagoEstatus], [NivelEdificacionId], [CatUnidadesId] FROM [CQControlTramiteORNivel] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORNivelId] = @ControlTramiteORNivelId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z12, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z13", "SELECT [ControlTramiteORNivelUso], [ControlTramiteORNivelSupHabitacional], [ControlTramiteORNivelSupComercial], [ControlTramiteORNivelM2], [ControlTramiteORNivelVarianteId], [ControlTramiteORNivelManualPUImporte], [ControlTramiteORNivelPagoEstatus], [NivelEdificacionId], [CatUnidadesId], [CveFteMT], [ControlTramiteORNivelId], [ControlTramiteORNivelDescripcion] FROM [CQControlTramiteORNivel] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORNivelId] = @ControlTramiteORNivelId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z13, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z212", "SELECT [CveFteMT] FROM [CQNivelEdificacion] WHERE [CveFteMT] = @CveFteMT AND [NivelEdificacionId] = @NivelEdificacionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z212, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z213", "SELECT [CveFteMT] FROM [CQCatUnidades] WHERE [CveFteMT] = @CveFteMT AND [CatUnidadesId] = @CatUnidadesId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z213, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z14", "SELECT [CveFteMT] FROM [CQNivelEdificacion] WHERE [CveFteMT] = @CveFteMT AND [NivelEdificacionId] = @NivelEdificacionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z14, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z15", "SELECT [CveFteMT] FROM [CQCatUnidades] WHERE [CveFteMT] = @CveFteMT AND [CatUnidadesId] = @CatUnidadesId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z15, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z16", "SELECT [ControlTramiteORDocumentoFolio], [ControlTramiteORDocumentoTermFolio], [ControlTramiteORTermTramiteId], [ControlTramiteORTermTramite], [ControlTramiteORTermVarianteId], [ControlTramiteORTermVariante], [ControlTramiteORTermVersionId], [ControlTramiteORDescripcion], [ControlTramiteOREstatus], [ControlTramiteORPagoEstatus], [ControlTramiteORResolutivoEstatus], [ControlTramiteORDocumentoEstatus], [ControlTramiteORDocumentoTermEstatus], [ControlTramiteORDocumentoTermExpedicionFecha], [ControlTramiteORMesesProrroga], [ControlTramiteORDROEstatus], [ControlTramiteORPredioOtroCveCatastral], [ControlTramiteORPredioEditaColonia], [ControlTramiteORPredioEditaCalle], [ControlTramiteORPredioEditaNumExt], [ControlTramiteORPredioEditaNumInt], [ControlTramiteORPredioEditaCodigoPostal], [ControlTramiteORPredioEditaEntreCalle], [ControlTramiteORPredioEditaYCalle], [ControlTramiteORPredioEditaUbicacion], [ControlTramiteORPredioEditaMunicipio], [ControlTramiteORPredioEditaLocalidad], [ControlTramiteORPropietarioEditaRFC], [ControlTramiteORSolicitaPropietarioSiNo], [ControlTramiteORSolicitanteEmail], [ControlTramiteORSolicitanteOficinaPhone], [ControlTramiteORSolicitanteMovilPhone], [ControlTramiteORSolicitanteAddress], [ControlTramiteORGestorPropietarioSiNo], [ControlTramiteORGestorEmail], [ControlTramiteORGestorOficinaPhone], [ControlTramiteORGestorMovilPhone], [ControlTramiteORGestorAddress], [ControlTramiteORAltaFecha], [ControlTramiteORAltaUsuario], [ControlTramiteORPagoSigEstatus], [ControlTramiteORProrrogaPagoEstatus], [ControlTramiteORCancelaFecha], [ControlTramiteORCancelaUsuario], [ControlTramiteORTermAutorizaFecha], [ControlTramiteORDocumentoExpedicionFecha], [ControlTramiteORDocumentoVigenciaFecha], [ControlTramiteORFundamento], [ControlTramiteORSolicitudTotalImporte], [ControlTramiteORNumeroExpediente], [ControlTramiteORPropietarioPersonaId], [ControlTramiteORSolicitantePersonaId], [ControlTramiteORGestorPersonaId], [ControlTramiteORPredioId], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId] FROM [CQControlTramiteOR] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z16, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z17", "SELECT [CveFteMT], [ControlTramiteORId], [ControlTramiteORDocumentoFolio], [ControlTramiteORDocumentoTermFolio], [ControlTramiteORTermTramiteId], [ControlTramiteORTermTramite], [ControlTramiteORTermVarianteId], [ControlTramiteORTermVariante], [ControlTramiteORTermVersionId], [ControlTramiteORDescripcion], [ControlTramiteOREstatus], [ControlTramiteORPagoEstatus], [ControlTramiteORResolutivoEstatus], [ControlTramiteORDocumentoEstatus], [ControlTramiteORDocumentoTermEstatus], [ControlTramiteORDocumentoTermExpedicionFecha], [ControlTramiteORMesesProrroga], [ControlTramiteORDROEstatus], [ControlTramiteORPredioOtroCveCatastral], [ControlTramiteORPredioEditaColonia], [ControlTramiteORPredioEditaCalle], [ControlTramiteORPredioEditaNumExt], [ControlTramiteORPredioEditaNumInt], [ControlTramiteORPredioEditaCodigoPostal], [ControlTramiteORPredioEditaEntreCalle], [ControlTramiteORPredioEditaYCalle], [ControlTramiteORPredioEditaUbicacion], [ControlTramiteORPredioEditaMunicipio], [ControlTramiteORPredioEditaLocalidad], [ControlTramiteORPropietarioEditaRFC], [ControlTramiteORSolicitaPropietarioSiNo], [ControlTramiteORSolicitanteEmail], [ControlTramiteORSolicitanteOficinaPhone], [ControlTramiteORSolicitanteMovilPhone], [ControlTramiteORSolicitanteAddress], [ControlTramiteORGestorPropietarioSiNo], [ControlTramiteORGestorEmail], [ControlTramiteORGestorOficinaPhone], [ControlTramiteORGestorMovilPhone], [ControlTramiteORGestorAddress], [ControlTramiteORAltaFecha], [ControlTramiteORAltaUsuario], [ControlTramiteORObservaciones], [ControlTramiteORTermObraObservaciones], [ControlTramiteORPagoSigEstatus], [ControlTramiteORProrrogaPagoEstatus], [ControlTramiteORCancelaObservaciones], [ControlTramiteORCancelaFecha], [ControlTramiteORCancelaUsuario], [ControlTramiteORTermAutorizaFecha], [ControlTramiteORDocumentoExpedicionFecha], [ControlTramiteORDocumentoVigenciaFecha], [ControlTramiteORFundamento], [ControlTramiteORSolicitudTotalImporte], [ControlTramiteORNumeroExpediente], [ControlTramiteORPropietarioPersonaId], [ControlTramiteORSolicitantePersonaId], [ControlTramiteORGestorPersonaId], [ControlTramiteORPredioId], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CveEntidadControl] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z17, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z18", "SELECT [NombreCompletoPersona] AS ControlTramiteORPropietarioNombreCompleto, [TipoPersona] AS ControlTramiteORPropietarioTipoPersona, [RFCPersona] AS ControlTramiteORPropietarioRFC FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORPropietarioPersonaId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z18, 1, GxCacheFrequency.OFF ,true,false )
@@ -911,7 +911,7 @@ namespace GeneXus.Programs.calque {
              ,              new CursorDef("T005Z22", "SELECT [CatTramitesDUDescripcion] FROM [CQCatTramitesDU] WHERE [CveFteMT] = @CveFteMT AND [CatTramitesDUId] = @CatTramitesDUId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z22, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z23", "SELECT [CatTramitesDUVarianteDescripcion] FROM [CQCatTramitesDUVariante] WHERE [CveFteMT] = @CveFteMT AND [CatTramitesDUId] = @CatTramitesDUId AND [CatTramitesDUVarianteID] = @CatTramitesDUVarianteID ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z23, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z24", "SELECT [CatTramitesDUVarVersionVigIniFecha], [CatTramitesDUVarVersionVigFinFecha] FROM [CQCatTramitesDUVarianteVersion] WHERE [CveFteMT] = @CveFteMT AND [CatTramitesDUId] = @CatTramitesDUId AND [CatTramitesDUVarianteID] = @CatTramitesDUVarianteID AND [CatTramitesDUVarianteVersionId] = @CatTramitesDUVarianteVersionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z24, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z223", "SELECT [CveFteMT] FROM [CIBPEntidadesUniversal] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z223, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z25", "SELECT [CveFteMT] FROM [CIBPEntidadesUniversal] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z25, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z27", "SELECT COALESCE( T1.[ControlTramiteORSumaM2], 0) AS ControlTramiteORSumaM2 FROM (SELECT SUM([ControlTramiteORNivelM2]) AS ControlTramiteORSumaM2, [CveFteMT], [CveEntidadControl], [ControlTramiteORId] FROM [CQControlTramiteORNivel] WITH (UPDLOCK) GROUP BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[CveEntidadControl] = @CveEntidadControl AND T1.[ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z27, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z29", "SELECT TM1.[ControlTramiteORDocumentoFolio], TM1.[ControlTramiteORDocumentoTermFolio], TM1.[ControlTramiteORTermTramiteId], TM1.[ControlTramiteORTermTramite], TM1.[ControlTramiteORTermVarianteId], TM1.[ControlTramiteORTermVariante], TM1.[ControlTramiteORTermVersionId], TM1.[ControlTramiteORDescripcion], T6.[CatTramitesDUDescripcion], T7.[CatTramitesDUVarianteDescripcion], T8.[CatTramitesDUVarVersionVigIniFecha], T8.[CatTramitesDUVarVersionVigFinFecha], TM1.[ControlTramiteOREstatus], TM1.[ControlTramiteORPagoEstatus], TM1.[ControlTramiteORResolutivoEstatus], TM1.[ControlTramiteORDocumentoEstatus], TM1.[ControlTramiteORDocumentoTermEstatus], TM1.[ControlTramiteORDocumentoTermExpedicionFecha], TM1.[ControlTramiteORMesesProrroga], TM1.[ControlTramiteORDROEstatus], T5.[PredioCveCatastral] AS ControlTramiteORPredioCveCatastral, T5.[PredioStatus] AS ControlTramiteORPredioStatus, T5.[PredioCalle] AS ControlTramiteORPredioCalle, T5.[PredioNumExt] AS ControlTramiteORPredioNumExt, T5.[PredioNumInt] AS ControlTramiteORPredioNumInt, T5.[PredioCodigoPostal] AS ControlTramiteORPredioCodigoPostal, T5.[PredioContribuyenteNombre] AS ControlTramiteORPredioContribuyenteNombre, TM1.[ControlTramiteORPredioOtroCveCatastral], TM1.[ControlTramiteORPredioEditaColonia], TM1.[ControlTramiteORPredioEditaCalle], TM1.[ControlTramiteORPredioEditaNumExt], TM1.[ControlTramiteORPredioEditaNumInt], TM1.[ControlTramiteORPredioEditaCodigoPostal], TM1.[ControlTramiteORPredioEditaEntreCalle], TM1.[ControlTramiteORPredioEditaYCalle], TM1.[ControlTramiteORPredioEditaUbicacion], TM1.[ControlTramiteORPredioEditaMunicipio], TM1.[ControlTramiteORPredioEditaLocalidad], T2.[NombreCompletoPersona] AS ControlTramiteORPropietarioNombreCompleto, T2.[TipoPersona] AS ControlTramiteORPropietarioTipoPersona, T2.[RFCPersona] AS ControlTramiteORPropietarioRFC, TM1.[ControlTramiteORPropietarioEditaRFC], TM1.[ControlTramiteORSolicitaPropietarioSiNo], T3.[NombreCompletoPersona] AS ControlTramiteORSolicitanteNombreCompleto, T3.[TipoPersona] AS ControlTramiteORSolicitanteTipoPersona, T3.[RFCPersona] AS ControlTramiteORSolicitanteRFC, TM1.[ControlTramiteORSolicitanteEmail], TM1.[ControlTramiteORSolicitanteOficinaPhone], TM1.[ControlTramiteORSolicitanteMovilPhone], TM1.[ControlTramiteORSolicitanteAddress], TM1.[ControlTramiteORGestorPropietarioSiNo], T4.[NombreCompletoPersona] AS ControlTramiteORGestorNombreCompleto, T4.[TipoPersona] AS ControlTramiteORGestorTipoPersona, T4.[RFCPersona] AS ControlTramiteORGestorRFC, TM1.[ControlTramiteORGestorEmail], TM1.[ControlTramiteORGestorOficinaPhone], TM1.[ControlTramiteORGestorMovilPhone], TM1.[ControlTramiteORGestorAddress], TM1.[ControlTramiteORAltaFecha], TM1.[ControlTramiteORAltaUsuario], TM1.[ControlTramiteORObservaciones], TM1.[ControlTramiteORTermObraObservaciones], TM1.[ControlTramiteORPagoSigEstatus], TM1.[ControlTramiteORProrrogaPagoEstatus], TM1.[ControlTramiteORCancelaObservaciones], TM1.[ControlTramiteORCancelaFecha], TM1.[ControlTramiteORCancelaUsuario], TM1.[ControlTramiteORTermAutorizaFecha], TM1.[ControlTramiteORDocumentoExpedicionFecha], TM1.[ControlTramiteORDocumentoVigenciaFecha], TM1.[ControlTramiteORFundamento], TM1.[ControlTramiteORSolicitudTotalImporte], TM1.[ControlTramiteORNumeroExpediente], T5.[PredioManzanaCUP] AS ControlTramiteORPredioManzanaCUP, T5.[PredioLoteCUP] AS ControlTramiteORPredioLoteCUP, TM1.[ControlTramiteORPropietarioPersonaId], TM1.[ControlTramiteORSolicitantePersonaId], TM1.[ControlTramiteORGestorPersonaId], TM1.[ControlTramiteORPredioId], TM1.[CatTramitesDUId], TM1.[CatTramitesDUVarianteID], TM1.[CatTramitesDUVarianteVersionId], T5.[PredioColoniaId] AS ControlTramiteORPredioColoniaId, COALESCE( T9.[ControlTramiteORSumaM2], 0) AS ControlTramiteORSumaM2 FROM (((((((([CQControlTramiteOR] TM1 INNER JOIN [XIPERSONAS] T2 ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[CvePersona] = TM1.[ControlTramiteORPropietarioPersonaId]) INNER JOIN [XIPERSONAS] T3 ON T3.[CveFteMT] = TM1.[CveFteMT] AND T3.[CvePersona] = TM1.[ControlTramiteORSolicitantePersonaId]) LEFT JOIN [XIPERSONAS] T4 ON T4.[CveFteMT] = TM1.[CveFteMT] AND T4.[CvePersona] = TM1.[ControlTramiteORGestorPersonaId]) LEFT JOIN [ALPREDIO] T5 ON T5.[CveFteMT] = TM1.[CveFteMT] AND T5.[PredioId] = TM1.[ControlTramiteORPredioId]) LEFT JOIN [CQCatTramitesDU] T6 ON T6.[CveFteMT] = TM1.[CveFteMT] AND T6.[CatTramitesDUId] = TM1.[CatTramitesDUId]) LEFT JOIN [CQCatTramitesDUVariante] T7 ON T7.[CveFteMT] = TM1.[CveFteMT] AND T7.[CatTramitesDUId] = TM1.[CatTramitesDUId] AND T7.[CatTramitesDUVarianteID] = TM1.[CatTramitesDUVarianteID]) LEFT JOIN [CQCatTramitesDUVarianteVersion] T8 ON T8.[CveFteMT] = TM1.[CveFteMT] AND T8.[CatTramitesDUId] = TM1.[CatTramitesDUId] AND T8.[CatTramitesDUVarianteID] = TM1.[CatTramitesDUVarianteID] AND T8.[CatTramitesDUVarianteVersionId] = TM1.[CatTramitesDUVarianteVersionId]) LEFT JOIN (SELECT SUM([ControlTramiteORNivelM2]) AS ControlTramiteORSumaM2, [CveFteMT], [CveEntidadControl], [ControlTramiteORId] FROM [CQControlTramiteORNivel] GROUP BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId] ) T9 ON T9.[CveFteMT] = TM1.[CveFteMT] AND T9.[CveEntidadControl] = TM1.[CveEntidadControl] AND T9.[ControlTramiteORId] = TM1.[ControlTramiteORId]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[CveEntidadControl] = @CveEntidadControl and TM1.[ControlTramiteORId] = @ControlTramiteORId ORDER BY TM1.[CveFteMT], TM1.[CveEntidadControl], TM1.[ControlTramiteORId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z29, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z30", "SELECT [NombreCompletoPersona] AS ControlTramiteORPropietarioNombreCompleto, [TipoPersona] AS ControlTramiteORPropietarioTipoPersona, [RFCPersona] AS ControlTramiteORPropietarioRFC FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORPropietarioPersonaId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z30, 1, GxCacheFrequency.OFF ,true,false )
@@ -922,12 +922,12 @@ namespace GeneXus.Programs.calque {
              ,              new CursorDef("T005Z35", "SELECT [CatTramitesDUVarianteDescripcion] FROM [CQCatTramitesDUVariante] WHERE [CveFteMT] = @CveFteMT AND [CatTramitesDUId] = @CatTramitesDUId AND [CatTramitesDUVarianteID] = @CatTramitesDUVarianteID ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z35, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z36", "SELECT [CatTramitesDUVarVersionVigIniFecha], [CatTramitesDUVarVersionVigFinFecha] FROM [CQCatTramitesDUVarianteVersion] WHERE [CveFteMT] = @CveFteMT AND [CatTramitesDUId] = @CatTramitesDUId AND [CatTramitesDUVarianteID] = @CatTramitesDUVarianteID AND [CatTramitesDUVarianteVersionId] = @CatTramitesDUVarianteVersionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z36, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z38", "SELECT COALESCE( T1.[ControlTramiteORSumaM2], 0) AS ControlTramiteORSumaM2 FROM (SELECT SUM([ControlTramiteORNivelM2]) AS ControlTramiteORSumaM2, [CveFteMT], [CveEntidadControl], [ControlTramiteORId] FROM [CQControlTramiteORNivel] GROUP BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[CveEntidadControl] = @CveEntidadControl AND T1.[ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z38, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z234", "SELECT [CveFteMT] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z234, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z39", "SELECT [CveFteMT] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z39, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z40", "SELECT TOP 1 [CveEntidadControl], [ControlTramiteORId], [CveFteMT] FROM [CQControlTramiteOR] WHERE ( [CveFteMT] > @CveFteMT or [CveFteMT] = @CveFteMT and [CveEntidadControl] > @CveEntidadControl or [CveEntidadControl] = @CveEntidadControl and [CveFteMT] = @CveFteMT and [ControlTramiteORId] > @ControlTramiteORId) ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z40, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z41", "SELECT TOP 1 [CveEntidadControl], [ControlTramiteORId], [CveFteMT] FROM [CQControlTramiteOR] WHERE ( [CveFteMT] < @CveFteMT or [CveFteMT] = @CveFteMT and [CveEntidadControl] < @CveEntidadControl or [CveEntidadControl] = @CveEntidadControl and [CveFteMT] = @CveFteMT and [ControlTramiteORId] < @ControlTramiteORId) ORDER BY [CveFteMT] DESC, [CveEntidadControl] DESC, [ControlTramiteORId] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z41, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z237", "INSERT INTO [CQControlTramiteOR]([ControlTramiteORId], [ControlTramiteORDocumentoFolio], [ControlTramiteORDocumentoTermFolio], [ControlTramiteORTermTramiteId], [ControlTramiteORTermTramite], [ControlTramiteORTermVarianteId], [ControlTramiteORTermVariante], [ControlTramiteORTermVersionId], [ControlTramiteORDescripcion], [ControlTramiteOREstatus], [ControlTramiteORPagoEstatus], [ControlTramiteORResolutivoEstatus], [ControlTramiteORDocumentoEstatus], [ControlTramiteORDocumentoTermEstatus], [ControlTramiteORDocumentoTermExpedicionFecha], [ControlTramiteORMesesProrroga], [ControlTramiteORDROEstatus], [ControlTramiteORPredioOtroCveCatastral], [ControlTramiteORPredioEditaColonia], [ControlTramiteORPredioEditaCalle], [ControlTramiteORPredioEditaNumExt], [ControlTramiteORPredioEditaNumInt], [ControlTramiteORPredioEditaCodigoPostal], [ControlTramiteORPredioEditaEntreCalle], [ControlTramiteORPredioEditaYCalle], [ControlTramiteORPredioEditaUbicacion], [ControlTramiteORPredioEditaMunicipio], [ControlTramiteORPredioEditaLocalidad], [ControlTramiteORPropietarioEditaRFC], [ControlTramiteORSolicitaPropietarioSiNo], [ControlTramiteORSolicitanteEmail], [ControlTramiteORSolicitanteOficinaPhone], [ControlTramiteORSolicitanteMovilPhone], [ControlTramiteORSolicitanteAddress], [ControlTramiteORGestorPropietarioSiNo], [ControlTramiteORGestorEmail], [ControlTramiteORGestorOficinaPhone], [ControlTramiteORGestorMovilPhone], [ControlTramiteORGestorAddress], [ControlTramiteORAltaFecha], [ControlTramiteORAltaUsuario], [ControlTramiteORObservaciones], [ControlTramiteORTermObraObservaciones], [ControlTramiteORPagoSigEstatus], [ControlTramiteORProrrogaPagoEstatus], [ControlTramiteORCancelaObservaciones], [ControlTramiteORCancelaFecha], [ControlTramiteORCancelaUsuario], [ControlTramiteORTermAutorizaFecha], [ControlTramiteORDocumentoExpedicionFecha], [ControlTramiteORDocumentoVigenciaFecha], [ControlTramiteORFundamento], [ControlTramiteORSolicitudTotalImporte], [ControlTramiteORNumeroExpediente], [CveFteMT], [ControlTramiteORPropietarioPersonaId], [ControlTramiteORSolicitantePersonaId], [ControlTramiteORGestorPersonaId], [ControlTramiteORPredioId], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CveEntidadControl]) VALUES(@ControlTramiteORId, @ControlTramiteORDocumentoFolio, @ControlTramiteORDocumentoTermFolio, @ControlTramiteORTermTramiteId, @ControlTramiteORTermTramite, @ControlTramiteORTermVarianteId, @ControlTramiteORTermVariante, @ControlTramiteORTermVersionId, @ControlTramiteORDescripcion, @ControlTramiteOREstatus, @ControlTramiteORPagoEstatus, @ControlTramiteORResolutivoEstatus, @ControlTramiteORDocumentoEstatus, @ControlTramiteORDocumentoTermEstatus, @ControlTramiteORDocumentoTermExpedicionFecha, @ControlTramiteORMesesProrroga, @ControlTramiteORDROEstatus, @ControlTramiteORPredioOtroCveCatastral, @ControlTramiteORPredioEditaColonia, @ControlTramiteORPredioEditaCalle, @ControlTramiteORPredioEditaNumExt, @ControlTramiteORPredioEditaNumInt, @ControlTramiteORPredioEditaCodigoPostal, @ControlTramiteORPredioEditaEntreCalle, @ControlTramiteORPredioEditaYCalle, @ControlTramiteORPredioEditaUbicacion, @ControlTramiteORPredioEditaMunicipio, @ControlTramiteORPredioEditaLocalidad, @ControlTramiteORPropietarioEditaRFC, @ControlTramiteORSolicitaPropietarioSiNo, @ControlTramiteORSolicitanteEmail, @ControlTramiteORSolicitanteOficinaPhone, @ControlTramiteORSolicitanteMovilPhone, @ControlTramiteORSolicitanteAddress, @ControlTramiteORGestorPropietarioSiNo, @ControlTramiteORGestorEmail, @ControlTramiteORGestorOficinaPhone, @ControlTramiteORGestorMovilPhone, @ControlTramiteORGestorAddress, @ControlTramiteORAltaFecha, @ControlTramiteORAltaUsuario, @ControlTramiteORObservaciones, @ControlTramiteORTermObraObservaciones, @ControlTramiteORPagoSigEstatus, @ControlTramiteORProrrogaPagoEstatus, @ControlTramiteORCancelaObservaciones, @ControlTramiteORCancelaFecha, @ControlTramiteORCancelaUsuario, @ControlTramiteORTermAutorizaFecha, @ControlTramiteORDocumentoExpedicionFecha, @ControlTramiteORDocumentoVigenciaFecha, @ControlTramiteORFundamento, @ControlTramiteORSolicitudTotalImporte, @ControlTramiteORNumeroExpediente, @CveFteMT, @ControlTramiteORPropietarioPersonaId, @ControlTramiteORSolicitantePersonaId, @ControlTramiteORGestorPersonaId, @ControlTramiteORPredioId, @CatTramitesDUId, @CatTramitesDUVarianteID, @CatTramitesDUVarianteVersionId, @CveEntidadControl)", GxErrorMask.GX_NOMASK,prmT005Z237)
-             ,              new CursorDef("T005Z238", "UPDATE [CQControlTramiteOR] SET [ControlTramiteORDocumentoFolio]=@ControlTramiteORDocumentoFolio, [ControlTramiteORDocumentoTermFolio]=@ControlTramiteORDocumentoTermFolio, [ControlTramiteORTermTramiteId]=@ControlTramiteORTermTramiteId, [ControlTramiteORTermTramite]=@ControlTramiteORTermTramite, [ControlTramiteORTermVarianteId]=@ControlTramiteORTermVarianteId, [ControlTramiteORTermVariante]=@ControlTramiteORTermVariante, [ControlTramiteORTermVersionId]=@ControlTramiteORTermVersionId, [ControlTramiteORDescripcion]=@ControlTramiteORDescripcion, [ControlTramiteOREstatus]=@ControlTramiteOREstatus, [ControlTramiteORPagoEstatus]=@ControlTramiteORPagoEstatus, [ControlTramiteORResolutivoEstatus]=@ControlTramiteORResolutivoEstatus, [ControlTramiteORDocumentoEstatus]=@ControlTramiteORDocumentoEstatus, [ControlTramiteORDocumentoTermEstatus]=@ControlTramiteORDocumentoTermEstatus, [ControlTramiteORDocumentoTermExpedicionFecha]=@ControlTramiteORDocumentoTermExpedicionFecha, [ControlTramiteORMesesProrroga]=@ControlTramiteORMesesProrroga, [ControlTramiteORDROEstatus]=@ControlTramiteORDROEstatus, [ControlTramiteORPredioOtroCveCatastral]=@ControlTramiteORPredioOtroCveCatastral, [ControlTramiteORPredioEditaColonia]=@ControlTramiteORPredioEditaColonia, [ControlTramiteORPredioEditaCalle]=@ControlTramiteORPredioEditaCalle, [ControlTramiteORPredioEditaNumExt]=@ControlTramiteORPredioEditaNumExt, [ControlTramiteORPredioEditaNumInt]=@ControlTramiteORPredioEditaNumInt, [ControlTramiteORPredioEditaCodigoPostal]=@ControlTramiteORPredioEditaCodigoPostal, [ControlTramiteORPredioEditaEntreCalle]=@ControlTramiteORPredioEditaEntreCalle, [ControlTramiteORPredioEditaYCalle]=@ControlTramiteORPredioEditaYCalle, [ControlTramiteORPredioEditaUbicacion]=@ControlTramiteORPredioEditaUbicacion, [ControlTramiteORPredioEditaMunicipio]=@ControlTramiteORPredioEditaMunicipio, [ControlTramiteORPredioEditaLocalidad]=@ControlTramiteORPredioEditaLocalidad, [ControlTramiteORPropietarioEditaRFC]=@ControlTramiteORPropietarioEditaRFC, [ControlTramiteORSolicitaPropietarioSiNo]=@ControlTramiteORSolicitaPropietarioSiNo, [ControlTramiteORSolicitanteEmail]=@ControlTramiteORSolicitanteEmail, [ControlTramiteORSolicitanteOficinaPhone]=@ControlTramiteORSolicitanteOficinaPhone, [ControlTramiteORSolicitanteMovilPhone]=@ControlTramiteORSolicitanteMovilPhone, [ControlTramiteORSolicitanteAddress]=@ControlTramiteORSolicitanteAddress, [ControlTramiteORGestorPropietarioSiNo]=@ControlTramiteORGestorPropietarioSiNo, [ControlTramiteORGestorEmail]=@ControlTramiteORGestorEmail, [ControlTramiteORGestorOficinaPhone]=@ControlTramiteORGestorOficinaPhone, [ControlTramiteORGestorMovilPhone]=@ControlTramiteORGestorMovilPhone, [ControlTramiteORGestorAddress]=@ControlTramiteORGestorAddress, [ControlTramiteORAltaFecha]=@ControlTramiteORAltaFecha, [ControlTramiteORAltaUsuario]=@ControlTramiteORAltaUsuario, [ControlTramiteORObservaciones]=@ControlTramiteORObservaciones, [ControlTramiteORTermObraObservaciones]=@ControlTramiteORTermObraObservaciones, [ControlTramiteORPagoSigEstatus]=@ControlTramiteORPagoSigEstatus, [ControlTramiteORProrrogaPagoEstatus]=@ControlTramiteORProrrogaPagoEstatus, [ControlTramiteORCancelaObservaciones]=@ControlTramiteORCancelaObservaciones, [ControlTramiteORCancelaFecha]=@ControlTramiteORCancelaFecha, [ControlTramiteORCancelaUsuario]=@ControlTramiteORCancelaUsuario, [ControlTramiteORTermAutorizaFecha]=@ControlTramiteORTermAutorizaFecha, [ControlTramiteORDocumentoExpedicionFecha]=@ControlTramiteORDocumentoExpedicionFecha, [ControlTramiteORDocumentoVigenciaFecha]=@ControlTramiteORDocumentoVigenciaFecha, [ControlTramiteORFundamento]=@ControlTramiteORFundamento, [ControlTramiteORSolicitudTotalImporte]=@ControlTramiteORSolicitudTotalImporte, [ControlTramiteORNumeroExpediente]=@ControlTramiteORNumeroExpediente, [ControlTramiteORPropietarioPersonaId]=@ControlTramiteORPropietarioPersonaId, [ControlTramiteORSolicitantePersonaId]=@ControlTramiteORSolicitantePersonaId, [ControlTramiteORGestorPersonaId]=@ControlTramiteORGestorPersonaId, [ControlTramiteORPredioId]=@ControlTramiteORPredioId, [CatTramitesDUId]=@CatTramitesDUId, [CatTramitesDUVarianteID]=@CatTramitesDUVarianteID, [CatTramitesDUVarianteVersionId]=@CatTramitesDUVarianteVersionId  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId", GxErrorMask.GX_NOMASK,prmT005Z238)
-             ,              new CursorDef("T005Z239", "DELETE FROM [CQControlTramiteOR]  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId", GxErrorMask.GX_NOMASK,prmT005Z239)
+             ,              new CursorDef("T005Z42", "INSERT INTO [CQControlTramiteOR]([ControlTramiteORId], [ControlTramiteORDocumentoFolio], [ControlTramiteORDocumentoTermFolio], [ControlTramiteORTermTramiteId], [ControlTramiteORTermTramite], [ControlTramiteORTermVarianteId], [ControlTramiteORTermVariante], [ControlTramiteORTermVersionId], [ControlTramiteORDescripcion], [ControlTramiteOREstatus], [ControlTramiteORPagoEstatus], [ControlTramiteORResolutivoEstatus], [ControlTramiteORDocumentoEstatus], [ControlTramiteORDocumentoTermEstatus], [ControlTramiteORDocumentoTermExpedicionFecha], [ControlTramiteORMesesProrroga], [ControlTramiteORDROEstatus], [ControlTramiteORPredioOtroCveCatastral], [ControlTramiteORPredioEditaColonia], [ControlTramiteORPredioEditaCalle], [ControlTramiteORPredioEditaNumExt], [ControlTramiteORPredioEditaNumInt], [ControlTramiteORPredioEditaCodigoPostal], [ControlTramiteORPredioEditaEntreCalle], [ControlTramiteORPredioEditaYCalle], [ControlTramiteORPredioEditaUbicacion], [ControlTramiteORPredioEditaMunicipio], [ControlTramiteORPredioEditaLocalidad], [ControlTramiteORPropietarioEditaRFC], [ControlTramiteORSolicitaPropietarioSiNo], [ControlTramiteORSolicitanteEmail], [ControlTramiteORSolicitanteOficinaPhone], [ControlTramiteORSolicitanteMovilPhone], [ControlTramiteORSolicitanteAddress], [ControlTramiteORGestorPropietarioSiNo], [ControlTramiteORGestorEmail], [ControlTramiteORGestorOficinaPhone], [ControlTramiteORGestorMovilPhone], [ControlTramiteORGestorAddress], [ControlTramiteORAltaFecha], [ControlTramiteORAltaUsuario], [ControlTramiteORObservaciones], [ControlTramiteORTermObraObservaciones], [ControlTramiteORPagoSigEstatus], [ControlTramiteORProrrogaPagoEstatus], [ControlTramiteORCancelaObservaciones], [ControlTramiteORCancelaFecha], [ControlTramiteORCancelaUsuario], [ControlTramiteORTermAutorizaFecha], [ControlTramiteORDocumentoExpedicionFecha], [ControlTramiteORDocumentoVigenciaFecha], [ControlTramiteORFundamento], [ControlTramiteORSolicitudTotalImporte], [ControlTramiteORNumeroExpediente], [CveFteMT], [ControlTramiteORPropietarioPersonaId], [ControlTramiteORSolicitantePersonaId], [ControlTramiteORGestorPersonaId], [ControlTramiteORPredioId], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CveEntidadControl]) VALUES(@ControlTramiteORId, @ControlTramiteORDocumentoFolio, @ControlTramiteORDocumentoTermFolio, @ControlTramiteORTermTramiteId, @ControlTramiteORTermTramite, @ControlTramiteORTermVarianteId, @ControlTramiteORTermVariante, @ControlTramiteORTermVersionId, @ControlTramiteORDescripcion, @ControlTramiteOREstatus, @ControlTramiteORPagoEstatus, @ControlTramiteORResolutivoEstatus, @ControlTramiteORDocumentoEstatus, @ControlTramiteORDocumentoTermEstatus, @ControlTramiteORDocumentoTermExpedicionFecha, @ControlTramiteORMesesProrroga, @ControlTramiteORDROEstatus, @ControlTramiteORPredioOtroCveCatastral, @ControlTramiteORPredioEditaColonia, @ControlTramiteORPredioEditaCalle, @ControlTramiteORPredioEditaNumExt, @ControlTramiteORPredioEditaNumInt, @ControlTramiteORPredioEditaCodigoPostal, @ControlTramiteORPredioEditaEntreCalle, @ControlTramiteORPredioEditaYCalle, @ControlTramiteORPredioEditaUbicacion, @ControlTramiteORPredioEditaMunicipio, @ControlTramiteORPredioEditaLocalidad, @ControlTramiteORPropietarioEditaRFC, @ControlTramiteORSolicitaPropietarioSiNo, @ControlTramiteORSolicitanteEmail, @ControlTramiteORSolicitanteOficinaPhone, @ControlTramiteORSolicitanteMovilPhone, @ControlTramiteORSolicitanteAddress, @ControlTramiteORGestorPropietarioSiNo, @ControlTramiteORGestorEmail, @ControlTramiteORGestorOficinaPhone, @ControlTramiteORGestorMovilPhone, @ControlTramiteORGestorAddress, @ControlTramiteORAltaFecha, @ControlTramiteORAltaUsuario, @ControlTramiteORObservaciones, @ControlTramiteORTermObraObservaciones, @ControlTramiteORPagoSigEstatus, @ControlTramiteORProrrogaPagoEstatus, @ControlTramiteORCancelaObservaciones, @ControlTramiteORCancelaFecha, @ControlTramiteORCancelaUsuario, @ControlTramiteORTermAutorizaFecha, @ControlTramiteORDocumentoExpedicionFecha, @ControlTramiteORDocumentoVigenciaFecha, @ControlTramiteORFundamento, @ControlTramiteORSolicitudTotalImporte, @ControlTramiteORNumeroExpediente, @CveFteMT, @ControlTramiteORPropietarioPersonaId, @ControlTramiteORSolicitantePersonaId, @ControlTramiteORGestorPersonaId, @ControlTramiteORPredioId, @CatTramitesDUId, @CatTramitesDUVarianteID, @CatTramitesDUVarianteVersionId, @CveEntidadControl)", GxErrorMask.GX_NOMASK,prmT005Z42)
+             ,              new CursorDef("T005Z43", "UPDATE [CQControlTramiteOR] SET [ControlTramiteORDocumentoFolio]=@ControlTramiteORDocumentoFolio, [ControlTramiteORDocumentoTermFolio]=@ControlTramiteORDocumentoTermFolio, [ControlTramiteORTermTramiteId]=@ControlTramiteORTermTramiteId, [ControlTramiteORTermTramite]=@ControlTramiteORTermTramite, [ControlTramiteORTermVarianteId]=@ControlTramiteORTermVarianteId, [ControlTramiteORTermVariante]=@ControlTramiteORTermVariante, [ControlTramiteORTermVersionId]=@ControlTramiteORTermVersionId, [ControlTramiteORDescripcion]=@ControlTramiteORDescripcion, [ControlTramiteOREstatus]=@ControlTramiteOREstatus, [ControlTramiteORPagoEstatus]=@ControlTramiteORPagoEstatus, [ControlTramiteORResolutivoEstatus]=@ControlTramiteORResolutivoEstatus, [ControlTramiteORDocumentoEstatus]=@ControlTramiteORDocumentoEstatus, [ControlTramiteORDocumentoTermEstatus]=@ControlTramiteORDocumentoTermEstatus, [ControlTramiteORDocumentoTermExpedicionFecha]=@ControlTramiteORDocumentoTermExpedicionFecha, [ControlTramiteORMesesProrroga]=@ControlTramiteORMesesProrroga, [ControlTramiteORDROEstatus]=@ControlTramiteORDROEstatus, [ControlTramiteORPredioOtroCveCatastral]=@ControlTramiteORPredioOtroCveCatastral, [ControlTramiteORPredioEditaColonia]=@ControlTramiteORPredioEditaColonia, [ControlTramiteORPredioEditaCalle]=@ControlTramiteORPredioEditaCalle, [ControlTramiteORPredioEditaNumExt]=@ControlTramiteORPredioEditaNumExt, [ControlTramiteORPredioEditaNumInt]=@ControlTramiteORPredioEditaNumInt, [ControlTramiteORPredioEditaCodigoPostal]=@ControlTramiteORPredioEditaCodigoPostal, [ControlTramiteORPredioEditaEntreCalle]=@ControlTramiteORPredioEditaEntreCalle, [ControlTramiteORPredioEditaYCalle]=@ControlTramiteORPredioEditaYCalle, [ControlTramiteORPredioEditaUbicacion]=@ControlTramiteORPredioEditaUbicacion, [ControlTramiteORPredioEditaMunicipio]=@ControlTramiteORPredioEditaMunicipio, [ControlTramiteORPredioEditaLocalidad]=@ControlTramiteORPredioEditaLocalidad, [ControlTramiteORPropietarioEditaRFC]=@ControlTramiteORPropietarioEditaRFC, [ControlTramiteORSolicitaPropietarioSiNo]=@ControlTramiteORSolicitaPropietarioSiNo, [ControlTramiteORSolicitanteEmail]=@ControlTramiteORSolicitanteEmail, [ControlTramiteORSolicitanteOficinaPhone]=@ControlTramiteORSolicitanteOficinaPhone, [ControlTramiteORSolicitanteMovilPhone]=@ControlTramiteORSolicitanteMovilPhone, [ControlTramiteORSolicitanteAddress]=@ControlTramiteORSolicitanteAddress, [ControlTramiteORGestorPropietarioSiNo]=@ControlTramiteORGestorPropietarioSiNo, [ControlTramiteORGestorEmail]=@ControlTramiteORGestorEmail, [ControlTramiteORGestorOficinaPhone]=@ControlTramiteORGestorOficinaPhone, [ControlTramiteORGestorMovilPhone]=@ControlTramiteORGestorMovilPhone, [ControlTramiteORGestorAddress]=@ControlTramiteORGestorAddress, [ControlTramiteORAltaFecha]=@ControlTramiteORAltaFecha, [ControlTramiteORAltaUsuario]=@ControlTramiteORAltaUsuario, [ControlTramiteORObservaciones]=@ControlTramiteORObservaciones, [ControlTramiteORTermObraObservaciones]=@ControlTramiteORTermObraObservaciones, [ControlTramiteORPagoSigEstatus]=@ControlTramiteORPagoSigEstatus, [ControlTramiteORProrrogaPagoEstatus]=@ControlTramiteORProrrogaPagoEstatus, [ControlTramiteORCancelaObservaciones]=@ControlTramiteORCancelaObservaciones, [ControlTramiteORCancelaFecha]=@ControlTramiteORCancelaFecha, [ControlTramiteORCancelaUsuario]=@ControlTramiteORCancelaUsuario, [ControlTramiteORTermAutorizaFecha]=@ControlTramiteORTermAutorizaFecha, [ControlTramiteORDocumentoExpedicionFecha]=@ControlTramiteORDocumentoExpedicionFecha, [ControlTramiteORDocumentoVigenciaFecha]=@ControlTramiteORDocumentoVigenciaFecha, [ControlTramiteORFundamento]=@ControlTramiteORFundamento, [ControlTramiteORSolicitudTotalImporte]=@ControlTramiteORSolicitudTotalImporte, [ControlTramiteORNumeroExpediente]=@ControlTramiteORNumeroExpediente, [ControlTramiteORPropietarioPersonaId]=@ControlTramiteORPropietarioPersonaId, [ControlTramiteORSolicitantePersonaId]=@ControlTramiteORSolicitantePersonaId, [ControlTramiteORGestorPersonaId]=@ControlTramiteORGestorPersonaId, [ControlTramiteORPredioId]=@ControlTramiteORPredioId, [CatTramitesDUId]=@CatTramitesDUId, [CatTramitesDUVarianteID]=@CatTramitesDUVarianteID, [CatTramitesDUVarianteVersionId]=@CatTramitesDUVarianteVersionId  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId", GxErrorMask.GX_NOMASK,prmT005Z43)
+             ,              new CursorDef("T005Z44", "DELETE FROM [CQControlTramiteOR]  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId", GxErrorMask.GX_NOMASK,prmT005Z44)
              ,              new CursorDef("T005Z45", "SELECT [NombreCompletoPersona] AS ControlTramiteORPropietarioNombreCompleto, [TipoPersona] AS ControlTramiteORPropietarioTipoPersona, [RFCPersona] AS ControlTramiteORPropietarioRFC FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORPropietarioPersonaId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z45, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z46", "SELECT [NombreCompletoPersona] AS ControlTramiteORSolicitanteNombreCompleto, [TipoPersona] AS ControlTramiteORSolicitanteTipoPersona, [RFCPersona] AS ControlTramiteORSolicitanteRFC FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORSolicitantePersonaId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z46, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z47", "SELECT [NombreCompletoPersona] AS ControlTramiteORGestorNombreCompleto, [TipoPersona] AS ControlTramiteORGestorTipoPersona, [RFCPersona] AS ControlTramiteORGestorRFC FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORGestorPersonaId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z47, 1, GxCacheFrequency.OFF ,true,false )
@@ -936,60 +936,60 @@ namespace GeneXus.Programs.calque {
              ,              new CursorDef("T005Z50", "SELECT [CatTramitesDUVarianteDescripcion] FROM [CQCatTramitesDUVariante] WHERE [CveFteMT] = @CveFteMT AND [CatTramitesDUId] = @CatTramitesDUId AND [CatTramitesDUVarianteID] = @CatTramitesDUVarianteID ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z50, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z51", "SELECT [CatTramitesDUVarVersionVigIniFecha], [CatTramitesDUVarVersionVigFinFecha] FROM [CQCatTramitesDUVarianteVersion] WHERE [CveFteMT] = @CveFteMT AND [CatTramitesDUId] = @CatTramitesDUId AND [CatTramitesDUVarianteID] = @CatTramitesDUVarianteID AND [CatTramitesDUVarianteVersionId] = @CatTramitesDUVarianteVersionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z51, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z53", "SELECT COALESCE( T1.[ControlTramiteORSumaM2], 0) AS ControlTramiteORSumaM2 FROM (SELECT SUM([ControlTramiteORNivelM2]) AS ControlTramiteORSumaM2, [CveFteMT], [CveEntidadControl], [ControlTramiteORId] FROM [CQControlTramiteORNivel] WITH (UPDLOCK) GROUP BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[CveEntidadControl] = @CveEntidadControl AND T1.[ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z53, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z248", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORCondominioId] FROM [CQControlTramiteORCondominio] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z248, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z249", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORCancelacionId] FROM [CQControlTramiteORCancelacion] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z249, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z250", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [CTORBitacoraVisitaId] FROM [CQCTORBitacoraVisita] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z250, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z251", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [CTORPlanParcialId] FROM [CQControlTramiteORPlanParcial] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z251, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z252", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteOREspecificacionesId] FROM [CQControlTramiteOREspecificaciones] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z252, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z253", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnexosCroquisId] FROM [CQControlTramiteORAnexosCroquis] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z253, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z254", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelCopiaId] FROM [CQControlTramiteORNivelCopia] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z254, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z255", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnidadoiD] FROM [CQControlTramiteORAnidado] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z255, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z256", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORFirmanteId] FROM [CQControlTramiteORFirmante] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z256, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z257", "SELECT TOP 1 [CveFteMT], [SProrrogaDUId] FROM [CQSProrrogaDU] WHERE [CveFteMT] = @CveFteMT AND [SProrrogaDUEntidadControl] = @CveEntidadControl AND [SProrrogaDUControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z257, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z258", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnexoId] FROM [CQControlTramiteORAnexo] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z258, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z259", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORHistEventoId] FROM [CQControlTramiteORHistEvento] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z259, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z260", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORExpedienteid] FROM [CQControlTramiteORExpediente] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z260, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z261", "SELECT TOP 1 [CveFteMT], [SPagoDUId] FROM [CQSPagoDU] WHERE [CveFteMT] = @CveFteMT AND [SpagoDUEntidadControl] = @CveEntidadControl AND [SpagoDUControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z261, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z262", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORColindanciaId] FROM [CQControlTramiteORColindancia] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z262, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z54", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORCondominioId] FROM [CQControlTramiteORCondominio] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z54, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z55", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORCancelacionId] FROM [CQControlTramiteORCancelacion] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z55, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z56", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [CTORBitacoraVisitaId] FROM [CQCTORBitacoraVisita] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z56, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z57", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [CTORPlanParcialId] FROM [CQControlTramiteORPlanParcial] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z57, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z58", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteOREspecificacionesId] FROM [CQControlTramiteOREspecificaciones] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z58, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z59", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnexosCroquisId] FROM [CQControlTramiteORAnexosCroquis] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z59, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z60", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelCopiaId] FROM [CQControlTramiteORNivelCopia] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z60, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z61", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnidadoiD] FROM [CQControlTramiteORAnidado] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z61, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z62", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORFirmanteId] FROM [CQControlTramiteORFirmante] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z62, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z63", "SELECT TOP 1 [CveFteMT], [SProrrogaDUId] FROM [CQSProrrogaDU] WHERE [CveFteMT] = @CveFteMT AND [SProrrogaDUEntidadControl] = @CveEntidadControl AND [SProrrogaDUControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z63, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z64", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnexoId] FROM [CQControlTramiteORAnexo] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z64, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z65", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORHistEventoId] FROM [CQControlTramiteORHistEvento] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z65, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z66", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORExpedienteid] FROM [CQControlTramiteORExpediente] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z66, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z67", "SELECT TOP 1 [CveFteMT], [SPagoDUId] FROM [CQSPagoDU] WHERE [CveFteMT] = @CveFteMT AND [SpagoDUEntidadControl] = @CveEntidadControl AND [SpagoDUControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z67, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z68", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORColindanciaId] FROM [CQControlTramiteORColindancia] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z68, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z69", "SELECT [CveEntidadControl], [ControlTramiteORId], [CveFteMT] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z69, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z70", "SELECT [ControlTramiteORNivelUso], [ControlTramiteORNivelSupHabitacional], [ControlTramiteORNivelSupComercial], [ControlTramiteORNivelM2], [ControlTramiteORNivelDescripcion], [ControlTramiteORNivelVarianteId], [ControlTramiteORNivelManualPUImporte], [ControlTramiteORNivelPagoEstatus], [NivelEdificacionId], [CatUnidadesId] FROM [CQControlTramiteORNivel] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORNivelId] = @ControlTramiteORNivelId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z70, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z265", "SELECT [CveFteMT] FROM [CQNivelEdificacion] WHERE [CveFteMT] = @CveFteMT AND [NivelEdificacionId] = @NivelEdificacionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z265, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z266", "SELECT [CveFteMT] FROM [CQCatUnidades] WHERE [CveFteMT] = @CveFteMT AND [CatUnidadesId] = @CatUnidadesId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z266, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z267", "SELECT [CveFteMT] FROM [CQControlTramiteORNivel] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORNivelId] = @ControlTramiteORNivelId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z267, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z268", "INSERT INTO [CQControlTramiteORNivel]([CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId], [ControlTramiteORNivelUso], [ControlTramiteORNivelSupHabitacional], [ControlTramiteORNivelSupComercial], [ControlTramiteORNivelM2], [ControlTramiteORNivelDescripcion], [ControlTramiteORNivelVarianteId], [ControlTramiteORNivelManualPUImporte], [ControlTramiteORNivelPagoEstatus], [CveFteMT], [NivelEdificacionId], [CatUnidadesId]) VALUES(@CveEntidadControl, @ControlTramiteORId, @ControlTramiteORNivelId, @ControlTramiteORNivelUso, @ControlTramiteORNivelSupHabitacional, @ControlTramiteORNivelSupComercial, @ControlTramiteORNivelM2, @ControlTramiteORNivelDescripcion, @ControlTramiteORNivelVarianteId, @ControlTramiteORNivelManualPUImporte, @ControlTramiteORNivelPagoEstatus, @CveFteMT, @NivelEdificacionId, @CatUnidadesId)", GxErrorMask.GX_NOMASK,prmT005Z268)
-             ,              new CursorDef("T005Z269", "UPDATE [CQControlTramiteORNivel] SET [ControlTramiteORNivelUso]=@ControlTramiteORNivelUso, [ControlTramiteORNivelSupHabitacional]=@ControlTramiteORNivelSupHabitacional, [ControlTramiteORNivelSupComercial]=@ControlTramiteORNivelSupComercial, [ControlTramiteORNivelM2]=@ControlTramiteORNivelM2, [ControlTramiteORNivelDescripcion]=@ControlTramiteORNivelDescripcion, [ControlTramiteORNivelVarianteId]=@ControlTramiteORNivelVarianteId, [ControlTramiteORNivelManualPUImporte]=@ControlTramiteORNivelManualPUImporte, [ControlTramiteORNivelPagoEstatus]=@ControlTramiteORNivelPagoEstatus, [NivelEdificacionId]=@NivelEdificacionId, [CatUnidadesId]=@CatUnidadesId  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORNivelId] = @ControlTramiteORNivelId", GxErrorMask.GX_NOMASK,prmT005Z269)
-             ,              new CursorDef("T005Z270", "DELETE FROM [CQControlTramiteORNivel]  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORNivelId] = @ControlTramiteORNivelId", GxErrorMask.GX_NOMASK,prmT005Z270)
+             ,              new CursorDef("T005Z71", "SELECT [CveFteMT] FROM [CQNivelEdificacion] WHERE [CveFteMT] = @CveFteMT AND [NivelEdificacionId] = @NivelEdificacionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z71, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z72", "SELECT [CveFteMT] FROM [CQCatUnidades] WHERE [CveFteMT] = @CveFteMT AND [CatUnidadesId] = @CatUnidadesId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z72, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z73", "SELECT [CveFteMT] FROM [CQControlTramiteORNivel] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORNivelId] = @ControlTramiteORNivelId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z73, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z74", "INSERT INTO [CQControlTramiteORNivel]([CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId], [ControlTramiteORNivelUso], [ControlTramiteORNivelSupHabitacional], [ControlTramiteORNivelSupComercial], [ControlTramiteORNivelM2], [ControlTramiteORNivelDescripcion], [ControlTramiteORNivelVarianteId], [ControlTramiteORNivelManualPUImporte], [ControlTramiteORNivelPagoEstatus], [CveFteMT], [NivelEdificacionId], [CatUnidadesId]) VALUES(@CveEntidadControl, @ControlTramiteORId, @ControlTramiteORNivelId, @ControlTramiteORNivelUso, @ControlTramiteORNivelSupHabitacional, @ControlTramiteORNivelSupComercial, @ControlTramiteORNivelM2, @ControlTramiteORNivelDescripcion, @ControlTramiteORNivelVarianteId, @ControlTramiteORNivelManualPUImporte, @ControlTramiteORNivelPagoEstatus, @CveFteMT, @NivelEdificacionId, @CatUnidadesId)", GxErrorMask.GX_NOMASK,prmT005Z74)
+             ,              new CursorDef("T005Z75", "UPDATE [CQControlTramiteORNivel] SET [ControlTramiteORNivelUso]=@ControlTramiteORNivelUso, [ControlTramiteORNivelSupHabitacional]=@ControlTramiteORNivelSupHabitacional, [ControlTramiteORNivelSupComercial]=@ControlTramiteORNivelSupComercial, [ControlTramiteORNivelM2]=@ControlTramiteORNivelM2, [ControlTramiteORNivelDescripcion]=@ControlTramiteORNivelDescripcion, [ControlTramiteORNivelVarianteId]=@ControlTramiteORNivelVarianteId, [ControlTramiteORNivelManualPUImporte]=@ControlTramiteORNivelManualPUImporte, [ControlTramiteORNivelPagoEstatus]=@ControlTramiteORNivelPagoEstatus, [NivelEdificacionId]=@NivelEdificacionId, [CatUnidadesId]=@CatUnidadesId  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORNivelId] = @ControlTramiteORNivelId", GxErrorMask.GX_NOMASK,prmT005Z75)
+             ,              new CursorDef("T005Z76", "DELETE FROM [CQControlTramiteORNivel]  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORNivelId] = @ControlTramiteORNivelId", GxErrorMask.GX_NOMASK,prmT005Z76)
              ,              new CursorDef("T005Z77", "SELECT [ControlTramiteORNivelId] FROM [CQControlTramiteORNivel] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z77, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z78", "SELECT T3.[ProfesionesId], T3.[CatDirectoresROPersonaID], T2.[TipoObraParticipacionDescripcion], T2.[TipoObraParticipacionEsDROSiNo], T3.[CatDirectoresROEmail], T3.[CatDirectoresROTelefono], T4.[ProfesionesNombre], T3.[CatDirectoresRODireccion], T4.[ProfesionesAbreviatura], T3.[CatDirectoresRONombre], T3.[CatDirectoresROApellidoPaterno], T3.[CatDirectoresROApellidoMaterno], TM1.[TipoObraParticipacionId], TM1.[CatDirectoresROID] FROM ((([CQControlTramiteORParticipacion] TM1 LEFT JOIN [CQTipoObraParticipacion] T2 ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[TipoObraParticipacionId] = TM1.[TipoObraParticipacionId]) LEFT JOIN [CQCatDirectoresRO] T3 ON T3.[CveFteMT] = TM1.[CveFteMT] AND T3.[CatDirectoresROID] = TM1.[CatDirectoresROID]) LEFT JOIN [CQProfesiones] T4 ON T4.[CveFteMT] = T3.[CveFteMT] AND T4.[ProfesionesId] = T3.[ProfesionesId]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[CveEntidadControl] = @CveEntidadControl and TM1.[ControlTramiteORId] = @ControlTramiteORId and TM1.[ControlTramiteORParticipacionId] = @ControlTramiteORParticipacionId ORDER BY TM1.[CveFteMT], TM1.[CveEntidadControl], TM1.[ControlTramiteORId], TM1.[ControlTramiteORParticipacionId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z78, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z79", "SELECT [TipoObraParticipacionDescripcion], [TipoObraParticipacionEsDROSiNo] FROM [CQTipoObraParticipacion] WHERE [CveFteMT] = @CveFteMT AND [TipoObraParticipacionId] = @TipoObraParticipacionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z79, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z80", "SELECT [ProfesionesId], [CatDirectoresROPersonaID], [CatDirectoresROEmail], [CatDirectoresROTelefono], [CatDirectoresRODireccion] FROM [CQCatDirectoresRO] WHERE [CveFteMT] = @CveFteMT AND [CatDirectoresROID] = @CatDirectoresROID ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z80, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z81", "SELECT [ProfesionesNombre], [ProfesionesAbreviatura] FROM [CQProfesiones] WHERE [CveFteMT] = @CveFteMT AND [ProfesionesId] = @ProfesionesId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z81, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z82", "SELECT [CatDirectoresRONombre], [CatDirectoresROApellidoPaterno], [CatDirectoresROApellidoMaterno] FROM [CQCatDirectoresRO] WHERE [CveFteMT] = @CveFteMT AND [CatDirectoresROPersonaID] = @CatDirectoresROPersonaID ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z82, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z277", "SELECT [CveFteMT] FROM [CQControlTramiteORParticipacion] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORParticipacionId] = @ControlTramiteORParticipacionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z277, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z278", "INSERT INTO [CQControlTramiteORParticipacion]([CveEntidadControl], [ControlTramiteORId], [ControlTramiteORParticipacionId], [CveFteMT], [TipoObraParticipacionId], [CatDirectoresROID]) VALUES(@CveEntidadControl, @ControlTramiteORId, @ControlTramiteORParticipacionId, @CveFteMT, @TipoObraParticipacionId, @CatDirectoresROID)", GxErrorMask.GX_NOMASK,prmT005Z278)
-             ,              new CursorDef("T005Z279", "UPDATE [CQControlTramiteORParticipacion] SET [TipoObraParticipacionId]=@TipoObraParticipacionId, [CatDirectoresROID]=@CatDirectoresROID  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORParticipacionId] = @ControlTramiteORParticipacionId", GxErrorMask.GX_NOMASK,prmT005Z279)
-             ,              new CursorDef("T005Z280", "DELETE FROM [CQControlTramiteORParticipacion]  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORParticipacionId] = @ControlTramiteORParticipacionId", GxErrorMask.GX_NOMASK,prmT005Z280)
+             ,              new CursorDef("T005Z83", "SELECT [CveFteMT] FROM [CQControlTramiteORParticipacion] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORParticipacionId] = @ControlTramiteORParticipacionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z83, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z84", "INSERT INTO [CQControlTramiteORParticipacion]([CveEntidadControl], [ControlTramiteORId], [ControlTramiteORParticipacionId], [CveFteMT], [TipoObraParticipacionId], [CatDirectoresROID]) VALUES(@CveEntidadControl, @ControlTramiteORId, @ControlTramiteORParticipacionId, @CveFteMT, @TipoObraParticipacionId, @CatDirectoresROID)", GxErrorMask.GX_NOMASK,prmT005Z84)
+             ,              new CursorDef("T005Z85", "UPDATE [CQControlTramiteORParticipacion] SET [TipoObraParticipacionId]=@TipoObraParticipacionId, [CatDirectoresROID]=@CatDirectoresROID  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORParticipacionId] = @ControlTramiteORParticipacionId", GxErrorMask.GX_NOMASK,prmT005Z85)
+             ,              new CursorDef("T005Z86", "DELETE FROM [CQControlTramiteORParticipacion]  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORParticipacionId] = @ControlTramiteORParticipacionId", GxErrorMask.GX_NOMASK,prmT005Z86)
              ,              new CursorDef("T005Z87", "SELECT [TipoObraParticipacionDescripcion], [TipoObraParticipacionEsDROSiNo] FROM [CQTipoObraParticipacion] WHERE [CveFteMT] = @CveFteMT AND [TipoObraParticipacionId] = @TipoObraParticipacionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z87, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z88", "SELECT [ProfesionesId], [CatDirectoresROPersonaID], [CatDirectoresROEmail], [CatDirectoresROTelefono], [CatDirectoresRODireccion] FROM [CQCatDirectoresRO] WHERE [CveFteMT] = @CveFteMT AND [CatDirectoresROID] = @CatDirectoresROID ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z88, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z89", "SELECT [ProfesionesNombre], [ProfesionesAbreviatura] FROM [CQProfesiones] WHERE [CveFteMT] = @CveFteMT AND [ProfesionesId] = @ProfesionesId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z89, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z90", "SELECT [CatDirectoresRONombre], [CatDirectoresROApellidoPaterno], [CatDirectoresROApellidoMaterno] FROM [CQCatDirectoresRO] WHERE [CveFteMT] = @CveFteMT AND [CatDirectoresROPersonaID] = @CatDirectoresROPersonaID ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z90, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z91", "SELECT [ControlTramiteORParticipacionId] FROM [CQControlTramiteORParticipacion] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORParticipacionId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z91, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z92", "SELECT TM1.[RequisitoOpcionId], TM1.[RequisitosId], T2.[RequisitosDescripcion], TM1.[ControlTramiteORRequisitoEstatus], TM1.[ControlTramiteORRequisitoObservaciones], TM1.[ControlTramiteORRequisitoArchivo], TM1.[ControlTramiteORRequisitoArchivoNombre], TM1.[ControlTramiteORRequisitoArchivoExtension], TM1.[ControlTramiteORRequisitoFecha] FROM ([CQControlTramiteORRequisito] TM1 LEFT JOIN [CQRequisito] T2 ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[RequisitosId] = TM1.[RequisitosId]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[CveEntidadControl] = @CveEntidadControl and TM1.[ControlTramiteORId] = @ControlTramiteORId and TM1.[ControlTramiteORRequisitoId] = @ControlTramiteORRequisitoId ORDER BY TM1.[CveFteMT], TM1.[CveEntidadControl], TM1.[ControlTramiteORId], TM1.[ControlTramiteORRequisitoId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z92, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z287", "SELECT [CveFteMT] FROM [CQRequisitoOpcion] WHERE [CveFteMT] = @CveFteMT AND [RequisitosId] = @RequisitosId AND [RequisitoOpcionId] = @RequisitoOpcionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z287, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z288", "SELECT [CveFteMT] FROM [CQControlTramiteORRequisito] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORRequisitoId] = @ControlTramiteORRequisitoId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z288, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z289", "INSERT INTO [CQControlTramiteORRequisito]([CveEntidadControl], [ControlTramiteORId], [ControlTramiteORRequisitoId], [ControlTramiteORRequisitoEstatus], [ControlTramiteORRequisitoFecha], [ControlTramiteORRequisitoObservaciones], [ControlTramiteORRequisitoArchivo], [ControlTramiteORRequisitoArchivoExtension], [ControlTramiteORRequisitoArchivoNombre], [CveFteMT], [RequisitosId], [RequisitoOpcionId]) VALUES(@CveEntidadControl, @ControlTramiteORId, @ControlTramiteORRequisitoId, @ControlTramiteORRequisitoEstatus, @ControlTramiteORRequisitoFecha, @ControlTramiteORRequisitoObservaciones, @ControlTramiteORRequisitoArchivo, @ControlTramiteORRequisitoArchivoExtension, @ControlTramiteORRequisitoArchivoNombre, @CveFteMT, @RequisitosId, @RequisitoOpcionId)", GxErrorMask.GX_NOMASK,prmT005Z289)
-             ,              new CursorDef("T005Z290", "UPDATE [CQControlTramiteORRequisito] SET [ControlTramiteORRequisitoEstatus]=@ControlTramiteORRequisitoEstatus, [ControlTramiteORRequisitoFecha]=@ControlTramiteORRequisitoFecha, [ControlTramiteORRequisitoObservaciones]=@ControlTramiteORRequisitoObservaciones, [ControlTramiteORRequisitoArchivoExtension]=@ControlTramiteORRequisitoArchivoExtension, [ControlTramiteORRequisitoArchivoNombre]=@ControlTramiteORRequisitoArchivoNombre, [RequisitosId]=@RequisitosId, [RequisitoOpcionId]=@RequisitoOpcionId  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORRequisitoId] = @ControlTramiteORRequisitoId", GxErrorMask.GX_NOMASK,prmT005Z290)
-             ,              new CursorDef("T005Z291", "UPDATE [CQControlTramiteORRequisito] SET [ControlTramiteORRequisitoArchivo]=@ControlTramiteORRequisitoArchivo  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORRequisitoId] = @ControlTramiteORRequisitoId", GxErrorMask.GX_NOMASK,prmT005Z291)
-             ,              new CursorDef("T005Z292", "DELETE FROM [CQControlTramiteORRequisito]  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORRequisitoId] = @ControlTramiteORRequisitoId", GxErrorMask.GX_NOMASK,prmT005Z292)
+             ,              new CursorDef("T005Z93", "SELECT [CveFteMT] FROM [CQRequisitoOpcion] WHERE [CveFteMT] = @CveFteMT AND [RequisitosId] = @RequisitosId AND [RequisitoOpcionId] = @RequisitoOpcionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z93, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z94", "SELECT [CveFteMT] FROM [CQControlTramiteORRequisito] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORRequisitoId] = @ControlTramiteORRequisitoId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z94, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z95", "INSERT INTO [CQControlTramiteORRequisito]([CveEntidadControl], [ControlTramiteORId], [ControlTramiteORRequisitoId], [ControlTramiteORRequisitoEstatus], [ControlTramiteORRequisitoFecha], [ControlTramiteORRequisitoObservaciones], [ControlTramiteORRequisitoArchivo], [ControlTramiteORRequisitoArchivoExtension], [ControlTramiteORRequisitoArchivoNombre], [CveFteMT], [RequisitosId], [RequisitoOpcionId]) VALUES(@CveEntidadControl, @ControlTramiteORId, @ControlTramiteORRequisitoId, @ControlTramiteORRequisitoEstatus, @ControlTramiteORRequisitoFecha, @ControlTramiteORRequisitoObservaciones, @ControlTramiteORRequisitoArchivo, @ControlTramiteORRequisitoArchivoExtension, @ControlTramiteORRequisitoArchivoNombre, @CveFteMT, @RequisitosId, @RequisitoOpcionId)", GxErrorMask.GX_NOMASK,prmT005Z95)
+             ,              new CursorDef("T005Z96", "UPDATE [CQControlTramiteORRequisito] SET [ControlTramiteORRequisitoEstatus]=@ControlTramiteORRequisitoEstatus, [ControlTramiteORRequisitoFecha]=@ControlTramiteORRequisitoFecha, [ControlTramiteORRequisitoObservaciones]=@ControlTramiteORRequisitoObservaciones, [ControlTramiteORRequisitoArchivoExtension]=@ControlTramiteORRequisitoArchivoExtension, [ControlTramiteORRequisitoArchivoNombre]=@ControlTramiteORRequisitoArchivoNombre, [RequisitosId]=@RequisitosId, [RequisitoOpcionId]=@RequisitoOpcionId  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORRequisitoId] = @ControlTramiteORRequisitoId", GxErrorMask.GX_NOMASK,prmT005Z96)
+             ,              new CursorDef("T005Z97", "UPDATE [CQControlTramiteORRequisito] SET [ControlTramiteORRequisitoArchivo]=@ControlTramiteORRequisitoArchivo  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORRequisitoId] = @ControlTramiteORRequisitoId", GxErrorMask.GX_NOMASK,prmT005Z97)
+             ,              new CursorDef("T005Z98", "DELETE FROM [CQControlTramiteORRequisito]  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORRequisitoId] = @ControlTramiteORRequisitoId", GxErrorMask.GX_NOMASK,prmT005Z98)
              ,              new CursorDef("T005Z99", "SELECT [ControlTramiteORRequisitoId] FROM [CQControlTramiteORRequisito] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORRequisitoId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z99, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z100", "SELECT [CveMunicipio], [NombreMunicipio] FROM [XIMUNICIPIOS] WHERE [CveEntidadFederativa] = @AV32Entdefault ORDER BY [NombreMunicipio] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z100, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z101", "SELECT [NivelEdificacionId], [NivelEdificacionDescripcion] FROM [CQNivelEdificacion] WHERE [CveFteMT] = @CveFteMT ORDER BY [NivelEdificacionDescripcion] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z101, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z102", "SELECT [CatUnidadesId], [CatUnidadesAbreviatura] FROM [CQCatUnidades] WHERE [CveFteMT] = @CveFteMT ORDER BY [CatUnidadesAbreviatura] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z102, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z103", "SELECT [RequisitosId], [RequisitosDescripcion] FROM [CQRequisito] WHERE [CveFteMT] = @CveFteMT ORDER BY [RequisitosDescripcion] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z103, 1, GxCacheFrequency.OFF ,true,false )
              ,              new CursorDef("T005Z104", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelVarianteId], [ControlTramiteORNivelM2] FROM [CQControlTramiteORNivel] WHERE [CveFteMT] = @CveFteMT and [CveEntidadControl] = @CveEntidadControl and [ControlTramiteORId] = @ControlTramiteORId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z104, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z299", "SELECT [CveFteMT] FROM [CQNivelEdificacion] WHERE [CveFteMT] = @CveFteMT AND [NivelEdificacionId] = @NivelEdificacionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z299, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z300", "SELECT [CveFteMT] FROM [CQCatUnidades] WHERE [CveFteMT] = @CveFteMT AND [CatUnidadesId] = @CatUnidadesId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z300, 1, GxCacheFrequency.OFF ,true,false )
-             ,              new CursorDef("T005Z301", "SELECT [CveFteMT] FROM [CQRequisitoOpcion] WHERE [CveFteMT] = @CveFteMT AND [RequisitosId] = @RequisitosId AND [RequisitoOpcionId] = @RequisitoOpcionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z301, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z105", "SELECT [CveFteMT] FROM [CQNivelEdificacion] WHERE [CveFteMT] = @CveFteMT AND [NivelEdificacionId] = @NivelEdificacionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z105, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z106", "SELECT [CveFteMT] FROM [CQCatUnidades] WHERE [CveFteMT] = @CveFteMT AND [CatUnidadesId] = @CatUnidadesId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z106, 1, GxCacheFrequency.OFF ,true,false )
+             ,              new CursorDef("T005Z107", "SELECT [CveFteMT] FROM [CQRequisitoOpcion] WHERE [CveFteMT] = @CveFteMT AND [RequisitosId] = @RequisitosId AND [RequisitoOpcionId] = @RequisitoOpcionId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005Z107, 1, GxCacheFrequency.OFF ,true,false )
           };
        }
     }

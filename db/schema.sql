@@ -1288,3 +1288,6 @@ ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUEstatus] NCHAR(2);
 ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUReciboFolio] NCHAR(5);
 ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUReciboSerie] DECIMAL(10,0);
 ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUTotalImporte] DECIMAL(16,2);
+
+-- Part 045's inspection page: the procedure's conditions text.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionantes] NVARCHAR(2000);

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Data.Patterns;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Storage;

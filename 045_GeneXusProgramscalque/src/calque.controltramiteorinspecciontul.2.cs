@@ -7,12 +7,8 @@ using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Db;
 using GeneXus.Http;
-using GeneXus.Http.HttpUtils;
-using GeneXus.Load;
-using GeneXus.Store;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebUtils;
 using GeneXus.XML;
 using GeneXus.Encryption;
 

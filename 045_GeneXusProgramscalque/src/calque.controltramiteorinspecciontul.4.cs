@@ -1,7 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Artech.API;
-using GeneXus.Artech.Api;
 using GeneXus.Data;
 using GeneXus.Encryption;
 using GeneXus.Http;

@@ -5,7 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;
 namespace GeneXus.Programs.calque {
-   public class controltramiteorinspecciontul : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteorinspecciontul : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// The request is handled only for a POST. An empty _EventName leaves the request unhandled.

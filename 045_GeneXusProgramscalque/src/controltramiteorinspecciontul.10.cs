@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.Web.Security.WebSession;
 using GeneXus.Http;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorinspecciontul : GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -12,7 +12,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.XML;
 using GeneXus.Services;
-using GeneXus.Web.Notifications;
 using System.Web.Services;
 using System.Web.Script.Serialization;
 using System.Data.SqlClient;

@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Http.Client;
-using GeneXus.SD;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorinspecciontul : GXDataArea, IRequiresSessionState
    {

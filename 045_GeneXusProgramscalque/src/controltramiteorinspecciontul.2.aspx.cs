@@ -13,6 +13,7 @@ using System.Xml.Serialization;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
+using GeneXus.Http;
 namespace GeneXus.Programs.calque {
     public partial class controltramiteorinspecciontul : GeneXus.Http.GXDataArea,
                                                System.Web.SessionState.IRequiresSessionState

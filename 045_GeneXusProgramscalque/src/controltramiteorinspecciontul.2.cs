@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
+using GeneXus.Metadata;
 using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
@@ -269,12 +270,7 @@ namespace GeneXus.Programs.calque {
       /// Row indexes for the two grids start at 1. The string forms are the same index zero-padded
       /// to four digits, for example 1 becomes "0001".
       /// </summary>
-      private int nGXsfl_423_idx=1 ;
-      private int nGXsfl_439_idx=1 ;
-      private string sGXsfl_423_idx="0001" ;
-      private string sGXsfl_439_idx="0001" ;
       private string sGXsfl_423_fel_idx="0001" ;
-      private string sGXsfl_439_fel_idx="0001" ;
       private bool bGXsfl_423_Refreshing=false ;
       private bool bGXsfl_439_Refreshing=false ;
    }

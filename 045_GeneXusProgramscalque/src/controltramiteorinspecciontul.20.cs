@@ -16,7 +16,6 @@ using GeneXus.WebControls;
 using GeneXus.Security;
 using GeneXus.Metadata;
 using GeneXus.Db;
-using GeneXus.XBuilder;
 using System.Web.Services;
 namespace GeneXus.Programs.calque
 {

@@ -7,7 +7,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.Server.Security;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Security;

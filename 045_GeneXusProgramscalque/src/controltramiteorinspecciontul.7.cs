@@ -15,7 +15,7 @@ namespace GeneXus.Programs.calque
    /// Data-entry form for inspections tied to a procedure file. IRequiresSessionState gives each
    /// request read and write access to the ASP.NET session.
    /// </summary>
-   public class controltramiteorinspecciontul : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteorinspecciontul : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Sets up everything that does not depend on the current record: lookup links, keys passed

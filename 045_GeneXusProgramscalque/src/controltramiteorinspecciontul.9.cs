@@ -4,7 +4,6 @@ using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Mail;
-using GeneXus.Mail.Message;
 using GeneXus.Resources;
 using GeneXus.Http;
 using GeneXus.XML;
@@ -17,7 +16,7 @@ namespace GeneXus.Programs.calque {
    /// ControlTramiteORId (the three values GetKey60186 looks up). Implementing
    /// IRequiresSessionState gives each request read/write access to the ASP.NET session.
    /// </summary>
-   public class controltramiteorinspecciontul : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteorinspecciontul : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Returns the linked manager person's fields to the page as
@@ -410,9 +409,7 @@ namespace GeneXus.Programs.calque {
       /// </summary>
       private short A460CatTramitesDUVarianteID ;
       private short A472CatTramitesDUVarianteVersionId ;
-      private short AnyError ;
       private short RcdFound186 ;
-      private int A528ControlTramiteORId ;
       private int A459CatTramitesDUId ;
       private int A524ControlTramiteORGestorPersonaId ;
       private long A549ControlTramiteORPredioId ;
@@ -420,9 +417,6 @@ namespace GeneXus.Programs.calque {
       private decimal A781ControlTramiteORPredioTotalTerreno ;
       private decimal A900ControlTramiteORSumaM2Terreno ;
       private decimal A919ControlTramiteORManualDerechosImporte ;
-      private string A7CveFteMT ;
-      private string GX_FocusControl ;
-      private string edtCveFteMT_Internalname ;
       private string A526ControlTramiteORGestorTipoPersona ;
       private string A461CatTramitesDUDescripcion ;
       private string A470CatTramitesDUVarianteDescripcion ;
@@ -439,7 +433,6 @@ namespace GeneXus.Programs.calque {
       private bool n919ControlTramiteORManualDerechosImporte ;
       private bool n461CatTramitesDUDescripcion ;
       private bool n900ControlTramiteORSumaM2Terreno ;
-      private string A217CveEntidadControl ;
       private string A550ControlTramiteORPredioCveCatastral ;
       private string A525ControlTramiteORGestorNombreCompleto ;
       private string A527ControlTramiteORGestorRFC ;

@@ -1,6 +1,6 @@
 // Stand-in for the runtime's handling of stored files and images (blob and image columns): a
 // file's extension and URI, a stored file's type, the content type of a file, and an image
-// posted with a form. Written from the callers in the build; no published source was used.
+// or a file posted with a form. Written from the callers in the build; no published source was used.
 using System;
 using System.Web;
 using GeneXus.Application;
@@ -62,5 +62,11 @@ namespace GeneXus.Http
 			image = path;
 			imageGXI = "";
 		}
+
+		/// <summary>The name (without its extension) of the file posted under the control's name.</summary>
+		protected string CGIGetFileName( string internalName ) => System.IO.Path.GetFileNameWithoutExtension(context.HttpContext?.Request.Files[internalName]?.FileName ?? "");
+
+		/// <summary>The type (the extension, without its dot) of the file posted under the control's name.</summary>
+		protected string CGIGetFileType( string internalName ) => System.IO.Path.GetExtension(context.HttpContext?.Request.Files[internalName]?.FileName ?? "").TrimStart('.');
 	}
 }

@@ -3,7 +3,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Web.UI;
 using GeneXus.Web.Security;
-using GeneXus.Web.PanelWithTabs;
 using GeneXus.Xml;
 using GeneXus.XML;
 using GeneXus.Search;
@@ -16,7 +15,7 @@ using GeneXus.Application;
 using GeneXus.Programs;
 using System.Web.UI.WebControls;
 using GeneXus.Http;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorinspecciontul : GXDataArea, IRequiresSessionState
    {
       /// <summary>

@@ -1291,3 +1291,37 @@ ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUTotalImporte] DECIMAL(16,2);
 
 -- Part 045's inspection page: the procedure's conditions text.
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionantes] NVARCHAR(2000);
+
+-- Part 048: a person's address keys (country to colony), as the persons transaction (part 267)
+-- keeps them and obtienenombremunicipiopersona, obtienenombrelocalidadpersona and
+-- obtienenombrecoloniapersona read them.
+ALTER TABLE [XIPERSONAS] ADD COLUMN [CvePais] NVARCHAR(3);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [CveEntidadFederativa] NVARCHAR(3);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [CveRegion] NVARCHAR(3);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [CveDistrito] NVARCHAR(3);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [CveMunicipio] NVARCHAR(3);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [CveLocalidad] NVARCHAR(4);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [CveColonia] NCHAR(10);
+
+-- Part 048's condominium authorization: each condominium unit (street, building, inner number,
+-- level, roofed area and its number, parking space and its surface, undivided share) and the
+-- procedure's authorization date, competent authority, intended use and minimum lot size.
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioCalle] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioEdificio] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioNumInt] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioNivelId] INT;
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioTechada] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioNumTechada] INT;
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioCajonId] INT;
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioCajonSuperficie] DECIMAL(16,2);
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioIndiviso] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAutorizaFecha] DATETIME;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCompetenciaAutoridad] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORDestinoObra] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORDimensionPredioMinimoM2] DECIMAL(16,2);
+-- A person's street, outer and inner number and postal code (part 267's persons), as the
+-- condominium authorization reads them for its applicant.
+ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaCalle] NVARCHAR(100);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaNumExt] NVARCHAR(10);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaNumInt] NVARCHAR(10);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaCodigoPostal] INT;

@@ -23,7 +23,6 @@ namespace GeneXus.Programs.calque
 		private short nRcdDeleted_210 ;
 		private short nRcdExists_210 ;
 		private short nIsMod_210 ;
-		private short AnyError ;
 		private short RcdFound210 ;
 		private int nRC_GXsfl_689 ;
 		private int Z2037ControlTramiteORCondominioId ;
@@ -49,7 +48,6 @@ namespace GeneXus.Programs.calque
 		private String Z2040ControlTramiteORCondominioNumInt ;
 		private String Z2042ControlTramiteORCondominioTechada ;
 		private String Gx_mode ;
-		private String GX_FocusControl ;
 		private String A2040ControlTramiteORCondominioNumInt ;
 		private String A2042ControlTramiteORCondominioTechada ;
 		private String edtControlTramiteORCondominioId_Internalname ;

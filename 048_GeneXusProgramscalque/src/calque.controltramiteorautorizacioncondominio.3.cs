@@ -1,6 +1,5 @@
 using System;
 using System.Drawing.Printing;
-using System.Runtime.Caching;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -24,7 +23,6 @@ using GeneXus.Storage;
 using GeneXus.Cryptography;
 using GeneXus.Search;
 using GeneXus.Mail;
-using GeneXus.Workflow;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Encryption;

@@ -2,6 +2,7 @@ using GeneXus.Application;
 using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Encryption;
+using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Resources;

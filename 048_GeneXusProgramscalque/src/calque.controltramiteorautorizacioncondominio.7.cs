@@ -15,7 +15,6 @@ using GeneXus.Reorg ;
 using GeneXus.Utils ;
 using GeneXus.Web ;
 using GeneXus.Web.Security;
-using GeneXus.Web.Security.SecurityWebConstants;
 using GeneXus.WebControls ;
 using GeneXus.Xml ;
 using GeneXus.WebServices;

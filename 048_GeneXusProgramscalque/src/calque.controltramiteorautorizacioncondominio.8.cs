@@ -1,5 +1,4 @@
 using GeneXus.Data;
-using GeneXus.Attributes;
 using GeneXus.Http;
 using GeneXus.Utils;
 using System;

@@ -18,7 +18,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSession;
 using GeneXus.XML;
 using GeneXus.XMLSerialize;
 using GeneXus.Http.Client;

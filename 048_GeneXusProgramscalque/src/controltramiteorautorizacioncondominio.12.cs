@@ -14,7 +14,6 @@ using GeneXus.Server;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WWHelpers;
 using Jayrock.Json;
 using System.Data.Common;
 using GeneXus.Programs;

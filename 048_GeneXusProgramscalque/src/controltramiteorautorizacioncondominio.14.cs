@@ -311,18 +311,14 @@ namespace GeneXus.Programs.calque
          AssignAttri("", false, "Gx_mode", Gx_mode);
       }
 
-      private short A460CatTramitesDUVarianteID ;
-      private short A472CatTramitesDUVarianteVersionId ;
       /// <summary>
       /// Zero means no error so far. Any step that fails sets it to 1, and every later step checks
       /// it before running.
       /// </summary>
-      private short AnyError ;
       /// <summary>
       /// These counters stay nonzero while a scan over that level has a current row. The delete
       /// loops stop as soon as one drops to 0.
       /// </summary>
-      private short RcdFound210 ;
       private short RcdFound183 ;
       private short RcdFound182 ;
       /// <summary>
@@ -330,11 +326,7 @@ namespace GeneXus.Programs.calque
       /// mode.
       /// </summary>
       private short RcdFound186 ;
-      private int A528ControlTramiteORId ;
-      private int A459CatTramitesDUId ;
-      private int A520ControlTramiteORSolicitantePersonaId ;
       private int A506ControlTramiteORPropietarioPersonaId ;
-      private int A524ControlTramiteORGestorPersonaId ;
       private int A894ControlTramiteORPredioEditaCodigoPostal ;
       private long A549ControlTramiteORPredioId ;
       /// <summary>
@@ -344,21 +336,15 @@ namespace GeneXus.Programs.calque
       private decimal O919ControlTramiteORManualDerechosImporte ;
       private decimal O613ControlTramiteORDerechosImporte ;
       private decimal O557ControlTramiteORSumaM2 ;
-      private decimal A557ControlTramiteORSumaM2 ;
       private decimal A923ControlTramiteORPredioMetrosTotalTerreno ;
       private decimal A1711ControlTramiteORDimensionPredioMinimoM2 ;
       private decimal A1095ControlTramiteORSancionImporte ;
       private decimal A1621ControlTramiteORSolicitudTotalImporte ;
-      private decimal A613ControlTramiteORDerechosImporte ;
       private decimal A919ControlTramiteORManualDerechosImporte ;
-      private decimal A620ControlTramiteORSancionesImporte ;
-      private decimal A621ControlTramiteORTotalImporte ;
       private decimal A920ControlTramiteORManualTotalImporte ;
       private decimal O920ControlTramiteORManualTotalImporte ;
       private decimal O621ControlTramiteORTotalImporte ;
       private decimal O620ControlTramiteORSancionesImporte ;
-      private string A7CveFteMT ;
-      private string Gx_mode ;
       private string A530ControlTramiteOREstatus ;
       private string A531ControlTramiteORPagoEstatus ;
       private string A532ControlTramiteORResolutivoEstatus ;
@@ -399,11 +385,6 @@ namespace GeneXus.Programs.calque
       private bool n897ControlTramiteORPredioEditaMunicipio ;
       private bool n898ControlTramiteORPredioEditaLocalidad ;
       private bool n549ControlTramiteORPredioId ;
-      private bool n459CatTramitesDUId ;
-      private bool n460CatTramitesDUVarianteID ;
-      private bool n472CatTramitesDUVarianteVersionId ;
-      private bool n557ControlTramiteORSumaM2 ;
-      private bool n524ControlTramiteORGestorPersonaId ;
       private bool A845ControlTramiteORPredioSinCveCatastral ;
       private bool n845ControlTramiteORPredioSinCveCatastral ;
       private bool A849ControlTramiteORSolicitanteComprador ;
@@ -437,7 +418,6 @@ namespace GeneXus.Programs.calque
       private bool n1706ControlTramiteORNumeroExpediente ;
       private string A537ControlTramiteORObservaciones ;
       private string A667ControlTramiteORCancelaObservaciones ;
-      private string A217CveEntidadControl ;
       private string A897ControlTramiteORPredioEditaMunicipio ;
       private string A898ControlTramiteORPredioEditaLocalidad ;
       private string A664ControlTramiteORDocumentoFolio ;
@@ -458,7 +438,6 @@ namespace GeneXus.Programs.calque
       private string A727ControlTramiteORFundamento ;
       private string A1706ControlTramiteORNumeroExpediente ;
       private IGxDataStore dsDefault ;
-      private IDataStoreProvider pr_default ;
    }
 
 }

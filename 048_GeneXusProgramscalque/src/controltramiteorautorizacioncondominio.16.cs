@@ -18,7 +18,6 @@ using System.Web.SessionState;
 using GeneXus.Programs;
 
 using System.Drawing.Printing;
-using GeneXus.Core.genexus.common;
 using GeneXus.Programs.calque;
 using System.Web.UI;
 using System.Web.UI.WebControls;

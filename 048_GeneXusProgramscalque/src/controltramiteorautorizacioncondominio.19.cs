@@ -9,7 +9,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GxClassR;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorautorizacioncondominio : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -304,10 +304,8 @@ namespace GeneXus.Programs.calque {
       /// Row counters for the three grids start at the first row. The string fields hold the same
       /// index zero-padded to four digits, so row 1 is "0001".
       /// </summary>
-      private int nGXsfl_689_idx=1 ;
       private int nGXsfl_705_idx=1 ;
       private int nGXsfl_727_idx=1 ;
-      private string sGXsfl_689_idx="0001" ;
       private string sGXsfl_705_idx="0001" ;
       private string sGXsfl_727_idx="0001" ;
       private string sGXsfl_689_fel_idx="0001" ;

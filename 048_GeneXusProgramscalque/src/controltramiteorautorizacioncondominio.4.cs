@@ -19,10 +19,6 @@ using System.Web.Services;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorautorizacioncondominio : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      private short nRcdDeleted_210 ;
-      private short nRcdExists_210 ;
-      private short nIsMod_210 ;
-      private short AnyError ;
       private short nKeyPressed ;
       private short subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Backcolorstyle ;
       private short subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Allowselection ;
@@ -30,61 +26,19 @@ namespace GeneXus.Programs.calque {
       private short subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Allowcollapsing ;
       private short subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Collapsed ;
       private short nBlankRcdCount210 ;
-      private short RcdFound210 ;
       private short nBlankRcdUsr210 ;
-      private int nRC_GXsfl_689 ;
-      private int A2037ControlTramiteORCondominioId ;
-      private int edtControlTramiteORCondominioId_Enabled ;
-      private int edtControlTramiteORCondominioCalle_Enabled ;
-      private int edtControlTramiteORCondominioEdificio_Enabled ;
-      private int edtControlTramiteORCondominioNumInt_Enabled ;
-      private int A2041ControlTramiteORCondominioNivelId ;
-      private int edtControlTramiteORCondominioNivelId_Enabled ;
-      private int edtControlTramiteORCondominioTechada_Enabled ;
-      private int A2043ControlTramiteORCondominioNumTechada ;
-      private int edtControlTramiteORCondominioNumTechada_Enabled ;
-      private int A2044ControlTramiteORCondominioCajonId ;
-      private int edtControlTramiteORCondominioCajonId_Enabled ;
-      private int edtControlTramiteORCondominioCajonSuperficie_Enabled ;
-      private int edtControlTramiteORCondominioIndiviso_Enabled ;
       private int subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Selectedindex ;
       private int subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Selectioncolor ;
       private int subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Hoveringcolor ;
       private int fRowAdded ;
-      private decimal A557ControlTramiteORSumaM2 ;
-      private decimal A613ControlTramiteORDerechosImporte ;
-      private decimal A919ControlTramiteORManualDerechosImporte ;
-      private decimal A2045ControlTramiteORCondominioCajonSuperficie ;
       private decimal B919ControlTramiteORManualDerechosImporte ;
       private decimal B613ControlTramiteORDerechosImporte ;
       private decimal B557ControlTramiteORSumaM2 ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
       private string subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Header ;
-      private string A2040ControlTramiteORCondominioNumInt ;
-      private string A2042ControlTramiteORCondominioTechada ;
       private string sMode210 ;
-      private string edtControlTramiteORCondominioId_Internalname ;
-      private string edtControlTramiteORCondominioCalle_Internalname ;
-      private string edtControlTramiteORCondominioEdificio_Internalname ;
-      private string edtControlTramiteORCondominioNumInt_Internalname ;
-      private string edtControlTramiteORCondominioNivelId_Internalname ;
-      private string edtControlTramiteORCondominioTechada_Internalname ;
-      private string edtControlTramiteORCondominioNumTechada_Internalname ;
-      private string edtControlTramiteORCondominioCajonId_Internalname ;
-      private string edtControlTramiteORCondominioCajonSuperficie_Internalname ;
-      private string edtControlTramiteORCondominioIndiviso_Internalname ;
       private string sStyleString ;
-      private bool n557ControlTramiteORSumaM2 ;
-      private bool n919ControlTramiteORManualDerechosImporte ;
-      private string A2038ControlTramiteORCondominioCalle ;
-      private string A2039ControlTramiteORCondominioEdificio ;
-      private string A2046ControlTramiteORCondominioIndiviso ;
       private GXWebGrid Gridcontroltramiteorautorizacioncondominio_controltramiteorcondominioContainer ;
       private GXWebColumn Gridcontroltramiteorautorizacioncondominio_controltramiteorcondominioColumn ;
-      private int nGXsfl_689_idx=1 ;
-      private string sGXsfl_689_idx="0001" ;
-      private bool bGXsfl_689_Refreshing=false ;
 
       /// <summary>
       /// Builds the client grid of condominium rows. It sends the grid settings, then one

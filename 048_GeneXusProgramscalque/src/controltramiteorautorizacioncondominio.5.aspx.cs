@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Mime;
-using GeneXus.Submit;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.WebControls;

@@ -6,7 +6,6 @@ using GeneXus.Http.Server;
 using System.Web.SessionState;
 using GeneXus;
 using System.Web;
-using com;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
 using GeneXus.Application;

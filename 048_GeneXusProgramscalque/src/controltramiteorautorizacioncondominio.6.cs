@@ -6,7 +6,6 @@ namespace GeneXus.Programs.calque {
 	using GeneXus.Http.Server;
 	using GeneXus.Http.Client;
 	using GeneXus.Data;
-	using GeneXus.Http.GXServices;
 	using GeneXus.XML;
 	using GeneXus.Search;
 	using GeneXus.Storage;

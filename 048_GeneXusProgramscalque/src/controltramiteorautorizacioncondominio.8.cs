@@ -19,65 +19,14 @@ using GeneXus.Web.Security;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorautorizacioncondominio : GXDataArea, IRequiresSessionState
    {
-      private short nRcdDeleted_210 ;
-      private short nRcdExists_210 ;
-      private short nIsMod_210 ;
       private short IsConfirmed ;
-      private short AnyError ;
-      private short RcdFound210 ;
-      private int nRC_GXsfl_689 ;
       /// <summary>
       /// Z-prefixed fields are posted back per row under ZT_ names. The matching A-prefixed fields
       /// go to the visible edit controls.
       /// </summary>
-      private int Z2037ControlTramiteORCondominioId ;
-      private int Z2041ControlTramiteORCondominioNivelId ;
-      private int Z2043ControlTramiteORCondominioNumTechada ;
-      private int Z2044ControlTramiteORCondominioCajonId ;
-      private int A2037ControlTramiteORCondominioId ;
-      private int edtControlTramiteORCondominioId_Enabled ;
-      private int edtControlTramiteORCondominioCalle_Enabled ;
-      private int edtControlTramiteORCondominioEdificio_Enabled ;
-      private int edtControlTramiteORCondominioNumInt_Enabled ;
-      private int A2041ControlTramiteORCondominioNivelId ;
-      private int edtControlTramiteORCondominioNivelId_Enabled ;
-      private int edtControlTramiteORCondominioTechada_Enabled ;
-      private int A2043ControlTramiteORCondominioNumTechada ;
-      private int edtControlTramiteORCondominioNumTechada_Enabled ;
-      private int A2044ControlTramiteORCondominioCajonId ;
-      private int edtControlTramiteORCondominioCajonId_Enabled ;
-      private int edtControlTramiteORCondominioCajonSuperficie_Enabled ;
-      private int edtControlTramiteORCondominioIndiviso_Enabled ;
-      private decimal Z2045ControlTramiteORCondominioCajonSuperficie ;
-      private decimal A2045ControlTramiteORCondominioCajonSuperficie ;
-      private string Z2040ControlTramiteORCondominioNumInt ;
-      private string Z2042ControlTramiteORCondominioTechada ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
-      private string A2040ControlTramiteORCondominioNumInt ;
-      private string A2042ControlTramiteORCondominioTechada ;
-      private string edtControlTramiteORCondominioId_Internalname ;
-      private string edtControlTramiteORCondominioCalle_Internalname ;
-      private string edtControlTramiteORCondominioEdificio_Internalname ;
-      private string edtControlTramiteORCondominioNumInt_Internalname ;
-      private string edtControlTramiteORCondominioNivelId_Internalname ;
-      private string edtControlTramiteORCondominioTechada_Internalname ;
-      private string edtControlTramiteORCondominioNumTechada_Internalname ;
-      private string edtControlTramiteORCondominioCajonId_Internalname ;
-      private string edtControlTramiteORCondominioCajonSuperficie_Internalname ;
-      private string edtControlTramiteORCondominioIndiviso_Internalname ;
-      private string GXCCtl ;
-      private string Z2038ControlTramiteORCondominioCalle ;
-      private string Z2039ControlTramiteORCondominioEdificio ;
-      private string Z2046ControlTramiteORCondominioIndiviso ;
-      private string A2038ControlTramiteORCondominioCalle ;
-      private string A2039ControlTramiteORCondominioEdificio ;
-      private string A2046ControlTramiteORCondominioIndiviso ;
-      private int nGXsfl_689_idx=1 ;
       /// <summary>
       /// This is the row suffix used in control names, always four digits, as in "0001".
       /// </summary>
-      private string sGXsfl_689_idx="0001" ;
       /// <summary>
       /// Validates every grid row and sets each row's insert, update or delete mode from its posted
       /// flags. IsConfirmed is set to 1 only when a row's checks finish with AnyError still 0.

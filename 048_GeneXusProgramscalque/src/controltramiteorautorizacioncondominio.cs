@@ -28,9 +28,7 @@ namespace GeneXus.Programs.calque {
       /// condominium units, building levels, and requirement documents. Each grid has its own
       /// container, row and column objects.
       /// </summary>
-      GXWebGrid Gridcontroltramiteorautorizacioncondominio_controltramiteorcondominioContainer ;
       GXWebRow Gridcontroltramiteorautorizacioncondominio_controltramiteorcondominioRow ;
-      GXWebColumn Gridcontroltramiteorautorizacioncondominio_controltramiteorcondominioColumn ;
       GXWebGrid Gridcontroltramiteorautorizacioncondominio_nivelContainer ;
       GXWebRow Gridcontroltramiteorautorizacioncondominio_nivelRow ;
       GXWebColumn Gridcontroltramiteorautorizacioncondominio_nivelColumn ;
@@ -43,13 +41,11 @@ namespace GeneXus.Programs.calque {
       /// separate columns.
       /// </summary>
       GxFile gxblobfileaux ;
-      IGxDataStore dsDefault ;
       /// <summary>
       /// The dyn combos take their items from catalogue readers that also return CveFteMT. T006W110
       /// serves procedures, T006W111 building levels, T006W112 units (code plus abbreviation) and
       /// T006W113 requirements (string code plus description).
       /// </summary>
-      GXCombobox dynCatTramitesDUId ;
       GXCombobox cmbControlTramiteOREstatus ;
       GXCombobox cmbControlTramiteORPagoEstatus ;
       GXCombobox cmbControlTramiteORResolutivoEstatus ;
@@ -63,30 +59,24 @@ namespace GeneXus.Programs.calque {
       GXCombobox cmbControlTramiteORPredioStatus ;
       GXCombobox cmbControlTramiteORPropietarioTipoPersona ;
       GXCombobox cmbControlTramiteORSolicitaPropietarioSiNo ;
-      GXCombobox cmbControlTramiteORSolicitanteTipoPersona ;
       /// <summary>
       /// Also backed by a nullable bool (n849). Unlike the applicant's name and RFC, it is stored
       /// on the procedure row.
       /// </summary>
       GXCheckbox chkControlTramiteORSolicitanteComprador ;
       GXCombobox cmbControlTramiteORGestorPropietarioSiNo ;
-      GXCombobox cmbControlTramiteORGestorTipoPersona ;
       /// <summary>
       /// The building level must always be chosen, since NivelEdificacionId has no null flag. The
       /// unit combo below is optional, since CatUnidadesId has the n911 flag.
       /// </summary>
-      GXCombobox dynNivelEdificacionId ;
       GXCombobox cmbControlTramiteORNivelUso ;
-      GXCombobox dynCatUnidadesId ;
       GXCombobox cmbControlTramiteORNivelPagoEstatus ;
-      GXCombobox dynRequisitosId ;
       GXCombobox cmbControlTramiteORRequisitoEstatus ;
       /// <summary>
       /// Each reader below fills one array per column. An array with the n prefix and the same
       /// attribute number holds that column's null flags. A column with no n partner has no null
       /// flag and cannot be stored as null through these readers.
       /// </summary>
-      IDataStoreProvider pr_default ;
       /// <summary>
       /// SumaM2Terreno is read on its own by T006W13, T006W44 and T006W64. It is absent from the
       /// header readers T006W16, T006W17 and T006W32, so its value only ever comes from that
@@ -703,22 +693,6 @@ namespace GeneXus.Programs.calque {
       private string[] T006W67_A881ControlTramiteORPropietarioCorreoElectronico ;
       private string[] T006W67_A883ControlTramiteORPropietarioTelefono ;
       private string[] T006W67_A813ControlTramiteORPropietarioDireccion ;
-      private string[] T006W68_A521ControlTramiteORSolicitanteNombreCompleto ;
-      private string[] T006W68_A522ControlTramiteORSolicitanteTipoPersona ;
-      private string[] T006W68_A523ControlTramiteORSolicitanteRFC ;
-      private string[] T006W68_A850ControlTramiteORSolicitanteCorreoElectronico ;
-      private string[] T006W68_A851ControlTramiteORSolicitanteTelefono ;
-      private string[] T006W68_A852ControlTramiteORSolicitanteDireccion ;
-      private string[] T006W68_A1498ControlTramiteORSolicitanteNumExt ;
-      private string[] T006W68_A1499ControlTramiteORSolicitanteNumInt ;
-      private string[] T006W68_A1500ControlTramiteORSolicitanteCalle ;
-      private int[] T006W68_A1501ControlTramiteORSolicitanteCodigoPostal ;
-      private string[] T006W69_A525ControlTramiteORGestorNombreCompleto ;
-      private string[] T006W69_A526ControlTramiteORGestorTipoPersona ;
-      private string[] T006W69_A527ControlTramiteORGestorRFC ;
-      private string[] T006W69_A853ControlTramiteORGestorCorreoElectronico ;
-      private string[] T006W69_A854ControlTramiteORGestorTelefono ;
-      private string[] T006W69_A856ControlTramiteORGestorDireccion ;
       private string[] T006W70_A7CveFteMT ;
       private string[] T006W70_A217CveEntidadControl ;
       private int[] T006W70_A528ControlTramiteORId ;
@@ -984,7 +958,6 @@ namespace GeneXus.Programs.calque {
       private string[] T006W2_A403RequisitosId ;
       private short[] T006W2_A415RequisitoOpcionId ;
       private string[] T006W2_A728ControlTramiteORRequisitoArchivo ;
-      private string[] T006W108_A405RequisitosDescripcion ;
       private string[] T006W109_A7CveFteMT ;
       private string[] T006W109_A217CveEntidadControl ;
       private int[] T006W109_A528ControlTramiteORId ;
@@ -1031,9 +1004,6 @@ namespace GeneXus.Programs.calque {
       /// condominium units, 183 the building levels and 182 the requirements; compare sMode186,
       /// sMode210, sMode183 and sMode182.
       /// </summary>
-      private short nRcdDeleted_210 ;
-      private short nRcdExists_210 ;
-      private short nIsMod_210 ;
       private short Z732ControlTramiteORNivelVarianteId ;
       private short nRcdDeleted_183 ;
       private short nRcdExists_183 ;
@@ -1043,36 +1013,20 @@ namespace GeneXus.Programs.calque {
       private short nRcdExists_182 ;
       private short nIsMod_182 ;
       private short GxWebError ;
-      private short A460CatTramitesDUVarianteID ;
-      private short A472CatTramitesDUVarianteVersionId ;
-      private short A732ControlTramiteORNivelVarianteId ;
-      private short A415RequisitoOpcionId ;
       private short gxcookieaux ;
-      private short IsConfirmed ;
       private short IsModified ;
-      private short AnyError ;
-      private short nKeyPressed ;
       private short initialized ;
       private short A779ControlTramiteORManzanaId ;
-      private short subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Backcolorstyle ;
-      private short subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Allowselection ;
-      private short subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Allowhovering ;
-      private short subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Allowcollapsing ;
-      private short subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Collapsed ;
       /// <summary>
       /// The blank-row counters apply to each grid separately. nBlankRcdCount and nBlankRcdUsr
       /// exist for units (210), levels (183) and requirements (182).
       /// </summary>
-      private short nBlankRcdCount210 ;
-      private short RcdFound210 ;
-      private short nBlankRcdUsr210 ;
       private short subGridcontroltramiteorautorizacioncondominio_nivel_Backcolorstyle ;
       private short subGridcontroltramiteorautorizacioncondominio_nivel_Allowselection ;
       private short subGridcontroltramiteorautorizacioncondominio_nivel_Allowhovering ;
       private short subGridcontroltramiteorautorizacioncondominio_nivel_Allowcollapsing ;
       private short subGridcontroltramiteorautorizacioncondominio_nivel_Collapsed ;
       private short nBlankRcdCount183 ;
-      private short RcdFound183 ;
       private short nBlankRcdUsr183 ;
       private short subGridcontroltramiteorautorizacioncondominio_controltramiteorrequisito_Backcolorstyle ;
       private short subGridcontroltramiteorautorizacioncondominio_controltramiteorrequisito_Allowselection ;
@@ -1080,12 +1034,10 @@ namespace GeneXus.Programs.calque {
       private short subGridcontroltramiteorautorizacioncondominio_controltramiteorrequisito_Allowcollapsing ;
       private short subGridcontroltramiteorautorizacioncondominio_controltramiteorrequisito_Collapsed ;
       private short nBlankRcdCount182 ;
-      private short RcdFound182 ;
       private short nBlankRcdUsr182 ;
       private short Gx_BScreen ;
       private short GX_JID ;
       private short Z779ControlTramiteORManzanaId ;
-      private short RcdFound186 ;
       private short nIsDirty_186 ;
       private short nIsDirty_210 ;
       private short nIsDirty_183 ;
@@ -1106,25 +1058,12 @@ namespace GeneXus.Programs.calque {
       /// <summary>
       /// These are the row counts for the three grids, one per grid, as posted with the form.
       /// </summary>
-      private int nRC_GXsfl_689 ;
       private int nRC_GXsfl_705 ;
       private int nRC_GXsfl_727 ;
-      private int Z2037ControlTramiteORCondominioId ;
-      private int Z2041ControlTramiteORCondominioNivelId ;
-      private int Z2043ControlTramiteORCondominioNumTechada ;
-      private int Z2044ControlTramiteORCondominioCajonId ;
       private int Z554ControlTramiteORNivelId ;
       private int Z455NivelEdificacionId ;
       private int Z911CatUnidadesId ;
       private int Z538ControlTramiteORRequisitoId ;
-      private int A528ControlTramiteORId ;
-      private int A459CatTramitesDUId ;
-      private int A520ControlTramiteORSolicitantePersonaId ;
-      private int A554ControlTramiteORNivelId ;
-      private int A506ControlTramiteORPropietarioPersonaId ;
-      private int A524ControlTramiteORGestorPersonaId ;
-      private int A455NivelEdificacionId ;
-      private int A911CatUnidadesId ;
       private int trnEnded ;
       private int bttBtn_first_Visible ;
       private int bttBtn_previous_Visible ;
@@ -1158,7 +1097,6 @@ namespace GeneXus.Programs.calque {
       private int edtControlTramiteORPredioEditaNumInt_Enabled ;
       private int A565ControlTramiteORPredioCodigoPostal ;
       private int edtControlTramiteORPredioCodigoPostal_Enabled ;
-      private int A894ControlTramiteORPredioEditaCodigoPostal ;
       private int edtControlTramiteORPredioEditaCodigoPostal_Enabled ;
       private int A884ControlTramiteORPredioPoblacion ;
       private int edtControlTramiteORPredioPoblacion_Enabled ;
@@ -1202,7 +1140,6 @@ namespace GeneXus.Programs.calque {
       private int edtControlTramiteORSolicitanteNumExt_Enabled ;
       private int edtControlTramiteORSolicitanteNumInt_Enabled ;
       private int edtControlTramiteORSolicitanteCalle_Enabled ;
-      private int A1501ControlTramiteORSolicitanteCodigoPostal ;
       private int edtControlTramiteORSolicitanteCodigoPostal_Enabled ;
       private int edtControlTramiteORSolicitanteColonia_Enabled ;
       private int edtControlTramiteORSolicitanteColoniaFormula_Enabled ;
@@ -1266,24 +1203,6 @@ namespace GeneXus.Programs.calque {
       private int bttBtn_cancel_Visible ;
       private int bttBtn_delete_Visible ;
       private int bttBtn_delete_Enabled ;
-      private int A2037ControlTramiteORCondominioId ;
-      private int edtControlTramiteORCondominioId_Enabled ;
-      private int edtControlTramiteORCondominioCalle_Enabled ;
-      private int edtControlTramiteORCondominioEdificio_Enabled ;
-      private int edtControlTramiteORCondominioNumInt_Enabled ;
-      private int A2041ControlTramiteORCondominioNivelId ;
-      private int edtControlTramiteORCondominioNivelId_Enabled ;
-      private int edtControlTramiteORCondominioTechada_Enabled ;
-      private int A2043ControlTramiteORCondominioNumTechada ;
-      private int edtControlTramiteORCondominioNumTechada_Enabled ;
-      private int A2044ControlTramiteORCondominioCajonId ;
-      private int edtControlTramiteORCondominioCajonId_Enabled ;
-      private int edtControlTramiteORCondominioCajonSuperficie_Enabled ;
-      private int edtControlTramiteORCondominioIndiviso_Enabled ;
-      private int subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Selectedindex ;
-      private int subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Selectioncolor ;
-      private int subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Hoveringcolor ;
-      private int fRowAdded ;
       private int edtControlTramiteORNivelId_Enabled ;
       private int edtControlTramiteORNivelSupHabitacional_Enabled ;
       private int edtControlTramiteORNivelSupComercial_Enabled ;
@@ -1345,7 +1264,6 @@ namespace GeneXus.Programs.calque {
       private int ZZ559ControlTramiteORContadorNivel ;
       private int GXt_int2 ;
       private long Z549ControlTramiteORPredioId ;
-      private long A549ControlTramiteORPredioId ;
       /// <summary>
       /// Each grid's first record on the page is a long. Its paging offset is therefore not limited
       /// to the int range of the row counts.
@@ -1363,10 +1281,6 @@ namespace GeneXus.Programs.calque {
       /// O, B, s, Z, ZZ and ZO copies. ManualTotalImporte, TotalImporte and SancionesImporte have
       /// O, s, Z and ZZ copies. A header amount added to these groups needs the same set.
       /// </summary>
-      private decimal O919ControlTramiteORManualDerechosImporte ;
-      private decimal O613ControlTramiteORDerechosImporte ;
-      private decimal O557ControlTramiteORSumaM2 ;
-      private decimal Z2045ControlTramiteORCondominioCajonSuperficie ;
       private decimal Z1084ControlTramiteORNivelSupHabitacional ;
       private decimal Z1085ControlTramiteORNivelSupComercial ;
       private decimal Z555ControlTramiteORNivelM2 ;
@@ -1382,39 +1296,19 @@ namespace GeneXus.Programs.calque {
       /// Areas and amounts are decimal, so base-10 fractions add exactly. Three levels of 0.1, 0.2
       /// and 0.3 m2 total 0.6, not 0.6000000000000001 as a double sum would give.
       /// </summary>
-      private decimal A557ControlTramiteORSumaM2 ;
-      private decimal A555ControlTramiteORNivelM2 ;
-      private decimal A733ControlTramiteORNivelPUImporte ;
       private decimal A781ControlTramiteORPredioTotalTerreno ;
-      private decimal A923ControlTramiteORPredioMetrosTotalTerreno ;
-      private decimal A1711ControlTramiteORDimensionPredioMinimoM2 ;
-      private decimal A1095ControlTramiteORSancionImporte ;
-      private decimal A1621ControlTramiteORSolicitudTotalImporte ;
       private decimal A900ControlTramiteORSumaM2Terreno ;
-      private decimal A613ControlTramiteORDerechosImporte ;
-      private decimal A919ControlTramiteORManualDerechosImporte ;
-      private decimal A620ControlTramiteORSancionesImporte ;
-      private decimal A621ControlTramiteORTotalImporte ;
-      private decimal A920ControlTramiteORManualTotalImporte ;
-      private decimal A2045ControlTramiteORCondominioCajonSuperficie ;
-      private decimal B919ControlTramiteORManualDerechosImporte ;
-      private decimal B613ControlTramiteORDerechosImporte ;
-      private decimal B557ControlTramiteORSumaM2 ;
       private decimal A1084ControlTramiteORNivelSupHabitacional ;
       private decimal A1085ControlTramiteORNivelSupComercial ;
       private decimal A1093ControlTramiteORNivralviBexsM2 ;
       private decimal A807ControlTramiteORNivelManualPUImporte ;
-      private decimal A734ControlTramiteORNivelSubTotalImporte ;
       private decimal A808ControlTramiteORNivelManualSubTotalImporte ;
       private decimal s919ControlTramiteORManualDerechosImporte ;
       private decimal s613ControlTramiteORDerechosImporte ;
       private decimal s557ControlTramiteORSumaM2 ;
       private decimal s920ControlTramiteORManualTotalImporte ;
-      private decimal O920ControlTramiteORManualTotalImporte ;
       private decimal s621ControlTramiteORTotalImporte ;
-      private decimal O621ControlTramiteORTotalImporte ;
       private decimal s620ControlTramiteORSancionesImporte ;
-      private decimal O620ControlTramiteORSancionesImporte ;
       private decimal T808ControlTramiteORNivelManualSubTotalImporte ;
       private decimal T734ControlTramiteORNivelSubTotalImporte ;
       private decimal T555ControlTramiteORNivelM2 ;
@@ -1441,7 +1335,6 @@ namespace GeneXus.Programs.calque {
       private decimal ZO919ControlTramiteORManualDerechosImporte ;
       private decimal ZO613ControlTramiteORDerechosImporte ;
       private decimal ZO557ControlTramiteORSumaM2 ;
-      private decimal GXt_decimal3 ;
       private decimal Z733ControlTramiteORNivelPUImporte ;
       private decimal Z734ControlTramiteORNivelSubTotalImporte ;
       private string sPrefix ;
@@ -1467,8 +1360,6 @@ namespace GeneXus.Programs.calque {
       private string Z1707ControlTramiteOREscrituras ;
       private string Z1676ControlTramiteORCompetenciaAutoridad ;
       private string Z1364ControlTramiteORDestinoObra ;
-      private string Z2040ControlTramiteORCondominioNumInt ;
-      private string Z2042ControlTramiteORCondominioTechada ;
       private string Z726ControlTramiteORNivelUso ;
       private string Z1109ControlTramiteORNivelPagoEstatus ;
       private string Z539ControlTramiteORRequisitoEstatus ;
@@ -1476,37 +1367,21 @@ namespace GeneXus.Programs.calque {
       private string scmdbuf ;
       private string gxfirstwebparm ;
       private string gxfirstwebparm_bkp ;
-      private string A7CveFteMT ;
-      private string A403RequisitosId ;
-      private string Gx_mode ;
       private string GXKey ;
       private string PreviousTooltip ;
       private string PreviousCaption ;
-      private string GX_FocusControl ;
-      private string edtCveFteMT_Internalname ;
       private string dynCatTramitesDUId_Internalname ;
-      private string A530ControlTramiteOREstatus ;
       private string cmbControlTramiteOREstatus_Internalname ;
-      private string A531ControlTramiteORPagoEstatus ;
       private string cmbControlTramiteORPagoEstatus_Internalname ;
-      private string A532ControlTramiteORResolutivoEstatus ;
       private string cmbControlTramiteORResolutivoEstatus_Internalname ;
-      private string A533ControlTramiteORDocumentoEstatus ;
       private string cmbControlTramiteORDocumentoEstatus_Internalname ;
-      private string A760ControlTramiteORDROEstatus ;
       private string cmbControlTramiteORDROEstatus_Internalname ;
       private string A551ControlTramiteORPredioStatus ;
       private string cmbControlTramiteORPredioStatus_Internalname ;
       private string A547ControlTramiteORPropietarioTipoPersona ;
       private string cmbControlTramiteORPropietarioTipoPersona_Internalname ;
-      private string A534ControlTramiteORSolicitaPropietarioSiNo ;
       private string cmbControlTramiteORSolicitaPropietarioSiNo_Internalname ;
-      private string A522ControlTramiteORSolicitanteTipoPersona ;
-      private string cmbControlTramiteORSolicitanteTipoPersona_Internalname ;
-      private string A764ControlTramiteORGestorPropietarioSiNo ;
       private string cmbControlTramiteORGestorPropietarioSiNo_Internalname ;
-      private string A526ControlTramiteORGestorTipoPersona ;
-      private string cmbControlTramiteORGestorTipoPersona_Internalname ;
       private string divTablemain_Internalname ;
       private string lblTitle_Internalname ;
       private string lblTitle_Jsonclick ;
@@ -1531,7 +1406,6 @@ namespace GeneXus.Programs.calque {
       private string edtControlTramiteORDocumentoFolio_Internalname ;
       private string edtControlTramiteORDocumentoFolio_Jsonclick ;
       private string edtControlTramiteORDescripcion_Internalname ;
-      private string A529ControlTramiteORDescripcion ;
       private string edtControlTramiteORFolioExpediente_Internalname ;
       private string edtControlTramiteORFolioExpediente_Jsonclick ;
       private string dynCatTramitesDUId_Jsonclick ;
@@ -1569,7 +1443,6 @@ namespace GeneXus.Programs.calque {
       private string A786ControlTramiteORPredioColoniaNombreFormula ;
       private string edtControlTramiteORPredioColoniaNombreFormula_Jsonclick ;
       private string edtControlTramiteORPredioEditaColonia_Internalname ;
-      private string A847ControlTramiteORPredioEditaColonia ;
       private string edtControlTramiteORPredioEditaColonia_Jsonclick ;
       private string edtControlTramiteORPredioCalle_Internalname ;
       private string A562ControlTramiteORPredioCalle ;
@@ -1610,19 +1483,16 @@ namespace GeneXus.Programs.calque {
       private string edtControlTramiteORPredioRegionId_Internalname ;
       private string edtControlTramiteORPredioRegionId_Jsonclick ;
       private string edtControlTramiteORPredioEditaRegion_Internalname ;
-      private string A1945ControlTramiteORPredioEditaRegion ;
       private string edtControlTramiteORPredioEditaRegion_Jsonclick ;
       private string edtControlTramiteORManzanaId_Internalname ;
       private string edtControlTramiteORManzanaId_Jsonclick ;
       private string edtControlTramiteORPredioManzanaCUP_Internalname ;
       private string edtControlTramiteORPredioManzanaCUP_Jsonclick ;
       private string edtControlTramiteORPredioEditaManzana_Internalname ;
-      private string A1946ControlTramiteORPredioEditaManzana ;
       private string edtControlTramiteORPredioEditaManzana_Jsonclick ;
       private string edtControlTramiteORPredioLoteCUP_Internalname ;
       private string edtControlTramiteORPredioLoteCUP_Jsonclick ;
       private string edtControlTramiteORPredioEditaLote_Internalname ;
-      private string A1947ControlTramiteORPredioEditaLote ;
       private string edtControlTramiteORPredioEditaLote_Jsonclick ;
       private string edtControlTramiteORPredioMunicipioId_Internalname ;
       private string edtControlTramiteORPredioMunicipioId_Jsonclick ;
@@ -1668,10 +1538,8 @@ namespace GeneXus.Programs.calque {
       private string edtControlTramiteORSolicitanteRFC_Internalname ;
       private string edtControlTramiteORSolicitanteRFC_Jsonclick ;
       private string edtControlTramiteORSolicitanteCorreoElectronico_Internalname ;
-      private string A850ControlTramiteORSolicitanteCorreoElectronico ;
       private string edtControlTramiteORSolicitanteCorreoElectronico_Jsonclick ;
       private string edtControlTramiteORSolicitanteTelefono_Internalname ;
-      private string A851ControlTramiteORSolicitanteTelefono ;
       private string edtControlTramiteORSolicitanteTelefono_Jsonclick ;
       private string edtControlTramiteORSolicitanteDireccion_Internalname ;
       private string edtControlTramiteORSolicitanteDireccion_Jsonclick ;
@@ -1687,13 +1555,10 @@ namespace GeneXus.Programs.calque {
       private string A1504ControlTramiteORSolicitanteColonia ;
       private string edtControlTramiteORSolicitanteColonia_Jsonclick ;
       private string edtControlTramiteORSolicitanteColoniaFormula_Internalname ;
-      private string A2033ControlTramiteORSolicitanteColoniaFormula ;
       private string edtControlTramiteORSolicitanteColoniaFormula_Jsonclick ;
       private string edtControlTramiteORSolicitanteLocalidadFormula_Internalname ;
-      private string A2034ControlTramiteORSolicitanteLocalidadFormula ;
       private string edtControlTramiteORSolicitanteLocalidadFormula_Jsonclick ;
       private string edtControlTramiteORSolicitanteMunicipioFormula_Internalname ;
-      private string A2035ControlTramiteORSolicitanteMunicipioFormula ;
       private string edtControlTramiteORSolicitanteMunicipioFormula_Jsonclick ;
       private string edtControlTramiteORSolicitanteLocalidad_Internalname ;
       private string A1502ControlTramiteORSolicitanteLocalidad ;
@@ -1707,10 +1572,8 @@ namespace GeneXus.Programs.calque {
       private string edtControlTramiteORSolicitanteEmail_Jsonclick ;
       private string edtControlTramiteORSolicitanteOficinaPhone_Internalname ;
       private string gxphoneLink ;
-      private string A543ControlTramiteORSolicitanteOficinaPhone ;
       private string edtControlTramiteORSolicitanteOficinaPhone_Jsonclick ;
       private string edtControlTramiteORSolicitanteMovilPhone_Internalname ;
-      private string A544ControlTramiteORSolicitanteMovilPhone ;
       private string edtControlTramiteORSolicitanteMovilPhone_Jsonclick ;
       private string edtControlTramiteORSolicitanteAddress_Internalname ;
       private string chkControlTramiteORSolicitanteComprador_Internalname ;
@@ -1723,10 +1586,8 @@ namespace GeneXus.Programs.calque {
       private string edtControlTramiteORGestorRFC_Internalname ;
       private string edtControlTramiteORGestorRFC_Jsonclick ;
       private string edtControlTramiteORGestorCorreoElectronico_Internalname ;
-      private string A853ControlTramiteORGestorCorreoElectronico ;
       private string edtControlTramiteORGestorCorreoElectronico_Jsonclick ;
       private string edtControlTramiteORGestorTelefono_Internalname ;
-      private string A854ControlTramiteORGestorTelefono ;
       private string edtControlTramiteORGestorTelefono_Jsonclick ;
       private string edtControlTramiteORGestorDireccion_Internalname ;
       private string edtControlTramiteORGestorDireccion_Jsonclick ;
@@ -1735,16 +1596,13 @@ namespace GeneXus.Programs.calque {
       private string edtControlTramiteORGestorEmail_Internalname ;
       private string edtControlTramiteORGestorEmail_Jsonclick ;
       private string edtControlTramiteORGestorOficinaPhone_Internalname ;
-      private string A723ControlTramiteORGestorOficinaPhone ;
       private string edtControlTramiteORGestorOficinaPhone_Jsonclick ;
       private string edtControlTramiteORGestorMovilPhone_Internalname ;
-      private string A724ControlTramiteORGestorMovilPhone ;
       private string edtControlTramiteORGestorMovilPhone_Jsonclick ;
       private string edtControlTramiteORGestorAddress_Internalname ;
       private string edtControlTramiteORAltaFecha_Internalname ;
       private string edtControlTramiteORAltaFecha_Jsonclick ;
       private string edtControlTramiteORAltaUsuario_Internalname ;
-      private string A536ControlTramiteORAltaUsuario ;
       private string edtControlTramiteORAltaUsuario_Jsonclick ;
       private string edtControlTramiteORObservaciones_Internalname ;
       private string edtControlTramiteORAutorizaFecha_Internalname ;
@@ -1753,7 +1611,6 @@ namespace GeneXus.Programs.calque {
       private string edtControlTramiteORCancelaFecha_Internalname ;
       private string edtControlTramiteORCancelaFecha_Jsonclick ;
       private string edtControlTramiteORCancelaUsuario_Internalname ;
-      private string A669ControlTramiteORCancelaUsuario ;
       private string edtControlTramiteORCancelaUsuario_Jsonclick ;
       private string edtControlTramiteORDocumentoExpedicionFecha_Internalname ;
       private string edtControlTramiteORDocumentoExpedicionFecha_Jsonclick ;
@@ -1763,11 +1620,8 @@ namespace GeneXus.Programs.calque {
       private string edtControlTramiteORDimensionPredioMinimoM2_Internalname ;
       private string edtControlTramiteORDimensionPredioMinimoM2_Jsonclick ;
       private string edtControlTramiteOREscrituras_Internalname ;
-      private string A1707ControlTramiteOREscrituras ;
       private string edtControlTramiteORCompetenciaAutoridad_Internalname ;
-      private string A1676ControlTramiteORCompetenciaAutoridad ;
       private string edtControlTramiteORDestinoObra_Internalname ;
-      private string A1364ControlTramiteORDestinoObra ;
       private string edtControlTramiteORRevisionFecha_Internalname ;
       private string edtControlTramiteORRevisionFecha_Jsonclick ;
       private string edtControlTramiteORSancionImporte_Internalname ;
@@ -1808,34 +1662,16 @@ namespace GeneXus.Programs.calque {
       private string bttBtn_cancel_Jsonclick ;
       private string bttBtn_delete_Internalname ;
       private string bttBtn_delete_Jsonclick ;
-      private string subGridcontroltramiteorautorizacioncondominio_controltramiteorcondominio_Header ;
-      private string A2040ControlTramiteORCondominioNumInt ;
-      private string A2042ControlTramiteORCondominioTechada ;
-      private string sMode210 ;
-      private string edtControlTramiteORCondominioId_Internalname ;
-      private string edtControlTramiteORCondominioCalle_Internalname ;
-      private string edtControlTramiteORCondominioEdificio_Internalname ;
-      private string edtControlTramiteORCondominioNumInt_Internalname ;
-      private string edtControlTramiteORCondominioNivelId_Internalname ;
-      private string edtControlTramiteORCondominioTechada_Internalname ;
-      private string edtControlTramiteORCondominioNumTechada_Internalname ;
-      private string edtControlTramiteORCondominioCajonId_Internalname ;
-      private string edtControlTramiteORCondominioCajonSuperficie_Internalname ;
-      private string edtControlTramiteORCondominioIndiviso_Internalname ;
-      private string sStyleString ;
       private string subGridcontroltramiteorautorizacioncondominio_nivel_Header ;
       private string A726ControlTramiteORNivelUso ;
       private string A1109ControlTramiteORNivelPagoEstatus ;
-      private string A899ControlTramiteORNivelUsoDescripcion ;
       private string sMode183 ;
       private string edtControlTramiteORNivelId_Internalname ;
-      private string dynNivelEdificacionId_Internalname ;
       private string cmbControlTramiteORNivelUso_Internalname ;
       private string edtControlTramiteORNivelSupHabitacional_Internalname ;
       private string edtControlTramiteORNivelSupComercial_Internalname ;
       private string edtControlTramiteORNivelM2_Internalname ;
       private string edtControlTramiteORNivralviBexsM2_Internalname ;
-      private string dynCatUnidadesId_Internalname ;
       private string edtControlTramiteORNivelDescripcion_Internalname ;
       private string edtControlTramiteORNivelVarianteId_Internalname ;
       private string edtControlTramiteORNivelManualPUImporte_Internalname ;
@@ -1848,7 +1684,6 @@ namespace GeneXus.Programs.calque {
       private string A539ControlTramiteORRequisitoEstatus ;
       private string sMode182 ;
       private string edtControlTramiteORRequisitoId_Internalname ;
-      private string dynRequisitosId_Internalname ;
       private string edtRequisitoOpcionId_Internalname ;
       private string cmbControlTramiteORRequisitoEstatus_Internalname ;
       private string edtControlTramiteORRequisitoFecha_Internalname ;
@@ -1857,14 +1692,10 @@ namespace GeneXus.Programs.calque {
       private string A461CatTramitesDUDescripcion ;
       private string A731ControlTramiteORRequisitoArchivoExtension ;
       private string A729ControlTramiteORRequisitoArchivoNombre ;
-      private string A405RequisitosDescripcion ;
       private string sEvt ;
       private string EvtGridId ;
       private string EvtRowId ;
       private string sEvtType ;
-      private string endTrnMsgTxt ;
-      private string endTrnMsgCod ;
-      private string GXCCtl ;
       private string Z461CatTramitesDUDescripcion ;
       private string Z470CatTramitesDUVarianteDescripcion ;
       private string Z560ControlTramiteORPredioColoniaId ;
@@ -1881,7 +1712,6 @@ namespace GeneXus.Programs.calque {
       private string Z526ControlTramiteORGestorTipoPersona ;
       private string Z853ControlTramiteORGestorCorreoElectronico ;
       private string Z854ControlTramiteORGestorTelefono ;
-      private string sMode186 ;
       private string Z731ControlTramiteORRequisitoArchivoExtension ;
       private string Z729ControlTramiteORRequisitoArchivoNombre ;
       private string Z405RequisitosDescripcion ;
@@ -2001,7 +1831,6 @@ namespace GeneXus.Programs.calque {
       private string ZZ2035ControlTramiteORSolicitanteMunicipioFormula ;
       private string ZZ2034ControlTramiteORSolicitanteLocalidadFormula ;
       private string ZZ2033ControlTramiteORSolicitanteColoniaFormula ;
-      private string GXt_char1 ;
       private string Z899ControlTramiteORNivelUsoDescripcion ;
       /// <summary>
       /// DateTime is a value type, so every date field here always holds some date. Emptiness for
@@ -2016,12 +1845,6 @@ namespace GeneXus.Programs.calque {
       private DateTime Z540ControlTramiteORRequisitoFecha ;
       private DateTime A473CatTramitesDUVarVersionVigIniFecha ;
       private DateTime A474CatTramitesDUVarVersionVigFinFecha ;
-      private DateTime A535ControlTramiteORAltaFecha ;
-      private DateTime A695ControlTramiteORAutorizaFecha ;
-      private DateTime A668ControlTramiteORCancelaFecha ;
-      private DateTime A665ControlTramiteORDocumentoExpedicionFecha ;
-      private DateTime A666ControlTramiteORDocumentoVigenciaFecha ;
-      private DateTime A1368ControlTramiteORRevisionFecha ;
       private DateTime A540ControlTramiteORRequisitoFecha ;
       private DateTime Z473CatTramitesDUVarVersionVigIniFecha ;
       private DateTime Z474CatTramitesDUVarVersionVigFinFecha ;
@@ -2036,48 +1859,8 @@ namespace GeneXus.Programs.calque {
       private bool Z845ControlTramiteORPredioSinCveCatastral ;
       private bool Z849ControlTramiteORSolicitanteComprador ;
       private bool entryPointCalled ;
-      private bool n897ControlTramiteORPredioEditaMunicipio ;
-      private bool n898ControlTramiteORPredioEditaLocalidad ;
-      private bool n549ControlTramiteORPredioId ;
-      private bool n459CatTramitesDUId ;
-      private bool n460CatTramitesDUVarianteID ;
-      private bool n472CatTramitesDUVarianteVersionId ;
-      private bool n557ControlTramiteORSumaM2 ;
-      private bool n524ControlTramiteORGestorPersonaId ;
-      private bool n911CatUnidadesId ;
       private bool toggleJsOutput ;
       private bool wbErr ;
-      private bool A845ControlTramiteORPredioSinCveCatastral ;
-      private bool n845ControlTramiteORPredioSinCveCatastral ;
-      private bool A849ControlTramiteORSolicitanteComprador ;
-      private bool n849ControlTramiteORSolicitanteComprador ;
-      private bool n919ControlTramiteORManualDerechosImporte ;
-      private bool n846ControlTramiteORPredioOtroCveCatastral ;
-      private bool n847ControlTramiteORPredioEditaColonia ;
-      private bool n891ControlTramiteORPredioEditaCalle ;
-      private bool n892ControlTramiteORPredioEditaNumExt ;
-      private bool n893ControlTramiteORPredioEditaNumInt ;
-      private bool n894ControlTramiteORPredioEditaCodigoPostal ;
-      private bool n895ControlTramiteORPredioEditaEntreCalle ;
-      private bool n896ControlTramiteORPredioEditaYCalle ;
-      private bool n848ControlTramiteORPredioEditaUbicacion ;
-      private bool n1945ControlTramiteORPredioEditaRegion ;
-      private bool n1946ControlTramiteORPredioEditaManzana ;
-      private bool n1947ControlTramiteORPredioEditaLote ;
-      private bool n923ControlTramiteORPredioMetrosTotalTerreno ;
-      private bool n864ControlTramiteORPropietarioEditaRFC ;
-      private bool n871ControlTramiteORSolicitanteEditaRFC ;
-      private bool n872ControlTramiteORGestorEditaRFC ;
-      private bool n665ControlTramiteORDocumentoExpedicionFecha ;
-      private bool n666ControlTramiteORDocumentoVigenciaFecha ;
-      private bool n1711ControlTramiteORDimensionPredioMinimoM2 ;
-      private bool n1707ControlTramiteOREscrituras ;
-      private bool n1676ControlTramiteORCompetenciaAutoridad ;
-      private bool n1364ControlTramiteORDestinoObra ;
-      private bool n1368ControlTramiteORRevisionFecha ;
-      private bool n1095ControlTramiteORSancionImporte ;
-      private bool n1621ControlTramiteORSolicitudTotalImporte ;
-      private bool n1706ControlTramiteORNumeroExpediente ;
       private bool n461CatTramitesDUDescripcion ;
       private bool n466CatTramitesDUFundamentoJuridico ;
       private bool n1493ControlTramiteORPredioManzanaCUP ;
@@ -2096,8 +1879,6 @@ namespace GeneXus.Programs.calque {
       /// are declared in their own group. Each has A and Z copies, and the two header observation
       /// fields also have a ZZ copy.
       /// </summary>
-      private string A537ControlTramiteORObservaciones ;
-      private string A667ControlTramiteORCancelaObservaciones ;
       private string A556ControlTramiteORNivelDescripcion ;
       private string A541ControlTramiteORRequisitoObservaciones ;
       private string Z537ControlTramiteORObservaciones ;
@@ -2126,27 +1907,13 @@ namespace GeneXus.Programs.calque {
       private string Z725ControlTramiteORGestorAddress ;
       private string Z727ControlTramiteORFundamento ;
       private string Z1706ControlTramiteORNumeroExpediente ;
-      private string Z2038ControlTramiteORCondominioCalle ;
-      private string Z2039ControlTramiteORCondominioEdificio ;
-      private string Z2046ControlTramiteORCondominioIndiviso ;
-      private string A217CveEntidadControl ;
-      private string A897ControlTramiteORPredioEditaMunicipio ;
-      private string A898ControlTramiteORPredioEditaLocalidad ;
-      private string A664ControlTramiteORDocumentoFolio ;
       private string A880ControlTramiteORFolioExpediente ;
       private string A466CatTramitesDUFundamentoJuridico ;
       private string A550ControlTramiteORPredioCveCatastral ;
-      private string A846ControlTramiteORPredioOtroCveCatastral ;
-      private string A891ControlTramiteORPredioEditaCalle ;
       private string A563ControlTramiteORPredioNumExt ;
-      private string A892ControlTramiteORPredioEditaNumExt ;
-      private string A893ControlTramiteORPredioEditaNumInt ;
       private string A889ControlTramiteORPredioEntreCalle ;
-      private string A895ControlTramiteORPredioEditaEntreCalle ;
       private string A890ControlTramiteORPredioYCalle ;
-      private string A896ControlTramiteORPredioEditaYCalle ;
       private string A552ControlTramiteORPredioUbicacion ;
-      private string A848ControlTramiteORPredioEditaUbicacion ;
       private string A775ControlTramiteORPredioRegionId ;
       private string A1493ControlTramiteORPredioManzanaCUP ;
       private string A1494ControlTramiteORPredioLoteCUP ;
@@ -2155,27 +1922,6 @@ namespace GeneXus.Programs.calque {
       private string A507ControlTramiteORPropietarioNombreCompleto ;
       private string A546ControlTramiteORPropietarioRFC ;
       private string A813ControlTramiteORPropietarioDireccion ;
-      private string A864ControlTramiteORPropietarioEditaRFC ;
-      private string A521ControlTramiteORSolicitanteNombreCompleto ;
-      private string A523ControlTramiteORSolicitanteRFC ;
-      private string A852ControlTramiteORSolicitanteDireccion ;
-      private string A1498ControlTramiteORSolicitanteNumExt ;
-      private string A1499ControlTramiteORSolicitanteNumInt ;
-      private string A1500ControlTramiteORSolicitanteCalle ;
-      private string A871ControlTramiteORSolicitanteEditaRFC ;
-      private string A542ControlTramiteORSolicitanteEmail ;
-      private string A545ControlTramiteORSolicitanteAddress ;
-      private string A525ControlTramiteORGestorNombreCompleto ;
-      private string A527ControlTramiteORGestorRFC ;
-      private string A856ControlTramiteORGestorDireccion ;
-      private string A872ControlTramiteORGestorEditaRFC ;
-      private string A722ControlTramiteORGestorEmail ;
-      private string A725ControlTramiteORGestorAddress ;
-      private string A727ControlTramiteORFundamento ;
-      private string A1706ControlTramiteORNumeroExpediente ;
-      private string A2038ControlTramiteORCondominioCalle ;
-      private string A2039ControlTramiteORCondominioEdificio ;
-      private string A2046ControlTramiteORCondominioIndiviso ;
       private string Z466CatTramitesDUFundamentoJuridico ;
       private string Z775ControlTramiteORPredioRegionId ;
       private string Z777ControlTramiteORPredioMunicipioId ;

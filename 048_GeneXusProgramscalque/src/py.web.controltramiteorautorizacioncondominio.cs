@@ -86,7 +86,7 @@ namespace GeneXus.Programs.calque {
             dynRequisitosId.Name = GXCCtl;
             dynRequisitosId.WebTags = "";
          }
-         Gridcontroltramiteorautorizacioncondominio_controltramiteorrequisitoRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)dynRequisitosId,(string)dynRequisitosId_Internalname,StringUtil.RTrim( A403RequisitosId),(short)1,(string)dynRequisitosId_Jsonclick,(short)0,"'"+""+"'"+",false,"+"'"+""+"'","char","",(short)-1,(bool)dynRequisitosId.Enabled,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute","","",TempTags+" onchange=\";"+";gx.evt.onchange(this, event)\" "+" onblur=\";"+";gx.evt.onblur(this,729);\"","",(bool)true});
+         Gridcontroltramiteorautorizacioncondominio_controltramiteorrequisitoRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)dynRequisitosId,(string)dynRequisitosId_Internalname,StringUtil.RTrim( A403RequisitosId),(short)1,(string)dynRequisitosId_Jsonclick,(short)0,"'"+""+"'"+",false,"+"'"+""+"'","char","",(short)-1,(short)dynRequisitosId.Enabled,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute","","",TempTags+" onchange=\";"+";gx.evt.onchange(this, event)\" "+" onblur=\";"+";gx.evt.onblur(this,729);\"","",(bool)true});
          dynRequisitosId.CurrentValue = StringUtil.RTrim( A403RequisitosId);
          AssignProp("", false, dynRequisitosId_Internalname, "Values", (string)(dynRequisitosId.ToJavascriptSource()), !bGXsfl_727_Refreshing);
          TempTags = " data-gxoch1=\"gx.fn.setControlValue('nIsMod_182_" + sGXsfl_727_idx + "',1);\"  " + " onfocus=\"gx.evt.onfocus(this, 730,'',false,'"+sGXsfl_727_idx+"',727)\"";
@@ -115,7 +115,7 @@ namespace GeneXus.Programs.calque {
                A539ControlTramiteORRequisitoEstatus = cmbControlTramiteORRequisitoEstatus.getValidValue(A539ControlTramiteORRequisitoEstatus);
             }
          }
-         Gridcontroltramiteorautorizacioncondominio_controltramiteorrequisitoRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbControlTramiteORRequisitoEstatus,(string)cmbControlTramiteORRequisitoEstatus_Internalname,StringUtil.RTrim( A539ControlTramiteORRequisitoEstatus),(short)1,(string)cmbControlTramiteORRequisitoEstatus_Jsonclick,(short)0,"'"+""+"'"+",false,"+"'"+""+"'","char","",(short)-1,(bool)cmbControlTramiteORRequisitoEstatus.Enabled,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute","","",TempTags+" onchange=\";"+";gx.evt.onchange(this, event)\" "+" onblur=\";"+";gx.evt.onblur(this,731);\"","",(bool)true});
+         Gridcontroltramiteorautorizacioncondominio_controltramiteorrequisitoRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbControlTramiteORRequisitoEstatus,(string)cmbControlTramiteORRequisitoEstatus_Internalname,StringUtil.RTrim( A539ControlTramiteORRequisitoEstatus),(short)1,(string)cmbControlTramiteORRequisitoEstatus_Jsonclick,(short)0,"'"+""+"'"+",false,"+"'"+""+"'","char","",(short)-1,(short)cmbControlTramiteORRequisitoEstatus.Enabled,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute","","",TempTags+" onchange=\";"+";gx.evt.onchange(this, event)\" "+" onblur=\";"+";gx.evt.onblur(this,731);\"","",(bool)true});
          // CurrentValue is set after the column is added. The Values sent next reflect the full
          // item list, and the refresh flag suppresses the update while the grid is refreshing.
          cmbControlTramiteORRequisitoEstatus.CurrentValue = StringUtil.RTrim( A539ControlTramiteORRequisitoEstatus);

@@ -7,10 +7,9 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Db;
 using GeneXus.Http;
-using GeneXus.Themes.Extended;
 using System.Web.SessionState;
 using System.Web.UI;
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
    public partial class controltramiteorautorizacioncondominio : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

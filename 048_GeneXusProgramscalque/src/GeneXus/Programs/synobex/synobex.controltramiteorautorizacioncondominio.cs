@@ -13,7 +13,7 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorautorizacioncondominio : GXDataArea, IRequiresSessionState
    {
       /// <summary>

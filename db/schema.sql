@@ -1289,6 +1289,117 @@ ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUReciboFolio] NCHAR(5);
 ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUReciboSerie] DECIMAL(10,0);
 ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUTotalImporte] DECIMAL(16,2);
 
+-- Fiscal years of a source (the " T15" that part 034's entities check their source and year against).
+CREATE TABLE [XI000015] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEjeMT] SMALLINT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEjeMT])
+);
+
+-- Entities (NUEs) by source and fiscal year (part 034's transaction catentidades).
+CREATE TABLE [TNCATENTIDADES] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEjeMT] SMALLINT NOT NULL,
+  [CveNue] INT NOT NULL,
+  [NomEnt] NVARCHAR(100),
+  [CveEnt01] SMALLINT, [CveEnt02] SMALLINT, [CveEnt03] SMALLINT, [CveEnt04] SMALLINT, [CveEnt05] SMALLINT,
+  [CveEnt06] SMALLINT, [CveEnt07] SMALLINT, [CveEnt08] SMALLINT, [CveEnt09] SMALLINT, [CveEnt10] SMALLINT,
+  [NuePreProp] NCHAR(1),
+  [NivNue] SMALLINT,
+  [NUEPadre] INT,
+  [RefNUE1] INT, [RefNUE2] INT, [RefNUE3] INT,
+  [RefTextoNUE01] NVARCHAR(100), [RefTextoNUE02] NVARCHAR(100), [RefTextoNUE03] NVARCHAR(100),
+  [NUPNomina] INT,
+  [DepNomina] NVARCHAR(20),
+  [CtaNiv1NUEContabilidad] NVARCHAR(20),
+  [AuxNueContabildad] NVARCHAR(20),
+  [ApliPartidaPreNUE] SMALLINT,
+  PRIMARY KEY ([CveFteMT], [CveEjeMT], [CveNue])
+);
+
+-- Data sources (the parent of every CveFteMT key that a transaction checks).
+CREATE TABLE [XI000003] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  PRIMARY KEY ([CveFteMT])
+);
+
+-- Links of procedures to public works (calque.vinculacionobraspublicas).
+CREATE TABLE [CQVinculacionObrasPublicas] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [VinculacionObrasPublicasId] INT NOT NULL,
+  [VinculacionObrasPublicasEntidadControl] NVARCHAR(10),
+  [VinculacionObrasPublicasControlTramite] INT,
+  [VinculacionObrasPublicasTramite] INT,
+  [VinculacionObrasPublicasVariante] SMALLINT,
+  [VinculacionObrasPublicasVersion] SMALLINT,
+  [VinculacionObrasPublicasFolio] NVARCHAR(126),
+  [VinculacionObrasPublicasSugerenciaCatastro] NCHAR(210),
+  [VinculacionObrasPublicasExpedicionFecha] DATETIME,
+  [VinculacionObrasPublicasVigenciaFecha] DATETIME,
+  [VinculacionObrasPublicasPredioId] NVARCHAR(25),
+  [VinculacionObrasPublicasPredioColoniaId] NCHAR(10),
+  [VinculacionObrasPublicasPredioColoniaNombre] NCHAR(50),
+  [VinculacionObrasPublicasPredioCalle] NCHAR(50),
+  [VinculacionObrasPublicasPredioNum] NVARCHAR(20),
+  [VinculacionObrasPublicasObservaciones] NVARCHAR(300),
+  [VinculacionObrasPublicasStatusOpCatastral] NCHAR(1),
+  [VinculacionObrasPublicasStatus] NCHAR(2),
+  [VinculacionObrasPublicasFecha] DATETIME,
+  [VinculacionObrasPublicasHora] DATETIME,
+  [VinculacionObrasPublicasUsuario] NCHAR(8),
+  PRIMARY KEY ([CveFteMT], [VinculacionObrasPublicasId])
+);
+
+-- The requisites of an applicant's request (landador.wcmitramitesolicitudrequisito) and the
+-- request's user.
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [CUsuarioId] BIGINT;
+CREATE TABLE [KUMITRAMITESOLICITUDREQUISITO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudRequsitoId] INT NOT NULL,
+  [RequisitosId] NCHAR(15),
+  [MiTramiteSolicitudRequisitoOpcionCumplimiento] NVARCHAR(200),
+  [MiTramiteSolicitudRequisitoArchivo] NVARCHAR(1024),
+  [MiTramiteSolicitudRequisitoArchivoNombre] NCHAR(256),
+  [MiTramiteSolicitudRequisitoArchivoExtension] NCHAR(20),
+  [MiTramiteSolicitudRequisitoDosArchivo] NVARCHAR(1024),
+  [MiTramiteSolicitudRequisitoDosArchivoNombre] NCHAR(256),
+  [MiTramiteSolicitudRequisitoDosArchivoExtension] NCHAR(20),
+  [MiTramiteSolicitudRequisitoAnexoFecha] DATETIME,
+  [MiTramiteSolicitudRequisitoIsObligatorio] BOOLEAN,
+  [MiTramiteSolicitudRequisitoEstatus] NCHAR(2),
+  [MiTramiteSolicitudRequisitoObservaciones] NVARCHAR(2048),
+  [MiTramiteSolicitudRequisitoDocumentoId] NCHAR(20),
+  [MiTramiteSolicitudRequisitoCUsuarioId] BIGINT,
+  [MiTramiteSolicitudRequisitoIsMiDocumento] BOOLEAN,
+  PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudRequsitoId])
+);
+
+-- Requests to change a licence's business line, and the secondary lines each request names (part 042's transaction).
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoCategoriasId] INT;
+CREATE TABLE [TELicenciasFuncionamentoSolicitudCambioGiro] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroId] INT NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroUsuario] NCHAR(8),
+  [LicenciasFuncionamentoSolicitudCambioGiroFecha] DATETIME,
+  [TELicenciasFuncionamentoSolicitudCambioGiroMotivo] NVARCHAR(300),
+  [LicenciasFuncionamentoSolicitudCambioGiroObservaciones] NVARCHAR(300),
+  [LicenciasFuncionamentoSolicitudCambioGiroACambiar] NCHAR(1),
+  [LicenciasFuncionamentoSolicitudCambioGiroAnteriorId] INT,
+  [LicenciasFuncionamentoSolicitudCambioGiroCategoriaAnteriorId] INT,
+  [LicenciasFuncionamentoSolicitudCambioGiroNuevaCategoriaId] INT,
+  [LicenciasFuncionamentoSolicitudCambioGiroNuevoGiroId] INT,
+  [LicenciasFuncionamientoId] DECIMAL(16,0),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamentoSolicitudCambioGiroId])
+);
+CREATE TABLE [TELicenciasFuncionamentoSolicitudCambioGiroGirosSecundarios] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroId] INT NOT NULL,
+  [LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId] INT NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones] NVARCHAR(250),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamentoSolicitudCambioGiroId], [LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId])
+);
+
 -- Part 045's inspection page: the procedure's conditions text.
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionantes] NVARCHAR(2000);
 

@@ -55,6 +55,7 @@ namespace GeneXus.Deploy { internal static class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureFunctions { internal static class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureFunctions.HandlerSetup { internal static class NamespaceMarker { } }
 namespace GeneXus.Diagnostics { internal static class NamespaceMarker { } }
+namespace GeneXus.Drawing { internal static class NamespaceMarker { } }
 namespace GeneXus.Expressions { internal static class NamespaceMarker { } }
 namespace GeneXus.Filters { internal static class NamespaceMarker { } }
 namespace GeneXus.Graphics { internal static class NamespaceMarker { } }
@@ -191,3 +192,11 @@ namespace Model { internal static class NamespaceMarker { } }
 namespace SoapService { internal static class NamespaceMarker { } }
 namespace WebServicePack { internal static class NamespaceMarker { } }
 namespace GeneXusExcelReader { internal static class NamespaceMarker { } }
+namespace GeneXus.Order { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Encryption { internal static class NamespaceMarker { } }
+namespace com.genexus { internal static class NamespaceMarker { } }
+namespace Artech.Genexus.Samples.webpanel { internal static class NamespaceMarker { } }
+namespace GeneXus.Storage.GXMediaProvider { internal static class NamespaceMarker { } }
+namespace Artech.Architecture.Common.Objects { internal static class NamespaceMarker { } }
+namespace GeneXus.Linq { internal static class NamespaceMarker { } }
+namespace GeneXus.Cryptography { internal static class NamespaceMarker { } }

@@ -1,6 +1,6 @@
 // Stand-in for the runtime's handling of stored files and images (blob and image columns): a
 // file's extension and URI, a stored file's type, the content type of a file, and an image
-// or a file posted with a form. Written from the callers in the build; no published source was used.
+// posted with a form. Written from the callers in the build; no published source was used.
 using System;
 using System.Web;
 using GeneXus.Application;
@@ -63,10 +63,18 @@ namespace GeneXus.Http
 			imageGXI = "";
 		}
 
-		/// <summary>The name (without its extension) of the file posted under the control's name.</summary>
-		protected string CGIGetFileName( string internalName ) => System.IO.Path.GetFileNameWithoutExtension(context.HttpContext?.Request.Files[internalName]?.FileName ?? "");
+		/// <summary>The name (without extension) of the file posted under the control's name; "" with none.</summary>
+		protected string CGIGetFileName( string internalName )
+		{
+			HttpPostedFile file = context.HttpContext?.Request.Files[internalName];
+			return file == null ? "" : System.IO.Path.GetFileNameWithoutExtension(file.FileName);
+		}
 
-		/// <summary>The type (the extension, without its dot) of the file posted under the control's name.</summary>
-		protected string CGIGetFileType( string internalName ) => System.IO.Path.GetExtension(context.HttpContext?.Request.Files[internalName]?.FileName ?? "").TrimStart('.');
+		/// <summary>The extension (without the dot) of the file posted under the control's name; "" with none.</summary>
+		protected string CGIGetFileType( string internalName )
+		{
+			HttpPostedFile file = context.HttpContext?.Request.Files[internalName];
+			return file == null ? "" : System.IO.Path.GetExtension(file.FileName).TrimStart('.');
+		}
 	}
 }

@@ -216,6 +216,10 @@ namespace GeneXus.Http
 						return parts[i].Substring(eq + 1);
 				}
 			}
+			// A field posted more than once (the form's empty _EventName and the pressed button's event) reads as its last value given.
+			string[] values = form.GetValues(name);
+			if ( values != null && values.Length > 1 )
+				return System.Linq.Enumerable.LastOrDefault(values, v => v != "") ?? "";
 			return form[name] ?? "";
 		}
 
@@ -666,4 +670,13 @@ namespace GeneXus.Cryptography
 {
 	/// <summary>Named by an alias in the generated pages.</summary>
 	public partial class GxEncryptionKey { }
+}
+
+namespace GeneXus.Http
+{
+	/// <summary>The response's text writer as an Ajax answer calls it on the context's response.</summary>
+	public static class GxHttpResponseExtensions
+	{
+		public static void AddString( this HttpResponse response, string s ) => response.Write(s);
+	}
 }

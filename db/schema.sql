@@ -1316,3 +1316,56 @@ CREATE TABLE [TNCATENTIDADES] (
   [ApliPartidaPreNUE] SMALLINT,
   PRIMARY KEY ([CveFteMT], [CveEjeMT], [CveNue])
 );
+
+-- Part 050 (calque.ctorsuspencionobra): the works-suspension procedure's own columns, its
+-- participants (director, participation type, names and licence), the participation types, the
+-- professions' names and the applicant's surnames in the persons' table.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTramiteMultiple] NCHAR(1);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSolicitanteNombres] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSolicitanteEdtApellidoPaterno] NVARCHAR(50);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSolicitanteEdtApellidoMaterno] NVARCHAR(50);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORObraAvance] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAguasTipoDescarga] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORGasTipoSuministro] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTipoGuarnicion] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTipoPavimentos] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORDestinoObra] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTotalConstruccionM] DECIMAL(16,2);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionNombre] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionApellidoPaterno] NVARCHAR(50);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionApellidoMaterno] NVARCHAR(50);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionCedulaProfesional] NVARCHAR(40);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionClave] NVARCHAR(40);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [CatDirectoresROID] INT;
+ALTER TABLE [CQProfesiones] ADD COLUMN [ProfesionesNombre] NVARCHAR(100);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [ApellidoPaternoPersona] NVARCHAR(50);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [ApellidoMaternoPersona] NVARCHAR(50);
+CREATE TABLE [CQTipoObraParticipacion] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TipoObraParticipacionId] INT NOT NULL,
+  [TipoObraParticipacionDescripcion] NVARCHAR(100),
+  [TipoObraParticipacionEsDROSiNo] NCHAR(1),
+  PRIMARY KEY ([CveFteMT], [TipoObraParticipacionId])
+);
+ALTER TABLE [CQCatDirectoresRO] ADD COLUMN [CatDirectoresROFolioCedula] NVARCHAR(40);
+-- The mandatory-certificate check (landador.verificaconstanciaobligatoria, part 469) that part 050
+-- runs: its SQL names the requirements and their options without the CQ prefix, the option's
+-- document description, and the citizen's request's requirement rows.
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoIsObligatorio] BIT;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [CUsuarioId] DECIMAL(16,0);
+CREATE VIEW [Requisitos] AS SELECT * FROM [CQRequisito];
+CREATE VIEW [RequisitoOpcion] AS SELECT O.*, T.[TipoDocumentosDescripcion] FROM [CQRequisitoOpcion] O LEFT JOIN [CQTiposDocumentos] T ON T.[CveFteMT] = O.[CveFteMT] AND T.[TipoDocumentosId] = O.[TipoDocumentosId];
+CREATE TABLE [KUMITRAMITESOLICITUDREQUISITO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudRequsitoId] INT NOT NULL,
+  [RequisitosId] NVARCHAR(100),
+  [MiTramiteSolicitudRequisitoIsMiDocumento] BIT,
+  [CUsuarioId] DECIMAL(16,0),
+  [MiTramiteSolicitudRequisitoEstatus] NCHAR(2),
+  [MiTramiteSolicitudRequisitoAnexoFecha] DATETIME,
+  [MiTramiteSolicitudRequisitoObservaciones] NVARCHAR(254),
+  [MiTramiteSolicitudRequisitoIsObligatorio] BIT,
+  [MiTramiteSolicitudRequisitoOpcionCumplimiento] NVARCHAR(254),
+  PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudRequsitoId])
+);

@@ -165,7 +165,7 @@ namespace Program.Tests
 				}
 			}
 			web.Sql("DELETE FROM XIMODULOREFERENCIA; DELETE FROM KUMITRAMITESOLICITUD");
-			web.Sql("INSERT INTO XIMODULOREFERENCIA VALUES ('Landador', @p0, '127.0.0.1', 'Landador'); INSERT INTO KUMITRAMITESOLICITUD VALUES ('MT01', 900, 0)", port);
+			web.Sql("INSERT INTO XIMODULOREFERENCIA VALUES ('Landador', @p0, '127.0.0.1', 'Landador'); INSERT INTO KUMITRAMITESOLICITUD (CveFteMT, MiTramiteSolicitudId, MiTramiteSolicitudDatosValEstatus) VALUES ('MT01', 900, 0)", port);
 			using ( var service = new HttpListener() )
 			{
 				service.Prefixes.Add("http://127.0.0.1:" + port + "/Landador/");

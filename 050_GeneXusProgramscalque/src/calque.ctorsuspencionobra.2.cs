@@ -7,7 +7,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Search;
-using GeneXus.Security.Encryption;
 using GeneXus.Security;
 using GeneXus.Storage;
 using GeneXus.Utils;
@@ -22,68 +21,12 @@ namespace GeneXus.Programs.calque
 	{
 		public ctorsuspencionobra( )
 		{
+			context = new GxContext(  );
+			DataStoreUtil.LoadDataStores( context);
+			dsDefault = context.GetDataStore("Default");
+			IsMain = true;
+			context.SetDefaultTheme("WorkWithPlusTheme");
 		}
-		short nRcdDeleted_183 ;
-		short nRcdExists_183 ;
-		short nIsMod_183 ;
-		bool n557ControlTramiteORSumaM2 ;
-		short A732ControlTramiteORNivelVarianteId ;
-		int nRC_GXsfl_157 ;
-		int A911CatUnidadesId ;
-		string A556ControlTramiteORNivelDescripcion ;
-		string Gx_mode ;
-		decimal A555ControlTramiteORNivelM2 ;
-		short AnyError ;
-		decimal A733ControlTramiteORNivelPUImporte ;
-		short nKeyPressed ;
-		string GX_FocusControl ;
-		int A559ControlTramiteORContadorNivel ;
-		int A567ControlTramiteORContadorParticipacion ;
-		decimal A557ControlTramiteORSumaM2 ;
-		decimal A613ControlTramiteORDerechosImporte ;
-		string sStyleString ;
-		short subGridlevel_nivel_Backcolorstyle ;
-		short subGridlevel_nivel_Allowselection ;
-		short subGridlevel_nivel_Allowhovering ;
-		short subGridlevel_nivel_Allowcollapsing ;
-		short subGridlevel_nivel_Collapsed ;
-		string subGridlevel_nivel_Header ;
-		GXWebGrid Gridlevel_nivelContainer ;
-		GXWebColumn Gridlevel_nivelColumn ;
-		short nBlankRcdCount183 ;
-		string sMode183 ;
-		short RcdFound183 ;
-		short nBlankRcdUsr183 ;
-		int A554ControlTramiteORNivelId ;
-		int A455NivelEdificacionId ;
-		decimal A734ControlTramiteORNivelSubTotalImporte ;
-		GXCombobox dynNivelEdificacionId ;
-		GXCombobox dynCatUnidadesId ;
-		GXCombobox dynControlTramiteORNivelVarianteId ;
-		int edtControlTramiteORNivelId_Enabled ;
-		int edtControlTramiteORNivelDescripcion_Enabled ;
-		int edtControlTramiteORNivelM2_Enabled ;
-		int edtControlTramiteORNivelPUImporte_Enabled ;
-		int edtControlTramiteORNivelSubTotalImporte_Enabled ;
-		int subGridlevel_nivel_Selectedindex ;
-		int subGridlevel_nivel_Selectioncolor ;
-		int subGridlevel_nivel_Hoveringcolor ;
-		/// <summary>
-		/// Hold the header totals while grid rows are built, so they can be restored afterwards.
-		/// </summary>
-		int B567ControlTramiteORContadorParticipacion ;
-		int B559ControlTramiteORContadorNivel ;
-		decimal B613ControlTramiteORDerechosImporte ;
-		decimal B557ControlTramiteORSumaM2 ;
-		int fRowAdded ;
-		string edtControlTramiteORNivelId_Internalname ;
-		string dynNivelEdificacionId_Internalname ;
-		string edtControlTramiteORNivelDescripcion_Internalname ;
-		string edtControlTramiteORNivelM2_Internalname ;
-		string dynCatUnidadesId_Internalname ;
-		string dynControlTramiteORNivelVarianteId_Internalname ;
-		string edtControlTramiteORNivelPUImporte_Internalname ;
-		string edtControlTramiteORNivelSubTotalImporte_Internalname ;
 		int nGXsfl_157_idx=1 ;
 		string sGXsfl_157_idx="0001" ;
 		bool bGXsfl_157_Refreshing=false ;

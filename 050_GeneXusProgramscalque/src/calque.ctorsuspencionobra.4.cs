@@ -16,7 +16,6 @@ using GeneXus.Encryption;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Search;
-using GxWebStandard;
 namespace GeneXus.Programs.calque {
    public partial class ctorsuspencionobra : GXHttpHandler, IRequiresSessionState
    {

@@ -17,7 +17,6 @@ using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
-using GeneXus.Service;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;

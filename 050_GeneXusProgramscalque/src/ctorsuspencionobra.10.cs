@@ -15,6 +15,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using System;
+using GeneXus.Http;
 using System.Web.UI;
 namespace GeneXus.Programs.calque {
    public partial class ctorsuspencionobra : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Mail;
-using GeneXus.Attributes;
 using GeneXus.Data;
 using GeneXus.Web.Security;
 using GeneXus.Http;

@@ -1,4 +1,3 @@
-using GeneXus.Core.genexus.common;
 using GeneXus.Data.ADO;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
@@ -195,7 +194,7 @@ namespace GeneXus.Programs.calque {
          GXt_int3 = A559ControlTramiteORContadorNivel;
          // Reads the level counter for the current procedure, keyed by A7CveFteMT,
          // A217CveEntidadControl and A528ControlTramiteORId.
-         new GeneXus.Programs.obtenernumeronivel(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out GXt_int3) ;
+         new GeneXus.Programs.calque.obtenernumeronivel(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out GXt_int3) ;
          A559ControlTramiteORContadorNivel = GXt_int3;
          AssignAttri("", false, "A559ControlTramiteORContadorNivel", StringUtil.LTrimStr( (decimal)(A559ControlTramiteORContadorNivel), 6, 0));
          GXACONTROLTRAMITEORNIVELVARIANTEID_html54183( A7CveFteMT,  A459CatTramitesDUId) ;
@@ -290,7 +289,7 @@ namespace GeneXus.Programs.calque {
             A621ControlTramiteORTotalImporte = (decimal)(A613ControlTramiteORDerechosImporte+A620ControlTramiteORSancionesImporte);
             AssignAttri("", false, "A621ControlTramiteORTotalImporte", StringUtil.LTrimStr( A621ControlTramiteORTotalImporte, 16, 2));
             GXt_decimal2 = A733ControlTramiteORNivelPUImporte;
-            new GeneXus.Programs.obtienepreciounitarioimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId, out  GXt_decimal2) ;
+            new GeneXus.Programs.calque.obtienepreciounitarioimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId, out  GXt_decimal2) ;
             A733ControlTramiteORNivelPUImporte = GXt_decimal2;
          }
       }
@@ -331,7 +330,7 @@ namespace GeneXus.Programs.calque {
          // The unit price must be fetched first, because the subtotal below takes A733 as an
          // input.
          GXt_decimal2 = A733ControlTramiteORNivelPUImporte;
-         new GeneXus.Programs.obtienepreciounitarioimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId, out  GXt_decimal2) ;
+         new GeneXus.Programs.calque.obtienepreciounitarioimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId, out  GXt_decimal2) ;
          A733ControlTramiteORNivelPUImporte = GXt_decimal2;
          GXt_decimal2 = A734ControlTramiteORNivelSubTotalImporte;
          new GeneXus.Programs.calque.calculaderechosduimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId,  A555ControlTramiteORNivelM2,  A733ControlTramiteORNivelPUImporte, out  GXt_decimal2) ;

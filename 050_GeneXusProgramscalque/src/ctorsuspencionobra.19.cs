@@ -15,7 +15,6 @@ using GeneXus.Metadata;
 using GeneXus;
 using GeneXus.Search;
 using GeneXus.Programs;
-using calque;
 using GeneXus.Programs.calque;
 using System.Web.Script.Serialization;
 using GeneXus.XML;

@@ -8,11 +8,9 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Deploy.AzureCloud.Utils;
 using GeneXus.Mail;
 using Artech.Security;
 using GeneXus.Metadata;
-using GeneXus.Metadata.Queries;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.XML;
@@ -20,12 +18,9 @@ using GeneXus.Utils;
 using GeneXus.Diagnostics;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.Model;
 using System.Drawing.Printing;
 using System.Web;
 using GeneXus.WebControls;
-using GxClassR;
-using GeneXus.GxDataProvider;
 namespace GeneXus.Programs.calque {
    public partial class ctorsuspencionobra : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {

@@ -10,7 +10,6 @@ using System.Data.Common;
 using System.Web.Security;
 using System.Security.Principal;
 using System.Security.Claims;
-using System.Web.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Application;

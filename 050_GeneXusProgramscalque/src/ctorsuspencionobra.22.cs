@@ -1,6 +1,5 @@
 using System;
 using System.Drawing.Printing;
-using System.Runtime.Caching;
 using System.Web.UI;
 using System.Xml.Serialization;
 using GeneXus.Application;

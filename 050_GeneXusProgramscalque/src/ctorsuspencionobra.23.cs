@@ -16,7 +16,6 @@ using GeneXus.Data.NTier;
 using GeneXus.WebServices;
 using GeneXus.Data;
 using GeneXus.Programs.calque;
-using GeneXus.Events;
 using GeneXus.Encryption;
 using System.Web.SessionState;
 

@@ -6,7 +6,6 @@ using System.Web.Security;
 using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Http.WebSession;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;

@@ -10,7 +10,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using System.Web;
-using GeneXus.Http.HttpSecurity;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;

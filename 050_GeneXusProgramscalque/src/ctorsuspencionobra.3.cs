@@ -9,10 +9,8 @@ using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.SecurityApi;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using com.genexus.reports;
 
 namespace GeneXus.Programs.calque {
 	public partial class ctorsuspencionobra : GXHttpHandler, IRequiresSessionState

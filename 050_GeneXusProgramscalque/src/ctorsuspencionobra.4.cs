@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Gx;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Http.Client;

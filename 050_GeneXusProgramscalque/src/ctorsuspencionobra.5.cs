@@ -10,16 +10,11 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Application;
-using GeneXus.Webx.Security;
-using GeneXus.Webx.SOAP;
 using GeneXus.Http.Client;
-using GeneXus.Webx.Rest;
 using GeneXus.Diagnostics;
 using GeneXus.Mime;
 using GeneXus.Management;
-using GeneXus.Webx.Configuration;
 using GeneXus.Messaging;
-using GeneXus.Http.Logging;
 using System.Web;
 using System.Web.SessionState;
 namespace GeneXus.Programs.calque {

@@ -1,15 +1,12 @@
 namespace GeneXus.Programs.calque {
    using GeneXus.Application;
-   using GeneXus.Artech.Procedure;
    using GeneXus.Http;
    using GeneXus.Http.Server;
-   using GeneXus.Druid.Messages;
    using GeneXus.Printer;
    using GeneXus.Utils;
    using System.Web.SessionState;
    using System.Web.UI;
    using Artech.Security;
-   using ExcelReaderUtil;
    using System.Xml.Serialization;
    using GeneXus.Metadata;
    using GeneXus.WebControls;
@@ -28,76 +25,8 @@ namespace GeneXus.Programs.calque {
    /// Page handler for the floor-level grid of the works-suspension permit. It implements
    /// IRequiresSessionState so ASP.NET gives each request read and write access to the session.
    /// </summary>
-   public class ctorsuspencionobra : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class ctorsuspencionobra : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
-      /// <summary>
-      /// Per grid row, the Z fields hold the values posted back under the ZT_ names, the A fields
-      /// hold the current values, and the O fields hold each total as it stood before the row being
-      /// processed.
-      /// </summary>
-      private short Z732ControlTramiteORNivelVarianteId;
-      private short nRcdDeleted_183 ;
-      private short nRcdExists_183;
-      private short nIsMod_183 ;
-      private short A732ControlTramiteORNivelVarianteId;
-      private short IsConfirmed;
-      private short AnyError ;
-      private short RcdFound183 ;
-      private int O559ControlTramiteORContadorNivel;
-      private int nRC_GXsfl_157 ;
-      private int Z554ControlTramiteORNivelId;
-      private int Z455NivelEdificacionId;
-      private int Z911CatUnidadesId;
-      private int A911CatUnidadesId;
-      private int A559ControlTramiteORContadorNivel;
-      private int A554ControlTramiteORNivelId;
-      private int edtControlTramiteORNivelId_Enabled;
-      private int A455NivelEdificacionId;
-      private int edtControlTramiteORNivelDescripcion_Enabled;
-      private int edtControlTramiteORNivelM2_Enabled;
-      private int edtControlTramiteORNivelPUImporte_Enabled;
-      private int edtControlTramiteORNivelSubTotalImporte_Enabled;
-      private int s559ControlTramiteORContadorNivel ;
-      private decimal O613ControlTramiteORDerechosImporte ;
-      private decimal O557ControlTramiteORSumaM2 ;
-      private decimal Z555ControlTramiteORNivelM2;
-      private decimal O734ControlTramiteORNivelSubTotalImporte ;
-      private decimal O555ControlTramiteORNivelM2 ;
-      private decimal A555ControlTramiteORNivelM2;
-      private decimal A733ControlTramiteORNivelPUImporte;
-      private decimal A557ControlTramiteORSumaM2;
-      private decimal A613ControlTramiteORDerechosImporte;
-      private decimal A620ControlTramiteORSancionesImporte;
-      private decimal A1621ControlTramiteORSolicitudTotalImporte;
-      private decimal A621ControlTramiteORTotalImporte;
-      private decimal A734ControlTramiteORNivelSubTotalImporte;
-      private decimal s613ControlTramiteORDerechosImporte ;
-      private decimal s557ControlTramiteORSumaM2 ;
-      private decimal s621ControlTramiteORTotalImporte ;
-      private decimal O621ControlTramiteORTotalImporte ;
-      private decimal s620ControlTramiteORSancionesImporte ;
-      private decimal O620ControlTramiteORSancionesImporte ;
-      private decimal s1621ControlTramiteORSolicitudTotalImporte ;
-      private decimal O1621ControlTramiteORSolicitudTotalImporte ;
-      private bool n557ControlTramiteORSumaM2 ;
-      private bool n1621ControlTramiteORSolicitudTotalImporte ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
-      private string edtCveFteMT_Internalname ;
-      private string edtControlTramiteORNivelId_Internalname ;
-      private string dynNivelEdificacionId_Internalname ;
-      private string edtControlTramiteORNivelDescripcion_Internalname ;
-      private string edtControlTramiteORNivelM2_Internalname ;
-      private string dynCatUnidadesId_Internalname ;
-      private string dynControlTramiteORNivelVarianteId_Internalname ;
-      private string edtControlTramiteORNivelPUImporte_Internalname ;
-      private string edtControlTramiteORNivelSubTotalImporte_Internalname ;
-      private string A556ControlTramiteORNivelDescripcion ;
-      private GXCombobox dynNivelEdificacionId ;
-      private GXCombobox dynCatUnidadesId ;
-      private GXCombobox dynControlTramiteORNivelVarianteId ;
-      private int nGXsfl_157_idx ;
-      private string sGXsfl_157_idx ;
       /// <summary>
       /// Checks every grid row before anything is written. A row is treated as an insert, update or
       /// delete according to its exists, deleted and modified flags and whether GetKey54183 finds

@@ -24,7 +24,7 @@ namespace GeneXus.Programs.calque
       /// <summary>
       /// Environment setup hook for this page; its only work is the web error check below.
       /// </summary>
-      protected override void INITENV( )
+      protected void INITENV( )
       {
          // A nonzero GxWebError means an error is already flagged, so setup stops here.
          if ( GxWebError != 0 )

@@ -7,7 +7,6 @@ using GeneXus.Resources;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using log4net;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Application;

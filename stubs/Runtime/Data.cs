@@ -365,7 +365,17 @@ namespace GeneXus.Data.NTier
 			this.defs = defs ?? new Object[0];
 		}
 
-		private string Name( int id ) => defs[id - 1] is ParDef p ? p.Name : (string)((Object[])defs[id - 1])[0];
+		private string Name( int id ) => id > defs.Length ? StatementName(id) : defs[id - 1] is ParDef p ? p.Name : (string)((Object[])defs[id - 1])[0];
+
+		/// <summary>A cursor that lists no parameters names them in its statement: the id-th distinct one.</summary>
+		private string StatementName( int id )
+		{
+			var names = new List<string>();
+			foreach ( System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(cmd.CommandText, @"[:@]\w+") )
+				if ( !names.Contains(m.Value) )
+					names.Add(m.Value);
+			return names[id - 1];
+		}
 
 		public void SetParameter( int id, object value )
 		{
@@ -444,6 +454,19 @@ namespace GeneXus.Data.NTier.ADO
 			Name = name;
 			Statement = stmt;
 			Parameters = parms;
+		}
+
+		/// <summary>A cursor written with its parameters named in its statement only (":name").</summary>
+		public CursorDef( string name, string stmt, bool log_begin_break = false )
+		{
+			Name = name;
+			Statement = stmt;
+		}
+
+		public CursorDef( string name, string stmt, GxErrorMask mask )
+		{
+			Name = name;
+			Statement = stmt;
 		}
 
 		public CursorDef( string name, string stmt, GxErrorMask mask, Object[] parms )

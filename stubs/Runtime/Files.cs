@@ -30,6 +30,9 @@ namespace GeneXus.Utils
 	{
 		/// <summary>The type of the file, its extension without the dot ("png").</summary>
 		public static string GetFileType( string uri ) => System.IO.Path.GetExtension(uri ?? "").TrimStart('.').ToLowerInvariant();
+
+		/// <summary>A stored file's path as the URL a page shows it under (a path's separators as a URL's).</summary>
+		public static string PathToUrl( string path ) => (path ?? "").Replace('\\', '/');
 	}
 }
 

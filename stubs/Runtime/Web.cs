@@ -585,6 +585,9 @@ namespace GeneXus.WebControls
 		public int Visible = 1;
 		public int Enabled = 1;
 		public GXWebControlTitle Title = new GXWebControlTitle();
+
+		/// <summary>A list control's options and current value as the client reads them (a drop-down's).</summary>
+		public string ToJavascriptSource( ) => (this as GXCombobox)?.ToJavascriptSource() ?? "";
 	}
 
 	/// <summary>A list of name/value items (a form's meta tags, a drop-down's options).</summary>
@@ -618,7 +621,7 @@ namespace GeneXus.WebControls
 		public string WebTags = "";
 
 
-		public string ToJavascriptSource( )
+		public new string ToJavascriptSource( )
 		{
 			var sb = new StringBuilder("{\"v\":[");
 			for ( int i = 0; i < Items.Count; i++ )

@@ -487,7 +487,7 @@ namespace GeneXus.Programs.landador {
       private int[] P00U710_AV14NoOpcionesCumplimiento ;
    }
 
-   public class verificaconstanciaobligatoria__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class verificaconstanciaobligatoria__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {

@@ -1317,9 +1317,92 @@ CREATE TABLE [TNCATENTIDADES] (
   PRIMARY KEY ([CveFteMT], [CveEjeMT], [CveNue])
 );
 
+-- Data sources (the parent of every CveFteMT key that a transaction checks).
+CREATE TABLE [XI000003] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  PRIMARY KEY ([CveFteMT])
+);
+
+-- Links of procedures to public works (calque.vinculacionobraspublicas).
+CREATE TABLE [CQVinculacionObrasPublicas] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [VinculacionObrasPublicasId] INT NOT NULL,
+  [VinculacionObrasPublicasEntidadControl] NVARCHAR(10),
+  [VinculacionObrasPublicasControlTramite] INT,
+  [VinculacionObrasPublicasTramite] INT,
+  [VinculacionObrasPublicasVariante] SMALLINT,
+  [VinculacionObrasPublicasVersion] SMALLINT,
+  [VinculacionObrasPublicasFolio] NVARCHAR(126),
+  [VinculacionObrasPublicasSugerenciaCatastro] NCHAR(210),
+  [VinculacionObrasPublicasExpedicionFecha] DATETIME,
+  [VinculacionObrasPublicasVigenciaFecha] DATETIME,
+  [VinculacionObrasPublicasPredioId] NVARCHAR(25),
+  [VinculacionObrasPublicasPredioColoniaId] NCHAR(10),
+  [VinculacionObrasPublicasPredioColoniaNombre] NCHAR(50),
+  [VinculacionObrasPublicasPredioCalle] NCHAR(50),
+  [VinculacionObrasPublicasPredioNum] NVARCHAR(20),
+  [VinculacionObrasPublicasObservaciones] NVARCHAR(300),
+  [VinculacionObrasPublicasStatusOpCatastral] NCHAR(1),
+  [VinculacionObrasPublicasStatus] NCHAR(2),
+  [VinculacionObrasPublicasFecha] DATETIME,
+  [VinculacionObrasPublicasHora] DATETIME,
+  [VinculacionObrasPublicasUsuario] NCHAR(8),
+  PRIMARY KEY ([CveFteMT], [VinculacionObrasPublicasId])
+);
+
+-- The requisites of an applicant's request (landador.wcmitramitesolicitudrequisito) and the
+-- request's user.
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [CUsuarioId] BIGINT;
+CREATE TABLE [KUMITRAMITESOLICITUDREQUISITO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudRequsitoId] INT NOT NULL,
+  [RequisitosId] NCHAR(15),
+  [MiTramiteSolicitudRequisitoOpcionCumplimiento] NVARCHAR(200),
+  [MiTramiteSolicitudRequisitoArchivo] NVARCHAR(1024),
+  [MiTramiteSolicitudRequisitoArchivoNombre] NCHAR(256),
+  [MiTramiteSolicitudRequisitoArchivoExtension] NCHAR(20),
+  [MiTramiteSolicitudRequisitoDosArchivo] NVARCHAR(1024),
+  [MiTramiteSolicitudRequisitoDosArchivoNombre] NCHAR(256),
+  [MiTramiteSolicitudRequisitoDosArchivoExtension] NCHAR(20),
+  [MiTramiteSolicitudRequisitoAnexoFecha] DATETIME,
+  [MiTramiteSolicitudRequisitoIsObligatorio] BOOLEAN,
+  [MiTramiteSolicitudRequisitoEstatus] NCHAR(2),
+  [MiTramiteSolicitudRequisitoObservaciones] NVARCHAR(2048),
+  [MiTramiteSolicitudRequisitoDocumentoId] NCHAR(20),
+  [MiTramiteSolicitudRequisitoCUsuarioId] BIGINT,
+  [MiTramiteSolicitudRequisitoIsMiDocumento] BOOLEAN,
+  PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudRequsitoId])
+);
+
+-- Requests to change a licence's business line, and the secondary lines each request names (part 042's transaction).
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoCategoriasId] INT;
+CREATE TABLE [TELicenciasFuncionamentoSolicitudCambioGiro] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroId] INT NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroUsuario] NCHAR(8),
+  [LicenciasFuncionamentoSolicitudCambioGiroFecha] DATETIME,
+  [TELicenciasFuncionamentoSolicitudCambioGiroMotivo] NVARCHAR(300),
+  [LicenciasFuncionamentoSolicitudCambioGiroObservaciones] NVARCHAR(300),
+  [LicenciasFuncionamentoSolicitudCambioGiroACambiar] NCHAR(1),
+  [LicenciasFuncionamentoSolicitudCambioGiroAnteriorId] INT,
+  [LicenciasFuncionamentoSolicitudCambioGiroCategoriaAnteriorId] INT,
+  [LicenciasFuncionamentoSolicitudCambioGiroNuevaCategoriaId] INT,
+  [LicenciasFuncionamentoSolicitudCambioGiroNuevoGiroId] INT,
+  [LicenciasFuncionamientoId] DECIMAL(16,0),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamentoSolicitudCambioGiroId])
+);
+CREATE TABLE [TELicenciasFuncionamentoSolicitudCambioGiroGirosSecundarios] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroId] INT NOT NULL,
+  [LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId] INT NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones] NVARCHAR(250),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamentoSolicitudCambioGiroId], [LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId])
+);
+
 -- Part 050 (calque.ctorsuspencionobra): the works-suspension procedure's own columns, its
 -- participants (director, participation type, names and licence), the participation types, the
--- professions' names and the applicant's surnames in the persons' table.
+-- professions' names, the directors' licence folio and the applicant's surnames.
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTramiteMultiple] NCHAR(1);
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSolicitanteNombres] NVARCHAR(100);
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSolicitanteEdtApellidoPaterno] NVARCHAR(50);
@@ -1338,6 +1421,7 @@ ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORPartic
 ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionClave] NVARCHAR(40);
 ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [CatDirectoresROID] INT;
 ALTER TABLE [CQProfesiones] ADD COLUMN [ProfesionesNombre] NVARCHAR(100);
+ALTER TABLE [CQCatDirectoresRO] ADD COLUMN [CatDirectoresROFolioCedula] NVARCHAR(40);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [ApellidoPaternoPersona] NVARCHAR(50);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [ApellidoMaternoPersona] NVARCHAR(50);
 CREATE TABLE [CQTipoObraParticipacion] (
@@ -1347,25 +1431,10 @@ CREATE TABLE [CQTipoObraParticipacion] (
   [TipoObraParticipacionEsDROSiNo] NCHAR(1),
   PRIMARY KEY ([CveFteMT], [TipoObraParticipacionId])
 );
-ALTER TABLE [CQCatDirectoresRO] ADD COLUMN [CatDirectoresROFolioCedula] NVARCHAR(40);
 -- The mandatory-certificate check (landador.verificaconstanciaobligatoria, part 469) that part 050
 -- runs: its SQL names the requirements and their options without the CQ prefix, the option's
--- document description, and the citizen's request's requirement rows.
+-- document description, and the request's user on a requirement row as CUsuarioId.
 ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoIsObligatorio] BIT;
-ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [CUsuarioId] DECIMAL(16,0);
+ALTER TABLE [KUMITRAMITESOLICITUDREQUISITO] ADD COLUMN [CUsuarioId] BIGINT;
 CREATE VIEW [Requisitos] AS SELECT * FROM [CQRequisito];
 CREATE VIEW [RequisitoOpcion] AS SELECT O.*, T.[TipoDocumentosDescripcion] FROM [CQRequisitoOpcion] O LEFT JOIN [CQTiposDocumentos] T ON T.[CveFteMT] = O.[CveFteMT] AND T.[TipoDocumentosId] = O.[TipoDocumentosId];
-CREATE TABLE [KUMITRAMITESOLICITUDREQUISITO] (
-  [CveFteMT] NCHAR(10) NOT NULL,
-  [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
-  [MiTramiteSolicitudRequsitoId] INT NOT NULL,
-  [RequisitosId] NVARCHAR(100),
-  [MiTramiteSolicitudRequisitoIsMiDocumento] BIT,
-  [CUsuarioId] DECIMAL(16,0),
-  [MiTramiteSolicitudRequisitoEstatus] NCHAR(2),
-  [MiTramiteSolicitudRequisitoAnexoFecha] DATETIME,
-  [MiTramiteSolicitudRequisitoObservaciones] NVARCHAR(254),
-  [MiTramiteSolicitudRequisitoIsObligatorio] BIT,
-  [MiTramiteSolicitudRequisitoOpcionCumplimiento] NVARCHAR(254),
-  PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudRequsitoId])
-);

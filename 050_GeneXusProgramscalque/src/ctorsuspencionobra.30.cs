@@ -1,8 +1,8 @@
 // Members of the works-suspension procedure transaction (calque.ctorsuspencionobra) that no piece
 // holds, written in the form of its sibling transactions (parts 005 and 020): its constructor on a
 // caller's context, its drop-down lists, its request cycle (start, events, drawing), the form's
-// markup with its two grid levels, the header's delete checks and the participant grid's row
-// counters.
+// markup with its two grid levels and the cadastral key's check image, the header's delete checks
+// and the participant grid's row counters.
 using System;
 using System.Web;
 using GeneXus.Application;
@@ -132,6 +132,7 @@ namespace GeneXus.Programs.calque {
          wb_attribute540( edtControlTramiteORDictamenUsoComercial_Internalname, "Dictamen de uso comercial", StringUtil.RTrim( A1365ControlTramiteORDictamenUsoComercial), 1, edtControlTramiteORDictamenUsoComercial_Enabled, 100);
          wb_attribute540( edtControlTramiteORDictamenFecha_Internalname, "Fecha del dictamen", context.localUtil.Format(A1366ControlTramiteORDictamenFecha, "99/99/9999"), 1, edtControlTramiteORDictamenFecha_Enabled, 10);
          wb_attribute540( edtavPrediocvecatastral_Internalname, "Clave catastral", StringUtil.RTrim( AV18PredioCveCatastral), edtavPrediocvecatastral_Visible, edtavPrediocvecatastral_Enabled, 100);
+         GxWebStd.gx_bitmap( context, imgavImagenvar_Internalname, (String.IsNullOrEmpty(StringUtil.RTrim( AV40ImagenVar)) ? AV47Imagenvar_GXI : context.PathToRelativeUrl( AV40ImagenVar)), "", "", "", "", imgavImagenvar_Visible, imgavImagenvar_Enabled, "Clave catastral", "", 0, -1, 0, "", 0, "", 0, 0, 0, "", "", "", "ImageAttribute", "", "", "", "", "", "", "", 1, false, false, "", "");
          wb_attribute540( edtControlTramiteORPredioId_Internalname, "Predio", StringUtil.LTrim( StringUtil.NToC( (decimal)(A549ControlTramiteORPredioId), 16, 0, ".", "")), 1, edtControlTramiteORPredioId_Enabled, 16);
          wb_attribute540( edtControlTramiteORPredioEditaCalle_Internalname, "Calle", StringUtil.RTrim( A891ControlTramiteORPredioEditaCalle), 1, edtControlTramiteORPredioEditaCalle_Enabled, 100);
          wb_attribute540( edtControlTramiteORPredioEditaNumExt_Internalname, "Número exterior", StringUtil.RTrim( A892ControlTramiteORPredioEditaNumExt), 1, edtControlTramiteORPredioEditaNumExt_Enabled, 100);

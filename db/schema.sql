@@ -1455,3 +1455,32 @@ ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaCalle] NVARCHAR(100);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaNumExt] NVARCHAR(10);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaNumInt] NVARCHAR(10);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaCodigoPostal] INT;
+
+-- Part 050 (calque.ctorsuspencionobra): the works-suspension procedure's own columns, its
+-- participants (director, participation type, names and licence), the participation types, the
+-- professions' names, the directors' licence folio and the applicant's surnames.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTramiteMultiple] NCHAR(1);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSolicitanteNombres] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSolicitanteEdtApellidoPaterno] NVARCHAR(50);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSolicitanteEdtApellidoMaterno] NVARCHAR(50);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORObraAvance] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAguasTipoDescarga] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORGasTipoSuministro] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTipoGuarnicion] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTipoPavimentos] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTotalConstruccionM] DECIMAL(16,2);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionNombre] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionApellidoPaterno] NVARCHAR(50);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionApellidoMaterno] NVARCHAR(50);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionCedulaProfesional] NVARCHAR(40);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionClave] NVARCHAR(40);
+ALTER TABLE [CQCatDirectoresRO] ADD COLUMN [CatDirectoresROFolioCedula] NVARCHAR(40);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [ApellidoPaternoPersona] NVARCHAR(50);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [ApellidoMaternoPersona] NVARCHAR(50);
+-- The mandatory-certificate check (landador.verificaconstanciaobligatoria, part 469) that part 050
+-- runs: its SQL names the requirements and their options without the CQ prefix, the option's
+-- document description, and the request's user on a requirement row as CUsuarioId.
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoIsObligatorio] BIT;
+ALTER TABLE [KUMITRAMITESOLICITUDREQUISITO] ADD COLUMN [CUsuarioId] BIGINT;
+CREATE VIEW [Requisitos] AS SELECT * FROM [CQRequisito];
+CREATE VIEW [RequisitoOpcion] AS SELECT O.*, T.[TipoDocumentosDescripcion] FROM [CQRequisitoOpcion] O LEFT JOIN [CQTiposDocumentos] T ON T.[CveFteMT] = O.[CveFteMT] AND T.[TipoDocumentosId] = O.[TipoDocumentosId];

@@ -1182,3 +1182,29 @@ ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstab
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoNumInterior] NVARCHAR(10);
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoPersonaId] INT;
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoGiroComercialPrincipalId] INT;
+
+-- The notices (landador.avisoww and the procedures that send them to review or cancel them).
+CREATE TABLE [KUAVISO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [AvisoId] INT NOT NULL,
+  [AvisoTitulo] NCHAR(100),
+  [AvisoDescripcion] NCHAR(250),
+  [AvisoInicioFecha] DATETIME,
+  [AvisoInicioHora] NCHAR(8),
+  [AvisoTerminacionFecha] DATETIME,
+  [AvisoTerminacionHora] NCHAR(8),
+  [AvisoRegistroUsuario] NCHAR(8),
+  [AvisoRegistroFecha] DATETIME,
+  [AvisoRegistroHora] NCHAR(8),
+  [RangoEdadId] INT,
+  [AvisoURL] NVARCHAR(1000),
+  [AvisoObservaciones] NVARCHAR(2000),
+  [AvisoImagen] VARBINARY(1024),
+  [AvisoImagen_GXI] NVARCHAR(2048),
+  [AvisoAutorizacionUsuario] NCHAR(8),
+  [AvisoIsPublicado] BIT,
+  [AvisoEstatus] NCHAR(2),
+  [AvisoAutorizacionFecha] DATETIME,
+  [AvisoAutorizacionHora] NCHAR(8),
+  PRIMARY KEY ([CveFteMT], [AvisoId])
+);

@@ -9,7 +9,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Mail ;
 using GeneXus.Mime ;
-using GeneXus.PDF ;
 using GeneXus.Printer ;
 using GeneXus.XML;
 

@@ -14,7 +14,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Definitions;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Mail;

@@ -1,4 +1,3 @@
-using GeneXus.Core.genexus.security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;

@@ -209,6 +209,8 @@ namespace GeneXus.Data.NTier
 		DateTime getGXDate( int id );
 		DateTime getGXDateTime( int id );
 		bool wasNull( int id );
+		string getMultimediaUri( int id );
+		string getMultimediaFile( int id, string gxdbFileUri );
 	}
 
 	public interface IFieldSetter
@@ -433,6 +435,16 @@ namespace GeneXus.Data.NTier
 		}
 
 		public DateTime getGXDate( int id ) => getGXDateTime(id).Date;
+
+		/// <summary>A multimedia column's stored location (its _GXI column).</summary>
+		public string getMultimediaUri( int id ) => getVarchar(id);
+
+		/// <summary>A multimedia column's file; where the row keeps none, the location read beside it.</summary>
+		public string getMultimediaFile( int id, string gxdbFileUri )
+		{
+			string file = getVarchar(id);
+			return file.Length > 0 ? file : gxdbFileUri;
+		}
 	}
 }
 

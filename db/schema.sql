@@ -1208,3 +1208,49 @@ CREATE TABLE [KUAVISO] (
   [AvisoAutorizacionHora] NCHAR(8),
   PRIMARY KEY ([CveFteMT], [AvisoId])
 );
+
+-- The sources (XI000003) whose document types the document-type transaction keeps.
+CREATE TABLE [XI000003] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  PRIMARY KEY ([CveFteMT])
+);
+
+-- Document types (landador.tipograldocumento): what a document of the type requires.
+CREATE TABLE [KUTIPOGRALDOCUMENTO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TipoGralDocumentoId] INT NOT NULL,
+  [TipoGralDocumentoNombre] NCHAR(60),
+  [TipoGralDocumentoExplicacion] NVARCHAR(200),
+  [TipoGralDocumentoIsReqCURP] BIT,
+  [TipoGralDocumentoIsReqRFC] BIT,
+  [TipoGralDocumentoIsReqSexo] BIT,
+  [TipoGralDocumentoIsReqFechaNacimiento] BIT,
+  [TipoGralDocumentoIsReqLugarNacimiento] BIT,
+  [TipoGralDocumentoIsReqNacionalidad] BIT,
+  [TipoGralDocumentoIsReqFechaExp] BIT,
+  [TipoGralDocumentoIsReqFechaVencimiento] BIT,
+  [TipoGralDocumentoIsReqEjercicioVencimiento] BIT,
+  [TipoGralDocumentoIsReqTituloGrado] BIT,
+  [TipoGralDocumentoIsReqNombreProfesion] BIT,
+  [TipoGralDocumentoIsReqDomicilio] BIT,
+  [TipoGralDocumentoIsReqImporte] BIT,
+  [TipoGralDocumentoIsReqClaveCatastral] BIT,
+  [TipoGralDocumentoIsDescargable] BIT,
+  [TipoGralDocumentoArchivo] VARBINARY(1024),
+  [TipoGralDocumentoArchivoNombre] NVARCHAR(100),
+  [TipoGralDocumentoArchivoExtension] NVARCHAR(10),
+  [TipoGralDocumentoAyudaImage] VARBINARY(1024),
+  [TipoGralDocumentoAyudaImage_GXI] NVARCHAR(2048),
+  PRIMARY KEY ([CveFteMT], [TipoGralDocumentoId])
+);
+
+-- A member's documents (KUMiDocumento), which keep a document type in use.
+CREATE TABLE [KUMiDocumento] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CUsuarioId] DECIMAL(16,0) NOT NULL,
+  [TipoGralDocumentoId] INT NOT NULL,
+  [MiDocumentoFolio] NVARCHAR(40),
+  [MiDocumentoEstatus] NCHAR(2),
+  [MiDocumentoVencimientoFecha] DATETIME,
+  PRIMARY KEY ([CveFteMT], [CUsuarioId], [TipoGralDocumentoId])
+);

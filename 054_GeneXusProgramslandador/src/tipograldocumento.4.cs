@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Web;
 using GeneXus.XML;

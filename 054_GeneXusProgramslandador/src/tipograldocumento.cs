@@ -321,7 +321,7 @@ namespace GeneXus.Programs.landador {
       private GXCheckbox chkTipoGralDocumentoIsReqClaveCatastral ;
       private GXCheckbox chkTipoGralDocumentoIsReqImporte ;
       private GXCombobox cmbTipoGralDocumentoIsDescargable ;
-      private global::GxFile gxblobfileaux ;
+      private GxFile gxblobfileaux ;
       private GXWebForm Form ;
       private SdtWWPContext AV9WWPContext ;
       private SdtWWPTransactionContext AV10TrnContext ;

@@ -1,12 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
+using GeneXus.Application;
+using GeneXus.Programs.landador;
 using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Program.Tests
 {
-	/// <summary>Part 054: the document-type transaction page.</summary>
+	/// <summary>Part 054: the document-type transaction page and its business component.</summary>
 	public class Part054Tests : IClassFixture<WebFixture>
 	{
 		private readonly WebFixture web;
@@ -71,6 +73,24 @@ namespace Program.Tests
 			web.Post(url, form, page);
 			Assert.Equal("INE|CREDENCIAL|", Row(4));
 			Assert.Equal("", Row(5));
+		}
+
+		[Fact]
+		public void BusinessComponentLoadsARecordByKeyAndSavesItsChanges( )
+		{
+			Assert.Equal("ACTA DE NACIMIENTO|1", (string)web.Run(LoadAndRename, "loaded"));
+			Assert.Equal("CONSTANCIA|COPIA CERTIFICADA|", Row(3));
+		}
+
+		private static void LoadAndRename( )
+		{
+			var context = new GxContext();
+			var type = new SdtTipoGralDocumento(context);
+			type.Load("MT01", 3);
+			AppDomain.CurrentDomain.SetData("loaded", type.gxTpr_Tipograldocumentonombre.TrimEnd(' ') + "|" + (type.gxTpr_Tipograldocumentoisreqcurp ? "1" : "0"));
+			type.gxTpr_Tipograldocumentonombre = "CONSTANCIA";
+			type.Save();
+			context.CommitDataStores("landador.tipograldocumento_bc");
 		}
 	}
 }

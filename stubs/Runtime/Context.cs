@@ -305,9 +305,27 @@ namespace GeneXus.Application
 		public void addItem( string text ) => Add(text);
 		public void addItem( string text, int type, string attribute ) => Add(text);
 		public void addItem( string text, int type, string attribute, bool popup ) => Add(text);
-		public void addItem( string text, string id, int type, string attribute ) => Add(text);
-		public void addItem( string text, string id, int type, string attribute, bool popup ) => Add(text);
+		public void addItem( string text, string id, int type, string attribute ) => AddWithId(text, id);
+		public void addItem( string text, string id, int type, string attribute, bool popup ) => AddWithId(text, id);
 		public short ItemCount => (short)Count;
+
+		/// <summary>The id that each message was given, by position (a message added without one has none).</summary>
+		private readonly Dictionary<int, string> ids = new Dictionary<int, string>();
+
+		private void AddWithId( string text, string id )
+		{
+			ids[Count] = id;
+			Add(text);
+		}
+
+		/// <summary>The id of the message at this position (1 is the first).</summary>
+		public string getItemValue( int index ) => ids.TryGetValue(index - 1, out string id) ? id : "";
+
+		public void removeAllItems( )
+		{
+			ids.Clear();
+			Clear();
+		}
 	}
 
 	/// <summary>Formats and reads values with the application's pictures; dates are day/month/year.</summary>

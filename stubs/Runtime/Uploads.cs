@@ -1,7 +1,8 @@
-// Stand-in additions for pages that take a file or an image from the form (GeneXus.Http): the
-// uploaded file's name and type, and a multimedia control's value. With no client script a file
-// comes as an ordinary multipart post; a field that posts text holds the file's location. Written
-// from their callers; no published source was used.
+// Stand-in additions for pages that take a file or an image from the form (GeneXus.Http,
+// GeneXus.Utils): the uploaded file's name and type, a multimedia control's value, and a file's name
+// and type from its path. With no client script a file comes as an ordinary multipart post; a
+// field that posts text holds the file's location. Written from their callers; no published
+// source was used.
 namespace GeneXus.Http
 {
 	using System.IO;
@@ -31,5 +32,18 @@ namespace GeneXus.Http
 			if ( !string.IsNullOrEmpty(postedUri) )
 				uri = postedUri;
 		}
+	}
+}
+
+namespace GeneXus.Utils
+{
+	using System.IO;
+
+	/// <summary>The name and type of a file from its path.</summary>
+	public static partial class FileUtil
+	{
+		public static string GetFileName( string path ) => Path.GetFileNameWithoutExtension(path ?? "");
+
+		public static string GetFileType( string path ) => (Path.GetExtension(path ?? "") ?? "").TrimStart('.');
 	}
 }

@@ -1254,3 +1254,6 @@ CREATE TABLE [KUMiDocumento] (
   [MiDocumentoVencimientoFecha] DATETIME,
   PRIMARY KEY ([CveFteMT], [CUsuarioId], [TipoGralDocumentoId])
 );
+
+-- A parcel's kind, as the parcel prompt (predioprompt) lists it.
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioTipo] NCHAR(1);

@@ -205,7 +205,8 @@ namespace GeneXus.Data.NTier
 		DateTime getGXDate( int id );
 		DateTime getGXDateTime( int id );
 		bool wasNull( int id );
-		string getMultimediaFile( int id, string gxi );
+		string getMultimediaUri( int id );
+		string getMultimediaFile( int id, string gxdbFileUri );
 	}
 
 	public interface IFieldSetter
@@ -410,8 +411,6 @@ namespace GeneXus.Data.NTier
 		public string getString( int id, int size ) => getVarchar(id).PadRight(size);
 		public string getVarchar( int id ) => Convert.ToString(Value(id), CultureInfo.InvariantCulture) ?? "";
 		public string getLongVarchar( int id ) => getVarchar(id);
-		/// <summary>A multimedia column holds the file's path (its URL is the _GXI column passed in).</summary>
-		public string getMultimediaFile( int id, string gxi ) => getVarchar(id);
 		public short getShort( int id ) => Convert.ToInt16(Value(id) ?? 0, CultureInfo.InvariantCulture);
 		public int getInt( int id ) => Convert.ToInt32(Value(id) ?? 0, CultureInfo.InvariantCulture);
 		public long getLong( int id ) => Convert.ToInt64(Value(id) ?? 0, CultureInfo.InvariantCulture);
@@ -442,6 +441,16 @@ namespace GeneXus.Data.NTier
 		}
 
 		public DateTime getGXDate( int id ) => getGXDateTime(id).Date;
+
+		/// <summary>A multimedia column's stored location (its _GXI column).</summary>
+		public string getMultimediaUri( int id ) => getVarchar(id);
+
+		/// <summary>A multimedia column's file; where the row keeps none, the location read beside it.</summary>
+		public string getMultimediaFile( int id, string gxdbFileUri )
+		{
+			string file = getVarchar(id);
+			return file.Length > 0 ? file : gxdbFileUri;
+		}
 	}
 }
 

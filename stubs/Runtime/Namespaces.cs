@@ -200,3 +200,5 @@ namespace GeneXus.Storage.GXMediaProvider { internal static class NamespaceMarke
 namespace Artech.Architecture.Common.Objects { internal static class NamespaceMarker { } }
 namespace GeneXus.Linq { internal static class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal static class NamespaceMarker { } }
+namespace GeneXus.Db.QOptimize { internal static class NamespaceMarker { } }
+namespace GeneXus.Objects { internal static class NamespaceMarker { } }

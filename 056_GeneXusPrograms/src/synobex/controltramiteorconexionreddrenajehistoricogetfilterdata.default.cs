@@ -6,7 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
    /// <summary>
    /// Supplies three dynamic SELECTs over CQControlTramiteORHistEvento for one request, identified

@@ -1288,3 +1288,19 @@ ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUEstatus] NCHAR(2);
 ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUReciboFolio] NCHAR(5);
 ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUReciboSerie] DECIMAL(10,0);
 ALTER TABLE [CQSProrrogaDU] ADD COLUMN [SProrrogaDUTotalImporte] DECIMAL(16,2);
+
+-- Part 060: the portal's users as the users' list filters them (landador.cusuariowwgetfilterdata).
+CREATE TABLE [KUCUSUARIO] (
+  [CUsuarioId] DECIMAL(10,0) NOT NULL PRIMARY KEY,
+  [CUsuarioEmail] NVARCHAR(100),
+  [CUsuarioPersonaNombre] NVARCHAR(60),
+  [CUsuarioPersonaApellidoPaterno] NVARCHAR(60),
+  [CUsuarioPersonaApellidoMaterno] NVARCHAR(60),
+  [CUsuarioPersonaRFC] NVARCHAR(13),
+  [CUsuarioPersonaCURP] NCHAR(25),
+  [CUsuarioPersonaSexo] NCHAR(1),
+  [CUsuarioPersonaNacionalidad] NVARCHAR(40),
+  [CUsuarioPersonaTelefono] NCHAR(20),
+  [CUsuarioPersonaCelular] NCHAR(20),
+  [CUsuarioEstatus] NCHAR(1)
+);

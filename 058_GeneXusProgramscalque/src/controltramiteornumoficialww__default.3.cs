@@ -11,7 +11,7 @@ namespace GeneXus.Programs.calque
 	/// returns the rows, cursor 1 their count. Everything here is positional, so it has to change
 	/// together with the statement text and the caller's parameter and buffer arrays.
 	/// </summary>
-	public class controltramiteornumoficialww__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class controltramiteornumoficialww__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		/// <summary>
 		/// Copies one fetched row into the caller's one-element arrays. Slot numbers are fixed by

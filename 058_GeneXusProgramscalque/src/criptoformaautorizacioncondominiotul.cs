@@ -107,7 +107,7 @@ namespace GeneXus.Programs.calque
 		private int AV4ControlTramiteORId ;
 		private string AV2CveFteMT ;
 		private string AV3CveEntidadControl ;
-		private GeneXus.Data.IGxDataStore dsDefault ;
+		private GeneXus.Data.NTier.IGxDataStore dsDefault ;
 		private Object[] args ;
 	}
 

@@ -118,5 +118,20 @@ namespace GeneXus.Metadata
 			}
 			throw new MissingMethodException(fullName, "execute");
 		}
+
+		/// <summary>The same, the class named by its namespace and name, made with these constructor arguments.</summary>
+		public static void Execute( string assembly, string ns, string name, Object[] ctorArgs, string methodName, Object[] parms )
+		{
+			object program = GetInstance(assembly, ns + "." + name, ctorArgs);
+			foreach ( MethodInfo method in program.GetType().GetMethods() )
+			{
+				if ( method.Name == methodName && method.GetParameters().Length == parms.Length )
+				{
+					method.Invoke(program, parms);
+					return;
+				}
+			}
+			throw new MissingMethodException(ns + "." + name, methodName);
+		}
 	}
 }

@@ -1304,3 +1304,8 @@ CREATE TABLE [KUCUSUARIO] (
   [CUsuarioPersonaCelular] NCHAR(20),
   [CUsuarioEstatus] NCHAR(1)
 );
+
+-- Part 057: the applicant's name as the technical-studies review edits it.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSolicitanteNombres] NVARCHAR(60);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSolicitanteEdtApellidoPaterno] NVARCHAR(60);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSolicitanteEdtApellidoMaterno] NVARCHAR(60);

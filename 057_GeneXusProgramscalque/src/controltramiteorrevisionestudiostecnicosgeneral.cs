@@ -548,7 +548,7 @@ namespace GeneXus.Programs.calque {
       private string AV11PredioCveCatastral ;
       private string Z898ControlTramiteORPredioEditaLocalidad ;
       private GXWebForm Form ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private GeneXus.Utils.GxStringCollection gxdynajaxctrlcodr ;
       private GeneXus.Utils.GxStringCollection gxdynajaxctrldescr ;
       private GXCombobox dynControlTramiteORPredioEditaMunicipio ;

@@ -191,3 +191,6 @@ namespace Model { internal static class NamespaceMarker { } }
 namespace SoapService { internal static class NamespaceMarker { } }
 namespace WebServicePack { internal static class NamespaceMarker { } }
 namespace GeneXusExcelReader { internal static class NamespaceMarker { } }
+namespace GeneXus.Drawing { internal static class NamespaceMarker { } }
+namespace GeneXus.WebSession { internal static class NamespaceMarker { } }
+namespace Genexus.Common { internal static class NamespaceMarker { } }

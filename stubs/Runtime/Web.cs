@@ -270,6 +270,7 @@ namespace GeneXus.Http
 		}
 
 		protected void AssignAttri( string prefix, bool global, string name, bool value ) => AssignAttri(prefix, global, name, StringUtil.BoolToStr(value));
+		protected void AssignAttri( string prefix, bool global, string name, object value ) => AssignAttri(prefix, global, name, value is bool b ? StringUtil.BoolToStr(b) : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
 
 		protected void AssignProp( string prefix, bool global, string control, string property, string value, bool sendAjax )
 		{

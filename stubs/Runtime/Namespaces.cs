@@ -194,3 +194,6 @@ namespace GeneXusExcelReader { internal static class NamespaceMarker { } }
 namespace GeneXus.Drawing { internal static class NamespaceMarker { } }
 namespace GeneXus.WebSession { internal static class NamespaceMarker { } }
 namespace Genexus.Common { internal static class NamespaceMarker { } }
+namespace Artech.DataAccess { internal static class NamespaceMarker { } }
+namespace Artech.DataAccess.Schema { internal static class NamespaceMarker { } }
+namespace GeneXus.Support { internal static class NamespaceMarker { } }

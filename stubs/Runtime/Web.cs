@@ -233,7 +233,9 @@ namespace GeneXus.Http
 			return GXUtil.GetEncryptedHash(cmpCtx + text, Crypto.GetServerKey());
 		}
 
-		protected void send_integrity_footer_hashes( ) { }
+		protected virtual void send_integrity_footer_hashes( ) { }
+		protected virtual void RenderHtmlOpenForm( ) { }
+		protected virtual void define_styles( ) { }
 
 		protected string GetEncryptedHash( string value, string key ) => GXUtil.GetEncryptedHash(value, key);
 

@@ -1570,3 +1570,22 @@ ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [PorcentajeImpBaseFteIng] DECIMAL(6,2);
 ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [RedondearImporteFteIng] NCHAR(1);
 ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [FteIngresoTipoRedondeo] NCHAR(2);
 ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [AmbitoFteIng] NCHAR(1);
+
+-- Part 060: the portal's users as the users' list filters them (landador.cusuariowwgetfilterdata).
+CREATE TABLE [KUCUSUARIO] (
+  [CUsuarioId] DECIMAL(10,0) NOT NULL PRIMARY KEY,
+  [CUsuarioEmail] NVARCHAR(100),
+  [CUsuarioPersonaNombre] NVARCHAR(60),
+  [CUsuarioPersonaApellidoPaterno] NVARCHAR(60),
+  [CUsuarioPersonaApellidoMaterno] NVARCHAR(60),
+  [CUsuarioPersonaRFC] NVARCHAR(13),
+  [CUsuarioPersonaCURP] NCHAR(25),
+  [CUsuarioPersonaSexo] NCHAR(1),
+  [CUsuarioPersonaNacionalidad] NVARCHAR(40),
+  [CUsuarioPersonaTelefono] NCHAR(20),
+  [CUsuarioPersonaCelular] NCHAR(20),
+  [CUsuarioEstatus] NCHAR(1)
+);
+-- Part 057: the applicant's name as the technical-studies review edits it.
+-- Part 061: the revenue sources as their transaction (tfteingresos) keeps them, the sources'
+-- table that it checks the source key in, and the waste-collection tariffs' revenue sources.

@@ -1375,6 +1375,7 @@ CREATE TABLE [KUMITRAMITESOLICITUDREQUISITO] (
   PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudRequsitoId])
 );
 
+<<<<<<< ours
 -- The users of an appointment grouping (part 063's filter data; a user key of XI000063).
 CREATE TABLE [KUAGRUPADORTRAMITECITAUSUARIO] (
   [CveFteMT] NCHAR(10) NOT NULL,
@@ -1400,8 +1401,6 @@ CREATE TABLE [TELICENCIASFUNCIONAMENTOSOLICITUDBAJA] (
 );
 
 -- The rest of a person, as part 066's transaction (personasprompt) reads and writes it: names, references, dates, address and its place.
-ALTER TABLE [XIPERSONAS] ADD COLUMN [ApellidoPaternoPersona] NVARCHAR(60);
-ALTER TABLE [XIPERSONAS] ADD COLUMN [ApellidoMaternoPersona] NVARCHAR(60);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [NombrePersona] NVARCHAR(100);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [RazonSocialPersona] NVARCHAR(300);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [GeneroPersona] NCHAR(1);
@@ -1411,14 +1410,62 @@ ALTER TABLE [XIPERSONAS] ADD COLUMN [ReferenciaPersona03] NVARCHAR(100);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [FechaAltaPersona] DATETIME;
 ALTER TABLE [XIPERSONAS] ADD COLUMN [FechaMantenimientoPersona] DATETIME;
 ALTER TABLE [XIPERSONAS] ADD COLUMN [UsuarioUltimaModPersona] NCHAR(8);
-ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaCalle] NVARCHAR(100);
-ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaNumExt] NVARCHAR(20);
-ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaNumInt] NVARCHAR(20);
-ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaCodigoPostal] INT;
 ALTER TABLE [XIPERSONAS] ADD COLUMN [CveAnteriorPersona] DECIMAL(10,0);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [NacionalidadPersona] NVARCHAR(40);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [EstadoCivilPersona] NCHAR(1);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaColonia] NVARCHAR(100);
+=======
+-- Requests to change a licence's business line, and the secondary lines each request names (part 042's transaction).
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoCategoriasId] INT;
+CREATE TABLE [TELicenciasFuncionamentoSolicitudCambioGiro] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroId] INT NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroUsuario] NCHAR(8),
+  [LicenciasFuncionamentoSolicitudCambioGiroFecha] DATETIME,
+  [TELicenciasFuncionamentoSolicitudCambioGiroMotivo] NVARCHAR(300),
+  [LicenciasFuncionamentoSolicitudCambioGiroObservaciones] NVARCHAR(300),
+  [LicenciasFuncionamentoSolicitudCambioGiroACambiar] NCHAR(1),
+  [LicenciasFuncionamentoSolicitudCambioGiroAnteriorId] INT,
+  [LicenciasFuncionamentoSolicitudCambioGiroCategoriaAnteriorId] INT,
+  [LicenciasFuncionamentoSolicitudCambioGiroNuevaCategoriaId] INT,
+  [LicenciasFuncionamentoSolicitudCambioGiroNuevoGiroId] INT,
+  [LicenciasFuncionamientoId] DECIMAL(16,0),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamentoSolicitudCambioGiroId])
+);
+CREATE TABLE [TELicenciasFuncionamentoSolicitudCambioGiroGirosSecundarios] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroId] INT NOT NULL,
+  [LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId] INT NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones] NVARCHAR(250),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamentoSolicitudCambioGiroId], [LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId])
+);
+
+-- The completion-of-works page (calque.controltramiteorterminaciontul, part 059): the completion's
+-- procedure, variant and version, its extension months, remarks and authorisation date; a
+-- participation's director; the types of participation in a work and the professions' names.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTermTramiteId] INT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTermVarianteId] INT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTermVersionId] SMALLINT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORMesesProrroga] SMALLINT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTermObraObservaciones] NVARCHAR(2048);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTermAutorizaFecha] DATETIME;
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [CatDirectoresROID] INT;
+ALTER TABLE [CQProfesiones] ADD COLUMN [ProfesionesNombre] NVARCHAR(100);
+CREATE TABLE [CQTipoObraParticipacion] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TipoObraParticipacionId] INT NOT NULL,
+  [TipoObraParticipacionDescripcion] NVARCHAR(100),
+  [TipoObraParticipacionEsDROSiNo] NCHAR(1),
+  PRIMARY KEY ([CveFteMT], [TipoObraParticipacionId])
+);
+
+-- Part 045's inspection page: the procedure's conditions text.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionantes] NVARCHAR(2000);
+
+-- Part 048: a person's address keys (country to colony), as the persons transaction (part 267)
+-- keeps them and obtienenombremunicipiopersona, obtienenombrelocalidadpersona and
+-- obtienenombrecoloniapersona read them.
+>>>>>>> theirs
 ALTER TABLE [XIPERSONAS] ADD COLUMN [CvePais] NVARCHAR(3);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [CveEntidadFederativa] NVARCHAR(3);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [CveRegion] NVARCHAR(3);
@@ -1427,9 +1474,9 @@ ALTER TABLE [XIPERSONAS] ADD COLUMN [CveMunicipio] NVARCHAR(3);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [CveLocalidad] NVARCHAR(4);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [CveColonia] NCHAR(10);
 
+<<<<<<< ours
 -- An appointment's hours, duration, citizen (a registered user of KUCUSUARIO or the data typed) and
--- attention (part 064's component), the users of the appointments' module and the grouping that
--- attends each procedure (CatTramitesDUAgrupadorCitaID, as part 216's transaction lists them).
+-- attention (part 064's component), and the grouping that attends each procedure (CatTramitesDUAgrupadorCitaID, as part 216's transaction lists them).
 ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaFinalHora] NCHAR(8);
 ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaDuracionMinutos] SMALLINT;
 ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaIsUsuarioRegistrado] BOOLEAN;
@@ -1438,14 +1485,162 @@ ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaCUsuarioEditTelefono] NCHAR(2
 ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaCUsuarioEditCelular] NCHAR(20);
 ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaAtencionUsuario] NCHAR(60);
 ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaAtencionObservaciones] NVARCHAR(500);
-CREATE TABLE [KUCUSUARIO] (
-  [CUsuarioId] BIGINT NOT NULL,
-  [CUsuarioEmail] NVARCHAR(100),
-  [CUsuarioNombre] NCHAR(60),
-  [CUsuarioApellidoPaterno] NCHAR(60),
-  [CUsuarioApellidoMaterno] NCHAR(60),
-  [CUsuarioTelefono] NCHAR(20),
-  [CUsuarioCelular] NCHAR(20),
-  PRIMARY KEY ([CUsuarioId])
-);
 ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUAgrupadorCitaID] BIGINT;
+=======
+-- Part 048's condominium authorization: each condominium unit (street, building, inner number,
+-- level, roofed area and its number, parking space and its surface, undivided share) and the
+-- procedure's authorization date, competent authority, intended use and minimum lot size.
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioCalle] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioEdificio] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioNumInt] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioNivelId] INT;
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioTechada] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioNumTechada] INT;
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioCajonId] INT;
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioCajonSuperficie] DECIMAL(16,2);
+ALTER TABLE [CQControlTramiteORCondominio] ADD COLUMN [ControlTramiteORCondominioIndiviso] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAutorizaFecha] DATETIME;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCompetenciaAutoridad] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORDestinoObra] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORDimensionPredioMinimoM2] DECIMAL(16,2);
+-- A person's street, outer and inner number and postal code (part 267's persons), as the
+-- condominium authorization reads them for its applicant.
+ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaCalle] NVARCHAR(100);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaNumExt] NVARCHAR(10);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaNumInt] NVARCHAR(10);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaCodigoPostal] INT;
+
+-- Part 050 (calque.ctorsuspencionobra): the works-suspension procedure's own columns, its
+-- participants (director, participation type, names and licence), the participation types, the
+-- professions' names, the directors' licence folio and the applicant's surnames.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTramiteMultiple] NCHAR(1);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSolicitanteNombres] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSolicitanteEdtApellidoPaterno] NVARCHAR(50);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSolicitanteEdtApellidoMaterno] NVARCHAR(50);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORObraAvance] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAguasTipoDescarga] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORGasTipoSuministro] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTipoGuarnicion] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTipoPavimentos] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTotalConstruccionM] DECIMAL(16,2);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionNombre] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionApellidoPaterno] NVARCHAR(50);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionApellidoMaterno] NVARCHAR(50);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionCedulaProfesional] NVARCHAR(40);
+ALTER TABLE [CQControlTramiteORParticipacion] ADD COLUMN [ControlTramiteORParticipacionClave] NVARCHAR(40);
+ALTER TABLE [CQCatDirectoresRO] ADD COLUMN [CatDirectoresROFolioCedula] NVARCHAR(40);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [ApellidoPaternoPersona] NVARCHAR(50);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [ApellidoMaternoPersona] NVARCHAR(50);
+-- The mandatory-certificate check (landador.verificaconstanciaobligatoria, part 469) that part 050
+-- runs: its SQL names the requirements and their options without the CQ prefix, the option's
+-- document description, and the request's user on a requirement row as CUsuarioId.
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoIsObligatorio] BIT;
+ALTER TABLE [KUMITRAMITESOLICITUDREQUISITO] ADD COLUMN [CUsuarioId] BIGINT;
+CREATE VIEW [Requisitos] AS SELECT * FROM [CQRequisito];
+CREATE VIEW [RequisitoOpcion] AS SELECT O.*, T.[TipoDocumentosDescripcion] FROM [CQRequisitoOpcion] O LEFT JOIN [CQTiposDocumentos] T ON T.[CveFteMT] = O.[CveFteMT] AND T.[TipoDocumentosId] = O.[TipoDocumentosId];
+-- The notices (landador.avisoww and the procedures that send them to review or cancel them).
+-- The sources (XI000003) whose document types the document-type transaction keeps.
+
+-- Document types (landador.tipograldocumento): what a document of the type requires.
+CREATE TABLE [KUTIPOGRALDOCUMENTO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TipoGralDocumentoId] INT NOT NULL,
+  [TipoGralDocumentoNombre] NCHAR(60),
+  [TipoGralDocumentoExplicacion] NVARCHAR(200),
+  [TipoGralDocumentoIsReqCURP] BIT,
+  [TipoGralDocumentoIsReqRFC] BIT,
+  [TipoGralDocumentoIsReqSexo] BIT,
+  [TipoGralDocumentoIsReqFechaNacimiento] BIT,
+  [TipoGralDocumentoIsReqLugarNacimiento] BIT,
+  [TipoGralDocumentoIsReqNacionalidad] BIT,
+  [TipoGralDocumentoIsReqFechaExp] BIT,
+  [TipoGralDocumentoIsReqFechaVencimiento] BIT,
+  [TipoGralDocumentoIsReqEjercicioVencimiento] BIT,
+  [TipoGralDocumentoIsReqTituloGrado] BIT,
+  [TipoGralDocumentoIsReqNombreProfesion] BIT,
+  [TipoGralDocumentoIsReqDomicilio] BIT,
+  [TipoGralDocumentoIsReqImporte] BIT,
+  [TipoGralDocumentoIsReqClaveCatastral] BIT,
+  [TipoGralDocumentoIsDescargable] BIT,
+  [TipoGralDocumentoArchivo] VARBINARY(1024),
+  [TipoGralDocumentoArchivoNombre] NVARCHAR(100),
+  [TipoGralDocumentoArchivoExtension] NVARCHAR(10),
+  [TipoGralDocumentoAyudaImage] VARBINARY(1024),
+  [TipoGralDocumentoAyudaImage_GXI] NVARCHAR(2048),
+  PRIMARY KEY ([CveFteMT], [TipoGralDocumentoId])
+);
+
+-- A member's documents (KUMiDocumento), which keep a document type in use.
+CREATE TABLE [KUMiDocumento] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CUsuarioId] DECIMAL(16,0) NOT NULL,
+  [TipoGralDocumentoId] INT NOT NULL,
+  [MiDocumentoFolio] NVARCHAR(40),
+  [MiDocumentoEstatus] NCHAR(2),
+  [MiDocumentoVencimientoFecha] DATETIME,
+  PRIMARY KEY ([CveFteMT], [CUsuarioId], [TipoGralDocumentoId])
+);
+
+-- A parcel's kind, as the parcel prompt (predioprompt) lists it.
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioTipo] NCHAR(1);
+-- Columns that two parts' tables gave under one name (merged).
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoDescripcion] NCHAR(250);
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoInicioFecha] DATETIME;
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoInicioHora] NCHAR(8);
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoTerminacionFecha] DATETIME;
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoTerminacionHora] NCHAR(8);
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoRegistroUsuario] NCHAR(8);
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoRegistroFecha] DATETIME;
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoRegistroHora] NCHAR(8);
+ALTER TABLE [KUAVISO] ADD COLUMN [RangoEdadId] INT;
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoURL] NVARCHAR(1000);
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoObservaciones] NVARCHAR(2000);
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoImagen] VARBINARY(1024);
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoImagen_GXI] NVARCHAR(2048);
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoAutorizacionUsuario] NCHAR(8);
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoIsPublicado] BIT;
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoEstatus] NCHAR(2);
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoAutorizacionFecha] DATETIME;
+ALTER TABLE [KUAVISO] ADD COLUMN [AvisoAutorizacionHora] NCHAR(8);
+ALTER TABLE [TETarifasLicenciasBasura] ADD COLUMN [TarifasLicenciasBasuraCveFteIngLicencia] DECIMAL(10,0);
+ALTER TABLE [TETarifasLicenciasBasura] ADD COLUMN [TarifasLicenciasBasuraCveFteIngBasura] DECIMAL(10,0);
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [ClasFteIng] SMALLINT;
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [DeCFteIng] NVARCHAR(40);
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [TpoFteIng] NCHAR(2);
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [SubTpoFteIng] NCHAR(2);
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [SalMinFteIng] DECIMAL(12,4);
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [ImpFteIng] DECIMAL(16,2);
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [DiaVenCto] SMALLINT;
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [PerModImpCto] NCHAR(1);
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [PerDesImpCto] NCHAR(1);
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [TpoPerFteIng] SMALLINT;
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [AplFteIng] NVARCHAR(100);
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [FtoLFteIng] NVARCHAR(100);
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [DiaVFteIng] SMALLINT;
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [FecVIFteIng] DATETIME;
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [FecVFFteIng] DATETIME;
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [IndicadorCalcImpBaseFteIng] NCHAR(1);
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [PorcentajeImpBaseFteIng] DECIMAL(6,2);
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [RedondearImporteFteIng] NCHAR(1);
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [FteIngresoTipoRedondeo] NCHAR(2);
+ALTER TABLE [COQFTEINGRESOS] ADD COLUMN [AmbitoFteIng] NCHAR(1);
+
+-- Part 060: the portal's users as the users' list filters them (landador.cusuariowwgetfilterdata).
+CREATE TABLE [KUCUSUARIO] (
+  [CUsuarioId] DECIMAL(10,0) NOT NULL PRIMARY KEY,
+  [CUsuarioEmail] NVARCHAR(100),
+  [CUsuarioPersonaNombre] NVARCHAR(60),
+  [CUsuarioPersonaApellidoPaterno] NVARCHAR(60),
+  [CUsuarioPersonaApellidoMaterno] NVARCHAR(60),
+  [CUsuarioPersonaRFC] NVARCHAR(13),
+  [CUsuarioPersonaCURP] NCHAR(25),
+  [CUsuarioPersonaSexo] NCHAR(1),
+  [CUsuarioPersonaNacionalidad] NVARCHAR(40),
+  [CUsuarioPersonaTelefono] NCHAR(20),
+  [CUsuarioPersonaCelular] NCHAR(20),
+  [CUsuarioEstatus] NCHAR(1)
+);
+-- Part 057: the applicant's name as the technical-studies review edits it.
+-- Part 061: the revenue sources as their transaction (tfteingresos) keeps them, the sources'
+-- table that it checks the source key in, and the waste-collection tariffs' revenue sources.
+>>>>>>> theirs

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using System.Text.RegularExpressions;
+using System.Linq;
 using System.Web;
 using Xunit;
 
@@ -24,17 +24,10 @@ namespace Program.Tests
 			web.Sql("INSERT INTO AL28SOLICITUDAVALUOCONSTRUCCION (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId, SolicitudAvaluoConstruccionTipoInmuebleId, SolicitudAvaluoConstruccionEstructuraEdoConservacionId, SolicitudAvaluoConstruccionArea, SolicitudAvaluoConstruccionValor, SolicitudAvaluoConstruccionCoeficienteConstruccion, SolicitudAvaluoConstruccionClase) VALUES ('MT01', 12, 1, 2, 'B', 120.5, 850, 0.95, 'P')");
 		}
 
-		/// <summary>The form as a browser posts it: its fields and each drop-down's selected value (the first when none is).</summary>
+		/// <summary>The form as a browser posts it, with this event.</summary>
 		private static Dictionary<string, string> Resend( Page page, string evt )
 		{
 			var form = page.Form();
-			foreach ( Match m in Regex.Matches(page.Html, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>") )
-			{
-				Match sel = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
-				if ( !sel.Success )
-					sel = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\"");   // none selected: a browser posts the first
-				form[m.Groups[1].Value] = sel.Success ? HttpUtility.HtmlDecode(sel.Groups[1].Value) : "";
-			}
 			form["_EventName"] = evt;
 			return form;
 		}
@@ -70,7 +63,7 @@ namespace Program.Tests
 			Assert.Equal("120.5000", page.Field("SOLICITUDAVALUOCONSTRUCCIONAREA_0001"));
 			Assert.Contains("span_SOLICITUDAVALUOCONSTRUCCIONTIPOINMUEBLEDESCRIPCION_0001\">CASA HABITACION</span>", page.Html);
 			Assert.Contains("span_SOLICITUDAVALUOCONSTRUCCIONESTRUCTURAEDOCONSERVACIONDESCRIPCION_0001\">BUENO</span>", page.Html);
-			Assert.Contains("span_SOLICITUDAVALUOCONSTRUCCIONCLASE_0001\">Privativo</span>", page.Html);
+			Assert.Equal("P", page.Form()["SOLICITUDAVALUOCONSTRUCCIONCLASE_0001"]);
 		}
 
 		[Fact]
@@ -85,7 +78,18 @@ namespace Program.Tests
 			Page again = Load(12);
 			Assert.Equal("COLINDANCIAS REVISADAS", again.Field("SOLICITUDAVALUOOBSERVACIONES"));
 			Assert.Equal("130.2500", again.Field("SOLICITUDAVALUOCONSTRUCCIONAREA_0001"));
-			Assert.Equal("Privativo", Regex.Match(again.Html, "span_SOLICITUDAVALUOCONSTRUCCIONCLASE_0001\">([^<]*)<").Groups[1].Value);
+			Assert.Equal("P", again.Form()["SOLICITUDAVALUOCONSTRUCCIONCLASE_0001"]);
+		}
+
+		[Fact]
+		public void ConfirmPressedInABrowserPostsItsEventBesideTheFormsEmptyEventField( )
+		{
+			var form = Resend(Load(12), "");   // the form's own _EventName field, empty
+			form["SOLICITUDAVALUOOBSERVACIONES"] = "DESDE EL NAVEGADOR";
+			var fields = form.ToList();
+			fields.Add(new KeyValuePair<string, string>("_EventName", "EENTER."));   // the pressed button's name and value
+			Assert.Contains("Los datos fueron actualizados.", web.Post(Url, fields).Html);
+			Assert.Equal("DESDE EL NAVEGADOR", Load(12).Field("SOLICITUDAVALUOOBSERVACIONES"));
 		}
 
 		[Fact]

@@ -2,7 +2,7 @@
 // which no part holds: H00U52 lists the procedures of a grouping (CQCatTramitesDU by its
 // CatTramitesDUAgrupadorCitaID, as part 216's appointment transaction lists them), H00U53 reads the
 // appointment of the component's keys with its grouping's name, its procedure's description and
-// its registered user (KUCUSUARIO), in the order of the component's buffers.
+// its registered user (KUCUSUARIO, the portal's users of part 060), in the order of the component's buffers.
 using System;
 using System.Data;
 using GeneXus.Data;
@@ -37,7 +37,7 @@ namespace GeneXus.Programs.landador {
           };
           def= new CursorDef[] {
               new CursorDef("H00U52", "SELECT [CatTramitesDUId] AS TramiteCitaCatTramitesDUId, [CatTramitesDUDescripcion] AS TramiteCitaCatTramitesDUDescripcion FROM [CQCatTramitesDU] WHERE [CatTramitesDUAgrupadorCitaID] = @TramiteCitaAgrupadorCitaId ORDER BY [CatTramitesDUDescripcion] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00U52,0, GxCacheFrequency.OFF,true,false )
-             ,new CursorDef("H00U53", "SELECT T1.[TramiteCitaFolio], T1.[TramiteCitaInicialHora], T1.[TramiteCitaFinalHora], T1.[TramiteCitaEstatus], T1.[TramiteCitaDuracionMinutos], T2.[AgrupadorTramiteCitaNombre] AS TramiteCitaAgrupadorCitaNombre, T1.[TramiteCitaCatTramitesDUId] AS TramiteCitaCatTramitesDUId, T3.[CatTramitesDUDescripcion] AS TramiteCitaCatTramitesDUDescripcion, T1.[TramiteCitaIsUsuarioRegistrado], T1.[TramiteCitaCUsuarioId] AS TramiteCitaCUsuarioId, T4.[CUsuarioEmail] AS TramiteCitaCUsuarioEmail, T4.[CUsuarioNombre] AS TramiteCitaCUsuarioNombre, T4.[CUsuarioApellidoPaterno] AS TramiteCitaCUsuarioApellidoPaterno, T4.[CUsuarioApellidoMaterno] AS TramiteCitaCUsuarioApellidoMaterno, T4.[CUsuarioTelefono] AS TramiteCitaCUsuarioTelefono, T4.[CUsuarioCelular] AS TramiteCitaCUsuarioCelular, T1.[TramiteCitaCUsuarioEditNombre], T1.[TramiteCitaCUsuarioEditApellidoPaterno], T1.[TramiteCitaCUsuarioEditApellidoMaterno], T1.[TramiteCitaCUsuarioEditEmail], T1.[TramiteCitaCUsuarioEditTelefono], T1.[TramiteCitaCUsuarioEditCelular], T1.[TramiteCitaAtencionUsuario], T1.[TramiteCitaAtencionObservaciones] FROM ((([KUTRAMITECITA] T1 INNER JOIN [KUAGRUPADORTRAMITECITA] T2 ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[AgrupadorTramiteCitaId] = T1.[TramiteCitaAgrupadorCitaId]) LEFT JOIN [CQCatTramitesDU] T3 ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[CatTramitesDUId] = T1.[TramiteCitaCatTramitesDUId]) LEFT JOIN [KUCUSUARIO] T4 ON T4.[CUsuarioId] = T1.[TramiteCitaCUsuarioId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[TramiteCitaAgrupadorCitaId] = @TramiteCitaAgrupadorCitaId and T1.[TramiteCitaFecha] = @TramiteCitaFecha and T1.[TramiteCitaId] = @TramiteCitaId ORDER BY T1.[CveFteMT], T1.[TramiteCitaId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00U53,1, GxCacheFrequency.OFF,true,false )
+             ,new CursorDef("H00U53", "SELECT T1.[TramiteCitaFolio], T1.[TramiteCitaInicialHora], T1.[TramiteCitaFinalHora], T1.[TramiteCitaEstatus], T1.[TramiteCitaDuracionMinutos], T2.[AgrupadorTramiteCitaNombre] AS TramiteCitaAgrupadorCitaNombre, T1.[TramiteCitaCatTramitesDUId] AS TramiteCitaCatTramitesDUId, T3.[CatTramitesDUDescripcion] AS TramiteCitaCatTramitesDUDescripcion, T1.[TramiteCitaIsUsuarioRegistrado], T1.[TramiteCitaCUsuarioId] AS TramiteCitaCUsuarioId, T4.[CUsuarioEmail] AS TramiteCitaCUsuarioEmail, T4.[CUsuarioPersonaNombre] AS TramiteCitaCUsuarioNombre, T4.[CUsuarioPersonaApellidoPaterno] AS TramiteCitaCUsuarioApellidoPaterno, T4.[CUsuarioPersonaApellidoMaterno] AS TramiteCitaCUsuarioApellidoMaterno, T4.[CUsuarioPersonaTelefono] AS TramiteCitaCUsuarioTelefono, T4.[CUsuarioPersonaCelular] AS TramiteCitaCUsuarioCelular, T1.[TramiteCitaCUsuarioEditNombre], T1.[TramiteCitaCUsuarioEditApellidoPaterno], T1.[TramiteCitaCUsuarioEditApellidoMaterno], T1.[TramiteCitaCUsuarioEditEmail], T1.[TramiteCitaCUsuarioEditTelefono], T1.[TramiteCitaCUsuarioEditCelular], T1.[TramiteCitaAtencionUsuario], T1.[TramiteCitaAtencionObservaciones] FROM ((([KUTRAMITECITA] T1 INNER JOIN [KUAGRUPADORTRAMITECITA] T2 ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[AgrupadorTramiteCitaId] = T1.[TramiteCitaAgrupadorCitaId]) LEFT JOIN [CQCatTramitesDU] T3 ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[CatTramitesDUId] = T1.[TramiteCitaCatTramitesDUId]) LEFT JOIN [KUCUSUARIO] T4 ON T4.[CUsuarioId] = T1.[TramiteCitaCUsuarioId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[TramiteCitaAgrupadorCitaId] = @TramiteCitaAgrupadorCitaId and T1.[TramiteCitaFecha] = @TramiteCitaFecha and T1.[TramiteCitaId] = @TramiteCitaId ORDER BY T1.[CveFteMT], T1.[TramiteCitaId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00U53,1, GxCacheFrequency.OFF,true,false )
           };
        }
     }
@@ -67,9 +67,9 @@ namespace GeneXus.Programs.landador {
                 ((long[]) buf[11])[0] = rslt.getLong(10);
                 ((bool[]) buf[12])[0] = rslt.wasNull(10);
                 ((string[]) buf[13])[0] = rslt.getVarchar(11);
-                ((string[]) buf[14])[0] = rslt.getString(12, 60);
-                ((string[]) buf[15])[0] = rslt.getString(13, 60);
-                ((string[]) buf[16])[0] = rslt.getString(14, 60);
+                ((string[]) buf[14])[0] = rslt.getVarchar(12);
+                ((string[]) buf[15])[0] = rslt.getVarchar(13);
+                ((string[]) buf[16])[0] = rslt.getVarchar(14);
                 ((string[]) buf[17])[0] = rslt.getString(15, 20);
                 ((string[]) buf[18])[0] = rslt.getString(16, 20);
                 ((string[]) buf[19])[0] = rslt.getString(17, 60);

@@ -72,6 +72,8 @@ namespace GeneXus.Application
 
 		public string GetRequestMethod( ) => HttpContext?.Request.HttpMethod ?? "GET";
 		public bool isAjaxRequest( ) => HttpContext != null && HttpContext.Request.Headers["GxAjaxRequest"] == "1";
+		/// <summary>The host serves browsers only: no request comes from a smart device.</summary>
+		public bool isSmartDevice( ) => false;
 		public bool isSpaRequest( ) => HttpContext != null && HttpContext.Request.Headers["X-SPA-REQUEST"] == "1";
 		public bool ExposeMetadata( ) => false;
 		public bool IsLocalStorageSupported( ) => false;
@@ -121,7 +123,18 @@ namespace GeneXus.Application
 		public void WriteHtmlTextNl( string text ) => WriteHtmlText(text + "\n");
 		public void SendWebValue( string text ) => WriteHtmlText(HttpUtility.HtmlEncode(text ?? ""));
 		public void skipLines( int lines ) => WriteHtmlText(new string('\n', Math.Max(lines, 0)));
-		public void CloseHtmlHeader( ) => WriteHtmlTextNl("</head>");
+		/// <summary>
+		/// Ends the head with the part of the client script that pages rely on: once loaded, the
+		/// body (written transparent) is shown; when a field carrying a change script
+		/// (data-gxoch1="gx.fn.setControlValue('nIsMod_15_0001',1);") changes, the field it names
+		/// takes the value, so a grid row changed in the browser posts back as modified.
+		/// </summary>
+		public void CloseHtmlHeader( ) => WriteHtmlTextNl("<script>"
+			+ "document.addEventListener('DOMContentLoaded',function(){document.body.style.opacity='1';});"
+			+ "function gxOnChange(e){var m=/setControlValue\\('([^']*)',\\s*'?([^')]*)'?\\)/.exec((e.target.getAttribute&&e.target.getAttribute('data-gxoch1'))||'');"
+			+ "var f=m&&document.getElementsByName(m[1])[0];if(f)f.value=m[2];}"
+			+ "document.addEventListener('input',gxOnChange,true);document.addEventListener('change',gxOnChange,true);"
+			+ "</script></head>");
 
 		/// <summary>The number that versions the runtime's own scripts in their URLs.</summary>
 		public string GetBuildNumber( int build ) => build.ToString(CultureInfo.InvariantCulture);
@@ -172,33 +185,29 @@ namespace GeneXus.Application
 
 		public bool WillRedirect( ) => wjLoc != "";
 
-		/// <summary>The texts of the runtime's standard messages, by code; %1 takes the first argument.</summary>
-		private static readonly Dictionary<string, string> messages = new Dictionary<string, string>
+		/// <summary>
+		/// The texts of the messages and captions that the program looks up by key, read once from
+		/// messages.txt in the web root (one "KEY=text" a line; "#" starts a comment).
+		/// </summary>
+		private static readonly Lazy<Dictionary<string, string>> messages = new Lazy<Dictionary<string, string>>(( ) =>
 		{
-			{ "GXM_badnum", "El valor no es un número válido." },
-			{ "GXM_confdelete", "Confirme la eliminación de los datos." },
-			{ "GXM_mustconfirm", "Confirme los datos." },
-			{ "GXM_lock", "Los datos de %1 están bloqueados por otro usuario." },
-			{ "GXM_waschg", "Los datos de %1 fueron cambiados por otro usuario." },
-			{ "GXM_noupdate", "Ya existe un registro con esa clave." },
-			{ "GXM_sucadded", "Los datos fueron agregados." },
-			{ "GXM_sucupdated", "Los datos fueron actualizados." },
-			{ "GXM_sucdeleted", "Los datos fueron eliminados." },
-			{ "GXM_unexp", "Error inesperado." },
-			{ "GXM_faildate", "Fecha no válida en %1" },
-			{ "GXM_del", "No se puede eliminar: hay registros de %1 que lo usan." },
-			{ "GXM_recdeleted", "El registro fue eliminado por otro usuario." },
-			{ "GXM_getbeforeupd", "Use Obtener antes de modificar la clave." },
-			{ "GXM_getbeforedlt", "Use Obtener antes de eliminar." },
-			{ "GXM_keynfound", "No se encontró un registro con esa clave." },
-			{ "GXM_norectobrow", "No hay más registros en esa dirección." },
-		};
+			var texts = new Dictionary<string, string>();
+			string file = System.IO.Path.Combine(System.Web.HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory, "messages.txt");
+			if ( System.IO.File.Exists(file) )
+				foreach ( string line in System.IO.File.ReadAllLines(file, Encoding.UTF8) )
+				{
+					int eq = line.IndexOf('=');
+					if ( eq > 0 && !line.StartsWith("#") )
+						texts[line.Substring(0, eq).Trim()] = line.Substring(eq + 1);
+				}
+			return texts;
+		});
 
 		/// <summary>The text of a runtime message with its values put in.</summary>
 		public string GetMessage( string id, params object[] args )
 		{
 			string text;
-			if ( !messages.TryGetValue(id, out text) )
+			if ( !messages.Value.TryGetValue(id, out text) )
 				text = id;
 			for ( int i = args.Length; i >= 1; i-- )
 				text = text.Replace("%" + i, Convert.ToString(args[i - 1], CultureInfo.InvariantCulture));
@@ -305,9 +314,27 @@ namespace GeneXus.Application
 		public void addItem( string text ) => Add(text);
 		public void addItem( string text, int type, string attribute ) => Add(text);
 		public void addItem( string text, int type, string attribute, bool popup ) => Add(text);
-		public void addItem( string text, string id, int type, string attribute ) => Add(text);
-		public void addItem( string text, string id, int type, string attribute, bool popup ) => Add(text);
+		public void addItem( string text, string id, int type, string attribute ) => AddWithId(text, id);
+		public void addItem( string text, string id, int type, string attribute, bool popup ) => AddWithId(text, id);
 		public short ItemCount => (short)Count;
+
+		/// <summary>The id that each message was given, by position (a message added without one has none).</summary>
+		private readonly Dictionary<int, string> ids = new Dictionary<int, string>();
+
+		private void AddWithId( string text, string id )
+		{
+			ids[Count] = id;
+			Add(text);
+		}
+
+		/// <summary>The id of the message at this position (1 is the first).</summary>
+		public string getItemValue( int index ) => ids.TryGetValue(index - 1, out string id) ? id : "";
+
+		public void removeAllItems( )
+		{
+			ids.Clear();
+			Clear();
+		}
 	}
 
 	/// <summary>Formats and reads values with the application's pictures; dates are day/month/year.</summary>

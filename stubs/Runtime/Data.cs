@@ -205,7 +205,8 @@ namespace GeneXus.Data.NTier
 		DateTime getGXDate( int id );
 		DateTime getGXDateTime( int id );
 		bool wasNull( int id );
-		string getMultimediaFile( int id, string gxi );
+		string getMultimediaUri( int id );
+		string getMultimediaFile( int id, string gxdbFileUri );
 	}
 
 	public interface IFieldSetter
@@ -365,7 +366,17 @@ namespace GeneXus.Data.NTier
 			this.defs = defs ?? new Object[0];
 		}
 
-		private string Name( int id ) => defs[id - 1] is ParDef p ? p.Name : (string)((Object[])defs[id - 1])[0];
+		private string Name( int id ) => id > defs.Length ? StatementName(id) : defs[id - 1] is ParDef p ? p.Name : (string)((Object[])defs[id - 1])[0];
+
+		/// <summary>A cursor that lists no parameters names them in its statement: the id-th distinct one.</summary>
+		private string StatementName( int id )
+		{
+			var names = new List<string>();
+			foreach ( System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(cmd.CommandText, @"[:@]\w+") )
+				if ( !names.Contains(m.Value) )
+					names.Add(m.Value);
+			return names[id - 1];
+		}
 
 		public void SetParameter( int id, object value )
 		{
@@ -400,8 +411,6 @@ namespace GeneXus.Data.NTier
 		public string getString( int id, int size ) => getVarchar(id).PadRight(size);
 		public string getVarchar( int id ) => Convert.ToString(Value(id), CultureInfo.InvariantCulture) ?? "";
 		public string getLongVarchar( int id ) => getVarchar(id);
-		/// <summary>A multimedia column holds the file's path (its URL is the _GXI column passed in).</summary>
-		public string getMultimediaFile( int id, string gxi ) => getVarchar(id);
 		public short getShort( int id ) => Convert.ToInt16(Value(id) ?? 0, CultureInfo.InvariantCulture);
 		public int getInt( int id ) => Convert.ToInt32(Value(id) ?? 0, CultureInfo.InvariantCulture);
 		public long getLong( int id ) => Convert.ToInt64(Value(id) ?? 0, CultureInfo.InvariantCulture);
@@ -432,6 +441,16 @@ namespace GeneXus.Data.NTier
 		}
 
 		public DateTime getGXDate( int id ) => getGXDateTime(id).Date;
+
+		/// <summary>A multimedia column's stored location (its _GXI column).</summary>
+		public string getMultimediaUri( int id ) => getVarchar(id);
+
+		/// <summary>A multimedia column's file; where the row keeps none, the location read beside it.</summary>
+		public string getMultimediaFile( int id, string gxdbFileUri )
+		{
+			string file = getVarchar(id);
+			return file.Length > 0 ? file : gxdbFileUri;
+		}
 	}
 }
 
@@ -444,6 +463,19 @@ namespace GeneXus.Data.NTier.ADO
 			Name = name;
 			Statement = stmt;
 			Parameters = parms;
+		}
+
+		/// <summary>A cursor written with its parameters named in its statement only (":name").</summary>
+		public CursorDef( string name, string stmt, bool log_begin_break = false )
+		{
+			Name = name;
+			Statement = stmt;
+		}
+
+		public CursorDef( string name, string stmt, GxErrorMask mask )
+		{
+			Name = name;
+			Statement = stmt;
 		}
 
 		public CursorDef( string name, string stmt, GxErrorMask mask, Object[] parms )

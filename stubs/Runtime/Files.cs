@@ -30,6 +30,9 @@ namespace GeneXus.Utils
 	{
 		/// <summary>The type of the file, its extension without the dot ("png").</summary>
 		public static string GetFileType( string uri ) => System.IO.Path.GetExtension(uri ?? "").TrimStart('.').ToLowerInvariant();
+
+		/// <summary>A stored file's path as the URL a page shows it under (a path's separators as a URL's).</summary>
+		public static string PathToUrl( string path ) => (path ?? "").Replace('\\', '/');
 	}
 }
 
@@ -61,6 +64,20 @@ namespace GeneXus.Http
 			file.SaveAs(path);
 			image = path;
 			imageGXI = "";
+		}
+
+		/// <summary>The name (without extension) of the file posted under the control's name; "" with none.</summary>
+		protected string CGIGetFileName( string internalName )
+		{
+			HttpPostedFile file = context.HttpContext?.Request.Files[internalName];
+			return file == null ? "" : System.IO.Path.GetFileNameWithoutExtension(file.FileName);
+		}
+
+		/// <summary>The extension (without the dot) of the file posted under the control's name; "" with none.</summary>
+		protected string CGIGetFileType( string internalName )
+		{
+			HttpPostedFile file = context.HttpContext?.Request.Files[internalName];
+			return file == null ? "" : System.IO.Path.GetExtension(file.FileName).TrimStart('.');
 		}
 	}
 }

@@ -216,6 +216,10 @@ namespace GeneXus.Http
 						return parts[i].Substring(eq + 1);
 				}
 			}
+			// A field posted more than once (the form's empty _EventName and the pressed button's event) reads as its last value given.
+			string[] values = form.GetValues(name);
+			if ( values != null && values.Length > 1 )
+				return System.Linq.Enumerable.LastOrDefault(values, v => v != "") ?? "";
 			return form[name] ?? "";
 		}
 
@@ -233,7 +237,9 @@ namespace GeneXus.Http
 			return GXUtil.GetEncryptedHash(cmpCtx + text, Crypto.GetServerKey());
 		}
 
-		protected void send_integrity_footer_hashes( ) { }
+		protected virtual void send_integrity_footer_hashes( ) { }
+		protected virtual void RenderHtmlOpenForm( ) { }
+		protected virtual void define_styles( ) { }
 
 		protected string GetEncryptedHash( string value, string key ) => GXUtil.GetEncryptedHash(value, key);
 
@@ -270,6 +276,7 @@ namespace GeneXus.Http
 		}
 
 		protected void AssignAttri( string prefix, bool global, string name, bool value ) => AssignAttri(prefix, global, name, StringUtil.BoolToStr(value));
+		protected void AssignAttri( string prefix, bool global, string name, object value ) => AssignAttri(prefix, global, name, value is bool b ? StringUtil.BoolToStr(b) : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
 
 		protected void AssignProp( string prefix, bool global, string control, string property, string value, bool sendAjax )
 		{
@@ -603,6 +610,9 @@ namespace GeneXus.WebControls
 		public int Visible = 1;
 		public int Enabled = 1;
 		public GXWebControlTitle Title = new GXWebControlTitle();
+
+		/// <summary>A list control's options and current value as the client reads them (a drop-down's).</summary>
+		public string ToJavascriptSource( ) => (this as GXCombobox)?.ToJavascriptSource() ?? "";
 	}
 
 	/// <summary>A list of name/value items (a form's meta tags, a drop-down's options).</summary>
@@ -636,7 +646,7 @@ namespace GeneXus.WebControls
 		public string WebTags = "";
 
 
-		public string ToJavascriptSource( )
+		public new string ToJavascriptSource( )
 		{
 			var sb = new StringBuilder("{\"v\":[");
 			for ( int i = 0; i < Items.Count; i++ )
@@ -680,4 +690,13 @@ namespace GeneXus.Cryptography
 {
 	/// <summary>Named by an alias in the generated pages.</summary>
 	public partial class GxEncryptionKey { }
+}
+
+namespace GeneXus.Http
+{
+	/// <summary>The response's text writer as an Ajax answer calls it on the context's response.</summary>
+	public static class GxHttpResponseExtensions
+	{
+		public static void AddString( this HttpResponse response, string s ) => response.Write(s);
+	}
 }

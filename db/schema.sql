@@ -1375,46 +1375,6 @@ CREATE TABLE [KUMITRAMITESOLICITUDREQUISITO] (
   PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudRequsitoId])
 );
 
-<<<<<<< ours
--- The users of an appointment grouping (part 063's filter data; a user key of XI000063).
-CREATE TABLE [KUAGRUPADORTRAMITECITAUSUARIO] (
-  [CveFteMT] NCHAR(10) NOT NULL,
-  [AgrupadorTramiteCitaId] BIGINT NOT NULL,
-  [AgrupadorTramiteCitaUsuarioId] NCHAR(8) NOT NULL,
-  PRIMARY KEY ([CveFteMT], [AgrupadorTramiteCitaId], [AgrupadorTramiteCitaUsuarioId])
-);
-
--- Licence cancellation or suspension requests (part 065's transaction tlicenciasfuncionamentosolicitudbaja).
-CREATE TABLE [TELICENCIASFUNCIONAMENTOSOLICITUDBAJA] (
-  [CveFteMT] NCHAR(10) NOT NULL,
-  [LicenciasFuncionamientoSolicitudBajaId] INT NOT NULL,
-  [LicenciasFuncionamentoSolicitudBajaUsuario] NCHAR(8),
-  [LicenciasFuncionamentoSolicitudBajaTipo] NCHAR(1),
-  [LicenciasFuncionamientoSolicitudBajaFecha] DATETIME,
-  [LicenciasFuncionamentoSolicitudBajaFinOperaciones] DATETIME,
-  [LicenciasFuncionamentoSolicitudBajaMotivo] NVARCHAR(300),
-  [LicenciasFuncionamentoSolicitudBajaOrigen] NCHAR(2),
-  [LicenciasFuncionamentoSolicitudBajaDocumento] NCHAR(20),
-  [LicenciasFuncionamentoSolicitudBajaFolioConstancia] NCHAR(20),
-  [LicenciasFuncionamientoId] DECIMAL(16,0),
-  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoSolicitudBajaId])
-);
-
--- The rest of a person, as part 066's transaction (personasprompt) reads and writes it: names, references, dates, address and its place.
-ALTER TABLE [XIPERSONAS] ADD COLUMN [NombrePersona] NVARCHAR(100);
-ALTER TABLE [XIPERSONAS] ADD COLUMN [RazonSocialPersona] NVARCHAR(300);
-ALTER TABLE [XIPERSONAS] ADD COLUMN [GeneroPersona] NCHAR(1);
-ALTER TABLE [XIPERSONAS] ADD COLUMN [ReferenciaPersona01] NVARCHAR(100);
-ALTER TABLE [XIPERSONAS] ADD COLUMN [ReferenciaPersona02] NVARCHAR(100);
-ALTER TABLE [XIPERSONAS] ADD COLUMN [ReferenciaPersona03] NVARCHAR(100);
-ALTER TABLE [XIPERSONAS] ADD COLUMN [FechaAltaPersona] DATETIME;
-ALTER TABLE [XIPERSONAS] ADD COLUMN [FechaMantenimientoPersona] DATETIME;
-ALTER TABLE [XIPERSONAS] ADD COLUMN [UsuarioUltimaModPersona] NCHAR(8);
-ALTER TABLE [XIPERSONAS] ADD COLUMN [CveAnteriorPersona] DECIMAL(10,0);
-ALTER TABLE [XIPERSONAS] ADD COLUMN [NacionalidadPersona] NVARCHAR(40);
-ALTER TABLE [XIPERSONAS] ADD COLUMN [EstadoCivilPersona] NCHAR(1);
-ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaColonia] NVARCHAR(100);
-=======
 -- Requests to change a licence's business line, and the secondary lines each request names (part 042's transaction).
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoCategoriasId] INT;
 CREATE TABLE [TELicenciasFuncionamentoSolicitudCambioGiro] (
@@ -1465,7 +1425,44 @@ ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionantes] NVA
 -- Part 048: a person's address keys (country to colony), as the persons transaction (part 267)
 -- keeps them and obtienenombremunicipiopersona, obtienenombrelocalidadpersona and
 -- obtienenombrecoloniapersona read them.
->>>>>>> theirs
+-- The users of an appointment grouping (part 063's filter data; a user key of XI000063).
+CREATE TABLE [KUAGRUPADORTRAMITECITAUSUARIO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [AgrupadorTramiteCitaId] BIGINT NOT NULL,
+  [AgrupadorTramiteCitaUsuarioId] NCHAR(8) NOT NULL,
+  PRIMARY KEY ([CveFteMT], [AgrupadorTramiteCitaId], [AgrupadorTramiteCitaUsuarioId])
+);
+
+-- Licence cancellation or suspension requests (part 065's transaction tlicenciasfuncionamentosolicitudbaja).
+CREATE TABLE [TELICENCIASFUNCIONAMENTOSOLICITUDBAJA] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamientoSolicitudBajaId] INT NOT NULL,
+  [LicenciasFuncionamentoSolicitudBajaUsuario] NCHAR(8),
+  [LicenciasFuncionamentoSolicitudBajaTipo] NCHAR(1),
+  [LicenciasFuncionamientoSolicitudBajaFecha] DATETIME,
+  [LicenciasFuncionamentoSolicitudBajaFinOperaciones] DATETIME,
+  [LicenciasFuncionamentoSolicitudBajaMotivo] NVARCHAR(300),
+  [LicenciasFuncionamentoSolicitudBajaOrigen] NCHAR(2),
+  [LicenciasFuncionamentoSolicitudBajaDocumento] NCHAR(20),
+  [LicenciasFuncionamentoSolicitudBajaFolioConstancia] NCHAR(20),
+  [LicenciasFuncionamientoId] DECIMAL(16,0),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoSolicitudBajaId])
+);
+
+-- The rest of a person, as part 066's transaction (personasprompt) reads and writes it: names, references, dates, address and its place.
+ALTER TABLE [XIPERSONAS] ADD COLUMN [NombrePersona] NVARCHAR(100);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [RazonSocialPersona] NVARCHAR(300);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [GeneroPersona] NCHAR(1);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [ReferenciaPersona01] NVARCHAR(100);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [ReferenciaPersona02] NVARCHAR(100);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [ReferenciaPersona03] NVARCHAR(100);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [FechaAltaPersona] DATETIME;
+ALTER TABLE [XIPERSONAS] ADD COLUMN [FechaMantenimientoPersona] DATETIME;
+ALTER TABLE [XIPERSONAS] ADD COLUMN [UsuarioUltimaModPersona] NCHAR(8);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [CveAnteriorPersona] DECIMAL(10,0);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [NacionalidadPersona] NVARCHAR(40);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [EstadoCivilPersona] NCHAR(1);
+ALTER TABLE [XIPERSONAS] ADD COLUMN [PersonaColonia] NVARCHAR(100);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [CvePais] NVARCHAR(3);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [CveEntidadFederativa] NVARCHAR(3);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [CveRegion] NVARCHAR(3);
@@ -1474,19 +1471,6 @@ ALTER TABLE [XIPERSONAS] ADD COLUMN [CveMunicipio] NVARCHAR(3);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [CveLocalidad] NVARCHAR(4);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [CveColonia] NCHAR(10);
 
-<<<<<<< ours
--- An appointment's hours, duration, citizen (a registered user of KUCUSUARIO or the data typed) and
--- attention (part 064's component), and the grouping that attends each procedure (CatTramitesDUAgrupadorCitaID, as part 216's transaction lists them).
-ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaFinalHora] NCHAR(8);
-ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaDuracionMinutos] SMALLINT;
-ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaIsUsuarioRegistrado] BOOLEAN;
-ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaCUsuarioId] BIGINT;
-ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaCUsuarioEditTelefono] NCHAR(20);
-ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaCUsuarioEditCelular] NCHAR(20);
-ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaAtencionUsuario] NCHAR(60);
-ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaAtencionObservaciones] NVARCHAR(500);
-ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUAgrupadorCitaID] BIGINT;
-=======
 -- Part 048's condominium authorization: each condominium unit (street, building, inner number,
 -- level, roofed area and its number, parking space and its surface, undivided share) and the
 -- procedure's authorization date, competent authority, intended use and minimum lot size.
@@ -1643,4 +1627,14 @@ CREATE TABLE [KUCUSUARIO] (
 -- Part 057: the applicant's name as the technical-studies review edits it.
 -- Part 061: the revenue sources as their transaction (tfteingresos) keeps them, the sources'
 -- table that it checks the source key in, and the waste-collection tariffs' revenue sources.
->>>>>>> theirs
+-- An appointment's hours, duration, citizen (a registered user of KUCUSUARIO or the data typed) and
+-- attention (part 064's component), and the grouping that attends each procedure (CatTramitesDUAgrupadorCitaID, as part 216's transaction lists them).
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaFinalHora] NCHAR(8);
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaDuracionMinutos] SMALLINT;
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaIsUsuarioRegistrado] BOOLEAN;
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaCUsuarioId] BIGINT;
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaCUsuarioEditTelefono] NCHAR(20);
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaCUsuarioEditCelular] NCHAR(20);
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaAtencionUsuario] NCHAR(60);
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaAtencionObservaciones] NVARCHAR(500);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUAgrupadorCitaID] BIGINT;

@@ -1418,3 +1418,20 @@ CREATE TABLE [CQTipoObraParticipacion] (
   [TipoObraParticipacionEsDROSiNo] NCHAR(1),
   PRIMARY KEY ([CveFteMT], [TipoObraParticipacionId])
 );
+
+-- Part 075's licence extension: a procedure's code (the assistant reads it), the extension
+-- requests' levels and the revenue source they carry, and the names under which the extension's
+-- cashier's pass reads them (without the CQ prefix; the procedure variants under their
+-- right-of-use name, whose variant key is CatTramitesDerechoUsoVarianteID).
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUCodigo] NVARCHAR(20);
+ALTER TABLE [CQSProrrogaDU] ADD COLUMN [FteIngresoTramiteDUDerechoId] DECIMAL(10,0);
+CREATE TABLE [CQSProrrogaDUVariante] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [SProrrogaDUId] INT NOT NULL,
+  [SProrrogaDUControlTramiteORNivelVaria] SMALLINT NOT NULL,
+  [SProrrogaDUCatTramitesDUId] INT,
+  PRIMARY KEY ([CveFteMT], [SProrrogaDUId], [SProrrogaDUControlTramiteORNivelVaria])
+);
+CREATE VIEW [SProrrogaDU] AS SELECT * FROM [CQSProrrogaDU];
+CREATE VIEW [SProrrogaDUVariante] AS SELECT * FROM [CQSProrrogaDUVariante];
+CREATE VIEW [CatTramitesDerechoUsoVariante] AS SELECT *, [CatTramitesDUVarianteID] AS [CatTramitesDerechoUsoVarianteID] FROM [CQCatTramitesDUVariante];

@@ -120,12 +120,12 @@ namespace GeneXus.Programs.calque {
          AV36Preferen = "GPOTRACALQ" ;
          // Each preference is read for the session's fund source and fiscal year under module
          // "CALQUE". The text outputs are shared between calls and overwritten each time.
-         new calque.locpreferencia(context ).execute(  AV51WWPContext.gxTpr_Cveftemt,  AV51WWPContext.gxTpr_Cveejemt,  "CALQUE",  AV36Preferen, out  AV50ValTexPref, out  AV49ValTexLPref, out  AV31GPOTRACALQ, out  AV48ValOpcPref, out  AV27ExiPref) ;
+         new locpreferencia(context ).execute(  AV51WWPContext.gxTpr_Cveftemt,  AV51WWPContext.gxTpr_Cveejemt,  "CALQUE",  AV36Preferen, out  AV50ValTexPref, out  AV49ValTexLPref, out  AV31GPOTRACALQ, out  AV48ValOpcPref, out  AV27ExiPref) ;
          AV36Preferen = "TRAMCALQUE" ;
-         new calque.locpreferencia(context ).execute(  AV51WWPContext.gxTpr_Cveftemt,  AV51WWPContext.gxTpr_Cveejemt,  "CALQUE",  AV36Preferen, out  AV50ValTexPref, out  AV49ValTexLPref, out  AV54Tramcalque, out  AV48ValOpcPref, out  AV27ExiPref) ;
+         new locpreferencia(context ).execute(  AV51WWPContext.gxTpr_Cveftemt,  AV51WWPContext.gxTpr_Cveejemt,  "CALQUE",  AV36Preferen, out  AV50ValTexPref, out  AV49ValTexLPref, out  AV54Tramcalque, out  AV48ValOpcPref, out  AV27ExiPref) ;
          AV36Preferen = "ACTDETPASE" ;
          AV11ACTDETPASE = "N" ;
-         new calque.locpreferencia(context ).execute(  AV51WWPContext.gxTpr_Cveftemt,  AV51WWPContext.gxTpr_Cveejemt,  "CALQUE",  AV36Preferen, out  AV50ValTexPref, out  AV49ValTexLPref, out  AV47ValNumPref, out  AV11ACTDETPASE, out  AV27ExiPref) ;
+         new locpreferencia(context ).execute(  AV51WWPContext.gxTpr_Cveftemt,  AV51WWPContext.gxTpr_Cveejemt,  "CALQUE",  AV36Preferen, out  AV50ValTexPref, out  AV49ValTexLPref, out  AV47ValNumPref, out  AV11ACTDETPASE, out  AV27ExiPref) ;
          // The numeric preference values are truncated to int to use them as the procedure group
          // and procedure ids.
          AV10GrupoTramiteId = (int)(AV31GPOTRACALQ) ;

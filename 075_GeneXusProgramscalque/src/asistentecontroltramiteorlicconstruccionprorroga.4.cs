@@ -193,7 +193,7 @@ namespace GeneXus.Programs.calque {
          BackMsgLst = new GeneXus.Application.msglist();
          LclMsgLst = new GeneXus.Application.msglist();
          // The outer array holds one buffer list per cursor of the __default helper, in the order
-         // H00AH2, H00AH3, H00AH5. Within each list, position decides which column lands in which
+         // H00AH2, H00AH3, H00AH5, H00AH6. Within each list, position decides which column lands in which
          // buffer. Moving, adding or dropping an entry shifts every later value into the wrong
          // field.
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.calque.asistentecontroltramiteorlicconstruccionprorroga__default(),
@@ -210,6 +210,11 @@ namespace GeneXus.Programs.calque {
                H00AH5_A521ControlTramiteORSolicitanteNombreCompleto, H00AH5_A523ControlTramiteORSolicitanteRFC, H00AH5_A542ControlTramiteORSolicitanteEmail, H00AH5_A543ControlTramiteORSolicitanteOficinaPhone, H00AH5_A544ControlTramiteORSolicitanteMovilPhone, H00AH5_A545ControlTramiteORSolicitanteAddress, H00AH5_A525ControlTramiteORGestorNombreCompleto, H00AH5_A527ControlTramiteORGestorRFC, H00AH5_A537ControlTramiteORObservaciones, H00AH5_A7CveFteMT,
                H00AH5_A557ControlTramiteORSumaM2, H00AH5_A472CatTramitesDUVarianteVersionId, H00AH5_A460CatTramitesDUVarianteID, H00AH5_A459CatTramitesDUId, H00AH5_A1494ControlTramiteORPredioLoteCUP, H00AH5_n1494ControlTramiteORPredioLoteCUP, H00AH5_A1493ControlTramiteORPredioManzanaCUP, H00AH5_n1493ControlTramiteORPredioManzanaCUP, H00AH5_A564ControlTramiteORPredioNumInt, H00AH5_A563ControlTramiteORPredioNumExt,
                H00AH5_A562ControlTramiteORPredioCalle, H00AH5_A549ControlTramiteORPredioId, H00AH5_n549ControlTramiteORPredioId
+               }
+               , new Object[] {
+               H00AH6_A7CveFteMT, H00AH6_A217CveEntidadControl, H00AH6_A528ControlTramiteORId, H00AH6_A506ControlTramiteORPropietarioPersonaId, H00AH6_A520ControlTramiteORSolicitantePersonaId, H00AH6_A524ControlTramiteORGestorPersonaId, H00AH6_n524ControlTramiteORGestorPersonaId, H00AH6_A462CatTramitesDUCodigo, H00AH6_A664ControlTramiteORDocumentoFolio, H00AH6_A665ControlTramiteORDocumentoExpedicionFecha,
+               H00AH6_n665ControlTramiteORDocumentoExpedicionFecha, H00AH6_A666ControlTramiteORDocumentoVigenciaFecha, H00AH6_n666ControlTramiteORDocumentoVigenciaFecha, H00AH6_A529ControlTramiteORDescripcion, H00AH6_A530ControlTramiteOREstatus, H00AH6_A542ControlTramiteORSolicitanteEmail, H00AH6_A543ControlTramiteORSolicitanteOficinaPhone, H00AH6_A544ControlTramiteORSolicitanteMovilPhone, H00AH6_A545ControlTramiteORSolicitanteAddress, H00AH6_A537ControlTramiteORObservaciones,
+               H00AH6_A472CatTramitesDUVarianteVersionId, H00AH6_A460CatTramitesDUVarianteID, H00AH6_A459CatTramitesDUId, H00AH6_A549ControlTramiteORPredioId, H00AH6_n549ControlTramiteORPredioId
                }
             }
          );

@@ -8,7 +8,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 namespace GeneXus.Programs.calque {
-   public class imprimirpasecajaprorrogalicconstruccion : GXProcedure
+   public partial class imprimirpasecajaprorrogalicconstruccion : GXProcedure
    {
       /// <summary>
       /// Standalone entry. It creates and owns its context, so IsMain is true and cleanup closes
@@ -441,7 +441,7 @@ namespace GeneXus.Programs.calque {
       private GeneXus.Application.GXWindow AV17Window ;
    }
 
-   public class imprimirpasecajaprorrogalicconstruccion__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class imprimirpasecajaprorrogalicconstruccion__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
@@ -554,12 +554,12 @@ namespace GeneXus.Programs.calque {
              case 3 :
                 ((string[]) buf[0])[0] = rslt.getString(1, 2);
                 ((string[]) buf[1])[0] = rslt.getVarchar(2);
-                ((bool[]) buf[2])[0] = rslt.wasNull();
+                ((bool[]) buf[2])[0] = rslt.wasNull(2);
                 ((int[]) buf[3])[0] = rslt.getInt(3);
-                ((bool[]) buf[4])[0] = rslt.wasNull();
+                ((bool[]) buf[4])[0] = rslt.wasNull(3);
                 ((string[]) buf[5])[0] = rslt.getString(4, 3);
                 ((DateTime[]) buf[6])[0] = rslt.getGXDate(5);
-                ((bool[]) buf[7])[0] = rslt.wasNull();
+                ((bool[]) buf[7])[0] = rslt.wasNull(5);
                 ((int[]) buf[8])[0] = rslt.getInt(6);
                 return;
              case 4 :
@@ -568,7 +568,7 @@ namespace GeneXus.Programs.calque {
                 ((int[]) buf[2])[0] = rslt.getInt(3);
                 ((short[]) buf[3])[0] = rslt.getShort(4);
                 ((long[]) buf[4])[0] = rslt.getLong(5);
-                ((bool[]) buf[5])[0] = rslt.wasNull();
+                ((bool[]) buf[5])[0] = rslt.wasNull(5);
                 return;
              case 5 :
                 ((string[]) buf[0])[0] = rslt.getString(1, 2);

@@ -87,6 +87,7 @@ namespace GeneXus.Mail { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail.Attachment { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail.Handling { internal static class NamespaceMarker { } }
 namespace GeneXus.Management { internal static class NamespaceMarker { } }
+namespace GeneXus.Members { internal static class NamespaceMarker { } }
 namespace GeneXus.Message { internal static class NamespaceMarker { } }
 namespace GeneXus.Messages { internal static class NamespaceMarker { } }
 namespace GeneXus.Messaging { internal static class NamespaceMarker { } }
@@ -163,6 +164,7 @@ namespace GeneXus.WebServiceInvoke { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices.WSToMXServer { internal static class NamespaceMarker { } }
+namespace GeneXus.WebSession { internal static class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal static class NamespaceMarker { } }
 namespace GeneXus.WebSockets.Network { internal static class NamespaceMarker { } }
 namespace GeneXus.WebSpecificStyle { internal static class NamespaceMarker { } }

@@ -19,6 +19,7 @@ namespace GeneXus.Http
 		public virtual short ExecuteStartEvent( ) => 0;
 		public virtual void DispatchEvents( ) { }
 		public virtual bool HasEnterEvent( ) => false;
+		public virtual void GXEnter( ) { }
 		public new virtual void RenderHtmlHeaders( ) { }
 		public virtual void RenderHtmlOpenForm( ) { }
 		public virtual void RenderHtmlContent( ) { }

@@ -93,6 +93,7 @@ namespace GeneXus.Utils
 		public static string LTrimStr( decimal n, int len, int dec ) => LTrim(NToC(n, len, dec, ".", ""));
 		public static string LTrimStr( double n, int len, int dec ) => LTrimStr((decimal)n, len, dec);
 		public static string LTrimStr( long n, int len, int dec ) => LTrimStr((decimal)n, len, dec);
+		public static string IntToStr( long n ) => n.ToString(CultureInfo.InvariantCulture);
 
 		public static string Str( decimal n, int len, int dec ) => NToC(n, len, dec, ".", "");
 
@@ -182,6 +183,9 @@ namespace GeneXus.Utils
 
 		/// <summary>The date so many days later (earlier when negative); the empty date stays empty.</summary>
 		public static DateTime DAdd( DateTime d, int days ) => d == DateTime.MinValue ? d : d.AddDays(days);
+
+		/// <summary>The days from the second date to the first (negative when the first is earlier).</summary>
+		public static int DDiff( DateTime d1, DateTime d2 ) => (int)(d1.Date - d2.Date).TotalDays;
 
 		/// <summary>The time as "HH:MM:SS".</summary>
 		public static string ServerTime( IGxContext context, object provider ) => ServerNow(context).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
@@ -638,5 +642,11 @@ namespace GeneXus.Utils
 		public string ToJSonString( ) => ToJson(this).ToString(Newtonsoft.Json.Formatting.None);
 		public bool FromJSonString( string s ) => FromJson(this, s);
 		public bool FromJSonString( string s, object messages ) => FromJson(this, s);
+	}
+
+	/// <summary>Style text written into a style attribute, as the pages give it.</summary>
+	public static class CSSHelper
+	{
+		public static string Prettify( string style ) => style;
 	}
 }

@@ -1435,3 +1435,7 @@ CREATE TABLE [CQSProrrogaDUVariante] (
 CREATE VIEW [SProrrogaDU] AS SELECT * FROM [CQSProrrogaDU];
 CREATE VIEW [SProrrogaDUVariante] AS SELECT * FROM [CQSProrrogaDUVariante];
 CREATE VIEW [CatTramitesDerechoUsoVariante] AS SELECT *, [CatTramitesDUVarianteID] AS [CatTramitesDerechoUsoVarianteID] FROM [CQCatTramitesDUVariante];
+-- The extension's pass reads a level's procedure (CatTramitesDUId) from the level rows: the
+-- levels' view carries their procedure's.
+DROP VIEW [ControlTramiteORNivel];
+CREATE VIEW [ControlTramiteORNivel] AS SELECT N.*, O.[CatTramitesDUId] FROM [CQControlTramiteORNivel] N LEFT JOIN [CQControlTramiteOR] O ON O.[CveFteMT] = N.[CveFteMT] AND O.[CveEntidadControl] = N.[CveEntidadControl] AND O.[ControlTramiteORId] = N.[ControlTramiteORId];

@@ -52,10 +52,46 @@ namespace GeneXus.Programs.calque
 
       public override void RenderHtmlCloseForm( )
       {
+         SendCloseFormHiddens( ) ;
          send_integrity_lvl_hashesAH2( ) ;
          send_integrity_footer_hashes( ) ;
          GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
          context.WriteHtmlText( "</form>") ;
+      }
+
+      /// <summary>
+      /// The user controls' properties, which STRUPAH0 reads back from the post: the two panels'
+      /// and the confirmation panel's.
+      /// </summary>
+      protected void SendCloseFormHiddens( )
+      {
+         GxWebStd.gx_hidden_field( context, "DVPANEL_TABLEATTRIBUTES_Width", StringUtil.RTrim( Dvpanel_tableattributes_Width));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_TABLEATTRIBUTES_Cls", StringUtil.RTrim( Dvpanel_tableattributes_Cls));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_TABLEATTRIBUTES_Title", StringUtil.RTrim( Dvpanel_tableattributes_Title));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_TABLEATTRIBUTES_Iconposition", StringUtil.RTrim( Dvpanel_tableattributes_Iconposition));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_TABLEATTRIBUTES_Autowidth", StringUtil.BoolToStr( Dvpanel_tableattributes_Autowidth));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_TABLEATTRIBUTES_Autoheight", StringUtil.BoolToStr( Dvpanel_tableattributes_Autoheight));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_TABLEATTRIBUTES_Collapsible", StringUtil.BoolToStr( Dvpanel_tableattributes_Collapsible));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_TABLEATTRIBUTES_Collapsed", StringUtil.BoolToStr( Dvpanel_tableattributes_Collapsed));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_TABLEATTRIBUTES_Showcollapseicon", StringUtil.BoolToStr( Dvpanel_tableattributes_Showcollapseicon));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_TABLEATTRIBUTES_Autoscroll", StringUtil.BoolToStr( Dvpanel_tableattributes_Autoscroll));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_GENERARPRORROGA_Width", StringUtil.RTrim( Dvpanel_generarprorroga_Width));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_GENERARPRORROGA_Cls", StringUtil.RTrim( Dvpanel_generarprorroga_Cls));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_GENERARPRORROGA_Title", StringUtil.RTrim( Dvpanel_generarprorroga_Title));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_GENERARPRORROGA_Iconposition", StringUtil.RTrim( Dvpanel_generarprorroga_Iconposition));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_GENERARPRORROGA_Autowidth", StringUtil.BoolToStr( Dvpanel_generarprorroga_Autowidth));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_GENERARPRORROGA_Autoheight", StringUtil.BoolToStr( Dvpanel_generarprorroga_Autoheight));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_GENERARPRORROGA_Collapsible", StringUtil.BoolToStr( Dvpanel_generarprorroga_Collapsible));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_GENERARPRORROGA_Collapsed", StringUtil.BoolToStr( Dvpanel_generarprorroga_Collapsed));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_GENERARPRORROGA_Showcollapseicon", StringUtil.BoolToStr( Dvpanel_generarprorroga_Showcollapseicon));
+         GxWebStd.gx_hidden_field( context, "DVPANEL_GENERARPRORROGA_Autoscroll", StringUtil.BoolToStr( Dvpanel_generarprorroga_Autoscroll));
+         GxWebStd.gx_hidden_field( context, "DVELOP_CONFIRMPANEL_ENTER_Title", StringUtil.RTrim( Dvelop_confirmpanel_enter_Title));
+         GxWebStd.gx_hidden_field( context, "DVELOP_CONFIRMPANEL_ENTER_Confirmationtext", StringUtil.RTrim( Dvelop_confirmpanel_enter_Confirmationtext));
+         GxWebStd.gx_hidden_field( context, "DVELOP_CONFIRMPANEL_ENTER_Yesbuttoncaption", StringUtil.RTrim( Dvelop_confirmpanel_enter_Yesbuttoncaption));
+         GxWebStd.gx_hidden_field( context, "DVELOP_CONFIRMPANEL_ENTER_Nobuttoncaption", StringUtil.RTrim( Dvelop_confirmpanel_enter_Nobuttoncaption));
+         GxWebStd.gx_hidden_field( context, "DVELOP_CONFIRMPANEL_ENTER_Cancelbuttoncaption", StringUtil.RTrim( Dvelop_confirmpanel_enter_Cancelbuttoncaption));
+         GxWebStd.gx_hidden_field( context, "DVELOP_CONFIRMPANEL_ENTER_Yesbuttonposition", StringUtil.RTrim( Dvelop_confirmpanel_enter_Yesbuttonposition));
+         GxWebStd.gx_hidden_field( context, "DVELOP_CONFIRMPANEL_ENTER_Confirmtype", StringUtil.RTrim( Dvelop_confirmpanel_enter_Confirmtype));
       }
 
       /// <summary>

@@ -1638,3 +1638,24 @@ ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaCUsuarioEditCelular] NCHAR(20
 ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaAtencionUsuario] NCHAR(60);
 ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaAtencionObservaciones] NVARCHAR(500);
 ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUAgrupadorCitaID] BIGINT;
+
+-- Part 075's licence extension: a procedure's code (the assistant reads it), the extension
+-- requests' levels and the revenue source they carry, and the names under which the extension's
+-- cashier's pass reads them (without the CQ prefix; the procedure variants under their
+-- right-of-use name, whose variant key is CatTramitesDerechoUsoVarianteID).
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUCodigo] NVARCHAR(20);
+ALTER TABLE [CQSProrrogaDU] ADD COLUMN [FteIngresoTramiteDUDerechoId] DECIMAL(10,0);
+CREATE TABLE [CQSProrrogaDUVariante] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [SProrrogaDUId] INT NOT NULL,
+  [SProrrogaDUControlTramiteORNivelVaria] SMALLINT NOT NULL,
+  [SProrrogaDUCatTramitesDUId] INT,
+  PRIMARY KEY ([CveFteMT], [SProrrogaDUId], [SProrrogaDUControlTramiteORNivelVaria])
+);
+CREATE VIEW [SProrrogaDU] AS SELECT * FROM [CQSProrrogaDU];
+CREATE VIEW [SProrrogaDUVariante] AS SELECT * FROM [CQSProrrogaDUVariante];
+CREATE VIEW [CatTramitesDerechoUsoVariante] AS SELECT *, [CatTramitesDUVarianteID] AS [CatTramitesDerechoUsoVarianteID] FROM [CQCatTramitesDUVariante];
+-- The extension's pass reads a level's procedure (CatTramitesDUId) from the level rows: the
+-- levels' view carries their procedure's.
+DROP VIEW [ControlTramiteORNivel];
+CREATE VIEW [ControlTramiteORNivel] AS SELECT N.*, O.[CatTramitesDUId] FROM [CQControlTramiteORNivel] N LEFT JOIN [CQControlTramiteOR] O ON O.[CveFteMT] = N.[CveFteMT] AND O.[CveEntidadControl] = N.[CveEntidadControl] AND O.[ControlTramiteORId] = N.[ControlTramiteORId];

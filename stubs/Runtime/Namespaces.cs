@@ -204,7 +204,6 @@ namespace GeneXus.Linq { internal static class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal static class NamespaceMarker { } }
 namespace GeneXus.Db.QOptimize { internal static class NamespaceMarker { } }
 namespace GeneXus.Objects { internal static class NamespaceMarker { } }
-namespace GeneXus.WebSession { internal static class NamespaceMarker { } }
 namespace Genexus.Common { internal static class NamespaceMarker { } }
 namespace Artech.DataAccess { internal static class NamespaceMarker { } }
 namespace Artech.DataAccess.Schema { internal static class NamespaceMarker { } }

@@ -96,7 +96,6 @@ namespace GeneXus.Utils
 		public static string IntToStr( long n ) => n.ToString(CultureInfo.InvariantCulture);
 
 		public static string Str( decimal n, int len, int dec ) => NToC(n, len, dec, ".", "");
-		public static string IntToStr( long n ) => n.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
 		/// <summary>The text filled on the left with the fill's first character up to len characters.</summary>
 		public static string PadL( string s, int len, string fill ) => (s ?? "").PadLeft(len, string.IsNullOrEmpty(fill) ? ' ' : fill[0]);

@@ -1399,3 +1399,28 @@ CREATE TABLE [TELicenciasFuncionamentoSolicitudCambioGiroGirosSecundarios] (
   [LicenciasFuncionamentoSolicitudCambioGiroSecundarioObservaciones] NVARCHAR(250),
   PRIMARY KEY ([CveFteMT], [LicenciasFuncionamentoSolicitudCambioGiroId], [LicenciasFuncionamientoSolicitudCambioGiroNuevoGiroSecundarioId])
 );
+
+-- Part 067: the visit log's columns that its filter-data cursors read.
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaPredioId] BIGINT;
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaPredioCveCatastral] NVARCHAR(25);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaDocVigenciaFecha] DATETIME;
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaIndicaciones] NCHAR(500);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaInspectorNombre] NVARCHAR(120);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaPropietarioEditNombreCompleto] NVARCHAR(100);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaPredioDireccion] NVARCHAR(150);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaDocFolio] NVARCHAR(126);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaFecha] DATETIME;
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaClasificacion] NCHAR(2);
+
+-- Part 069: the authorization levels of a procedure's variant.
+CREATE TABLE [CQCatAutorizacion] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatAutorizacionId] INT NOT NULL,
+  [CatTramitesDUVarianteVersionId] SMALLINT,
+  [CatAutorizacionNivel] INT,
+  [CatAutorizacionDescripcion] NCHAR(80),
+  [CatAutorizacionEsDefinitiva] NCHAR(1),
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatAutorizacionId])
+);

@@ -200,3 +200,11 @@ namespace GeneXus.Storage.GXMediaProvider { internal static class NamespaceMarke
 namespace Artech.Architecture.Common.Objects { internal static class NamespaceMarker { } }
 namespace GeneXus.Linq { internal static class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal static class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureFunctions.HttpHandlerFactory { internal static class NamespaceMarker { } }
+namespace GeneXus.Ldap { internal static class NamespaceMarker { } }
+namespace GeneXus.WS { internal static class NamespaceMarker { } }
+namespace GeneXus.Gx { internal static class NamespaceMarker { } }
+namespace GeneXus.Grids { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Connections { internal static class NamespaceMarker { } }
+namespace GeneXus.SD.CodeGen { internal static class NamespaceMarker { } }
+namespace GeneXus.WorkWith { internal static class NamespaceMarker { } }

@@ -153,23 +153,17 @@ namespace GeneXus.Programs.calque
          subgrid_gotopage( AV10GridState.gxTpr_Currentpage);
       }
 
-      private short AV13OrderedBy ;
       private short AV33IdPantallaNumerico ;
-      private int subGrid_Rows ;
       private int AV93ControlTramiteORId_Selected ;
       private int A528ControlTramiteORId ;
-      private String AV323Pgmname ;
       private String AV91CveFteMT_Selected ;
       private String A7CveFteMT ;
       private String GXt_char3 ;
-      private bool AV14OrderedDsc ;
-      private bool returnInSub ;
       private String AV92CveEntidadControl_Selected ;
       private String A217CveEntidadControl ;
       private String AV181ReciboURL ;
       private IGxSession AV54Session ;
       private GXWindow AV50Window ;
-      private SdtWWPGridState AV10GridState ;
    }
 
 }

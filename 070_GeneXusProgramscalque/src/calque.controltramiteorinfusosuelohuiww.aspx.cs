@@ -341,97 +341,22 @@ namespace GeneXus.Programs.calque {
       /// The operator of each filter row is numeric, unlike the string selector and status values,
       /// and is converted to text only for combo handling.
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV25DynamicFiltersOperator2 ;
-      private short AV102DynamicFiltersOperator3 ;
-      private short AV211DynamicFiltersOperator4 ;
-      private short AV227DynamicFiltersOperator5 ;
       /// <summary>
       /// These are the request, payment and document status filter values for rows 1 to 5. Each is
       /// validated against its own combo in fix_multi_value_controls.
       /// </summary>
-      private string AV18ControlTramiteOREstatus1 ;
-      private string AV182ControlTramiteORPagoEstatus1 ;
-      private string AV188ControlTramiteORDocumentoEstatus1 ;
-      private string AV26ControlTramiteOREstatus2 ;
-      private string AV190ControlTramiteORPagoEstatus2 ;
-      private string AV196ControlTramiteORDocumentoEstatus2 ;
-      private string AV198ControlTramiteOREstatus3 ;
-      private string AV199ControlTramiteORPagoEstatus3 ;
-      private string AV206ControlTramiteORDocumentoEstatus3 ;
-      private string AV212ControlTramiteOREstatus4 ;
-      private string AV213ControlTramiteORPagoEstatus4 ;
-      private string AV221ControlTramiteORDocumentoEstatus4 ;
-      private string AV228ControlTramiteOREstatus5 ;
-      private string AV229ControlTramiteORPagoEstatus5 ;
-      private string AV237ControlTramiteORDocumentoEstatus5 ;
-      private string AV323Pgmname ;
       /// <summary>
       /// These are the client-side control names used as targets when pushing a combo's selection
       /// and items in AJAX responses.
       /// </summary>
-      private string cmbavDynamicfiltersselector1_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavControltramiteorestatus1_Internalname ;
-      private string cmbavControltramiteorpagoestatus1_Internalname ;
-      private string cmbavControltramiteordocumentoestatus1_Internalname ;
-      private string cmbavDynamicfiltersselector2_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavControltramiteorestatus2_Internalname ;
-      private string cmbavControltramiteorpagoestatus2_Internalname ;
-      private string cmbavControltramiteordocumentoestatus2_Internalname ;
-      private string cmbavDynamicfiltersselector3_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavControltramiteorestatus3_Internalname ;
-      private string cmbavControltramiteorpagoestatus3_Internalname ;
-      private string cmbavControltramiteordocumentoestatus3_Internalname ;
-      private string cmbavDynamicfiltersselector4_Internalname ;
-      private string cmbavDynamicfiltersoperator4_Internalname ;
-      private string cmbavControltramiteorestatus4_Internalname ;
-      private string cmbavControltramiteorpagoestatus4_Internalname ;
-      private string cmbavControltramiteordocumentoestatus4_Internalname ;
-      private string cmbavDynamicfiltersselector5_Internalname ;
-      private string cmbavDynamicfiltersoperator5_Internalname ;
-      private string cmbavControltramiteorestatus5_Internalname ;
-      private string cmbavControltramiteorpagoestatus5_Internalname ;
-      private string cmbavControltramiteordocumentoestatus5_Internalname ;
       /// <summary>
       /// These are the selectors chosen for rows 1 to 5. Each is kept within its combo's item list.
       /// </summary>
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV24DynamicFiltersSelector2 ;
-      private string AV101DynamicFiltersSelector3 ;
-      private string AV210DynamicFiltersSelector4 ;
-      private string AV226DynamicFiltersSelector5 ;
       /// <summary>
       /// There are five combos per filter row, one per filter variable. Each is read for ItemCount
       /// and valid values, and is serialized to the client on AJAX requests.
       /// </summary>
       private GXCombobox cmbavDynamicfiltersselector1 ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavControltramiteorestatus1 ;
-      private GXCombobox cmbavControltramiteorpagoestatus1 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus1 ;
-      private GXCombobox cmbavDynamicfiltersselector2 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavControltramiteorestatus2 ;
-      private GXCombobox cmbavControltramiteorpagoestatus2 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-      private GXCombobox cmbavDynamicfiltersselector3 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavControltramiteorestatus3 ;
-      private GXCombobox cmbavControltramiteorpagoestatus3 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus3 ;
-      private GXCombobox cmbavDynamicfiltersselector4 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavControltramiteorestatus4 ;
-      private GXCombobox cmbavControltramiteorpagoestatus4 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus4 ;
-      private GXCombobox cmbavDynamicfiltersselector5 ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
-      private GXCombobox cmbavControltramiteorestatus5 ;
-      private GXCombobox cmbavControltramiteorpagoestatus5 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus5 ;
       #endregion
    }
 }

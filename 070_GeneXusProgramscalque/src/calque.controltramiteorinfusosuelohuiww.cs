@@ -321,7 +321,6 @@ namespace GeneXus.Programs.calque {
       /// block does not need to change if they do.
       /// </summary>
       private bool AV32DynamicFiltersIgnoreFirst ;
-      private bool AV31DynamicFiltersRemoving ;
       /// <summary>
       /// These are the numbered copies of the enabled flags, numbers 16, 32, 48 and 64. Each one is
       /// the first field of its row's block.

@@ -1,4 +1,3 @@
-using GeneXus.Core.genexus.indexers;
 using System;
 using System.Web;
 using System.Xml.Serialization;

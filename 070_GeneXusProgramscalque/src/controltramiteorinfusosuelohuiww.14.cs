@@ -14,10 +14,8 @@ using GeneXus.Reorg;
 using System;
 using System.Text.Json;
 using System.Xml.Serialization;
-using GeneXus.Web.Grid;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Utils.Simple;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorinfusosuelohuiww : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

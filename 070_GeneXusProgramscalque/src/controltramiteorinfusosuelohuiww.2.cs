@@ -3,11 +3,9 @@ using GeneXus.DataAccess ;
 using GeneXus.Procedure ;
 using GeneXus.Messages;
 using GeneXus.Application;
-using GeneXus.SearchAccess;
 using GeneXus.Utils;
+using GeneXus.Http;
 using System.Xml.Serialization ;
-using GeneXus.Programs.GxEv;
-using GeneXus.Programs.TraditionalGridPagingControl;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorinfusosuelohuiww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

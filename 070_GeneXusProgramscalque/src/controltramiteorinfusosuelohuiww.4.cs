@@ -13,7 +13,6 @@ using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.Programs;
 using System.Web.SessionState;
-using ExcelDataAccess;
 
 namespace GeneXus.Programs.calque {
 	public partial class controltramiteorinfusosuelohuiww : GXDataArea, IRequiresSessionState

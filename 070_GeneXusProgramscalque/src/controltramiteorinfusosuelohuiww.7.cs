@@ -17,7 +17,6 @@ using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Programs;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.localutil;
 namespace GeneXus.Programs.calque
 {
    public partial class controltramiteorinfusosuelohuiww : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -1,6 +1,4 @@
 namespace GeneXus.Programs.calque {
-   using GeneXus.Core.generated;
-   using GeneXus.Http.GXNet;
    using System;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
@@ -10,7 +8,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Application;
    using GeneXus.Configuration;
    using GeneXus.Encryption;
-   using GeneXus.Help;
    using GeneXus.Metadata;
    using GeneXus.Cache;
    using GeneXus.Reorg;
@@ -20,7 +17,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Http;
    using GeneXus.WebControls;
    using GeneXus.Programs.wwpbaseobjects;
-   using GeneXus.Programs.generic;
    using GeneXus.Procedure;
    public partial class controltramiteorinfusosuelohuiww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

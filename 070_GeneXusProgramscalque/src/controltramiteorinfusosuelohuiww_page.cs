@@ -3,8 +3,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.Web.Notifications;
-using GeneXus.Web.ContentManagement;
 using GeneXus.Reorg;
 using GeneXus.Http;
 using GeneXus.Encryption;

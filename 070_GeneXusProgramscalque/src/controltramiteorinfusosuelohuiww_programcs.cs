@@ -130,54 +130,15 @@ namespace GeneXus.Programs.calque {
       /// One operator per filter row, stored as a short and shown in its combo as trimmed decimal
       /// text.
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV25DynamicFiltersOperator2 ;
-      private short AV102DynamicFiltersOperator3 ;
-      private short AV211DynamicFiltersOperator4 ;
-      private short AV227DynamicFiltersOperator5 ;
-      private short AV13OrderedBy ;
-      private short AV57ManageFiltersExecutionStep ;
       /// <summary>
       /// Page size handed to the grid refresh.
       /// </summary>
-      private int subGrid_Rows ;
-      private int AV183ControlTramiteORId1 ;
-      private int AV191ControlTramiteORId2 ;
-      private int AV200ControlTramiteORId3 ;
-      private int AV214ControlTramiteORId4 ;
-      private int AV230ControlTramiteORId5 ;
       /// <summary>
       /// Visibility flags for row 4's add and remove images. The code here sets only 0 (hidden) or
       /// 1 (shown).
       /// </summary>
       private int imgAdddynamicfilters4_Visible ;
       private int imgRemovedynamicfilters4_Visible ;
-      private string AV18ControlTramiteOREstatus1 ;
-      private string AV182ControlTramiteORPagoEstatus1 ;
-      private string AV188ControlTramiteORDocumentoEstatus1 ;
-      private string AV189CatTramitesDUDescripcion1 ;
-      private string AV22CatTramitesDUVarianteDescripcion1 ;
-      private string AV26ControlTramiteOREstatus2 ;
-      private string AV190ControlTramiteORPagoEstatus2 ;
-      private string AV196ControlTramiteORDocumentoEstatus2 ;
-      private string AV197CatTramitesDUDescripcion2 ;
-      private string AV30CatTramitesDUVarianteDescripcion2 ;
-      private string AV198ControlTramiteOREstatus3 ;
-      private string AV199ControlTramiteORPagoEstatus3 ;
-      private string AV206ControlTramiteORDocumentoEstatus3 ;
-      private string AV207CatTramitesDUDescripcion3 ;
-      private string AV208CatTramitesDUVarianteDescripcion3 ;
-      private string AV212ControlTramiteOREstatus4 ;
-      private string AV213ControlTramiteORPagoEstatus4 ;
-      private string AV221ControlTramiteORDocumentoEstatus4 ;
-      private string AV223CatTramitesDUDescripcion4 ;
-      private string AV224CatTramitesDUVarianteDescripcion4 ;
-      private string AV228ControlTramiteOREstatus5 ;
-      private string AV229ControlTramiteORPagoEstatus5 ;
-      private string AV237ControlTramiteORDocumentoEstatus5 ;
-      private string AV239CatTramitesDUDescripcion5 ;
-      private string AV240CatTramitesDUVarianteDescripcion5 ;
-      private string AV323Pgmname ;
       /// <summary>
       /// Internal names identify each combo when its properties are pushed to the client through
       /// AssignProp.
@@ -213,35 +174,9 @@ namespace GeneXus.Programs.calque {
       /// Each date filter is a pair per row. The _To field holds the upper end of the range for
       /// that same row.
       /// </summary>
-      private DateTime AV184ControlTramiteORAltaFecha1 ;
-      private DateTime AV185ControlTramiteORAltaFecha_To1 ;
-      private DateTime AV186ControlTramiteORDocumentoExpedicionFecha1 ;
-      private DateTime AV187ControlTramiteORDocumentoExpedicionFecha_To1 ;
-      private DateTime AV192ControlTramiteORAltaFecha2 ;
-      private DateTime AV193ControlTramiteORAltaFecha_To2 ;
-      private DateTime AV194ControlTramiteORDocumentoExpedicionFecha2 ;
-      private DateTime AV195ControlTramiteORDocumentoExpedicionFecha_To2 ;
-      private DateTime AV201ControlTramiteORAltaFecha3 ;
-      private DateTime AV202ControlTramiteORAltaFecha_To3 ;
-      private DateTime AV204ControlTramiteORDocumentoExpedicionFecha3 ;
-      private DateTime AV205ControlTramiteORDocumentoExpedicionFecha_To3 ;
-      private DateTime AV215ControlTramiteORAltaFecha4 ;
-      private DateTime AV216ControlTramiteORAltaFecha_To4 ;
-      private DateTime AV219ControlTramiteORDocumentoExpedicionFecha4 ;
-      private DateTime AV220ControlTramiteORDocumentoExpedicionFecha_To4 ;
-      private DateTime AV231ControlTramiteORAltaFecha5 ;
-      private DateTime AV232ControlTramiteORAltaFecha_To5 ;
-      private DateTime AV235ControlTramiteORDocumentoExpedicionFecha5 ;
-      private DateTime AV236ControlTramiteORDocumentoExpedicionFecha_To5 ;
-      private bool AV14OrderedDsc ;
       /// <summary>
       /// Enabled flags for rows 2 to 5. Row 1 has no flag among these fields.
       /// </summary>
-      private bool AV23DynamicFiltersEnabled2 ;
-      private bool AV100DynamicFiltersEnabled3 ;
-      private bool AV209DynamicFiltersEnabled4 ;
-      private bool AV225DynamicFiltersEnabled5 ;
-      private bool AV32DynamicFiltersIgnoreFirst ;
       /// <summary>
       /// Set true around the removal subroutines in E18GQ2 and back to false before the grid
       /// refresh there.
@@ -252,27 +187,6 @@ namespace GeneXus.Programs.calque {
       /// it is true.
       /// </summary>
       private bool returnInSub ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV19ControlTramiteORPredioCveCatastral1 ;
-      private string AV20ControlTramiteORDocumentoFolio1 ;
-      private string AV21ControlTramiteORSolicitanteNombreCompleto1 ;
-      private string AV24DynamicFiltersSelector2 ;
-      private string AV27ControlTramiteORPredioCveCatastral2 ;
-      private string AV28ControlTramiteORDocumentoFolio2 ;
-      private string AV29ControlTramiteORSolicitanteNombreCompleto2 ;
-      private string AV101DynamicFiltersSelector3 ;
-      private string AV203ControlTramiteORPredioCveCatastral3 ;
-      private string AV103ControlTramiteORDocumentoFolio3 ;
-      private string AV106ControlTramiteORSolicitanteNombreCompleto3 ;
-      private string AV210DynamicFiltersSelector4 ;
-      private string AV217ControlTramiteORPredioCveCatastral4 ;
-      private string AV218ControlTramiteORDocumentoFolio4 ;
-      private string AV222ControlTramiteORSolicitanteNombreCompleto4 ;
-      private string AV226DynamicFiltersSelector5 ;
-      private string AV233ControlTramiteORPredioCveCatastral5 ;
-      private string AV234ControlTramiteORDocumentoFolio5 ;
-      private string AV238ControlTramiteORSolicitanteNombreCompleto5 ;
-      private GXCombobox cmbavDynamicfiltersselector1 ;
       private GXCombobox cmbavDynamicfiltersoperator1 ;
       private GXCombobox cmbavControltramiteorestatus1 ;
       private GXCombobox cmbavControltramiteorpagoestatus1 ;
@@ -301,8 +215,6 @@ namespace GeneXus.Programs.calque {
       /// E18GQ2 resends these three objects whole to the client after a filter row is removed.
       /// </summary>
       private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV55ManageFiltersData ;
-      private wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private wwpbaseobjects.SdtWWPColumnsSelector AV48ColumnsSelector ;
    }
 
 }

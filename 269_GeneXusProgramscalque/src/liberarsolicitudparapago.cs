@@ -208,7 +208,7 @@ namespace GeneXus.Programs.calque {
             AV17ModuloReferenciaPuerto = 8017;
             AV18ModuloReferenciaServidorNombre = "203.0.113.10";
          }
-         AV19Location = GeneXus.Programs.SoapParm.getlocation( context, "WSGeneraNotificacion");
+         AV19Location = SoapParm.getlocation( context, "WSGeneraNotificacion");
          // The endpoint path is the trimmed folder between slashes. For example, a folder of "
          // tramites " gives "/tramites/".
          AV19Location.BaseUrl = "/"+StringUtil.Trim( AV16ModuloReferenciaCarpetaNombre)+"/";
@@ -237,7 +237,7 @@ namespace GeneXus.Programs.calque {
          }
          // AV19Location is reused by S111, S121 and S131. Each one rewrites path, port and host
          // before calling.
-         AV19Location = GeneXus.Programs.SoapParm.getlocation( context, "WSActualizarEstatusMItramiteSolicitud");
+         AV19Location = SoapParm.getlocation( context, "WSActualizarEstatusMItramiteSolicitud");
          AV19Location.BaseUrl = "/"+StringUtil.Trim( AV16ModuloReferenciaCarpetaNombre)+"/";
          AV19Location.Port = (int)(AV17ModuloReferenciaPuerto);
          AV19Location.Host = StringUtil.Trim( AV18ModuloReferenciaServidorNombre);
@@ -260,7 +260,7 @@ namespace GeneXus.Programs.calque {
             AV17ModuloReferenciaPuerto = 8017;
             AV18ModuloReferenciaServidorNombre = "203.0.113.10";
          }
-         AV19Location = GeneXus.Programs.SoapParm.getlocation( context, "WSActualizarEstatusMItramiteSolicitud");
+         AV19Location = SoapParm.getlocation( context, "WSActualizarEstatusMItramiteSolicitud");
          AV19Location.BaseUrl = "/"+StringUtil.Trim( AV16ModuloReferenciaCarpetaNombre)+"/";
          AV19Location.Port = (int)(AV17ModuloReferenciaPuerto);
          AV19Location.Host = StringUtil.Trim( AV18ModuloReferenciaServidorNombre);

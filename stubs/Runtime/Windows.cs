@@ -132,5 +132,24 @@ namespace GeneXus.Metadata
 			}
 			throw new MissingMethodException(fullName, "execute");
 		}
+
+		/// <summary>
+		/// The generated form that names the program's assembly, namespace and class apart and the
+		/// method to run: runs that method of the class namespace.className, made with these
+		/// constructor arguments; the arguments it gives back come back in the array.
+		/// </summary>
+		public static void Execute( string assemblyName, string nameSpace, string className, Object[] constructorArgs, string methodName, Object[] parms )
+		{
+			object program = GetInstance(assemblyName, nameSpace + "." + className, constructorArgs);
+			foreach ( MethodInfo method in program.GetType().GetMethods() )
+			{
+				if ( method.Name == methodName && method.GetParameters().Length == parms.Length )
+				{
+					method.Invoke(program, parms);
+					return;
+				}
+			}
+			throw new MissingMethodException(nameSpace + "." + className, methodName);
+		}
 	}
 }

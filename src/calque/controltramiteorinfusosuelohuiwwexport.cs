@@ -896,6 +896,7 @@ namespace GeneXus.Programs.calque {
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.calque.controltramiteorinfusosuelohuiwwexport__default(),
             new Object[][] {
                 new Object[] {
+               P00HY2_A520ControlTramiteORSolicitantePersonaId, P00HY2_A549ControlTramiteORPredioId, P00HY2_n549ControlTramiteORPredioId, P00HY2_A459CatTramitesDUId, P00HY2_A460CatTramitesDUVarianteID, P00HY2_A1070ControlTramiteORPantallaId, P00HY2_n1070ControlTramiteORPantallaId, P00HY2_A470CatTramitesDUVarianteDescripcion, P00HY2_A461CatTramitesDUDescripcion, P00HY2_n461CatTramitesDUDescripcion, P00HY2_A521ControlTramiteORSolicitanteNombreCompleto, P00HY2_A533ControlTramiteORDocumentoEstatus, P00HY2_A665ControlTramiteORDocumentoExpedicionFecha, P00HY2_n665ControlTramiteORDocumentoExpedicionFecha, P00HY2_A664ControlTramiteORDocumentoFolio, P00HY2_A550ControlTramiteORPredioCveCatastral, P00HY2_A535ControlTramiteORAltaFecha, P00HY2_A528ControlTramiteORId, P00HY2_A531ControlTramiteORPagoEstatus, P00HY2_A530ControlTramiteOREstatus, P00HY2_A217CveEntidadControl, P00HY2_A7CveFteMT
                }
             }
          );

@@ -1424,3 +1424,62 @@ CREATE TABLE [CQCatAutorizacion] (
   [CatAutorizacionEsDefinitiva] NCHAR(1),
   PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatAutorizacionId])
 );
+
+-- Part 068: a citizen's payment request (its charge lines go to the cashier's request tables),
+-- the request's procedure, the version's charge settings, the charge data of the chosen fields,
+-- the request's forms and chosen fields, and the citizen user's person.
+CREATE TABLE [KUSPagoTramiteSolicitud] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [SPagoTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [SPagoTramiteSolicitudUsuario] NCHAR(8),
+  [SPagoTramiteSolicitudFecha] DATETIME,
+  [SPagoTramiteSolicitudHora] NCHAR(8),
+  [SPagoTramiteSolicitudVencimientoFecha] DATETIME,
+  [SPagoTramiteSolicitudEstatus] NCHAR(2),
+  [SPagoTramiteSolicitudReciboSerie] NCHAR(5),
+  [SPagoTramiteSolicitudReciboFolio] DECIMAL(10,0),
+  [SPagoTramiteSolicitudTotalImporte] DECIMAL(18,2),
+  [MiTramiteSolicitudId] DECIMAL(16,0),
+  PRIMARY KEY ([CveFteMT], [SPagoTramiteSolicitudId])
+);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [CatTramitesDUId] INT;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [CatTramitesDUVarianteID] SMALLINT;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [CatTramitesDUVarianteVersionId] SMALLINT;
+ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [CatTramitesDUVarVersionIsCobroMultiple] BIT;
+ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [CatTramitesDUVarVersionFteRedondeoId] DECIMAL(10,0);
+CREATE TABLE [CQCatTramiteDatosCobro] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatTramitesDUVarianteVersionId] SMALLINT NOT NULL,
+  [CamposTramiteId] INT NOT NULL,
+  [CatTramiteDatosCobroId] INT NOT NULL,
+  [CatTramiteDatosCobroAltaFecha] DATETIME,
+  [CatTramiteDatosCobroCalculo] NCHAR(2),
+  [CatTramiteDatosCobroNumUMAS] DECIMAL(10,4),
+  [CatTramiteDatosCobroMontoFijo] DECIMAL(10,4),
+  [FteIngresoDerechosCobroId] DECIMAL(10,0),
+  [CatTramiteDatosCobroDato] NCHAR(80),
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CamposTramiteId], [CatTramiteDatosCobroId])
+);
+CREATE TABLE [MiTramiteSolicitudForm] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudFormId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudFormObservaciones] NVARCHAR(2097152),
+  PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudFormId])
+);
+CREATE TABLE [KUMITRAMITESOLICITUDCAMPOSSELECCION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudFormId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudCamposSeleccionId] INT NOT NULL,
+  [MiTramiteSolicitudCamposSeleccionDatoId] INT,
+  PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudFormId], [MiTramiteSolicitudCamposSeleccionId])
+);
+CREATE TABLE [KUCUSUARIO] (
+  [CUsuarioId] BIGINT NOT NULL,
+  [CUsuarioEmail] NVARCHAR(100),
+  [CUsuarioPersonaId] INT,
+  PRIMARY KEY ([CUsuarioId])
+);

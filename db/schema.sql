@@ -1483,3 +1483,14 @@ CREATE TABLE [KUCUSUARIO] (
   [CUsuarioPersonaId] INT,
   PRIMARY KEY ([CUsuarioId])
 );
+
+-- Part 071: the procedures catalog list reads each procedure's code, status, category and
+-- availability, with its extended description, legal basis, last variant and cadastre hint.
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUCodigo] NCHAR(15);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUDescripcionExtendida] NVARCHAR(2048);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUStatus] NCHAR(2);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUUltimaVariante] SMALLINT;
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUSugerenciaCatastro] NVARCHAR(2048);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CategoriaTramiteId] INT;
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUIsDisponibleCT] BIT;
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUIsDisponiblePC] BIT;

@@ -14,6 +14,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Search;
 using com.genexus;
 using GeneXus.Data;
+using GeneXus.Http;
 namespace GeneXus.Programs.landador {
 	public partial class cattramitesww : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

@@ -1659,3 +1659,91 @@ CREATE VIEW [CatTramitesDerechoUsoVariante] AS SELECT *, [CatTramitesDUVarianteI
 -- levels' view carries their procedure's.
 DROP VIEW [ControlTramiteORNivel];
 CREATE VIEW [ControlTramiteORNivel] AS SELECT N.*, O.[CatTramitesDUId] FROM [CQControlTramiteORNivel] N LEFT JOIN [CQControlTramiteOR] O ON O.[CveFteMT] = N.[CveFteMT] AND O.[CveEntidadControl] = N.[CveEntidadControl] AND O.[ControlTramiteORId] = N.[ControlTramiteORId];
+
+-- Part 067: the visit log's columns that its filter-data cursors read.
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaPredioId] BIGINT;
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaPredioCveCatastral] NVARCHAR(25);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaDocVigenciaFecha] DATETIME;
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaIndicaciones] NCHAR(500);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaInspectorNombre] NVARCHAR(120);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaPropietarioEditNombreCompleto] NVARCHAR(100);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaPredioDireccion] NVARCHAR(150);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaDocFolio] NVARCHAR(126);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaFecha] DATETIME;
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaClasificacion] NCHAR(2);
+
+-- Part 069: the authorization levels of a procedure's variant.
+CREATE TABLE [CQCatAutorizacion] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatAutorizacionId] INT NOT NULL,
+  [CatTramitesDUVarianteVersionId] SMALLINT,
+  [CatAutorizacionNivel] INT,
+  [CatAutorizacionDescripcion] NCHAR(80),
+  [CatAutorizacionEsDefinitiva] NCHAR(1),
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatAutorizacionId])
+);
+
+-- Part 068: a citizen's payment request (its charge lines go to the cashier's request tables),
+-- the request's procedure, the version's charge settings, the charge data of the chosen fields,
+-- the request's forms and chosen fields, and the citizen user's person.
+CREATE TABLE [KUSPagoTramiteSolicitud] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [SPagoTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [SPagoTramiteSolicitudUsuario] NCHAR(8),
+  [SPagoTramiteSolicitudFecha] DATETIME,
+  [SPagoTramiteSolicitudHora] NCHAR(8),
+  [SPagoTramiteSolicitudVencimientoFecha] DATETIME,
+  [SPagoTramiteSolicitudEstatus] NCHAR(2),
+  [SPagoTramiteSolicitudReciboSerie] NCHAR(5),
+  [SPagoTramiteSolicitudReciboFolio] DECIMAL(10,0),
+  [SPagoTramiteSolicitudTotalImporte] DECIMAL(18,2),
+  [MiTramiteSolicitudId] DECIMAL(16,0),
+  PRIMARY KEY ([CveFteMT], [SPagoTramiteSolicitudId])
+);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [CatTramitesDUId] INT;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [CatTramitesDUVarianteID] SMALLINT;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [CatTramitesDUVarianteVersionId] SMALLINT;
+ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [CatTramitesDUVarVersionIsCobroMultiple] BIT;
+ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [CatTramitesDUVarVersionFteRedondeoId] DECIMAL(10,0);
+CREATE TABLE [CQCatTramiteDatosCobro] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatTramitesDUVarianteVersionId] SMALLINT NOT NULL,
+  [CamposTramiteId] INT NOT NULL,
+  [CatTramiteDatosCobroId] INT NOT NULL,
+  [CatTramiteDatosCobroAltaFecha] DATETIME,
+  [CatTramiteDatosCobroCalculo] NCHAR(2),
+  [CatTramiteDatosCobroNumUMAS] DECIMAL(10,4),
+  [CatTramiteDatosCobroMontoFijo] DECIMAL(10,4),
+  [FteIngresoDerechosCobroId] DECIMAL(10,0),
+  [CatTramiteDatosCobroDato] NCHAR(80),
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CamposTramiteId], [CatTramiteDatosCobroId])
+);
+CREATE TABLE [MiTramiteSolicitudForm] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudFormId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudFormObservaciones] NVARCHAR(2097152),
+  PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudFormId])
+);
+CREATE TABLE [KUMITRAMITESOLICITUDCAMPOSSELECCION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudFormId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudCamposSeleccionId] INT NOT NULL,
+  [MiTramiteSolicitudCamposSeleccionDatoId] INT,
+  PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudFormId], [MiTramiteSolicitudCamposSeleccionId])
+);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioPersonaId] INT;
+-- Part 071: the procedures catalog list reads each procedure's code, status, category and
+-- availability, with its extended description, legal basis, last variant and cadastre hint.
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUDescripcionExtendida] NVARCHAR(2048);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUStatus] NCHAR(2);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUUltimaVariante] SMALLINT;
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUSugerenciaCatastro] NVARCHAR(2048);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CategoriaTramiteId] INT;
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUIsDisponibleCT] BIT;
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUIsDisponiblePC] BIT;

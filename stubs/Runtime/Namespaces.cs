@@ -208,3 +208,11 @@ namespace Genexus.Common { internal static class NamespaceMarker { } }
 namespace Artech.DataAccess { internal static class NamespaceMarker { } }
 namespace Artech.DataAccess.Schema { internal static class NamespaceMarker { } }
 namespace GeneXus.Support { internal static class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureFunctions.HttpHandlerFactory { internal static class NamespaceMarker { } }
+namespace GeneXus.Ldap { internal static class NamespaceMarker { } }
+namespace GeneXus.WS { internal static class NamespaceMarker { } }
+namespace GeneXus.Gx { internal static class NamespaceMarker { } }
+namespace GeneXus.Grids { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Connections { internal static class NamespaceMarker { } }
+namespace GeneXus.SD.CodeGen { internal static class NamespaceMarker { } }
+namespace GeneXus.WorkWith { internal static class NamespaceMarker { } }

@@ -18,7 +18,7 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM KUCUSUARIO");
-			web.Sql("INSERT INTO KUCUSUARIO VALUES (1,'ana@x.mx','ANA','LOPEZ','RUIZ','LORA800101AB1','LORA800101MQTRZN01','M','MEXICANA','4421111111','4422222222','A'), (2,'juan@x.mx','JUAN','PEREZ','SOTO','PESJ790101XX2','PESJ790101HQTRZN02','H','MEXICANA','4423333333','4424444444','A'), (3,'leo@x.mx','LEO','LOPEZ','DIAZ','LODL900101ZZ3','LODL900101HQTRZN03','H','ESPAÑOLA','4425555555','4426666666','N')");
+			web.Sql("INSERT INTO KUCUSUARIO (CUsuarioId, CUsuarioEmail, CUsuarioPersonaNombre, CUsuarioPersonaApellidoPaterno, CUsuarioPersonaApellidoMaterno, CUsuarioPersonaRFC, CUsuarioPersonaCURP, CUsuarioPersonaSexo, CUsuarioPersonaNacionalidad, CUsuarioPersonaTelefono, CUsuarioPersonaCelular, CUsuarioEstatus) VALUES (1,'ana@x.mx','ANA','LOPEZ','RUIZ','LORA800101AB1','LORA800101MQTRZN01','M','MEXICANA','4421111111','4422222222','A'), (2,'juan@x.mx','JUAN','PEREZ','SOTO','PESJ790101XX2','PESJ790101HQTRZN02','H','MEXICANA','4423333333','4424444444','A'), (3,'leo@x.mx','LEO','LOPEZ','DIAZ','LODL900101ZZ3','LODL900101HQTRZN03','H','ESPAÑOLA','4425555555','4426666666','N')");
 		}
 
 		private static string[] Strings( string json ) => Array.ConvertAll(JArray.Parse(json).ToObject<string[]>(), s => s.TrimEnd(' '));

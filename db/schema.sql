@@ -1589,3 +1589,27 @@ CREATE TABLE [KUCUSUARIO] (
 -- Part 057: the applicant's name as the technical-studies review edits it.
 -- Part 061: the revenue sources as their transaction (tfteingresos) keeps them, the sources'
 -- table that it checks the source key in, and the waste-collection tariffs' revenue sources.
+-- Part 093: the portal user's obligations that an owner change or a renewal's amount updates,
+-- the requests' authorization count and stage, and the requests' payment orders.
+CREATE TABLE [KUMIOBLIGACION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CUsuarioId] DECIMAL(16,0) NOT NULL,
+  [TipoObligacionId] SMALLINT,
+  [MiObligacionFolio] NCHAR(16),
+  [MiObligacionNumPadron] DECIMAL(16,0),
+  [MiObligacionPropietarioRFC] NVARCHAR(15),
+  [MiObligacionPropietarioNombre] NVARCHAR(120),
+  [MiObligacionUltimoImporte] DECIMAL(16,2)
+);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudNumAutorizacion] INT;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudEstadoAutorizacion] INT;
+CREATE TABLE [KUSPagoTramiteSolicitud] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [SPagoTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [SPagoTramiteSolicitudVencimientoFecha] DATETIME,
+  [SPagoTramiteSolicitudReciboSerie] NCHAR(5),
+  [SPagoTramiteSolicitudReciboFolio] DECIMAL(10,0),
+  [SPagoTramiteSolicitudTotalImporte] DECIMAL(18,2),
+  [MiTramiteSolicitudId] DECIMAL(16,0),
+  PRIMARY KEY ([CveFteMT], [SPagoTramiteSolicitudId])
+);

@@ -72,11 +72,14 @@ namespace GeneXus.Data
 		static readonly Regex ConcatAfterLiteral = new Regex(@"('(?:[^']|'')*')\s*\+\s*");
 		static readonly Regex ConcatBeforeLiteral = new Regex(@"\s*\+\s*('(?:[^']|'')*')");
 		static readonly Regex Today = new Regex(@"CONVERT\s*\(\s*DATE\s*,\s*GETDATE\s*\(\s*\)\s*\)", RegexOptions.IgnoreCase);
+		// A number as fixed text (CONVERT( char(16), CAST(@x AS decimal(16,0))), part 093): SQLite compares text without the padding.
+		static readonly Regex NumberAsChar = new Regex(@"CONVERT\s*\(\s*n?char\s*\(\s*\d+\s*\)\s*,\s*(CAST\s*\(\s*@\w+\s+AS\s+decimal\s*\(\s*\d+\s*,\s*\d+\s*\)\s*\))\s*\)", RegexOptions.IgnoreCase);
 
 		public static string ToSqlite( string sql )
 		{
 			sql = Hints.Replace(sql, "");
 			sql = Today.Replace(sql, "date('now', 'localtime')");
+			sql = NumberAsChar.Replace(sql, "CAST($1 AS TEXT)");
 			sql = ConcatAfterLiteral.Replace(sql, "$1 || ");
 			sql = ConcatBeforeLiteral.Replace(sql, " || $1");
 			sql = OffsetFetch.Replace(sql, " LIMIT $2 OFFSET $1");

@@ -1613,3 +1613,16 @@ CREATE TABLE [KUSPagoTramiteSolicitud] (
   [MiTramiteSolicitudId] DECIMAL(16,0),
   PRIMARY KEY ([CveFteMT], [SPagoTramiteSolicitudId])
 );
+-- Part 096: the authorizations of a procedure's variant version (calque.catautorizaciontramitewwgetfilterdata).
+CREATE TABLE [CQCatAutorizacion] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatTramitesDUVarianteVersionId] SMALLINT,
+  [CatAutorizacionId] INT NOT NULL,
+  [CatAutorizacionDescripcion] NCHAR(80),
+  [CatAutorizacionNivel] INT,
+  [CatAutorizacionEsDefinitiva] NCHAR(1),
+  [CatAutorizacionFechaRegistro] DATETIME,
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatAutorizacionId])
+);

@@ -9,7 +9,7 @@ namespace GeneXus.Programs.landador {
    /// dynamic and column filters. It uses SQL Server syntax throughout: bracketed identifiers,
    /// @-named parameters and a GxSqlServer value list.
    /// </summary>
-   public class tramitecitapatternwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+   public partial class tramitecitapatternwwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
         protected object[] conditional_P00W93( IGxContext context ,
                                                string A1839TramiteCitaEstatus ,

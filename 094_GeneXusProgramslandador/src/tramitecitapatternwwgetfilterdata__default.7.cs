@@ -13,7 +13,7 @@ namespace GeneXus.Programs.landador {
    /// data. A condition is added only when its inputs are set, so the statement text changes with
    /// every combination of filters.
    /// </summary>
-   public class tramitecitapatternwwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class tramitecitapatternwwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Appends one condition to the growing WHERE body. The first condition gets one leading

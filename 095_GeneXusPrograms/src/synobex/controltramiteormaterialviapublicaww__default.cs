@@ -2,13 +2,13 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
 	/// <summary>
 	/// Maps the two cursors of the material-permit list onto the data layer: cursor 0 returns the
 	/// filtered rows and cursor 1 returns the match count. Both bind the same filters in the same
 	/// order, so a change to one filter block must be made in both cursors.
 	/// </summary>
-	public class controltramiteormaterialviapublicaww__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class controltramiteormaterialviapublicaww__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		/// <summary>
 		/// Copies the current row into one-element arrays supplied by the caller. buf is

@@ -1626,3 +1626,5 @@ CREATE TABLE [CQCatAutorizacion] (
   [CatAutorizacionFechaRegistro] DATETIME,
   PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatAutorizacionId])
 );
+-- Part 097: whether a procedure's variant includes a certificate (the variant prompt's column).
+ALTER TABLE [CQCatTramitesDUVariante] ADD COLUMN [CatTramitesDUVarianteConConstancia] NCHAR(1);

@@ -1628,3 +1628,15 @@ CREATE TABLE [CQCatAutorizacion] (
 );
 -- Part 097: whether a procedure's variant includes a certificate (the variant prompt's column).
 ALTER TABLE [CQCatTramitesDUVariante] ADD COLUMN [CatTramitesDUVarianteConConstancia] NCHAR(1);
+-- Part 098: the visit log's columns that its list (calque.ctorbitacoravisitaww) reads and filters.
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaRegistroFecha] DATETIME;
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaFecha] DATETIME;
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaDocFolio] NVARCHAR(126);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaPredioId] DECIMAL(16,0);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaClasificacion] NCHAR(2);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaIndicaciones] NCHAR(500);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaPredioDireccion] NVARCHAR(150);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaInspectorNombre] NVARCHAR(120);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaDocVigenciaFecha] DATETIME;
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaPredioCveCatastral] NVARCHAR(25);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaPropietarioEditNombreCompleto] NVARCHAR(100);

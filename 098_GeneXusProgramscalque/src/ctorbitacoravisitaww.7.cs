@@ -1,5 +1,6 @@
 using GeneXus.Utils;
 
+using GeneXus.Http;
 namespace GeneXus.Programs.calque {
    public partial class ctorbitacoravisitaww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -11,7 +11,7 @@ namespace GeneXus.Programs.calque {
    /// statement carries depends on which filters are filled in, so the text is assembled on every
    /// call instead of being fixed in advance.
    /// </summary>
-   public class ctorbitacoravisitaww__default : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
+   public partial class ctorbitacoravisitaww__default : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Builds the SELECT for one page of visit log rows and reports which parameter placeholders

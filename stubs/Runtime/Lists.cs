@@ -32,3 +32,12 @@ namespace GeneXus.Data
 		public string ValueList( object values, string prefix, string suffix ) => ValueList((GeneXus.Utils.IGxCollection)values, prefix, suffix);
 	}
 }
+
+namespace GeneXus.Utils
+{
+	public partial class GXBaseCollection<T>
+	{
+		/// <summary>The collection as the list that holds its items (part 098's list clears its saved dynamic filters through it).</summary>
+		public static explicit operator System.Collections.Generic.List<T>( GXBaseCollection<T> collection ) => collection.items;
+	}
+}

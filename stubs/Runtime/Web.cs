@@ -685,3 +685,13 @@ namespace GeneXus.Http
 		public static void AddString( this HttpResponse response, string s ) => response.Write(s);
 	}
 }
+
+namespace GeneXus.WebControls
+{
+	public partial class GXWebControl
+	{
+		/// <summary>A drop-down's name and tags, set through the control's base type (part 098's grid row actions).</summary>
+		public string Name { get => (this as GXCombobox)?.Name ?? ""; set { if ( this is GXCombobox cmb ) cmb.Name = value; } }
+		public string WebTags { get => (this as GXCombobox)?.WebTags ?? ""; set { if ( this is GXCombobox cmb ) cmb.WebTags = value; } }
+	}
+}

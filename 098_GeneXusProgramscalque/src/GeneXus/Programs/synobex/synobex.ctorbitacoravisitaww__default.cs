@@ -7,7 +7,7 @@ using GeneXus.Web;
 using GeneXus.Procedure ;
 using GeneXus.XML ;
 using GeneXus.Search;
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
 	public partial class ctorbitacoravisitaww__default : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
 	{

@@ -1747,3 +1747,23 @@ ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUSugerenciaCatastro] NVARC
 ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CategoriaTramiteId] INT;
 ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUIsDisponibleCT] BIT;
 ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUIsDisponiblePC] BIT;
+-- Part 093: the portal user's obligations that an owner change or a renewal's amount updates,
+-- the requests' authorization count and stage, and the requests' payment orders.
+CREATE TABLE [KUMIOBLIGACION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CUsuarioId] DECIMAL(16,0) NOT NULL,
+  [TipoObligacionId] SMALLINT,
+  [MiObligacionFolio] NCHAR(16),
+  [MiObligacionNumPadron] DECIMAL(16,0),
+  [MiObligacionPropietarioRFC] NVARCHAR(15),
+  [MiObligacionPropietarioNombre] NVARCHAR(120),
+  [MiObligacionUltimoImporte] DECIMAL(16,2)
+);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudNumAutorizacion] INT;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudEstadoAutorizacion] INT;
+ALTER TABLE [CQCatAutorizacion] ADD COLUMN [CatAutorizacionFechaRegistro] DATETIME;
+-- Part 096: the authorizations of a procedure's variant version (calque.catautorizaciontramitewwgetfilterdata).
+-- Part 097: whether a procedure's variant includes a certificate (the variant prompt's column).
+ALTER TABLE [CQCatTramitesDUVariante] ADD COLUMN [CatTramitesDUVarianteConConstancia] NCHAR(1);
+-- Part 098: the visit log's columns that its list (calque.ctorbitacoravisitaww) reads and filters.
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaRegistroFecha] DATETIME;

@@ -17,7 +17,7 @@ namespace Program.Tests
 			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT,CatTramitesDUId,CatTramitesDUDescripcion) VALUES ('MT01',7,'USO DE SUELO')");
 			web.Sql("INSERT INTO CQCatTramitesDUVariante (CveFteMT,CatTramitesDUId,CatTramitesDUVarianteID,CatTramitesDUVarianteDescripcion) VALUES ('MT01',7,1,'HABITACIONAL')");
 			// Level 3 belongs to a variant that does not exist, so the export's joins leave it out.
-			web.Sql("INSERT INTO CQCatAutorizacion VALUES ('MT01',7,1,1,1,1,'REVISION; TECNICA','N'), ('MT01',7,1,2,1,2,'FIRMA DEL DIRECTOR','S'), ('MT01',7,9,3,1,3,'OTRA','N')");
+			web.Sql("INSERT INTO CQCatAutorizacion (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatAutorizacionId, CatTramitesDUVarianteVersionId, CatAutorizacionNivel, CatAutorizacionDescripcion, CatAutorizacionEsDefinitiva) VALUES ('MT01',7,1,1,1,1,'REVISION; TECNICA','N'), ('MT01',7,1,2,1,2,'FIRMA DEL DIRECTOR','S'), ('MT01',7,9,3,1,3,'OTRA','N')");
 		}
 
 		[Fact]

@@ -1484,3 +1484,30 @@ ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoIsObligatorio] BIT;
 ALTER TABLE [KUMITRAMITESOLICITUDREQUISITO] ADD COLUMN [CUsuarioId] BIGINT;
 CREATE VIEW [Requisitos] AS SELECT * FROM [CQRequisito];
 CREATE VIEW [RequisitoOpcion] AS SELECT O.*, T.[TipoDocumentosDescripcion] FROM [CQRequisitoOpcion] O LEFT JOIN [CQTiposDocumentos] T ON T.[CveFteMT] = O.[CveFteMT] AND T.[TipoDocumentosId] = O.[TipoDocumentosId];
+
+-- Module users by source and fiscal year, and the values of their attributes (landador.usuariokute;
+-- as part 376's reorganization creates them).
+CREATE TABLE [KUUsuarioLandador] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEjeMT] SMALLINT NOT NULL,
+  [SubtipoUsuarioLandadorId] NCHAR(8) NOT NULL,
+  [UsuarioLandadorEstatus] NCHAR(1),
+  [UsuarioLandadorTipo] NCHAR(3),
+  [UsuarioLandadorObservaciones] NVARCHAR(2097152),
+  PRIMARY KEY ([CveFteMT], [CveEjeMT], [SubtipoUsuarioLandadorId])
+);
+
+CREATE TABLE [KUUsuarioLandadorAtributos] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEjeMT] SMALLINT NOT NULL,
+  [SubtipoUsuarioLandadorId] NCHAR(8) NOT NULL,
+  [UsuarioLandadorAtributosId] NCHAR(10) NOT NULL,
+  [UsuarioLandadorAtributosValor] NCHAR(1),
+  [UsuarioLandadorAtributosObservaciones] NVARCHAR(2097152),
+  [UsuarioLandadorAtributosEstatus] NCHAR(1),
+  [UsuarioLandadorAtributosAltaFecha] DATETIME,
+  [UsuarioLandadorAtributosAltaUsuario] NCHAR(8),
+  [UsuarioLandadorAtributosModificacionFecha] DATETIME,
+  [UsuarioLandadorAtributosModificacionUsuario] NCHAR(8),
+  PRIMARY KEY ([CveFteMT], [CveEjeMT], [SubtipoUsuarioLandadorId], [UsuarioLandadorAtributosId])
+);

@@ -56,7 +56,7 @@ namespace GeneXus.WebControls
 		{
 			rows.Add(row.Values);
 			if ( GetWrapped() == 1 )
-				context.WriteHtmlText(row.UndrawnCells.Count > 0 ? "<tr><td>" + string.Join("</td><td>", row.UndrawnCells) + "</td></tr>" : string.Concat(row.HiddenFields) + "</tr>");
+				context.WriteHtmlText(row.UndrawnCells.Count > 0 ? "<tr><td>" + string.Join("</td><td>", row.UndrawnCells) + string.Concat(row.HiddenFields) + "</td></tr>" : string.Concat(row.HiddenFields) + "</tr>");   // a level's hidden columns post their values with the row too
 		}
 
 		public string GridValuesHidden( ) => "[]";
@@ -131,7 +131,7 @@ namespace GeneXus.WebControls
 					if ( link != "" )
 						inner = "<a href=\"" + HttpUtility.HtmlAttributeEncode(link) + "\">" + inner + "</a>";
 					html = shown ? inner : "";
-					if ( !shown && grid != null )
+					if ( !shown )
 						HiddenFields.Add("<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>");   // a hidden column still posts its value with the row
 					break;
 				}

@@ -641,3 +641,11 @@ namespace GeneXus.Utils
 		public bool FromJSonString( string s, object messages ) => FromJson(this, s);
 	}
 }
+
+namespace GeneXus.Utils
+{
+	/// <summary>A value that a page hands to the client as JSON (a hidden structured field); the structured data types are.</summary>
+	public interface IGxJSONAble { }
+
+	public partial class GxUserType : IGxJSONAble { }
+}

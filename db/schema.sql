@@ -1511,3 +1511,31 @@ CREATE TABLE [KUUsuarioLandadorAtributos] (
   [UsuarioLandadorAtributosModificacionUsuario] NCHAR(8),
   PRIMARY KEY ([CveFteMT], [CveEjeMT], [SubtipoUsuarioLandadorId], [UsuarioLandadorAtributosId])
 );
+
+-- Authorization steps of a procedure variant and the users who may give each (calque.catautorizaciontramite);
+-- the step a procedure is at (read by the authorization lists, set by actualizaprimerautorizacion).
+CREATE TABLE [CQCatAutorizacion] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatAutorizacionId] INT NOT NULL,
+  [CatAutorizacionNivel] INT,
+  [CatAutorizacionFechaRegistro] DATETIME,
+  [CatAutorizacionDescripcion] NCHAR(80),
+  [CatAutorizacionEsDefinitiva] NCHAR(1),
+  [CatTramitesDUVarianteVersionId] SMALLINT,
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatAutorizacionId])
+);
+
+CREATE TABLE [CQCatAutorizacionUsuario] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatAutorizacionId] INT NOT NULL,
+  [UsuarioAutorizacionId] NCHAR(8) NOT NULL,
+  [UsuarioAutorizacionMultiple] NCHAR(1),
+  [UsuarioAutorizacionVistaPrevia] NCHAR(1),
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatAutorizacionId], [UsuarioAutorizacionId])
+);
+
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCatAutorizacionId] INT;

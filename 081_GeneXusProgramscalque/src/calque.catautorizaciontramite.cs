@@ -35,14 +35,14 @@ namespace GeneXus.Programs.calque {
             // Outside insert mode the authorization id is refreshed from the latest authorization
             // for this source, procedure and variant. Every log entry below then carries that id.
             GXt_int1 = A659CatAutorizacionId;
-            new GeneXus.Programs.obtieneultimotramiteautorizacion(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A460CatTramitesDUVarianteID, out  GXt_int1) ;
+            new GeneXus.Programs.calque.obtieneultimotramiteautorizacion(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A460CatTramitesDUVarianteID, out  GXt_int1) ;
             A659CatAutorizacionId = GXt_int1;
             AssignAttri("", false, "A659CatAutorizacionId", StringUtil.LTrimStr( (decimal)(A659CatAutorizacionId), 8, 0));
          }
          if ( ! ( IsIns( )) )
          {
             GXt_int1 = A750CatAutorizacionNivel;
-            new GeneXus.Programs.obtieneultimotramiteautorizacion(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A460CatTramitesDUVarianteID, out  GXt_int1) ;
+            new GeneXus.Programs.calque.obtieneultimotramiteautorizacion(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A460CatTramitesDUVarianteID, out  GXt_int1) ;
             A750CatAutorizacionNivel = GXt_int1;
             AssignAttri("", false, "A750CatAutorizacionNivel", StringUtil.LTrimStr( (decimal)(A750CatAutorizacionNivel), 8, 0));
          }
@@ -56,7 +56,7 @@ namespace GeneXus.Programs.calque {
             GXt_char7 = "Registro Insertado";
             // The text arguments are passed by ref and the procedure may change them. They are
             // therefore all reassigned before each call rather than reused.
-            new GeneXus.Programs.registrobitacorae(context ).execute(  A7CveFteMT,  "Calque", ref  GXt_int1, ref  GXt_char4, ref  GXt_char3, ref  A691CatAutorizacionDescripcion, ref  GXt_char7) ;
+            new GeneXus.Programs.calque.registrobitacorae(context ).execute(  A7CveFteMT,  "Calque", ref  GXt_int1, ref  GXt_char4, ref  GXt_char3, ref  A691CatAutorizacionDescripcion, ref  GXt_char7) ;
          }
          if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
          {
@@ -64,7 +64,7 @@ namespace GeneXus.Programs.calque {
             GXt_char7 = "Clave de Autorización: " + StringUtil.Str( (decimal)(A659CatAutorizacionId), 8, 0) + " de Registro Eliminado";
             GXt_char4 = "DEL";
             GXt_char3 = "Registro Eliminado";
-            new GeneXus.Programs.registrobitacorae(context ).execute(  A7CveFteMT,  "Calque", ref  GXt_int1, ref  GXt_char7, ref  GXt_char4, ref  A691CatAutorizacionDescripcion, ref  GXt_char3) ;
+            new GeneXus.Programs.calque.registrobitacorae(context ).execute(  A7CveFteMT,  "Calque", ref  GXt_int1, ref  GXt_char7, ref  GXt_char4, ref  A691CatAutorizacionDescripcion, ref  GXt_char3) ;
          }
          if ( ( O472CatTramitesDUVarianteVersionId != A472CatTramitesDUVarianteVersionId ) && ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) )
          {
@@ -88,7 +88,7 @@ namespace GeneXus.Programs.calque {
             GXt_char7 = "Clave de Autorización: " + StringUtil.Str( (decimal)(A659CatAutorizacionId), 8, 0) + " Campo: Descripción de Autorización";
             GXt_char4 = "UPD";
             GXt_char3 = O691CatAutorizacionDescripcion;
-            new GeneXus.Programs.registrobitacorae(context ).execute(  A7CveFteMT,  "Calque", ref  GXt_int1, ref  GXt_char7, ref  GXt_char4, ref  GXt_char3, ref  A691CatAutorizacionDescripcion) ;
+            new GeneXus.Programs.calque.registrobitacorae(context ).execute(  A7CveFteMT,  "Calque", ref  GXt_int1, ref  GXt_char7, ref  GXt_char4, ref  GXt_char3, ref  A691CatAutorizacionDescripcion) ;
          }
       }
 

@@ -512,7 +512,7 @@ namespace GeneXus.Programs.calque {
                // shown again along with the variant returned.
                new obtieneprimervariantetramite(context ).execute(  A7CveFteMT, ref  A459CatTramitesDUId, out  GXt_int1) ;
                AssignAttri("", false, "A459CatTramitesDUId", StringUtil.LTrimStr( (decimal)(A459CatTramitesDUId), 8, 0));
-               A460CatTramitesDUVarianteID = GXt_int1;
+               A460CatTramitesDUVarianteID = (short)(GXt_int1);
                AssignAttri("", false, "A460CatTramitesDUVarianteID", StringUtil.LTrimStr( (decimal)(A460CatTramitesDUVarianteID), 3, 0));
             }
          }

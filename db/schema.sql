@@ -1539,3 +1539,44 @@ CREATE TABLE [CQCatAutorizacionUsuario] (
 );
 
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCatAutorizacionId] INT;
+
+-- The cashier's procedure catalogue as ttramite (part 083) keeps it: the procedure's remaining
+-- columns, its parameters and its users.
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteSistema] NVARCHAR(40);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteURL] NVARCHAR(1000);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteGeneraRecibo] NCHAR(1);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteTipoRecibo] NVARCHAR(20);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteIConfigurable] NCHAR(1);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteRedondear] NCHAR(1);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteTipoPase] NCHAR(1);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteCajaIngresos] NCHAR(1);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteImagenBanco] NCHAR(1);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramiteId] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramiteNombre] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramite2Id] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramite2Nombre] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramite3Id] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramite3Nombre] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramite4Id] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramite4Nombre] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteFirma1Nombre] NVARCHAR(100);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteFirma2Nombre] NVARCHAR(100);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteFirma3Nombre] NVARCHAR(100);
+
+CREATE TABLE [TLTRAMITEPARAMETROS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [GrupoTramiteId] INT NOT NULL,
+  [TramiteId] INT NOT NULL,
+  [ParametroId] INT NOT NULL,
+  [ParametroNombre] NVARCHAR(100),
+  [ParametroTipo] NCHAR(3),
+  PRIMARY KEY ([CveFteMT], [GrupoTramiteId], [TramiteId], [ParametroId])
+);
+
+CREATE TABLE [TLTRAMITEUSUARIO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [GrupoTramiteId] INT NOT NULL,
+  [TramiteId] INT NOT NULL,
+  [TramiteUsuarioId] SMALLINT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [GrupoTramiteId], [TramiteId], [TramiteUsuarioId])
+);

@@ -1580,3 +1580,20 @@ CREATE TABLE [TLTRAMITEUSUARIO] (
   [TramiteUsuarioId] SMALLINT NOT NULL,
   PRIMARY KEY ([CveFteMT], [GrupoTramiteId], [TramiteId], [TramiteUsuarioId])
 );
+
+-- Constructions of a cadastral property (prediocatastroconstruccion, part 082; part 123's property
+-- transaction checks it before a property is deleted).
+CREATE TABLE [AL28PREDIOCONSTRUCCION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [PredioId] DECIMAL(16,0) NOT NULL,
+  [PredioConstruccionId] INT NOT NULL,
+  [TipoInmuebleId] INT,
+  [EstructuraEdoConservacionId] NVARCHAR(100),
+  [PredioConstruccionAreaMts] DECIMAL(16,4),
+  [PredioConstruccionValor] DECIMAL(16,2),
+  [PredioConstruccionEdadTotalInmueble] SMALLINT,
+  [PredioConstruccionEdadTranscurrida] SMALLINT,
+  [PredioConstruccionCoeficiente] DECIMAL(4,2),
+  [PredioConstruccionClase] NCHAR(1),
+  PRIMARY KEY ([CveFteMT], [PredioId], [PredioConstruccionId])
+);

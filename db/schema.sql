@@ -1767,3 +1767,103 @@ ALTER TABLE [CQCatAutorizacion] ADD COLUMN [CatAutorizacionFechaRegistro] DATETI
 ALTER TABLE [CQCatTramitesDUVariante] ADD COLUMN [CatTramitesDUVarianteConConstancia] NCHAR(1);
 -- Part 098: the visit log's columns that its list (calque.ctorbitacoravisitaww) reads and filters.
 ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaRegistroFecha] DATETIME;
+
+-- Module users by source and fiscal year, and the values of their attributes (landador.usuariokute;
+-- as part 376's reorganization creates them).
+CREATE TABLE [KUUsuarioLandador] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEjeMT] SMALLINT NOT NULL,
+  [SubtipoUsuarioLandadorId] NCHAR(8) NOT NULL,
+  [UsuarioLandadorEstatus] NCHAR(1),
+  [UsuarioLandadorTipo] NCHAR(3),
+  [UsuarioLandadorObservaciones] NVARCHAR(2097152),
+  PRIMARY KEY ([CveFteMT], [CveEjeMT], [SubtipoUsuarioLandadorId])
+);
+
+CREATE TABLE [KUUsuarioLandadorAtributos] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEjeMT] SMALLINT NOT NULL,
+  [SubtipoUsuarioLandadorId] NCHAR(8) NOT NULL,
+  [UsuarioLandadorAtributosId] NCHAR(10) NOT NULL,
+  [UsuarioLandadorAtributosValor] NCHAR(1),
+  [UsuarioLandadorAtributosObservaciones] NVARCHAR(2097152),
+  [UsuarioLandadorAtributosEstatus] NCHAR(1),
+  [UsuarioLandadorAtributosAltaFecha] DATETIME,
+  [UsuarioLandadorAtributosAltaUsuario] NCHAR(8),
+  [UsuarioLandadorAtributosModificacionFecha] DATETIME,
+  [UsuarioLandadorAtributosModificacionUsuario] NCHAR(8),
+  PRIMARY KEY ([CveFteMT], [CveEjeMT], [SubtipoUsuarioLandadorId], [UsuarioLandadorAtributosId])
+);
+-- Authorization steps of a procedure variant and the users who may give each (calque.catautorizaciontramite);
+-- the step a procedure is at (read by the authorization lists, set by actualizaprimerautorizacion).
+
+CREATE TABLE [CQCatAutorizacionUsuario] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatAutorizacionId] INT NOT NULL,
+  [UsuarioAutorizacionId] NCHAR(8) NOT NULL,
+  [UsuarioAutorizacionMultiple] NCHAR(1),
+  [UsuarioAutorizacionVistaPrevia] NCHAR(1),
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatAutorizacionId], [UsuarioAutorizacionId])
+);
+
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCatAutorizacionId] INT;
+
+-- The cashier's procedure catalogue as ttramite (part 083) keeps it: the procedure's remaining
+-- columns, its parameters and its users.
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteSistema] NVARCHAR(40);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteURL] NVARCHAR(1000);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteGeneraRecibo] NCHAR(1);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteTipoRecibo] NVARCHAR(20);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteIConfigurable] NCHAR(1);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteRedondear] NCHAR(1);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteTipoPase] NCHAR(1);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteCajaIngresos] NCHAR(1);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteImagenBanco] NCHAR(1);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramiteId] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramiteNombre] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramite2Id] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramite2Nombre] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramite3Id] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramite3Nombre] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramite4Id] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [BancoConvenioTramite4Nombre] SMALLINT;
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteFirma1Nombre] NVARCHAR(100);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteFirma2Nombre] NVARCHAR(100);
+ALTER TABLE [TLTRAMITE] ADD COLUMN [TramiteFirma3Nombre] NVARCHAR(100);
+
+CREATE TABLE [TLTRAMITEPARAMETROS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [GrupoTramiteId] INT NOT NULL,
+  [TramiteId] INT NOT NULL,
+  [ParametroId] INT NOT NULL,
+  [ParametroNombre] NVARCHAR(100),
+  [ParametroTipo] NCHAR(3),
+  PRIMARY KEY ([CveFteMT], [GrupoTramiteId], [TramiteId], [ParametroId])
+);
+
+CREATE TABLE [TLTRAMITEUSUARIO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [GrupoTramiteId] INT NOT NULL,
+  [TramiteId] INT NOT NULL,
+  [TramiteUsuarioId] SMALLINT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [GrupoTramiteId], [TramiteId], [TramiteUsuarioId])
+);
+
+-- Constructions of a cadastral property (prediocatastroconstruccion, part 082; part 123's property
+-- transaction checks it before a property is deleted).
+CREATE TABLE [AL28PREDIOCONSTRUCCION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [PredioId] DECIMAL(16,0) NOT NULL,
+  [PredioConstruccionId] INT NOT NULL,
+  [TipoInmuebleId] INT,
+  [EstructuraEdoConservacionId] NVARCHAR(100),
+  [PredioConstruccionAreaMts] DECIMAL(16,4),
+  [PredioConstruccionValor] DECIMAL(16,2),
+  [PredioConstruccionEdadTotalInmueble] SMALLINT,
+  [PredioConstruccionEdadTranscurrida] SMALLINT,
+  [PredioConstruccionCoeficiente] DECIMAL(4,2),
+  [PredioConstruccionClase] NCHAR(1),
+  PRIMARY KEY ([CveFteMT], [PredioId], [PredioConstruccionId])
+);

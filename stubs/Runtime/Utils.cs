@@ -653,3 +653,11 @@ namespace GeneXus.Utils
 		public static string Prettify( string style ) => style;
 	}
 }
+
+namespace GeneXus.Utils
+{
+	/// <summary>A value that a page hands to the client as JSON (a hidden structured field); the structured data types are.</summary>
+	public interface IGxJSONAble { }
+
+	public partial class GxUserType : IGxJSONAble { }
+}

@@ -13,9 +13,9 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM XI000015; DELETE FROM XI000063; DELETE FROM KUUsuarioLandador; DELETE FROM KUUsuarioLandadorAtributos");
-			web.Sql("INSERT INTO XI000015 VALUES ('MT01', 2024); INSERT INTO XI000063 (CveUsr, NomUsr, TpoUsr) VALUES ('JPEREZ', 'JUAN PEREZ', 'A')");
-			web.Sql("INSERT INTO KUUsuarioLandador VALUES ('MT01', 2024, 'JPEREZ', 'A', 'ADM', 'USUARIO DE PRUEBA')");
-			web.Sql("INSERT INTO KUUsuarioLandadorAtributos VALUES ('MT01', 2024, 'JPEREZ', 'AUTOAVISOS', 'P', 'PUEDE', 'A', '2024-03-01', 'ADMIN', '2024-03-02', 'ADMIN')");
+			web.Sql("INSERT INTO XI000015 (CveFteMT, CveEjeMT) VALUES ('MT01', 2024); INSERT INTO XI000063 (CveUsr, NomUsr, TpoUsr) VALUES ('JPEREZ', 'JUAN PEREZ', 'A')");
+			web.Sql("INSERT INTO KUUsuarioLandador (CveFteMT, CveEjeMT, SubtipoUsuarioLandadorId, UsuarioLandadorEstatus, UsuarioLandadorTipo, UsuarioLandadorObservaciones) VALUES ('MT01', 2024, 'JPEREZ', 'A', 'ADM', 'USUARIO DE PRUEBA')");
+			web.Sql("INSERT INTO KUUsuarioLandadorAtributos (CveFteMT, CveEjeMT, SubtipoUsuarioLandadorId, UsuarioLandadorAtributosId, UsuarioLandadorAtributosValor, UsuarioLandadorAtributosObservaciones, UsuarioLandadorAtributosEstatus, UsuarioLandadorAtributosAltaFecha, UsuarioLandadorAtributosAltaUsuario, UsuarioLandadorAtributosModificacionFecha, UsuarioLandadorAtributosModificacionUsuario) VALUES ('MT01', 2024, 'JPEREZ', 'AUTOAVISOS', 'P', 'PUEDE', 'A', '2024-03-01', 'ADMIN', '2024-03-02', 'ADMIN')");
 		}
 
 		private string Text( string sql )

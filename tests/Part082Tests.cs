@@ -13,8 +13,8 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM ALPREDIO; DELETE FROM AL28TIPOINMUEBLE; DELETE FROM AL28ESTRUCTURAEDOCONSERVACION; DELETE FROM AL28PREDIOCONSTRUCCION");
-			web.Sql("INSERT INTO ALPREDIO (CveFteMT, PredioId, PredioCveCatastral) VALUES ('MT01', 501, 'CC-0501'); INSERT INTO AL28TIPOINMUEBLE VALUES ('MT01', 2, 'CASA HABITACION'); INSERT INTO AL28ESTRUCTURAEDOCONSERVACION VALUES ('MT01', 'B1', 'BUENO')");
-			web.Sql("INSERT INTO AL28PREDIOCONSTRUCCION VALUES ('MT01', 501, 1, 2, 'B1', 120.5, 350000, 20, 10, 0.85, 'P')");
+			web.Sql("INSERT INTO ALPREDIO (CveFteMT, PredioId, PredioCveCatastral) VALUES ('MT01', 501, 'CC-0501'); INSERT INTO AL28TIPOINMUEBLE (CveFteMT, TipoInmuebleId, TipoInmuebleDescripcion) VALUES ('MT01', 2, 'CASA HABITACION'); INSERT INTO AL28ESTRUCTURAEDOCONSERVACION (CveFteMT, EstructuraEdoConservacionId, EstructuraEdoConservacionDescripcion) VALUES ('MT01', 'B1', 'BUENO')");
+			web.Sql("INSERT INTO AL28PREDIOCONSTRUCCION (CveFteMT, PredioId, PredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, PredioConstruccionAreaMts, PredioConstruccionValor, PredioConstruccionEdadTotalInmueble, PredioConstruccionEdadTranscurrida, PredioConstruccionCoeficiente, PredioConstruccionClase) VALUES ('MT01', 501, 1, 2, 'B1', 120.5, 350000, 20, 10, 0.85, 'P')");
 		}
 
 		private long Count( )

@@ -12,9 +12,9 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM TLGRUPOTRAMITE; DELETE FROM TLTRAMITE; DELETE FROM TLTRAMITEPARAMETROS");
-			web.Sql("INSERT INTO TLGRUPOTRAMITE VALUES ('MT01', 1, 'LICENCIAS')");
+			web.Sql("INSERT INTO TLGRUPOTRAMITE (CveFteMT, GrupoTramiteId, GrupoTramiteNombre) VALUES ('MT01', 1, 'LICENCIAS')");
 			web.Sql("INSERT INTO TLTRAMITE (CveFteMT, GrupoTramiteId, TramiteId, TramiteNombre, TramiteDescripcion, TramiteVencimiento, TramiteDiaVencimiento, TramiteSistema, TramiteTipoPase, FuenteIngresoRedondeoDescripcion) VALUES ('MT01', 1, 5, 'LICENCIA', 'LICENCIA DE FUNCIONAMIENTO', 'N', 0, 'S', 'D', 0)");
-			web.Sql("INSERT INTO TLTRAMITEPARAMETROS VALUES ('MT01', 1, 5, 1, 'EJERCICIO', 'EJE')");
+			web.Sql("INSERT INTO TLTRAMITEPARAMETROS (CveFteMT, GrupoTramiteId, TramiteId, ParametroId, ParametroNombre, ParametroTipo) VALUES ('MT01', 1, 5, 1, 'EJERCICIO', 'EJE')");
 		}
 
 		private string Text( string sql )

@@ -207,3 +207,4 @@ namespace Genexus.Common { internal static class NamespaceMarker { } }
 namespace Artech.DataAccess { internal static class NamespaceMarker { } }
 namespace Artech.DataAccess.Schema { internal static class NamespaceMarker { } }
 namespace GeneXus.Support { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Helpers { internal static class NamespaceMarker { } }

@@ -1589,3 +1589,32 @@ CREATE TABLE [KUCUSUARIO] (
 -- Part 057: the applicant's name as the technical-studies review edits it.
 -- Part 061: the revenue sources as their transaction (tfteingresos) keeps them, the sources'
 -- table that it checks the source key in, and the waste-collection tariffs' revenue sources.
+-- Part 090: the procedure types' columns that the import of procedure types writes.
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUCodigo] NCHAR(15);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUDescripcionExtendida] NCHAR(500);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUStatus] NCHAR(2);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUObservaciones] NVARCHAR(800);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CategoriaTramiteId] INT;
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUIsDisponiblePC] BIT;
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUElaboracionFecha] DATETIME;
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUModificacionFecha] DATETIME;
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUDocumentosExpedidos] NCHAR(500);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUCuandoRealizar] NCHAR(500);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUSolicitantes] NCHAR(500);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUPasosTramiteEnLinea] NCHAR(700);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUInformacionRelevante] NCHAR(500);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUFicta] NCHAR(3);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUTiempoRespuesta] NCHAR(500);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDURequiereInspeccion] NCHAR(1);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUConsideraciones] NCHAR(500);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUTitular] NCHAR(500);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUTelefono] NCHAR(100);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUCorreoElectronico] NVARCHAR(100);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUDireccion] NVARCHAR(150);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUHorarioAtencion] NCHAR(200);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUVigencia] NCHAR(100);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUNivelAutorizacion] NCHAR(1);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUUltimaVariante] SMALLINT;
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUSugerenciaCatastro] NCHAR(1);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUIsDisponibleCT] BIT;
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUAgrupadorCitaID] DECIMAL(16,0);

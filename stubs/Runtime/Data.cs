@@ -72,11 +72,13 @@ namespace GeneXus.Data
 		static readonly Regex ConcatAfterLiteral = new Regex(@"('(?:[^']|'')*')\s*\+\s*");
 		static readonly Regex ConcatBeforeLiteral = new Regex(@"\s*\+\s*('(?:[^']|'')*')");
 		static readonly Regex Today = new Regex(@"CONVERT\s*\(\s*DATE\s*,\s*GETDATE\s*\(\s*\)\s*\)", RegexOptions.IgnoreCase);
+		static readonly Regex ConvertValue = new Regex(@"CONVERT\s*\(\s*(INT|SMALLINT|BIGINT|BIT)\s*,\s*([^(),]+?)\s*\)", RegexOptions.IgnoreCase);
 
 		public static string ToSqlite( string sql )
 		{
 			sql = Hints.Replace(sql, "");
 			sql = Today.Replace(sql, "date('now', 'localtime')");
+			sql = ConvertValue.Replace(sql, "CAST($2 AS $1)");
 			sql = ConcatAfterLiteral.Replace(sql, "$1 || ");
 			sql = ConcatBeforeLiteral.Replace(sql, " || $1");
 			sql = OffsetFetch.Replace(sql, " LIMIT $2 OFFSET $1");
@@ -320,8 +322,8 @@ namespace GeneXus.Data.NTier
 				cmd.Transaction = context.GetDataStore("Default").Transaction;
 				try
 				{
-					cmd.ExecuteNonQuery();
-					status[cursor] = 0;
+					// An update or delete that finds no row answers 101, as a loop that read none.
+					status[cursor] = cmd.ExecuteNonQuery() == 0 ? 101 : 0;
 				}
 				catch ( SqliteException e ) when ( e.ErrorCode == SQLiteErrorCode.Constraint && (e.Message.Contains("UNIQUE") || e.Message.Contains("PRIMARY KEY")) )
 				{

@@ -208,3 +208,4 @@ namespace Artech.DataAccess { internal static class NamespaceMarker { } }
 namespace Artech.DataAccess.Schema { internal static class NamespaceMarker { } }
 namespace GeneXus.Support { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Helpers { internal static class NamespaceMarker { } }
+namespace GeneXus.Buffers { internal static class NamespaceMarker { } }

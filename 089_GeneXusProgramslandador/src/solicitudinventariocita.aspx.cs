@@ -33,17 +33,7 @@ namespace GeneXus.Programs.landador {
       /// The n fields exist only for the four weekend time values.
       /// </summary>
       private long A1790SolicitudInventarioCitaAgrupadorId ;
-      private decimal A1824SolicitudInventarioCitaIniciaHora ;
-      private decimal A1825SolicitudInventarioCitaFinalHora ;
-      private decimal A1826SolicitudInventarioCitaDosInicialHora ;
-      private decimal A1827SolicitudInventarioCitaDosFinalHora ;
-      private decimal A2486SolicitudInventarioCitaFinSemanaInicialHora ;
-      private decimal A2487SolicitudInventarioCitaFinSemanaFinalHora ;
-      private decimal A2490SolicitudInventarioCitaFSDosInicialHora ;
-      private decimal A2491SolicitudInventarioCitaFSDosFinalHora ;
-      private string A2025SolicitudInventarioCitaTipoCalendario ;
       private string dynSolicitudInventarioCitaAgrupadorId_Internalname ;
-      private string cmbSolicitudInventarioCitaTipoCalendario_Internalname ;
       private string cmbSolicitudInventarioCitaIniciaHora_Internalname ;
       private string cmbSolicitudInventarioCitaFinalHora_Internalname ;
       private string cmbSolicitudInventarioCitaDosInicialHora_Internalname ;
@@ -52,19 +42,6 @@ namespace GeneXus.Programs.landador {
       private string cmbSolicitudInventarioCitaFinSemanaFinalHora_Internalname ;
       private string cmbSolicitudInventarioCitaFSDosInicialHora_Internalname ;
       private string cmbSolicitudInventarioCitaFSDosFinalHora_Internalname ;
-      private bool A1817SolicitudInventarioCitaAtencionDia01 ;
-      private bool A1818SolicitudInventarioCitaAtencionDia02 ;
-      private bool A1819SolicitudInventarioCitaAtencionDia03 ;
-      private bool A1820SolicitudInventarioCitaAtencionDia04 ;
-      private bool A1821SolicitudInventarioCitaAtencionDia05 ;
-      private bool A1822SolicitudInventarioCitaAtencionDia06 ;
-      private bool A1823SolicitudInventarioCitaAtencionDia07 ;
-      private bool n2486SolicitudInventarioCitaFinSemanaInicialHora ;
-      private bool n2487SolicitudInventarioCitaFinSemanaFinalHora ;
-      private bool n2490SolicitudInventarioCitaFSDosInicialHora ;
-      private bool n2491SolicitudInventarioCitaFSDosFinalHora ;
-      private GXCombobox dynSolicitudInventarioCitaAgrupadorId ;
-      private GXCombobox cmbSolicitudInventarioCitaTipoCalendario ;
       private GXCombobox cmbSolicitudInventarioCitaIniciaHora ;
       private GXCombobox cmbSolicitudInventarioCitaFinalHora ;
       private GXCombobox cmbSolicitudInventarioCitaDosInicialHora ;

@@ -209,3 +209,8 @@ namespace Artech.DataAccess.Schema { internal static class NamespaceMarker { } }
 namespace GeneXus.Support { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Helpers { internal static class NamespaceMarker { } }
 namespace GeneXus.Buffers { internal static class NamespaceMarker { } }
+namespace GeneXus.Attributes { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Util { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.HttpSession { internal static class NamespaceMarker { } }
+namespace GeneXus.Builtin { internal static class NamespaceMarker { } }
+namespace GeneXus.Mesh { internal static class NamespaceMarker { } }

@@ -314,28 +314,7 @@ namespace GeneXus.Programs.calque {
          }
       }
 
-      /// <summary>
-      /// Defaults before any request value is applied: page 1, page count 0, first-record offset 0,
-      /// 10 rows per page, 5 page links in the pagination bar, and the select column disabled.
-      /// </summary>
-      public override void initialize( )
-      {
-         gxcookieaux = 0;
-         GRID_nFirstRecordOnPage = 0;
-         GRID_nCurrentRecord = 0;
-         GRID_nEOF = 0;
-         nRC_GXsfl_117 = 0;
-         edtavSelect_Enabled = 0;
-         AV49PageToGo = 0;
-         // The current page counts from 1 while GRID_nFirstRecordOnPage is an offset from 0, so
-         // page 1 starts at record 0.
-         AV50GridCurrentPage = 1;
-         AV51GridPageCount = 0;
-         Gridpaginationbar_Rowsperpageselectedvalue = 10;
-         Gridpaginationbar_Pagestoshow = 5;
-      }
-
-      public override void setPrefix( )
+      public void setPrefix( )
       {
       }
 
@@ -407,21 +386,6 @@ namespace GeneXus.Programs.calque {
       public void initialize_formulas( )
       {
          /* GeneXus formulas. */
-      }
-
-      /// <summary>
-      /// Sends the dynamic filter state as hidden fields, each name prefixed with sPrefix. Row 1
-      /// sends only its selector. Rows 2 and 3 also send their enabled flags. Selector text is
-      /// right-trimmed before sending.
-      /// </summary>
-      protected void SendCloseFormHiddens( )
-      {
-         /* Send hidden variables. */
-         GxWebStd.gx_hidden_field( context, sPrefix+"vDYNAMICFILTERSSELECTOR1", StringUtil.RTrim( AV18DynamicFiltersSelector1));
-         GxWebStd.gx_hidden_field( context, sPrefix+"vDYNAMICFILTERSENABLED2", StringUtil.BoolToStr( AV22DynamicFiltersEnabled2));
-         GxWebStd.gx_hidden_field( context, sPrefix+"vDYNAMICFILTERSSELECTOR2", StringUtil.RTrim( AV23DynamicFiltersSelector2));
-         GxWebStd.gx_hidden_field( context, sPrefix+"vDYNAMICFILTERSENABLED3", StringUtil.BoolToStr( AV27DynamicFiltersEnabled3));
-         GxWebStd.gx_hidden_field( context, sPrefix+"vDYNAMICFILTERSSELECTOR3", StringUtil.RTrim( AV28DynamicFiltersSelector3));
       }
 
       /// <summary>

@@ -214,3 +214,7 @@ namespace GeneXus.Http.Util { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HttpSession { internal static class NamespaceMarker { } }
 namespace GeneXus.Builtin { internal static class NamespaceMarker { } }
 namespace GeneXus.Mesh { internal static class NamespaceMarker { } }
+namespace GeneXus.Cf { internal static class NamespaceMarker { } }
+namespace GeneXus.XMLUtil { internal static class NamespaceMarker { } }
+namespace GxEncryptionKey { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.dyncalls { internal static class NamespaceMarker { } }

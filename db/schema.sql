@@ -1182,7 +1182,7 @@ CREATE TABLE [KUTRAMITECITA] (
   [TramiteCitaCUsuarioEditNombre] NCHAR(60),
   [TramiteCitaCUsuarioEditApellidoPaterno] NCHAR(60),
   [TramiteCitaCUsuarioEditApellidoMaterno] NCHAR(60),
-  PRIMARY KEY ([CveFteMT], [TramiteCitaId])
+  PRIMARY KEY ([CveFteMT], [TramiteCitaAgrupadorCitaId], [TramiteCitaFecha], [TramiteCitaId])
 );
 
 CREATE TABLE [KUAGRUPADORTRAMITECITA] (
@@ -1618,3 +1618,72 @@ ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUUltimaVariante] SMALLINT;
 ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUSugerenciaCatastro] NCHAR(1);
 ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUIsDisponibleCT] BIT;
 ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUAgrupadorCitaID] DECIMAL(16,0);
+-- Part 089: the appointment-inventory requests, the calendars' days, the daily inventory and the
+-- appointments (keyed by grouper, date and number, as the inventory generation and part 216's
+-- appointment events write them) with their events.
+CREATE TABLE [KUSOLICITUDINVENTARIOCITA] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [SolicitudInventarioCitaId] DECIMAL(16,0) NOT NULL,
+  [SolicitudInventarioCitaestatus] NCHAR(1),
+  [SolicitudInventarioCitaIniciaHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaFinalHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaAplicaUsuario] NCHAR(8),
+  [SolicitudInventarioCitaAplicaFecha] DATETIME,
+  [SolicitudInventarioCitaAplicaHora] NCHAR(8),
+  [SolicitudInventarioCitaNumEjecutivos] SMALLINT,
+  [SolicitudInventarioCitaMinutosEstmados] SMALLINT,
+  [SolicitudInventarioCitaTipoCalendario] NCHAR(1),
+  [SolicitudInventarioCitaAtencionDia01] BIT,
+  [SolicitudInventarioCitaAtencionDia02] BIT,
+  [SolicitudInventarioCitaAtencionDia03] BIT,
+  [SolicitudInventarioCitaAtencionDia04] BIT,
+  [SolicitudInventarioCitaAtencionDia05] BIT,
+  [SolicitudInventarioCitaAtencionDia06] BIT,
+  [SolicitudInventarioCitaAtencionDia07] BIT,
+  [SolicitudInventarioCitaDosInicialHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaDosFinalHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaInicialFecha] DATETIME,
+  [SolicitudInventarioCitaFinalFecha] DATETIME,
+  [SolicitudInventarioCitaFinSemanaInicialHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaFinSemanaFinalHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaFSDosInicialHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaFSDosFinalHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaAgrupadorId] DECIMAL(16,0),
+  [SolicitudInventarioCitaCveTIpoCalendario] NCHAR(10),
+  PRIMARY KEY ([CveFteMT], [SolicitudInventarioCitaId])
+);
+CREATE TABLE [OCCALENDARIOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveTipoCalendario] NCHAR(10) NOT NULL,
+  [CveFecCal] DATETIME NOT NULL,
+  [DescTipoCalendario] NCHAR(60),
+  [TpoFecCal] NCHAR(1),
+  PRIMARY KEY ([CveFteMT], [CveTipoCalendario], [CveFecCal])
+);
+CREATE TABLE [KuInventarioTramiteCita] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TramiteCitaAgrupadorCitaId] DECIMAL(16,0) NOT NULL,
+  [TramiteCitaFecha] DATETIME NOT NULL,
+  [InventarioTramiteCitaTotal] SMALLINT,
+  [InventarioTramiteCitaAsignadas] SMALLINT,
+  [InventarioTramiteCitaDisponibles] SMALLINT,
+  [InventarioTramiteCitaCanceladas] SMALLINT,
+  PRIMARY KEY ([CveFteMT], [TramiteCitaAgrupadorCitaId], [TramiteCitaFecha])
+);
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaCUsuarioId] DECIMAL(10,0);
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaFinalHora] NCHAR(8);
+ALTER TABLE [KUTRAMITECITA] ADD COLUMN [TramiteCitaDuracionMinutos] SMALLINT;
+CREATE TABLE [KUTRAMITECITAEVENTO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TramiteCitaAgrupadorCitaId] BIGINT NOT NULL,
+  [TramiteCitaFecha] DATETIME NOT NULL,
+  [TramiteCitaId] INT NOT NULL,
+  [TramiteCitaEventoId] INT NOT NULL,
+  [TramiteCitaEventoDescripcion] NVARCHAR(100),
+  [TramiteCitaEventoDescripcionMemo] NVARCHAR(2048),
+  [TramiteCitaEventoTipo] NCHAR(1),
+  [TramiteCitaEventoFecha] DATETIME,
+  [TramiteCitaEventoHora] NCHAR(5),
+  [TramiteCitaEventoUsuario] NVARCHAR(40),
+  PRIMARY KEY ([CveFteMT], [TramiteCitaAgrupadorCitaId], [TramiteCitaFecha], [TramiteCitaId], [TramiteCitaEventoId])
+);

@@ -205,6 +205,7 @@ namespace GeneXus.Data.NTier
 		double getDouble( int id );
 		bool getBool( int id );
 		DateTime getGXDate( int id );
+		DateTime getDate( int id );
 		DateTime getGXDateTime( int id );
 		bool wasNull( int id );
 		string getMultimediaUri( int id );
@@ -443,6 +444,7 @@ namespace GeneXus.Data.NTier
 		}
 
 		public DateTime getGXDate( int id ) => getGXDateTime(id).Date;
+		public DateTime getDate( int id ) => getGXDate(id);
 
 		/// <summary>A multimedia column's stored location (its _GXI column).</summary>
 		public string getMultimediaUri( int id ) => getVarchar(id);

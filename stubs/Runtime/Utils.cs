@@ -183,6 +183,10 @@ namespace GeneXus.Utils
 
 		/// <summary>The date so many days later (earlier when negative); the empty date stays empty.</summary>
 		public static DateTime DAdd( DateTime d, int days ) => d == DateTime.MinValue ? d : d.AddDays(days);
+		/// <summary>Days from the second date to the first.</summary>
+		public static int DDiff( DateTime a, DateTime b ) => (int)(a.Date - b.Date).TotalDays;
+		/// <summary>The day of the week, 1 (Sunday) to 7 (Saturday); 0 for an empty date.</summary>
+		public static short Dow( DateTime d ) => (short)(d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1);
 
 		/// <summary>The time as "HH:MM:SS".</summary>
 		public static string ServerTime( IGxContext context, object provider ) => ServerNow(context).ToString("HH:mm:ss", CultureInfo.InvariantCulture);

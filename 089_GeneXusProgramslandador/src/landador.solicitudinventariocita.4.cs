@@ -157,6 +157,9 @@ namespace GeneXus.Programs.landador {
       private short AnyError ;
       private string AV14InsertCveFteMT ;
       private string Gx_mode ;
+      private string A2025SolicitudInventarioCitaTipoCalendario ;
+      private string A7CveFteMT ;
+      private string A2023SolicitudInventarioCitaCveTIpoCalendario ;
       private string GX_FocusControl ;
       private string cmbSolicitudInventarioCitaTipoCalendario_Internalname ;
       private string grpUnnamedgroup3_Internalname ;
@@ -166,10 +169,14 @@ namespace GeneXus.Programs.landador {
       private string A2024SolicitudInventarioCitaDescTipoCalendario ;
       private string AV20Insert_SolicitudInventarioCitaCveTIpoCalendario ;
       private string GXt_char3 ;
+      private DateTime A1828SolicitudInventarioCitaInicialFecha ;
+      private DateTime A1829SolicitudInventarioCitaFinalFecha ;
+      private bool n2023SolicitudInventarioCitaCveTIpoCalendario ;
       private bool AV16IsErrorInventario ;
       private bool GXt_boolean2 ;
       private GXCombobox dynSolicitudInventarioCitaAgrupadorId ;
       private GXCombobox cmbSolicitudInventarioCitaTipoCalendario ;
+      private IDataStoreProvider pr_default ;
       private string[] T005R20_A2024SolicitudInventarioCitaDescTipoCalendario ;
    }
 

@@ -17,7 +17,11 @@ namespace Program.Tests
 	{
 		private readonly WebFixture web;
 
-		public Part089Tests( WebFixture web ) { this.web = web; }
+		public Part089Tests( WebFixture web )
+		{
+			this.web = web;
+			web.Sql("DELETE FROM KUSOLICITUDINVENTARIOCITA; DELETE FROM OCCALENDARIOS; DELETE FROM KuInventarioTramiteCita; DELETE FROM KUTRAMITECITA; DELETE FROM KUTRAMITECITAEVENTO");
+		}
 
 		private List<string> Rows( string sql )
 		{
@@ -52,9 +56,25 @@ namespace Program.Tests
 			Assert.Equal(new[] { "8|Creación de cita" }, Rows("SELECT COUNT(*), TramiteCitaEventoDescripcion FROM KUTRAMITECITAEVENTO WHERE TramiteCitaEventoTipo = 'R' AND TramiteCitaEventoId = 1"));
 		}
 
+		[Fact]
+		public void ACalendarRequestTakesOnlyItsWorkingDaysAndSaturdayItsWeekendHours( )
+		{
+			// Calendar OFI: 9 January is a working day (H), 10 January a holiday; 13 January (Saturday) by day with weekend hours.
+			// A calendar request works out no weekday, so its folios carry day 00.
+			web.Sql("INSERT INTO OCCALENDARIOS (CveFteMT, CveTipoCalendario, CveFecCal, TpoFecCal) VALUES ('MT01', 'OFI', '2024-01-09', 'H'), ('MT01', 'OFI', '2024-01-10', 'F')");
+			web.Sql("INSERT INTO KUSOLICITUDINVENTARIOCITA (CveFteMT, SolicitudInventarioCitaId, SolicitudInventarioCitaIniciaHora, SolicitudInventarioCitaFinalHora, SolicitudInventarioCitaNumEjecutivos, SolicitudInventarioCitaMinutosEstmados, SolicitudInventarioCitaTipoCalendario, SolicitudInventarioCitaCveTIpoCalendario, SolicitudInventarioCitaDosInicialHora, SolicitudInventarioCitaInicialFecha, SolicitudInventarioCitaFinalFecha, SolicitudInventarioCitaFinSemanaInicialHora, SolicitudInventarioCitaFSDosInicialHora, SolicitudInventarioCitaAgrupadorId) VALUES ('MT01', 2, 8, 9, 1, 20, 'C', 'OFI', 0, '2024-01-09', '2024-01-10', 0, 0, 12)");
+			web.Sql("INSERT INTO KUSOLICITUDINVENTARIOCITA (CveFteMT, SolicitudInventarioCitaId, SolicitudInventarioCitaIniciaHora, SolicitudInventarioCitaFinalHora, SolicitudInventarioCitaNumEjecutivos, SolicitudInventarioCitaMinutosEstmados, SolicitudInventarioCitaTipoCalendario, SolicitudInventarioCitaAtencionDia07, SolicitudInventarioCitaDosInicialHora, SolicitudInventarioCitaInicialFecha, SolicitudInventarioCitaFinalFecha, SolicitudInventarioCitaFinSemanaInicialHora, SolicitudInventarioCitaFinSemanaFinalHora, SolicitudInventarioCitaFSDosInicialHora, SolicitudInventarioCitaAgrupadorId) VALUES ('MT01', 3, 8, 9, 1, 20, 'D', 1, 0, '2024-01-13', '2024-01-13', 10, 11, 0, 13)");
+			web.Run(Generate, "done", 2L);
+			web.Run(Generate, "done", 3L);
+			Assert.Equal(new[] { "12|2024-01-09|3", "13|2024-01-13|3" }, Rows("SELECT TramiteCitaAgrupadorCitaId, date(TramiteCitaFecha), InventarioTramiteCitaTotal FROM KuInventarioTramiteCita ORDER BY TramiteCitaFecha"));
+			Assert.Equal(new[] { "0120000001|08:00:00", "0120000002|8:20:00", "0120000003|8:40:00", "0130700001|10:00:00", "0130700002|10:20:00", "0130700003|10:40:00" },
+				Rows("SELECT RTRIM(TramiteCitaFolio), RTRIM(TramiteCitaInicialHora) FROM KUTRAMITECITA ORDER BY TramiteCitaFecha, TramiteCitaId"));
+		}
+
 		private static void Generate( )
 		{
-			new generarinventariotramitecitas(new GxContext()).execute("MT01", 1);
+			var args = (object[])AppDomain.CurrentDomain.GetData("args");
+			new generarinventariotramitecitas(new GxContext()).execute("MT01", args.Length > 0 ? (long)args[0] : 1L);
 			AppDomain.CurrentDomain.SetData("done", true);
 		}
 	}

@@ -155,7 +155,6 @@ namespace GeneXus.Programs.landador {
          return true ;
       }
       private short AnyError ;
-      private long A1790SolicitudInventarioCitaAgrupadorId ;
       private string AV14InsertCveFteMT ;
       private string Gx_mode ;
       private string A2025SolicitudInventarioCitaTipoCalendario ;

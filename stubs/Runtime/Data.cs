@@ -74,12 +74,14 @@ namespace GeneXus.Data
 		static readonly Regex Today = new Regex(@"CONVERT\s*\(\s*DATE\s*,\s*GETDATE\s*\(\s*\)\s*\)", RegexOptions.IgnoreCase);
 		// A number as fixed text (CONVERT( char(16), CAST(@x AS decimal(16,0))), part 093): SQLite compares text without the padding.
 		static readonly Regex NumberAsChar = new Regex(@"CONVERT\s*\(\s*n?char\s*\(\s*\d+\s*\)\s*,\s*(CAST\s*\(\s*@\w+\s+AS\s+decimal\s*\(\s*\d+\s*,\s*\d+\s*\)\s*\))\s*\)", RegexOptions.IgnoreCase);
+		static readonly Regex ConvertValue = new Regex(@"CONVERT\s*\(\s*(INT|SMALLINT|BIGINT|BIT)\s*,\s*([^(),]+?)\s*\)", RegexOptions.IgnoreCase);
 
 		public static string ToSqlite( string sql )
 		{
 			sql = Hints.Replace(sql, "");
 			sql = Today.Replace(sql, "date('now', 'localtime')");
 			sql = NumberAsChar.Replace(sql, "CAST($1 AS TEXT)");
+			sql = ConvertValue.Replace(sql, "CAST($2 AS $1)");
 			sql = ConcatAfterLiteral.Replace(sql, "$1 || ");
 			sql = ConcatBeforeLiteral.Replace(sql, " || $1");
 			sql = OffsetFetch.Replace(sql, " LIMIT $2 OFFSET $1");
@@ -206,6 +208,7 @@ namespace GeneXus.Data.NTier
 		double getDouble( int id );
 		bool getBool( int id );
 		DateTime getGXDate( int id );
+		DateTime getDate( int id );
 		DateTime getGXDateTime( int id );
 		bool wasNull( int id );
 		string getMultimediaUri( int id );
@@ -323,8 +326,8 @@ namespace GeneXus.Data.NTier
 				cmd.Transaction = context.GetDataStore("Default").Transaction;
 				try
 				{
-					cmd.ExecuteNonQuery();
-					status[cursor] = 0;
+					// An update or delete that finds no row answers 101, as a loop that read none.
+					status[cursor] = cmd.ExecuteNonQuery() == 0 ? 101 : 0;
 				}
 				catch ( SqliteException e ) when ( e.ErrorCode == SQLiteErrorCode.Constraint && (e.Message.Contains("UNIQUE") || e.Message.Contains("PRIMARY KEY")) )
 				{
@@ -444,6 +447,7 @@ namespace GeneXus.Data.NTier
 		}
 
 		public DateTime getGXDate( int id ) => getGXDateTime(id).Date;
+		public DateTime getDate( int id ) => getGXDate(id);
 
 		/// <summary>A multimedia column's stored location (its _GXI column).</summary>
 		public string getMultimediaUri( int id ) => getVarchar(id);

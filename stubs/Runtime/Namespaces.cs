@@ -255,3 +255,13 @@ namespace GeneXus.Attributes { internal static class NamespaceMarker { } }
 namespace GeneXus.WWP.Workers { internal static class NamespaceMarker { } }
 namespace Microsoft.Web.UI.WebControls { internal static class NamespaceMarker { } }
 namespace Microsoft.Web.UI.WebControls.GenericTemplate { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Helpers { internal static class NamespaceMarker { } }
+namespace GeneXus.Buffers { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Util { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.HttpSession { internal static class NamespaceMarker { } }
+namespace GeneXus.Builtin { internal static class NamespaceMarker { } }
+namespace GeneXus.Mesh { internal static class NamespaceMarker { } }
+namespace GeneXus.Cf { internal static class NamespaceMarker { } }
+namespace GeneXus.XMLUtil { internal static class NamespaceMarker { } }
+namespace GxEncryptionKey { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.dyncalls { internal static class NamespaceMarker { } }

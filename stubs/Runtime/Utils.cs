@@ -186,6 +186,10 @@ namespace GeneXus.Utils
 
 		/// <summary>The date so many days later (earlier when negative); the empty date stays empty.</summary>
 		public static DateTime DAdd( DateTime d, int days ) => d == DateTime.MinValue ? d : d.AddDays(days);
+		/// <summary>Days from the second date to the first.</summary>
+		public static int DDiff( DateTime a, DateTime b ) => (int)(a.Date - b.Date).TotalDays;
+		/// <summary>The day of the week, 1 (Sunday) to 7 (Saturday); 0 for an empty date.</summary>
+		public static short Dow( DateTime d ) => (short)(d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1);
 
 		/// <summary>The days from the second date to the first (negative when the first is earlier).</summary>
 		public static int DDiff( DateTime d1, DateTime d2 ) => (int)(d1.Date - d2.Date).TotalDays;

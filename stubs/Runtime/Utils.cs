@@ -191,9 +191,6 @@ namespace GeneXus.Utils
 		/// <summary>The day of the week, 1 (Sunday) to 7 (Saturday); 0 for an empty date.</summary>
 		public static short Dow( DateTime d ) => (short)(d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1);
 
-		/// <summary>The days from the second date to the first (negative when the first is earlier).</summary>
-		public static int DDiff( DateTime d1, DateTime d2 ) => (int)(d1.Date - d2.Date).TotalDays;
-
 		/// <summary>The time as "HH:MM:SS".</summary>
 		public static string ServerTime( IGxContext context, object provider ) => ServerNow(context).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
 	}

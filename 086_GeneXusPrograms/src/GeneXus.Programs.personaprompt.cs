@@ -9,11 +9,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Management;
 using GeneXus.Data.ADO;
-using GeneXus.YesOrNo;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
 using GeneXus.Programs;
-using GeneXus.Reflection;
 using GeneXus.Storage;
 using System.Xml.Serialization;
 using System.Security;
@@ -24,7 +22,7 @@ namespace GeneXus.Programs
    /// This lookup page lists people for the funding source in AV7InCveFteMT, filtered by up to five
    /// dynamic filters. It requires session state.
    /// </summary>
-   public class personaprompt : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class personaprompt : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Rebuilds the grid: the container properties, then the filtered page query, then one E304R2

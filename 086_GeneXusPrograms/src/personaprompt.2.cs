@@ -291,11 +291,9 @@ namespace GeneXus.Programs
             // without setting returnInSub.
             S182 ();
             if (returnInSub) return;
-            ((System.Collections.Generic.List<GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter>)(AV10GridState.gxTpr_Dynamicfilters)).Clear();
+            AV10GridState.gxTpr_Dynamicfilters.Clear();
             // Runs only after the grid state's dynamic filter list has been emptied on the line
-            // above, so S162 sees no stored filters. That line casts gxTpr_Dynamicfilters to a
-            // List of SdtWWPGridState_DynamicFilter, and the cast throws InvalidCastException if
-            // the property holds any other type.
+            // above, so S162 sees no stored filters.
             S162 ();
             if (returnInSub) return;
          }

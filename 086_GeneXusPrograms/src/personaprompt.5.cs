@@ -10,7 +10,6 @@ using GeneXus.Http ;
 using System.Web.Services ;
 using System.Web.Services.Protocols;
 using GeneXus.XML;
-using log4net ;
 using GeneXus.Procedure ;
 using GxClasses.Web;
 using GeneXus.Metadata;

@@ -191,16 +191,6 @@ namespace GeneXus.Programs
       private string Gridpaginationbar_Selectedpage ;
       private string gxfirstwebparm ;
       private string gxfirstwebparm_bkp ;
-      private string AV45TipoPersona1 ;
-      private string AV47CURPPersona1 ;
-      private string AV50TipoPersona2 ;
-      private string AV52CURPPersona2 ;
-      private string AV55TipoPersona3 ;
-      private string AV57CURPPersona3 ;
-      private string AV64TipoPersona4 ;
-      private string AV66CURPPersona4 ;
-      private string AV73TipoPersona5 ;
-      private string AV75CURPPersona5 ;
       private string sDynURL ;
       private string FormProcess ;
       private string bodyStyle ;
@@ -250,26 +240,6 @@ namespace GeneXus.Programs
       private string sImgUrl ;
       private string ROClassString ;
       private string GXCCtl ;
-      private string AV15DynamicFiltersSelector1 ;
-      private string AV17NombreCompletoPersona1 ;
-      private string AV46RFCPersona1 ;
-      private string AV48DireccionPersona1 ;
-      private string AV20DynamicFiltersSelector2 ;
-      private string AV22NombreCompletoPersona2 ;
-      private string AV51RFCPersona2 ;
-      private string AV53DireccionPersona2 ;
-      private string AV25DynamicFiltersSelector3 ;
-      private string AV27NombreCompletoPersona3 ;
-      private string AV56RFCPersona3 ;
-      private string AV58DireccionPersona3 ;
-      private string AV60DynamicFiltersSelector4 ;
-      private string AV62NombreCompletoPersona4 ;
-      private string AV65RFCPersona4 ;
-      private string AV67DireccionPersona4 ;
-      private string AV69DynamicFiltersSelector5 ;
-      private string AV71NombreCompletoPersona5 ;
-      private string AV74RFCPersona5 ;
-      private string AV76DireccionPersona5 ;
       private string A70NombreCompletoPersona ;
       private string A71RFCPersona ;
       private string A87DireccionPersona ;
@@ -305,7 +275,5 @@ namespace GeneXus.Programs
       private GeneXus.Application.msglist LclMsgLst ;
       private GeneXus.Http.GXWebForm Form ;
       private GeneXus.Programs.wwpbaseobjects.SdtWWPContext AV6WWPContext ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter AV12GridStateDynamicFilter ;
    }
 }

@@ -16,8 +16,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Http.Client;
-using GeneXus.Deploy.AzureFunctions.HttpHandler;
-using GeneXus.Deploy.AzureFunctions.Handlers;
 using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs {
    public partial class personaprompt : GXDataArea , System.Web.SessionState.IRequiresSessionState
@@ -124,11 +122,6 @@ namespace GeneXus.Programs {
       /// There is one operator value per filter row, five in all. The numeric parts of the names
       /// are not in row order.
       /// </summary>
-      private short AV16DynamicFiltersOperator1 ;
-      private short AV21DynamicFiltersOperator2 ;
-      private short AV26DynamicFiltersOperator3 ;
-      private short AV61DynamicFiltersOperator4 ;
-      private short AV70DynamicFiltersOperator5 ;
       private short AV13OrderedBy ;
       private short initialized ;
       private short gxajaxcallmode ;
@@ -160,15 +153,9 @@ namespace GeneXus.Programs {
       private int Gridpaginationbar_Rowsperpageselectedvalue ;
       private int nRC_GXsfl_216 ;
       private int subGrid_Rows ;
-      private int AV44CvePersona1 ;
-      private int AV49CvePersona2 ;
-      private int AV54CvePersona3 ;
-      private int AV63CvePersona4 ;
-      private int AV72CvePersona5 ;
       private int Gridpaginationbar_Pagestoshow ;
       private int subGrid_Titlebackcolor ;
       private int subGrid_Allbackcolor ;
-      private int edtavSelect_Enabled ;
       private int A8CvePersona ;
       private int subGrid_Selectedindex ;
       private int subGrid_Selectioncolor ;
@@ -183,14 +170,6 @@ namespace GeneXus.Programs {
       /// Add-button visibility is tracked only for rows 1 to 4, and no add control is declared for
       /// row 5. This matches the five-filter limit. Row 5 has remove controls only.
       /// </summary>
-      private int imgAdddynamicfilters1_Visible ;
-      private int imgRemovedynamicfilters1_Visible ;
-      private int imgAdddynamicfilters2_Visible ;
-      private int imgRemovedynamicfilters2_Visible ;
-      private int imgAdddynamicfilters3_Visible ;
-      private int imgRemovedynamicfilters3_Visible ;
-      private int imgAdddynamicfilters4_Visible ;
-      private int imgRemovedynamicfilters4_Visible ;
       /// <summary>
       /// Each filter row keeps its own Visible flag and Enabled flag for each of its five text
       /// editors (name, key, RFC, CURP, address). The person-type combo for the row is held in
@@ -262,24 +241,6 @@ namespace GeneXus.Programs {
       /// The caller's source key is kept as a string, the same type as the row value A7CveFteMT.
       /// </summary>
       private string AV7InCveFteMT ;
-      private string wcpOAV7InCveFteMT ;
-      private string Gridpaginationbar_Selectedpage ;
-      private string gxfirstwebparm ;
-      private string gxfirstwebparm_bkp ;
-      private string AV45TipoPersona1 ;
-      private string AV47CURPPersona1 ;
-      private string AV50TipoPersona2 ;
-      private string AV52CURPPersona2 ;
-      private string AV55TipoPersona3 ;
-      private string AV57CURPPersona3 ;
-      private string AV64TipoPersona4 ;
-      private string AV66CURPPersona4 ;
-      private string AV73TipoPersona5 ;
-      private string AV75CURPPersona5 ;
-      private string sDynURL ;
-      private string FormProcess ;
-      private string bodyStyle ;
-      private string GXKey ;
       private string Gridpaginationbar_Class ;
       private string Gridpaginationbar_Pagingbuttonsposition ;
       private string Gridpaginationbar_Pagingcaptionposition ;
@@ -292,40 +253,24 @@ namespace GeneXus.Programs {
       private string Gridpaginationbar_Caption ;
       private string Gridpaginationbar_Emptygridcaption ;
       private string Gridpaginationbar_Rowsperpagecaption ;
-      private string GX_FocusControl ;
-      private string sPrefix ;
       private string divLayoutmaintable_Internalname ;
       private string divTablemain_Internalname ;
       private string divTableheader_Internalname ;
       private string divGridtablewithpaginationbar_Internalname ;
-      private string sStyleString ;
       private string subGrid_Internalname ;
       private string subGrid_Class ;
-      private string subGrid_Linesclass ;
       private string edtCvePersona_Title ;
       private string edtNombreCompletoPersona_Title ;
       private string edtRFCPersona_Title ;
       private string edtCURPPersona_Title ;
       private string edtDireccionPersona_Title ;
       private string subGrid_Header ;
-      private string AV43Select ;
-      private string A7CveFteMT ;
-      private string A72TipoPersona ;
-      private string A77CURPPersona ;
       private string Gridpaginationbar_Internalname ;
       private string divHtml_bottomauxiliarcontrols_Internalname ;
-      private string lblJsdynamicfilters_Internalname ;
-      private string lblJsdynamicfilters_Caption ;
-      private string lblJsdynamicfilters_Jsonclick ;
-      private string TempTags ;
       private string edtavOrderedby_Internalname ;
       private string edtavOrderedby_Jsonclick ;
       private string edtavOrdereddsc_Internalname ;
       private string edtavOrdereddsc_Jsonclick ;
-      private string sEvt ;
-      private string EvtGridId ;
-      private string EvtRowId ;
-      private string sEvtType ;
       private string edtavSelect_Internalname ;
       private string edtCveFteMT_Internalname ;
       private string edtCvePersona_Internalname ;
@@ -349,12 +294,6 @@ namespace GeneXus.Programs {
       private string cmbavDynamicfiltersselector5_Internalname ;
       private string cmbavDynamicfiltersoperator5_Internalname ;
       private string cmbavTipopersona5_Internalname ;
-      private string scmdbuf ;
-      private string lV47CURPPersona1 ;
-      private string lV52CURPPersona2 ;
-      private string lV57CURPPersona3 ;
-      private string lV66CURPPersona4 ;
-      private string lV75CURPPersona5 ;
       private string edtavNombrecompletopersona1_Internalname ;
       private string edtavCvepersona1_Internalname ;
       private string edtavRfcpersona1_Internalname ;
@@ -380,58 +319,26 @@ namespace GeneXus.Programs {
       private string edtavRfcpersona5_Internalname ;
       private string edtavCurppersona5_Internalname ;
       private string edtavDireccionpersona5_Internalname ;
-      private string imgAdddynamicfilters1_Jsonclick ;
-      private string tblTabledynamicfilters_Internalname ;
-      private string imgAdddynamicfilters1_Internalname ;
-      private string imgRemovedynamicfilters1_Jsonclick ;
-      private string imgRemovedynamicfilters1_Internalname ;
-      private string imgAdddynamicfilters2_Jsonclick ;
-      private string imgAdddynamicfilters2_Internalname ;
-      private string imgRemovedynamicfilters2_Jsonclick ;
-      private string imgRemovedynamicfilters2_Internalname ;
-      private string imgAdddynamicfilters3_Jsonclick ;
-      private string imgAdddynamicfilters3_Internalname ;
-      private string imgRemovedynamicfilters3_Jsonclick ;
-      private string imgRemovedynamicfilters3_Internalname ;
-      private string imgAdddynamicfilters4_Jsonclick ;
-      private string imgAdddynamicfilters4_Internalname ;
-      private string imgRemovedynamicfilters4_Jsonclick ;
-      private string imgRemovedynamicfilters4_Internalname ;
-      private string imgRemovedynamicfilters5_Jsonclick ;
       private string imgRemovedynamicfilters5_Internalname ;
-      private string lblCleanfilters_Jsonclick ;
       private string lblCleanfilters_Internalname ;
       private string tblTablefilters_Internalname ;
       private string lblDynamicfiltersprefix1_Internalname ;
-      private string lblDynamicfiltersprefix1_Jsonclick ;
       private string cmbavDynamicfiltersselector1_Jsonclick ;
       private string lblDynamicfiltersmiddle1_Internalname ;
-      private string lblDynamicfiltersmiddle1_Jsonclick ;
       private string lblDynamicfiltersprefix2_Internalname ;
-      private string lblDynamicfiltersprefix2_Jsonclick ;
       private string cmbavDynamicfiltersselector2_Jsonclick ;
       private string lblDynamicfiltersmiddle2_Internalname ;
-      private string lblDynamicfiltersmiddle2_Jsonclick ;
       private string lblDynamicfiltersprefix3_Internalname ;
-      private string lblDynamicfiltersprefix3_Jsonclick ;
       private string cmbavDynamicfiltersselector3_Jsonclick ;
       private string lblDynamicfiltersmiddle3_Internalname ;
-      private string lblDynamicfiltersmiddle3_Jsonclick ;
       private string lblDynamicfiltersprefix4_Internalname ;
-      private string lblDynamicfiltersprefix4_Jsonclick ;
       private string cmbavDynamicfiltersselector4_Jsonclick ;
       private string lblDynamicfiltersmiddle4_Internalname ;
-      private string lblDynamicfiltersmiddle4_Jsonclick ;
       private string lblDynamicfiltersprefix5_Internalname ;
-      private string lblDynamicfiltersprefix5_Jsonclick ;
       private string cmbavDynamicfiltersselector5_Jsonclick ;
       private string lblDynamicfiltersmiddle5_Internalname ;
-      private string lblDynamicfiltersmiddle5_Jsonclick ;
       private string tblUnnamedtabledynamicfilters_5_Internalname ;
       private string cellDynamicfilters_removefilter5_cell_Internalname ;
-      private string ClassString ;
-      private string StyleString ;
-      private string sImgUrl ;
       private string tblTablemergeddynamicfilters5_Internalname ;
       private string cmbavDynamicfiltersoperator5_Jsonclick ;
       private string cellFilter_nombrecompletopersona5_cell_Internalname ;
@@ -514,11 +421,9 @@ namespace GeneXus.Programs {
       private string edtavCurppersona1_Jsonclick ;
       private string cellFilter_direccionpersona1_cell_Internalname ;
       private string edtavDireccionpersona1_Jsonclick ;
-      private string ROClassString ;
       private string edtavSelect_Jsonclick ;
       private string edtCveFteMT_Jsonclick ;
       private string edtCvePersona_Jsonclick ;
-      private string GXCCtl ;
       private string cmbTipoPersona_Jsonclick ;
       private string edtNombreCompletoPersona_Jsonclick ;
       private string edtRFCPersona_Jsonclick ;
@@ -529,13 +434,8 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Only filters 2 to 5 have an enabled flag. Filter 1 has none.
       /// </summary>
-      private bool AV19DynamicFiltersEnabled2 ;
-      private bool AV24DynamicFiltersEnabled3 ;
-      private bool AV59DynamicFiltersEnabled4 ;
-      private bool AV68DynamicFiltersEnabled5 ;
       private bool toggleJsOutput ;
       private bool AV30DynamicFiltersIgnoreFirst ;
-      private bool AV29DynamicFiltersRemoving ;
       private bool Gridpaginationbar_Showfirst ;
       private bool Gridpaginationbar_Showprevious ;
       private bool Gridpaginationbar_Shownext ;
@@ -545,74 +445,16 @@ namespace GeneXus.Programs {
       private bool Rfr0gs ;
       private bool wbErr ;
       private bool gxdyncontrolsrefreshing ;
-      private bool returnInSub ;
       private bool gx_refresh_fired ;
-      private string AV15DynamicFiltersSelector1 ;
-      private string AV17NombreCompletoPersona1 ;
-      private string AV46RFCPersona1 ;
-      private string AV48DireccionPersona1 ;
-      private string AV20DynamicFiltersSelector2 ;
-      private string AV22NombreCompletoPersona2 ;
-      private string AV51RFCPersona2 ;
-      private string AV53DireccionPersona2 ;
-      private string AV25DynamicFiltersSelector3 ;
-      private string AV27NombreCompletoPersona3 ;
-      private string AV56RFCPersona3 ;
-      private string AV58DireccionPersona3 ;
-      private string AV60DynamicFiltersSelector4 ;
-      private string AV62NombreCompletoPersona4 ;
-      private string AV65RFCPersona4 ;
-      private string AV67DireccionPersona4 ;
-      private string AV69DynamicFiltersSelector5 ;
-      private string AV71NombreCompletoPersona5 ;
-      private string AV74RFCPersona5 ;
-      private string AV76DireccionPersona5 ;
-      private string A70NombreCompletoPersona ;
-      private string A71RFCPersona ;
-      private string A87DireccionPersona ;
-      private string lV17NombreCompletoPersona1 ;
-      private string lV46RFCPersona1 ;
-      private string lV48DireccionPersona1 ;
-      private string lV22NombreCompletoPersona2 ;
-      private string lV51RFCPersona2 ;
-      private string lV53DireccionPersona2 ;
-      private string lV27NombreCompletoPersona3 ;
-      private string lV56RFCPersona3 ;
-      private string lV58DireccionPersona3 ;
-      private string lV62NombreCompletoPersona4 ;
-      private string lV65RFCPersona4 ;
-      private string lV67DireccionPersona4 ;
-      private string lV71NombreCompletoPersona5 ;
-      private string lV74RFCPersona5 ;
-      private string lV76DireccionPersona5 ;
-      private GXWebGrid GridContainer ;
-      private GXWebRow GridRow ;
-      private GXWebColumn GridColumn ;
-      private GXUserControl ucGridpaginationbar ;
       private IGxDataStore dsDefault ;
       private int aP1_InOutCvePersona ;
-      private IDataStoreProvider pr_default ;
       /// <summary>
       /// Each H004R2 array holds one fetched column. CvePersona is an int and the other columns are
       /// strings.
       /// </summary>
-      private string[] H004R2_A87DireccionPersona ;
-      private string[] H004R2_A77CURPPersona ;
-      private string[] H004R2_A71RFCPersona ;
-      private string[] H004R2_A70NombreCompletoPersona ;
-      private string[] H004R2_A72TipoPersona ;
-      private int[] H004R2_A8CvePersona ;
-      private string[] H004R2_A7CveFteMT ;
       /// <summary>
       /// The record count arrives as a long, matching GRID_nRecordCount.
       /// </summary>
-      private long[] H004R3_AGRID_nRecordCount ;
-      private msglist BackMsgLst ;
-      private msglist LclMsgLst ;
-      private GXWebForm Form ;
-      private SdtWWPContext AV6WWPContext ;
-      private SdtWWPGridState AV10GridState ;
-      private SdtWWPGridState_DynamicFilter AV12GridStateDynamicFilter ;
       /// <summary>
       /// The grid row index and its string forms start in step, at 1 and "0001". Changing one
       /// starting value without the others breaks that pairing.

@@ -1,9 +1,12 @@
+using GeneXus.Utils;
+using GeneXus.Http;
+using GeneXus.WebControls;
 namespace GeneXus.Programs.calque {
    /// <summary>
    /// Web handler for the permit level grid; IRequiresSessionState gives it access to session
    /// state.
    /// </summary>
-   public class numoficialkute : GXHttpHandler, System.Web.SessionState.IRequiresSessionState {
+   public partial class numoficialkute : GXHttpHandler, System.Web.SessionState.IRequiresSessionState {
       private short nRcdDeleted_183 ;
       private short nRcdExists_183 ;
       private short nIsMod_183 ;

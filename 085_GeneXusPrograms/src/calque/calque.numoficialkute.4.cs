@@ -5,7 +5,6 @@ using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Messaging;
-using GeneXus.Messaging.Common;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;

@@ -21,10 +21,8 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Webservices;
 using GeneXus.Web.Security;
 using GeneXus.Mime;
-using GeneXus.Web.Notifications;
 namespace GeneXus.Programs.calque {
    public partial class numoficialkute : GXHttpHandler, IRequiresSessionState
    {

@@ -1,6 +1,3 @@
-using Artech.Core.Generator;
-using Artech.Application.GenericServices.Service;
-using GeneXus.MasterPage;
 using GeneXus.Web.Security;
 using System.Web;
 using System.Web.SessionState;
@@ -21,7 +18,6 @@ using GeneXus.Security;
 using GeneXus.XML;
 using GeneXus.Data;
 using GeneXus.Mail;
-using GeneXus.Workflow;
 using GeneXus.Data.NTier;
 using GeneXus.Management;
 using System.IO.Compression;

@@ -115,7 +115,6 @@ namespace GeneXus.Programs.calque
       private short GxWebError ;
       private short initialized ;
       private short nDynComponent ;
-      private string Gx_mode ;
       private int A459CatTramitesDUId ;
       private int AV9ControlTramiteORId ;
       private long AV23TramiteSolicitudId ;
@@ -136,18 +135,13 @@ namespace GeneXus.Programs.calque
       /// <summary>
       /// Row index of grid 159 starts at 1. Its text forms are zero-padded to four digits.
       /// </summary>
-      private int nGXsfl_159_idx=1 ;
-      private string sGXsfl_159_idx="0001" ;
       private string sGXsfl_159_fel_idx="0001" ;
-      private bool bGXsfl_159_Refreshing=false ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private GXCombobox dynCatTramitesDUId ;
       private GXCombobox cmbControlTramiteORTramiteTipo ;
       private GXCombobox dynControlTramiteORPredioEditaMunicipio ;
       private GXCombobox dynControlTramiteORPredioEditaLocalidad ;
       private GXCheckbox chkControlTramiteORSolicitanteComprador ;
-      private GXCombobox dynCatUnidadesId ;
-      private GXCombobox dynControlTramiteORNivelVarianteId ;
 
       protected void fix_multi_value_controls( )
       {

@@ -13,8 +13,6 @@ using GeneXus.Utils;
 using GeneXus.Http.Server;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Notifications;
-using GeneXus.Web.Localization;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.XML;

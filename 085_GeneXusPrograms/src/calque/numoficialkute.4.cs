@@ -3,12 +3,9 @@ using GeneXus.Application;
 using GeneXus.Reorg;
 using GeneXus.Services;
 using System.Web.SessionState;
-using System.Runtime.Caching;
 using GeneXus.Data;
-using GeneXus.GxChart;
 using GeneXus.Procedure;
 using GeneXus.Encryption;
-using GeneXus.GxSdt;
 using GeneXus.Http;
 using GeneXus.HttpHandlerFactory;
 using GeneXus.Http.Server;
@@ -17,7 +14,6 @@ using GeneXus.Utils;
 using System.Xml.Serialization;
 using GeneXus.Data.ADO;
 using System.Web;
-using GeneXus.B4G.comps;
 namespace GeneXus.Programs.calque {
 	public partial class numoficialkute : GXHttpHandler, IRequiresSessionState
 	{

@@ -15,10 +15,7 @@ using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Encryption;
-using GeneXus.Business.Security;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializable;
-using GeneXus.Deploy.AzureCloudConfigurationManager;
 namespace GeneXus.Programs.calque {
    public partial class numoficialkute : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {

@@ -26,8 +26,6 @@ using GeneXus.XML;
 using GeneXus.Programs;
 using GeneXus.Http.Client;
 using GeneXus.Webpanels;
-using com.genexus.distributed;
-using GeneXus.Programs.localdataexchange;
 using System.ServiceModel;
 namespace GeneXus.Programs.calque
 {

@@ -8,7 +8,6 @@ using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.SD.Agents;
 using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
@@ -33,31 +32,14 @@ namespace GeneXus.Programs.calque {
       private  short N460CatTramitesDUVarianteID ;
       private  short N472CatTramitesDUVarianteVersionId ;
       private  short Z732ControlTramiteORNivelVarianteId ;
-      private  short nRcdDeleted_183 ;
-      private  short nRcdExists_183 ;
-      private  short nIsMod_183 ;
-      private  short GxWebError ;
       private  short AV35Ejercicio ;
-      private  short A732ControlTramiteORNivelVarianteId ;
       private  short A472CatTramitesDUVarianteVersionId ;
       private  short A460CatTramitesDUVarianteID ;
       private  short Gx_BScreen ;
       private  short gxcookieaux ;
       private  short IsConfirmed ;
       private  short IsModified ;
-      private  short AnyError ;
-      private  short nKeyPressed ;
-      private  short initialized ;
-      private  short nDynComponent ;
       private  short A1489ControlTramiteORPredioFracManzana ;
-      private  short subGridlevel_nivel_Backcolorstyle ;
-      private  short subGridlevel_nivel_Allowselection ;
-      private  short subGridlevel_nivel_Allowhovering ;
-      private  short subGridlevel_nivel_Allowcollapsing ;
-      private  short subGridlevel_nivel_Collapsed ;
-      private  short nBlankRcdCount183 ;
-      private  short RcdFound183 ;
-      private  short nBlankRcdUsr183 ;
       /// <summary>
       /// Each Insert_ variable has the width of the attribute it shadows. AV13 is int for
       /// CatTramitesDUId, AV14 and AV15 are short for variant and version, AV16 is long for the
@@ -87,19 +69,14 @@ namespace GeneXus.Programs.calque {
       /// all int. Changing the type of one copy means changing all of them.
       /// </summary>
       private  int O559ControlTramiteORContadorNivel ;
-      private  int nRC_GXsfl_159 ;
       private  int N459CatTramitesDUId ;
       private  int N520ControlTramiteORSolicitantePersonaId ;
       private  int Z554ControlTramiteORNivelId ;
       private  int Z911CatUnidadesId ;
-      private  int A459CatTramitesDUId ;
-      private  int A911CatUnidadesId ;
       private  int A528ControlTramiteORId ;
       private  int A524ControlTramiteORGestorPersonaId ;
       private  int A506ControlTramiteORPropietarioPersonaId ;
       private  int A520ControlTramiteORSolicitantePersonaId ;
-      private  int A559ControlTramiteORContadorNivel ;
-      private  int AV9ControlTramiteORId ;
       private  int trnEnded ;
       private  int edtCatTramitesDUVarianteID_Enabled ;
       private  int imgprompt_460_Visible ;
@@ -143,17 +120,6 @@ namespace GeneXus.Programs.calque {
       private  int edtControlTramiteORDescripcion_Enabled ;
       private  int edtCatTramitesDUVarianteVersionId_Visible ;
       private  int edtCatTramitesDUVarianteVersionId_Enabled ;
-      private  int A554ControlTramiteORNivelId ;
-      private  int edtControlTramiteORNivelId_Enabled ;
-      private  int edtControlTramiteORNivelM2_Enabled ;
-      private  int edtControlTramiteORNivelDescripcion_Enabled ;
-      private  int edtControlTramiteORNivelPUImporte_Enabled ;
-      private  int edtControlTramiteORNivelSubTotalImporte_Enabled ;
-      private  int subGridlevel_nivel_Selectedindex ;
-      private  int subGridlevel_nivel_Selectioncolor ;
-      private  int subGridlevel_nivel_Hoveringcolor ;
-      private  int B559ControlTramiteORContadorNivel ;
-      private  int fRowAdded ;
       private  int A1070ControlTramiteORPantallaId ;
       private  int A558ControlTramiteORPredioCvePersonaFromula ;
       private  int AV13Insert_CatTramitesDUId ;
@@ -182,7 +148,6 @@ namespace GeneXus.Programs.calque {
       private  long Z549ControlTramiteORPredioId ;
       private  long N549ControlTramiteORPredioId ;
       private  long A549ControlTramiteORPredioId ;
-      private  long AV23TramiteSolicitudId ;
       /// <summary>
       /// The SolicitudLandador id is a long with an n1652 flag, so a procedure row can be stored
       /// without it. It shares its width with the long AV23TramiteSolicitudId and its wcpO mirror.
@@ -196,9 +161,6 @@ namespace GeneXus.Programs.calque {
       /// multiplied.
       /// </summary>
       private  decimal Z555ControlTramiteORNivelM2 ;
-      private  decimal A555ControlTramiteORNivelM2 ;
-      private  decimal A733ControlTramiteORNivelPUImporte ;
-      private  decimal A734ControlTramiteORNivelSubTotalImporte ;
       private  decimal AV38ValNum ;
       private  decimal GXt_decimal3 ;
       private  decimal ZV38ValNum ;
@@ -221,17 +183,9 @@ namespace GeneXus.Programs.calque {
       private  string gxfirstwebparm ;
       private  string gxfirstwebparm_bkp ;
       private  string A7CveFteMT ;
-      private  string AV7CveFteMT ;
-      private  string Gx_mode ;
       private  string GXKey ;
       private  string PreviousTooltip ;
       private  string PreviousCaption ;
-      private  string GX_FocusControl ;
-      private  string dynCatTramitesDUId_Internalname ;
-      private  string A1486ControlTramiteORTramiteTipo ;
-      private  string cmbControlTramiteORTramiteTipo_Internalname ;
-      private  string dynControlTramiteORPredioEditaMunicipio_Internalname ;
-      private  string dynControlTramiteORPredioEditaLocalidad_Internalname ;
       private  string divLayoutmaintable_Internalname ;
       private  string divTablemain_Internalname ;
       private  string ClassString ;
@@ -260,7 +214,6 @@ namespace GeneXus.Programs.calque {
       private  string grpUnnamedgroup2_Internalname ;
       private  string divUnnamedtable1_Internalname ;
       private  string divClavepredial_Internalname ;
-      private  string sStyleString ;
       private  string tblTablemergedquestion_Internalname ;
       private  string imgQuestion_Internalname ;
       private  string imgQuestion_Jsonclick ;
@@ -341,15 +294,6 @@ namespace GeneXus.Programs.calque {
       private  string edtCatTramitesDUVarianteVersionId_Jsonclick ;
       private  string Gridlevel_nivel_titlescategories_Gridtitlescategories ;
       private  string Gridlevel_nivel_titlescategories_Internalname ;
-      private  string subGridlevel_nivel_Header ;
-      private  string sMode183 ;
-      private  string edtControlTramiteORNivelId_Internalname ;
-      private  string edtControlTramiteORNivelM2_Internalname ;
-      private  string dynCatUnidadesId_Internalname ;
-      private  string dynControlTramiteORNivelVarianteId_Internalname ;
-      private  string edtControlTramiteORNivelDescripcion_Internalname ;
-      private  string edtControlTramiteORNivelPUImporte_Internalname ;
-      private  string edtControlTramiteORNivelSubTotalImporte_Internalname ;
       private  string A530ControlTramiteOREstatus ;
       private  string A531ControlTramiteORPagoEstatus ;
       private  string A764ControlTramiteORGestorPropietarioSiNo ;
@@ -408,19 +352,14 @@ namespace GeneXus.Programs.calque {
       private  bool Z849ControlTramiteORSolicitanteComprador ;
       private  bool entryPointCalled ;
       private  bool n911CatUnidadesId ;
-      private  bool n897ControlTramiteORPredioEditaMunicipio ;
-      private  bool n898ControlTramiteORPredioEditaLocalidad ;
       private  bool n549ControlTramiteORPredioId ;
       private  bool n524ControlTramiteORGestorPersonaId ;
       private  bool toggleJsOutput ;
       private  bool wbErr ;
-      private  bool n1486ControlTramiteORTramiteTipo ;
       /// <summary>
       /// The buyer flag is paired with n849, so on read the column has three states: null, true and
       /// false.
       /// </summary>
-      private  bool A849ControlTramiteORSolicitanteComprador ;
-      private  bool n849ControlTramiteORSolicitanteComprador ;
       private  bool Dvpanel_tableattributes_Autowidth ;
       private  bool Dvpanel_tableattributes_Autoheight ;
       private  bool Dvpanel_tableattributes_Collapsible ;
@@ -453,7 +392,6 @@ namespace GeneXus.Programs.calque {
       private  bool AV33IsCveCatastralExistente ;
       private  bool Gx_longc ;
       private  bool gxdyncontrolsrefreshing ;
-      private  string A556ControlTramiteORNivelDescripcion ;
       private  string AV37ValTextL ;
       private  string Z556ControlTramiteORNivelDescripcion ;
       private  string ZV37ValTextL ;
@@ -463,10 +401,7 @@ namespace GeneXus.Programs.calque {
       private  string Z898ControlTramiteORPredioEditaLocalidad ;
       private  string AV20PredioCveCatastral ;
       private  string AV41ENTDEFAULT ;
-      private  string A897ControlTramiteORPredioEditaMunicipio ;
       private  string A217CveEntidadControl ;
-      private  string A898ControlTramiteORPredioEditaLocalidad ;
-      private  string AV8CveEntidadControl ;
       private  string A1490ControlTramiteORFolioPaseCaja ;
       private  string AV45Imagenvar_GXI ;
       private  string A550ControlTramiteORPredioCveCatastral ;
@@ -491,22 +426,12 @@ namespace GeneXus.Programs.calque {
       private GeneXus.Utils.GxStringCollection gxdynajaxctrlcodr ;
       private GeneXus.Utils.GxStringCollection gxdynajaxctrldescr ;
       private GeneXus.Utils.GXProperties forbiddenHiddens ;
-      private GeneXus.WebControls.GXWebGrid Gridlevel_nivelContainer ;
       private GeneXus.WebControls.GXWebRow Gridlevel_nivelRow ;
-      private GeneXus.WebControls.GXWebColumn Gridlevel_nivelColumn ;
       private GeneXus.WebControls.GXUserControl ucDvpanel_tableattributes ;
       private GeneXus.WebControls.GXUserControl ucDvpanel_tableleaflevel_nivel ;
       private GeneXus.WebControls.GXUserControl ucGridlevel_nivel_titlescategories ;
       private GXWebForm Form ;
-      private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
-      private GeneXus.WebControls.GXCombobox dynCatTramitesDUId ;
-      private GeneXus.WebControls.GXCombobox cmbControlTramiteORTramiteTipo ;
-      private GeneXus.WebControls.GXCombobox dynControlTramiteORPredioEditaMunicipio ;
-      private GeneXus.WebControls.GXCombobox dynControlTramiteORPredioEditaLocalidad ;
-      private GeneXus.WebControls.GXCheckbox chkControlTramiteORSolicitanteComprador ;
-      private GeneXus.WebControls.GXCombobox dynCatUnidadesId ;
-      private GeneXus.WebControls.GXCombobox dynControlTramiteORNivelVarianteId ;
       /// <summary>
       /// The lookup buffers T004C7, T004C9, T004C10, T004C11 and T004C12 carry the owner, agent,
       /// property and procedure-type descriptions. T004C5 and T004C6 hold only the procedure's own

@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Data.SqlClient ;
 using GeneXus;
 using GeneXus.Data ;
-using GeneXus.Preferences;
 using GeneXus.Procedure;
 using GeneXus.Transactions;
 using GeneXus.Utils;
@@ -17,7 +16,7 @@ using System.Web.SessionState;
 
 
 
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class numoficialkute : GXHttpHandler, IRequiresSessionState
    {
       /// <summary>

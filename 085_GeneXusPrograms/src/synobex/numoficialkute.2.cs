@@ -7,7 +7,7 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
    public partial class numoficialkute : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {

@@ -7,7 +7,7 @@ using System.Web.UI.HtmlControls;
 using GeneXus.Procedure;
 using GeneXus.Http;
 
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
 	public partial class numoficialkute : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{

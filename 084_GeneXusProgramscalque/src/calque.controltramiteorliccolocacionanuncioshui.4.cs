@@ -12,7 +12,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Mime;
-using GeneXus.Payment;
 using GeneXus.Procedure;
 using GeneXus.Reports;
 using GeneXus.Security;
@@ -20,7 +19,6 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebSocket;
 using GeneXus.XML;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorliccolocacionanuncioshui : GXDataArea, IRequiresSessionState

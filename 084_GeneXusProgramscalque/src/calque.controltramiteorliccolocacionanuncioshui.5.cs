@@ -1,3 +1,4 @@
+using System;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -1,3 +1,4 @@
+using GeneXus.Http;
 using System;
 using System.Web;
 using System.Xml.Serialization;
@@ -5,7 +6,6 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Application;
-using GeneXus.Base;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 

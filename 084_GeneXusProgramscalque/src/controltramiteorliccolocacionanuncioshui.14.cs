@@ -1,10 +1,7 @@
 namespace GeneXus.Programs.calque {
    using GeneXus.Application;
-   using GeneXus.Core.genexus.controls.webcontrols.dataview;
-   using GeneXus.Core.genexus.grids;
    using GeneXus.Http;
    using GeneXus.Http.Server;
-   using GeneXus.Media;
    using GeneXus.Procedure;
    using GeneXus.Properties;
    using GeneXus.Search;

@@ -9,7 +9,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using GeneXus;
 using GeneXus.Utils;
-using GeneXus.XtendedTypes;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;

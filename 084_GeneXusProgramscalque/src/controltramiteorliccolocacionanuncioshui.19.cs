@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.Model;
 using System;
 using System.Web;
 using System.Drawing.Drawing2D;
@@ -19,7 +18,6 @@ using GeneXus.Procedure;
 using System.Web.SessionState;
 using System.Web.Security;
 using GeneXus.Management;
-using GeneXus.Definitions;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorliccolocacionanuncioshui : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

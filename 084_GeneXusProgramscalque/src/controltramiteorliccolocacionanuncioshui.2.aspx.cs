@@ -10,7 +10,6 @@ using GeneXus.Web;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Data;
-using GeneXus.Data.SQLErrorProcessing;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;

@@ -228,16 +228,13 @@ namespace GeneXus.Programs.calque
       /// </summary>
       private int nGXsfl_252_idx=1 ;
       private int nGXsfl_286_idx=1 ;
-      private int nGXsfl_315_idx=1 ;
       private string sGXsfl_252_idx="0001" ;
       private string sGXsfl_286_idx="0001" ;
-      private string sGXsfl_315_idx="0001" ;
       private string sGXsfl_252_fel_idx="0001" ;
       private string sGXsfl_286_fel_idx="0001" ;
       private string sGXsfl_315_fel_idx="0001" ;
       private bool bGXsfl_252_Refreshing=false ;
       private bool bGXsfl_286_Refreshing=false ;
-      private bool bGXsfl_315_Refreshing=false ;
    }
 
 }

@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Image;
 using GeneXus.Reorg;
 using GeneXus.Searchable;
 using GeneXus.Utils;
@@ -45,16 +44,6 @@ namespace GeneXus.Programs.calque {
 		private string edtControlTramiteORParticipacionApellidoMaterno_Internalname ;
 		private string edtControlTramiteORParticipacionCedulaProfesional_Internalname ;
 		private string edtControlTramiteORParticipacionClave_Internalname ;
-		private string edtControlTramiteORRequisitoId_Internalname ;
-		private string dynRequisitosId_Internalname ;
-		private string edtRequisitosDescripcion_Internalname ;
-		private string dynRequisitoOpcionId_Internalname ;
-		private string cmbControlTramiteORRequisitoEstatus_Internalname ;
-		private string edtControlTramiteORRequisitoFecha_Internalname ;
-		private string edtControlTramiteORRequisitoObservaciones_Internalname ;
-		private string edtControlTramiteORRequisitoArchivo_Internalname ;
-		private string edtControlTramiteORRequisitoArchivoNombre_Internalname ;
-		private string edtControlTramiteORRequisitoArchivoExtension_Internalname ;
 		private string A423TipoObraParticipacionDescripcion ;
 		private string A457TipoObraParticipacionEsDROSiNo ;
 		private string A426CatDirectoresROEmail ;
@@ -93,11 +82,6 @@ namespace GeneXus.Programs.calque {
 		/// The two grids keep separate row counters and suffixes, so reading one grid never moves
 		/// the other.
 		/// </summary>
-		private int nGXsfl_286_idx ;
-		private int nGXsfl_315_idx ;
-		private string sGXsfl_286_idx ;
-		private string sGXsfl_315_idx ;
-		private string sGXsfl_315_fel_idx ;
 		protected void ReadRow4551( )
 		{
 			// The counter is raised before use, so the first row read is suffix "0001". The suffix

@@ -2,7 +2,6 @@ namespace GeneXus.Programs.calque {
    using System.Web;
    using GeneXus.Application;
    using GeneXus.Utils;
-   using GeneXus.SoapService;
    using GeneXus.Http.Server;
    using GeneXus.Http;
    using GeneXus.Http.Client;
@@ -26,7 +25,7 @@ namespace GeneXus.Programs.calque {
          forbiddenHiddens = new GXProperties();
          // Every entry, starting with this salt, goes into the hashed string in the order added.
          // Renaming, reordering or reformatting any entry changes the hash.
-         forbiddenHiddens.Add("hshsalt", "hshControlTramiteORLicColocacionAnunciosCalteno");
+         forbiddenHiddens.Add("hshsalt", "hshControlTramiteORLicColocacionAnunciosHui");
          // Putting the mode in the hash means a posted change of mode is caught along with the
          // record values.
          forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));

@@ -1,6 +1,5 @@
 namespace GeneXus.Programs.calque {
    using System;
-   using GeneXus.Content;
    using GeneXus.Controller;
    using GeneXus.Http;
    using GeneXus.Http.Client;

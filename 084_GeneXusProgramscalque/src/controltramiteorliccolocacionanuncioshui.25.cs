@@ -20,8 +20,6 @@ using GeneXus.Web.Security;
 using GeneXus.XML;
 using GeneXus.WebControls;
 using GeneXus.Programs;
-using schemas = GeneXus.Programs.genexusdianxsd;
-using wsdl = GeneXus.Programs.genexusdianexternalreference;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorliccolocacionanuncioshui : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

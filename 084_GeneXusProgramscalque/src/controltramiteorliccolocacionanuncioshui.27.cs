@@ -1,6 +1,5 @@
 using System;
 using System.Drawing.Printing;
-using System.Windows.Forms;
 using System.Drawing.Imaging;
 using System.Data.OleDb;
 using System.Web;
@@ -11,17 +10,13 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Data.Patterns;
 using GeneXus.Data.ADO;
-using GeneXus.Data.GXMiddleware;
-using GeneXus.Database;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Metadata.Patterns;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Search;
@@ -30,9 +25,7 @@ using GeneXus.Encryption;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Services;
-using GeneXus.Services.Patterns;
 using GeneXus.WebControls;
-using GeneXus.WebControls.Patterns;
 namespace GeneXus.Programs.calque
 {
    public partial class controltramiteorliccolocacionanuncioshui : GXDataArea, System.Web.SessionState.IRequiresSessionState
@@ -56,7 +49,7 @@ namespace GeneXus.Programs.calque
          // The index runs from 1 through Count inclusive, matching the 1-based Item accessor used
          // on both collections. Starting at 0 or stopping before Count would misread or drop an
          // entry.
-         while ( gxdynajaxindex <= ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count )
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             // Every entry after the first is prefixed with ",". EncodeJSConstant escapes code and
             // description so that quotes in database text stay inside the quoted strings.
@@ -67,7 +60,7 @@ namespace GeneXus.Programs.calque
          AddString( "]");
          // The 101 follows the closing bracket of the item array, so an empty result reads
          // "[[],101]".
-         if ( ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count == 0 )
+         if ( gxdynajaxctrlcodr.Count == 0 )
          {
             AddString( ",101");
          }
@@ -91,7 +84,7 @@ namespace GeneXus.Programs.calque
          {
             dynControlTramiteORPredioEditaLocalidad.removeAllItems();
          }
-         while ( gxdynajaxindex <= ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count )
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             dynControlTramiteORPredioEditaLocalidad.addItem(gxdynajaxctrlcodr.Item(gxdynajaxindex), gxdynajaxctrldescr.Item(gxdynajaxindex), 0);
             gxdynajaxindex = (int)(gxdynajaxindex+1);
@@ -106,18 +99,18 @@ namespace GeneXus.Programs.calque
       protected void GXDLACONTROLTRAMITEORPREDIOEDITALOCALIDAD_data45186( string AV29ENTDEFAULT ,
                                                                           string A897ControlTramiteORPredioEditaMunicipio )
       {
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Clear();
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Clear();
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Add("");
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Add("(Ninguno)");
+         gxdynajaxctrlcodr.Clear();
+         gxdynajaxctrldescr.Clear();
+         gxdynajaxctrlcodr.Add("");
+         gxdynajaxctrldescr.Add("(Ninguno)");
          /* Using cursor T004598 */
          pr_default.execute(92, new Object[] {AV29ENTDEFAULT, n897ControlTramiteORPredioEditaMunicipio, A897ControlTramiteORPredioEditaMunicipio});
          // Reads rows until the cursor reports status 101. Each pass reads slot 0 of the row
          // buffers, which readNext refills.
          while ( (pr_default.getStatus(92) != 101) )
          {
-            ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Add(T004598_A6CveLocalidad[0]);
-            ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Add(StringUtil.RTrim( T004598_A48NombreLocalidad[0]));
+            gxdynajaxctrlcodr.Add(T004598_A6CveLocalidad[0]);
+            gxdynajaxctrldescr.Add(StringUtil.RTrim( T004598_A48NombreLocalidad[0]));
             pr_default.readNext(92);
          }
          // Closes the cursor so that the same cursor number can run again on the next request.
@@ -138,14 +131,14 @@ namespace GeneXus.Programs.calque
          AddString( "[[");
          GXDLANIVELEDIFICACIONID_data45183( A7CveFteMT) ;
          gxdynajaxindex = 1;
-         while ( gxdynajaxindex <= ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count )
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             AddString( gxwrpcisep + "{\"c\":\"" + GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\""+",\"d\":\""+GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex))+"\""+"}") ;
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
          AddString( "]");
-         if ( ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count == 0 )
+         if ( gxdynajaxctrlcodr.Count == 0 )
          {
             AddString( ",101");
          }
@@ -166,7 +159,7 @@ namespace GeneXus.Programs.calque
          {
             dynNivelEdificacionId.removeAllItems();
          }
-         while ( gxdynajaxindex <= ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count )
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             // The code string is parsed back to a number and reformatted as up to 8 digits with no
             // decimals, so "42" becomes 42 and then "42" again.
@@ -181,14 +174,14 @@ namespace GeneXus.Programs.calque
       /// </summary>
       protected void GXDLANIVELEDIFICACIONID_data45183( string A7CveFteMT )
       {
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Clear();
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Clear();
+         gxdynajaxctrlcodr.Clear();
+         gxdynajaxctrldescr.Clear();
          /* Using cursor T004599 */
          pr_default.execute(93, new Object[] {A7CveFteMT});
          while ( (pr_default.getStatus(93) != 101) )
          {
-            ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(T004599_A455NivelEdificacionId[0]), 8, 0, ".", "")));
-            ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Add(StringUtil.RTrim( T004599_A456NivelEdificacionDescripcion[0]));
+            gxdynajaxctrlcodr.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(T004599_A455NivelEdificacionId[0]), 8, 0, ".", "")));
+            gxdynajaxctrldescr.Add(StringUtil.RTrim( T004599_A456NivelEdificacionDescripcion[0]));
             pr_default.readNext(93);
          }
          pr_default.close(93);
@@ -208,14 +201,14 @@ namespace GeneXus.Programs.calque
          AddString( "[[");
          GXDLACATUNIDADESID_data45183( A7CveFteMT) ;
          gxdynajaxindex = 1;
-         while ( gxdynajaxindex <= ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count )
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             AddString( gxwrpcisep + "{\"c\":\"" + GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\""+",\"d\":\""+GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex))+"\""+"}") ;
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
          AddString( "]");
-         if ( ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count == 0 )
+         if ( gxdynajaxctrlcodr.Count == 0 )
          {
             AddString( ",101");
          }
@@ -234,7 +227,7 @@ namespace GeneXus.Programs.calque
          {
             dynCatUnidadesId.removeAllItems();
          }
-         while ( gxdynajaxindex <= ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count )
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             // Parsed and reformatted like the level codes, including the placeholder "0", which
             // stays "0".
@@ -250,16 +243,16 @@ namespace GeneXus.Programs.calque
       /// </summary>
       protected void GXDLACATUNIDADESID_data45183( string A7CveFteMT )
       {
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Clear();
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Clear();
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Add(StringUtil.Str( (decimal)(0), 1, 0));
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Add("Ninguno");
+         gxdynajaxctrlcodr.Clear();
+         gxdynajaxctrldescr.Clear();
+         gxdynajaxctrlcodr.Add(StringUtil.Str( (decimal)(0), 1, 0));
+         gxdynajaxctrldescr.Add("Ninguno");
          /* Using cursor T0045100 */
          pr_default.execute(94, new Object[] {A7CveFteMT});
          while ( (pr_default.getStatus(94) != 101) )
          {
-            ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(T0045100_A911CatUnidadesId[0]), 8, 0, ".", "")));
-            ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Add(StringUtil.RTrim( T0045100_A914CatUnidadesAbreviatura[0]));
+            gxdynajaxctrlcodr.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(T0045100_A911CatUnidadesId[0]), 8, 0, ".", "")));
+            gxdynajaxctrldescr.Add(StringUtil.RTrim( T0045100_A914CatUnidadesAbreviatura[0]));
             pr_default.readNext(94);
          }
          pr_default.close(94);
@@ -280,14 +273,14 @@ namespace GeneXus.Programs.calque
          AddString( "[[");
          GXDLACONTROLTRAMITEORNIVELVARIANTEID_data45183( A7CveFteMT, A459CatTramitesDUId) ;
          gxdynajaxindex = 1;
-         while ( gxdynajaxindex <= ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count )
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             AddString( gxwrpcisep + "{\"c\":\"" + GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\""+",\"d\":\""+GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex))+"\""+"}") ;
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
          AddString( "]");
-         if ( ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count == 0 )
+         if ( gxdynajaxctrlcodr.Count == 0 )
          {
             AddString( ",101");
          }
@@ -308,7 +301,7 @@ namespace GeneXus.Programs.calque
          {
             dynControlTramiteORNivelVarianteId.removeAllItems();
          }
-         while ( gxdynajaxindex <= ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count )
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             // The parsed value is cast to short, then written back as up to 3 digits. For example,
             // "12" becomes 12 and then "12".
@@ -325,16 +318,16 @@ namespace GeneXus.Programs.calque
       protected void GXDLACONTROLTRAMITEORNIVELVARIANTEID_data45183( string A7CveFteMT ,
                                                                      int A459CatTramitesDUId )
       {
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Clear();
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Clear();
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Add(StringUtil.Str( (decimal)(0), 1, 0));
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Add("(Ninguno)");
+         gxdynajaxctrlcodr.Clear();
+         gxdynajaxctrldescr.Clear();
+         gxdynajaxctrlcodr.Add(StringUtil.Str( (decimal)(0), 1, 0));
+         gxdynajaxctrldescr.Add("(Ninguno)");
          /* Using cursor T0045101 */
          pr_default.execute(95, new Object[] {A7CveFteMT, A459CatTramitesDUId});
          while ( (pr_default.getStatus(95) != 101) )
          {
-            ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(T0045101_A460CatTramitesDUVarianteID[0]), 3, 0, ".", "")));
-            ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Add(StringUtil.RTrim( T0045101_A470CatTramitesDUVarianteDescripcion[0]));
+            gxdynajaxctrlcodr.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(T0045101_A460CatTramitesDUVarianteID[0]), 3, 0, ".", "")));
+            gxdynajaxctrldescr.Add(StringUtil.RTrim( T0045101_A470CatTramitesDUVarianteDescripcion[0]));
             pr_default.readNext(95);
          }
          pr_default.close(95);
@@ -354,14 +347,14 @@ namespace GeneXus.Programs.calque
          AddString( "[[");
          GXDLAREQUISITOSID_data45182( A7CveFteMT) ;
          gxdynajaxindex = 1;
-         while ( gxdynajaxindex <= ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count )
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             AddString( gxwrpcisep + "{\"c\":\"" + GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\""+",\"d\":\""+GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex))+"\""+"}") ;
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
          AddString( "]");
-         if ( ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count == 0 )
+         if ( gxdynajaxctrlcodr.Count == 0 )
          {
             AddString( ",101");
          }
@@ -380,7 +373,7 @@ namespace GeneXus.Programs.calque
          {
             dynRequisitosId.removeAllItems();
          }
-         while ( gxdynajaxindex <= ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count )
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             // Requirement codes are strings and are added as read, with no numeric round trip.
             requisitosId = gxdynajaxctrlcodr.Item(gxdynajaxindex);
@@ -394,14 +387,14 @@ namespace GeneXus.Programs.calque
       /// </summary>
       protected void GXDLAREQUISITOSID_data45182( string A7CveFteMT )
       {
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Clear();
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Clear();
+         gxdynajaxctrlcodr.Clear();
+         gxdynajaxctrldescr.Clear();
          /* Using cursor T0045102 */
          pr_default.execute(96, new Object[] {A7CveFteMT, A403RequisitosId});
          while ( (pr_default.getStatus(96) != 101) )
          {
-            ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Add(StringUtil.RTrim( T0045102_A403RequisitosId[0]));
-            ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Add(StringUtil.RTrim( T0045102_A405RequisitosDescripcion[0]));
+            gxdynajaxctrlcodr.Add(StringUtil.RTrim( T0045102_A403RequisitosId[0]));
+            gxdynajaxctrldescr.Add(StringUtil.RTrim( T0045102_A405RequisitosDescripcion[0]));
             pr_default.readNext(96);
          }
          pr_default.close(96);
@@ -422,14 +415,14 @@ namespace GeneXus.Programs.calque
          AddString( "[[");
          GXDLAREQUISITOOPCIONID_data45182( A7CveFteMT, A403RequisitosId) ;
          gxdynajaxindex = 1;
-         while ( gxdynajaxindex <= ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count )
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             AddString( gxwrpcisep + "{\"c\":\"" + GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\""+",\"d\":\""+GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex))+"\""+"}") ;
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
          AddString( "]");
-         if ( ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count == 0 )
+         if ( gxdynajaxctrlcodr.Count == 0 )
          {
             AddString( ",101");
          }
@@ -449,7 +442,7 @@ namespace GeneXus.Programs.calque
          {
             dynRequisitoOpcionId.removeAllItems();
          }
-         while ( gxdynajaxindex <= ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Count )
+         while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
             // Cast to short and rewritten as up to 3 digits, like the variant codes.
             requisitoOpcionId = (short)(NumberUtil.Val( gxdynajaxctrlcodr.Item(gxdynajaxindex), "."));
@@ -465,16 +458,16 @@ namespace GeneXus.Programs.calque
       protected void GXDLAREQUISITOOPCIONID_data45182( string A7CveFteMT ,
                                                        string A403RequisitosId )
       {
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Clear();
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Clear();
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Add(StringUtil.Str( (decimal)(0), 1, 0));
-         ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Add("(Ninguno)");
+         gxdynajaxctrlcodr.Clear();
+         gxdynajaxctrldescr.Clear();
+         gxdynajaxctrlcodr.Add(StringUtil.Str( (decimal)(0), 1, 0));
+         gxdynajaxctrldescr.Add("(Ninguno)");
          /* Using cursor T0045103 */
          pr_default.execute(97, new Object[] {A7CveFteMT, A403RequisitosId});
          while ( (pr_default.getStatus(97) != 101) )
          {
-            ((System.Collections.Specialized.StringCollection)gxdynajaxctrlcodr).Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(T0045103_A415RequisitoOpcionId[0]), 3, 0, ".", "")));
-            ((System.Collections.Specialized.StringCollection)gxdynajaxctrldescr).Add(StringUtil.RTrim( T0045103_A383TipoDocumentosDescripcion[0]));
+            gxdynajaxctrlcodr.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(T0045103_A415RequisitoOpcionId[0]), 3, 0, ".", "")));
+            gxdynajaxctrldescr.Add(StringUtil.RTrim( T0045103_A383TipoDocumentosDescripcion[0]));
             pr_default.readNext(97);
          }
          pr_default.close(97);

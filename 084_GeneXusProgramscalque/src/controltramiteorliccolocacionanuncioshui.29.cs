@@ -13,7 +13,6 @@ using System.Data.SqlTypes;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Magic;
 using GeneXus.Programs;
 using GeneXus.Reorg;
 using GeneXus.Services;

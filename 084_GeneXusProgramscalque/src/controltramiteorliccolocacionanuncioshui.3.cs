@@ -10,7 +10,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Webservice;
-using GeneXus.Http.Model;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;

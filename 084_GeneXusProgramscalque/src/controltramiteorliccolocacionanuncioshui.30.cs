@@ -309,8 +309,6 @@ namespace GeneXus.Programs.calque
 
       private short A732ControlTramiteORNivelVarianteId ;
       private short A472CatTramitesDUVarianteVersionId ;
-      private short A415RequisitoOpcionId ;
-      private short AnyError ;
       private int A459CatTramitesDUId ;
       private int A520ControlTramiteORSolicitantePersonaId ;
       private int A455NivelEdificacionId ;
@@ -319,17 +317,12 @@ namespace GeneXus.Programs.calque
       private decimal A733ControlTramiteORNivelPUImporte ;
       private decimal A734ControlTramiteORNivelSubTotalImporte ;
       private string A7CveFteMT ;
-      private string A403RequisitosId ;
-      private string GX_FocusControl ;
       private string edtControlTramiteORSolicitantePersonaId_Internalname ;
       private string edtCveFteMT_Internalname ;
       private string dynNivelEdificacionId_Internalname ;
       private string edtControlTramiteORNivelM2_Internalname ;
       private string dynCatUnidadesId_Internalname ;
       private string dynControlTramiteORNivelVarianteId_Internalname ;
-      private string A405RequisitosDescripcion ;
-      private string dynRequisitosId_Internalname ;
-      private string dynRequisitoOpcionId_Internalname ;
       private string A522ControlTramiteORSolicitanteTipoPersona ;
       private string A850ControlTramiteORSolicitanteCorreoElectronico ;
       private string A851ControlTramiteORSolicitanteTelefono ;
@@ -350,8 +343,6 @@ namespace GeneXus.Programs.calque
       private GXCombobox dynNivelEdificacionId ;
       private GXCombobox dynCatUnidadesId ;
       private GXCombobox dynControlTramiteORNivelVarianteId ;
-      private GXCombobox dynRequisitosId ;
-      private GXCombobox dynRequisitoOpcionId ;
       private IDataStoreProvider pr_default ;
       private string[] T004549_A1356ControlTramiteORSolicitanteNombre ;
       private string[] T004549_A1357ControlTramiteORSolicitanteApellidoPaterno ;

@@ -259,12 +259,10 @@ namespace GeneXus.Programs.calque {
       private short nRcdDeleted_183 ;
       private short nRcdExists_183 ;
       private short nIsMod_183 ;
-      private short A732ControlTramiteORNivelVarianteId ;
       /// <summary>
       /// Set to 1 only by a confirmation pass whose checks all left AnyError at zero.
       /// </summary>
       private short IsConfirmed ;
-      private short AnyError ;
       private short RcdFound183 ;
       /// <summary>
       /// O fields are the previous value of a total or row amount. CONFIRM_45183 advances them per
@@ -275,9 +273,6 @@ namespace GeneXus.Programs.calque {
       private int Z554ControlTramiteORNivelId ;
       private int Z455NivelEdificacionId ;
       private int Z911CatUnidadesId ;
-      private int A455NivelEdificacionId ;
-      private int A911CatUnidadesId ;
-      private int A559ControlTramiteORContadorNivel ;
       private int A554ControlTramiteORNivelId ;
       private int edtControlTramiteORNivelId_Enabled ;
       private int edtControlTramiteORNivelM2_Enabled ;
@@ -294,14 +289,9 @@ namespace GeneXus.Programs.calque {
       private decimal Z555ControlTramiteORNivelM2 ;
       private decimal O734ControlTramiteORNivelSubTotalImporte ;
       private decimal O555ControlTramiteORNivelM2 ;
-      private decimal A555ControlTramiteORNivelM2 ;
-      private decimal A733ControlTramiteORNivelPUImporte ;
-      private decimal A557ControlTramiteORSumaM2 ;
-      private decimal A613ControlTramiteORDerechosImporte ;
       private decimal A620ControlTramiteORSancionesImporte ;
       private decimal A1621ControlTramiteORSolicitudTotalImporte ;
       private decimal A621ControlTramiteORTotalImporte ;
-      private decimal A734ControlTramiteORNivelSubTotalImporte ;
       private decimal s613ControlTramiteORDerechosImporte ;
       private decimal s557ControlTramiteORSumaM2 ;
       private decimal s621ControlTramiteORTotalImporte ;
@@ -314,34 +304,21 @@ namespace GeneXus.Programs.calque {
       /// Holds INS, UPD or DLT for the row being checked, and is pushed to the client each time it
       /// changes.
       /// </summary>
-      private string Gx_mode ;
-      private string GX_FocusControl ;
-      private string edtCveFteMT_Internalname ;
       private string edtControlTramiteORNivelId_Internalname ;
-      private string dynNivelEdificacionId_Internalname ;
-      private string edtControlTramiteORNivelM2_Internalname ;
-      private string dynCatUnidadesId_Internalname ;
       private string edtControlTramiteORNivelDescripcion_Internalname ;
-      private string dynControlTramiteORNivelVarianteId_Internalname ;
       private string edtControlTramiteORNivelPUImporte_Internalname ;
       private string edtControlTramiteORNivelSubTotalImporte_Internalname ;
       /// <summary>
       /// n fields are null indicators. False means the matching total holds a value.
       /// </summary>
-      private bool n557ControlTramiteORSumaM2 ;
       private bool n1621ControlTramiteORSolicitudTotalImporte ;
       private string A556ControlTramiteORNivelDescripcion ;
-      private GXCombobox dynNivelEdificacionId ;
-      private GXCombobox dynCatUnidadesId ;
-      private GXCombobox dynControlTramiteORNivelVarianteId ;
       /// <summary>
       /// Starts at 1 but CONFIRM_45183 resets it to 0 before walking the grid.
       /// </summary>
-      private int nGXsfl_252_idx=1 ;
       /// <summary>
       /// Four-digit zero-padded row suffix appended to per-row posted field names.
       /// </summary>
-      private string sGXsfl_252_idx="0001" ;
    }
 
 }

@@ -265,15 +265,10 @@ namespace GeneXus.Programs.calque {
          }
       }
 
-      private short nRcdDeleted_51 ;
       /// <summary>
       /// 0 means the current grid row has not been stored yet. The re-read loop uses this to switch
       /// that row to insert mode.
       /// </summary>
-      private short nRcdExists_51 ;
-      private short nIsMod_51 ;
-      private short AnyError ;
-      private short nKeyPressed ;
       private short subGridlevel_controltramiteorparticipacion_Backcolorstyle ;
       private short subGridlevel_controltramiteorparticipacion_Allowselection ;
       private short subGridlevel_controltramiteorparticipacion_Allowhovering ;
@@ -283,61 +278,24 @@ namespace GeneXus.Programs.calque {
       private short RcdFound51 ;
       private short nBlankRcdUsr51 ;
       private int nRC_GXsfl_286 ;
-      private int A424CatDirectoresROID ;
-      private int A559ControlTramiteORContadorNivel ;
-      private int A567ControlTramiteORContadorParticipacion ;
       /// <summary>
       /// Copies of the header totals, kept while rows are re-read or blank rows are built, and
       /// copied back into the A fields afterwards.
       /// </summary>
-      private int B567ControlTramiteORContadorParticipacion ;
-      private int B559ControlTramiteORContadorNivel ;
-      private int fRowAdded ;
-      private int A566ControlTramiteORParticipacionId ;
-      private int edtControlTramiteORParticipacionId_Enabled ;
-      private int edtCatDirectoresROID_Enabled ;
-      private int edtControlTramiteORParticipacionNombre_Enabled ;
-      private int edtControlTramiteORParticipacionApellidoPaterno_Enabled ;
-      private int edtControlTramiteORParticipacionApellidoMaterno_Enabled ;
-      private int edtControlTramiteORParticipacionCedulaProfesional_Enabled ;
-      private int edtControlTramiteORParticipacionClave_Enabled ;
       private int subGridlevel_controltramiteorparticipacion_Selectedindex ;
       private int subGridlevel_controltramiteorparticipacion_Selectioncolor ;
       private int subGridlevel_controltramiteorparticipacion_Hoveringcolor ;
-      private decimal A557ControlTramiteORSumaM2 ;
-      private decimal A613ControlTramiteORDerechosImporte ;
-      private decimal B613ControlTramiteORDerechosImporte ;
-      private decimal B557ControlTramiteORSumaM2 ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
-      private string sStyleString ;
       private string subGridlevel_controltramiteorparticipacion_Header ;
       private string sMode51 ;
-      private string edtControlTramiteORParticipacionId_Internalname ;
-      private string edtCatDirectoresROID_Internalname ;
-      private string edtControlTramiteORParticipacionNombre_Internalname ;
-      private string edtControlTramiteORParticipacionApellidoPaterno_Internalname ;
-      private string edtControlTramiteORParticipacionApellidoMaterno_Internalname ;
-      private string edtControlTramiteORParticipacionCedulaProfesional_Internalname ;
-      private string edtControlTramiteORParticipacionClave_Internalname ;
       /// <summary>
       /// When true, the area total is treated as null. The drawing code always sets it to false
       /// together with the value.
       /// </summary>
-      private bool n557ControlTramiteORSumaM2 ;
-      private string A1521ControlTramiteORParticipacionNombre ;
-      private string A1522ControlTramiteORParticipacionApellidoPaterno ;
-      private string A1523ControlTramiteORParticipacionApellidoMaterno ;
-      private string A1524ControlTramiteORParticipacionCedulaProfesional ;
-      private string A1525ControlTramiteORParticipacionClave ;
       private GXWebGrid Gridlevel_controltramiteorparticipacionContainer ;
       private GXWebColumn Gridlevel_controltramiteorparticipacionColumn ;
       /// <summary>
       /// The 1-based row counter and its 4-digit text form, for example 1 and "0001". Both are used
       /// to name each row's controls.
       /// </summary>
-      private int nGXsfl_286_idx=1 ;
-      private string sGXsfl_286_idx="0001" ;
-      private bool bGXsfl_286_Refreshing=false ;
    }
 }

@@ -1,3 +1,4 @@
+using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Application;
@@ -15,7 +16,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using System.Web.Services;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
 	public partial class controltramiteorliccolocacionanuncioshui : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -288,7 +288,7 @@ namespace GeneXus.Programs.calque {
       /// <summary>
       /// The form: the record's fields as the post reads them back (read-only where enableDisable
       /// turned them off), the levels', participants' and requirements' grids whose rows their
-      /// gxdraw_ routines add, and the buttons that post Enter and Cancel.
+      /// gxdraw_ routines add, and the button that posts Enter.
       /// </summary>
       protected void DrawControls( )
       {
@@ -374,7 +374,6 @@ namespace GeneXus.Programs.calque {
          {
             context.WriteHtmlText( "<button type=\"submit\" id=\""+bttBtntrn_enter_Internalname+"\" name=\"_EventName\" value=\"EENTER.\" class=\"Button\""+((bttBtntrn_enter_Enabled==0) ? " disabled=\"disabled\"" : "")+">Confirmar</button>") ;
          }
-         context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\"ECANCEL.\" class=\"BtnDefault\">Cancelar</button>") ;
          GxWebStd.gx_div_end( context, "left", "top", "div");
          GxWebStd.gx_div_end( context, "left", "top", "div");
       }

@@ -1,7 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using java = edu.emory.mathcs.backport.java;
 namespace GeneXus.Programs.calque {
 public partial class controltramiteordictamenusosueloww__default : DataStoreHelperBase, IDataStoreHelper
 {

@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Cryptography;
 using GeneXus.Web.Security;
-using GeneXus.Web.SessionState;
 using System.Web.SessionState;
 using GeneXus.Web;
 using GeneXus.Http;

@@ -11,32 +11,19 @@ namespace GeneXus.Programs.landador
 {
 	public partial class tipoobligacion : GXDataArea, IRequiresSessionState
 	{
-		private short nIsMod_238;
-		private short nRcdDeleted_238;
-		private short nRcdExists_238;
 		private short GxWebError;
 		private short Gx_BScreen;
 		private short gxcookieaux;
 		private short IsConfirmed;
 		private short IsModified;
-		private short AnyError;
-		private short nKeyPressed;
 		private short initialized;
 		/// <summary>
 		/// These grid style and selection settings are shorts, while the colors and selected index
 		/// further down are ints. Converting values between the two groups needs care.
 		/// </summary>
-		private short subGridlevel_tipoobligacionrequisitos_Backcolorstyle;
-		private short subGridlevel_tipoobligacionrequisitos_Allowselection;
-		private short subGridlevel_tipoobligacionrequisitos_Allowhovering;
-		private short subGridlevel_tipoobligacionrequisitos_Allowcollapsing;
-		private short subGridlevel_tipoobligacionrequisitos_Collapsed;
 		/// <summary>
 		/// nBlankRcdCount238 and nBlankRcdUsr238 are shorts. Counts above 32767 would overflow.
 		/// </summary>
-		private short nBlankRcdCount238;
-		private short RcdFound238;
-		private short nBlankRcdUsr238;
 		private short RcdFound107;
 		private short GX_JID;
 		private short nIsDirty_107;
@@ -54,11 +41,9 @@ namespace GeneXus.Programs.landador
 		/// s, i and Z. A change to its type or range has to be made in all six.
 		/// </summary>
 		private int O2516ContadorUltimoRequisitoObligacion;
-		private int nRC_GXsfl_114;
 		private int Z2513TipoObligacionRequisitosId;
 		private int A929TipoObligacionId;
 		private int AV8TipoObligacionId;
-		private int A2516ContadorUltimoRequisitoObligacion;
 		private int trnEnded;
 		private int edtTipoObligacionNombre_Enabled;
 		private int bttBtntrn_enter_Visible;
@@ -72,16 +57,6 @@ namespace GeneXus.Programs.landador
 		/// A2513 is an int key of the requirement rows, and nRC_GXsfl_114 is also int. Row
 		/// identifiers and grid row counts share the int range.
 		/// </summary>
-		private int A2513TipoObligacionRequisitosId;
-		private int edtTipoObligacionRequisitosId_Enabled;
-		private int edtRequisitosId_Enabled;
-		private int edtRequisitosDescripcion_Enabled;
-		private int edtTipoObligacionRequisitosObservaciones_Enabled;
-		private int subGridlevel_tipoobligacionrequisitos_Selectedindex;
-		private int subGridlevel_tipoobligacionrequisitos_Selectioncolor;
-		private int subGridlevel_tipoobligacionrequisitos_Hoveringcolor;
-		private int B2516ContadorUltimoRequisitoObligacion;
-		private int fRowAdded;
 		private int Dvpanel_tableattributes_Gxcontroltype;
 		private int Dvpanel_tableleaflevel_tipoobligacionrequisitos_Gxcontroltype;
 		private int s2516ContadorUltimoRequisitoObligacion;
@@ -129,13 +104,10 @@ namespace GeneXus.Programs.landador
 		/// Requirement keys are strings, while the link between an obligation kind and a
 		/// requirement uses the int TipoObligacionRequisitosId.
 		/// </summary>
-		private string A403RequisitosId;
-		private string Gx_mode;
 		private string AV7CveFteMT;
 		private string GXKey;
 		private string PreviousTooltip;
 		private string PreviousCaption;
-		private string GX_FocusControl;
 		private string edtTipoObligacionNombre_Internalname;
 		private string divLayoutmaintable_Internalname;
 		private string divTablemain_Internalname;
@@ -153,7 +125,6 @@ namespace GeneXus.Programs.landador
 		private string A946TipoObligacionNombre;
 		private string edtTipoObligacionNombre_Jsonclick;
 		private string grpUnnamedgroup1_Internalname;
-		private string sStyleString;
 		private string tblDatosrequeridos_Internalname;
 		/// <summary>
 		/// Every flag has a div, a text block and a Jsonclick name, plus a checkbox name. Keep all
@@ -210,15 +181,6 @@ namespace GeneXus.Programs.landador
 		private string edtCveFteMT_Jsonclick;
 		private string edtTipoObligacionId_Internalname;
 		private string edtTipoObligacionId_Jsonclick;
-		private string subGridlevel_tipoobligacionrequisitos_Header;
-		private string A405RequisitosDescripcion;
-		private string sMode238;
-		private string edtTipoObligacionRequisitosId_Internalname;
-		private string edtRequisitosId_Internalname;
-		private string edtRequisitosDescripcion_Internalname;
-		private string edtTipoObligacionRequisitosObservaciones_Internalname;
-		private string cmbTipoObligacionRequisitosIsObligatorio_Internalname;
-		private string imgprompt_403_Link;
 		private string Dvpanel_tableattributes_Objectcall;
 		private string Dvpanel_tableattributes_Class;
 		private string Dvpanel_tableattributes_Height;
@@ -302,7 +264,6 @@ namespace GeneXus.Programs.landador
 		private bool Dvpanel_tableleaflevel_tipoobligacionrequisitos_Collapsed;
 		private bool Dvpanel_tableleaflevel_tipoobligacionrequisitos_Showcollapseicon;
 		private bool Dvpanel_tableleaflevel_tipoobligacionrequisitos_Autoscroll;
-		private bool A2515TipoObligacionRequisitosIsObligatorio;
 		private bool Dvpanel_tableattributes_Enabled;
 		private bool Dvpanel_tableattributes_Showheader;
 		private bool Dvpanel_tableattributes_Visible;
@@ -328,7 +289,6 @@ namespace GeneXus.Programs.landador
 		/// Observaciones is declared apart from the other string fields. Its A and Z copies still
 		/// have to be kept together.
 		/// </summary>
-		private string A2514TipoObligacionRequisitosObservaciones;
 		private string Z2514TipoObligacionRequisitosObservaciones;
 		private GXWebForm Form;
 		/// <summary>
@@ -337,9 +297,7 @@ namespace GeneXus.Programs.landador
 		/// </summary>
 		private IGxSession AV11WebSession;
 		private GXProperties forbiddenHiddens;
-		private GXWebGrid Gridlevel_tipoobligacionrequisitosContainer;
 		private GXWebRow Gridlevel_tipoobligacionrequisitosRow;
-		private GXWebColumn Gridlevel_tipoobligacionrequisitosColumn;
 		private GXUserControl ucDvpanel_tableattributes;
 		private GXUserControl ucDvpanel_tableleaflevel_tipoobligacionrequisitos;
 		private IGxDataStore dsDefault;
@@ -360,7 +318,6 @@ namespace GeneXus.Programs.landador
 		/// IsObligatorio is edited through a combo box for requirement rows, while the nine
 		/// obligation flags use checkboxes.
 		/// </summary>
-		private GXCombobox cmbTipoObligacionRequisitosIsObligatorio;
 		private IDataStoreProvider pr_default;
 		private int[] T002P8_A929TipoObligacionId;
 		private string[] T002P8_A946TipoObligacionNombre;

@@ -333,7 +333,7 @@ namespace GeneXus.Programs.landador {
          pr_default.close(1);
       }
 
-      protected override void send_integrity_hashes( )
+      protected void send_integrity_hashes( )
       {
       }
 
@@ -482,7 +482,7 @@ namespace GeneXus.Programs.landador {
          }
       }
 
-      public override void Refresh( )
+      public void Refresh( )
       {
          send_integrity_hashes( ) ;
          RFPU2( ) ;

@@ -2,12 +2,8 @@ namespace GeneXus.Programs.landador {
    using System;
    using System.Web.UI;
    using GeneXus.Application;
-   using GeneXus.Data.PseudoDataTypes;
    using GeneXus.Data.ADO;
    using GeneXus.Data.NTier;
-   using Artech.Data;
-   using Artech.Data.Encryption;
-   using Artech.Data.DataDelegates;
    using GeneXus.Http;
    using GeneXus.Http.Server;
    using GeneXus.Http.Client;
@@ -18,13 +14,11 @@ namespace GeneXus.Programs.landador {
    using Artech.Security;
    using System.Xml.Serialization;
    using GeneXus.XML;
-   using GeneXus.XML.Cryptography;
    using System.Xml.Xsl;
    using GeneXus.Encryption;
    using GeneXus.Search;
    using GeneXus.Mail;
    using GeneXus.Metadata;
-   using GxPdfiumViewer;
    using GeneXus.Printer;
    using GeneXus.Programs;
    public partial class usuariokuteww : GXDataArea, System.Web.SessionState.IRequiresSessionState

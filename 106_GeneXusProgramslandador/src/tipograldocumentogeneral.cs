@@ -13,6 +13,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Web.Notifications;
 using GeneXus.WebControls;
+using GeneXus.Http;
 /*
 				   File: LANDADOR.TipoGralDocumentoGeneral
 			Description: Tipo Gral Documento General

@@ -1589,3 +1589,33 @@ CREATE TABLE [KUCUSUARIO] (
 -- Part 057: the applicant's name as the technical-studies review edits it.
 -- Part 061: the revenue sources as their transaction (tfteingresos) keeps them, the sources'
 -- table that it checks the source key in, and the waste-collection tariffs' revenue sources.
+-- Part 107: the appointment-inventory requests as their general component reads them, with the
+-- grouper's maximum of case files.
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaMaxNumeroExpedientes] SMALLINT;
+CREATE TABLE [KUSOLICITUDINVENTARIOCITA] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [SolicitudInventarioCitaId] DECIMAL(16,0) NOT NULL,
+  [SolicitudInventarioCitaAgrupadorId] DECIMAL(16,0) NOT NULL,
+  [SolicitudInventarioCitaNumEjecutivos] SMALLINT,
+  [SolicitudInventarioCitaMinutosEstmados] SMALLINT,
+  [SolicitudInventarioCitaTipoCalendario] NCHAR(1),
+  [SolicitudInventarioCitaCveTIpoCalendario] NCHAR(10),
+  [SolicitudInventarioCitaAtencionDia01] BIT,
+  [SolicitudInventarioCitaAtencionDia02] BIT,
+  [SolicitudInventarioCitaAtencionDia03] BIT,
+  [SolicitudInventarioCitaAtencionDia04] BIT,
+  [SolicitudInventarioCitaAtencionDia05] BIT,
+  [SolicitudInventarioCitaAtencionDia06] BIT,
+  [SolicitudInventarioCitaAtencionDia07] BIT,
+  [SolicitudInventarioCitaIniciaHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaFinalHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaDosInicialHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaDosFinalHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaFinSemanaInicialHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaFinSemanaFinalHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaFSDosInicialHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaFSDosFinalHora] DECIMAL(5,2),
+  [SolicitudInventarioCitaInicialFecha] DATE,
+  [SolicitudInventarioCitaFinalFecha] DATE,
+  PRIMARY KEY ([CveFteMT], [SolicitudInventarioCitaId])
+);

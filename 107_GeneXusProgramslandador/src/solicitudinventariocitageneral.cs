@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs.landador {
    public partial class solicitudinventariocitageneral : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -1953,3 +1953,6 @@ CREATE TABLE [KUTRAMITECITAEVENTO] (
   [TramiteCitaEventoUsuario] NVARCHAR(40),
   PRIMARY KEY ([CveFteMT], [TramiteCitaAgrupadorCitaId], [TramiteCitaFecha], [TramiteCitaId], [TramiteCitaEventoId])
 );
+-- Part 107: the appointment-inventory requests as their general component reads them, with the
+-- grouper's maximum of case files.
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaMaxNumeroExpedientes] SMALLINT;

@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs.landador {
    public partial class solicitudinventariocitageneral : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
@@ -333,7 +334,7 @@ namespace GeneXus.Programs.landador {
          pr_default.close(1);
       }
 
-      protected override void send_integrity_hashes( )
+      protected void send_integrity_hashes( )
       {
       }
 
@@ -482,7 +483,7 @@ namespace GeneXus.Programs.landador {
          }
       }
 
-      public override void Refresh( )
+      public void Refresh( )
       {
          send_integrity_hashes( ) ;
          RFPU2( ) ;

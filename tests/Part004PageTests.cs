@@ -23,10 +23,10 @@ namespace Program.Tests
 			this.web = web;
 			web.Sql("DELETE FROM TELicenciasFuncionamientoSolicitudIncorporacion; DELETE FROM XIPERSONAS; DELETE FROM TEGIROSCOMERCIALES; DELETE FROM TETIPOSZONAS; DELETE FROM TETIPOSESTABLECIMIENTOS; DELETE FROM TEOFICINASFISCALES; DELETE FROM TECATEGORIAS; DELETE FROM XILOCALIDADES; DELETE FROM XICOLONIAS; DELETE FROM TETarifasLicenciasBasura");
 			web.Sql("INSERT INTO XIPERSONAS (CveFteMT, CvePersona, TipoPersona, RFCPersona, CURPPersona, NombreCompletoPersona) VALUES ('MT01', 7, 'F', 'PEPJ800101', 'PEPJ800101HQTRRN09', 'JUAN PEREZ')");
-			web.Sql("INSERT INTO TEGIROSCOMERCIALES VALUES ('MT01', 5, 'ABARROTES'); INSERT INTO TETIPOSZONAS VALUES ('MT01', 2, 'CENTRO'); INSERT INTO TETIPOSESTABLECIMIENTOS VALUES ('MT01', 3, 'LOCAL')");
-			web.Sql("INSERT INTO TEOFICINASFISCALES VALUES ('MT01', 1, 'CENTRAL'), ('MT01', 4, 'OFICINA NORTE'); INSERT INTO TECATEGORIAS VALUES ('MT01', 1, 'GENERAL')");
+			web.Sql("INSERT INTO TEGIROSCOMERCIALES (CveFteMT, GirosComercialesId, GirosComercialesDescripcion) VALUES ('MT01', 5, 'ABARROTES'); INSERT INTO TETIPOSZONAS (CveFteMT, TiposZonasId, TiposZonasDescripcion) VALUES ('MT01', 2, 'CENTRO'); INSERT INTO TETIPOSESTABLECIMIENTOS (CveFteMT, TiposEstablecimientosId, TiposEstablecimientosDescripcion) VALUES ('MT01', 3, 'LOCAL')");
+			web.Sql("INSERT INTO TEOFICINASFISCALES (CveFteMT, OficinasFiscalesId, OficinasFiscalesNombre) VALUES ('MT01', 1, 'CENTRAL'), ('MT01', 4, 'OFICINA NORTE'); INSERT INTO TECATEGORIAS (CveFteMT, CategoriasId, CategoriasDescripcion) VALUES ('MT01', 1, 'GENERAL')");
 			web.Sql("INSERT INTO XILOCALIDADES (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, NombreLocalidad) VALUES ('MEX','QRO','001','001','001','0001','QUERETARO')");
-			web.Sql("INSERT INTO XICOLONIAS VALUES ('MEX','QRO','001','001','001','0001','COL5','CENTRO HISTORICO',76000)");
+			web.Sql("INSERT INTO XICOLONIAS (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, CveColonia, NombreColonia, CodigoPostalColonia) VALUES ('MEX','QRO','001','001','001','0001','COL5','CENTRO HISTORICO',76000)");
 			web.Sql("INSERT INTO TETarifasLicenciasBasura (CveFteMT, TarifasLicenciasBasuraEjercicio, TarifasLicenciasBasuraGiroId, TarifasLicenciasBasuraImpoteLicencia) VALUES ('MT01', @p0, 5, 850.5)", DateTime.Now.Year);
 			web.Sql("INSERT INTO TELicenciasFuncionamientoSolicitudIncorporacion (CveFteMT, LicenciasFuncionamientoSolicitudIncorporacionId, LicenciasFuncionamientoSolicitudIncorporacionTipo, LicenciasFuncionamientoSolicitudIncorporacionStatus, LicenciasFuncionamientoSolicitudIncorporacionFechaAlta, LicenciasFuncionamientoSolicitudIncorporacionPersonaId, LicenciasFuncionamientoSolicitudIncorporacionNombreComercial, TiposZonasId, OficinasFiscalesId, TiposEstablecimientosId, LicenciasFuncionamientoSolicitudIncorporacionGiroComercialPrincipalId, "
 				+ "LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPais, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoEntidadFederativa, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoRegion, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoDistrito, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoMunicipio, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoLocalidad, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoColonia, LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoCalle, LicenciasFuncionamientoSolicitudIncorporacionMetrosConstruidos, LicenciasFuncionamientoSolicitudIncorporacionFechaInicioOperacion) "
@@ -165,7 +165,7 @@ namespace Program.Tests
 				}
 			}
 			web.Sql("DELETE FROM XIMODULOREFERENCIA; DELETE FROM KUMITRAMITESOLICITUD");
-			web.Sql("INSERT INTO XIMODULOREFERENCIA VALUES ('Landador', @p0, '127.0.0.1', 'Landador'); INSERT INTO KUMITRAMITESOLICITUD (CveFteMT, MiTramiteSolicitudId, MiTramiteSolicitudDatosValEstatus) VALUES ('MT01', 900, 0)", port);
+			web.Sql("INSERT INTO XIMODULOREFERENCIA (ModuloReferenciaId, ModuloReferenciaPuerto, ModuloReferenciaServidorNombre, ModuloReferenciaCarpetaNombre) VALUES ('Landador', @p0, '127.0.0.1', 'Landador'); INSERT INTO KUMITRAMITESOLICITUD (CveFteMT, MiTramiteSolicitudId, MiTramiteSolicitudDatosValEstatus) VALUES ('MT01', 900, 0)", port);
 			using ( var service = new HttpListener() )
 			{
 				service.Prefixes.Add("http://127.0.0.1:" + port + "/Landador/");

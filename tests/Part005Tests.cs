@@ -115,7 +115,7 @@ namespace Program.Tests
 		public void CancellationNotifiesTheCitizensModuleAndOpensTheListOfItsScreen( )
 		{
 			int port = FreePort();
-			web.Sql("INSERT INTO XIMODULOREFERENCIA VALUES ('Landador', @p0, '127.0.0.1', 'Landador')", port);
+			web.Sql("INSERT INTO XIMODULOREFERENCIA (ModuloReferenciaId, ModuloReferenciaPuerto, ModuloReferenciaServidorNombre, ModuloReferenciaCarpetaNombre) VALUES ('Landador', @p0, '127.0.0.1', 'Landador')", port);
 			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CveEntidadControl, CatTramitesDUPantallaID) VALUES ('MT01', 5, 'DU', 3)");
 			web.Sql("UPDATE CQControlTramiteOR SET ControlTramiteORSolicitudLandadorId = 900, ControlTramiteORPredioId = 0, ControlTramiteORPropietarioPersonaId = 57, ControlTramiteORSolicitantePersonaId = 0, ControlTramiteORGestorPersonaId = NULL");
 			using ( var service = new HttpListener() )
@@ -150,7 +150,7 @@ namespace Program.Tests
 		public void CancellationWithoutACitizensRequestCallsNoServiceAndTheFlagPicksTheList( )
 		{
 			// Where the module table says the service lives, nothing listens: a call would fail the cancellation.
-			web.Sql("INSERT INTO XIMODULOREFERENCIA VALUES ('Landador', @p0, '127.0.0.1', 'Landador')", FreePort());
+			web.Sql("INSERT INTO XIMODULOREFERENCIA (ModuloReferenciaId, ModuloReferenciaPuerto, ModuloReferenciaServidorNombre, ModuloReferenciaCarpetaNombre) VALUES ('Landador', @p0, '127.0.0.1', 'Landador')", FreePort());
 			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CveEntidadControl, CatTramitesDUPantallaID) VALUES ('MT01', 5, 'DU', 1)");
 			web.Sql("UPDATE CQControlTramiteOR SET ControlTramiteORSolicitudLandadorId = 0, ControlTramiteORPredioId = 44, ControlTramiteORPropietarioPersonaId = 57, ControlTramiteORSolicitantePersonaId = 8, ControlTramiteORGestorPersonaId = 9");
 			Preference("ALTEP", "ACTSISHUIM", "S");

@@ -125,7 +125,7 @@ namespace Program.Tests
 		public void ReceiptAsksTheServiceForTheLatestPaymentsLinkAndOpensIt( )
 		{
 			int port = FreePort();
-			web.Sql("INSERT INTO XIMODULOREFERENCIA VALUES ('Coatl', @p0, '127.0.0.1', 'Coatl')", port);
+			web.Sql("INSERT INTO XIMODULOREFERENCIA (ModuloReferenciaId, ModuloReferenciaPuerto, ModuloReferenciaServidorNombre, ModuloReferenciaCarpetaNombre) VALUES ('Coatl', @p0, '127.0.0.1', 'Coatl')", port);
 			Preference("CALQUE", "GPOTRACALQ", "", 4);
 			Preference("CALQUE", "TRAMCALQUE", "", 12);
 			web.Sql("INSERT INTO CQSPagoDU (CveFteMT,SPagoDUId,SpagoDUEntidadControl,SpagoDUControlTramiteORId) VALUES ('MT01',30,'DU',2),('MT01',31,'DU',2),('MT01',32,'DU',1)");

@@ -16,7 +16,7 @@ namespace Program.Tests
 			web.Sql("DELETE FROM XIPERSONAS; DELETE FROM TELICENCIASFUNCIONAMIENTO; DELETE FROM TELICENCIASFUNCIONAMIENTOSOLICITUDCAMBIOPROPIETARIO");
 			web.Sql("INSERT INTO XIPERSONAS (CveFteMT, CvePersona, RFCPersona, NombreCompletoPersona) VALUES ('MT01', 5, 'PEJJ800101AB1', 'JUAN PEREZ'), ('MT01', 6, 'LOMA900202CD2', 'MARIA LOPEZ')");
 			web.Sql("INSERT INTO TELICENCIASFUNCIONAMIENTO (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoNombreComercial, LicenciasFuncionamientoPersonaId) VALUES ('MT01', 900, 'TIENDA LA ESQUINA', 5)");
-			web.Sql("INSERT INTO TELICENCIASFUNCIONAMIENTOSOLICITUDCAMBIOPROPIETARIO VALUES ('MT01', 1, 900, 'CAJERO1', '2026-05-04', 6, 'VENTA', ''), ('MT01', 2, 900, 'ADMIN', '2026-06-01', 5, 'HERENCIA', '')");
+			web.Sql("INSERT INTO TELICENCIASFUNCIONAMIENTOSOLICITUDCAMBIOPROPIETARIO (CveFteMT, LicenciasFuncionamientoSolCambioPropietarioId, LicenciasFuncionamientoId, LicenciasFuncionamientoSolCambioPropietarioUsuario, LicenciasFuncionamientoSolCambioPropietarioFecha, LicenciasFuncionamientoSolCambioPropietarioPersonaId, LicenciasFuncionamientoSolCambioPropietarioMotivo, LicenciasFuncionamientoSolCambioPropietarioObservaciones) VALUES ('MT01', 1, 900, 'CAJERO1', '2026-05-04', 6, 'VENTA', ''), ('MT01', 2, 900, 'ADMIN', '2026-06-01', 5, 'HERENCIA', '')");
 		}
 
 		/// <summary>Each grid row's cells, as text.</summary>

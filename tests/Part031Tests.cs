@@ -18,7 +18,7 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM CQControlTramiteORHistEvento");
-			web.Sql("INSERT INTO CQControlTramiteORHistEvento VALUES ('MT01','DU',7,1,'2026-01-02','10:00:00','CAJERO1','AC','ALTA'), ('MT01','DU',7,2,'2026-01-03','11:00:00','CAJERO1','AC','COPIA'), ('MT01','DU',7,3,'2026-01-04','12:00:00','ADMIN','AC','COPIA'), ('MT01','DU',8,1,'2026-01-05','09:00:00','CAPTURA','AC','OTRA')");
+			web.Sql("INSERT INTO CQControlTramiteORHistEvento (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORHistEventoId, ControlTramiteORHistEventoFecha, ControlTramiteORHistEventoHora, ControlTramiteORHistEventoUsuario, ControlTramiteORHistEventoEstatus, ControlTramiteORHistEventoObservaciones) VALUES ('MT01','DU',7,1,'2026-01-02','10:00:00','CAJERO1','AC','ALTA'), ('MT01','DU',7,2,'2026-01-03','11:00:00','CAJERO1','AC','COPIA'), ('MT01','DU',7,3,'2026-01-04','12:00:00','ADMIN','AC','COPIA'), ('MT01','DU',8,1,'2026-01-05','09:00:00','CAPTURA','AC','OTRA')");
 		}
 
 		[Fact]

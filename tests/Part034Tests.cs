@@ -15,7 +15,7 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM XI000015; DELETE FROM TNCATENTIDADES");
-			web.Sql("INSERT INTO XI000015 VALUES ('MT01', 2026)");
+			web.Sql("INSERT INTO XI000015 (CveFteMT, CveEjeMT) VALUES ('MT01', 2026)");
 			web.Sql("INSERT INTO TNCATENTIDADES (CveFteMT, CveEjeMT, CveNue, NomEnt, CveEnt01, NuePreProp, NivNue, DepNomina) VALUES ('MT01', 2026, 10, 'TESORERIA', 3, 'S', 2, 'DEP01'), ('MT01', 2026, 20, 'OBRAS PUBLICAS', 4, 'N', 1, 'DEP02')");
 		}
 

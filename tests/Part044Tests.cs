@@ -19,7 +19,7 @@ namespace Program.Tests
 			this.web = web;
 			web.Sql("DELETE FROM XIPERSONAS; DELETE FROM CQCatTramitesDUFirmante");
 			web.Sql("INSERT INTO XIPERSONAS (CveFteMT,CvePersona,NombreCompletoPersona) VALUES ('MT01',1,'LUIS SOTO'), ('MT01',2,'ANA LOPEZ'), ('MT01',3,'JUAN PEREZ')");
-			web.Sql("INSERT INTO CQCatTramitesDUFirmante VALUES ('MT01',7,1,1,'ARQ.','DIRECTOR','AC'), ('MT01',7,2,2,'ING.','JEFE','AC'), ('MT01',7,3,3,'ARQ.','JEFE','IN'), ('MT01',7,4,2,'ARQ.','JEFE','AC'), ('MT01',8,1,3,'LIC.','SECRETARIO','AC')");
+			web.Sql("INSERT INTO CQCatTramitesDUFirmante (CveFteMT, CatTramitesDUId, CatTramitesDUFirmanteId, CatTramitesDUFirmantePersonaId, CatTramitesDUFirmanteTitulo, CatTramitesDUFirmantePuesto, CatTramitesDUFirmanteEstatus) VALUES ('MT01',7,1,1,'ARQ.','DIRECTOR','AC'), ('MT01',7,2,2,'ING.','JEFE','AC'), ('MT01',7,3,3,'ARQ.','JEFE','IN'), ('MT01',7,4,2,'ARQ.','JEFE','AC'), ('MT01',8,1,3,'LIC.','SECRETARIO','AC')");
 		}
 
 		private static string[] Strings( string json ) => Array.ConvertAll(JArray.Parse(json).ToObject<string[]>(), s => s.TrimEnd(' '));

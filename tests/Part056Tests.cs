@@ -18,7 +18,7 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM CQControlTramiteORHistEvento");
-			web.Sql("INSERT INTO CQControlTramiteORHistEvento VALUES ('MT01','DU',5,1,'2026-01-02','09:30:00','JPEREZ','AC','Recibido'), ('MT01','DU',5,2,'2026-01-03','10:00:00','JPEREZ','AC','Revisado'), ('MT01','DU',5,3,'2026-01-04','11:00:00','ALOPEZ','PE','Recibido'), ('MT01','DU',6,1,'2026-01-04','12:00:00','OTRO','AC','Otro')");
+			web.Sql("INSERT INTO CQControlTramiteORHistEvento (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORHistEventoId, ControlTramiteORHistEventoFecha, ControlTramiteORHistEventoHora, ControlTramiteORHistEventoUsuario, ControlTramiteORHistEventoEstatus, ControlTramiteORHistEventoObservaciones) VALUES ('MT01','DU',5,1,'2026-01-02','09:30:00','JPEREZ','AC','Recibido'), ('MT01','DU',5,2,'2026-01-03','10:00:00','JPEREZ','AC','Revisado'), ('MT01','DU',5,3,'2026-01-04','11:00:00','ALOPEZ','PE','Recibido'), ('MT01','DU',6,1,'2026-01-04','12:00:00','OTRO','AC','Otro')");
 		}
 
 		private static string[] Strings( string json ) => Array.ConvertAll(JArray.Parse(json).ToObject<string[]>(), s => s.TrimEnd(' '));

@@ -15,7 +15,7 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM XI000003; DELETE FROM COQFTEINGRESOS; DELETE FROM CQCatTramitesDUVariante");
-			web.Sql("INSERT INTO XI000003 VALUES ('MT01')");
+			web.Sql("INSERT INTO XI000003 (CveFteMT) VALUES ('MT01')");
 			web.Sql("INSERT INTO COQFTEINGRESOS (CveFteMT,CveFteIng,DesFteIng,DeCFteIng,TpoFteIng,SubTpoFteIng,ImpFteIng,PerModImpCto,PerDesImpCto,FecVIFteIng,FecVFFteIng,IndicadorCalcImpBaseFteIng,RedondearImporteFteIng,FteIngresoTipoRedondeo,AmbitoFteIng,ClasFteIng) VALUES ('MT01',15,'DERECHOS DE ALINEAMIENTO','DER ALIN','PR','PR',350.5,'S','N','2026-01-01','2026-12-31','N','S','MA','E',1)");
 		}
 

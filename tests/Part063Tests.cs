@@ -19,7 +19,7 @@ namespace Program.Tests
 			this.web = web;
 			web.Sql("DELETE FROM KUAGRUPADORTRAMITECITAUSUARIO; DELETE FROM XI000063");
 			web.Sql("INSERT INTO XI000063 (CveUsr, NomUsr) VALUES ('U1','ANA LOPEZ'), ('U2','BETO RUIZ'), ('U3','ANA LOPEZ'), ('U4','CARLOS')");
-			web.Sql("INSERT INTO KUAGRUPADORTRAMITECITAUSUARIO VALUES ('MT01',1,'U1'), ('MT01',1,'U2'), ('MT01',1,'U3'), ('MT01',2,'U4')");
+			web.Sql("INSERT INTO KUAGRUPADORTRAMITECITAUSUARIO (CveFteMT, AgrupadorTramiteCitaId, AgrupadorTramiteCitaUsuarioId) VALUES ('MT01',1,'U1'), ('MT01',1,'U2'), ('MT01',1,'U3'), ('MT01',2,'U4')");
 		}
 
 		private static string[] Strings( string json ) => Array.ConvertAll(JArray.Parse(json).ToObject<string[]>(), s => s.TrimEnd(' '));

@@ -12,7 +12,7 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM KUTRAMITECITA; DELETE FROM KUAGRUPADORTRAMITECITA; DELETE FROM CQCatTramitesDU; DELETE FROM KUCUSUARIO");
-			web.Sql("INSERT INTO KUAGRUPADORTRAMITECITA VALUES ('MT01',3,'VENTANILLA UNICA')");
+			web.Sql("INSERT INTO KUAGRUPADORTRAMITECITA (CveFteMT, AgrupadorTramiteCitaId, AgrupadorTramiteCitaNombre) VALUES ('MT01',3,'VENTANILLA UNICA')");
 			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CatTramitesDUDescripcion, CatTramitesDUAgrupadorCitaID) VALUES ('MT01',4,'LICENCIA DE CONSTRUCCION',3), ('MT01',5,'NUMERO OFICIAL',3), ('MT01',6,'OTRO',9)");
 			web.Sql("INSERT INTO KUCUSUARIO (CUsuarioId, CUsuarioEmail, CUsuarioPersonaNombre, CUsuarioPersonaApellidoPaterno, CUsuarioPersonaApellidoMaterno, CUsuarioPersonaTelefono) VALUES (77,'ana@x.mx','ANA','LOPEZ','RUIZ','9981234567')");
 			web.Sql("INSERT INTO KUTRAMITECITA (CveFteMT, TramiteCitaId, TramiteCitaFecha, TramiteCitaInicialHora, TramiteCitaFolio, TramiteCitaEstatus, TramiteCitaAgrupadorCitaId, TramiteCitaCatTramitesDUId, TramiteCitaIsUsuarioRegistrado, TramiteCitaCUsuarioId, TramiteCitaCUsuarioEditNombre) VALUES ('MT01',12,'2026-12-01','09:00','CITA-12','A',3,5,1,77,''), ('MT01',13,'2026-12-01','09:30','CITA-13','A',3,4,0,NULL,'PEDRO')");

@@ -20,7 +20,7 @@ namespace Program.Tests
 			web.Sql("DELETE FROM TELICENCIASFUNCIONAMENTOSOLICITUDBAJA; DELETE FROM TELICENCIASFUNCIONAMIENTO; DELETE FROM XIPERSONAS");
 			web.Sql("INSERT INTO XIPERSONAS (CveFteMT, CvePersona, NombreCompletoPersona) VALUES ('MT01',5,'JUAN PEREZ')");
 			web.Sql("INSERT INTO TELICENCIASFUNCIONAMIENTO (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoPersonaId, LicenciasFuncionamientoNombreComercial, LicenciasFuncionamientoEstablecimientoCalle, LicenciasFuncionamientoStatus) VALUES ('MT01',100,5,'TIENDA LUPITA','AV JUAREZ 10','A')");
-			web.Sql("INSERT INTO TELICENCIASFUNCIONAMENTOSOLICITUDBAJA VALUES ('MT01',1,'ADMIN','B','2026-11-20','2026-11-30','CIERRE DEFINITIVO','SC','','F-77',100)");
+			web.Sql("INSERT INTO TELICENCIASFUNCIONAMENTOSOLICITUDBAJA (CveFteMT, LicenciasFuncionamientoSolicitudBajaId, LicenciasFuncionamentoSolicitudBajaUsuario, LicenciasFuncionamentoSolicitudBajaTipo, LicenciasFuncionamientoSolicitudBajaFecha, LicenciasFuncionamentoSolicitudBajaFinOperaciones, LicenciasFuncionamentoSolicitudBajaMotivo, LicenciasFuncionamentoSolicitudBajaOrigen, LicenciasFuncionamentoSolicitudBajaDocumento, LicenciasFuncionamentoSolicitudBajaFolioConstancia, LicenciasFuncionamientoId) VALUES ('MT01',1,'ADMIN','B','2026-11-20','2026-11-30','CIERRE DEFINITIVO','SC','','F-77',100)");
 		}
 
 		private string Scalar( string sql )

@@ -29,8 +29,8 @@ namespace Program.Tests
 			web.Sql("INSERT INTO COQFTEINGRESOS (CveFteMT, CveFteIng, DesFteIng) VALUES ('MT01', 501, 'DERECHOS'), ('MT01', 502, 'COPIAS'), ('MT01', 509, 'REDONDEO')");
 			web.Sql("INSERT INTO KUCUSUARIO (CUsuarioId, CUsuarioPersonaId) VALUES (33, 808)");
 			web.Sql("INSERT INTO KUMITRAMITESOLICITUD (CveFteMT, MiTramiteSolicitudId, CUsuarioId, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteVersionId) VALUES ('MT01', 90, 33, 7, 1, 2)");
-			web.Sql("INSERT INTO MiTramiteSolicitudForm VALUES ('MT01', 90, 1, 'ENTREGA EN VENTANILLA')");
-			web.Sql("INSERT INTO KUMITRAMITESOLICITUDCAMPOSSELECCION VALUES ('MT01', 90, 1, 3, 2), ('MT01', 90, 1, 4, 9)");
+			web.Sql("INSERT INTO MiTramiteSolicitudForm (CveFteMT, MiTramiteSolicitudId, MiTramiteSolicitudFormId, MiTramiteSolicitudFormObservaciones) VALUES ('MT01', 90, 1, 'ENTREGA EN VENTANILLA')");
+			web.Sql("INSERT INTO KUMITRAMITESOLICITUDCAMPOSSELECCION (CveFteMT, MiTramiteSolicitudId, MiTramiteSolicitudFormId, MiTramiteSolicitudCamposSeleccionId, MiTramiteSolicitudCamposSeleccionDatoId) VALUES ('MT01', 90, 1, 3, 2), ('MT01', 90, 1, 4, 9)");
 			web.Sql("INSERT INTO KUSPagoTramiteSolicitud (CveFteMT, SPagoTramiteSolicitudId, MiTramiteSolicitudId, SPagoTramiteSolicitudTotalImporte) VALUES ('MT01', 555, 90, 0)");
 		}
 

@@ -141,7 +141,7 @@ namespace Program.Tests
 		public void ReleaseForPaymentMarksTheRequestAndTellsTheCitizensModule( )
 		{
 			int port = FreePort();
-			web.Sql("INSERT INTO XIMODULOREFERENCIA VALUES ('Landador', @p0, '127.0.0.1', 'Landador')", port);
+			web.Sql("INSERT INTO XIMODULOREFERENCIA (ModuloReferenciaId, ModuloReferenciaPuerto, ModuloReferenciaServidorNombre, ModuloReferenciaCarpetaNombre) VALUES ('Landador', @p0, '127.0.0.1', 'Landador')", port);
 			web.Sql("UPDATE CQControlTramiteOR SET ControlTramiteORSolicitudLandadorId = 900 WHERE ControlTramiteORId = 1");
 			Page page = web.Get(Url);
 			Assert.Contains("<option value=\"6\"", Regex.Match(page.Html, "<select name=\"vACCIONES_0001\".*?</select>", RegexOptions.Singleline).Value);

@@ -57,7 +57,7 @@ namespace Program.Tests
 		private Page Confirm( string months, string result, out string received )
 		{
 			int port = FreePort();
-			web.Sql("INSERT INTO XIMODULOREFERENCIA VALUES ('OperSAFE', @p0, '127.0.0.1', 'Calque')", port);
+			web.Sql("INSERT INTO XIMODULOREFERENCIA (ModuloReferenciaId, ModuloReferenciaPuerto, ModuloReferenciaServidorNombre, ModuloReferenciaCarpetaNombre) VALUES ('OperSAFE', @p0, '127.0.0.1', 'Calque')", port);
 			Page page = Open();
 			Dictionary<string, string> form = page.Form();
 			form["vVIGENCIAFECHA"] = months;

@@ -94,7 +94,7 @@ namespace Program.Tests
 					probe.Stop();
 				}
 			}
-			web.Sql("DELETE FROM XIMODULOREFERENCIA; INSERT INTO XIMODULOREFERENCIA VALUES ('Tena', @p0, '127.0.0.1', 'Tena')", port);
+			web.Sql("DELETE FROM XIMODULOREFERENCIA; INSERT INTO XIMODULOREFERENCIA (ModuloReferenciaId, ModuloReferenciaPuerto, ModuloReferenciaServidorNombre, ModuloReferenciaCarpetaNombre) VALUES ('Tena', @p0, '127.0.0.1', 'Tena')", port);
 			using ( var service = new HttpListener() )
 			{
 				service.Prefixes.Add("http://127.0.0.1:" + port + "/Tena/");

@@ -18,7 +18,7 @@ namespace Program.Tests
 		{
 			this.web = web;
 			web.Sql("DELETE FROM KUTRAMITECITA; DELETE FROM KUAGRUPADORTRAMITECITA; DELETE FROM CQCatTramitesDU");
-			web.Sql("INSERT INTO KUAGRUPADORTRAMITECITA VALUES ('MT01',1,'VENTANILLA A'), ('MT01',2,'VENTANILLA B')");
+			web.Sql("INSERT INTO KUAGRUPADORTRAMITECITA (CveFteMT, AgrupadorTramiteCitaId, AgrupadorTramiteCitaNombre) VALUES ('MT01',1,'VENTANILLA A'), ('MT01',2,'VENTANILLA B')");
 			web.Sql("INSERT INTO KUTRAMITECITA (CveFteMT, TramiteCitaId, TramiteCitaFecha, TramiteCitaInicialHora, TramiteCitaFolio, TramiteCitaEstatus, TramiteCitaAgrupadorCitaId, TramiteCitaCatTramitesDUId, TramiteCitaCUsuarioEditEmail, TramiteCitaCUsuarioEditNombre, TramiteCitaCUsuarioEditApellidoPaterno, TramiteCitaCUsuarioEditApellidoMaterno) VALUES ('MT01',1,'2026-12-01','09:00','F-001','A',1,NULL,'a@x.mx','ANA','LOPEZ','RUIZ'), ('MT01',2,'2026-12-01','09:30','F-002','A',1,NULL,'b@x.mx','BEA','LOPEZ','SOTO'), ('MT01',3,'2026-12-02','10:00','F-003','C',2,NULL,'c@x.mx','CARLOS','PEREZ','RUIZ')");
 		}
 

@@ -229,7 +229,6 @@ namespace GeneXus.Preferences { internal static class NamespaceMarker { } }
 namespace GeneXus.Service { internal static class NamespaceMarker { } }
 namespace GeneXus.Sockets { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Http { internal static class NamespaceMarker { } }
-namespace GeneXus.Web.Notifications { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Notifications.PushNotifications { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Session { internal static class NamespaceMarker { } }
 namespace GeneXus.WebApplication { internal static class NamespaceMarker { } }

@@ -120,7 +120,8 @@ namespace GeneXus.Http
 		public virtual void ProcessRequest( HttpContext httpContext )
 		{
 			context.HttpContext = httpContext;
-			webExecute();
+			try { webExecute(); }
+			catch { context.CloseConnections(); throw; }
 		}
 
 		public virtual void webExecute( ) { }

@@ -1956,3 +1956,12 @@ CREATE TABLE [KUTRAMITECITAEVENTO] (
 -- Part 107: the appointment-inventory requests as their general component reads them, with the
 -- grouper's maximum of case files.
 ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaMaxNumeroExpedientes] SMALLINT;
+-- Part 108: the participant types that a procedure variant takes.
+CREATE TABLE [CQCatTramiteVarianteParticipacion] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatTramiteVarianteParticipacionId] INT NOT NULL,
+  [TipoObraParticipacionId] INT,
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramiteVarianteParticipacionId])
+);

@@ -265,3 +265,6 @@ namespace GeneXus.Cf { internal static class NamespaceMarker { } }
 namespace GeneXus.XMLUtil { internal static class NamespaceMarker { } }
 namespace GxEncryptionKey { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.dyncalls { internal static class NamespaceMarker { } }
+namespace Amib.Threading { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.HTMLRendering { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.WebControls { internal static class NamespaceMarker { } }

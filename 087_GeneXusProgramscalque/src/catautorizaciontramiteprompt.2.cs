@@ -1,5 +1,8 @@
 using GeneXus.Utils;
 namespace GeneXus.Programs.calque {
+   using System;
+   using GeneXus.Application;
+   using GeneXus.Http;
    public partial class catautorizaciontramiteprompt : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -9,6 +9,7 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Application;
    using GeneXus.Http;
    using GeneXus.Programs;
+   using GeneXus.Encryption;
    public partial class catautorizaciontramiteprompt : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
@@ -18,6 +19,11 @@ namespace GeneXus.Programs.calque {
       /// </summary>
       public catautorizaciontramiteprompt( )
       {
+         context = new GxContext(  );
+         DataStoreUtil.LoadDataStores( context);
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+         context.SetDefaultTheme("WorkWithPlusTheme");
       }
 
       /// <summary>
@@ -27,6 +33,8 @@ namespace GeneXus.Programs.calque {
       public catautorizaciontramiteprompt( IGxContext context )
       {
          this.context = context ;
+         IsMain = false;
+         dsDefault = context.GetDataStore("Default");
       }
 
       public void execute( ref int aP3_InOutCatAutorizacionId ,
@@ -312,6 +320,13 @@ namespace GeneXus.Programs.calque {
             // year goes out as two digits.
             AssignAttri(sPrefix, false, "AV11InOutCatAutorizacionFechaRegistro", context.localUtil.Format(AV11InOutCatAutorizacionFechaRegistro, "99/99/99"));
          }
+         // The page is drawn inside the prompt master page, which runs its start and events.
+         initialize_properties( ) ;
+         MasterPageObj = (GXMasterPage) GeneXus.Metadata.ClassLoader.GetInstance("wwpbaseobjects.workwithplusmasterpageprompt", "GeneXus.Programs.wwpbaseobjects.workwithplusmasterpageprompt", new Object[] {context});
+         MasterPageObj.setDataArea(this,true);
+         ValidateSpaRequest();
+         MasterPageObj.webExecute();
+         this.cleanup();
       }
 
       public void setPrefix( )
@@ -396,7 +411,7 @@ namespace GeneXus.Programs.calque {
       {
          initialize_formulas( ) ;
          /* Execute user event: Refresh */
-         E13LR2 ();
+         E38B62 ();
          GridContainer.AddObjectProperty("GridName", "Grid");
          GridContainer.AddObjectProperty("CmpContext", sPrefix);
          GridContainer.AddObjectProperty("InMasterPage", "false");
@@ -460,7 +475,7 @@ namespace GeneXus.Programs.calque {
          if ( ( subGrid_Islastpage == 1 ) || ( subGrid_Rows == 0 ) || ( ( GRID_nCurrentRecord >= GRID_nFirstRecordOnPage ) && ( GRID_nCurrentRecord < GRID_nFirstRecordOnPage + subGrid_Rows ) ) )
          {
             /* Execute user event: Load */
-            E14LR2 ();
+            E39B62 ();
          }
          // Set after the grid has been written. 117 is the same number that ends nRC_GXsfl_117.
          wbEnd = 117;

@@ -42,8 +42,8 @@ namespace GeneXus.Http
 
 	public abstract partial class GXHttpHandler
 	{
-		/// <summary>The first URL parameter (a named one is read by its position here).</summary>
-		protected string GetFirstPar( string name ) => GetNextPar();
+		/// <summary>The first URL parameter, looked at before the parameters are read (GetPar reads it again).</summary>
+		protected string GetFirstPar( string name ) => Parms().Length > 0 ? Parms()[0] : "";
 
 		/// <summary>The next URL parameter, read by its position.</summary>
 		protected string GetPar( string name ) => GetNextPar();

@@ -1956,3 +1956,28 @@ CREATE TABLE [KUTRAMITECITAEVENTO] (
 -- Part 107: the appointment-inventory requests as their general component reads them, with the
 -- grouper's maximum of case files.
 ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaMaxNumeroExpedientes] SMALLINT;
+
+-- Part 109: the procedure-variant version page: its requirements' observations, a requisite's
+-- type, the version's participants and the annexes that keep a version from being deleted.
+ALTER TABLE [CQCatTramiteVarianteVersionRequisitos] ADD COLUMN [CatTramitesDUVarVersionRequisitosObservaciones] NVARCHAR(500);
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoTipo] NCHAR(1);
+CREATE TABLE [CQCatTramitesDUVarVersionParticipante] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatTramitesDUVarianteVersionId] SMALLINT NOT NULL,
+  [CatTramitesDUVarVersionParticipanteId] INT NOT NULL,
+  [TipoObraParticipacionId] INT,
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CatTramitesDUVarVersionParticipanteId])
+);
+CREATE TABLE [CQCatTramitesDUAnexos] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatTramitesDUVarianteVersionId] SMALLINT NOT NULL,
+  [CatTramitesDUAnexosId] INT NOT NULL,
+  [CatTramitesDUAnexosNombre] NVARCHAR(100),
+  [CatTramitesDUAnexosDescripcion] NVARCHAR(500),
+  [CatTramitesDUAnexosFechaRegistro] DATETIME,
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CatTramitesDUAnexosId])
+);

@@ -1,7 +1,6 @@
 using GeneXus.Configuration;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Db.Rules;
 using GeneXus.Transactions;
 using GeneXus.Metadata;
 using GeneXus.Db;

@@ -4,7 +4,6 @@ using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Controls;
-using GeneXus.Controls.WebControls;
 using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Http;

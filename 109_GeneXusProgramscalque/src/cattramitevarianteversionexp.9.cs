@@ -9,7 +9,6 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.DataAccess;
 using GeneXus.Encryption;
-using GeneXus.Files;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;

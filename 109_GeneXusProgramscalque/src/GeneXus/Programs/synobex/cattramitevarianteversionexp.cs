@@ -6,7 +6,7 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using System;
 using System.Web.UI;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class cattramitevarianteversionexp : GXDataArea
    {
       protected void OnDeleteControls52176( )

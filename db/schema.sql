@@ -1956,3 +1956,30 @@ CREATE TABLE [KUTRAMITECITAEVENTO] (
 -- Part 107: the appointment-inventory requests as their general component reads them, with the
 -- grouper's maximum of case files.
 ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaMaxNumeroExpedientes] SMALLINT;
+-- Part 101: the obligation types of a source with the data each requires, and their requirements
+-- (landador.tipoobligacion); a member's obligation is numbered within the member.
+CREATE TABLE [KUTIPOOBLIGACION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TipoObligacionId] INT NOT NULL,
+  [TipoObligacionNombre] NCHAR(60),
+  [TipoObligacionIsReqCveCatastral] BIT,
+  [TipoObligacionIsReqNumPadron] BIT,
+  [TipoObligacionISReqFolio] BIT,
+  [TipoObligacionIsReqDomicilio] BIT,
+  [TipoObligacionIsReqPropietarioNombre] BIT,
+  [TipoObligacionIsReqPropietarioRFC] BIT,
+  [TipoObligacionIsReqEstablecimientoNombre] BIT,
+  [TipoObligacionIsReqUltimoPagoFecha] BIT,
+  [TipoObligacionIsReqUltimoPagoImporte] BIT,
+  PRIMARY KEY ([CveFteMT], [TipoObligacionId])
+);
+CREATE TABLE [KUTIPOOBLIGACIONREQUISITOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TipoObligacionId] INT NOT NULL,
+  [TipoObligacionRequisitosId] INT NOT NULL,
+  [RequisitosId] NCHAR(15),
+  [TipoObligacionRequisitosObservaciones] NVARCHAR(300),
+  [TipoObligacionRequisitosIsObligatorio] BIT,
+  PRIMARY KEY ([CveFteMT], [TipoObligacionId], [TipoObligacionRequisitosId])
+);
+ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionId] BIGINT;

@@ -1956,3 +1956,21 @@ CREATE TABLE [KUTRAMITECITAEVENTO] (
 -- Part 107: the appointment-inventory requests as their general component reads them, with the
 -- grouper's maximum of case files.
 ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaMaxNumeroExpedientes] SMALLINT;
+-- The grouper's defaults that the appointment-inventory request takes (obtenersdtagrupadortramitecita, obteneragrupadorhorariomatutino; part 371's attributes).
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaNumEjecutivos] SMALLINT;
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaMinutosEstmados] SMALLINT;
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaAtencionDia01] BIT;
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaAtencionDia02] BIT;
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaAtencionDia03] BIT;
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaAtencionDia04] BIT;
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaAtencionDia05] BIT;
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaAtencionDia06] BIT;
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaAtencionDia07] BIT;
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaInicialHora] DECIMAL(5,2);
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaFinalHora] DECIMAL(5,2);
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaDosInicialHora] DECIMAL(5,2);
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaDosFinalHora] DECIMAL(5,2);
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaFinSemanaInicialHora] DECIMAL(5,2);
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaFinSemanaFinalHora] DECIMAL(5,2);
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaFSDosInicialHora] DECIMAL(5,2);
+ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaFSDosFinalHora] DECIMAL(5,2);

@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.Encryption;
 using GeneXus.WebControls;
 using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs.landador {
@@ -14,8 +15,10 @@ namespace GeneXus.Programs.landador {
    /// the grouper list, the ajax answers, delete) and of part 003's numoficialkute (event dispatch,
    /// confirmation, end of a save, markup): the start event (the source, user and insert values of
    /// the session's context), the after-save event (the request's inventory of appointments,
-   /// generarinventariotramitecitas, whose inputs are the event's), the cursor buffers, and the
-   /// form's markup with its fields and Confirm and Cancel buttons.
+   /// generarinventariotramitecitas, whose inputs are the event's), the hours the shift lists
+   /// offer (as the grouper's transaction, part 371, offers them), the cursor buffers, and the
+   /// form's markup with its fields and Confirm and Cancel buttons (the days of attention in the
+   /// order that generarinventariotramitecitas reads them: day 1 is Sunday).
    /// </summary>
    public partial class solicitudinventariocita
    {
@@ -353,12 +356,12 @@ namespace GeneXus.Programs.landador {
          }
       }
 
+      /// <summary>The start event and the posted values, then the mode's buttons; the posted event runs in DispatchEvents.</summary>
       protected void standaloneStartup( )
       {
          standaloneStartupServer( ) ;
          disable_std_buttons( ) ;
          enableDisable( ) ;
-         Process( ) ;
       }
 
       /// <summary>Decodes the posted event ("E" + name + ".") and runs its work.</summary>
@@ -503,6 +506,38 @@ namespace GeneXus.Programs.landador {
                   AssignAttri("", false, "AV20Insert_SolicitudInventarioCitaCveTIpoCalendario", AV20Insert_SolicitudInventarioCitaCveTIpoCalendario);
                }
                AV41GXV1 = (int)(AV41GXV1+1);
+            }
+         }
+         S112( ) ;
+      }
+
+      /// <summary>
+      /// The hours that the eight shift lists offer, as the grouper's transaction (part 371) offers
+      /// them for the same hours: "(Ninguno)" (0.00), then 6:00 to 22:00 every hour, or 6:00 to
+      /// 21:00 every half hour (6.30 is 6:30) where the source's preference LANDADOR / ACHRS30MIN
+      /// is "S".
+      /// </summary>
+      protected void S112( )
+      {
+         AV42ACHRS30MIN = "N";
+         AV43Ejercicio = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, pr_default)));
+         new GeneXus.Programs.locpreferencia(context ).execute(  AV14InsertCveFteMT,  AV43Ejercicio,  "LANDADOR",  "ACHRS30MIN", out  AV44ValText, out  AV45ValTextL, out  AV46ValNum, out  AV42ACHRS30MIN, out  AV47pExiste) ;
+         foreach ( GXCombobox cmbHora in new GXCombobox[] {cmbSolicitudInventarioCitaIniciaHora, cmbSolicitudInventarioCitaFinalHora, cmbSolicitudInventarioCitaDosInicialHora, cmbSolicitudInventarioCitaDosFinalHora, cmbSolicitudInventarioCitaFinSemanaInicialHora, cmbSolicitudInventarioCitaFinSemanaFinalHora, cmbSolicitudInventarioCitaFSDosInicialHora, cmbSolicitudInventarioCitaFSDosFinalHora} )
+         {
+            cmbHora.removeAllItems();
+            cmbHora.addItem(StringUtil.Trim( StringUtil.Str( 0, 5, 2)), "(Ninguno)", 0);
+            AV48CargaHoras = 6.00m;
+            while ( AV48CargaHoras <= ( ( StringUtil.StrCmp(AV42ACHRS30MIN, "S") == 0 ) ? 21.00m : 22.00m ) )
+            {
+               cmbHora.addItem(StringUtil.Trim( StringUtil.Str( AV48CargaHoras, 5, 2)), StringUtil.Str( (decimal)(NumberUtil.Int( (long)(AV48CargaHoras))), 10, 0) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( AV48CargaHoras, 5, 2)), StringUtil.StringSearch( StringUtil.Trim( StringUtil.Str( AV48CargaHoras, 5, 2)), ".", 1)+1, 2) + " hrs", 0);
+               if ( ( StringUtil.StrCmp(AV42ACHRS30MIN, "S") == 0 ) && ( AV48CargaHoras == NumberUtil.Int( (long)(AV48CargaHoras)) ) )
+               {
+                  AV48CargaHoras = (decimal)(AV48CargaHoras+0.30m);
+               }
+               else
+               {
+                  AV48CargaHoras = (decimal)(NumberUtil.Int( (long)(AV48CargaHoras))+1);
+               }
             }
          }
       }
@@ -771,6 +806,20 @@ namespace GeneXus.Programs.landador {
          AddString( "]");
       }
 
+      /// <summary>The hash of the values that the form keeps hidden and the post must bring back unchanged, as the post checks it.</summary>
+      protected override void send_integrity_footer_hashes( )
+      {
+         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( )) ;
+         forbiddenHiddens = new GXProperties();
+         forbiddenHiddens.Add("hshsalt", "hshSolicitudInventarioCita");
+         forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
+         forbiddenHiddens.Add("SolicitudInventarioCitaestatus", StringUtil.RTrim( context.localUtil.Format( A1814SolicitudInventarioCitaestatus, "")));
+         forbiddenHiddens.Add("SolicitudInventarioCitaAplicaUsuario", StringUtil.RTrim( context.localUtil.Format( A1830SolicitudInventarioCitaAplicaUsuario, "@!")));
+         forbiddenHiddens.Add("SolicitudInventarioCitaAplicaFecha", context.localUtil.Format(A1831SolicitudInventarioCitaAplicaFecha, "99/99/9999"));
+         forbiddenHiddens.Add("SolicitudInventarioCitaAplicaHora", StringUtil.RTrim( context.localUtil.Format( A1832SolicitudInventarioCitaAplicaHora, "")));
+         GxWebStd.gx_hidden_field( context, "hsh", GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
+      }
+
       public void RenderHtmlHeaders( )
       {
          GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, true);
@@ -810,13 +859,13 @@ namespace GeneXus.Programs.landador {
          wb_attribute5R193( edtSolicitudInventarioCitaCveTIpoCalendario_Internalname, "Calendario", A2023SolicitudInventarioCitaCveTIpoCalendario, edtSolicitudInventarioCitaCveTIpoCalendario_Enabled);
          GxWebStd.gx_div_start( context, grpUnnamedgroup3_Internalname, 1, 0, "px", 0, "px", grpUnnamedgroup3_Class, "left", "top", "", "", "fieldset");
          context.WriteHtmlText( "<legend>Días de Atención</legend>") ;
-         wb_check5R193( chkSolicitudInventarioCitaAtencionDia01, chkSolicitudInventarioCitaAtencionDia01_Internalname, "Lunes", A1817SolicitudInventarioCitaAtencionDia01);
-         wb_check5R193( chkSolicitudInventarioCitaAtencionDia02, chkSolicitudInventarioCitaAtencionDia02_Internalname, "Martes", A1818SolicitudInventarioCitaAtencionDia02);
-         wb_check5R193( chkSolicitudInventarioCitaAtencionDia03, chkSolicitudInventarioCitaAtencionDia03_Internalname, "Miércoles", A1819SolicitudInventarioCitaAtencionDia03);
-         wb_check5R193( chkSolicitudInventarioCitaAtencionDia04, chkSolicitudInventarioCitaAtencionDia04_Internalname, "Jueves", A1820SolicitudInventarioCitaAtencionDia04);
-         wb_check5R193( chkSolicitudInventarioCitaAtencionDia05, chkSolicitudInventarioCitaAtencionDia05_Internalname, "Viernes", A1821SolicitudInventarioCitaAtencionDia05);
-         wb_check5R193( chkSolicitudInventarioCitaAtencionDia06, chkSolicitudInventarioCitaAtencionDia06_Internalname, "Sábado", A1822SolicitudInventarioCitaAtencionDia06);
-         wb_check5R193( chkSolicitudInventarioCitaAtencionDia07, chkSolicitudInventarioCitaAtencionDia07_Internalname, "Domingo", A1823SolicitudInventarioCitaAtencionDia07);
+         wb_check5R193( chkSolicitudInventarioCitaAtencionDia01, chkSolicitudInventarioCitaAtencionDia01_Internalname, "Domingo", A1817SolicitudInventarioCitaAtencionDia01);
+         wb_check5R193( chkSolicitudInventarioCitaAtencionDia02, chkSolicitudInventarioCitaAtencionDia02_Internalname, "Lunes", A1818SolicitudInventarioCitaAtencionDia02);
+         wb_check5R193( chkSolicitudInventarioCitaAtencionDia03, chkSolicitudInventarioCitaAtencionDia03_Internalname, "Martes", A1819SolicitudInventarioCitaAtencionDia03);
+         wb_check5R193( chkSolicitudInventarioCitaAtencionDia04, chkSolicitudInventarioCitaAtencionDia04_Internalname, "Miércoles", A1820SolicitudInventarioCitaAtencionDia04);
+         wb_check5R193( chkSolicitudInventarioCitaAtencionDia05, chkSolicitudInventarioCitaAtencionDia05_Internalname, "Jueves", A1821SolicitudInventarioCitaAtencionDia05);
+         wb_check5R193( chkSolicitudInventarioCitaAtencionDia06, chkSolicitudInventarioCitaAtencionDia06_Internalname, "Viernes", A1822SolicitudInventarioCitaAtencionDia06);
+         wb_check5R193( chkSolicitudInventarioCitaAtencionDia07, chkSolicitudInventarioCitaAtencionDia07_Internalname, "Sábado", A1823SolicitudInventarioCitaAtencionDia07);
          GxWebStd.gx_div_end( context, "left", "top", "fieldset");
          wb_combo5R193( cmbSolicitudInventarioCitaIniciaHora, cmbSolicitudInventarioCitaIniciaHora_Internalname, "Hora Inicial", StringUtil.Trim( StringUtil.Str( A1824SolicitudInventarioCitaIniciaHora, 5, 2)));
          wb_combo5R193( cmbSolicitudInventarioCitaFinalHora, cmbSolicitudInventarioCitaFinalHora_Internalname, "Hora Final", StringUtil.Trim( StringUtil.Str( A1825SolicitudInventarioCitaFinalHora, 5, 2)));
@@ -898,6 +947,13 @@ namespace GeneXus.Programs.landador {
       private IGxSession AV11WebSession ;
       private SdtWWPTransactionContext_Attribute AV13TrnContextAtt ;
       private int AV41GXV1 ;
+      private string AV42ACHRS30MIN ;
+      private short AV43Ejercicio ;
+      private string AV44ValText ;
+      private string AV45ValTextL ;
+      private decimal AV46ValNum ;
+      private string AV47pExiste ;
+      private decimal AV48CargaHoras ;
       private long[] T005R2_A1789SolicitudInventarioCitaId ;
       private bool[] T005R2_n2486SolicitudInventarioCitaFinSemanaInicialHora ;
       private bool[] T005R2_n2487SolicitudInventarioCitaFinSemanaFinalHora ;

@@ -1956,3 +1956,4 @@ CREATE TABLE [KUTRAMITECITAEVENTO] (
 -- Part 107: the appointment-inventory requests as their general component reads them, with the
 -- grouper's maximum of case files.
 ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaMaxNumeroExpedientes] SMALLINT;
+CREATE VIEW [Usuario] AS SELECT * FROM [XI000063];

@@ -1,4 +1,5 @@
 using GeneXus;using System;
+using GeneXus.Application;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using GeneXus.Data;
@@ -745,6 +746,39 @@ namespace GeneXus.Programs.calque {
                 ((string[]) buf[3])[0] = rslt.getString(4, 200);
                 ((bool[]) buf[4])[0] = rslt.wasNull(4);
                 ((int[]) buf[5])[0] = rslt.getInt(5);
+                return;
+       }
+    }
+
+    public void setParameters( int cursor ,
+                               IFieldSetter stmt ,
+                               Object[] parms )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+             case 1 :
+             case 3 :
+             case 6 :
+                stmt.SetParameter(1, (string)parms[0]);
+                stmt.SetParameter(2, (string)parms[1]);
+                stmt.SetParameter(3, (int)parms[2]);
+                return;
+             case 2 :
+                stmt.SetParameter(1, (string)parms[0]);
+                stmt.SetParameter(2, (int)parms[1]);
+                stmt.SetParameter(3, (short)parms[2]);
+                return;
+             case 4 :
+                stmt.SetParameter(1, (string)parms[0]);
+                stmt.SetParameter(2, (string)parms[1]);
+                stmt.SetParameter(3, (string)parms[2]);
+                stmt.SetParameter(4, (string)parms[3]);
+                stmt.SetParameter(5, (string)parms[4]);
+                stmt.SetParameter(6, (int)parms[5]);
+                return;
+             case 5 :
+                stmt.SetParameter(1, (string)parms[0]);
                 return;
        }
     }

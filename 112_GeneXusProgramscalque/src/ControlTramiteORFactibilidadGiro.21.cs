@@ -2,7 +2,6 @@ using GeneXus.Http.Server;
 using System.Web.SessionState;
 using System;
 using GeneXus.SD;
-using GeneXus.MD;
 using GeneXus.Http;
 using GeneXus.Utils;
 namespace GeneXus.Programs.calque {

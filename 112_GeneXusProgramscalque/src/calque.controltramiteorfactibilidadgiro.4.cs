@@ -8,8 +8,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server.WebSocket;
-using GeneXus.Http.Client.WebSocket;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Server;
@@ -19,8 +17,6 @@ using GeneXus.Data.NTier;
 
 using System.Runtime.Serialization.Json;
 using GeneXus.Reorg;
-using GeneXus.Http.Model;
-using GeneXus.Deploy.AzureFunctions.Handlers;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorfactibilidadgiro : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -224,7 +224,6 @@ namespace GeneXus.Programs.calque {
       }
 
       private short Z732ControlTramiteORNivelVarianteId ;
-      private short nRcdDeleted_183 ;
       private short nRcdExists_183 ;
       private short nIsMod_183 ;
       private short A732ControlTramiteORNivelVarianteId ;
@@ -236,25 +235,20 @@ namespace GeneXus.Programs.calque {
       private int A459CatTramitesDUId ;
       private int A911CatUnidadesId ;
       private int AV38ControlTramiteORId ;
-      private int A554ControlTramiteORNivelId ;
       private int edtControlTramiteORNivelId_Enabled ;
-      private int A455NivelEdificacionId ;
       private int edtControlTramiteORNivelM2_Enabled ;
       private int edtControlTramiteORNivelDescripcion_Enabled ;
       private int edtControlTramiteORNivelPUImporte_Enabled ;
       private int edtControlTramiteORNivelSubTotalImporte_Enabled ;
       private int subGridlevel_nivel_Backcolor ;
       private int subGridlevel_nivel_Allbackcolor ;
-      private long A1652ControlTramiteORSolicitudLandadorId ;
       private decimal Z555ControlTramiteORNivelM2 ;
       private decimal O734ControlTramiteORNivelSubTotalImporte ;
       private decimal O555ControlTramiteORNivelM2 ;
       private decimal A555ControlTramiteORNivelM2 ;
-      private decimal A733ControlTramiteORNivelPUImporte ;
       private decimal A734ControlTramiteORNivelSubTotalImporte ;
       private String A7CveFteMT ;
       private String AV8CveFteMT ;
-      private String Gx_mode ;
       private String TempTags ;
       private String edtControlTramiteORNivelId_Internalname ;
       private String dynNivelEdificacionId_Internalname ;
@@ -280,9 +274,7 @@ namespace GeneXus.Programs.calque {
       private bool AV16IsTodosRequisitosPresentados ;
       private String A556ControlTramiteORNivelDescripcion ;
       private String AV37CveEntidadControl ;
-      private GXWebGrid Gridlevel_nivelContainer ;
       private GXWebRow Gridlevel_nivelRow ;
-      private GXCombobox dynNivelEdificacionId ;
       private GXCombobox dynCatUnidadesId ;
       private GXCombobox dynControlTramiteORNivelVarianteId ;
       private GeneXus.Programs.wwpbaseobjects.SdtWWPTransactionContext AV19TrnContext ;
@@ -291,7 +283,6 @@ namespace GeneXus.Programs.calque {
       /// with "0001", 12 with "0012". The string suffix names every per-row control and hidden
       /// field.
       /// </summary>
-      private int nGXsfl_271_idx=1 ;
       private String sGXsfl_271_idx="0001" ;
       private bool bGXsfl_271_Refreshing=false ;
    }

@@ -9,8 +9,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.Mail;
-using GeneXus.Mail.Protocol;
-using GeneXus.Mail.Util;
 using GeneXus.WebControls;
 using GeneXus.Printer;
 using System.Web.UI;

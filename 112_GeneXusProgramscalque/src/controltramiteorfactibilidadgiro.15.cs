@@ -34,7 +34,7 @@ namespace GeneXus.Programs.calque
 	/// IRequiresSessionState, so ASP.NET gives each request read-write access to the user's
 	/// session.
 	/// </summary>
-	public class controltramiteorfactibilidadgiro : GXDataArea,
+	public partial class controltramiteorfactibilidadgiro : GXDataArea,
 										   System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>

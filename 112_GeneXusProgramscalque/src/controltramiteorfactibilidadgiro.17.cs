@@ -15,7 +15,6 @@ using GeneXus.WebServices;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.Security;
-using GeneXus.Http.HttpRequest;
 using GeneXus.Configuration;
 
 namespace GeneXus.Programs.calque

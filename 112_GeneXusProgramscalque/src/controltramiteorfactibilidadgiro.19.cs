@@ -8,7 +8,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Data.SqlTypes;
-using GeneXus.Date;
 using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Mail;
@@ -27,46 +26,14 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.SOAP;
 using GeneXus.SOAP.Messages;
-using GeneXus.SOAP.Reflection;
-using GeneXus.XMI;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorfactibilidadgiro : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
-		private short Z732ControlTramiteORNivelVarianteId ;
-		private short nRcdDeleted_183 ;
-		private short nRcdExists_183 ;
-		private short nIsMod_183 ;
-		private short A732ControlTramiteORNivelVarianteId ;
 		private short AnyError ;
-		private int Z554ControlTramiteORNivelId ;
-		private int Z455NivelEdificacionId ;
-		private int Z911CatUnidadesId ;
-		private int A911CatUnidadesId ;
-		private int A554ControlTramiteORNivelId ;
-		private int edtControlTramiteORNivelId_Enabled ;
-		private int A455NivelEdificacionId ;
-		private int edtControlTramiteORNivelM2_Enabled ;
-		private int edtControlTramiteORNivelDescripcion_Enabled ;
-		private int edtControlTramiteORNivelPUImporte_Enabled ;
-		private int edtControlTramiteORNivelSubTotalImporte_Enabled ;
-		private decimal Z555ControlTramiteORNivelM2 ;
-		private decimal O734ControlTramiteORNivelSubTotalImporte ;
-		private decimal O555ControlTramiteORNivelM2 ;
-		private decimal A555ControlTramiteORNivelM2 ;
-		private decimal A733ControlTramiteORNivelPUImporte ;
-		private decimal A734ControlTramiteORNivelSubTotalImporte ;
 		private string GX_FocusControl ;
-		private string edtControlTramiteORNivelId_Internalname ;
-		private string dynNivelEdificacionId_Internalname ;
-		private string edtControlTramiteORNivelM2_Internalname ;
-		private string dynCatUnidadesId_Internalname ;
-		private string dynControlTramiteORNivelVarianteId_Internalname ;
-		private string edtControlTramiteORNivelDescripcion_Internalname ;
-		private string edtControlTramiteORNivelPUImporte_Internalname ;
-		private string edtControlTramiteORNivelSubTotalImporte_Internalname ;
 		private string edtControlTramiteORRequisitoId_Internalname ;
 		private string chkControlTramiteORRequisitoAntecedente_Internalname ;
 		private string dynRequisitosId_Internalname ;
@@ -78,16 +45,9 @@ namespace GeneXus.Programs.calque
 		private string edtControlTramiteORRequisitoArchivo_Internalname ;
 		private string edtControlTramiteORRequisitoArchivoExtension_Internalname ;
 		private string edtControlTramiteORRequisitoArchivoNombre_Internalname ;
-		private string GXCCtl ;
 		private bool n911CatUnidadesId ;
 		private bool wbErr ;
-		private string A556ControlTramiteORNivelDescripcion ;
-		private GXCombobox dynNivelEdificacionId ;
-		private GXCombobox dynCatUnidadesId ;
-		private GXCombobox dynControlTramiteORNivelVarianteId ;
-		private int nGXsfl_271_idx=1 ;
 		private int nGXsfl_319_idx=1 ;
-		private string sGXsfl_271_idx="0001" ;
 		private string sGXsfl_319_idx="0001" ;
 		private string sGXsfl_319_fel_idx="0001" ;
 		protected void ReadRow4G183( )

@@ -6,7 +6,6 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Http.Utils;
 using GeneXus.Http.Client;
 using GeneXus.Http.Services;
 using GeneXus.XML;

@@ -245,12 +245,7 @@ namespace GeneXus.Programs.calque {
       /// digits, starting at "0001".
       /// </summary>
       private int nGXsfl_271_idx=1 ;
-      private int nGXsfl_319_idx=1 ;
-      private string sGXsfl_271_idx="0001" ;
-      private string sGXsfl_319_idx="0001" ;
       private string sGXsfl_271_fel_idx="0001" ;
-      private string sGXsfl_319_fel_idx="0001" ;
-      private bool bGXsfl_271_Refreshing=false ;
       private bool bGXsfl_319_Refreshing=false ;
    }
 

@@ -26,7 +26,6 @@ using GeneXus.Encryption;
 using GeneXus.WebControls;
 using GeneXus.Mime;
 using GeneXus.Resources;
-using GeneXus.Workers;
 using GeneXus.Artech;
 using GeneXus.Programs;
 using GeneXus.Services;

@@ -5,7 +5,6 @@ using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Db;
 using GeneXus.Data.NTier;
-using GeneXus.Expression;
 using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.WebControls;
@@ -30,17 +29,14 @@ namespace GeneXus.Programs.calque {
       private short Z472CatTramitesDUVarianteVersionId ;
       private short N460CatTramitesDUVarianteID ;
       private short N472CatTramitesDUVarianteVersionId ;
-      private short Z732ControlTramiteORNivelVarianteId ;
       /// <summary>
       /// The _183 row-state flags sit beside the level grid's fields and sMode183. The _182 flags,
       /// declared a few lines down, sit beside the requirement grid's fields and sMode182. Each set
       /// describes the current row of its own grid, so the two must not be mixed.
       /// </summary>
-      private short nRcdDeleted_183 ;
-      private short nRcdExists_183 ;
-      private short nIsMod_183 ;
       /// <summary>
       /// A requirement option id is a short. Option rows in T004G90 are keyed by RequisitosId plus
+      private short nRcdDeleted_183 ;
       /// RequisitoOpcionId, so an option id is read under its requirement.
       /// </summary>
       private short Z415RequisitoOpcionId ;
@@ -49,7 +45,6 @@ namespace GeneXus.Programs.calque {
       private short nIsMod_182 ;
       private short GxWebError ;
       private short AV27Ejercicio ;
-      private short A732ControlTramiteORNivelVarianteId ;
       private short A472CatTramitesDUVarianteVersionId ;
       private short A460CatTramitesDUVarianteID ;
       private short A415RequisitoOpcionId ;
@@ -57,7 +52,6 @@ namespace GeneXus.Programs.calque {
       private short gxcookieaux ;
       private short IsConfirmed ;
       private short IsModified ;
-      private short AnyError ;
       private short nKeyPressed ;
       private short initialized ;
       /// <summary>
@@ -66,7 +60,6 @@ namespace GeneXus.Programs.calque {
       /// field, its Z copy and the short arrays in T004G10, T004G11 and T004G23 together.
       /// </summary>
       private short A1489ControlTramiteORPredioFracManzana ;
-      private short subGridlevel_nivel_Backcolorstyle ;
       private short subGridlevel_nivel_Allowselection ;
       private short subGridlevel_nivel_Allowhovering ;
       private short subGridlevel_nivel_Allowcollapsing ;
@@ -94,7 +87,6 @@ namespace GeneXus.Programs.calque {
       private short nIsDirty_186 ;
       private short nIsDirty_183 ;
       private short nIsDirty_182 ;
-      private short subGridlevel_nivel_Backstyle ;
       private short subGridlevel_controltramiteorrequisito_Backstyle ;
       private short gxajaxcallmode ;
       /// <summary>
@@ -120,12 +112,7 @@ namespace GeneXus.Programs.calque {
       private int N459CatTramitesDUId ;
       private int N520ControlTramiteORSolicitantePersonaId ;
       private int N524ControlTramiteORGestorPersonaId ;
-      private int Z554ControlTramiteORNivelId ;
-      private int Z455NivelEdificacionId ;
-      private int Z911CatUnidadesId ;
       private int Z538ControlTramiteORRequisitoId ;
-      private int A459CatTramitesDUId ;
-      private int A911CatUnidadesId ;
       /// <summary>
       /// A request is identified by three values together: CveFteMT, CveEntidadControl and
       /// ControlTramiteORId. T004G34, T004G35, T004G36 and T004G66 return exactly these three. The
@@ -140,7 +127,6 @@ namespace GeneXus.Programs.calque {
       private int A524ControlTramiteORGestorPersonaId ;
       private int A506ControlTramiteORPropietarioPersonaId ;
       private int A559ControlTramiteORContadorNivel ;
-      private int AV38ControlTramiteORId ;
       private int trnEnded ;
       private int edtCatTramitesDUVarianteID_Enabled ;
       private int imgprompt_460_Visible ;
@@ -255,17 +241,10 @@ namespace GeneXus.Programs.calque {
       /// CveFteMT, which are the columns T004G68 and T004G72 return. The level id is unique only
       /// within one request.
       /// </summary>
-      private int A554ControlTramiteORNivelId ;
-      private int edtControlTramiteORNivelId_Enabled ;
       /// <summary>
       /// The building-level catalogue rows in T004G86 carry CveFteMT with the id and description.
       /// The id is read together with CveFteMT.
       /// </summary>
-      private int A455NivelEdificacionId ;
-      private int edtControlTramiteORNivelM2_Enabled ;
-      private int edtControlTramiteORNivelDescripcion_Enabled ;
-      private int edtControlTramiteORNivelPUImporte_Enabled ;
-      private int edtControlTramiteORNivelSubTotalImporte_Enabled ;
       private int subGridlevel_nivel_Selectedindex ;
       private int subGridlevel_nivel_Selectioncolor ;
       private int subGridlevel_nivel_Hoveringcolor ;
@@ -276,11 +255,13 @@ namespace GeneXus.Programs.calque {
       /// returned by T004G76 and T004G82.
       /// </summary>
       private int A538ControlTramiteORRequisitoId ;
+      private int A554ControlTramiteORNivelId ;
       private int edtControlTramiteORRequisitoId_Enabled ;
       private int edtRequisitosDescripcion_Enabled ;
       private int edtControlTramiteORRequisitoFecha_Enabled ;
       private int edtControlTramiteORRequisitoObservaciones_Enabled ;
       private int edtControlTramiteORRequisitoArchivo_Enabled ;
+      private int A455NivelEdificacionId ;
       private int edtControlTramiteORRequisitoArchivoExtension_Enabled ;
       private int edtControlTramiteORRequisitoArchivoNombre_Enabled ;
       private int subGridlevel_controltramiteorrequisito_Selectedindex ;
@@ -301,8 +282,6 @@ namespace GeneXus.Programs.calque {
       private int AV42GXV1 ;
       private int AV14Insert_ControlTramiteORPropietarioPersonaId ;
       private int Z565ControlTramiteORPredioCodigoPostal ;
-      private int subGridlevel_nivel_Backcolor ;
-      private int subGridlevel_nivel_Allbackcolor ;
       private int subGridlevel_controltramiteorrequisito_Backcolor ;
       private int subGridlevel_controltramiteorrequisito_Allbackcolor ;
       private int defedtControlTramiteORRequisitoArchivoNombre_Enabled ;
@@ -334,7 +313,6 @@ namespace GeneXus.Programs.calque {
       /// This id is also a long with its own null flag. A missing value is told apart from 0 by the
       /// flag, not by the number.
       /// </summary>
-      private long A1652ControlTramiteORSolicitudLandadorId ;
       private long AV13Insert_ControlTramiteORPredioId ;
       private long GRIDLEVEL_NIVEL_nFirstRecordOnPage ;
       private long GRIDLEVEL_CONTROLTRAMITEORREQUISITO_nFirstRecordOnPage ;
@@ -344,16 +322,11 @@ namespace GeneXus.Programs.calque {
       private decimal Z1371ControlTramiteORTotalConstruccionM ;
       private decimal O613ControlTramiteORDerechosImporte ;
       private decimal O557ControlTramiteORSumaM2 ;
-      private decimal Z555ControlTramiteORNivelM2 ;
-      private decimal O734ControlTramiteORNivelSubTotalImporte ;
-      private decimal O555ControlTramiteORNivelM2 ;
-      private decimal A555ControlTramiteORNivelM2 ;
       /// <summary>
       /// Areas and amounts are decimal, which is base 10. This keeps 0.1 + 0.2 exactly equal to
       /// 0.3. For example, 12.5 m2 × 380.40 gives 4755.000 with no binary rounding left over, and
       /// decimal multiplication adds the scales (1 + 2 = 3 places).
       /// </summary>
-      private decimal A733ControlTramiteORNivelPUImporte ;
       /// <summary>
       /// The area sum has a null flag. T004G21, T004G30 and T004G41 each return it alone with that
       /// flag, so a null result stays distinct from 0.
@@ -361,6 +334,7 @@ namespace GeneXus.Programs.calque {
       private decimal A557ControlTramiteORSumaM2 ;
       private decimal A1371ControlTramiteORTotalConstruccionM ;
       /// <summary>
+      private long A1652ControlTramiteORSolicitudLandadorId ;
       /// The rights amount is kept as A, O, B, s, i and Z copies, all decimal. No T004G row buffer
       /// in this class has a column for it, nor for the sanctions or total amounts.
       /// </summary>
@@ -371,7 +345,6 @@ namespace GeneXus.Programs.calque {
       /// </summary>
       private decimal A1621ControlTramiteORSolicitudTotalImporte ;
       private decimal A621ControlTramiteORTotalImporte ;
-      private decimal A734ControlTramiteORNivelSubTotalImporte ;
       private decimal B613ControlTramiteORDerechosImporte ;
       private decimal B557ControlTramiteORSumaM2 ;
       private decimal A879ControlTramiteORAlturaMetros ;
@@ -380,6 +353,7 @@ namespace GeneXus.Programs.calque {
       private decimal A737ControlTramiteORSupConstruidaEPrivativaM2 ;
       private decimal A736ControlTramiteORSupConstruidaComunM2 ;
       private decimal A735ControlTramiteORSupConstruidaPrivativaM2 ;
+      private decimal A733ControlTramiteORNivelPUImporte ;
       /// <summary>
       /// Each AV work variable that has a ZV twin (ValNum, ValText, ValTextL, ValOpc, pExiste,
       /// PredioCveCatastral, ENTDEFAULT) has that twin declared with the same type.
@@ -445,19 +419,15 @@ namespace GeneXus.Programs.calque {
       private string scmdbuf ;
       private string gxfirstwebparm ;
       private string gxfirstwebparm_bkp ;
-      private string A7CveFteMT ;
-      private string AV8CveFteMT ;
       private string A403RequisitosId ;
       /// <summary>
       /// Gx_mode is the mode of the request itself. Each grid keeps its own mode in sMode183 or
       /// sMode182, and the request has one in sMode186, so a row's mode can differ from the
       /// record's.
       /// </summary>
-      private string Gx_mode ;
       private string GXKey ;
       private string PreviousTooltip ;
       private string PreviousCaption ;
-      private string GX_FocusControl ;
       private string dynCatTramitesDUId_Internalname ;
       private string dynControlTramiteORPredioEditaMunicipio_Internalname ;
       private string dynControlTramiteORPredioEditaLocalidad_Internalname ;
@@ -482,8 +452,8 @@ namespace GeneXus.Programs.calque {
       private string Dvpanel_tableattributes_Iconposition ;
       private string Dvpanel_tableattributes_Internalname ;
       private string divTableattributes_Internalname ;
-      private string TempTags ;
       private string dynCatTramitesDUId_Jsonclick ;
+      private string Gx_mode ;
       private string edtCatTramitesDUVarianteID_Internalname ;
       private string edtCatTramitesDUVarianteID_Jsonclick ;
       private string sImgUrl ;
@@ -747,14 +717,6 @@ namespace GeneXus.Programs.calque {
       private string Gridlevel_nivel_titlescategories_Internalname ;
       private string subGridlevel_nivel_Header ;
       private string sMode183 ;
-      private string edtControlTramiteORNivelId_Internalname ;
-      private string dynNivelEdificacionId_Internalname ;
-      private string edtControlTramiteORNivelM2_Internalname ;
-      private string dynCatUnidadesId_Internalname ;
-      private string dynControlTramiteORNivelVarianteId_Internalname ;
-      private string edtControlTramiteORNivelDescripcion_Internalname ;
-      private string edtControlTramiteORNivelPUImporte_Internalname ;
-      private string edtControlTramiteORNivelSubTotalImporte_Internalname ;
       private string subGridlevel_controltramiteorrequisito_Header ;
       /// <summary>
       /// The requirement description is not a column of T004G2 or T004G3. It comes from T004G4,
@@ -770,17 +732,6 @@ namespace GeneXus.Programs.calque {
       private string A731ControlTramiteORRequisitoArchivoExtension ;
       private string A729ControlTramiteORRequisitoArchivoNombre ;
       private string sMode182 ;
-      private string edtControlTramiteORRequisitoId_Internalname ;
-      private string chkControlTramiteORRequisitoAntecedente_Internalname ;
-      private string dynRequisitosId_Internalname ;
-      private string edtRequisitosDescripcion_Internalname ;
-      private string dynRequisitoOpcionId_Internalname ;
-      private string cmbControlTramiteORRequisitoEstatus_Internalname ;
-      private string edtControlTramiteORRequisitoFecha_Internalname ;
-      private string edtControlTramiteORRequisitoObservaciones_Internalname ;
-      private string edtControlTramiteORRequisitoArchivo_Internalname ;
-      private string edtControlTramiteORRequisitoArchivoExtension_Internalname ;
-      private string edtControlTramiteORRequisitoArchivoNombre_Internalname ;
       private string A906ControlTramiteORTramiteMultiple ;
       private string A1644ControlTramiteORSolicitanteNombres ;
       private string A1359ControlTramiteORObraAvance ;
@@ -789,7 +740,6 @@ namespace GeneXus.Programs.calque {
       private string A1362ControlTramiteORTipoGuarnicion ;
       private string A1363ControlTramiteORTipoPavimentos ;
       private string A529ControlTramiteORDescripcion ;
-      private string A530ControlTramiteOREstatus ;
       private string A531ControlTramiteORPagoEstatus ;
       private string A532ControlTramiteORResolutivoEstatus ;
       private string A533ControlTramiteORDocumentoEstatus ;
@@ -874,23 +824,11 @@ namespace GeneXus.Programs.calque {
       private string Z526ControlTramiteORGestorTipoPersona ;
       private string Z853ControlTramiteORGestorCorreoElectronico ;
       private string Z854ControlTramiteORGestorTelefono ;
-      private string GXCCtl ;
       private string Z731ControlTramiteORRequisitoArchivoExtension ;
       private string Z729ControlTramiteORRequisitoArchivoNombre ;
       private string Z405RequisitosDescripcion ;
       private string edtControlTramiteORRequisitoArchivo_Filetype ;
       private string edtControlTramiteORRequisitoArchivo_Filename ;
-      private string subGridlevel_nivel_Class ;
-      private string subGridlevel_nivel_Linesclass ;
-      private string ROClassString ;
-      private string edtControlTramiteORNivelId_Jsonclick ;
-      private string dynNivelEdificacionId_Jsonclick ;
-      private string edtControlTramiteORNivelM2_Jsonclick ;
-      private string dynCatUnidadesId_Jsonclick ;
-      private string dynControlTramiteORNivelVarianteId_Jsonclick ;
-      private string edtControlTramiteORNivelDescripcion_Jsonclick ;
-      private string edtControlTramiteORNivelPUImporte_Jsonclick ;
-      private string edtControlTramiteORNivelSubTotalImporte_Jsonclick ;
       private string subGridlevel_controltramiteorrequisito_Class ;
       private string subGridlevel_controltramiteorrequisito_Linesclass ;
       private string edtControlTramiteORRequisitoId_Jsonclick ;
@@ -953,7 +891,6 @@ namespace GeneXus.Programs.calque {
       private bool Z814ControlTramiteORRequisitoAntecedente ;
       private bool entryPointCalled ;
       private bool n549ControlTramiteORPredioId ;
-      private bool n911CatUnidadesId ;
       private bool n897ControlTramiteORPredioEditaMunicipio ;
       private bool n898ControlTramiteORPredioEditaLocalidad ;
       private bool n557ControlTramiteORSumaM2 ;
@@ -961,7 +898,6 @@ namespace GeneXus.Programs.calque {
       private bool n1754ControlTramiteORCondicionanteGeneral ;
       private bool n524ControlTramiteORGestorPersonaId ;
       private bool toggleJsOutput ;
-      private bool wbErr ;
       /// <summary>
       /// A bool with a null flag has three states: true, false, and flagged null. Test the flag
       /// before the value.
@@ -1098,7 +1034,6 @@ namespace GeneXus.Programs.calque {
       private bool n1493ControlTramiteORPredioManzanaCUP ;
       private bool n1494ControlTramiteORPredioLoteCUP ;
       private bool returnInSub ;
-      private bool AV16IsTodosRequisitosPresentados ;
       private bool Gx_longc ;
       private bool n814ControlTramiteORRequisitoAntecedente ;
       private bool gxdyncontrolsrefreshing ;
@@ -1106,7 +1041,6 @@ namespace GeneXus.Programs.calque {
       private string A1754ControlTramiteORCondicionanteGeneral ;
       private string A802ControlTramiteORUsoCompatible ;
       private string A537ControlTramiteORObservaciones ;
-      private string A556ControlTramiteORNivelDescripcion ;
       private string A541ControlTramiteORRequisitoObservaciones ;
       private string AV23ValTextL ;
       private string A901ControlTramiteORAmparaCveCatastral ;
@@ -1152,7 +1086,6 @@ namespace GeneXus.Programs.calque {
       private string A897ControlTramiteORPredioEditaMunicipio ;
       private string A898ControlTramiteORPredioEditaLocalidad ;
       private string A217CveEntidadControl ;
-      private string AV37CveEntidadControl ;
       private string A550ControlTramiteORPredioCveCatastral ;
       /// <summary>
       /// The Edita address fields belong to the request row and have null flags; they are read in
@@ -1237,15 +1170,13 @@ namespace GeneXus.Programs.calque {
       /// </summary>
       private GxStringCollection gxdynajaxctrlcodr ;
       private GxStringCollection gxdynajaxctrldescr ;
-      private global::GxFile gxblobfileaux ;
+      private GxFile gxblobfileaux ;
       private GXProperties forbiddenHiddens ;
       /// <summary>
       /// The screen has two grids, building levels and requirements. Each has its own container,
       /// row and column objects, which are not shared.
       /// </summary>
-      private GXWebGrid Gridlevel_nivelContainer ;
       private GXWebGrid Gridlevel_controltramiteorrequisitoContainer ;
-      private GXWebRow Gridlevel_nivelRow ;
       private GXWebRow Gridlevel_controltramiteorrequisitoRow ;
       private GXWebColumn Gridlevel_nivelColumn ;
       private GXWebColumn Gridlevel_controltramiteorrequisitoColumn ;
@@ -1276,9 +1207,6 @@ namespace GeneXus.Programs.calque {
       /// The unit chosen per level row has a null flag, in the A field and in T004G6, T004G7,
       /// T004G67 and T004G87. A level may hold no unit.
       /// </summary>
-      private GXCombobox dynNivelEdificacionId ;
-      private GXCombobox dynCatUnidadesId ;
-      private GXCombobox dynControlTramiteORNivelVarianteId ;
       private GXCheckbox chkControlTramiteORRequisitoAntecedente ;
       /// <summary>
       /// Requirement options in T004G90 are keyed under a requirement. The option list depends on
@@ -1315,6 +1243,7 @@ namespace GeneXus.Programs.calque {
       private decimal[] T004G15_A781ControlTramiteORPredioTotalTerreno ;
       private string[] T004G15_A1493ControlTramiteORPredioManzanaCUP ;
       private bool[] T004G15_n1493ControlTramiteORPredioManzanaCUP ;
+      private GXWebGrid Gridlevel_nivelContainer ;
       private string[] T004G15_A1494ControlTramiteORPredioLoteCUP ;
       private bool[] T004G15_n1494ControlTramiteORPredioLoteCUP ;
       /// <summary>
@@ -1347,6 +1276,7 @@ namespace GeneXus.Programs.calque {
       private string[] T004G14_A854ControlTramiteORGestorTelefono ;
       private string[] T004G14_A856ControlTramiteORGestorDireccion ;
       /// <summary>
+      private GXCombobox dynNivelEdificacionId ;
       /// The applicant buffers return the first name, both surnames and the full name as separate
       /// columns. The editable names (Nombres, EdtApellidoPaterno, EdtApellidoMaterno) are request
       /// columns with null flags.
@@ -2149,7 +2079,6 @@ namespace GeneXus.Programs.calque {
       private string[] T004G92_A7CveFteMT ;
       private string[] T004G93_A7CveFteMT ;
       private GXWebForm Form ;
-      private wwpbaseobjects.SdtWWPTransactionContext AV19TrnContext ;
       private wwpbaseobjects.SdtWWPTransactionContext_Attribute AV20TrnContextAtt ;
       private wwpbaseobjects.SdtWWPContext AV25WWPContext ;
    }

@@ -13,7 +13,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GxClasses.Web;
 using GeneXus.Programs ;
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorfactibilidadgiro : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

@@ -325,7 +325,7 @@ namespace GeneXus.Programs.calque {
       protected void XC_89_4G186( string A7CveFteMT ,
                                   short AV27Ejercicio )
       {
-         new GeneXus.Programs.calque.locpreferencia(context ).execute(  A7CveFteMT,  AV27Ejercicio,  "COATL",  "ENTDEFAULT", out  AV22ValText, out  AV23ValTextL, out  AV21ValNum, out  AV28ValOpc, out  AV17pExiste) ;
+         new GeneXus.Programs.locpreferencia(context ).execute(  A7CveFteMT,  AV27Ejercicio,  "COATL",  "ENTDEFAULT", out  AV22ValText, out  AV23ValTextL, out  AV21ValNum, out  AV28ValOpc, out  AV17pExiste) ;
          AssignAttri("", false, "AV22ValText", AV22ValText);
          AssignAttri("", false, "AV23ValTextL", AV23ValTextL);
          AssignAttri("", false, "AV21ValNum", StringUtil.LTrimStr( AV21ValNum, 14, 2));

@@ -1,0 +1,46 @@
+// The general conditions text that a business-line feasibility (part 112's
+// controltramiteorfactibilidadgiro) starts with: the transaction puts it in the record's general
+// conditions while they are blank, and the user edits it there. It takes no input, so the text is
+// fixed; no file gives its wording, which states what a feasibility of a business line leaves to
+// the owner on the property. Written from its caller and its twin obtenertextocondicionantesfusiontulum;
+// no part of the program held it.
+using System;
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs.calque {
+	public class obtienecondicionantegeneral : GXProcedure
+	{
+		public obtienecondicionantegeneral( )
+		{
+			context = new GxContext( ) ;
+			IsMain = true ;
+		}
+
+		public obtienecondicionantegeneral( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void execute( out string aP0_Texto )
+		{
+			this.AV8Texto = "" ;
+			executePrivate();
+			aP0_Texto=this.AV8Texto;
+		}
+
+		void executePrivate( )
+		{
+			AV8Texto = "1. La presente factibilidad no autoriza el funcionamiento del giro: deberá tramitarse la licencia de funcionamiento.\r\n2. Todo cambio de giro, superficie o domicilio requiere una nueva factibilidad.";
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			exitApplication();
+		}
+
+		private string AV8Texto ;
+	}
+}

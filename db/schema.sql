@@ -2036,3 +2036,22 @@ ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaFinSemanaFi
 ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaFSDosInicialHora] DECIMAL(5,2);
 ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaFSDosFinalHora] DECIMAL(5,2);
 CREATE VIEW [Usuario] AS SELECT * FROM [XI000063];
+
+-- Part 119: a visit's follow-up (calque.actualizaincidenciavisita) and its event history
+-- (calque.registrahistoricoeventovisita).
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaActualizaObservaciones] NVARCHAR(300);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaActualizaUsuario] NCHAR(8);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaActualizaFecha] DATETIME;
+CREATE TABLE [CQCTORVIsitasHistEvento] (
+  [CveFteMT] NVARCHAR(100) NOT NULL,
+  [CveEntidadControl] NVARCHAR(100) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [CTORBitacoraVisitaId] INT NOT NULL,
+  [CTORVIsitasHistEventoId] INT NOT NULL,
+  [CTORVIsitasHistEventoFecha] DATETIME,
+  [CTORVIsitasHistEventoHora] NCHAR(8),
+  [CTORVIsitasHistEventoUsuario] NCHAR(8),
+  [CTORVIsitasHistEventoEstatus] NCHAR(2),
+  [CTORVIsitasHistEventoObservaciones] NVARCHAR(300),
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [CTORBitacoraVisitaId], [CTORVIsitasHistEventoId])
+);

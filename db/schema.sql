@@ -2055,3 +2055,13 @@ CREATE TABLE [CQCTORVIsitasHistEvento] (
   [CTORVIsitasHistEventoObservaciones] NVARCHAR(300),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [CTORBitacoraVisitaId], [CTORVIsitasHistEventoId])
 );
+
+-- Part 115: the presentation formats (calque.formatospresentacionwwgetfilterdata).
+CREATE TABLE [CQFormatosPresentacion] (
+  [CveFteMT] NVARCHAR(100) NOT NULL,
+  [FormatosPresentacionId] NCHAR(15) NOT NULL,
+  [FormatosPresentacionDescripcion] NVARCHAR(80),
+  [FormatosPresentacionExtension] NCHAR(5),
+  [FormatosPresentacionDigitalSiNo] NCHAR(1),
+  PRIMARY KEY ([CveFteMT], [FormatosPresentacionId])
+);

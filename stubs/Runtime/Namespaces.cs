@@ -268,3 +268,4 @@ namespace GeneXus.Programs.dyncalls { internal static class NamespaceMarker { } 
 namespace Amib.Threading { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HTMLRendering { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.WebControls { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.SqlClient { internal static class NamespaceMarker { } }

@@ -18,6 +18,9 @@ namespace GeneXus.Utils
 		public static int Len( string s ) => s == null ? 0 : s.Length;
 		public static string Trim( string s ) => (s ?? "").Trim(' ');
 		public static string RTrim( string s ) => (s ?? "").TrimEnd(' ');
+		/// <summary>Whether s matches an SQL LIKE pattern (% any run, _ one character); trailing pad characters of both are ignored.</summary>
+		public static bool Like( string s, string pattern, char pad ) =>
+			System.Text.RegularExpressions.Regex.IsMatch((s ?? "").TrimEnd(pad), "^" + System.Text.RegularExpressions.Regex.Escape((pattern ?? "").TrimEnd(pad)).Replace("%", ".*").Replace("_", ".") + "$", System.Text.RegularExpressions.RegexOptions.Singleline);
 		public static string LTrim( string s ) => (s ?? "").TrimStart(' ');
 		public static string Upper( string s ) => (s ?? "").ToUpperInvariant();
 

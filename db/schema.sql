@@ -2065,3 +2065,5 @@ CREATE TABLE [CQFormatosPresentacion] (
   [FormatosPresentacionDigitalSiNo] NCHAR(1),
   PRIMARY KEY ([CveFteMT], [FormatosPresentacionId])
 );
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoTipo] NCHAR(3);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoFechaAlta] DATETIME;

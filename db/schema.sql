@@ -2036,3 +2036,13 @@ ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaFinSemanaFi
 ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaFSDosInicialHora] DECIMAL(5,2);
 ALTER TABLE [KUAGRUPADORTRAMITECITA] ADD COLUMN [AgrupadorTramiteCitaFSDosFinalHora] DECIMAL(5,2);
 CREATE VIEW [Usuario] AS SELECT * FROM [XI000063];
+ALTER TABLE [CQControlTramiteORRequisito] ADD COLUMN [ControlTramiteORRequisitoAntecedente] BIT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionanteArticulo] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionanteUrbana] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionanteGeneral] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORNumeroPeriodico] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORComercioFecha] DATETIME;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAprobacion] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPublicacionPeriodicoFecha] DATETIME;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSesionCabildoFecha] DATETIME;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORUsoCompatible] NVARCHAR(100);

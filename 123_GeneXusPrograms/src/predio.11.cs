@@ -3,7 +3,6 @@ using System.Web;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Servers;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using GeneXus.Http;

@@ -6,7 +6,6 @@ using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSpecialControls;
 using GeneXus.Windows;
 using System;
 using System.Runtime.CompilerServices;

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Data.Async;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs

@@ -10,8 +10,6 @@ using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.SOAPClient;
-using GeneXus.SOAPClient.Runtime;
 using GeneXus.Programs;
 using System.Web;
 using System.Data.SqlClient;

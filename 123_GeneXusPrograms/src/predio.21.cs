@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Controls;
-using GeneXus.Controls.WebSession;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -26,7 +26,6 @@ namespace GeneXus.Programs
 		short nRcdDeleted_29 ;
 		short nRcdExists_29 ;
 		short nIsMod_29 ;
-		short AnyError ;
 		short A380PredioConstruccionAntiguedad ;
 		/// <summary>
 		/// Posted row counts for each grid. They bound the loops in ConfirmValues0P0.
@@ -41,8 +40,6 @@ namespace GeneXus.Programs
 		int Z373TerminacionId ;
 		int edtPredioNumeroRegistro_Enabled ;
 		int edtPredioNoTipoSuelo_Enabled ;
-		int edtCalleId_Enabled ;
-		int edtPredioEsquina_Enabled ;
 		int edtPredioEtiqueta_Enabled ;
 		int A375TipoConstruccionId ;
 		int edtTipoConstruccionId_Enabled ;
@@ -70,7 +67,6 @@ namespace GeneXus.Programs
 		string Z377EstadoConstruccionNombre ;
 		string Z378TerminacionNombre ;
 		string GXKey ;
-		string GX_FocusControl ;
 		string A234PredioEtiqueta ;
 		string A376TipoConstruccionNombre ;
 		string A377EstadoConstruccionNombre ;
@@ -92,19 +88,6 @@ namespace GeneXus.Programs
 		bool toggleJsOutput ;
 		bool wbErr ;
 		GXWebForm Form ;
-		int nGXsfl_384_idx=1 ;
-		int nGXsfl_395_idx=1 ;
-		int nGXsfl_436_idx=1 ;
-		int nGXsfl_500_idx=1 ;
-		int nGXsfl_510_idx=1 ;
-		/// <summary>
-		/// The four-digit form of index 1, matching the int index fields above.
-		/// </summary>
-		string sGXsfl_384_idx="0001" ;
-		string sGXsfl_395_idx="0001" ;
-		string sGXsfl_436_idx="0001" ;
-		string sGXsfl_500_idx="0001" ;
-		string sGXsfl_510_idx="0001" ;
 
 		protected void ReadRow0P29( )
 		{

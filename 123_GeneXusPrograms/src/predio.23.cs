@@ -16,10 +16,7 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using Artech.Data.Wrapper;
 using Artech.Security;
-using Artech.Messaging;
-using Artech.Win;
 namespace GeneXus.Programs
 {
 	public partial class predio : GXHttpHandler, IRequiresSessionState
@@ -94,9 +91,9 @@ namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field( context, "Z327EjercicioAvaluoActual", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z327EjercicioAvaluoActual), 4, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z1491PredioManzanaCUP", Z1491PredioManzanaCUP);
 			GxWebStd.gx_hidden_field( context, "Z1492PredioLoteCUP", Z1492PredioLoteCUP);
-			GxWebStd.gx_hidden_field( context, "Z1760PredioEvtevelColoniaNombre", StringUtil.RTrim( Z1760PredioEvtevelColoniaNombre));
+			GxWebStd.gx_hidden_field( context, "Z1760PredioQroColoniaNombre", StringUtil.RTrim( Z1760PredioQroColoniaNombre));
 			GxWebStd.gx_hidden_field( context, "Z1761PredioLetra", StringUtil.RTrim( Z1761PredioLetra));
-			GxWebStd.gx_hidden_field( context, "Z1762PredioEvtevelDireccion", Z1762PredioEvtevelDireccion);
+			GxWebStd.gx_hidden_field( context, "Z1762PredioQroDireccion", Z1762PredioQroDireccion);
 			GxWebStd.gx_hidden_field( context, "Z2245PobSectorId", StringUtil.RTrim( Z2245PobSectorId));
 			GxWebStd.gx_hidden_field( context, "Z2248PobSectorZonaId", StringUtil.RTrim( Z2248PobSectorZonaId));
 			// Areas keep four decimals, so 0.5 is written as "0.5000".

@@ -396,11 +396,6 @@ namespace GeneXus.Programs {
       private short nBlankRcdCount28 ;
       private short RcdFound28 ;
       private short nBlankRcdUsr28 ;
-      /// <summary>
-      /// These bound the posted-row loops of the two grids.
-      /// </summary>
-      private int nRC_GXsfl_436 ;
-      private int nRC_GXsfl_500 ;
       private int fRowAdded ;
       private int edtCalleId_Enabled ;
       private int edtPredioCalleFrente_Enabled ;
@@ -440,15 +435,6 @@ namespace GeneXus.Programs {
       private GXWebGrid Gridpredio_level3itemContainer ;
       private GXWebColumn Gridpredio_calleColumn ;
       private GXWebColumn Gridpredio_level3itemColumn ;
-      /// <summary>
-      /// The drawing methods reset these to 0 before they fill rows.
-      /// </summary>
-      private int nGXsfl_436_idx=1 ;
-      private int nGXsfl_500_idx=1 ;
-      private string sGXsfl_436_idx="0001" ;
-      private string sGXsfl_500_idx="0001" ;
-      private bool bGXsfl_436_Refreshing=false ;
-      private bool bGXsfl_500_Refreshing=false ;
    }
 
 }

@@ -3,7 +3,6 @@ using GeneXus.Diagnostics;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Httpclient;
 using GeneXus.Data;
 using GeneXus.WebControls;
 using GeneXus.Management;

@@ -7,7 +7,6 @@ using System;
 namespace GeneXus.Programs {
 	public partial class predio : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
-		private short AnyError;
 		private short A288PredioExcento;
 		private short A325PredioExcentoMunicipal;
 		private short A304PredioExcedenteArea;
@@ -23,7 +22,6 @@ namespace GeneXus.Programs {
 		private long A223PredioId;
 		private string A7CveFteMT;
 		private string A229PredioColoniaId;
-		private string GX_FocusControl;
 		private string edtCveFteMT_Internalname;
 		private string A265PredioStatus;
 		private string cmbPredioStatus_Internalname;

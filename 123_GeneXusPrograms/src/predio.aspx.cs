@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
    /// makes ASP.NET load the user's session with read and write access on each request. Without it
    /// the handler gets no session state.
    /// </summary>
-   public class predio : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class predio : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Fills the Z-prefixed fields, which hold a snapshot of values taken before editing, for

@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
-using GeneXus.Mail.Model;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Security;

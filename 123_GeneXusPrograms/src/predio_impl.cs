@@ -1,4 +1,3 @@
-using System.Runtime.Caching;
 using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Http;

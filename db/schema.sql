@@ -2077,3 +2077,178 @@ ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAprobacion] NVARCHA
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPublicacionPeriodicoFecha] DATETIME;
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSesionCabildoFecha] DATETIME;
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORUsoCompatible] NVARCHAR(100);
+
+-- Part 123: the property transaction predio.
+-- A property's buildings (part 123's predio, its fifth grid).
+CREATE TABLE [ALPREDIOCONSTRUCCIONES] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [PredioId] DECIMAL(16,0) NOT NULL,
+  [PredioEtiqueta] NCHAR(1) NOT NULL,
+  [TipoConstruccionId] INT,
+  [TipoConstruccionNombre] NCHAR(40),
+  [EstadoConstruccionId] INT,
+  [EstadoConstruccionNombre] NCHAR(40),
+  [TerminacionId] INT,
+  [TerminacionNombre] NCHAR(40),
+  [PredioConstruccionArea] DECIMAL(16,4),
+  [PredioConstruccionAntiguedad] SMALLINT,
+  [PredioEtiquetaImporte] DECIMAL(16,2),
+  PRIMARY KEY ([CveFteMT], [PredioId], [PredioEtiqueta])
+);
+-- A property's corners (part 123's predio).
+CREATE TABLE [ALPREDIOESQUINAS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [PredioId] DECIMAL(16,0) NOT NULL,
+  [PredioEsquina] NCHAR(1) NOT NULL,
+  [EsquinaId] INT,
+  [EsquinaNombre] NCHAR(40),
+  [EsquinaAreaIncremento] DECIMAL(16,4),
+  PRIMARY KEY ([CveFteMT], [PredioId], [PredioEsquina])
+);
+-- The streets a property fronts, with front and depth (part 123's predio).
+CREATE TABLE [ALPREDIOCALLES] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [PredioId] DECIMAL(16,0) NOT NULL,
+  [CalleId] DECIMAL(16,0) NOT NULL,
+  [PredioCalleFrente] DECIMAL(16,4),
+  [PredioCalleProfundidad] DECIMAL(16,4),
+  PRIMARY KEY ([CveFteMT], [PredioId], [CalleId])
+);
+-- A property's land by soil type (part 123's predio).
+CREATE TABLE [ALPREDIOTERRENOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [PredioId] DECIMAL(16,0) NOT NULL,
+  [PredioNoTipoSuelo] SMALLINT NOT NULL,
+  [TipoSueloId] INT,
+  [TipoSueloNombre] NCHAR(40),
+  [PredioTerrenoArea] DECIMAL(16,4),
+  [PredioTerrenoUnitarioImporte] DECIMAL(16,2),
+  PRIMARY KEY ([CveFteMT], [PredioId], [PredioNoTipoSuelo])
+);
+-- A property's public-registry entries (part 123's predio).
+CREATE TABLE [ALPREDIOREGISTROPUBLICO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [PredioId] DECIMAL(16,0) NOT NULL,
+  [PredioNumeroRegistro] DECIMAL(10,0) NOT NULL,
+  [PredioTomo] SMALLINT,
+  [PredioRegistroFecha] DATETIME,
+  [ZonaRegistralId] INT,
+  [ZonaRegistralNombre] NCHAR(60),
+  PRIMARY KEY ([CveFteMT], [PredioId], [PredioNumeroRegistro])
+);
+-- The property columns that predio reads and writes.
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioTipoDeduccion] SMALLINT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioProntoPago] NCHAR(1);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioProntoPagoDescuento] DECIMAL(6,2);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioPobSectorZona] NCHAR(3);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioFechaUltimoPago] DATETIME;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioValorDeclarado] DECIMAL(16,2);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioEsHabitacional] NCHAR(1);
+ALTER TABLE [ALPREDIO] ADD COLUMN [CoeficienteTipoPredioZonaPredioId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioUnicoPropietario] NCHAR(1);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioImpuestoActual] DECIMAL(16,2);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioCalculo100] NCHAR(1);
+ALTER TABLE [ALPREDIO] ADD COLUMN [CalificativoPropietarioAntId] NCHAR(10);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioBloqueado] NCHAR(1);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioObservacionesBloqueoDesblo] NVARCHAR(300);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioAltaFecha] DATETIME;
+ALTER TABLE [ALPREDIO] ADD COLUMN [RegionId] SMALLINT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioNivel] SMALLINT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioDepartamento] SMALLINT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioDV] SMALLINT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [DestinoPredioId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [DestinoPredioNombre] NCHAR(40);
+ALTER TABLE [ALPREDIO] ADD COLUMN [RegimenPropiedadId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [RegimenPropiedadNombre] NCHAR(40);
+ALTER TABLE [ALPREDIO] ADD COLUMN [TenenciaId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [TenenciaNombre] NCHAR(40);
+ALTER TABLE [ALPREDIO] ADD COLUMN [EstadoFisicoId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [EstadoFisicoNombre] NCHAR(40);
+ALTER TABLE [ALPREDIO] ADD COLUMN [UsoId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [UsoNombre] NCHAR(40);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PosesionId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PosesionNombre] NCHAR(40);
+ALTER TABLE [ALPREDIO] ADD COLUMN [TipoAvaluoId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [TipoAvaluoNombre] NCHAR(40);
+ALTER TABLE [ALPREDIO] ADD COLUMN [FraccionamientoId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [FraccionamientoNombre] NCHAR(40);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioExcento] SMALLINT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioExcentoMunicipal] SMALLINT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioLugarExpedicion] NCHAR(60);
+ALTER TABLE [ALPREDIO] ADD COLUMN [TipoDocumentoId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [TipoDocumentoNombre] NCHAR(40);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioEscritura] DECIMAL(10,0);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioFechaExpedicion] DATETIME;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioNotaria] SMALLINT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioAdeudoImporte] DECIMAL(16,2);
+ALTER TABLE [ALPREDIO] ADD COLUMN [EjercicioAvaluoActual] SMALLINT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioQroColoniaNombre] NCHAR(50);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioLetra] NCHAR(3);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioQroDireccion] NVARCHAR(150);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PobSectorId] NCHAR(5);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PobSectorZonaId] NCHAR(5);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioAreaPrivativo] DECIMAL(16,4);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioAreaComun] DECIMAL(16,4);
+ALTER TABLE [ALPREDIO] ADD COLUMN [CoeficienteZonaId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [CoeficienteUbicacionId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [CoeficienteFrenteId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [CoeficienteSuperficieId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioUbicacionComercial] NCHAR(1);
+ALTER TABLE [ALPREDIO] ADD COLUMN [UsoSueloPredioId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioInfraestructuraArea] DECIMAL(16,4);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioAgostaderoArea] DECIMAL(16,4);
+ALTER TABLE [ALPREDIO] ADD COLUMN [TopografiaId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [TopografiaNombre] NCHAR(40);
+ALTER TABLE [ALPREDIO] ADD COLUMN [ViaComunicacionId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [ViaComunicacionNombre] NCHAR(40);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioArea] DECIMAL(16,4);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioValorM2] DECIMAL(16,2);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioTotalConstruccion] DECIMAL(16,4);
+ALTER TABLE [ALPREDIO] ADD COLUMN [InteresSocialId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [InteresSocialNombre] NCHAR(40);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioExcedenteArea] SMALLINT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [CondicionTopograficaId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [CondicionTopograficaNombre] NCHAR(40);
+ALTER TABLE [ALPREDIO] ADD COLUMN [CondicionFisicaId] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [CondicionFisicaNombre] NCHAR(40);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioTerrenoImporte] DECIMAL(16,2);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioConstruccionImporte] DECIMAL(16,2);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioCatastralImporte] DECIMAL(16,2);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioFiscalImporte] DECIMAL(16,2);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioReferencia] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioConvenio] NCHAR(1);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioRequerido] NCHAR(1);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioSeleccionado] NCHAR(1);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioVia] NCHAR(4);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioSupHabitacional] DECIMAL(16,4);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioSupComercio] DECIMAL(16,4);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioSupIndustrial] DECIMAL(16,4);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioClasificacion] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioZona] INT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioNoCuartos] SMALLINT;
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioAnteriorFiscalImporte] DECIMAL(16,2);
+ALTER TABLE [ALPREDIO] ADD COLUMN [PredioArticulo] NCHAR(1);
+-- Requests on a property, checked before it is deleted (part 123's predio).
+CREATE TABLE [AL28SOLICITUD] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [PredioId] DECIMAL(16,0),
+  [SolicitudId] DECIMAL(16,0) NOT NULL,
+  PRIMARY KEY ([CveFteMT], [SolicitudId])
+);
+-- A property's account movements, checked before it is deleted (part 123's predio).
+CREATE TABLE [ALMOVEDOPRE] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [PredioId] DECIMAL(16,0) NOT NULL,
+  [PredioEdoCuentaEjercicio] SMALLINT NOT NULL,
+  [PredioEdoCuentaPeriodo] SMALLINT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo])
+);
+-- The property a row belongs to, checked before a property is deleted (part 123).
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [PredioId] DECIMAL(16,0);
+-- A property's boundaries, checked before it is deleted (part 123's predio).
+CREATE TABLE [AL28PREDIOCOLINDANCIAS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [PredioId] DECIMAL(16,0) NOT NULL,
+  [PredioColindanciasId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [PredioId], [PredioColindanciasId])
+);

@@ -124,5 +124,33 @@ namespace Program.Tests
 			Assert.Equal("Rustico", shown.Field("TIPOSUELONOMBRE_0001"));
 			Assert.Equal("40.0000", shown.Field("PREDIOTERRENOAREA_0001"));
 		}
+
+		private Page DeleteFirst( )
+		{
+			Page start = web.Get(Url + "?INS,MT01,0");
+			var nav = start.Form();
+			nav["_GXUCEVENT"] = "FIRST";
+			Page first = web.Post(Url, nav, start);
+			var del = first.Form();
+			del["_GXUCEVENT"] = "DELETE";
+			Page asked = web.Post(Url, del, first);
+			Assert.Equal("DLT", asked.Field("Mode"));
+			var confirm = asked.Form();
+			confirm["_GXUCEVENT"] = "ENTER";
+			return web.Post(Url, confirm, asked);
+		}
+
+		[Fact]
+		public void APropertyALicenceUsesIsKeptAndOtherwiseDeletedWithItsRows( )
+		{
+			web.Sql("DELETE FROM TELICENCIASFUNCIONAMIENTO; INSERT INTO TELICENCIASFUNCIONAMIENTO (CveFteMT, LicenciasFuncionamientoId, PredioId) VALUES ('MT01', 55, 901)");
+			Assert.Contains("hay registros de TELICENCIASFUNCIONAMIENTO que lo usan", DeleteFirst().Html);
+			Assert.Equal(1L, Number("SELECT COUNT(*) FROM ALPREDIO WHERE PredioId = 901"));
+			web.Sql("DELETE FROM TELICENCIASFUNCIONAMIENTO");
+			Assert.Contains("Los datos fueron eliminados.", DeleteFirst().Html);
+			Assert.Equal(0L, Number("SELECT COUNT(*) FROM ALPREDIO WHERE PredioId = 901"));
+			Assert.Equal(0L, Number("SELECT COUNT(*) FROM ALPREDIOTERRENOS WHERE PredioId = 901"));
+			Assert.Equal(0L, Number("SELECT COUNT(*) FROM ALPREDIOCONSTRUCCIONES WHERE PredioId = 901"));
+		}
 	}
 }

@@ -2077,3 +2077,22 @@ ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAprobacion] NVARCHA
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPublicacionPeriodicoFecha] DATETIME;
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSesionCabildoFecha] DATETIME;
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORUsoCompatible] NVARCHAR(100);
+
+-- Operation types of a site by entity (the entities' catalogue calque.entidaducalque checks them before a delete).
+CREATE TABLE [KUTipoOperacionSitio] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TipoOperacionSitioID] INT NOT NULL,
+  [CveEntidadControl] NVARCHAR(10),
+  [TipoOperacionSitioDescripcion] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [TipoOperacionSitioID])
+);
+
+-- Imports of the procedures' catalogue (part 465's list; calque.entidaducalque checks them before a delete).
+CREATE TABLE [CQImportacionCatTramites] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [ImportacionCatTramitesId] INT NOT NULL,
+  [CveEntidadControl] NVARCHAR(10),
+  [ImportacionCatTramitesNombre] NVARCHAR(100),
+  [ImportacionCatTramitesExtension] NCHAR(5),
+  PRIMARY KEY ([CveFteMT], [ImportacionCatTramitesId])
+);

@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Application;
+using GeneXus.Http;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs.calque {

@@ -147,239 +147,71 @@ namespace GeneXus.Programs.calque {
       /// One operator per filter slot, numbered 1 to 5. The number prefixes differ from slot to
       /// slot, so these fields are matched by their trailing slot digit.
       /// </summary>
-      protected short AV17DynamicFiltersOperator1 ;
-      protected short AV25DynamicFiltersOperator2 ;
-      protected short AV90DynamicFiltersOperator3 ;
-      protected short AV194DynamicFiltersOperator4 ;
-      protected short AV210DynamicFiltersOperator5 ;
-      protected short AV13OrderedBy ;
-      protected short AV57ManageFiltersExecutionStep ;
       /// <summary>
       /// Numbered copies of the operators. Each one is filled only from the operator with the same
       /// trailing slot digit.
       /// </summary>
-      protected short AV228Calque_controltramiteorlicconstruccionhuiwwds_2_dynamicfiltersoperator1 ;
-      protected short AV244Calque_controltramiteorlicconstruccionhuiwwds_18_dynamicfiltersoperator2 ;
-      protected short AV260Calque_controltramiteorlicconstruccionhuiwwds_34_dynamicfiltersoperator3 ;
-      protected short AV276Calque_controltramiteorlicconstruccionhuiwwds_50_dynamicfiltersoperator4 ;
-      protected short AV292Calque_controltramiteorlicconstruccionhuiwwds_66_dynamicfiltersoperator5 ;
       /// <summary>
       /// Passed to the refresh as its first argument. The paging step itself uses
       /// subGrid_fnc_Recordsperpage, not this field.
       /// </summary>
-      protected int subGrid_Rows ;
       /// <summary>
       /// The identifier filter is held as an int in each slot, unlike the status and description
       /// filters, which are strings.
       /// </summary>
-      protected int AV80ControlTramiteORId1 ;
-      protected int AV81ControlTramiteORId2 ;
-      protected int AV91ControlTramiteORId3 ;
-      protected int AV197ControlTramiteORId4 ;
-      protected int AV213ControlTramiteORId5 ;
       /// <summary>
       /// Copies of the identifier filters, at snapshot positions 5, 21, 37, 53 and 69. Each is 16
       /// positions after the one for the previous slot.
       /// </summary>
-      protected int AV231Calque_controltramiteorlicconstruccionhuiwwds_5_controltramiteorid1 ;
-      protected int AV247Calque_controltramiteorlicconstruccionhuiwwds_21_controltramiteorid2 ;
-      protected int AV263Calque_controltramiteorlicconstruccionhuiwwds_37_controltramiteorid3 ;
-      protected int AV279Calque_controltramiteorlicconstruccionhuiwwds_53_controltramiteorid4 ;
-      protected int AV295Calque_controltramiteorlicconstruccionhuiwwds_69_controltramiteorid5 ;
       /// <summary>
       /// Offset of the first row shown. 0 is the first page, and this method never takes it below
       /// 0.
       /// </summary>
-      protected long GRID_nFirstRecordOnPage ;
       /// <summary>
       /// Status, payment status, document status and the two description filters, one set for each
       /// of slots 1–5.
       /// </summary>
-      protected string AV18ControlTramiteOREstatus1 ;
-      protected string AV167ControlTramiteORPagoEstatus1 ;
-      protected string AV172ControlTramiteORDocumentoEstatus1 ;
-      protected string AV173CatTramitesDUDescripcion1 ;
-      protected string AV22CatTramitesDUVarianteDescripcion1 ;
-      protected string AV26ControlTramiteOREstatus2 ;
-      protected string AV174ControlTramiteORPagoEstatus2 ;
-      protected string AV179ControlTramiteORDocumentoEstatus2 ;
-      protected string AV180CatTramitesDUDescripcion2 ;
-      protected string AV30CatTramitesDUVarianteDescripcion2 ;
-      protected string AV181ControlTramiteOREstatus3 ;
-      protected string AV182ControlTramiteORPagoEstatus3 ;
-      protected string AV189ControlTramiteORDocumentoEstatus3 ;
-      protected string AV190CatTramitesDUDescripcion3 ;
-      protected string AV191CatTramitesDUVarianteDescripcion3 ;
-      protected string AV195ControlTramiteOREstatus4 ;
-      protected string AV196ControlTramiteORPagoEstatus4 ;
-      protected string AV204ControlTramiteORDocumentoEstatus4 ;
-      protected string AV206CatTramitesDUDescripcion4 ;
-      protected string AV207CatTramitesDUVarianteDescripcion4 ;
-      protected string AV211ControlTramiteOREstatus5 ;
-      protected string AV212ControlTramiteORPagoEstatus5 ;
-      protected string AV220ControlTramiteORDocumentoEstatus5 ;
-      protected string AV222CatTramitesDUDescripcion5 ;
-      protected string AV223CatTramitesDUVarianteDescripcion5 ;
       /// <summary>
       /// Passed to the refresh between the columns selector and the grid state. It is not copied
       /// into the snapshot.
       /// </summary>
-      protected string AV306Pgmname ;
       /// <summary>
       /// Snapshot copies of the string filters above. The number inside each name is its snapshot
       /// position.
       /// </summary>
-      protected string AV229Calque_controltramiteorlicconstruccionhuiwwds_3_controltramiteorestatus1 ;
-      protected string AV230Calque_controltramiteorlicconstruccionhuiwwds_4_controltramiteorpagoestatus1 ;
-      protected string AV238Calque_controltramiteorlicconstruccionhuiwwds_12_controltramiteordocumentoestatus1 ;
-      protected string AV240Calque_controltramiteorlicconstruccionhuiwwds_14_cattramitesdudescripcion1 ;
-      protected string AV241Calque_controltramiteorlicconstruccionhuiwwds_15_cattramitesduvariantedescripcion1 ;
-      protected string AV245Calque_controltramiteorlicconstruccionhuiwwds_19_controltramiteorestatus2 ;
-      protected string AV246Calque_controltramiteorlicconstruccionhuiwwds_20_controltramiteorpagoestatus2 ;
-      protected string AV254Calque_controltramiteorlicconstruccionhuiwwds_28_controltramiteordocumentoestatus2 ;
-      protected string AV256Calque_controltramiteorlicconstruccionhuiwwds_30_cattramitesdudescripcion2 ;
-      protected string AV257Calque_controltramiteorlicconstruccionhuiwwds_31_cattramitesduvariantedescripcion2 ;
-      protected string AV261Calque_controltramiteorlicconstruccionhuiwwds_35_controltramiteorestatus3 ;
-      protected string AV262Calque_controltramiteorlicconstruccionhuiwwds_36_controltramiteorpagoestatus3 ;
-      protected string AV270Calque_controltramiteorlicconstruccionhuiwwds_44_controltramiteordocumentoestatus3 ;
-      protected string AV272Calque_controltramiteorlicconstruccionhuiwwds_46_cattramitesdudescripcion3 ;
-      protected string AV273Calque_controltramiteorlicconstruccionhuiwwds_47_cattramitesduvariantedescripcion3 ;
-      protected string AV277Calque_controltramiteorlicconstruccionhuiwwds_51_controltramiteorestatus4 ;
-      protected string AV278Calque_controltramiteorlicconstruccionhuiwwds_52_controltramiteorpagoestatus4 ;
-      protected string AV286Calque_controltramiteorlicconstruccionhuiwwds_60_controltramiteordocumentoestatus4 ;
-      protected string AV288Calque_controltramiteorlicconstruccionhuiwwds_62_cattramitesdudescripcion4 ;
-      protected string AV289Calque_controltramiteorlicconstruccionhuiwwds_63_cattramitesduvariantedescripcion4 ;
-      protected string AV293Calque_controltramiteorlicconstruccionhuiwwds_67_controltramiteorestatus5 ;
-      protected string AV294Calque_controltramiteorlicconstruccionhuiwwds_68_controltramiteorpagoestatus5 ;
-      protected string AV302Calque_controltramiteorlicconstruccionhuiwwds_76_controltramiteordocumentoestatus5 ;
-      protected string AV304Calque_controltramiteorlicconstruccionhuiwwds_78_cattramitesdudescripcion5 ;
-      protected string AV305Calque_controltramiteorlicconstruccionhuiwwds_79_cattramitesduvariantedescripcion5 ;
       /// <summary>
       /// Each date filter is a from/to pair in every slot: registration date and document issue
       /// date.
       /// </summary>
-      protected DateTime AV168ControlTramiteORAltaFecha1 ;
-      protected DateTime AV169ControlTramiteORAltaFecha_To1 ;
-      protected DateTime AV170ControlTramiteORDocumentoExpedicionFecha1 ;
-      protected DateTime AV171ControlTramiteORDocumentoExpedicionFecha_To1 ;
-      protected DateTime AV175ControlTramiteORAltaFecha2 ;
-      protected DateTime AV176ControlTramiteORAltaFecha_To2 ;
-      protected DateTime AV177ControlTramiteORDocumentoExpedicionFecha2 ;
-      protected DateTime AV178ControlTramiteORDocumentoExpedicionFecha_To2 ;
-      protected DateTime AV183ControlTramiteORAltaFecha3 ;
-      protected DateTime AV184ControlTramiteORAltaFecha_To3 ;
-      protected DateTime AV187ControlTramiteORDocumentoExpedicionFecha3 ;
-      protected DateTime AV188ControlTramiteORDocumentoExpedicionFecha_To3 ;
-      protected DateTime AV198ControlTramiteORAltaFecha4 ;
-      protected DateTime AV199ControlTramiteORAltaFecha_To4 ;
-      protected DateTime AV202ControlTramiteORDocumentoExpedicionFecha4 ;
-      protected DateTime AV203ControlTramiteORDocumentoExpedicionFecha_To4 ;
-      protected DateTime AV214ControlTramiteORAltaFecha5 ;
-      protected DateTime AV215ControlTramiteORAltaFecha_To5 ;
-      protected DateTime AV218ControlTramiteORDocumentoExpedicionFecha5 ;
-      protected DateTime AV219ControlTramiteORDocumentoExpedicionFecha_To5 ;
       /// <summary>
       /// Snapshot copies of the date pairs. For each date filter the from value and the to value
       /// sit at consecutive positions, for example 6 and 7 in slot 1.
       /// </summary>
-      protected DateTime AV232Calque_controltramiteorlicconstruccionhuiwwds_6_controltramiteoraltafecha1 ;
-      protected DateTime AV233Calque_controltramiteorlicconstruccionhuiwwds_7_controltramiteoraltafecha_to1 ;
-      protected DateTime AV236Calque_controltramiteorlicconstruccionhuiwwds_10_controltramiteordocumentoexpedicionfecha1 ;
-      protected DateTime AV237Calque_controltramiteorlicconstruccionhuiwwds_11_controltramiteordocumentoexpedicionfecha_to1 ;
-      protected DateTime AV248Calque_controltramiteorlicconstruccionhuiwwds_22_controltramiteoraltafecha2 ;
-      protected DateTime AV249Calque_controltramiteorlicconstruccionhuiwwds_23_controltramiteoraltafecha_to2 ;
-      protected DateTime AV252Calque_controltramiteorlicconstruccionhuiwwds_26_controltramiteordocumentoexpedicionfecha2 ;
-      protected DateTime AV253Calque_controltramiteorlicconstruccionhuiwwds_27_controltramiteordocumentoexpedicionfecha_to2 ;
-      protected DateTime AV264Calque_controltramiteorlicconstruccionhuiwwds_38_controltramiteoraltafecha3 ;
-      protected DateTime AV265Calque_controltramiteorlicconstruccionhuiwwds_39_controltramiteoraltafecha_to3 ;
-      protected DateTime AV268Calque_controltramiteorlicconstruccionhuiwwds_42_controltramiteordocumentoexpedicionfecha3 ;
-      protected DateTime AV269Calque_controltramiteorlicconstruccionhuiwwds_43_controltramiteordocumentoexpedicionfecha_to3 ;
-      protected DateTime AV280Calque_controltramiteorlicconstruccionhuiwwds_54_controltramiteoraltafecha4 ;
-      protected DateTime AV281Calque_controltramiteorlicconstruccionhuiwwds_55_controltramiteoraltafecha_to4 ;
-      protected DateTime AV284Calque_controltramiteorlicconstruccionhuiwwds_58_controltramiteordocumentoexpedicionfecha4 ;
-      protected DateTime AV285Calque_controltramiteorlicconstruccionhuiwwds_59_controltramiteordocumentoexpedicionfecha_to4 ;
-      protected DateTime AV296Calque_controltramiteorlicconstruccionhuiwwds_70_controltramiteoraltafecha5 ;
-      protected DateTime AV297Calque_controltramiteorlicconstruccionhuiwwds_71_controltramiteoraltafecha_to5 ;
-      protected DateTime AV300Calque_controltramiteorlicconstruccionhuiwwds_74_controltramiteordocumentoexpedicionfecha5 ;
-      protected DateTime AV301Calque_controltramiteorlicconstruccionhuiwwds_75_controltramiteordocumentoexpedicionfecha_to5 ;
       /// <summary>
       /// Ordering direction, passed to the refresh right after the ordering field.
       /// </summary>
-      protected bool AV14OrderedDsc ;
       /// <summary>
       /// Enabled flags exist only for slots 2–5.
       /// </summary>
-      protected bool AV23DynamicFiltersEnabled2 ;
-      protected bool AV88DynamicFiltersEnabled3 ;
-      protected bool AV192DynamicFiltersEnabled4 ;
-      protected bool AV208DynamicFiltersEnabled5 ;
       /// <summary>
       /// These two flags go to the refresh as its last two arguments and are not copied into the
       /// snapshot.
       /// </summary>
-      protected bool AV32DynamicFiltersIgnoreFirst ;
-      protected bool AV31DynamicFiltersRemoving ;
       /// <summary>
       /// Snapshot copies of the enabled flags for slots 2–5, at positions 16, 32, 48 and 64.
       /// </summary>
-      protected bool AV242Calque_controltramiteorlicconstruccionhuiwwds_16_dynamicfiltersenabled2 ;
-      protected bool AV258Calque_controltramiteorlicconstruccionhuiwwds_32_dynamicfiltersenabled3 ;
-      protected bool AV274Calque_controltramiteorlicconstruccionhuiwwds_48_dynamicfiltersenabled4 ;
-      protected bool AV290Calque_controltramiteorlicconstruccionhuiwwds_64_dynamicfiltersenabled5 ;
       /// <summary>
       /// Filter selector and free-text filters for each slot: land-registry key, document folio and
       /// applicant name.
       /// </summary>
-      protected string AV16DynamicFiltersSelector1 ;
-      protected string AV19ControlTramiteORPredioCveCatastral1 ;
-      protected string AV20ControlTramiteORDocumentoFolio1 ;
-      protected string AV21ControlTramiteORSolicitanteNombreCompleto1 ;
-      protected string AV24DynamicFiltersSelector2 ;
-      protected string AV27ControlTramiteORPredioCveCatastral2 ;
-      protected string AV28ControlTramiteORDocumentoFolio2 ;
-      protected string AV29ControlTramiteORSolicitanteNombreCompleto2 ;
-      protected string AV89DynamicFiltersSelector3 ;
-      protected string AV185ControlTramiteORPredioCveCatastral3 ;
-      protected string AV186ControlTramiteORDocumentoFolio3 ;
-      protected string AV94ControlTramiteORSolicitanteNombreCompleto3 ;
-      protected string AV193DynamicFiltersSelector4 ;
-      protected string AV200ControlTramiteORPredioCveCatastral4 ;
-      protected string AV201ControlTramiteORDocumentoFolio4 ;
-      protected string AV205ControlTramiteORSolicitanteNombreCompleto4 ;
-      protected string AV209DynamicFiltersSelector5 ;
-      protected string AV216ControlTramiteORPredioCveCatastral5 ;
-      protected string AV217ControlTramiteORDocumentoFolio5 ;
-      protected string AV221ControlTramiteORSolicitanteNombreCompleto5 ;
       /// <summary>
       /// Snapshot copies of the selectors and free-text filters. The selector copies sit at
       /// positions 1, 17, 33, 49 and 65.
       /// </summary>
-      protected string AV227Calque_controltramiteorlicconstruccionhuiwwds_1_dynamicfiltersselector1 ;
-      protected string AV234Calque_controltramiteorlicconstruccionhuiwwds_8_controltramiteorprediocvecatastral1 ;
-      protected string AV235Calque_controltramiteorlicconstruccionhuiwwds_9_controltramiteordocumentofolio1 ;
-      protected string AV239Calque_controltramiteorlicconstruccionhuiwwds_13_controltramiteorsolicitantenombrecompleto1 ;
-      protected string AV243Calque_controltramiteorlicconstruccionhuiwwds_17_dynamicfiltersselector2 ;
-      protected string AV250Calque_controltramiteorlicconstruccionhuiwwds_24_controltramiteorprediocvecatastral2 ;
-      protected string AV251Calque_controltramiteorlicconstruccionhuiwwds_25_controltramiteordocumentofolio2 ;
-      protected string AV255Calque_controltramiteorlicconstruccionhuiwwds_29_controltramiteorsolicitantenombrecompleto2 ;
-      protected string AV259Calque_controltramiteorlicconstruccionhuiwwds_33_dynamicfiltersselector3 ;
-      protected string AV266Calque_controltramiteorlicconstruccionhuiwwds_40_controltramiteorprediocvecatastral3 ;
-      protected string AV267Calque_controltramiteorlicconstruccionhuiwwds_41_controltramiteordocumentofolio3 ;
-      protected string AV271Calque_controltramiteorlicconstruccionhuiwwds_45_controltramiteorsolicitantenombrecompleto3 ;
-      protected string AV275Calque_controltramiteorlicconstruccionhuiwwds_49_dynamicfiltersselector4 ;
-      protected string AV282Calque_controltramiteorlicconstruccionhuiwwds_56_controltramiteorprediocvecatastral4 ;
-      protected string AV283Calque_controltramiteorlicconstruccionhuiwwds_57_controltramiteordocumentofolio4 ;
-      protected string AV287Calque_controltramiteorlicconstruccionhuiwwds_61_controltramiteorsolicitantenombrecompleto4 ;
-      protected string AV291Calque_controltramiteorlicconstruccionhuiwwds_65_dynamicfiltersselector5 ;
-      protected string AV298Calque_controltramiteorlicconstruccionhuiwwds_72_controltramiteorprediocvecatastral5 ;
-      protected string AV299Calque_controltramiteorlicconstruccionhuiwwds_73_controltramiteordocumentofolio5 ;
-      protected string AV303Calque_controltramiteorlicconstruccionhuiwwds_77_controltramiteorsolicitantenombrecompleto5 ;
       /// <summary>
       /// The grid state and the columns selector are passed to the refresh as objects. They are not
       /// part of the filter snapshot.
       /// </summary>
-      protected SdtWWPGridState AV10GridState ;
-      protected SdtWWPColumnsSelector AV48ColumnsSelector ;
    }
 
 }

@@ -21,16 +21,13 @@ using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Security;
 using GeneXus.Services;
-using GeneXus.Site;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Web.Private;
 using GeneXus.Web.Security;
 using GeneXus.Web.Notifications;
 using GeneXus.Webpanels;
 using GeneXus.XML;
-using GeneXus.Y2K;
 
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorlicconstruccionhuiww : GXDataArea, IRequiresSessionState

@@ -13,7 +13,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.SDT;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Encryption;

@@ -5,7 +5,6 @@ using System.Web.UI.HtmlControls;
 using System.Data.SqlClient ;
 using System.Data.SqlTypes ;
 using GeneXus.Data ;
-using GeneXus.Data.GxProviders ;
 using System.Web.SessionState ;
 using System.Web.UI.HtmlControls ;
 using System.Web.UI.WebControls ;

@@ -31,12 +31,10 @@ using GeneXus.Services;
 using GeneXus.WebControls;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.XML.Xsl;
 using GeneXus.Search;
 using GeneXus.Programs;
 using GeneXus.Programs.calque;
 using GeneXus.WebComponents;
-using GeneXus.Deploy.AzureCloudSupport;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorlicconstruccionhuiww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -10,10 +10,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.HttpResponseFilter;
-using GeneXus.Http.HttpResponseFilter.filters;
 using GeneXus.Images;
-using GeneXus.Line;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
@@ -24,12 +21,9 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
-using GeneXus.WebServices.WSHelper;
 using GeneXus.WebSockets;
 using GeneXus.XML;
 using GxClasses.Helpers;
-using GxHttpClient = GeneXus.Http.Client.GxHttpClient;
-using HttpClient = GeneXus.Http.Client.HttpClient;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorlicconstruccionhuiww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -17,13 +17,6 @@ namespace GeneXus.Programs.calque
 		private short GRID_nEOF ;
 		private short nGotPars ;
 		private short GxWebError ;
-		private short AV17DynamicFiltersOperator1 ;
-		private short AV25DynamicFiltersOperator2 ;
-		private short AV90DynamicFiltersOperator3 ;
-		private short AV194DynamicFiltersOperator4 ;
-		private short AV210DynamicFiltersOperator5 ;
-		private short AV13OrderedBy ;
-		private short AV57ManageFiltersExecutionStep ;
 		private short initialized ;
 		private short gxajaxcallmode ;
 		private short wbEnd ;
@@ -64,21 +57,10 @@ namespace GeneXus.Programs.calque
 		/// flag, so slot 2 spans 16 to 31 and slot 5 spans 64 to 79 (15 + 4 × 16 = 79). Adding a
 		/// filter field to a slot shifts the index, and so the name, of every later field.
 		/// </summary>
-		private short AV228Calque_controltramiteorlicconstruccionhuiwwds_2_dynamicfiltersoperator1 ;
-		private short AV244Calque_controltramiteorlicconstruccionhuiwwds_18_dynamicfiltersoperator2 ;
-		private short AV260Calque_controltramiteorlicconstruccionhuiwwds_34_dynamicfiltersoperator3 ;
-		private short AV276Calque_controltramiteorlicconstruccionhuiwwds_50_dynamicfiltersoperator4 ;
-		private short AV292Calque_controltramiteorlicconstruccionhuiwwds_66_dynamicfiltersoperator5 ;
 		private short nGXWrapped ;
 		private short subGrid_Backstyle ;
-		private int subGrid_Rows ;
 		private int Gridpaginationbar_Rowsperpageselectedvalue ;
 		private int nRC_GXsfl_388 ;
-		private int AV80ControlTramiteORId1 ;
-		private int AV81ControlTramiteORId2 ;
-		private int AV91ControlTramiteORId3 ;
-		private int AV197ControlTramiteORId4 ;
-		private int AV213ControlTramiteORId5 ;
 		/// <summary>
 		/// AV79, AV77 and AV78 copy A528, A7 and A217, and each has the same type as its source:
 		/// int, string and string. All three should be set together from the same row.
@@ -112,11 +94,6 @@ namespace GeneXus.Programs.calque
 		private int subGrid_Islastpage ;
 		private int GXPagingFrom2 ;
 		private int GXPagingTo2 ;
-		private int AV231Calque_controltramiteorlicconstruccionhuiwwds_5_controltramiteorid1 ;
-		private int AV247Calque_controltramiteorlicconstruccionhuiwwds_21_controltramiteorid2 ;
-		private int AV263Calque_controltramiteorlicconstruccionhuiwwds_37_controltramiteorid3 ;
-		private int AV279Calque_controltramiteorlicconstruccionhuiwwds_53_controltramiteorid4 ;
-		private int AV295Calque_controltramiteorlicconstruccionhuiwwds_69_controltramiteorid5 ;
 		private int A1070ControlTramiteORPantallaId ;
 		private int A520ControlTramiteORSolicitantePersonaId ;
 		private int AV72PageToGo ;
@@ -240,7 +217,6 @@ namespace GeneXus.Programs.calque
 		/// GXPagingFrom2/GXPagingTo2 bounds are int, so any position copied into them has to fit in
 		/// int.
 		/// </summary>
-		private long GRID_nFirstRecordOnPage ;
 		private long AV73GridCurrentPage ;
 		private long AV74GridPageCount ;
 		private long GRID_nCurrentRecord ;
@@ -249,7 +225,6 @@ namespace GeneXus.Programs.calque
 		/// adding variables that hold them.
 		/// </summary>
 		private long A549ControlTramiteORPredioId ;
-		private long GRID_nRecordCount ;
 		private string Gridpaginationbar_Selectedpage ;
 		private string Ddo_gridcolumnsselector_Columnsselectorvalues ;
 		private string Ddo_managefilters_Activeeventkey ;
@@ -260,32 +235,6 @@ namespace GeneXus.Programs.calque
 		private string Dvelop_confirmpanel_cancelar_Result ;
 		private string gxfirstwebparm ;
 		private string gxfirstwebparm_bkp ;
-		private string AV18ControlTramiteOREstatus1 ;
-		private string AV167ControlTramiteORPagoEstatus1 ;
-		private string AV172ControlTramiteORDocumentoEstatus1 ;
-		private string AV173CatTramitesDUDescripcion1 ;
-		private string AV22CatTramitesDUVarianteDescripcion1 ;
-		private string AV26ControlTramiteOREstatus2 ;
-		private string AV174ControlTramiteORPagoEstatus2 ;
-		private string AV179ControlTramiteORDocumentoEstatus2 ;
-		private string AV180CatTramitesDUDescripcion2 ;
-		private string AV30CatTramitesDUVarianteDescripcion2 ;
-		private string AV181ControlTramiteOREstatus3 ;
-		private string AV182ControlTramiteORPagoEstatus3 ;
-		private string AV189ControlTramiteORDocumentoEstatus3 ;
-		private string AV190CatTramitesDUDescripcion3 ;
-		private string AV191CatTramitesDUVarianteDescripcion3 ;
-		private string AV195ControlTramiteOREstatus4 ;
-		private string AV196ControlTramiteORPagoEstatus4 ;
-		private string AV204ControlTramiteORDocumentoEstatus4 ;
-		private string AV206CatTramitesDUDescripcion4 ;
-		private string AV207CatTramitesDUVarianteDescripcion4 ;
-		private string AV211ControlTramiteOREstatus5 ;
-		private string AV212ControlTramiteORPagoEstatus5 ;
-		private string AV220ControlTramiteORDocumentoEstatus5 ;
-		private string AV222CatTramitesDUDescripcion5 ;
-		private string AV223CatTramitesDUVarianteDescripcion5 ;
-		private string AV306Pgmname ;
 		private string sDynURL ;
 		private string FormProcess ;
 		private string bodyStyle ;
@@ -439,31 +388,6 @@ namespace GeneXus.Programs.calque
 		/// These status and description copies belong to the same 1–79 run as the cadastral key,
 		/// folio and name copies declared further down.
 		/// </summary>
-		private string AV229Calque_controltramiteorlicconstruccionhuiwwds_3_controltramiteorestatus1 ;
-		private string AV230Calque_controltramiteorlicconstruccionhuiwwds_4_controltramiteorpagoestatus1 ;
-		private string AV238Calque_controltramiteorlicconstruccionhuiwwds_12_controltramiteordocumentoestatus1 ;
-		private string AV240Calque_controltramiteorlicconstruccionhuiwwds_14_cattramitesdudescripcion1 ;
-		private string AV241Calque_controltramiteorlicconstruccionhuiwwds_15_cattramitesduvariantedescripcion1 ;
-		private string AV245Calque_controltramiteorlicconstruccionhuiwwds_19_controltramiteorestatus2 ;
-		private string AV246Calque_controltramiteorlicconstruccionhuiwwds_20_controltramiteorpagoestatus2 ;
-		private string AV254Calque_controltramiteorlicconstruccionhuiwwds_28_controltramiteordocumentoestatus2 ;
-		private string AV256Calque_controltramiteorlicconstruccionhuiwwds_30_cattramitesdudescripcion2 ;
-		private string AV257Calque_controltramiteorlicconstruccionhuiwwds_31_cattramitesduvariantedescripcion2 ;
-		private string AV261Calque_controltramiteorlicconstruccionhuiwwds_35_controltramiteorestatus3 ;
-		private string AV262Calque_controltramiteorlicconstruccionhuiwwds_36_controltramiteorpagoestatus3 ;
-		private string AV270Calque_controltramiteorlicconstruccionhuiwwds_44_controltramiteordocumentoestatus3 ;
-		private string AV272Calque_controltramiteorlicconstruccionhuiwwds_46_cattramitesdudescripcion3 ;
-		private string AV273Calque_controltramiteorlicconstruccionhuiwwds_47_cattramitesduvariantedescripcion3 ;
-		private string AV277Calque_controltramiteorlicconstruccionhuiwwds_51_controltramiteorestatus4 ;
-		private string AV278Calque_controltramiteorlicconstruccionhuiwwds_52_controltramiteorpagoestatus4 ;
-		private string AV286Calque_controltramiteorlicconstruccionhuiwwds_60_controltramiteordocumentoestatus4 ;
-		private string AV288Calque_controltramiteorlicconstruccionhuiwwds_62_cattramitesdudescripcion4 ;
-		private string AV289Calque_controltramiteorlicconstruccionhuiwwds_63_cattramitesduvariantedescripcion4 ;
-		private string AV293Calque_controltramiteorlicconstruccionhuiwwds_67_controltramiteorestatus5 ;
-		private string AV294Calque_controltramiteorlicconstruccionhuiwwds_68_controltramiteorpagoestatus5 ;
-		private string AV302Calque_controltramiteorlicconstruccionhuiwwds_76_controltramiteordocumentoestatus5 ;
-		private string AV304Calque_controltramiteorlicconstruccionhuiwwds_78_cattramitesdudescripcion5 ;
-		private string AV305Calque_controltramiteorlicconstruccionhuiwwds_79_cattramitesduvariantedescripcion5 ;
 		private string edtavControltramiteorid1_Internalname ;
 		private string edtavControltramiteoraltafecha1_Internalname ;
 		private string edtavControltramiteoraltafecha_to1_Internalname ;
@@ -778,60 +702,13 @@ namespace GeneXus.Programs.calque
 		private string edtCatTramitesDUVarianteID_Jsonclick ;
 		private string edtCatTramitesDUVarianteDescripcion_Jsonclick ;
 		private string cmbControlTramiteORDROEstatus_Jsonclick ;
-		private DateTime AV168ControlTramiteORAltaFecha1 ;
-		private DateTime AV169ControlTramiteORAltaFecha_To1 ;
-		private DateTime AV170ControlTramiteORDocumentoExpedicionFecha1 ;
-		private DateTime AV171ControlTramiteORDocumentoExpedicionFecha_To1 ;
-		private DateTime AV175ControlTramiteORAltaFecha2 ;
-		private DateTime AV176ControlTramiteORAltaFecha_To2 ;
-		private DateTime AV177ControlTramiteORDocumentoExpedicionFecha2 ;
-		private DateTime AV178ControlTramiteORDocumentoExpedicionFecha_To2 ;
-		private DateTime AV183ControlTramiteORAltaFecha3 ;
-		private DateTime AV184ControlTramiteORAltaFecha_To3 ;
-		private DateTime AV187ControlTramiteORDocumentoExpedicionFecha3 ;
-		private DateTime AV188ControlTramiteORDocumentoExpedicionFecha_To3 ;
-		private DateTime AV198ControlTramiteORAltaFecha4 ;
-		private DateTime AV199ControlTramiteORAltaFecha_To4 ;
-		private DateTime AV202ControlTramiteORDocumentoExpedicionFecha4 ;
-		private DateTime AV203ControlTramiteORDocumentoExpedicionFecha_To4 ;
-		private DateTime AV214ControlTramiteORAltaFecha5 ;
-		private DateTime AV215ControlTramiteORAltaFecha_To5 ;
-		private DateTime AV218ControlTramiteORDocumentoExpedicionFecha5 ;
-		private DateTime AV219ControlTramiteORDocumentoExpedicionFecha_To5 ;
 		private DateTime A535ControlTramiteORAltaFecha ;
 		private DateTime A665ControlTramiteORDocumentoExpedicionFecha ;
 		private DateTime A666ControlTramiteORDocumentoVigenciaFecha ;
-		private DateTime AV232Calque_controltramiteorlicconstruccionhuiwwds_6_controltramiteoraltafecha1 ;
-		private DateTime AV233Calque_controltramiteorlicconstruccionhuiwwds_7_controltramiteoraltafecha_to1 ;
-		private DateTime AV236Calque_controltramiteorlicconstruccionhuiwwds_10_controltramiteordocumentoexpedicionfecha1 ;
-		private DateTime AV237Calque_controltramiteorlicconstruccionhuiwwds_11_controltramiteordocumentoexpedicionfecha_to1 ;
-		private DateTime AV248Calque_controltramiteorlicconstruccionhuiwwds_22_controltramiteoraltafecha2 ;
-		private DateTime AV249Calque_controltramiteorlicconstruccionhuiwwds_23_controltramiteoraltafecha_to2 ;
-		private DateTime AV252Calque_controltramiteorlicconstruccionhuiwwds_26_controltramiteordocumentoexpedicionfecha2 ;
-		private DateTime AV253Calque_controltramiteorlicconstruccionhuiwwds_27_controltramiteordocumentoexpedicionfecha_to2 ;
-		private DateTime AV264Calque_controltramiteorlicconstruccionhuiwwds_38_controltramiteoraltafecha3 ;
-		private DateTime AV265Calque_controltramiteorlicconstruccionhuiwwds_39_controltramiteoraltafecha_to3 ;
-		private DateTime AV268Calque_controltramiteorlicconstruccionhuiwwds_42_controltramiteordocumentoexpedicionfecha3 ;
-		private DateTime AV269Calque_controltramiteorlicconstruccionhuiwwds_43_controltramiteordocumentoexpedicionfecha_to3 ;
-		private DateTime AV280Calque_controltramiteorlicconstruccionhuiwwds_54_controltramiteoraltafecha4 ;
-		private DateTime AV281Calque_controltramiteorlicconstruccionhuiwwds_55_controltramiteoraltafecha_to4 ;
-		private DateTime AV284Calque_controltramiteorlicconstruccionhuiwwds_58_controltramiteordocumentoexpedicionfecha4 ;
-		private DateTime AV285Calque_controltramiteorlicconstruccionhuiwwds_59_controltramiteordocumentoexpedicionfecha_to4 ;
-		private DateTime AV296Calque_controltramiteorlicconstruccionhuiwwds_70_controltramiteoraltafecha5 ;
-		private DateTime AV297Calque_controltramiteorlicconstruccionhuiwwds_71_controltramiteoraltafecha_to5 ;
-		private DateTime AV300Calque_controltramiteorlicconstruccionhuiwwds_74_controltramiteordocumentoexpedicionfecha5 ;
-		private DateTime AV301Calque_controltramiteorlicconstruccionhuiwwds_75_controltramiteordocumentoexpedicionfecha_to5 ;
 		private bool entryPointCalled ;
-		private bool AV14OrderedDsc ;
 		/// <summary>
 		/// Only slots 2 to 5 have an enabled flag. There is no such flag for slot 1.
 		/// </summary>
-		private bool AV23DynamicFiltersEnabled2 ;
-		private bool AV88DynamicFiltersEnabled3 ;
-		private bool AV192DynamicFiltersEnabled4 ;
-		private bool AV208DynamicFiltersEnabled5 ;
-		private bool AV32DynamicFiltersIgnoreFirst ;
-		private bool AV31DynamicFiltersRemoving ;
 		private bool toggleJsOutput ;
 		private bool Gridpaginationbar_Showfirst ;
 		private bool Gridpaginationbar_Showprevious ;
@@ -849,10 +726,6 @@ namespace GeneXus.Programs.calque
 		private bool n666ControlTramiteORDocumentoVigenciaFecha ;
 		private bool n461CatTramitesDUDescripcion ;
 		private bool gxdyncontrolsrefreshing ;
-		private bool AV242Calque_controltramiteorlicconstruccionhuiwwds_16_dynamicfiltersenabled2 ;
-		private bool AV258Calque_controltramiteorlicconstruccionhuiwwds_32_dynamicfiltersenabled3 ;
-		private bool AV274Calque_controltramiteorlicconstruccionhuiwwds_48_dynamicfiltersenabled4 ;
-		private bool AV290Calque_controltramiteorlicconstruccionhuiwwds_64_dynamicfiltersenabled5 ;
 		private bool n549ControlTramiteORPredioId ;
 		private bool n1070ControlTramiteORPantallaId ;
 		private bool n906ControlTramiteORTramiteMultiple ;
@@ -863,26 +736,6 @@ namespace GeneXus.Programs.calque
 		private string AV36ColumnsSelectorXML ;
 		private string AV56ManageFiltersXml ;
 		private string AV43UserCustomValue ;
-		private string AV16DynamicFiltersSelector1 ;
-		private string AV19ControlTramiteORPredioCveCatastral1 ;
-		private string AV20ControlTramiteORDocumentoFolio1 ;
-		private string AV21ControlTramiteORSolicitanteNombreCompleto1 ;
-		private string AV24DynamicFiltersSelector2 ;
-		private string AV27ControlTramiteORPredioCveCatastral2 ;
-		private string AV28ControlTramiteORDocumentoFolio2 ;
-		private string AV29ControlTramiteORSolicitanteNombreCompleto2 ;
-		private string AV89DynamicFiltersSelector3 ;
-		private string AV185ControlTramiteORPredioCveCatastral3 ;
-		private string AV186ControlTramiteORDocumentoFolio3 ;
-		private string AV94ControlTramiteORSolicitanteNombreCompleto3 ;
-		private string AV193DynamicFiltersSelector4 ;
-		private string AV200ControlTramiteORPredioCveCatastral4 ;
-		private string AV201ControlTramiteORDocumentoFolio4 ;
-		private string AV205ControlTramiteORSolicitanteNombreCompleto4 ;
-		private string AV209DynamicFiltersSelector5 ;
-		private string AV216ControlTramiteORPredioCveCatastral5 ;
-		private string AV217ControlTramiteORDocumentoFolio5 ;
-		private string AV221ControlTramiteORSolicitanteNombreCompleto5 ;
 		private string AV78CveEntidadControl_Selected ;
 		private string A217CveEntidadControl ;
 		/// <summary>
@@ -907,26 +760,6 @@ namespace GeneXus.Programs.calque
 		private string lV298Calque_controltramiteorlicconstruccionhuiwwds_72_controltramiteorprediocvecatastral5 ;
 		private string lV299Calque_controltramiteorlicconstruccionhuiwwds_73_controltramiteordocumentofolio5 ;
 		private string lV303Calque_controltramiteorlicconstruccionhuiwwds_77_controltramiteorsolicitantenombrecompleto5 ;
-		private string AV227Calque_controltramiteorlicconstruccionhuiwwds_1_dynamicfiltersselector1 ;
-		private string AV234Calque_controltramiteorlicconstruccionhuiwwds_8_controltramiteorprediocvecatastral1 ;
-		private string AV235Calque_controltramiteorlicconstruccionhuiwwds_9_controltramiteordocumentofolio1 ;
-		private string AV239Calque_controltramiteorlicconstruccionhuiwwds_13_controltramiteorsolicitantenombrecompleto1 ;
-		private string AV243Calque_controltramiteorlicconstruccionhuiwwds_17_dynamicfiltersselector2 ;
-		private string AV250Calque_controltramiteorlicconstruccionhuiwwds_24_controltramiteorprediocvecatastral2 ;
-		private string AV251Calque_controltramiteorlicconstruccionhuiwwds_25_controltramiteordocumentofolio2 ;
-		private string AV255Calque_controltramiteorlicconstruccionhuiwwds_29_controltramiteorsolicitantenombrecompleto2 ;
-		private string AV259Calque_controltramiteorlicconstruccionhuiwwds_33_dynamicfiltersselector3 ;
-		private string AV266Calque_controltramiteorlicconstruccionhuiwwds_40_controltramiteorprediocvecatastral3 ;
-		private string AV267Calque_controltramiteorlicconstruccionhuiwwds_41_controltramiteordocumentofolio3 ;
-		private string AV271Calque_controltramiteorlicconstruccionhuiwwds_45_controltramiteorsolicitantenombrecompleto3 ;
-		private string AV275Calque_controltramiteorlicconstruccionhuiwwds_49_dynamicfiltersselector4 ;
-		private string AV282Calque_controltramiteorlicconstruccionhuiwwds_56_controltramiteorprediocvecatastral4 ;
-		private string AV283Calque_controltramiteorlicconstruccionhuiwwds_57_controltramiteordocumentofolio4 ;
-		private string AV287Calque_controltramiteorlicconstruccionhuiwwds_61_controltramiteorsolicitantenombrecompleto4 ;
-		private string AV291Calque_controltramiteorlicconstruccionhuiwwds_65_dynamicfiltersselector5 ;
-		private string AV298Calque_controltramiteorlicconstruccionhuiwwds_72_controltramiteorprediocvecatastral5 ;
-		private string AV299Calque_controltramiteorlicconstruccionhuiwwds_73_controltramiteordocumentofolio5 ;
-		private string AV303Calque_controltramiteorlicconstruccionhuiwwds_77_controltramiteorsolicitantenombrecompleto5 ;
 		private string AV34ExcelFilename ;
 		private string AV35ErrorMessage ;
 		private string AV166ReciboURL ;
@@ -1023,9 +856,7 @@ namespace GeneXus.Programs.calque
 		private GXWindow AV50Window ;
 		private SdtWWPContext AV6WWPContext ;
 		private SdtWWPTransactionContext AV8TrnContext ;
-		private SdtWWPGridState AV10GridState ;
 		private SdtWWPGridState_DynamicFilter AV12GridStateDynamicFilter ;
-		private SdtWWPColumnsSelector AV48ColumnsSelector ;
 		private SdtWWPColumnsSelector AV49ColumnsSelectorAux ;
 		private SdtDVB_SDTDropDownOptionsTitleSettingsIcons AV70DDO_TitleSettingsIcons ;
 		private SdtDVB_SDTDropDownOptionsTitleSettingsIcons GXt_SdtDVB_SDTDropDownOptionsTitleSettingsIcons1 ;

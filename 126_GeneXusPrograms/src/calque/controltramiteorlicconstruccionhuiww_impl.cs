@@ -20,7 +20,6 @@ using System.Web;
 using System.Web.SessionState;
 using GeneXus;
 using GeneXus.Programs;
-using GeneXus.metadata;
 namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorlicconstruccionhuiww : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -17,10 +17,8 @@ using GeneXus.Http.Client;
 using GeneXus.Mime;
 using GeneXus.Mail;
 using GxClasses.Web;
-using GxWebSocket;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Theme;
 using GeneXus.Encryption;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorlicconstruccionhuiww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -16,7 +16,7 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
 
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
    public partial class controltramiteorlicconstruccionhuiww : GXDataArea, IRequiresSessionState
    {

@@ -26,7 +26,7 @@ using GeneXus.Http.Client;
 using System.Drawing.Imaging;
 using GeneXus.Programs.wwpbaseobjects;
 #pragma warning restore CA1416
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorlicconstruccionhuiww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -20,7 +20,7 @@ using GeneXus.WebControls;
 using GeneXus.Encryption;
 
 using GeneXus.Programs;
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorlicconstruccionhuiww : GXDataArea, IRequiresSessionState
 								{
@@ -28,95 +28,17 @@ namespace GeneXus.Programs.synobex
 		/// Operators are numbers here but text in their combos. fix_multi_value_controls converts
 		/// between the two forms.
 		/// </summary>
-		private short AV17DynamicFiltersOperator1 ;
-		private short AV25DynamicFiltersOperator2 ;
-		private short AV90DynamicFiltersOperator3 ;
-		private short AV194DynamicFiltersOperator4 ;
-		private short AV210DynamicFiltersOperator5 ;
-		private int edtavControltramiteoridwithtags_Enabled ;
 		/// <summary>
 		/// There is one value per row for each status kind. Each value is only as valid as the last
 		/// run of fix_multi_value_controls.
 		/// </summary>
-		private string AV18ControlTramiteOREstatus1 ;
-		private string AV167ControlTramiteORPagoEstatus1 ;
-		private string AV172ControlTramiteORDocumentoEstatus1 ;
-		private string AV26ControlTramiteOREstatus2 ;
-		private string AV174ControlTramiteORPagoEstatus2 ;
-		private string AV179ControlTramiteORDocumentoEstatus2 ;
-		private string AV181ControlTramiteOREstatus3 ;
-		private string AV182ControlTramiteORPagoEstatus3 ;
-		private string AV189ControlTramiteORDocumentoEstatus3 ;
-		private string AV195ControlTramiteOREstatus4 ;
-		private string AV196ControlTramiteORPagoEstatus4 ;
-		private string AV204ControlTramiteORDocumentoEstatus4 ;
-		private string AV211ControlTramiteOREstatus5 ;
-		private string AV212ControlTramiteORPagoEstatus5 ;
-		private string AV220ControlTramiteORDocumentoEstatus5 ;
-		private string AV306Pgmname ;
-		private string edtavControltramiteoridwithtags_Internalname ;
-		private string cmbavDynamicfiltersselector1_Internalname ;
-		private string cmbavDynamicfiltersoperator1_Internalname ;
-		private string cmbavControltramiteorestatus1_Internalname ;
-		private string cmbavControltramiteorpagoestatus1_Internalname ;
-		private string cmbavControltramiteordocumentoestatus1_Internalname ;
-		private string cmbavDynamicfiltersselector2_Internalname ;
-		private string cmbavDynamicfiltersoperator2_Internalname ;
-		private string cmbavControltramiteorestatus2_Internalname ;
-		private string cmbavControltramiteorpagoestatus2_Internalname ;
-		private string cmbavControltramiteordocumentoestatus2_Internalname ;
-		private string cmbavDynamicfiltersselector3_Internalname ;
-		private string cmbavDynamicfiltersoperator3_Internalname ;
-		private string cmbavControltramiteorestatus3_Internalname ;
-		private string cmbavControltramiteorpagoestatus3_Internalname ;
-		private string cmbavControltramiteordocumentoestatus3_Internalname ;
-		private string cmbavDynamicfiltersselector4_Internalname ;
-		private string cmbavDynamicfiltersoperator4_Internalname ;
-		private string cmbavControltramiteorestatus4_Internalname ;
-		private string cmbavControltramiteorpagoestatus4_Internalname ;
-		private string cmbavControltramiteordocumentoestatus4_Internalname ;
-		private string cmbavDynamicfiltersselector5_Internalname ;
-		private string cmbavDynamicfiltersoperator5_Internalname ;
-		private string cmbavControltramiteorestatus5_Internalname ;
-		private string cmbavControltramiteorpagoestatus5_Internalname ;
-		private string cmbavControltramiteordocumentoestatus5_Internalname ;
 		/// <summary>
 		/// The row selectors are checked in the same way as the status values.
 		/// </summary>
-		private string AV16DynamicFiltersSelector1 ;
-		private string AV24DynamicFiltersSelector2 ;
-		private string AV89DynamicFiltersSelector3 ;
-		private string AV193DynamicFiltersSelector4 ;
-		private string AV209DynamicFiltersSelector5 ;
 		/// <summary>
 		/// Every combo is read for its item count and its own check, so all fifteen must exist
 		/// before fix_multi_value_controls runs.
 		/// </summary>
-		private GXCombobox cmbavDynamicfiltersselector1 ;
-		private GXCombobox cmbavDynamicfiltersoperator1 ;
-		private GXCombobox cmbavControltramiteorestatus1 ;
-		private GXCombobox cmbavControltramiteorpagoestatus1 ;
-		private GXCombobox cmbavControltramiteordocumentoestatus1 ;
-		private GXCombobox cmbavDynamicfiltersselector2 ;
-		private GXCombobox cmbavDynamicfiltersoperator2 ;
-		private GXCombobox cmbavControltramiteorestatus2 ;
-		private GXCombobox cmbavControltramiteorpagoestatus2 ;
-		private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-		private GXCombobox cmbavDynamicfiltersselector3 ;
-		private GXCombobox cmbavDynamicfiltersoperator3 ;
-		private GXCombobox cmbavControltramiteorestatus3 ;
-		private GXCombobox cmbavControltramiteorpagoestatus3 ;
-		private GXCombobox cmbavControltramiteordocumentoestatus3 ;
-		private GXCombobox cmbavDynamicfiltersselector4 ;
-		private GXCombobox cmbavDynamicfiltersoperator4 ;
-		private GXCombobox cmbavControltramiteorestatus4 ;
-		private GXCombobox cmbavControltramiteorpagoestatus4 ;
-		private GXCombobox cmbavControltramiteordocumentoestatus4 ;
-		private GXCombobox cmbavDynamicfiltersselector5 ;
-		private GXCombobox cmbavDynamicfiltersoperator5 ;
-		private GXCombobox cmbavControltramiteorestatus5 ;
-		private GXCombobox cmbavControltramiteorpagoestatus5 ;
-		private GXCombobox cmbavControltramiteordocumentoestatus5 ;
 		/// <summary>
 		/// While this is true, the Enabled property assignment in initialize_formulas is not sent
 		/// to the client.

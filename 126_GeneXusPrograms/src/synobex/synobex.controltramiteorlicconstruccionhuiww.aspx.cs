@@ -4,7 +4,7 @@ using System.Web.UI.HtmlControls;
 using GeneXus.Application;
 using GeneXus.Utils;
 
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorlicconstruccionhuiww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -12,7 +12,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Reorg;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    /// <summary>
    /// This is the data-store helper for the export's one cursor. It supplies the SQL text built
    /// from the current filters and sort, declares all 90 possible parameters, binds only those

@@ -18,12 +18,14 @@ namespace GeneXus.Programs.calque {
    public partial class controltramiteorlicconstruccionhuiww : GXDataArea, IRequiresSessionState
    {
       /// <summary>
-      /// Sets the controls up and runs the start event, which reads the posted values. Non-zero
-      /// stops the page (an Ajax call).
+      /// Sets the controls up (the part's PAIV2 draws its controls but sets no properties, so
+      /// they are set here once it has run) and runs the start event, which reads the posted
+      /// values. Non-zero stops the page (an Ajax call).
       /// </summary>
       public override short ExecuteStartEvent( )
       {
          PAIV2( ) ;
+         initialize_properties( ) ;
          gxajaxcallmode = (short)((isAjaxCallMode( ) ? 1 : 0));
          if ( ( gxajaxcallmode == 0 ) && ( GxWebError == 0 ) )
          {
@@ -96,6 +98,7 @@ namespace GeneXus.Programs.calque {
          cmbControlTramiteOREstatus = new GXCombobox();
          cmbControlTramiteORPagoEstatus = new GXCombobox();
          cmbControlTramiteORDocumentoEstatus = new GXCombobox();
+         cmbControlTramiteORDROEstatus = new GXCombobox();
       }
 
       public override string GetPgmdesc( )
@@ -570,6 +573,7 @@ namespace GeneXus.Programs.calque {
             context.WriteHtmlText( "<th></th>") ;
             context.WriteHtmlText( "<th style=\"display:none;\">Fuente</th>") ;
             context.WriteHtmlText( "<th style=\"display:none;\">Entidad</th>") ;
+            context.WriteHtmlText( "<th>"+((edtavControltramiteoridwithtags_Titleformat==2) ? edtavControltramiteoridwithtags_Title : HttpUtility.HtmlEncode( edtavControltramiteoridwithtags_Title))+"</th>") ;
             context.WriteHtmlText( "<th"+((edtControlTramiteORId_Visible==0) ? " style=\"display:none;\"" : "")+">"+((edtControlTramiteORId_Titleformat==2) ? edtControlTramiteORId_Title : HttpUtility.HtmlEncode( edtControlTramiteORId_Title))+"</th>") ;
             context.WriteHtmlText( "<th"+((edtControlTramiteORAltaFecha_Visible==0) ? " style=\"display:none;\"" : "")+">"+((edtControlTramiteORAltaFecha_Titleformat==2) ? edtControlTramiteORAltaFecha_Title : HttpUtility.HtmlEncode( edtControlTramiteORAltaFecha_Title))+"</th>") ;
             context.WriteHtmlText( "<th"+((edtControlTramiteORPredioCveCatastral_Visible==0) ? " style=\"display:none;\"" : "")+">"+((edtControlTramiteORPredioCveCatastral_Titleformat==2) ? edtControlTramiteORPredioCveCatastral_Title : HttpUtility.HtmlEncode( edtControlTramiteORPredioCveCatastral_Title))+"</th>") ;

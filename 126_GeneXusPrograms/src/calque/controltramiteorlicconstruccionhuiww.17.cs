@@ -608,7 +608,7 @@ namespace GeneXus.Programs.calque {
          GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
          if ( StringUtil.StrCmp(AV7HTTPRequest.Method, "GET") == 0 )
          {
-            /* Execute user subroutine: 'LOADSAVEDFILTERS' */
+            /* Execute user subroutine: 'GETSAVEDFILTERS' */
             S112 ();
             if (returnInSub) return;
          }
@@ -616,27 +616,27 @@ namespace GeneXus.Programs.calque {
          AssignProp("", false, lblJsdynamicfilters_Internalname, "Caption", lblJsdynamicfilters_Caption, true);
          AV16DynamicFiltersSelector1 = "CONTROLTRAMITEORESTATUS";
          AssignAttri("", false, "AV16DynamicFiltersSelector1", AV16DynamicFiltersSelector1);
-         /* Execute user subroutine: 'ENABLEDYNAMICFILTERS1' */
+         /* Execute user subroutine: 'HIDEDYNFILTER1' */
          S122 ();
          if (returnInSub) return;
          AV24DynamicFiltersSelector2 = "CONTROLTRAMITEORESTATUS";
          AssignAttri("", false, "AV24DynamicFiltersSelector2", AV24DynamicFiltersSelector2);
-         /* Execute user subroutine: 'ENABLEDYNAMICFILTERS2' */
+         /* Execute user subroutine: 'HIDEDYNFILTER2' */
          S132 ();
          if (returnInSub) return;
          AV89DynamicFiltersSelector3 = "CONTROLTRAMITEORESTATUS";
          AssignAttri("", false, "AV89DynamicFiltersSelector3", AV89DynamicFiltersSelector3);
-         /* Execute user subroutine: 'ENABLEDYNAMICFILTERS3' */
+         /* Execute user subroutine: 'HIDEDYNFILTER3' */
          S142 ();
          if (returnInSub) return;
          AV193DynamicFiltersSelector4 = "CONTROLTRAMITEORESTATUS";
          AssignAttri("", false, "AV193DynamicFiltersSelector4", AV193DynamicFiltersSelector4);
-         /* Execute user subroutine: 'ENABLEDYNAMICFILTERS4' */
+         /* Execute user subroutine: 'HIDEDYNFILTER4' */
          S152 ();
          if (returnInSub) return;
          AV209DynamicFiltersSelector5 = "CONTROLTRAMITEORESTATUS";
          AssignAttri("", false, "AV209DynamicFiltersSelector5", AV209DynamicFiltersSelector5);
-         /* Execute user subroutine: 'ENABLEDYNAMICFILTERS5' */
+         /* Execute user subroutine: 'HIDEDYNFILTER5' */
          S162 ();
          if (returnInSub) return;
          Grid_titlescategories_Gridinternalname = subGrid_Internalname;

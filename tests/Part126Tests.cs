@@ -67,12 +67,15 @@ namespace Program.Tests
 		}
 
 		[Fact]
-		public void ExportWritesTheListedRowsWithValidityAndDroStatus( )
+		public void ExportWritesTheFilteredRowsWithValidityAndDroStatus( )
 		{
 			Page page = web.Get(Url);
 			var form = Form(page);
+			form["vCONTROLTRAMITEORESTATUS1"] = "RE";
+			Page filtered = web.Post(Url, form, page);
+			form = Form(filtered);
 			form["_EventName"] = "E'DOEXPORT'.";
-			Page export = web.Post(Url, form, page);
+			Page export = web.Post(Url, form, filtered);
 			Assert.Equal(302, export.Status);
 			string file = Directory.GetFiles(web.Root, "ControlTramiteORLicConstruccionHuiWWExport-*.xlsx").Single();
 			try
@@ -80,7 +83,7 @@ namespace Program.Tests
 				using ( var package = new ExcelPackage(new FileInfo(file)) )
 				{
 					ExcelWorksheet sheet = package.Workbook.Worksheets[1];
-					Assert.Equal(3, sheet.Dimension.End.Row);
+					Assert.Equal(2, sheet.Dimension.End.Row);
 					Assert.Equal(new[] { "Reg.", "Vigencia", "Reg. Corresponsables" }, new[] { 1, 8, 13 }.Select(c => sheet.Cells[1, c].Text.Trim()));
 					Assert.Equal(new[] { "1", "LC-001", "ANA PEREZ", "Pendiente" }, new[] { 1, 6, 10, 13 }.Select(c => sheet.Cells[2, c].Text));
 					Assert.NotEqual("", sheet.Cells[2, 8].Text);

@@ -351,7 +351,7 @@ namespace GeneXus.Programs.calque
 		protected void initialize_formulas( )
 		{
 			/* GeneXus formulas. */
-			AV306Pgmname = "SYNOBEX.ControlTramiteORLicConstruccionHuiWW" ;
+			AV306Pgmname = "CALQUE.ControlTramiteORLicConstruccionHuiWW" ;
 			// The error code is reset every time the formulas are initialized, so an earlier error
 			// does not carry into this request.
 			context.Gx_err = 0 ;

@@ -3,6 +3,7 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 
@@ -372,7 +373,7 @@ namespace GeneXus.Programs.calque {
 	/// Cursor helper with an empty cursor list, matching the empty provider definition in
 	/// initialize.
 	/// </summary>
-	public class obtenermododisplay__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class obtenermododisplay__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
 		{

@@ -269,3 +269,14 @@ namespace Amib.Threading { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HTMLRendering { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.WebControls { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SqlClient { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Response { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.HttpSoap { internal static class NamespaceMarker { } }
+namespace GeneXus.WebSocket { internal static class NamespaceMarker { } }
+namespace GeneXus.Text { internal static class NamespaceMarker { } }
+namespace GeneXus.XMLContainer { internal static class NamespaceMarker { } }
+namespace GeneXus.Servers { internal static class NamespaceMarker { } }
+namespace GeneXus.Onclick { internal static class NamespaceMarker { } }
+namespace Artech.Services { internal static class NamespaceMarker { } }
+namespace Artech.Hub.Tools.Excel { internal static class NamespaceMarker { } }
+namespace GeneXus.Wrapper { internal static class NamespaceMarker { } }
+namespace GeneXus.Security.Http { internal static class NamespaceMarker { } }

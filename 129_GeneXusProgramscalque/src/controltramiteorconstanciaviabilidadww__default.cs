@@ -8,7 +8,7 @@ namespace GeneXus.Programs.calque {
    /// Data-store helper for the list screen's record count. It only assembles command text and
    /// flags; nothing here opens a connection or runs the query.
    /// </summary>
-   public class controltramiteorconstanciaviabilidadww__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class controltramiteorconstanciaviabilidadww__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Builds the count command from five filter rows. Row 1 is always read; rows 2 to 5 are read

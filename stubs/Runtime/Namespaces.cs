@@ -269,3 +269,4 @@ namespace Amib.Threading { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HTMLRendering { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.WebControls { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SqlClient { internal static class NamespaceMarker { } }
+namespace GeneXus.Db.DB { internal static class NamespaceMarker { } }

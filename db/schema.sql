@@ -2077,3 +2077,11 @@ ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAprobacion] NVARCHA
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPublicacionPeriodicoFecha] DATETIME;
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSesionCabildoFecha] DATETIME;
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORUsoCompatible] NVARCHAR(100);
+CREATE TABLE [CQLineamientosDU] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LineamientosDUId] INTEGER NOT NULL,
+  [LineamientosDUNombre] NCHAR(80),
+  [LineamientosDUTipoLineamiento] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [LineamientosDUId])
+);
+CREATE VIEW [CT_KSLineamientosDU] AS SELECT * FROM [CQLineamientosDU];

@@ -2271,3 +2271,11 @@ CREATE TABLE [CQImportacionCatTramites] (
   [ImportacionCatTramitesExtension] NCHAR(5),
   PRIMARY KEY ([CveFteMT], [ImportacionCatTramitesId])
 );
+CREATE TABLE [CQLineamientosDU] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LineamientosDUId] INTEGER NOT NULL,
+  [LineamientosDUNombre] NCHAR(80),
+  [LineamientosDUTipoLineamiento] NVARCHAR(100),
+  PRIMARY KEY ([CveFteMT], [LineamientosDUId])
+);
+CREATE VIEW [CT_KSLineamientosDU] AS SELECT * FROM [CQLineamientosDU];

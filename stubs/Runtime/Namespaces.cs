@@ -280,3 +280,4 @@ namespace Artech.Services { internal static class NamespaceMarker { } }
 namespace Artech.Hub.Tools.Excel { internal static class NamespaceMarker { } }
 namespace GeneXus.Wrapper { internal static class NamespaceMarker { } }
 namespace GeneXus.Security.Http { internal static class NamespaceMarker { } }
+namespace GeneXus.Db.DB { internal static class NamespaceMarker { } }

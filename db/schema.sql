@@ -2077,3 +2077,31 @@ ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAprobacion] NVARCHA
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPublicacionPeriodicoFecha] DATETIME;
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSesionCabildoFecha] DATETIME;
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORUsoCompatible] NVARCHAR(100);
+
+-- The citizen's request's status, payment, data and requisites flags, reference, observations
+-- and registration (landador.obtenerdatosmitramitesolicitud, actualizaestatusmitramitesolicitud,
+-- part 113's review list), and the notifications sent to a citizen (landador.registrarnotificacion,
+-- as part 304's component reads them).
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudEstatus] NCHAR(2);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudPagoEstatus] NCHAR(2);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudDatosEstatus] BIT;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudRequisitosEstatus] BIT;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudReferenciaID] DECIMAL(16,0);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudObservaciones] NVARCHAR(300);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudDescripcion] NCHAR(250);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudRegistroFecha] DATETIME;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudCveEntidadControl] NVARCHAR(10);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudsPanelCiudadano] BIT;
+CREATE TABLE [KUNOTIFICACION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [NotificacionId] DECIMAL(16,0) NOT NULL,
+  [NotificacionTitulo] NVARCHAR(100),
+  [NotificacionDescripcion] NVARCHAR(500),
+  [NotificacionEstatus] NCHAR(2),
+  [NotificacionEmisionFecha] DATETIME,
+  [NotificacionEmisionHora] NCHAR(8),
+  [TipoNotificacionId] INT,
+  [NotificacionMiTramiteSolicitudId] DECIMAL(16,0),
+  [ReceptorNotificationUsuarioId] DECIMAL(16,0),
+  PRIMARY KEY ([CveFteMT], [NotificacionId])
+);

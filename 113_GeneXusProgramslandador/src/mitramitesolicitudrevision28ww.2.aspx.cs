@@ -14,6 +14,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Programs;
 using GeneXus.Programs.landador;
+using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
 namespace GeneXus.Programs.landador {

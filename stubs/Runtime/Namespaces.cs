@@ -269,3 +269,6 @@ namespace Amib.Threading { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HTMLRendering { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.WebControls { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SqlClient { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.GAuthentication { internal static class NamespaceMarker { } }
+namespace GeneXus.WebControls.SpecialControls { internal static class NamespaceMarker { } }
+namespace GeneXus.Mime.Internal.Message { internal static class NamespaceMarker { } }

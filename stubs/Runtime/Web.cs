@@ -656,6 +656,13 @@ namespace GeneXus.WebControls
 		}
 	}
 
+	/// <summary>A radio button group: a list control whose items are its options.</summary>
+	public partial class GXRadio : GXWebListControl
+	{
+		public string Name = "";
+		public string WebTags = "";
+	}
+
 	/// <summary>The title a grid column's control shows in the grid's header.</summary>
 	public partial class GXWebControlTitle
 	{

@@ -1,17 +1,21 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
 using System.Web;
 using GeneXus.Application;
 using Mono.Data.Sqlite;
+using OfficeOpenXml;
 using Xunit;
 
 namespace Program.Tests
 {
 	/// <summary>Part 113: verificarestatuslicencia, as the request's document printing calls it (licence found active or not);
-	/// direccionarsolicitudrevision (a request sent into review).</summary>
+	/// direccionarsolicitudrevision (a request sent into review); the review list mitramitesolicitudrevision28ww, its row action and its export.</summary>
 	public class Part113Tests : IClassFixture<WebFixture>
 	{
 		private readonly WebFixture web;
@@ -70,6 +74,96 @@ namespace Program.Tests
 			}
 			Assert.Equal("ER||ER||1", Scalar("SELECT GROUP_CONCAT(TRIM(MiTramiteSolicitudEstatus) || '|' || IFNULL(TRIM(MiTramiteSolicitudObservaciones), '') || CASE WHEN MiTramiteSolicitudId = 502 THEN '|' || MiTramiteSolicitudDatosValEstatus ELSE '' END, '|') FROM (SELECT * FROM KUMITRAMITESOLICITUD ORDER BY MiTramiteSolicitudId)"));
 			Assert.Equal("1|77|501|3|Solicitud en atención,2|78|502|3|Solicitud en atención", Scalar("SELECT GROUP_CONCAT(NotificacionId || '|' || ReceptorNotificationUsuarioId || '|' || NotificacionMiTramiteSolicitudId || '|' || TipoNotificacionId || '|' || TRIM(NotificacionTitulo)) FROM (SELECT * FROM KUNOTIFICACION ORDER BY NotificacionId)"));
+		}
+
+		private const string Url = "landador.mitramitesolicitudrevision28ww.aspx";
+
+		/// <summary>Requests of category 28 (two listed, one inactive) and one of another category.</summary>
+		private void ListRows( )
+		{
+			web.Sql("DELETE FROM KUMITRAMITESOLICITUD; DELETE FROM KUNOTIFICACION; DELETE FROM CQCatTramitesDU; DELETE FROM CQCategoriaTramite; DELETE FROM KUCUSUARIO");
+			web.Sql("INSERT INTO CQCategoriaTramite (CveFteMT, CategoriaTramiteId, CategoriaTramiteNombre) VALUES ('MT01', 28, 'LICENCIAS')");
+			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CatTramitesDUDescripcion, CategoriaTramiteId) VALUES ('MT01', 30, 'LICENCIA DE FUNCIONAMIENTO', 28), ('MT01', 31, 'ALINEAMIENTO', 5)");
+			web.Sql("INSERT INTO KUCUSUARIO (CUsuarioId, CUsuarioEmail) VALUES (77, 'ana@example.com'), (78, 'luis@example.com')");
+			web.Sql("INSERT INTO KUMITRAMITESOLICITUD (CveFteMT, MiTramiteSolicitudId, CUsuarioId, CatTramitesDUId, MiTramiteSolicitudEstatus, MiTramiteSolicitudPagoEstatus, MiTramiteSolicitudDescripcion, MiTramiteSolicitudRegistroFecha, MiTramiteSolicitudCveEntidadControl, MiTramiteSolicitudDatosValEstatus, MiTramiteSolicitudRequisitosValEstatus, MiTramiteSolicitudReferenciaID) VALUES ('MT01', 501, 77, 30, 'EN', 'PP', 'FOLIO A-1', '2026-03-05', 'LF', 1, 0, 0), ('MT01', 502, 78, 30, 'ER', 'P', 'FOLIO B-2', '2026-04-01', 'LF', 0, 1, 0), ('MT01', 503, 78, 30, 'IN', 'P', 'FOLIO C-3', '2026-04-02', 'LF', 0, 0, 0), ('MT01', 504, 78, 31, 'EN', 'P', 'FOLIO D-4', '2026-04-02', 'LF', 0, 0, 0)");
+		}
+
+		/// <summary>Each grid row as its id, reference, status, whether complete and whether its requisites were authorized.</summary>
+		private static IEnumerable<string> Rows( Page page )
+		{
+			return Regex.Matches(page.Html, "name=\"MITRAMITESOLICITUDID_(\\d{4})\" value=\"([^\"]*)\"").Cast<Match>()
+				.Select(m => m.Groups[2].Value + "|" + page.Field("MITRAMITESOLICITUDDESCRIPCION_" + m.Groups[1].Value) + "|" + page.Field("MITRAMITESOLICITUDESTATUS_" + m.Groups[1].Value) + "|" + page.Field("vISSOLICITUDCOMPLETA_" + m.Groups[1].Value) + "|" + page.Field("vISREQUISITOSAUTORIZADOS_" + m.Groups[1].Value));
+		}
+
+		[Fact]
+		public void TheReviewListShowsItsCategorysActiveRequestsWithTheirValidations( )
+		{
+			ListRows();
+			Page page = web.Get(Url);
+			Assert.Equal(200, page.Status);
+			Assert.Equal(new[] { "501|FOLIO A-1|EN|S|N", "502|FOLIO B-2|ER|N|S" }, Rows(page));
+			Assert.Contains("ana@example.com", page.Html);
+		}
+
+		[Fact]
+		public void TheRowsReviewActionSendsTheRequestIntoReview( )
+		{
+			ListRows();
+			int port = FreePort();
+			web.Sql("DELETE FROM XIMODULOREFERENCIA; INSERT INTO XIMODULOREFERENCIA (ModuloReferenciaId, ModuloReferenciaPuerto, ModuloReferenciaServidorNombre, ModuloReferenciaCarpetaNombre) VALUES ('Landador', @p0, '127.0.0.1', 'Landador')", port);
+			using ( var service = new HttpListener() )
+			{
+				service.Prefixes.Add("http://127.0.0.1:" + port + "/Landador/");
+				service.Start();
+				Task<string> received = Task.Run(() =>
+				{
+					string calls = "";
+					for ( int i = 0; i < 2; i++ )
+					{
+						HttpListenerContext call = service.GetContext();
+						calls += new StreamReader(call.Request.InputStream).ReadToEnd() + "\n";
+						call.Response.StatusCode = 200;
+						call.Response.Close();
+					}
+					return calls;
+				});
+				Page page = web.Get(Url);
+				var form = page.Form();
+				form["_EventName"] = "EVACCIONES.CLICK.0001";
+				form["vACCIONES_0001"] = "1";
+				Page action = web.Post(Url, form, page);
+				Assert.True(received.Wait(10000));
+				Assert.Contains("<CatEventosId>9</CatEventosId>", received.Result);
+				Assert.Equal(302, action.Status);
+			}
+			Assert.Equal("ER", Scalar("SELECT TRIM(MiTramiteSolicitudEstatus) FROM KUMITRAMITESOLICITUD WHERE MiTramiteSolicitudId = 501"));
+			Assert.Equal("77|501", Scalar("SELECT ReceptorNotificationUsuarioId || '|' || NotificacionMiTramiteSolicitudId FROM KUNOTIFICACION"));
+		}
+
+		[Fact]
+		public void TheExportWritesTheListedRows( )
+		{
+			ListRows();
+			Page page = web.Get(Url);
+			var form = page.Form();
+			form["_EventName"] = "E'DOEXPORT'.";
+			Page export = web.Post(Url, form, page);
+			Assert.Equal(302, export.Status);
+			string file = Directory.GetFiles(web.Root, "MiTramiteSolicitudRevision28WWExport-*.xlsx").Single();
+			try
+			{
+				using ( var package = new ExcelPackage(new FileInfo(file)) )
+				{
+					ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+					Assert.Equal(3, sheet.Dimension.End.Row);
+					Assert.Equal(new[] { "ID Solicitud", "Referencia", "¿Solicitud Completa?" }, new[] { 1, 4, 7 }.Select(c => sheet.Cells[1, c].Text));
+					Assert.Equal(new[] { "502", "FOLIO B-2", "Pagado", "No", "luis@example.com" }, new[] { 1, 4, 6, 7, 9 }.Select(c => sheet.Cells[3, c].Text));
+				}
+			}
+			finally
+			{
+				File.Delete(file);
+			}
 		}
 
 		private string Scalar( string sql )

@@ -281,3 +281,6 @@ namespace Artech.Hub.Tools.Excel { internal static class NamespaceMarker { } }
 namespace GeneXus.Wrapper { internal static class NamespaceMarker { } }
 namespace GeneXus.Security.Http { internal static class NamespaceMarker { } }
 namespace GeneXus.Db.DB { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.GAuthentication { internal static class NamespaceMarker { } }
+namespace GeneXus.WebControls.SpecialControls { internal static class NamespaceMarker { } }
+namespace GeneXus.Mime.Internal.Message { internal static class NamespaceMarker { } }

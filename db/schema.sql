@@ -2077,3 +2077,35 @@ ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAprobacion] NVARCHA
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPublicacionPeriodicoFecha] DATETIME;
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSesionCabildoFecha] DATETIME;
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORUsoCompatible] NVARCHAR(100);
+-- Part 124: an obligation's authorization (landador.autorizarobligaciones) and its assistant
+-- (landador.wpasistentevalidarobligacion): the obligation's status, observations, last payment date
+-- and notification message; the request's status, finalized flag and its two reference columns;
+-- the obligation's requirements (part 391's transaction) and the users' notifications.
+ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionEstatus] NCHAR(2);
+ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionObservaciones] NVARCHAR(300);
+ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionUltimoPagoFecha] DATETIME;
+ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionNotificacionMensaje] NVARCHAR(200);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudEstatus] NCHAR(2);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudIsFinalizada] BIT;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudReferenciaID] DECIMAL(16,0);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudSigReferenciaID] DECIMAL(16,0);
+CREATE TABLE [KUMIOBLIGACIONREQUISITO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CUsuarioId] DECIMAL(16,0) NOT NULL,
+  [TipoObligacionId] INT NOT NULL,
+  [MiObligacionId] DECIMAL(16,0) NOT NULL,
+  [MiObligacionRequisitosId] INT NOT NULL,
+  [MiObligacionRequisitosEstatus] NCHAR(2),
+  PRIMARY KEY ([CveFteMT], [CUsuarioId], [TipoObligacionId], [MiObligacionId], [MiObligacionRequisitosId])
+);
+CREATE TABLE [KUNOTIFICACION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [NotificacionId] DECIMAL(16,0) NOT NULL,
+  [TipoNotificacionId] INT,
+  [CUsuarioId] DECIMAL(16,0),
+  [NotificacionTitulo] NVARCHAR(200),
+  [NotificacionDescripcion] NVARCHAR(500),
+  [NotificacionMiTramiteSolicitudId] DECIMAL(16,0),
+  [NotificacionRegistroFecha] DATETIME,
+  PRIMARY KEY ([CveFteMT], [NotificacionId])
+);

@@ -340,7 +340,7 @@ namespace GeneXus.Programs.landador {
 		private string[] P00D98_A980MiTramiteSolicitudEstatus ;
 		private bool[] P00D98_A983MiTramiteSolicitudIsFinalizada ;
 		private long[] P00D98_A932MiTramiteSolicitudId ;
-		private GeneXus.Data.IGxDataStore dsDefault ;
+		private GeneXus.Data.NTier.IGxDataStore dsDefault ;
 		private string aP6_Mensaje ;
 	}
 

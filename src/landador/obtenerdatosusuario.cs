@@ -1,5 +1,5 @@
 // The data of a citizen user: given the user's key in the SDT, fills the person registered for
-// the user from the user's row (KUCUSUARIO, keyed by CUsuarioId as the request lists join it).
+// the user and the user's email from the user's row (KUCUSUARIO, keyed by CUsuarioId as the request lists join it).
 // Written from its callers (creasolicitudpasecajatramiteunilinea, and the obligation and request
 // pages that call it in the same form) and the SDT's members; no part of the program held it.
 using System;
@@ -41,6 +41,7 @@ namespace GeneXus.Programs.landador {
 			if ( pr_default.getStatus(0) != 101 )
 			{
 				AV8SDTCUsuario.gxTpr_Cusuariopersonaid = P00OU2_A9CUsuarioPersonaId[0];
+				AV8SDTCUsuario.gxTpr_Cusuarioemail = P00OU2_A950CUsuarioEmail[0];
 			}
 			pr_default.close(0);
 			cleanup();
@@ -58,10 +59,11 @@ namespace GeneXus.Programs.landador {
 		public override void initialize( )
 		{
 			P00OU2_A9CUsuarioPersonaId = new int[1] ;
+			P00OU2_A950CUsuarioEmail = new string[] {""} ;
 			pr_default = new DataStoreProvider(context, new obtenerdatosusuario__default(),
 				new Object[][] {
 					new Object[] {
-					P00OU2_A9CUsuarioPersonaId
+					P00OU2_A9CUsuarioPersonaId, P00OU2_A950CUsuarioEmail
 					}
 				}
 			);
@@ -70,6 +72,7 @@ namespace GeneXus.Programs.landador {
 		private SdtSDTCUsuario AV8SDTCUsuario ;
 		private IDataStoreProvider pr_default ;
 		private int[] P00OU2_A9CUsuarioPersonaId ;
+		private string[] P00OU2_A950CUsuarioEmail ;
 	}
 
 	public class obtenerdatosusuario__default : DataStoreHelperBase, IDataStoreHelper
@@ -92,7 +95,7 @@ namespace GeneXus.Programs.landador {
 				new Object[] {"@CUsuarioId",SqlDbType.Decimal,16,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P00OU2", "SELECT [CUsuarioPersonaId] FROM [KUCUSUARIO] WHERE [CUsuarioId] = @CUsuarioId", false, GxErrorMask.GX_NOMASK, false, this,prmP00OU2,1, GxCacheFrequency.OFF ,false,true )
+					new CursorDef("P00OU2", "SELECT [CUsuarioPersonaId], [CUsuarioEmail] FROM [KUCUSUARIO] WHERE [CUsuarioId] = @CUsuarioId", false, GxErrorMask.GX_NOMASK, false, this,prmP00OU2,1, GxCacheFrequency.OFF ,false,true )
 				};
 			}
 		}
@@ -105,6 +108,7 @@ namespace GeneXus.Programs.landador {
 			{
 				case 0 :
 					((int[]) buf[0])[0] = rslt.getInt(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
 					return;
 			}
 		}

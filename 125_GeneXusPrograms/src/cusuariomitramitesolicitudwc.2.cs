@@ -19,7 +19,6 @@ using GeneXus.Http;
   using GeneXus.Data.NTier.ADO;
   using GeneXus.Encryption;
   using GeneXus.Http.Client;
-  using GeneXus.Http.Model;
   using GeneXus.Security;
   using GeneXus.Services;
   using GeneXus.Web.Security;

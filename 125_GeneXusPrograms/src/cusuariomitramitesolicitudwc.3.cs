@@ -6,7 +6,6 @@ using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Deploy.AzureFunctions.HttpHandler;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;

@@ -2109,3 +2109,8 @@ CREATE TABLE [KUNOTIFICACION] (
   [NotificacionRegistroFecha] DATETIME,
   PRIMARY KEY ([CveFteMT], [NotificacionId])
 );
+-- Part 125: a user's requests as their list component (cusuariomitramitesolicitudwc) shows them.
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudFolio] NCHAR(60);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudDescripcion] NCHAR(250);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudRegistroFecha] DATETIME;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudObservaciones] NVARCHAR(2000);

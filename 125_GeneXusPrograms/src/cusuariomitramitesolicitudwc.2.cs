@@ -2,6 +2,7 @@ using System.Web.SessionState;
 namespace GeneXus.Programs
 {
   using GeneXus.Utils;
+  using GeneXus.Http;
   using GeneXus.Resources;
   using System;
   using System.Web;

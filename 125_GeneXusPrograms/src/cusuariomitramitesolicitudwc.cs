@@ -1,4 +1,5 @@
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
    public partial class cusuariomitramitesolicitudwc : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

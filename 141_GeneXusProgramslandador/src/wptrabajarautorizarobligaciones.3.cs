@@ -326,11 +326,6 @@ namespace GeneXus.Programs.landador {
       private short AV22DynamicFiltersOperator2 ;
       private short AV27DynamicFiltersOperator3 ;
       private short AV13OrderedBy ;
-      private int subGrid_Rows ;
-      private int imgAdddynamicfilters1_Visible ;
-      private int imgRemovedynamicfilters1_Visible ;
-      private int imgAdddynamicfilters2_Visible ;
-      private int imgRemovedynamicfilters2_Visible ;
       /// <summary>
       /// This is the 1-based cursor over the saved filter values while they are being restored.
       /// </summary>
@@ -365,7 +360,6 @@ namespace GeneXus.Programs.landador {
       private string Ddo_miobligacionultimoimporte_Filteredtext_set ;
       private string Ddo_miobligacionultimoimporte_Filteredtextto_set ;
       private string lblJsdynamicfilters_Internalname ;
-      private string lblJsdynamicfilters_Caption ;
       private string Ddo_miobligacionid_Internalname ;
       private string Ddo_miobligacionestatus_Internalname ;
       private string Ddo_tipoobligacionnombre_Internalname ;
@@ -404,9 +398,6 @@ namespace GeneXus.Programs.landador {
       private GXUserControl ucDdo_miobligacionfolio ;
       private GXUserControl ucDdo_miobligacionultimopagofecha ;
       private GXUserControl ucDdo_miobligacionultimoimporte ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
       private GxSimpleCollection<string> AV78TFMiObligacionEstatus_Sels ;
       private SdtWWPGridState AV10GridState ;
       private SdtWWPGridState_FilterValue AV11GridStateFilterValue ;

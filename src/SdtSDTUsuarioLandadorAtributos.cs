@@ -1,5 +1,6 @@
 // The attributes of the signed-in user that the landador pages check: source, fiscal year and
-// user subtype. Written from its callers; no part of the program held it.
+// user subtype, and one attribute of the user with its value (landador.obteneratributousuario).
+// Written from its callers; no part of the program held it.
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
@@ -26,5 +27,11 @@ namespace GeneXus.Programs
 
 		[XmlElement(ElementName = "SubTipoUsuarioKuteId")]
 		public string gxTpr_Subtipousuariokuteid { get; set; } = "";
+
+		[XmlElement(ElementName = "UsuarioKuteAtributosId")]
+		public string gxTpr_Usuariokuteatributosid { get; set; } = "";
+
+		[XmlElement(ElementName = "UsuarioKuteAtributosValor")]
+		public string gxTpr_Usuariokuteatributosvalor { get; set; } = "";
 	}
 }

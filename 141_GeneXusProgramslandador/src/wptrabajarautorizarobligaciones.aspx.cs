@@ -199,7 +199,7 @@ namespace GeneXus.Programs.landador
          // Offset 0 is the first record.
          GRID_nFirstRecordOnPage = 0;
          // Written to a hidden field so the next postback starts from the first record.
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          // The grid is reloaded here only in full AJAX mode.
          if ( isFullAjaxMode( ) )
          {
@@ -263,7 +263,7 @@ namespace GeneXus.Programs.landador
             return (short)(2) ;
          }
          // Persist the new offset for the next postback.
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          // Also send the offset with the grid container so the client side sees the new position.
          GridContainer.AddObjectProperty("GRID_nFirstRecordOnPage", GRID_nFirstRecordOnPage);
          if ( isFullAjaxMode( ) )

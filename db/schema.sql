@@ -2314,3 +2314,22 @@ CREATE TABLE [KUNOTIFICACION] (
   [ReceptorNotificationUsuarioId] DECIMAL(16,0),
   PRIMARY KEY ([CveFteMT], [NotificacionId])
 );
+-- Part 124: an obligation's authorization (landador.autorizarobligaciones) and its assistant
+-- (landador.wpasistentevalidarobligacion): the obligation's status, observations, last payment date
+-- and notification message; the request's status, finalized flag and its two reference columns;
+-- the obligation's requirements (part 391's transaction) and the users' notifications.
+ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionEstatus] NCHAR(2);
+ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionObservaciones] NVARCHAR(300);
+ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionUltimoPagoFecha] DATETIME;
+ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionNotificacionMensaje] NVARCHAR(200);
+CREATE TABLE [KUMIOBLIGACIONREQUISITO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CUsuarioId] DECIMAL(16,0) NOT NULL,
+  [TipoObligacionId] INT NOT NULL,
+  [MiObligacionId] DECIMAL(16,0) NOT NULL,
+  [MiObligacionRequisitosId] INT NOT NULL,
+  [MiObligacionRequisitosEstatus] NCHAR(2),
+  PRIMARY KEY ([CveFteMT], [CUsuarioId], [TipoObligacionId], [MiObligacionId], [MiObligacionRequisitosId])
+);
+ALTER TABLE [KUNOTIFICACION] ADD COLUMN [NotificacionRegistroFecha] DATETIME;
+-- Part 125: a user's requests as their list component (cusuariomitramitesolicitudwc) shows them.

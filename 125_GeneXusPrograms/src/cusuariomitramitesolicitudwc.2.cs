@@ -2,6 +2,7 @@ using System.Web.SessionState;
 namespace GeneXus.Programs
 {
   using GeneXus.Utils;
+  using GeneXus.Http;
   using GeneXus.Resources;
   using System;
   using System.Web;
@@ -19,7 +20,6 @@ using GeneXus.Http;
   using GeneXus.Data.NTier.ADO;
   using GeneXus.Encryption;
   using GeneXus.Http.Client;
-  using GeneXus.Http.Model;
   using GeneXus.Security;
   using GeneXus.Services;
   using GeneXus.Web.Security;

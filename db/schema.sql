@@ -2317,7 +2317,7 @@ CREATE TABLE [KUNOTIFICACION] (
 -- Part 124: an obligation's authorization (landador.autorizarobligaciones) and its assistant
 -- (landador.wpasistentevalidarobligacion): the obligation's status, observations, last payment date
 -- and notification message; the request's status, finalized flag and its two reference columns;
--- the obligation's requirements (part 391's transaction) and the users' notifications.
+-- the obligation's requirements (part 391's transaction) and the users' notifications (part 113).
 ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionEstatus] NCHAR(2);
 ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionObservaciones] NVARCHAR(300);
 ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionUltimoPagoFecha] DATETIME;
@@ -2331,5 +2331,4 @@ CREATE TABLE [KUMIOBLIGACIONREQUISITO] (
   [MiObligacionRequisitosEstatus] NCHAR(2),
   PRIMARY KEY ([CveFteMT], [CUsuarioId], [TipoObligacionId], [MiObligacionId], [MiObligacionRequisitosId])
 );
-ALTER TABLE [KUNOTIFICACION] ADD COLUMN [NotificacionRegistroFecha] DATETIME;
 -- Part 125: a user's requests as their list component (cusuariomitramitesolicitudwc) shows them.

@@ -69,7 +69,7 @@ namespace Program.Tests
 			Assert.Equal(200, Send("EENTER.", "Todo en orden").Status);
 			Assert.Equal("AP|Todo en orden|La obligación se aprobó satisfactoriamente,EN||", Column("SELECT MiObligacionEstatus || '|' || IFNULL(MiObligacionObservaciones, '') || '|' || IFNULL(MiObligacionNotificacionMensaje, '') FROM KUMIOBLIGACION ORDER BY MiObligacionId"));
 			Assert.Equal("AU 1,ER 0", Column("SELECT MiTramiteSolicitudEstatus || ' ' || MiTramiteSolicitudIsFinalizada FROM KUMITRAMITESOLICITUD ORDER BY MiTramiteSolicitudId"));
-			Assert.Equal("5 5 Obligación aprobada Folio: 140101001, ha sido validada", Column("SELECT CUsuarioId || ' ' || TipoNotificacionId || ' ' || NotificacionTitulo || ' ' || NotificacionDescripcion FROM KUNOTIFICACION"));
+			Assert.Equal("5 5 Obligación aprobada Folio: 140101001, ha sido validada", Column("SELECT ReceptorNotificationUsuarioId || ' ' || TipoNotificacionId || ' ' || NotificacionTitulo || ' ' || NotificacionDescripcion FROM KUNOTIFICACION"));
 		}
 
 		[Fact]

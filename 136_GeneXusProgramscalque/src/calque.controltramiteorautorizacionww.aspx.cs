@@ -1,3 +1,4 @@
+using GeneXus.Http;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs.calque {
@@ -13,7 +14,7 @@ namespace GeneXus.Programs.calque {
 			subGrid_Rows = 10;
 			// Rows are written as an integer of up to 6 digits with no decimals, so 10 becomes
 			// "10".
-			GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
 			// S112 runs only on GET, so a postback skips it and keeps the values already on the
 			// page.
 			if ( StringUtil.StrCmp(AV7HTTPRequest.Method, "GET") == 0 )

@@ -1,3 +1,4 @@
+using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;

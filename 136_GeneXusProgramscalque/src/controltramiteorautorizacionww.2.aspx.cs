@@ -9,6 +9,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.WebControls;
 namespace GeneXus.Programs.calque
 {
    public partial class controltramiteorautorizacionww : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -220,6 +220,13 @@ namespace GeneXus.WebControls
 				sb.Append("<button type=\"submit\" name=\"" + GXHttpHandler.UserControlEventField + "\" value=\"" + HttpUtility.HtmlAttributeEncode(internalName + ".CLOSE;" + internalName + "_Result=No") + "\">" + HttpUtility.HtmlEncode(Caption(context, "NoButtonCaption")) + "</button>");
 				context.WriteHtmlText(sb.Append("</div>").ToString());
 			}
+			else if ( type == "innewwindow" )
+			{
+				// The window opens only in the answer to the event that asked for it (its OpenWindow
+				// method): a link to its target, as the master page shows the windows a page opens.
+				if ( context.UsercontrolMethods.Contains(containerName + ".OpenWindow") )
+					context.WriteHtmlText("<a id=\"" + id + "\" class=\"NewWindow\" href=\"" + HttpUtility.HtmlAttributeEncode(properties.Get("Target")) + "\" target=\"_blank\">" + HttpUtility.HtmlEncode(properties.Get("Target")) + "</a>");
+			}
 			else
 			{
 				context.WriteHtmlText("<div id=\"" + id + "\" data-gx-control=\"" + HttpUtility.HtmlAttributeEncode(type) + "\" data-gx-properties=\"" + HttpUtility.HtmlAttributeEncode(properties.ToJSonString()) + "\"></div>");

@@ -269,3 +269,8 @@ namespace Amib.Threading { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HTMLRendering { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.WebControls { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SqlClient { internal static class NamespaceMarker { } }
+namespace Mono.Unix { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.genexusserverless { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.calqueds { internal static class NamespaceMarker { } }
+namespace GeneXus.Serialize { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.HttpResponseExecute { internal static class NamespaceMarker { } }

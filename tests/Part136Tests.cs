@@ -106,5 +106,26 @@ namespace Program.Tests
 			Assert.Contains("class=\"NewWindow\" href=\"calque.controltramiteorautorizacionwwexportreport.aspx\"", report.Html);
 			Assert.Equal(3, Rows(report).Count);
 		}
+
+		[Fact]
+		public void RowActionsViewTheRowsProcedureOrOpenItsApprovalAndRejection( )
+		{
+			Page page = web.Get(Url);
+			Page view = Action(page, "0002", "1");
+			Assert.Equal(302, view.Status);
+			Assert.Contains("calque.controltramiteorautorizacionview.aspx?MT01,AU,2,", view.Html);
+			Page approve = Action(page, "0003", "2");
+			Assert.Contains("class=\"NewWindow\" href=\"calque.aprobarcontroltramiteor?MT01,AU,3\"", approve.Html);
+			Page reject = Action(page, "0001", "3");
+			Assert.Contains("class=\"NewWindow\" href=\"calque.rechazarcontroltramiteor?MT01,AU,1\"", reject.Html);
+		}
+
+		private Page Action( Page page, string row, string action )
+		{
+			var form = Form(page);
+			form["_EventName"] = "EVACCIONES.CLICK." + row;
+			form["vACCIONES_" + row] = action;
+			return web.Post(Url, form, page);
+		}
 	}
 }

@@ -284,3 +284,8 @@ namespace GeneXus.Db.DB { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.GAuthentication { internal static class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecialControls { internal static class NamespaceMarker { } }
 namespace GeneXus.Mime.Internal.Message { internal static class NamespaceMarker { } }
+namespace Mono.Unix { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.genexusserverless { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.calqueds { internal static class NamespaceMarker { } }
+namespace GeneXus.Serialize { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.HttpResponseExecute { internal static class NamespaceMarker { } }

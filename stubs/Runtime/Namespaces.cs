@@ -31,6 +31,7 @@ namespace GeneXus.Controls.SearchList { internal static class NamespaceMarker { 
 namespace GeneXus.Controls.Web { internal static class NamespaceMarker { } }
 namespace GeneXus.Core { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.ADO { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.ADODB { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Common { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.GQuery { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.GxDataProvider { internal static class NamespaceMarker { } }

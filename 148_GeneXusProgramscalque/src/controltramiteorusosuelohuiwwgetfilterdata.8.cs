@@ -12,7 +12,7 @@ namespace GeneXus.Programs.calque
 	/// procedure grid. It applies the grid's filters and returns distinct legal-basis values, each
 	/// with its record count.
 	/// </summary>
-	public class controltramiteorusosuelohuiwwgetfilterdata : GXProcedure
+	public partial class controltramiteorusosuelohuiwwgetfilterdata : GXProcedure
 	{
 		/// <summary>
 		/// Builds the legal-basis suggestions. It copies the grid filters, builds the LIKE

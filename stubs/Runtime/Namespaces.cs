@@ -282,3 +282,6 @@ namespace Artech.Hub.Tools.Excel { internal static class NamespaceMarker { } }
 namespace GeneXus.Wrapper { internal static class NamespaceMarker { } }
 namespace GeneXus.Security.Http { internal static class NamespaceMarker { } }
 namespace GeneXus.Db.DB { internal static class NamespaceMarker { } }
+namespace GeneXus.Business.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.Grid { internal static class NamespaceMarker { } }
+namespace GeneXus.WebServices.WCFExtensions { internal static class NamespaceMarker { } }

@@ -31,6 +31,7 @@ namespace GeneXus.Controls.SearchList { internal static class NamespaceMarker { 
 namespace GeneXus.Controls.Web { internal static class NamespaceMarker { } }
 namespace GeneXus.Core { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.ADO { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.ADODB { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Common { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.GQuery { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.GxDataProvider { internal static class NamespaceMarker { } }
@@ -289,3 +290,6 @@ namespace GeneXus.Programs.genexusserverless { internal static class NamespaceMa
 namespace GeneXus.Programs.calqueds { internal static class NamespaceMarker { } }
 namespace GeneXus.Serialize { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HttpResponseExecute { internal static class NamespaceMarker { } }
+namespace GeneXus.Business.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.Grid { internal static class NamespaceMarker { } }
+namespace GeneXus.WebServices.WCFExtensions { internal static class NamespaceMarker { } }

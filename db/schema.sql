@@ -2252,3 +2252,18 @@ CREATE TABLE [AL28PREDIOCOLINDANCIAS] (
   [PredioColindanciasId] INT NOT NULL,
   PRIMARY KEY ([CveFteMT], [PredioId], [PredioColindanciasId])
 );
+-- A citizen's request's status and its events (part 138's actualizareventoespecifico).
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudEstatus] NCHAR(2);
+CREATE TABLE [KUMITRAMITESOLICITUDEVENTOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudEventoId] INT NOT NULL,
+  [MiTramiteSolicitudCatEventosId] INT,
+  [MiTramiteSolicitudEventoFinalizado] BOOLEAN,
+  [MiTramiteSolicitudEventoAplicacionFecha] DATETIME,
+  [MiTramiteSolicitudEventoAplicacionHoras] NCHAR(8),
+  [MiTramiteSolicitudEventoObservaciones] NVARCHAR(300),
+  [MiTramiteSolicitudEventoEstadoSolicitud] NCHAR(2),
+  [MiTramiteSolicitudEventoUsuario] NCHAR(50),
+  PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudEventoId])
+);

@@ -14,7 +14,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using System.Xml.Serialization;
 using System.Web;
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
 	public partial class mitramitesolicitudform : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		#region Validation

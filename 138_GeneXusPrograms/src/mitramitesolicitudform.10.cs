@@ -18,7 +18,7 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.XML;
 
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
    public partial class mitramitesolicitudform : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       protected void CheckOptimisticConcurrency2797( )

@@ -25,7 +25,7 @@ using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Programs;
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
 public partial class mitramitesolicitudform : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
    /// <summary>

@@ -13,12 +13,11 @@ using GeneXus.Programs;
 using GeneXus.Artech.Security;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Utils.EncryptionWorker;
 using GeneXus.Metadata;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.WebControls;
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
    public partial class mitramitesolicitudform : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void ReadRow2797( )
@@ -316,10 +315,6 @@ namespace GeneXus.Programs {
       private GXCombobox cmbMiTramiteSolicitudCamposSeleccionTipoDato ;
       private GXCheckbox chkMiTramiteSolicitudCamposSeleccionIsOblgatorio ;
       private GXWebForm Form ;
-      private int nGXsfl_180_idx ;
-      private int nGXsfl_160_idx ;
-      private String sGXsfl_160_idx ;
-      private String sGXsfl_180_idx ;
    }
 
 }

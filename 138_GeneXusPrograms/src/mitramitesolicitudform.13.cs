@@ -12,7 +12,7 @@ using System.Web.SessionState;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 
-namespace GeneXus.Programs
+namespace GeneXus.Programs.landador
 {
    public partial class mitramitesolicitudform : GeneXus.Http.GXDataArea,
                                 System.Web.SessionState.IRequiresSessionState

@@ -8,7 +8,7 @@ using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Programs;
 
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
 	public partial class mitramitesolicitudform : GXDataArea, IRequiresSessionState
 	{
 		public override void initialize_properties( )

@@ -4,7 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Data.NTier;
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
    public partial class mitramitesolicitudform : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -5,12 +5,11 @@ using GeneXus.Cryptography;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.Server.Authentication;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using Array = System.Array;
 
-namespace GeneXus.Programs
+namespace GeneXus.Programs.landador
 {
     public partial class mitramitesolicitudform : GXDataArea, IRequiresSessionState
     {

@@ -3,7 +3,7 @@ using GeneXus.Data.NTier;
 using System;
 using System.Xml.Serialization;
 
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
 	public partial class mitramitesolicitudform : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {
 		/// <summary>
 		/// Gives every field of the form a defined starting value and connects the data store to

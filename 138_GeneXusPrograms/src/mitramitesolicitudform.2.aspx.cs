@@ -10,7 +10,6 @@ using System.Data.SqlTypes;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Forms;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Reorg;
@@ -24,7 +23,7 @@ using GeneXus.Management;
 using GeneXus.WebControls;
 using System.Xml.Serialization;
 using GeneXus.WebServices;
-namespace GeneXus.Programs{
+namespace GeneXus.Programs.landador{
    public partial class mitramitesolicitudform : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void Process( )

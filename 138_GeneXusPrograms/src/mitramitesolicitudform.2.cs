@@ -17,7 +17,7 @@ using GeneXus.Mime;
 using GeneXus.Utils;
 
 using System.Web.SessionState;
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
    public partial class mitramitesolicitudform : GXDataArea ,System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -3,7 +3,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Web;
 using System.Web.SessionState;
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
    public partial class mitramitesolicitudform : GXDataArea, IRequiresSessionState
    {
       /// <summary>

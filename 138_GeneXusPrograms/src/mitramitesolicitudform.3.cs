@@ -5,7 +5,7 @@ using GeneXus.Images;
 using GeneXus.Programs;
 using GeneXus.Utils;
 
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
     public partial class mitramitesolicitudform : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {
         /// <summary>
         /// Keeps the Z copies of the record's fields in step with a given event code. Codes 77 and

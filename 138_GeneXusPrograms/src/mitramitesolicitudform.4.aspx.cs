@@ -14,9 +14,8 @@ using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using System.Xml.Serialization;
-using GxInternetWebClasses;
 
-namespace GeneXus.Programs
+namespace GeneXus.Programs.landador
 {
    public partial class mitramitesolicitudform : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

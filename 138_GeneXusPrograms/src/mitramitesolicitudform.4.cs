@@ -29,7 +29,7 @@ using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.XML;
 using GeneXus.XMLSerialize;
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
    public partial class mitramitesolicitudform : GXDataArea, IRequiresSessionState
    {
       /// <summary>

@@ -5,7 +5,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using System.Web.UI;
 
-namespace GeneXus.Programs
+namespace GeneXus.Programs.landador
 {
 	public partial class mitramitesolicitudform : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

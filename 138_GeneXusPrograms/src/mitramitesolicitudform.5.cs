@@ -17,7 +17,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Storage;
 using GxClasses.Web;
-namespace GeneXus.Programs
+namespace GeneXus.Programs.landador
 {
 public partial class mitramitesolicitudform : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
 {

@@ -17,7 +17,7 @@ using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
 	public partial class mitramitesolicitudform : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
 		/// <summary>

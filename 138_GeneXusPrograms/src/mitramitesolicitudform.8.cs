@@ -18,7 +18,7 @@ using GeneXus.Configuration;
 using GeneXus.Mail;
 using GeneXus.Security;
 
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
 	public partial class mitramitesolicitudform : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>

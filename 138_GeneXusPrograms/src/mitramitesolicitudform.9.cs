@@ -13,14 +13,12 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Images;
-using GeneXus.Images.SVG;
 using GeneXus.Metadata;
 using GeneXus.Mime;
 using GeneXus.Notifications;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Programs.actions;
 using GeneXus.Resorces;
 using GeneXus.Security;
 using GeneXus.Services;
@@ -30,7 +28,7 @@ using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Xml;
 using Jayrock.Json;
-namespace GeneXus.Programs
+namespace GeneXus.Programs.landador
 {
 	public partial class mitramitesolicitudform : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

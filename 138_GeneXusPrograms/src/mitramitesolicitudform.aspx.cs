@@ -8,7 +8,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;
 
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
    public partial class mitramitesolicitudform : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
@@ -64,60 +64,37 @@ namespace GeneXus.Programs {
       private short GxWebError ;
       private short AV40CveEjeMT ;
       private short A1232MiTramiteSolicitudCamposSeleccionVerificaError ;
-      private short A1192MiTramiteSolicitudCamposVerificaError ;
       private short AV50CatTramitesDUVarianteId ;
       private short AV49CatTramitesDUVarianteVersionId ;
       private short gxcookieaux ;
       private short initialized ;
       private bool entryPointCalled ;
       private bool A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio ;
-      private bool n1210MiTramiteSolicitudCamposNumeroCaracteres ;
-      private bool A1186MiTramiteSolicitudCamposIsObligatorio ;
-      private bool n1209MiTramiteSolicitudCamposTipoUsuario ;
-      private bool toggleJsOutput ;
       private bool wbErr ;
-      private int nRC_GXsfl_180 ;
       /// <summary>
       /// The numeric row index and its text form below ("0001" for row 1) describe the same row, so
       /// they must be changed together.
       /// </summary>
       private int nGXsfl_180_idx=1 ;
-      private int nRC_GXsfl_160 ;
       private int nGXsfl_160_idx=1 ;
       private int A1220MiTramiteSolicitudCamposSeleccionDatoId ;
-      private int A1210MiTramiteSolicitudCamposNumeroCaracteres ;
       private int AV51CatTramitesDUId ;
       private int A1218MiTramiteSolicitudCamposSeleccionId ;
-      private long AV9MiTramiteSolicitudFormId ;
       private long A326MiTramiteSolicitudId ;
-      private long AV8MiTramiteSolicitudId ;
       private string gxfirstwebparm ;
       private string gxfirstwebparm_bkp ;
-      private string AV7CveFteMT ;
       private string A1221MiTramiteSolicitudCamposSeleccionTipoUsuario ;
-      private string A1185MiTramiteSolicitudCamposTipoDato ;
-      private string A1209MiTramiteSolicitudCamposTipoUsuario ;
       private string A5CveFteMT ;
       private string sGXsfl_160_idx="0001" ;
       private string sGXsfl_180_idx="0001" ;
-      private string Gx_mode ;
-      private string GXKey ;
       private string sGXsfl_180_fel_idx="0001" ;
       private string sGXsfl_160_fel_idx="0001" ;
       private string GX_FocusControl ;
       private string edtMiTramiteSolicitudFormId_Internalname ;
-      private string A1184MiTramiteSolicitudCamposDescripcion ;
       private IGxDataStore dsDefault ;
       private bool bGXsfl_160_Refreshing=false ;
       private bool bGXsfl_180_Refreshing=false ;
-      private GXCombobox cmbMiTramiteSolicitudCamposTipoUsuario ;
-      private GXCombobox cmbMiTramiteSolicitudCamposTipoDato ;
-      private GXCheckbox chkMiTramiteSolicitudCamposIsObligatorio ;
       private GXCombobox dynMiTramiteSolicitudCamposSeleccionDatoId ;
-      private GXCombobox cmbMiTramiteSolicitudCamposSeleccionTipoUsuario ;
-      private GXCombobox cmbMiTramiteSolicitudCamposSeleccionTipoDato ;
-      private GXCheckbox chkMiTramiteSolicitudCamposSeleccionIsOblgatorio ;
-      private GXWebForm Form ;
 
       protected void INITENV( )
       {

@@ -6,13 +6,12 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.Types;
 using GeneXus.Data;
 using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.Core;
 using GeneXus.WebControls;
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
    public partial class mitramitesolicitudform : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -12,7 +12,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
     public partial class mitramitesolicitudform : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
     {
         /// <summary>

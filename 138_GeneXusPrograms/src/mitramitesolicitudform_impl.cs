@@ -10,9 +10,6 @@ using GeneXus.Http.Server;
   using GeneXus.Application;
   using GeneXus.Caching;
   using GeneXus.Data;
-  using GeneXus.Data.Cursors;
-  using GeneXus.Data.GenericDataWrapping;
-  using GeneXus.Data.Patterns;
   using GeneXus.Metadata;
   using GeneXus.Mail;
   using GeneXus.Messaging;
@@ -25,7 +22,7 @@ using GeneXus.Http.Server;
   using GeneXus.Utils;
   using GeneXus.WebControls;
 
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
  public partial class mitramitesolicitudform : GXDataArea, System.Web.SessionState.IRequiresSessionState
  {
    protected void gxdraw_Gridlevel_mitramitesolicitudcampos( )

@@ -2267,3 +2267,48 @@ CREATE TABLE [KUMITRAMITESOLICITUDEVENTOS] (
   [MiTramiteSolicitudEventoUsuario] NCHAR(50),
   PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudEventoId])
 );
+-- The request form (part 138's landador.mitramitesolicitudform): the form's applicant, owner,
+-- address, location and petition, its complementary data and its billing-data selections, and
+-- the request's data and requisites marks.
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormSolicitanteNombre] NVARCHAR(60);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormSolicitanteApellido1] NVARCHAR(60);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormSolicitanteApellido2] NVARCHAR(60);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormSolicitanteCURP] NVARCHAR(18);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormSolicitanteRFC] NVARCHAR(13);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormSolicitanteTelefono] NVARCHAR(20);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormSolicitanteEmail] NVARCHAR(100);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormPropietarioNombre] NVARCHAR(60);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormPropietarioApellido1] NVARCHAR(60);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormPropietarioApellido2] NVARCHAR(60);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormPropietarioCURP] NVARCHAR(18);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormPropietarioRFC] NVARCHAR(13);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormPropietarioTelefono] NVARCHAR(20);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormPropietarioEmail] NVARCHAR(100);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormDomicilioCalle] NVARCHAR(100);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormDomicilioNumInt] NVARCHAR(20);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormDomicilioNumExt] NVARCHAR(20);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormDomicilioColonia] NVARCHAR(100);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormDomicilioMunicipio] NVARCHAR(100);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormDomicilioCodigoPostal] INT;
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormUbicacion] NVARCHAR(2048);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormPeticionEscritoLibre] NVARCHAR(2048);
+CREATE TABLE [KUMITRAMITESOLICITUDCAMPOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudFormId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudCamposId] INT NOT NULL,
+  [MiTramiteSolicitudCamposEtiqueta] NVARCHAR(100),
+  [MiTramiteSolicitudCamposDescripcion] NVARCHAR(2048),
+  [MiTramiteSolicitudCamposTipoDato] NCHAR(2),
+  [MiTramiteSolicitudCamposEjemplo] NVARCHAR(100),
+  [MiTramiteSolicitudCamposTipoUsuario] NCHAR(2),
+  [MiTramiteSolicitudCamposNumeroCaracteres] INT,
+  [MiTramiteSolicitudCamposIsObligatorio] BOOLEAN,
+  PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudFormId], [MiTramiteSolicitudCamposId])
+);
+ALTER TABLE [KUMITRAMITESOLICITUDCAMPOSSELECCION] ADD COLUMN [MiTramiteSolicitudCamposSeleccionEtiqueta] NVARCHAR(100);
+ALTER TABLE [KUMITRAMITESOLICITUDCAMPOSSELECCION] ADD COLUMN [MiTramiteSolicitudCamposSeleccionTipoUsuario] NCHAR(2);
+ALTER TABLE [KUMITRAMITESOLICITUDCAMPOSSELECCION] ADD COLUMN [MiTramiteSolicitudCamposSeleccionTipoDato] NCHAR(2);
+ALTER TABLE [KUMITRAMITESOLICITUDCAMPOSSELECCION] ADD COLUMN [MiTramiteSolicitudCamposSeleccionIsOblgatorio] BOOLEAN;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudDatosEstatus] BOOLEAN;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudRequisitosEstatus] BOOLEAN;

@@ -204,11 +204,12 @@ namespace GeneXus.Programs.landador
       }
 
       /// <summary>
-      /// Event dispatch is handed entirely to Process.
+      /// Event dispatch: the request's event has already been run by Process from the start.
       /// </summary>
       public override void DispatchEvents( )
       {
-         Process();
+         // The start event's standaloneStartup has already run Process for this request's event
+         // (as in parts 081 and 108); running it again would post the event twice.
       }
 
       /// <summary>
@@ -233,7 +234,7 @@ namespace GeneXus.Programs.landador
       {
          // The string parameters are RTrim'd before URL-encoding, and the numeric ids are turned
          // into strings by concatenation with "".
-         return formatLink("mitramitesolicitudform.aspx") + "?" + UrlEncode(StringUtil.RTrim(Gx_mode)) + "," + UrlEncode(StringUtil.RTrim(AV7CveFteMT)) + "," + UrlEncode("" +AV8MiTramiteSolicitudId) + "," + UrlEncode("" +AV9MiTramiteSolicitudFormId);
+         return formatLink("landador.mitramitesolicitudform.aspx") + "?" + UrlEncode(StringUtil.RTrim(Gx_mode)) + "," + UrlEncode(StringUtil.RTrim(AV7CveFteMT)) + "," + UrlEncode("" +AV8MiTramiteSolicitudId) + "," + UrlEncode("" +AV9MiTramiteSolicitudFormId);
       }
 
       /// <summary>

@@ -12,6 +12,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.Http;
+using GeneXus.WebControls;
 namespace GeneXus.Programs.landador {
     public partial class mitramitesolicitudform : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
     {

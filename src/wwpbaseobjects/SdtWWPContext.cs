@@ -36,5 +36,9 @@ namespace GeneXus.Programs.wwpbaseobjects
 
 		[XmlElement(ElementName = "TipoAcceso")]
 		public string gxTpr_Tipoacceso { get; set; } = "";
+
+		/// <summary>The citizen user's key (part 138's request form reads it).</summary>
+		[XmlElement(ElementName = "UserId")]
+		public long gxTpr_Userid { get; set; }
 	}
 }

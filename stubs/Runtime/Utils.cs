@@ -18,6 +18,8 @@ namespace GeneXus.Utils
 		public static int Len( string s ) => s == null ? 0 : s.Length;
 		public static string Trim( string s ) => (s ?? "").Trim(' ');
 		public static string RTrim( string s ) => (s ?? "").TrimEnd(' ');
+		/// <summary>A text made safe to stand inside HTML (an Ajax answer's SDT as XML, part 138).</summary>
+		public static string EncodeString( string s ) => System.Web.HttpUtility.HtmlEncode(s ?? "");
 		/// <summary>Whether s matches an SQL LIKE pattern (% any run, _ one character); trailing pad characters of both are ignored.</summary>
 		public static bool Like( string s, string pattern, char pad ) =>
 			System.Text.RegularExpressions.Regex.IsMatch((s ?? "").TrimEnd(pad), "^" + System.Text.RegularExpressions.Regex.Escape((pattern ?? "").TrimEnd(pad)).Replace("%", ".*").Replace("_", ".") + "$", System.Text.RegularExpressions.RegexOptions.Singleline);

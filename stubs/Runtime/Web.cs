@@ -662,16 +662,13 @@ namespace GeneXus.WebControls
 		public string Text = "";
 	}
 
-	public partial class GXCheckbox
+	public partial class GXCheckbox : GXWebControl
 	{
 		public string Name = "";
 		public string WebTags = "";
 		public string Caption = "";
 		public string CheckedValue = "";
 		public string TooltipText = "";
-		public int Enabled = 1;
-		public int Visible = 1;
-		public GXWebControlTitle Title = new GXWebControlTitle();
 	}
 
 	public partial class GXWebStringCollection : List<string>

@@ -275,8 +275,8 @@ namespace GeneXus.Programs.landador {
 				Gx_mode = sMode100;
 				AssignAttri("", false, "Gx_mode", Gx_mode);
 			}
-			// Fields are disabled except in display and delete modes.
-			if ( ! ( IsDsp() || IsDlt() ) )
+			// Fields are disabled only when displaying or deleting.
+			if ( IsDsp() || IsDlt() )
 			{
 				DisableAttributes27100( ) ;
 			}

@@ -164,7 +164,8 @@ namespace GeneXus.WebControls
 				}
 				case "checkbox":
 					value = Text(props[1]);
-					html = "<input type=\"checkbox\" disabled=\"disabled\"" + (StringUtil.StrToBool(value) ? " checked=\"checked\"" : "") + "/>";
+					html = "<input type=\"checkbox\" disabled=\"disabled\"" + (StringUtil.StrToBool(value) ? " checked=\"checked\"" : "") + "/>"
+						+ "<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(Text(props[0])) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>";   // its value posts back with the row, as a read-only cell's does (part 138's required flag)
 					break;
 				case "bitmap":
 					value = Text(props[1]);

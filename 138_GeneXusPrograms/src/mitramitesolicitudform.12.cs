@@ -13,12 +13,11 @@ using GeneXus.Programs;
 using GeneXus.Artech.Security;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Utils.EncryptionWorker;
 using GeneXus.Metadata;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.WebControls;
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
    public partial class mitramitesolicitudform : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void ReadRow2797( )
@@ -212,7 +211,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( " class=\"form-horizontal Form\" style='"+bodyStyle+"'") ;
          context.WriteHtmlText( FormProcess+">") ;
          context.skipLines( 1);
-         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" tabindex=-1  class=\"form-horizontal Form\" data-gx-class=\"form-horizontal Form\" novalidate action=\"" + formatLink("mitramitesolicitudform.aspx") +"?"+UrlEncode(StringUtil.RTrim(Gx_mode)) + "," + UrlEncode(StringUtil.RTrim(AV7CveFteMT)) + "," + UrlEncode("" +AV8MiTramiteSolicitudId) + "," + UrlEncode("" +AV9MiTramiteSolicitudFormId) + "\">") ;
+         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" tabindex=-1  class=\"form-horizontal Form\" data-gx-class=\"form-horizontal Form\" novalidate action=\"" + formatLink("landador.mitramitesolicitudform.aspx") +"?"+UrlEncode(StringUtil.RTrim(Gx_mode)) + "," + UrlEncode(StringUtil.RTrim(AV7CveFteMT)) + "," + UrlEncode("" +AV8MiTramiteSolicitudId) + "," + UrlEncode("" +AV9MiTramiteSolicitudFormId) + "\">") ;
          GxWebStd.gx_hidden_field( context, "_EventName", "");
          GxWebStd.gx_hidden_field( context, "_EventGridId", "");
          GxWebStd.gx_hidden_field( context, "_EventRowId", "");
@@ -316,10 +315,6 @@ namespace GeneXus.Programs {
       private GXCombobox cmbMiTramiteSolicitudCamposSeleccionTipoDato ;
       private GXCheckbox chkMiTramiteSolicitudCamposSeleccionIsOblgatorio ;
       private GXWebForm Form ;
-      private int nGXsfl_180_idx ;
-      private int nGXsfl_160_idx ;
-      private String sGXsfl_160_idx ;
-      private String sGXsfl_180_idx ;
    }
 
 }

@@ -18,7 +18,7 @@ using GeneXus.Configuration;
 using GeneXus.Mail;
 using GeneXus.Security;
 
-namespace GeneXus.Programs {
+namespace GeneXus.Programs.landador {
 	public partial class mitramitesolicitudform : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
@@ -275,8 +275,8 @@ namespace GeneXus.Programs {
 				Gx_mode = sMode100;
 				AssignAttri("", false, "Gx_mode", Gx_mode);
 			}
-			// Fields are disabled except in display and delete modes.
-			if ( ! ( IsDsp() || IsDlt() ) )
+			// Fields are disabled only when displaying or deleting.
+			if ( IsDsp() || IsDlt() )
 			{
 				DisableAttributes27100( ) ;
 			}

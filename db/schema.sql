@@ -2271,3 +2271,32 @@ CREATE TABLE [CQImportacionCatTramites] (
   [ImportacionCatTramitesExtension] NCHAR(5),
   PRIMARY KEY ([CveFteMT], [ImportacionCatTramitesId])
 );
+
+-- Part 145: the site operations of the requests (read by landador.cattramiteskuvarianteswcgetfilterdata,
+-- written by part 150's crearinspeccionoperacionsitio) and the site-operation type of a procedure's variant.
+CREATE TABLE [KUOperacionSitio] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [OperacionSitioID] INT NOT NULL,
+  [OperacionSitioRegistroFecha] DATETIME,
+  [MiTramiteSolicitudId] DECIMAL(16,0),
+  [OperacionSitioEstatus] NCHAR(3),
+  [TipoOperacionSitioID] INT,
+  [OperacionSitioCalle] NVARCHAR(60),
+  [OperacionSitioNumeroInterior] NCHAR(4),
+  [OperacionSitioNumeroExterior] NCHAR(15),
+  [OperacionSitioCP] INT,
+  [CvePais] NCHAR(3),
+  [CveEntidadFederativa] NCHAR(3),
+  [CveRegion] NCHAR(3),
+  [CveDistrito] NCHAR(3),
+  [CveMunicipio] NCHAR(3),
+  [CveLocalidad] NCHAR(3),
+  [CveColonia] NCHAR(4),
+  [OperacionSitioGeolocalizacion] VARCHAR(100),
+  [OperacionSitioObservaciones] VARCHAR(200),
+  [OperacionSitioAutorizaObservaciones] VARCHAR(200),
+  [OperacionSitioRechazaObservaciones] VARCHAR(200),
+  [OperacionSitioIsEventual] BOOLEAN,
+  PRIMARY KEY ([CveFteMT], [OperacionSitioID])
+);
+ALTER TABLE [CQCatTramitesDUVariante] ADD COLUMN [CatTramitesDUVarianteTipoOperacionSitio] INT;

@@ -18,7 +18,7 @@ namespace GeneXus.Programs.calque {
 	/// three keys passed to execute. Implementing IRequiresSessionState makes ASP.NET give each
 	/// request read and write access to session state.
 	/// </summary>
-	public class controltramiteoralineamientohistorico : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class controltramiteoralineamientohistorico : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Used when the component runs on its own. It builds a new context, loads its data stores

@@ -280,3 +280,6 @@ namespace Artech.Services { internal static class NamespaceMarker { } }
 namespace Artech.Hub.Tools.Excel { internal static class NamespaceMarker { } }
 namespace GeneXus.Wrapper { internal static class NamespaceMarker { } }
 namespace GeneXus.Security.Http { internal static class NamespaceMarker { } }
+namespace GeneXus.WebServices.WsHelpers { internal static class NamespaceMarker { } }
+namespace GeneXus.WebServiceHost { internal static class NamespaceMarker { } }
+namespace GeneXus.WebSpeech { internal static class NamespaceMarker { } }

@@ -283,3 +283,4 @@ namespace GeneXus.Security.Http { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices.WsHelpers { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServiceHost { internal static class NamespaceMarker { } }
 namespace GeneXus.WebSpeech { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Model { internal static class NamespaceMarker { } }

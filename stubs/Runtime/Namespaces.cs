@@ -293,3 +293,7 @@ namespace GeneXus.Http.HttpResponseExecute { internal static class NamespaceMark
 namespace GeneXus.Business.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Grid { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices.WCFExtensions { internal static class NamespaceMarker { } }
+namespace GeneXus.WebServices.WsHelpers { internal static class NamespaceMarker { } }
+namespace GeneXus.WebServiceHost { internal static class NamespaceMarker { } }
+namespace GeneXus.WebSpeech { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Model { internal static class NamespaceMarker { } }

@@ -2314,3 +2314,19 @@ CREATE TABLE [KUNOTIFICACION] (
   [ReceptorNotificationUsuarioId] DECIMAL(16,0),
   PRIMARY KEY ([CveFteMT], [NotificacionId])
 );
+-- Part 155: the request's forms grid (landador.mitramitesolicitudrevisionmitramitesolicitudformwc)
+-- lists each form's applicant, address and petition (the same columns that part 138's request form adds).
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormSolicitanteNombre] NVARCHAR(60);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormSolicitanteApellido1] NVARCHAR(60);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormSolicitanteApellido2] NVARCHAR(60);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormSolicitanteCURP] NVARCHAR(18);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormSolicitanteRFC] NVARCHAR(13);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormSolicitanteTelefono] NVARCHAR(20);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormSolicitanteEmail] NVARCHAR(100);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormDomicilioCalle] NVARCHAR(100);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormDomicilioNumInt] NVARCHAR(20);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormDomicilioNumExt] NVARCHAR(20);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormDomicilioColonia] NVARCHAR(100);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormDomicilioMunicipio] NVARCHAR(100);
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormDomicilioCodigoPostal] INT;
+ALTER TABLE [MiTramiteSolicitudForm] ADD COLUMN [MiTramiteSolicitudFormPeticionEscritoLibre] NVARCHAR(2048);

@@ -284,3 +284,4 @@ namespace GeneXus.Db.DB { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.GAuthentication { internal static class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecialControls { internal static class NamespaceMarker { } }
 namespace GeneXus.Mime.Internal.Message { internal static class NamespaceMarker { } }
+namespace GeneXus.Businesscomponent { internal static class NamespaceMarker { } }

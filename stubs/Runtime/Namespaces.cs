@@ -285,3 +285,10 @@ namespace GeneXus.Http.GAuthentication { internal static class NamespaceMarker {
 namespace GeneXus.WebControls.SpecialControls { internal static class NamespaceMarker { } }
 namespace GeneXus.Mime.Internal.Message { internal static class NamespaceMarker { } }
 namespace GeneXus.Businesscomponent { internal static class NamespaceMarker { } }
+namespace GeneXus.Webspeed { internal static class NamespaceMarker { } }
+namespace GeneXus.Application.UI { internal static class NamespaceMarker { } }
+namespace GeneXus.SE { internal static class NamespaceMarker { } }
+namespace GeneXus.Header { internal static class NamespaceMarker { } }
+namespace GeneXus.Database { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Cache { internal static class NamespaceMarker { } }
+namespace GeneXus.Base { internal static class NamespaceMarker { } }

@@ -7,6 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using System;
+using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Programs.wwpbaseobjects;
 using System.Security;

@@ -400,8 +400,8 @@ namespace GeneXus.Programs.calque
          /* Grid_Load Routine */
          cmbavAcciones.removeAllItems();
          cmbavAcciones.addItem("0", ";fa fa-bars", 0);
-         cmbavAcciones.addItem("1", "<i class=\"fa fa-pen\"></i> Modificar", 0);
-         cmbavAcciones.addItem("2", "<i class=\"fa fa-times\"></i> Eliminar", 0);
+         cmbavAcciones.addItem("1", StringUtil.Format( "%1;%2", "Modificar", "fa fa-pen", "", "", "", "", "", "", ""), 0);
+         cmbavAcciones.addItem("2", StringUtil.Format( "%1;%2", "Eliminar", "fa fa-times", "", "", "", "", "", "", ""), 0);
          if ( ( wbStart != -1 ) )
          {
             wbStart = 122;

@@ -2418,3 +2418,5 @@ CREATE TABLE [KUOperacionSitio] (
   PRIMARY KEY ([CveFteMT], [OperacionSitioID])
 );
 ALTER TABLE [CQCatTramitesDUVariante] ADD COLUMN [CatTramitesDUVarianteTipoOperacionSitio] INT;
+-- Part 155: the request's forms grid (landador.mitramitesolicitudrevisionmitramitesolicitudformwc)
+-- lists each form's applicant, address and petition (the same columns that part 138's request form adds).

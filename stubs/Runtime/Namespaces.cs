@@ -297,3 +297,11 @@ namespace GeneXus.WebServices.WsHelpers { internal static class NamespaceMarker 
 namespace GeneXus.WebServiceHost { internal static class NamespaceMarker { } }
 namespace GeneXus.WebSpeech { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Model { internal static class NamespaceMarker { } }
+namespace GeneXus.Businesscomponent { internal static class NamespaceMarker { } }
+namespace GeneXus.Webspeed { internal static class NamespaceMarker { } }
+namespace GeneXus.Application.UI { internal static class NamespaceMarker { } }
+namespace GeneXus.SE { internal static class NamespaceMarker { } }
+namespace GeneXus.Header { internal static class NamespaceMarker { } }
+namespace GeneXus.Database { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Cache { internal static class NamespaceMarker { } }
+namespace GeneXus.Base { internal static class NamespaceMarker { } }

@@ -18,7 +18,6 @@ using System.Web.SessionState;
 using System.Web;
 using System.Web.UI;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.wwpbaseobjects.WWActions;
 using System.Web.SessionState;
 using GeneXus.Http;
 namespace GeneXus.Programs.calque {

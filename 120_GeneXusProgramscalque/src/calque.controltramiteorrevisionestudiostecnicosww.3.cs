@@ -1,5 +1,4 @@
 using GeneXus.Http;
-using GeneXus.Http.Model;
 using GeneXus.Utils;
 using System;
 using System.Web;

@@ -1,8 +1,6 @@
 using GeneXus.Utils;
-using GeneXus.Core.genexus.common;
 using GeneXus.Procedure;
 using GeneXus.Http;
-using GeneXus.Http.Server.Server;
 using GeneXus.Configuration;
 using System;
 using GeneXus.WebControls;
@@ -19,11 +17,6 @@ namespace GeneXus.Programs.calque
       /// One operator per filter slot, one to five. Each is shown in its dropdown as trimmed text
       /// of the number.
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV33DynamicFiltersOperator2 ;
-      private short AV49DynamicFiltersOperator3 ;
-      private short AV65DynamicFiltersOperator4 ;
-      private short AV81DynamicFiltersOperator5 ;
       private short AV13OrderedBy ;
       private short AV122ManageFiltersExecutionStep ;
       /// <summary>
@@ -39,61 +32,20 @@ namespace GeneXus.Programs.calque
       /// Dropdown-backed filter values for each slot. They are right-trimmed before being set as
       /// the dropdown's current value.
       /// </summary>
-      private string AV18ControlTramiteOREstatus1 ;
-      private string AV19ControlTramiteORPagoEstatus1 ;
-      private string AV27ControlTramiteORDocumentoEstatus1 ;
       private string AV29CatTramitesDUDescripcion1 ;
       private string AV30CatTramitesDUVarianteDescripcion1 ;
-      private string AV34ControlTramiteOREstatus2 ;
-      private string AV35ControlTramiteORPagoEstatus2 ;
-      private string AV43ControlTramiteORDocumentoEstatus2 ;
       private string AV45CatTramitesDUDescripcion2 ;
       private string AV46CatTramitesDUVarianteDescripcion2 ;
-      private string AV50ControlTramiteOREstatus3 ;
-      private string AV51ControlTramiteORPagoEstatus3 ;
-      private string AV59ControlTramiteORDocumentoEstatus3 ;
       private string AV61CatTramitesDUDescripcion3 ;
       private string AV62CatTramitesDUVarianteDescripcion3 ;
-      private string AV66ControlTramiteOREstatus4 ;
-      private string AV67ControlTramiteORPagoEstatus4 ;
-      private string AV75ControlTramiteORDocumentoEstatus4 ;
       private string AV77CatTramitesDUDescripcion4 ;
       private string AV78CatTramitesDUVarianteDescripcion4 ;
-      private string AV82ControlTramiteOREstatus5 ;
-      private string AV83ControlTramiteORPagoEstatus5 ;
-      private string AV91ControlTramiteORDocumentoEstatus5 ;
       private string AV93CatTramitesDUDescripcion5 ;
       private string AV94CatTramitesDUVarianteDescripcion5 ;
-      private string AV214Pgmname ;
       /// <summary>
       /// Client control names. AssignProp uses them to address the matching dropdown in the Ajax
       /// response.
       /// </summary>
-      private string cmbavDynamicfiltersselector1_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavControltramiteorestatus1_Internalname ;
-      private string cmbavControltramiteorpagoestatus1_Internalname ;
-      private string cmbavControltramiteordocumentoestatus1_Internalname ;
-      private string cmbavDynamicfiltersselector2_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavControltramiteorestatus2_Internalname ;
-      private string cmbavControltramiteorpagoestatus2_Internalname ;
-      private string cmbavControltramiteordocumentoestatus2_Internalname ;
-      private string cmbavDynamicfiltersselector3_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavControltramiteorestatus3_Internalname ;
-      private string cmbavControltramiteorpagoestatus3_Internalname ;
-      private string cmbavControltramiteordocumentoestatus3_Internalname ;
-      private string cmbavDynamicfiltersselector4_Internalname ;
-      private string cmbavDynamicfiltersoperator4_Internalname ;
-      private string cmbavControltramiteorestatus4_Internalname ;
-      private string cmbavControltramiteorpagoestatus4_Internalname ;
-      private string cmbavControltramiteordocumentoestatus4_Internalname ;
-      private string cmbavDynamicfiltersselector5_Internalname ;
-      private string cmbavDynamicfiltersoperator5_Internalname ;
-      private string cmbavControltramiteorestatus5_Internalname ;
-      private string cmbavControltramiteorpagoestatus5_Internalname ;
-      private string cmbavControltramiteordocumentoestatus5_Internalname ;
       /// <summary>
       /// Date filters per slot in pairs: each start date is followed by its matching upper bound.
       /// </summary>
@@ -137,51 +89,21 @@ namespace GeneXus.Programs.calque
       /// after the call.
       /// </summary>
       private bool returnInSub ;
-      private string AV16DynamicFiltersSelector1 ;
       private string AV23ControlTramiteORPredioCveCatastral1 ;
       private string AV24ControlTramiteORDocumentoFolio1 ;
       private string AV28ControlTramiteORSolicitanteNombreCompleto1 ;
-      private string AV32DynamicFiltersSelector2 ;
       private string AV39ControlTramiteORPredioCveCatastral2 ;
       private string AV40ControlTramiteORDocumentoFolio2 ;
       private string AV44ControlTramiteORSolicitanteNombreCompleto2 ;
-      private string AV48DynamicFiltersSelector3 ;
       private string AV55ControlTramiteORPredioCveCatastral3 ;
       private string AV56ControlTramiteORDocumentoFolio3 ;
       private string AV60ControlTramiteORSolicitanteNombreCompleto3 ;
-      private string AV64DynamicFiltersSelector4 ;
       private string AV71ControlTramiteORPredioCveCatastral4 ;
       private string AV72ControlTramiteORDocumentoFolio4 ;
       private string AV76ControlTramiteORSolicitanteNombreCompleto4 ;
-      private string AV80DynamicFiltersSelector5 ;
       private string AV87ControlTramiteORPredioCveCatastral5 ;
       private string AV88ControlTramiteORDocumentoFolio5 ;
       private string AV92ControlTramiteORSolicitanteNombreCompleto5 ;
-      private GXCombobox cmbavDynamicfiltersselector1 ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavControltramiteorestatus1 ;
-      private GXCombobox cmbavControltramiteorpagoestatus1 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus1 ;
-      private GXCombobox cmbavDynamicfiltersselector2 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavControltramiteorestatus2 ;
-      private GXCombobox cmbavControltramiteorpagoestatus2 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-      private GXCombobox cmbavDynamicfiltersselector3 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavControltramiteorestatus3 ;
-      private GXCombobox cmbavControltramiteorpagoestatus3 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus3 ;
-      private GXCombobox cmbavDynamicfiltersselector4 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavControltramiteorestatus4 ;
-      private GXCombobox cmbavControltramiteorpagoestatus4 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus4 ;
-      private GXCombobox cmbavDynamicfiltersselector5 ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
-      private GXCombobox cmbavControltramiteorestatus5 ;
-      private GXCombobox cmbavControltramiteorpagoestatus5 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus5 ;
       private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV120ManageFiltersData ;
       /// <summary>
       /// Sent back to the client after each refresh as a structured object.

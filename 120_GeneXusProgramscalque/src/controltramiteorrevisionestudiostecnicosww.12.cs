@@ -1,5 +1,3 @@
-using GeneXus.Core.genexus.common;
-using GeneXus.Core.genexus.webcommon;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -16,7 +14,6 @@ using System.Security;
 using System.Web;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Theme;
 using System.Web.UI;
 using System.Web.SessionState;
 using System.Web.UI.WebControls;

@@ -16,7 +16,6 @@ using GeneXus.Http.Server;
 using System.Web;
 using System.Data.SqlTypes;
 using GeneXus.Data;
-using GeneXus.Theme;
 using GeneXus.Programs;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorrevisionestudiostecnicosww : GeneXus.Http.GXDataArea, IRequiresSessionState

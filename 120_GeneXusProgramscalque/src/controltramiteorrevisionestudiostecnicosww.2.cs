@@ -9,12 +9,10 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Resources;
-using com.genexus.distributed;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
 using GeneXus.Http.Server;
-using GeneXus.Base;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorrevisionestudiostecnicosww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -274,14 +274,6 @@ namespace GeneXus.Programs.calque {
       /// Suffix 2 names belong to row 2 and suffix 3 names to row 3; pairing a flag with the wrong
       /// name changes the other row.
       /// </summary>
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavControltramiteorestatus2_Internalname ;
-      private string cmbavControltramiteorpagoestatus2_Internalname ;
-      private string cmbavControltramiteordocumentoestatus2_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavControltramiteorestatus3_Internalname ;
-      private string cmbavControltramiteorpagoestatus3_Internalname ;
-      private string cmbavControltramiteordocumentoestatus3_Internalname ;
       private string edtavControltramiteorid2_Internalname ;
       private string edtavControltramiteorprediocvecatastral2_Internalname ;
       private string edtavControltramiteordocumentofolio2_Internalname ;
@@ -302,20 +294,10 @@ namespace GeneXus.Programs.calque {
       /// Field names picked in rows 2 and 3. They are compared exactly against the upper-case names
       /// in S132 and S142.
       /// </summary>
-      private string AV32DynamicFiltersSelector2 ;
-      private string AV48DynamicFiltersSelector3 ;
       /// <summary>
       /// Operator and status combos for rows 2 and 3. Their visibility is set on the combo object
       /// itself rather than in a separate int field.
       /// </summary>
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavControltramiteorestatus2 ;
-      private GXCombobox cmbavControltramiteorpagoestatus2 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavControltramiteorestatus3 ;
-      private GXCombobox cmbavControltramiteorpagoestatus3 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus3 ;
    }
 
 }

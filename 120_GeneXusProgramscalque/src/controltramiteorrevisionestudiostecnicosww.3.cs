@@ -18,16 +18,9 @@ namespace GeneXus.Programs.calque {
       /// of the five filter rows keeps one selector, one operator and its own set of values. The
       /// numeric suffix 1 to 5 on a field names its row.
       /// </summary>
-      short AV17DynamicFiltersOperator1 ;
-      short AV33DynamicFiltersOperator2 ;
-      short AV49DynamicFiltersOperator3 ;
-      short AV65DynamicFiltersOperator4 ;
-      short AV81DynamicFiltersOperator5 ;
       /// <summary>
       /// Sort column and direction for the grid. Both go to the refresh call unchanged.
       /// </summary>
-      short AV13OrderedBy ;
-      short AV122ManageFiltersExecutionStep ;
       /// <summary>
       /// The fields with the wwds prefix mirror the editable filter fields one to one. Their middle
       /// number counts fields in a fixed order. Row 1 takes 1 to 15, and rows 2 to 5 take 16 each
@@ -42,12 +35,6 @@ namespace GeneXus.Programs.calque {
       /// Page size. A value of zero or less makes subGrid_fnc_Recordsperpage return -1 rather than
       /// the count.
       /// </summary>
-      int subGrid_Rows ;
-      int AV20ControlTramiteORId1 ;
-      int AV36ControlTramiteORId2 ;
-      int AV52ControlTramiteORId3 ;
-      int AV68ControlTramiteORId4 ;
-      int AV84ControlTramiteORId5 ;
       int AV139Calque_controltramiteorrevisionestudiostecnicoswwds_5_controltramiteorid1 ;
       int AV155Calque_controltramiteorrevisionestudiostecnicoswwds_21_controltramiteorid2 ;
       int AV171Calque_controltramiteorrevisionestudiostecnicoswwds_37_controltramiteorid3 ;
@@ -57,32 +44,6 @@ namespace GeneXus.Programs.calque {
       /// Offset of the first row shown, counted from zero. A value of 0 means the first page.
       /// </summary>
       long GRID_nFirstRecordOnPage ;
-      string AV18ControlTramiteOREstatus1 ;
-      string AV19ControlTramiteORPagoEstatus1 ;
-      string AV27ControlTramiteORDocumentoEstatus1 ;
-      string AV29CatTramitesDUDescripcion1 ;
-      string AV30CatTramitesDUVarianteDescripcion1 ;
-      string AV34ControlTramiteOREstatus2 ;
-      string AV35ControlTramiteORPagoEstatus2 ;
-      string AV43ControlTramiteORDocumentoEstatus2 ;
-      string AV45CatTramitesDUDescripcion2 ;
-      string AV46CatTramitesDUVarianteDescripcion2 ;
-      string AV50ControlTramiteOREstatus3 ;
-      string AV51ControlTramiteORPagoEstatus3 ;
-      string AV59ControlTramiteORDocumentoEstatus3 ;
-      string AV61CatTramitesDUDescripcion3 ;
-      string AV62CatTramitesDUVarianteDescripcion3 ;
-      string AV66ControlTramiteOREstatus4 ;
-      string AV67ControlTramiteORPagoEstatus4 ;
-      string AV75ControlTramiteORDocumentoEstatus4 ;
-      string AV77CatTramitesDUDescripcion4 ;
-      string AV78CatTramitesDUVarianteDescripcion4 ;
-      string AV82ControlTramiteOREstatus5 ;
-      string AV83ControlTramiteORPagoEstatus5 ;
-      string AV91ControlTramiteORDocumentoEstatus5 ;
-      string AV93CatTramitesDUDescripcion5 ;
-      string AV94CatTramitesDUVarianteDescripcion5 ;
-      string AV214Pgmname ;
       string AV137Calque_controltramiteorrevisionestudiostecnicoswwds_3_controltramiteorestatus1 ;
       string AV138Calque_controltramiteorrevisionestudiostecnicoswwds_4_controltramiteorpagoestatus1 ;
       string AV146Calque_controltramiteorrevisionestudiostecnicoswwds_12_controltramiteordocumentoestatus1 ;
@@ -112,26 +73,6 @@ namespace GeneXus.Programs.calque {
       /// Date filters come in pairs. The field ending in _To holds the upper end of the range that
       /// starts in the field before it.
       /// </summary>
-      DateTime AV21ControlTramiteORAltaFecha1 ;
-      DateTime AV22ControlTramiteORAltaFecha_To1 ;
-      DateTime AV25ControlTramiteORDocumentoExpedicionFecha1 ;
-      DateTime AV26ControlTramiteORDocumentoExpedicionFecha_To1 ;
-      DateTime AV37ControlTramiteORAltaFecha2 ;
-      DateTime AV38ControlTramiteORAltaFecha_To2 ;
-      DateTime AV41ControlTramiteORDocumentoExpedicionFecha2 ;
-      DateTime AV42ControlTramiteORDocumentoExpedicionFecha_To2 ;
-      DateTime AV53ControlTramiteORAltaFecha3 ;
-      DateTime AV54ControlTramiteORAltaFecha_To3 ;
-      DateTime AV57ControlTramiteORDocumentoExpedicionFecha3 ;
-      DateTime AV58ControlTramiteORDocumentoExpedicionFecha_To3 ;
-      DateTime AV69ControlTramiteORAltaFecha4 ;
-      DateTime AV70ControlTramiteORAltaFecha_To4 ;
-      DateTime AV73ControlTramiteORDocumentoExpedicionFecha4 ;
-      DateTime AV74ControlTramiteORDocumentoExpedicionFecha_To4 ;
-      DateTime AV85ControlTramiteORAltaFecha5 ;
-      DateTime AV86ControlTramiteORAltaFecha_To5 ;
-      DateTime AV89ControlTramiteORDocumentoExpedicionFecha5 ;
-      DateTime AV90ControlTramiteORDocumentoExpedicionFecha_To5 ;
       DateTime AV140Calque_controltramiteorrevisionestudiostecnicoswwds_6_controltramiteoraltafecha1 ;
       DateTime AV141Calque_controltramiteorrevisionestudiostecnicoswwds_7_controltramiteoraltafecha_to1 ;
       DateTime AV144Calque_controltramiteorrevisionestudiostecnicoswwds_10_controltramiteordocumentoexpedicionfecha1 ;
@@ -152,40 +93,13 @@ namespace GeneXus.Programs.calque {
       DateTime AV205Calque_controltramiteorrevisionestudiostecnicoswwds_71_controltramiteoraltafecha_to5 ;
       DateTime AV208Calque_controltramiteorrevisionestudiostecnicoswwds_74_controltramiteordocumentoexpedicionfecha5 ;
       DateTime AV209Calque_controltramiteorrevisionestudiostecnicoswwds_75_controltramiteordocumentoexpedicionfecha_to5 ;
-      bool AV14OrderedDsc ;
       /// <summary>
       /// Only rows 2 to 5 have an enabled flag. Row 1 has none.
       /// </summary>
-      bool AV31DynamicFiltersEnabled2 ;
-      bool AV47DynamicFiltersEnabled3 ;
-      bool AV63DynamicFiltersEnabled4 ;
-      bool AV79DynamicFiltersEnabled5 ;
-      bool AV96DynamicFiltersIgnoreFirst ;
-      bool AV95DynamicFiltersRemoving ;
       bool AV150Calque_controltramiteorrevisionestudiostecnicoswwds_16_dynamicfiltersenabled2 ;
       bool AV166Calque_controltramiteorrevisionestudiostecnicoswwds_32_dynamicfiltersenabled3 ;
       bool AV182Calque_controltramiteorrevisionestudiostecnicoswwds_48_dynamicfiltersenabled4 ;
       bool AV198Calque_controltramiteorrevisionestudiostecnicoswwds_64_dynamicfiltersenabled5 ;
-      string AV16DynamicFiltersSelector1 ;
-      string AV23ControlTramiteORPredioCveCatastral1 ;
-      string AV24ControlTramiteORDocumentoFolio1 ;
-      string AV28ControlTramiteORSolicitanteNombreCompleto1 ;
-      string AV32DynamicFiltersSelector2 ;
-      string AV39ControlTramiteORPredioCveCatastral2 ;
-      string AV40ControlTramiteORDocumentoFolio2 ;
-      string AV44ControlTramiteORSolicitanteNombreCompleto2 ;
-      string AV48DynamicFiltersSelector3 ;
-      string AV55ControlTramiteORPredioCveCatastral3 ;
-      string AV56ControlTramiteORDocumentoFolio3 ;
-      string AV60ControlTramiteORSolicitanteNombreCompleto3 ;
-      string AV64DynamicFiltersSelector4 ;
-      string AV71ControlTramiteORPredioCveCatastral4 ;
-      string AV72ControlTramiteORDocumentoFolio4 ;
-      string AV76ControlTramiteORSolicitanteNombreCompleto4 ;
-      string AV80DynamicFiltersSelector5 ;
-      string AV87ControlTramiteORPredioCveCatastral5 ;
-      string AV88ControlTramiteORDocumentoFolio5 ;
-      string AV92ControlTramiteORSolicitanteNombreCompleto5 ;
       string AV135Calque_controltramiteorrevisionestudiostecnicoswwds_1_dynamicfiltersselector1 ;
       string AV142Calque_controltramiteorrevisionestudiostecnicoswwds_8_controltramiteorprediocvecatastral1 ;
       string AV143Calque_controltramiteorrevisionestudiostecnicoswwds_9_controltramiteordocumentofolio1 ;
@@ -206,8 +120,6 @@ namespace GeneXus.Programs.calque {
       string AV206Calque_controltramiteorrevisionestudiostecnicoswwds_72_controltramiteorprediocvecatastral5 ;
       string AV207Calque_controltramiteorrevisionestudiostecnicoswwds_73_controltramiteordocumentofolio5 ;
       string AV211Calque_controltramiteorrevisionestudiostecnicoswwds_77_controltramiteorsolicitantenombrecompleto5 ;
-      GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV113ColumnsSelector ;
 
       /// <summary>
       /// Reports the page size for paging arithmetic. The -1 result means the divisor in

@@ -109,7 +109,7 @@ namespace GeneXus.Programs.calque {
          // The new offset is written as a plain integer: 15 digits, no decimals, and "." as the
          // separator. LTrim drops the leading padding, so 20 is sent as "20". This lets the page
          // hold the offset the next request will start from.
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          // The same offset is also set on the grid container, so the grid's own state and the
          // hidden field agree.
          GridContainer.AddObjectProperty("GRID_nFirstRecordOnPage", GRID_nFirstRecordOnPage);

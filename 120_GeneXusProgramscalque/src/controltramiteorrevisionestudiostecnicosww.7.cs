@@ -7,29 +7,12 @@ using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorrevisionestudiostecnicosww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      private short AV13OrderedBy ;
       private short AV97IdPantallaNumerico ;
-      private int subGrid_Rows ;
       private int Gridpaginationbar_Rowsperpageselectedvalue ;
       private int edtavIdpantallanumerico_Visible ;
       private int edtavTrabajarconnombre_Visible ;
       private int edtavOrderedby_Visible ;
       private int edtavOrdereddsc_Visible ;
-      private string AV18ControlTramiteOREstatus1 ;
-      private string AV19ControlTramiteORPagoEstatus1 ;
-      private string AV27ControlTramiteORDocumentoEstatus1 ;
-      private string AV34ControlTramiteOREstatus2 ;
-      private string AV35ControlTramiteORPagoEstatus2 ;
-      private string AV43ControlTramiteORDocumentoEstatus2 ;
-      private string AV50ControlTramiteOREstatus3 ;
-      private string AV51ControlTramiteORPagoEstatus3 ;
-      private string AV59ControlTramiteORDocumentoEstatus3 ;
-      private string AV66ControlTramiteOREstatus4 ;
-      private string AV67ControlTramiteORPagoEstatus4 ;
-      private string AV75ControlTramiteORDocumentoEstatus4 ;
-      private string AV82ControlTramiteOREstatus5 ;
-      private string AV83ControlTramiteORPagoEstatus5 ;
-      private string AV91ControlTramiteORDocumentoEstatus5 ;
       private string Ddo_gridcolumnsselector_Titlecontrolidtoreplace ;
       private string Grid_titlescategories_Gridinternalname ;
       private string subGrid_Internalname ;
@@ -62,12 +45,6 @@ namespace GeneXus.Programs.calque {
       private string imgRemovedynamicfilters5_Jsonclick ;
       private string imgRemovedynamicfilters5_Internalname ;
       private string bttBtneditcolumns_Internalname ;
-      private bool returnInSub ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV32DynamicFiltersSelector2 ;
-      private string AV48DynamicFiltersSelector3 ;
-      private string AV64DynamicFiltersSelector4 ;
-      private string AV80DynamicFiltersSelector5 ;
       private GXUserControl ucGridpaginationbar ;
       private GXUserControl ucDdo_gridcolumnsselector ;
       private GXUserControl ucGrid_titlescategories ;

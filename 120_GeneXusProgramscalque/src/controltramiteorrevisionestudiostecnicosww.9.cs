@@ -18,7 +18,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Encryption;
 using GeneXus.Images;
 using GeneXus.Metadata;
-using GeneXus.Models;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Resources;

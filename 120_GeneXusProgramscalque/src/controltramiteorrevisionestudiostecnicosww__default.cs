@@ -3,7 +3,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using GeneXus.Programs.calque;
-using GeneXus.Programs.calque.dominios;
 namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorrevisionestudiostecnicosww__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
@@ -11,6 +10,5 @@ namespace GeneXus.Programs.calque
 		/// <summary>
 		/// Static, so every instance of this helper shares one set of cursor definitions.
 		/// </summary>
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
 	}
 }

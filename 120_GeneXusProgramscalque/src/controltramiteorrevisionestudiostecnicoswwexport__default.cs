@@ -1097,7 +1097,7 @@ namespace GeneXus.Programs.calque {
          // This must run before def[0] is read. On the first call def is still null.
          cursorDefinitions();
          return new GeneXus.Data.NTier.ICursor[] {
-          new GeneXus.Data.NTier.ForEachCursor(def[0])
+          new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
          };
       }
 

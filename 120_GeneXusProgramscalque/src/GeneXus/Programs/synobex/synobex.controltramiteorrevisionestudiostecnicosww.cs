@@ -1,9 +1,6 @@
 using GeneXus.Http;
-using GeneXus.Antlr;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.DataTypes.Spatial;
-using GeneXus.DataTypes;
 using GeneXus.Application;
 using System.Web.SessionState;
 using System.Web.Security;
@@ -17,7 +14,7 @@ using GeneXus.Processes;
 using GeneXus.Programs;
 using GeneXus.Web.Security;
 using System.Runtime.CompilerServices;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
 using System;
 using GeneXus.Programs.wwpbaseobjects;
    public partial class controltramiteorrevisionestudiostecnicosww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
@@ -161,177 +158,35 @@ using GeneXus.Programs.wwpbaseobjects;
       /// The trailing digit on each filter field is its row, 1 to 5. Each row has its own selector,
       /// operator and value fields, and each matches a cmbav control with the same digit.
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV33DynamicFiltersOperator2 ;
-      private short AV49DynamicFiltersOperator3 ;
-      private short AV65DynamicFiltersOperator4 ;
-      private short AV81DynamicFiltersOperator5 ;
       /// <summary>
       /// Ordering is passed to the grid refresh as a column code plus a descending flag.
       /// </summary>
-      private short AV13OrderedBy ;
-      private short AV122ManageFiltersExecutionStep ;
-      private int subGrid_Rows ;
       /// <summary>
       /// These ids are int while the operators are short. The refresh call relies on these types,
       /// so changing one means changing its parameter too.
       /// </summary>
-      private int AV20ControlTramiteORId1 ;
-      private int AV36ControlTramiteORId2 ;
-      private int AV52ControlTramiteORId3 ;
-      private int AV68ControlTramiteORId4 ;
-      private int AV84ControlTramiteORId5 ;
       private int imgAdddynamicfilters3_Visible ;
       private int imgRemovedynamicfilters3_Visible ;
-      private string AV18ControlTramiteOREstatus1 ;
-      private string AV19ControlTramiteORPagoEstatus1 ;
-      private string AV27ControlTramiteORDocumentoEstatus1 ;
-      private string AV29CatTramitesDUDescripcion1 ;
-      private string AV30CatTramitesDUVarianteDescripcion1 ;
-      private string AV34ControlTramiteOREstatus2 ;
-      private string AV35ControlTramiteORPagoEstatus2 ;
-      private string AV43ControlTramiteORDocumentoEstatus2 ;
-      private string AV45CatTramitesDUDescripcion2 ;
-      private string AV46CatTramitesDUVarianteDescripcion2 ;
-      private string AV50ControlTramiteOREstatus3 ;
-      private string AV51ControlTramiteORPagoEstatus3 ;
-      private string AV59ControlTramiteORDocumentoEstatus3 ;
-      private string AV61CatTramitesDUDescripcion3 ;
-      private string AV62CatTramitesDUVarianteDescripcion3 ;
-      private string AV66ControlTramiteOREstatus4 ;
-      private string AV67ControlTramiteORPagoEstatus4 ;
-      private string AV75ControlTramiteORDocumentoEstatus4 ;
-      private string AV77CatTramitesDUDescripcion4 ;
-      private string AV78CatTramitesDUVarianteDescripcion4 ;
-      private string AV82ControlTramiteOREstatus5 ;
-      private string AV83ControlTramiteORPagoEstatus5 ;
-      private string AV91ControlTramiteORDocumentoEstatus5 ;
-      private string AV93CatTramitesDUDescripcion5 ;
-      private string AV94CatTramitesDUVarianteDescripcion5 ;
-      private string AV214Pgmname ;
-      private string cmbavDynamicfiltersselector1_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavControltramiteorestatus1_Internalname ;
-      private string cmbavControltramiteorpagoestatus1_Internalname ;
-      private string cmbavControltramiteordocumentoestatus1_Internalname ;
-      private string cmbavDynamicfiltersselector2_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavControltramiteorestatus2_Internalname ;
-      private string cmbavControltramiteorpagoestatus2_Internalname ;
-      private string cmbavControltramiteordocumentoestatus2_Internalname ;
-      private string cmbavDynamicfiltersselector3_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavControltramiteorestatus3_Internalname ;
-      private string cmbavControltramiteorpagoestatus3_Internalname ;
-      private string cmbavControltramiteordocumentoestatus3_Internalname ;
-      private string cmbavDynamicfiltersselector4_Internalname ;
-      private string cmbavDynamicfiltersoperator4_Internalname ;
-      private string cmbavControltramiteorestatus4_Internalname ;
-      private string cmbavControltramiteorpagoestatus4_Internalname ;
-      private string cmbavControltramiteordocumentoestatus4_Internalname ;
-      private string cmbavDynamicfiltersselector5_Internalname ;
-      private string cmbavDynamicfiltersoperator5_Internalname ;
-      private string cmbavControltramiteorestatus5_Internalname ;
-      private string cmbavControltramiteorpagoestatus5_Internalname ;
-      private string cmbavControltramiteordocumentoestatus5_Internalname ;
-      private string imgAdddynamicfilters3_Internalname ;
-      private string imgRemovedynamicfilters3_Internalname ;
       /// <summary>
       /// Each date filter is paired with the field of the same name ending in _To, and both are
       /// passed to the refresh next to each other.
       /// </summary>
-      private DateTime AV21ControlTramiteORAltaFecha1 ;
-      private DateTime AV22ControlTramiteORAltaFecha_To1 ;
-      private DateTime AV25ControlTramiteORDocumentoExpedicionFecha1 ;
-      private DateTime AV26ControlTramiteORDocumentoExpedicionFecha_To1 ;
-      private DateTime AV37ControlTramiteORAltaFecha2 ;
-      private DateTime AV38ControlTramiteORAltaFecha_To2 ;
-      private DateTime AV41ControlTramiteORDocumentoExpedicionFecha2 ;
-      private DateTime AV42ControlTramiteORDocumentoExpedicionFecha_To2 ;
-      private DateTime AV53ControlTramiteORAltaFecha3 ;
-      private DateTime AV54ControlTramiteORAltaFecha_To3 ;
-      private DateTime AV57ControlTramiteORDocumentoExpedicionFecha3 ;
-      private DateTime AV58ControlTramiteORDocumentoExpedicionFecha_To3 ;
-      private DateTime AV69ControlTramiteORAltaFecha4 ;
-      private DateTime AV70ControlTramiteORAltaFecha_To4 ;
-      private DateTime AV73ControlTramiteORDocumentoExpedicionFecha4 ;
-      private DateTime AV74ControlTramiteORDocumentoExpedicionFecha_To4 ;
-      private DateTime AV85ControlTramiteORAltaFecha5 ;
-      private DateTime AV86ControlTramiteORAltaFecha_To5 ;
-      private DateTime AV89ControlTramiteORDocumentoExpedicionFecha5 ;
-      private DateTime AV90ControlTramiteORDocumentoExpedicionFecha_To5 ;
       /// <summary>
       /// Only rows 2 to 5 have an enabled flag; row 1 has none in these fields or in the refresh
       /// call.
       /// </summary>
-      private bool AV14OrderedDsc ;
-      private bool AV31DynamicFiltersEnabled2 ;
-      private bool AV47DynamicFiltersEnabled3 ;
-      private bool AV63DynamicFiltersEnabled4 ;
-      private bool AV79DynamicFiltersEnabled5 ;
       /// <summary>
       /// Both flags are the last two arguments of the grid refresh. AV95DynamicFiltersRemoving is
       /// true only between the start of a row removal and just before its refresh.
       /// </summary>
-      private bool AV96DynamicFiltersIgnoreFirst ;
-      private bool AV95DynamicFiltersRemoving ;
       /// <summary>
       /// This is set by subroutines such as S132 and S212. Every caller shown checks it right after
       /// each call and returns at once when it is true.
       /// </summary>
-      private bool returnInSub ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV23ControlTramiteORPredioCveCatastral1 ;
-      private string AV24ControlTramiteORDocumentoFolio1 ;
-      private string AV28ControlTramiteORSolicitanteNombreCompleto1 ;
-      private string AV32DynamicFiltersSelector2 ;
-      private string AV39ControlTramiteORPredioCveCatastral2 ;
-      private string AV40ControlTramiteORDocumentoFolio2 ;
-      private string AV44ControlTramiteORSolicitanteNombreCompleto2 ;
-      private string AV48DynamicFiltersSelector3 ;
-      private string AV55ControlTramiteORPredioCveCatastral3 ;
-      private string AV56ControlTramiteORDocumentoFolio3 ;
-      private string AV60ControlTramiteORSolicitanteNombreCompleto3 ;
-      private string AV64DynamicFiltersSelector4 ;
-      private string AV71ControlTramiteORPredioCveCatastral4 ;
-      private string AV72ControlTramiteORDocumentoFolio4 ;
-      private string AV76ControlTramiteORSolicitanteNombreCompleto4 ;
-      private string AV80DynamicFiltersSelector5 ;
-      private string AV87ControlTramiteORPredioCveCatastral5 ;
-      private string AV88ControlTramiteORDocumentoFolio5 ;
-      private string AV92ControlTramiteORSolicitanteNombreCompleto5 ;
-      private GXCombobox cmbavDynamicfiltersselector1 ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavControltramiteorestatus1 ;
-      private GXCombobox cmbavControltramiteorpagoestatus1 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus1 ;
-      private GXCombobox cmbavDynamicfiltersselector2 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavControltramiteorestatus2 ;
-      private GXCombobox cmbavControltramiteorpagoestatus2 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-      private GXCombobox cmbavDynamicfiltersselector3 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavControltramiteorestatus3 ;
-      private GXCombobox cmbavControltramiteorpagoestatus3 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus3 ;
-      private GXCombobox cmbavDynamicfiltersselector4 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavControltramiteorestatus4 ;
-      private GXCombobox cmbavControltramiteorpagoestatus4 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus4 ;
-      private GXCombobox cmbavDynamicfiltersselector5 ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
-      private GXCombobox cmbavControltramiteorestatus5 ;
-      private GXCombobox cmbavControltramiteorpagoestatus5 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus5 ;
       /// <summary>
       /// This and the columns selector are structured objects sent whole to the page at the end of
       /// a removal.
       /// </summary>
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV120ManageFiltersData ;
-      private wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private wwpbaseobjects.SdtWWPColumnsSelector AV113ColumnsSelector ;
       #endregion
    }
 

@@ -199,6 +199,7 @@ namespace GeneXusExcelReader { internal static class NamespaceMarker { } }
 namespace GeneXus.Order { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Encryption { internal static class NamespaceMarker { } }
 namespace com.genexus { internal static class NamespaceMarker { } }
+namespace com.genexus.reports { internal static class NamespaceMarker { } }
 namespace Artech.Genexus.Samples.webpanel { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage.GXMediaProvider { internal static class NamespaceMarker { } }
 namespace Artech.Architecture.Common.Objects { internal static class NamespaceMarker { } }

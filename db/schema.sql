@@ -2332,3 +2332,24 @@ CREATE TABLE [KUMIOBLIGACIONREQUISITO] (
   PRIMARY KEY ([CveFteMT], [CUsuarioId], [TipoObligacionId], [MiObligacionId], [MiObligacionRequisitosId])
 );
 -- Part 125: a user's requests as their list component (cusuariomitramitesolicitudwc) shows them.
+
+-- Part 165 (cattramitesdum): the rows that name a procedure variant and are checked before it is deleted.
+CREATE TABLE [CQLineamientosDUDetalle] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LineamientosDUId] INT NOT NULL,
+  [LineamientosDUDetalleId] INT NOT NULL,
+  [LineamientosDUDetalleDescripcion] NCHAR(80) NOT NULL,
+  [LineamientosDUDetallePuesto] NCHAR(2) NOT NULL,
+  [LineamientosDUDetalleEstatus] NCHAR(2),
+  [CatTramitesDUId] INT,
+  [CatTramitesDUVarianteID] SMALLINT,
+  PRIMARY KEY ([CveFteMT], [LineamientosDUId], [LineamientosDUDetalleId])
+);
+
+CREATE TABLE [CQFteIngresoTramiteDU] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEjeMT] SMALLINT NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEjeMT], [CatTramitesDUId], [CatTramitesDUVarianteID])
+);

@@ -539,7 +539,7 @@ namespace GeneXus.Programs {
       private GXWebGrid Gridcattramitesdum_varianteContainer ;
       private GXWebRow Gridcattramitesdum_varianteRow ;
       private GXWebColumn Gridcattramitesdum_varianteColumn ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private GXCombobox cmbCatTramitesDUStatus ;
       private GXCombobox cmbCatTramitesDUVarianteObligatorioDRO ;
       private IDataStoreProvider pr_default ;

@@ -20,7 +20,6 @@ namespace GeneXus.Programs {
    using GeneXus.Programs;
    using GeneXus.WebServices;
    using Artech.Security;
-   using GeneXus.Windows.Forms;
    using GeneXus.Reorg;
    using GeneXus.Printer;
    using System.Web;

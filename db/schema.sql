@@ -2420,3 +2420,24 @@ CREATE TABLE [KUOperacionSitio] (
 ALTER TABLE [CQCatTramitesDUVariante] ADD COLUMN [CatTramitesDUVarianteTipoOperacionSitio] INT;
 -- Part 155: the request's forms grid (landador.mitramitesolicitudrevisionmitramitesolicitudformwc)
 -- lists each form's applicant, address and petition (the same columns that part 138's request form adds).
+
+-- Part 165 (cattramitesdum): the rows that name a procedure variant and are checked before it is deleted.
+CREATE TABLE [CQLineamientosDUDetalle] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LineamientosDUId] INT NOT NULL,
+  [LineamientosDUDetalleId] INT NOT NULL,
+  [LineamientosDUDetalleDescripcion] NCHAR(80) NOT NULL,
+  [LineamientosDUDetallePuesto] NCHAR(2) NOT NULL,
+  [LineamientosDUDetalleEstatus] NCHAR(2),
+  [CatTramitesDUId] INT,
+  [CatTramitesDUVarianteID] SMALLINT,
+  PRIMARY KEY ([CveFteMT], [LineamientosDUId], [LineamientosDUDetalleId])
+);
+
+CREATE TABLE [CQFteIngresoTramiteDU] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEjeMT] SMALLINT NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CveEjeMT], [CatTramitesDUId], [CatTramitesDUVarianteID])
+);

@@ -284,3 +284,4 @@ namespace GeneXus.Db.DB { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.GAuthentication { internal static class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecialControls { internal static class NamespaceMarker { } }
 namespace GeneXus.Mime.Internal.Message { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Model { internal static class NamespaceMarker { } }

@@ -285,3 +285,9 @@ namespace GeneXus.Http.GAuthentication { internal static class NamespaceMarker {
 namespace GeneXus.WebControls.SpecialControls { internal static class NamespaceMarker { } }
 namespace GeneXus.Mime.Internal.Message { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Model { internal static class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureCloudStorage { internal static class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureCloudStorage.Model { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Tracing { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Globalization { internal static class NamespaceMarker { } }
+namespace GeneXus.Printer.Metadata { internal static class NamespaceMarker { } }
+namespace GeneXus.Db.Handling { internal static class NamespaceMarker { } }

@@ -306,3 +306,9 @@ namespace GeneXus.Header { internal static class NamespaceMarker { } }
 namespace GeneXus.Database { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Cache { internal static class NamespaceMarker { } }
 namespace GeneXus.Base { internal static class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureCloudStorage { internal static class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureCloudStorage.Model { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Tracing { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Globalization { internal static class NamespaceMarker { } }
+namespace GeneXus.Printer.Metadata { internal static class NamespaceMarker { } }
+namespace GeneXus.Db.Handling { internal static class NamespaceMarker { } }

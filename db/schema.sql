@@ -2271,3 +2271,45 @@ CREATE TABLE [CQImportacionCatTramites] (
   [ImportacionCatTramitesExtension] NCHAR(5),
   PRIMARY KEY ([CveFteMT], [ImportacionCatTramitesId])
 );
+
+-- Sites' operations (landador.operacionsitio, part 142; part 150's procedure inserts them) and their event history.
+CREATE TABLE [KUOperacionSitio] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [OperacionSitioID] INT NOT NULL,
+  [OperacionSitioRegistroFecha] DATE,
+  [MiTramiteSolicitudId] DECIMAL(16,0),
+  [OperacionSitioEstatus] NCHAR(3),
+  [TipoOperacionSitioID] INT,
+  [OperacionSitioCalle] NVARCHAR(60),
+  [OperacionSitioNumeroInterior] NCHAR(4),
+  [OperacionSitioNumeroExterior] NCHAR(15),
+  [OperacionSitioCP] INT,
+  [CvePais] NVARCHAR(3),
+  [CveEntidadFederativa] NVARCHAR(3),
+  [CveRegion] NVARCHAR(3),
+  [CveDistrito] NVARCHAR(3),
+  [CveMunicipio] NVARCHAR(3),
+  [CveLocalidad] NVARCHAR(4),
+  [CveColonia] NCHAR(10),
+  [OperacionSitioGeolocalizacion] VARCHAR(100),
+  [OperacionSitioObservaciones] VARCHAR(200),
+  [OperacionSitioAutorizaObservaciones] VARCHAR(200),
+  [OperacionSitioRechazaObservaciones] VARCHAR(200),
+  [OperacionSitioIsEventual] BOOLEAN,
+  PRIMARY KEY ([CveFteMT], [OperacionSitioID])
+);
+
+CREATE TABLE [KUOPERACIONSITIOHISTEVENTO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [OperacionSitioID] INT NOT NULL,
+  [OperacionSitioHistEventoId] INT NOT NULL,
+  [OperacionSitioHistEventoFecha] DATE,
+  [OperacionSitioHistEventoHora] CHAR(8),
+  [OperacionSitioHistEventoUsuario] VARCHAR(45),
+  [OperacionSitioHistEventoObservaciones] VARCHAR(250),
+  PRIMARY KEY ([CveFteMT], [OperacionSitioID], [OperacionSitioHistEventoId])
+);
+
+-- The request's description and status that the sites' operations show beside it.
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudDescripcion] NVARCHAR(250);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudEstatus] NCHAR(2);

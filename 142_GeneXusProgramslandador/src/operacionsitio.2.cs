@@ -8,7 +8,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Web.Security;
-using GeneXus.Web.Authentication;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Data.NTier;

@@ -18,6 +18,7 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
+using GXutil = GeneXus.Utils.GXUtil;
 namespace GeneXus.Programs.landador {
 	public partial class operacionsitio : GXDataArea ,System.Web.SessionState.IRequiresSessionState
 	{

@@ -16,8 +16,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GxClasses.Web;
-using GxEncryption;
-using GxRegex;
 using Newtonsoft.Json;
 using System.Data.Common;
 using System.Net.Mail;

@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
+using GeneXus.Http;
 namespace GeneXus.Programs.landador {
    public partial class operacionsitio : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

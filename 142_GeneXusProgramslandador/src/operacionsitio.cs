@@ -23,7 +23,7 @@ namespace GeneXus.Programs.landador
 		/// this method belongs after the check and is then skipped for a request that has already
 		/// failed.
 		/// </summary>
-		protected override void INITENV( )
+		protected void INITENV( )
 		{
 			if ( GxWebError != 0 )
 			{

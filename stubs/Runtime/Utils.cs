@@ -268,6 +268,8 @@ namespace GeneXus.Utils
 		}
 		/// <summary>A value made safe to pass as one URL parameter.</summary>
 		public static string ValueEncode( string s ) => Uri.EscapeDataString(s ?? "");
+		/// <summary>A colour as the number that red, green and blue make (red in the low byte).</summary>
+		public static long RGB( int r, int g, int b ) => (long)r + ((long)g << 8) + ((long)b << 16);
 
 		public static void WriteLogError( string message ) => Console.Error.WriteLine("ERROR " + message);
 		public static void WriteLogInfo( string message ) => Console.Error.WriteLine("INFO " + message);

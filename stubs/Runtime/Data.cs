@@ -213,6 +213,7 @@ namespace GeneXus.Data.NTier
 		bool wasNull( int id );
 		string getMultimediaUri( int id );
 		string getMultimediaFile( int id, string gxdbFileUri );
+		string getBLOBFile( int id, string fileType, string fileName );
 	}
 
 	public interface IFieldSetter
@@ -453,6 +454,9 @@ namespace GeneXus.Data.NTier
 		public string getMultimediaUri( int id ) => getVarchar(id);
 
 		/// <summary>A multimedia column's file; where the row keeps none, the location read beside it.</summary>
+		/// <summary>A BLOB column's file: the location that the row keeps.</summary>
+		public string getBLOBFile( int id, string fileType, string fileName ) => getVarchar(id);
+
 		public string getMultimediaFile( int id, string gxdbFileUri )
 		{
 			string file = getVarchar(id);
@@ -470,6 +474,11 @@ namespace GeneXus.Data.NTier.ADO
 			Name = name;
 			Statement = stmt;
 			Parameters = parms;
+		}
+
+		/// <summary>A cursor whose error mask is written as its number.</summary>
+		public CursorDef( string name, string stmt, bool current, int mask, bool hasNested, IDataStoreHelper parent, Object[] parms, int blockSize, GxCacheFrequency cache, bool hold, bool hasTransaction ) : this(name, stmt, current, (GxErrorMask)mask, hasNested, parent, parms, blockSize, cache, hold, hasTransaction)
+		{
 		}
 
 		/// <summary>A cursor written with its parameters named in its statement only (":name").</summary>

@@ -2441,3 +2441,16 @@ CREATE TABLE [CQFteIngresoTramiteDU] (
   [CatTramitesDUVarianteID] SMALLINT NOT NULL,
   PRIMARY KEY ([CveFteMT], [CveEjeMT], [CatTramitesDUId], [CatTramitesDUVarianteID])
 );
+-- Sites' operations (landador.operacionsitio, part 142; part 150's procedure inserts them) and their event history.
+
+CREATE TABLE [KUOPERACIONSITIOHISTEVENTO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [OperacionSitioID] INT NOT NULL,
+  [OperacionSitioHistEventoId] INT NOT NULL,
+  [OperacionSitioHistEventoFecha] DATE,
+  [OperacionSitioHistEventoHora] CHAR(8),
+  [OperacionSitioHistEventoUsuario] VARCHAR(45),
+  [OperacionSitioHistEventoObservaciones] VARCHAR(250),
+  PRIMARY KEY ([CveFteMT], [OperacionSitioID], [OperacionSitioHistEventoId])
+);
+-- The request's description and status that the sites' operations show beside it.

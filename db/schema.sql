@@ -2389,3 +2389,20 @@ ALTER TABLE [KUMITRAMITESOLICITUDCAMPOSSELECCION] ADD COLUMN [MiTramiteSolicitud
 ALTER TABLE [KUMITRAMITESOLICITUDCAMPOSSELECCION] ADD COLUMN [MiTramiteSolicitudCamposSeleccionTipoUsuario] NCHAR(2);
 ALTER TABLE [KUMITRAMITESOLICITUDCAMPOSSELECCION] ADD COLUMN [MiTramiteSolicitudCamposSeleccionTipoDato] NCHAR(2);
 ALTER TABLE [KUMITRAMITESOLICITUDCAMPOSSELECCION] ADD COLUMN [MiTramiteSolicitudCamposSeleccionIsOblgatorio] BOOLEAN;
+CREATE TABLE [CQCatLineamientosDU] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatLineamientosDUId] INTEGER NOT NULL,
+  [CatLineamientosDUAltaFecha] DATETIME,
+  [CatLineamientosDUTipoLineamiento] NVARCHAR(40),
+  PRIMARY KEY ([CveFteMT], [CatLineamientosDUId])
+);
+CREATE TABLE [CQCatLineamientosDUCatLineamientosDUDetalle] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatLineamientosDUId] INTEGER NOT NULL,
+  [CatLineamientosDUDetalleId] INTEGER NOT NULL,
+  [CatLineamientosDUDetalleDescripcion] NVARCHAR(500),
+  [CatLineamientosDUDetallePuesto] NCHAR(2),
+  [CatTramitesDUId] INTEGER,
+  [CatTramitesDUVarianteID] SMALLINT,
+  PRIMARY KEY ([CveFteMT], [CatLineamientosDUId], [CatLineamientosDUDetalleId])
+);

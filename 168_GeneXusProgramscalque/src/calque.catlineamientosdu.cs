@@ -226,7 +226,7 @@ namespace GeneXus.Programs.calque {
          pr_default.execute(3, new Object[] {A7CveFteMT, n459CatTramitesDUId, A459CatTramitesDUId, n460CatTramitesDUVarianteID, A460CatTramitesDUVarianteID});
          if ( (pr_default.getStatus(3) == 101) )
          {
-            if ( ! ( ! String.IsNullOrEmpty(StringUtil.RTrim( A7CveFteMT)) && ( A459CatTramitesDUId != 0 ) ) || ( A460CatTramitesDUVarianteID == 0 ) )
+            if ( ! ( ! ( ! String.IsNullOrEmpty(StringUtil.RTrim( A7CveFteMT)) && ( A459CatTramitesDUId != 0 ) ) || ( A460CatTramitesDUVarianteID == 0 ) ) )
             {
                GXCCtl = "CATTRAMITESDUID_" + sGXsfl_30_idx;
                GX_msglist.addItem("No existe 'Variante del trámite'.", "ForeignKeyNotFound", 1, GXCCtl);
@@ -296,7 +296,7 @@ namespace GeneXus.Programs.calque {
          pr_default.execute(18, new Object[] {A7CveFteMT, n459CatTramitesDUId, A459CatTramitesDUId, n460CatTramitesDUVarianteID, A460CatTramitesDUVarianteID});
          if ( (pr_default.getStatus(18) == 101) )
          {
-            if ( ! ( ! String.IsNullOrEmpty(StringUtil.RTrim( A7CveFteMT)) && ( A459CatTramitesDUId != 0 ) ) || ( A460CatTramitesDUVarianteID == 0 ) )
+            if ( ! ( ! ( ! String.IsNullOrEmpty(StringUtil.RTrim( A7CveFteMT)) && ( A459CatTramitesDUId != 0 ) ) || ( A460CatTramitesDUVarianteID == 0 ) ) )
             {
                GXCCtl = "CATTRAMITESDUID_" + sGXsfl_30_idx;
                GX_msglist.addItem("No existe 'Variante del trámite'.", "ForeignKeyNotFound", 1, GXCCtl);

@@ -13,6 +13,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.WebControls;
+using GeneXus.Http;
 	using GeneXus.Programs;
 namespace GeneXus.Programs.calque
 {

@@ -250,58 +250,15 @@ namespace GeneXus.Programs.calque {
          Process();
       }
 
-      short nRcdDeleted_135 ;
-      short nRcdExists_135 ;
-      short nIsMod_135 ;
-      short A460CatTramitesDUVarianteID ;
-      short AnyError ;
-      short nKeyPressed ;
-      short subGridlevel_catlineamientosdudetalle_Backcolorstyle ;
-      short subGridlevel_catlineamientosdudetalle_Allowselection ;
-      short subGridlevel_catlineamientosdudetalle_Allowhovering ;
-      short subGridlevel_catlineamientosdudetalle_Allowcollapsing ;
-      short subGridlevel_catlineamientosdudetalle_Collapsed ;
-      short nBlankRcdCount135 ;
-      short RcdFound135 ;
       /// <summary>
       /// This is the number of extra blank rows added beyond the one the grid always offers outside
       /// display and delete modes.
       /// </summary>
       short nBlankRcdUsr135 ;
-      int nRC_GXsfl_30 ;
-      int A459CatTramitesDUId ;
-      int A1277CatLineamientosDUNumeroLineamiento ;
-      int A1272CatLineamientosDUDetalleId ;
-      int edtCatLineamientosDUDetalleId_Enabled ;
-      int edtCatLineamientosDUDetalleDescripcion_Enabled ;
-      int subGridlevel_catlineamientosdudetalle_Selectedindex ;
-      int subGridlevel_catlineamientosdudetalle_Selectioncolor ;
-      int subGridlevel_catlineamientosdudetalle_Hoveringcolor ;
       /// <summary>
       /// Holds the header number while detail rows are processed.
       /// </summary>
       int B1277CatLineamientosDUNumeroLineamiento ;
-      int fRowAdded ;
-      string Gx_mode ;
-      string GX_FocusControl ;
-      string subGridlevel_catlineamientosdudetalle_Header ;
-      string A1273CatLineamientosDUDetalleDescripcion ;
-      string A1276CatLineamientosDUDetallePuesto ;
-      string sMode135 ;
-      string edtCatLineamientosDUDetalleId_Internalname ;
-      string edtCatLineamientosDUDetalleDescripcion_Internalname ;
-      string dynCatTramitesDUId_Internalname ;
-      string dynCatTramitesDUVarianteID_Internalname ;
-      string cmbCatLineamientosDUDetallePuesto_Internalname ;
-      string sStyleString ;
-      GXWebGrid Gridlevel_catlineamientosdudetalleContainer ;
-      GXWebColumn Gridlevel_catlineamientosdudetalleColumn ;
-      GXCombobox dynCatTramitesDUId ;
-      GXCombobox dynCatTramitesDUVarianteID ;
-      GXCombobox cmbCatLineamientosDUDetallePuesto ;
-      int nGXsfl_30_idx=1 ;
-      string sGXsfl_30_idx="" ;
-      bool bGXsfl_30_Refreshing=false ;
    }
 
 }

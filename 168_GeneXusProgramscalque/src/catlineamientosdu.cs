@@ -404,7 +404,6 @@ namespace GeneXus.Programs.calque {
       private short subGridlevel_catlineamientosdudetalle_Collapsed ;
       private short nBlankRcdCount135 ;
       private short RcdFound135 ;
-      private short nBlankRcdUsr135 ;
       private short RcdFound134 ;
       private short GX_JID ;
       private short nIsDirty_134 ;
@@ -440,7 +439,6 @@ namespace GeneXus.Programs.calque {
       private int subGridlevel_catlineamientosdudetalle_Selectedindex ;
       private int subGridlevel_catlineamientosdudetalle_Selectioncolor ;
       private int subGridlevel_catlineamientosdudetalle_Hoveringcolor ;
-      private int B1277CatLineamientosDUNumeroLineamiento ;
       private int fRowAdded ;
       private int Dvpanel_tableattributes_Gxcontroltype ;
       private int Dvpanel_tableleaflevel_catlineamientosdudetalle_Gxcontroltype ;

@@ -293,3 +293,6 @@ namespace GeneXus.Http.HttpResponseExecute { internal static class NamespaceMark
 namespace GeneXus.Business.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Grid { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices.WCFExtensions { internal static class NamespaceMarker { } }
+namespace GeneXus.Httpclient { internal static class NamespaceMarker { } }
+namespace GeneXus.Orm { internal static class NamespaceMarker { } }
+namespace GeneXus.Artech.Procedure { internal static class NamespaceMarker { } }

@@ -1,0 +1,130 @@
+// The number that a new urban guideline of a source takes: one past the highest
+// CatLineamientosDUId of the source in CQCatLineamientosDU (1 for the first). Part 168's
+// transaction calque.catlineamientosdu asks for it on insert with the guideline's source (its rule
+// GX6ASACATLINEAMIENTOSDUID and AfterConfirm). No part holds the procedure: written here from its
+// calls, its name and its sibling obtieneultimovarianteparticipacion (the same numbering of
+// another catalogue of the same transactions).
+using System;
+using System.Data;
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs.calque {
+	public class obtieneultimolineamiento : GXProcedure
+	{
+		public obtieneultimolineamiento( )
+		{
+			context = new GxContext( ) ;
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true ;
+		}
+
+		public obtieneultimolineamiento( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void execute( string aP0_CveFteMT ,
+		                     out int aP1_CatLineamientosDUId )
+		{
+			this.AV8CveFteMT = aP0_CveFteMT;
+			this.AV9CatLineamientosDUId = 0 ;
+			initialize();
+			executePrivate();
+			aP1_CatLineamientosDUId=this.AV9CatLineamientosDUId;
+		}
+
+		void executePrivate( )
+		{
+			/* Using cursor P00LD2 */
+			pr_default.execute(0, new Object[] {AV8CveFteMT});
+			AV9CatLineamientosDUId = 1;
+			if ( (pr_default.getStatus(0) != 101) )
+			{
+				AV9CatLineamientosDUId = (int)(P00LD2_A1269CatLineamientosDUId[0]+1);
+			}
+			pr_default.close(0);
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		public override void initialize( )
+		{
+			P00LD2_A1269CatLineamientosDUId = new int[1] ;
+			pr_default = new DataStoreProvider(context, new obtieneultimolineamiento__default(),
+				new Object[][] {
+					new Object[] {
+					P00LD2_A1269CatLineamientosDUId
+					}
+				}
+			);
+		}
+
+		private int AV9CatLineamientosDUId ;
+		private string AV8CveFteMT ;
+		private IDataStoreProvider pr_default ;
+		private int[] P00LD2_A1269CatLineamientosDUId ;
+	}
+
+	public class obtieneultimolineamiento__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+				new ForEachCursor(def[0])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP00LD2;
+				prmP00LD2 = new Object[] {
+				new Object[] {"@AV8CveFteMT",SqlDbType.NChar,10,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P00LD2", "SELECT TOP 1 [CatLineamientosDUId] FROM [CQCatLineamientosDU] WHERE [CveFteMT] = @AV8CveFteMT ORDER BY [CatLineamientosDUId] DESC", false, GxErrorMask.GX_NOMASK, false, this,prmP00LD2,1, GxCacheFrequency.OFF ,false,true )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (string)parms[0]);
+					return;
+			}
+		}
+	}
+}

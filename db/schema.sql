@@ -2406,3 +2406,4 @@ CREATE TABLE [CQCatLineamientosDUCatLineamientosDUDetalle] (
   [CatTramitesDUVarianteID] SMALLINT,
   PRIMARY KEY ([CveFteMT], [CatLineamientosDUId], [CatLineamientosDUDetalleId])
 );
+ALTER TABLE [CQNivelEdificacion] ADD COLUMN [NivelEdificacionCodigo] NVARCHAR(5);

@@ -8,6 +8,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
+using GeneXus.Http;
 using GeneXus.Diagnostics;
 using System.Xml.Serialization;
 namespace GeneXus.Programs.landador {

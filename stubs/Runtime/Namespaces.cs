@@ -296,3 +296,11 @@ namespace GeneXus.WebServices.WCFExtensions { internal static class NamespaceMar
 namespace GeneXus.Httpclient { internal static class NamespaceMarker { } }
 namespace GeneXus.Orm { internal static class NamespaceMarker { } }
 namespace GeneXus.Artech.Procedure { internal static class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureCloudStorage { internal static class NamespaceMarker { } }
+namespace Artech.Agents { internal static class NamespaceMarker { } }
+namespace supportLibrary { internal static class NamespaceMarker { } }
+namespace GeneXus.Mail.Client { internal static class NamespaceMarker { } }
+namespace GeneXus.Db.GxDmls { internal static class NamespaceMarker { } }
+namespace GeneXus.Excel { internal static class NamespaceMarker { } }
+namespace GeneXus.SmartDevices { internal static class NamespaceMarker { } }
+namespace Microsoft.Extensions.DependencyInjection { internal static class NamespaceMarker { } }

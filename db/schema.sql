@@ -2454,3 +2454,21 @@ CREATE TABLE [KUOPERACIONSITIOHISTEVENTO] (
   PRIMARY KEY ([CveFteMT], [OperacionSitioID], [OperacionSitioHistEventoId])
 );
 -- The request's description and status that the sites' operations show beside it.
+CREATE TABLE [CQCatLineamientosDU] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatLineamientosDUId] INTEGER NOT NULL,
+  [CatLineamientosDUAltaFecha] DATETIME,
+  [CatLineamientosDUTipoLineamiento] NVARCHAR(40),
+  PRIMARY KEY ([CveFteMT], [CatLineamientosDUId])
+);
+CREATE TABLE [CQCatLineamientosDUCatLineamientosDUDetalle] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatLineamientosDUId] INTEGER NOT NULL,
+  [CatLineamientosDUDetalleId] INTEGER NOT NULL,
+  [CatLineamientosDUDetalleDescripcion] NVARCHAR(500),
+  [CatLineamientosDUDetallePuesto] NCHAR(2),
+  [CatTramitesDUId] INTEGER,
+  [CatTramitesDUVarianteID] SMALLINT,
+  PRIMARY KEY ([CveFteMT], [CatLineamientosDUId], [CatLineamientosDUDetalleId])
+);
+ALTER TABLE [CQNivelEdificacion] ADD COLUMN [NivelEdificacionCodigo] NVARCHAR(5);

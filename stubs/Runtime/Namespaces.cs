@@ -312,3 +312,13 @@ namespace GeneXus.Http.Tracing { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Globalization { internal static class NamespaceMarker { } }
 namespace GeneXus.Printer.Metadata { internal static class NamespaceMarker { } }
 namespace GeneXus.Db.Handling { internal static class NamespaceMarker { } }
+namespace GeneXus.Httpclient { internal static class NamespaceMarker { } }
+namespace GeneXus.Orm { internal static class NamespaceMarker { } }
+namespace GeneXus.Artech.Procedure { internal static class NamespaceMarker { } }
+namespace Artech.Agents { internal static class NamespaceMarker { } }
+namespace supportLibrary { internal static class NamespaceMarker { } }
+namespace GeneXus.Mail.Client { internal static class NamespaceMarker { } }
+namespace GeneXus.Db.GxDmls { internal static class NamespaceMarker { } }
+namespace GeneXus.Excel { internal static class NamespaceMarker { } }
+namespace GeneXus.SmartDevices { internal static class NamespaceMarker { } }
+namespace Microsoft.Extensions.DependencyInjection { internal static class NamespaceMarker { } }

@@ -153,7 +153,9 @@ namespace GeneXus.Web { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Controller { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Models { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.ImageProcessing { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Notifications { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.SessionHandling { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.SpaCommunication { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Theme { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.UI { internal static class NamespaceMarker { } }

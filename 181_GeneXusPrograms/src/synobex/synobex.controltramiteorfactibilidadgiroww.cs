@@ -24,7 +24,7 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
 	public partial class controltramiteorfactibilidadgiroww__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper {
 		/// <summary>
 		/// Static, so every instance of this helper shares one array of cursor definitions;

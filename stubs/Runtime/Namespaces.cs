@@ -147,6 +147,7 @@ namespace GeneXus.Subscriptions { internal static class NamespaceMarker { } }
 namespace GeneXus.Themes { internal static class NamespaceMarker { } }
 namespace GeneXus.Timer { internal static class NamespaceMarker { } }
 namespace GeneXus.Toc { internal static class NamespaceMarker { } }
+namespace GeneXus.Totals { internal static class NamespaceMarker { } }
 namespace GeneXus.Transactions { internal static class NamespaceMarker { } }
 namespace GeneXus.UI { internal static class NamespaceMarker { } }
 namespace GeneXus.Web { internal static class NamespaceMarker { } }
@@ -220,6 +221,7 @@ namespace GeneXus.Gx { internal static class NamespaceMarker { } }
 namespace GeneXus.Grids { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Connections { internal static class NamespaceMarker { } }
 namespace GeneXus.SD.CodeGen { internal static class NamespaceMarker { } }
+namespace GeneXus.SD.Common { internal static class NamespaceMarker { } }
 namespace GeneXus.WorkWith { internal static class NamespaceMarker { } }
 namespace GeneXus.Application.Loader { internal static class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureCloudNative.Configuration { internal static class NamespaceMarker { } }

@@ -7512,7 +7512,7 @@ namespace GeneXus.Programs.calque {
          AssignProp("", false, edtavIdpantallanumerico_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavIdpantallanumerico_Visible), 5, 0), true);
          edtavTrabajarconnombre_Visible = 0;
          AssignProp("", false, edtavTrabajarconnombre_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavTrabajarconnombre_Visible), 5, 0), true);
-         AV33IdPantallaNumerico = 3;
+         AV33IdPantallaNumerico = 20;
          AssignAttri("", false, "AV33IdPantallaNumerico", StringUtil.LTrimStr( (decimal)(AV33IdPantallaNumerico), 4, 0));
          AV147TrabajarConNombre = Form.Caption;
          AssignAttri("", false, "AV147TrabajarConNombre", AV147TrabajarConNombre);

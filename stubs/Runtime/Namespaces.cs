@@ -5,6 +5,7 @@ namespace CALQUE { internal static class NamespaceMarker { } }
 namespace GeneXus.Address { internal static class NamespaceMarker { } }
 namespace GeneXus.Artech.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Artifacts { internal static class NamespaceMarker { } }
+namespace GeneXus.Base { internal static class NamespaceMarker { } }
 namespace GeneXus.Bitmap { internal static class NamespaceMarker { } }
 namespace GeneXus.Builder { internal static class NamespaceMarker { } }
 namespace GeneXus.Builders { internal static class NamespaceMarker { } }
@@ -57,6 +58,7 @@ namespace GeneXus.Deploy.AzureFunctions { internal static class NamespaceMarker 
 namespace GeneXus.Deploy.AzureFunctions.HandlerSetup { internal static class NamespaceMarker { } }
 namespace GeneXus.Diagnostics { internal static class NamespaceMarker { } }
 namespace GeneXus.Drawing { internal static class NamespaceMarker { } }
+namespace GeneXus.Events { internal static class NamespaceMarker { } }
 namespace GeneXus.Expressions { internal static class NamespaceMarker { } }
 namespace GeneXus.Filters { internal static class NamespaceMarker { } }
 namespace GeneXus.Graphics { internal static class NamespaceMarker { } }
@@ -104,6 +106,7 @@ namespace GeneXus.Presentation { internal static class NamespaceMarker { } }
 namespace GeneXus.Printer { internal static class NamespaceMarker { } }
 namespace GeneXus.Processes { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.Common { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.genexussecurity { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.genexusserver { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.genexusxpza { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.programcommon { internal static class NamespaceMarker { } }
@@ -120,6 +123,7 @@ namespace GeneXus.Resources { internal static class NamespaceMarker { } }
 namespace GeneXus.Response { internal static class NamespaceMarker { } }
 namespace GeneXus.Rest { internal static class NamespaceMarker { } }
 namespace GeneXus.Router { internal static class NamespaceMarker { } }
+namespace GeneXus.Rules { internal static class NamespaceMarker { } }
 namespace GeneXus.SOAP { internal static class NamespaceMarker { } }
 namespace GeneXus.SOAP.Attributes { internal static class NamespaceMarker { } }
 namespace GeneXus.SOAP.Messages { internal static class NamespaceMarker { } }
@@ -142,6 +146,7 @@ namespace GeneXus.Servlet { internal static class NamespaceMarker { } }
 namespace GeneXus.Session { internal static class NamespaceMarker { } }
 namespace GeneXus.SoapServer { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static class NamespaceMarker { } }
+namespace GeneXus.Storage.GXStorageProvider { internal static class NamespaceMarker { } }
 namespace GeneXus.Strings { internal static class NamespaceMarker { } }
 namespace GeneXus.Subscriptions { internal static class NamespaceMarker { } }
 namespace GeneXus.Themes { internal static class NamespaceMarker { } }
@@ -151,6 +156,7 @@ namespace GeneXus.Transactions { internal static class NamespaceMarker { } }
 namespace GeneXus.UI { internal static class NamespaceMarker { } }
 namespace GeneXus.Web { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Controller { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.Controls { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Models { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Notifications { internal static class NamespaceMarker { } }
@@ -160,11 +166,13 @@ namespace GeneXus.Web.UI { internal static class NamespaceMarker { } }
 namespace GeneXus.WebComponents { internal static class NamespaceMarker { } }
 namespace GeneXus.WebComponentsBase { internal static class NamespaceMarker { } }
 namespace GeneXus.WebControls.ExtendedControls { internal static class NamespaceMarker { } }
+namespace GeneXus.WebControls.Themes { internal static class NamespaceMarker { } }
 namespace GeneXus.WebForms { internal static class NamespaceMarker { } }
 namespace GeneXus.WebModal { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServiceInvoke { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.WebServices.WSStruct { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices.WSToMXServer { internal static class NamespaceMarker { } }
 namespace GeneXus.WebSession { internal static class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal static class NamespaceMarker { } }
@@ -176,6 +184,7 @@ namespace GeneXus.Webservice { internal static class NamespaceMarker { } }
 namespace GeneXus.Webx { internal static class NamespaceMarker { } }
 namespace GeneXus.Whatsapp { internal static class NamespaceMarker { } }
 namespace GeneXus.Windows { internal static class NamespaceMarker { } }
+namespace GeneXus.XData { internal static class NamespaceMarker { } }
 namespace GeneXus.XML { internal static class NamespaceMarker { } }
 namespace GeneXus.XML.WSToXMLServer { internal static class NamespaceMarker { } }
 namespace GeneXus.XML.XPath { internal static class NamespaceMarker { } }

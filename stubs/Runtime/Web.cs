@@ -393,6 +393,9 @@ namespace GeneXus.Http
 			context.WriteHtmlText(" class=\"" + Enc(className) + "\"");
 		}
 
+		/// <summary>The form without a caption position (part 173's prompt).</summary>
+		public static void gx_label_ctrl( IGxContext context, string id, string caption, string linkUrl, string linkTarget, string jsonClick, string eventJs, string style, string className, int format, string tooltip, int visible, int enabled, int jsCode, string help ) => gx_label_ctrl(context, id, caption, linkUrl, linkTarget, jsonClick, eventJs, style, className, format, tooltip, visible, enabled, jsCode, 0, help);
+
 		public static void gx_label_ctrl( IGxContext context, string id, string caption, string linkUrl, string linkTarget, string jsonClick, string eventJs, string style, string className, int format, string tooltip, int visible, int enabled, int jsCode, int captionPosition, string help )
 		{
 			if ( visible != 0 )

@@ -12,7 +12,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus;
 using GeneXus.Base;
 using GeneXus.Data;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
 	public partial class controltramiteorlicconstruccionprompt : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>

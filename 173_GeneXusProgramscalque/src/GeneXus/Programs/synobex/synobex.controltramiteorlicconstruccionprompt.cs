@@ -15,7 +15,7 @@ using GeneXus.Utils;
 using GeneXus.Configuration;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorlicconstruccionprompt : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -2418,3 +2418,5 @@ CREATE TABLE [KUOperacionSitio] (
   PRIMARY KEY ([CveFteMT], [OperacionSitioID])
 );
 ALTER TABLE [CQCatTramitesDUVariante] ADD COLUMN [CatTramitesDUVarianteTipoOperacionSitio] INT;
+-- The user's position, which the users prompt (part 176) lists and filters.
+ALTER TABLE [XI000063] ADD COLUMN [PuestoUsuario] NCHAR(40);

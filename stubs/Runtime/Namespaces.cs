@@ -5,6 +5,7 @@ namespace CALQUE { internal static class NamespaceMarker { } }
 namespace GeneXus.Address { internal static class NamespaceMarker { } }
 namespace GeneXus.Artech.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Artifacts { internal static class NamespaceMarker { } }
+namespace GeneXus.BackEnd { internal static class NamespaceMarker { } }
 namespace GeneXus.Base { internal static class NamespaceMarker { } }
 namespace GeneXus.Bitmap { internal static class NamespaceMarker { } }
 namespace GeneXus.Builder { internal static class NamespaceMarker { } }

@@ -2472,3 +2472,5 @@ CREATE TABLE [CQCatLineamientosDUCatLineamientosDUDetalle] (
   PRIMARY KEY ([CveFteMT], [CatLineamientosDUId], [CatLineamientosDUDetalleId])
 );
 ALTER TABLE [CQNivelEdificacion] ADD COLUMN [NivelEdificacionCodigo] NVARCHAR(5);
+-- The user's position, which the users prompt (part 176) lists and filters.
+ALTER TABLE [XI000063] ADD COLUMN [PuestoUsuario] NCHAR(40);

@@ -10,6 +10,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
+using GeneXus.Http;
 using GeneXus.Programs;
 using System.Web;
 using System.Xml.Serialization;

@@ -30,6 +30,10 @@ namespace GeneXus.Programs.calque
    {
       public controltramiteorterminaciontulww( )
       {
+         context = new GxContext(  );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetDefaultTheme("WorkWithPlusTheme");
       }
 
       /// <summary>
@@ -138,7 +142,7 @@ namespace GeneXus.Programs.calque
          return "" ;
       }
 
-      public override Object[] GetWebParm( Type type ,
+      public Object[] GetWebParm( Type type ,
                                            String inParm )
       {
          // For "a,b,c", the GxStringCollection branch returns one collection holding all three
@@ -238,7 +242,7 @@ namespace GeneXus.Programs.calque
          cleanup();
       }
 
-      public override void executeCmdLine( string[] args)
+      public void executeCmdLine( string[] args)
       {
          // Only a single argument is copied into the first web parameter. Any other argument count
          // leaves it as it was before webExecute runs.
@@ -654,6 +658,43 @@ namespace GeneXus.Programs.calque
          Grid_titlescategories_Gridinternalname = "";
          // The grid header text starts empty on every request.
          subGrid_Header = "";
+         // What the other piece's initialize (controltramiteorterminaciontulww.12.cs) set and this
+         // one did not: the two declarations are joined here, the data store among them.
+         Gridpaginationbar_Selectedpage = "";
+         AV23ControlTramiteORTermVariante1 = "";
+         AV34ControlTramiteORTermVariante2 = "";
+         AV45ControlTramiteORTermVariante3 = "";
+         Gx_date = DateTime.MinValue;
+         AV89DDO_TitleSettingsIcons = new GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsTitleSettingsIcons(context);
+         Ddo_controltramiteornumeroexpediente_Filteredtext_set = "";
+         AV90ControlTramiteORDocumentoVigenciaFechaWithTags = "";
+         lblJsdynamicfilters_Jsonclick = "";
+         TempTags = "";
+         imgAdddynamicfilters1_Jsonclick = "";
+         imgRemovedynamicfilters1_Jsonclick = "";
+         imgAdddynamicfilters2_Jsonclick = "";
+         imgRemovedynamicfilters2_Jsonclick = "";
+         imgRemovedynamicfilters3_Jsonclick = "";
+         AV6WWPContext = new GeneXus.Programs.wwpbaseobjects.SdtWWPContext(context);
+         AV70Session = context.GetSession();
+         AV50ExcelFilename = "";
+         AV51ErrorMessage = "";
+         bttBtnexport_Jsonclick = "";
+         pr_default = new DataStoreProvider(context, new controltramiteorterminaciontulww__default(),
+            new Object[][] {
+                new Object[] {
+               H00RI3_A520ControlTramiteORSolicitantePersonaId, H00RI3_A549ControlTramiteORPredioId, H00RI3_n549ControlTramiteORPredioId, H00RI3_A1070ControlTramiteORPantallaId, H00RI3_n1070ControlTramiteORPantallaId, H00RI3_A873ControlTramiteORProrrogaPagoEstatus, H00RI3_n873ControlTramiteORProrrogaPagoEstatus, H00RI3_A793ControlTramiteORTermVariante, H00RI3_A792ControlTramiteORTermTramite, H00RI3_A521ControlTramiteORSolicitanteNombreCompleto,
+               H00RI3_A760ControlTramiteORDROEstatus, H00RI3_A533ControlTramiteORDocumentoEstatus, H00RI3_A532ControlTramiteORResolutivoEstatus, H00RI3_A531ControlTramiteORPagoEstatus, H00RI3_A470CatTramitesDUVarianteDescripcion, H00RI3_A460CatTramitesDUVarianteID, H00RI3_A461CatTramitesDUDescripcion, H00RI3_n461CatTramitesDUDescripcion, H00RI3_A459CatTramitesDUId, H00RI3_A529ControlTramiteORDescripcion,
+               H00RI3_A811ControlTramiteORDocumentoTermEstatus, H00RI3_n811ControlTramiteORDocumentoTermEstatus, H00RI3_A812ControlTramiteORDocumentoTermExpedicionFecha, H00RI3_n812ControlTramiteORDocumentoTermExpedicionFecha, H00RI3_A791ControlTramiteORDocumentoTermFolio, H00RI3_A784ControlTramiteORPagoSigEstatus, H00RI3_A550ControlTramiteORPredioCveCatastral, H00RI3_A530ControlTramiteOREstatus, H00RI3_A666ControlTramiteORDocumentoVigenciaFecha, H00RI3_n666ControlTramiteORDocumentoVigenciaFecha,
+               H00RI3_A664ControlTramiteORDocumentoFolio, H00RI3_A1706ControlTramiteORNumeroExpediente, H00RI3_n1706ControlTramiteORNumeroExpediente, H00RI3_A528ControlTramiteORId, H00RI3_A217CveEntidadControl, H00RI3_A7CveFteMT, H00RI3_A557ControlTramiteORSumaM2, H00RI3_n557ControlTramiteORSumaM2
+               }
+               , new Object[] {
+               H00RI5_AGRID_nRecordCount
+               }
+            }
+         );
+         edtavControltramiteordocumentovigenciafechawithtags_Enabled = 0;
+         context.Gx_err = 0;
       }
 
       private short GRID_nEOF ;

@@ -1061,7 +1061,7 @@ namespace GeneXus.Programs.calque {
    /// Holds the SQL, the parameter lists and the column-to-buffer mapping for every cursor used by
    /// the procedure.
    /// </summary>
-   public class creasolicitudpasecajaterminacionobra__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class creasolicitudpasecajaterminacionobra__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// The array index is the cursor number used in the procedure. Reads use ForEachCursor and

@@ -75,6 +75,11 @@ namespace GeneXus.Application
 		/// <summary>The host serves browsers only: no request comes from a smart device.</summary>
 		public bool isSmartDevice( ) => false;
 		public bool isSpaRequest( ) => HttpContext != null && HttpContext.Request.Headers["X-SPA-REQUEST"] == "1";
+		/// <summary>The stand-in writes none of the runtime's client script into the page.</summary>
+		public bool isJsOutputEnabled( ) => false;
+		/// <summary>A single-page request's layout and component set-up: the host draws every page whole, so there is none to send.</summary>
+		public void SpaLayoutRequest( string layout ) { }
+		public void SpaComponentInitialize( ) { }
 		public bool ExposeMetadata( ) => false;
 		public bool IsLocalStorageSupported( ) => false;
 

@@ -211,6 +211,8 @@ namespace GeneXus.Data.NTier
 		DateTime getDate( int id );
 		DateTime getGXDateTime( int id );
 		bool wasNull( int id );
+		/// <summary>Whether the column read last was null.</summary>
+		bool wasNull( );
 		string getMultimediaUri( int id );
 		string getMultimediaFile( int id, string gxdbFileUri );
 	}
@@ -405,13 +407,17 @@ namespace GeneXus.Data.NTier
 
 		public FieldGetter( SqliteDataReader reader ) { this.reader = reader; }
 
+		private int lastId = 1;
+
 		private object Value( int id )
 		{
+			lastId = id;
 			object v = reader.GetValue(id - 1);
 			return v is DBNull ? null : v;
 		}
 
 		public bool wasNull( int id ) => reader.IsDBNull(id - 1);
+		public bool wasNull( ) => wasNull(lastId);
 
 		/// <summary>A fixed-length column comes back padded with blanks to its size.</summary>
 		public string getString( int id, int size ) => getVarchar(id).PadRight(size);

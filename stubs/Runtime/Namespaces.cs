@@ -305,3 +305,16 @@ namespace GeneXus.Header { internal static class NamespaceMarker { } }
 namespace GeneXus.Database { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Cache { internal static class NamespaceMarker { } }
 namespace GeneXus.Base { internal static class NamespaceMarker { } }
+namespace log4net { internal static class NamespaceMarker { } }
+namespace GxClassR { internal static class NamespaceMarker { } }
+namespace GeneXus.WebSpecificFormDesign { internal static class NamespaceMarker { } }
+namespace GeneXus.Legacy { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.HttpResult { internal static class NamespaceMarker { } }
+namespace GeneXus.HttpHandler { internal static class NamespaceMarker { } }
+namespace GeneXus.WrapperWeb { internal static class NamespaceMarker { } }
+namespace GeneXus.WrapperWeb.Interfaces { internal static class NamespaceMarker { } }
+namespace GeneXus.WrapperWeb.Extensions { internal static class NamespaceMarker { } }
+namespace GeneXus.WrapperWeb.Wrapper { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.WorkWithPlus.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.WorkWithPlus.SmartDevices { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.WorkWithPlus.Notification { internal static class NamespaceMarker { } }

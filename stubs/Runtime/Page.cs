@@ -37,6 +37,8 @@ namespace GeneXus.Http
 	{
 		protected GXDataArea DataArea;
 		public bool IsPopUp;
+		/// <summary>A master page object frames the page it is given.</summary>
+		public bool HasMasterPage => true;
 
 		public void setDataArea( GXDataArea dataArea, bool isPopUp )
 		{

@@ -15,6 +15,8 @@ namespace GeneXus.Utils
 {
 	public static partial class StringUtil
 	{
+		/// <summary>The parts of the text between the separators.</summary>
+		public static string[] Split( string text, string separator ) => (text ?? "").Split(new[] { separator }, StringSplitOptions.None);
 		public static int Len( string s ) => s == null ? 0 : s.Length;
 		public static string Trim( string s ) => (s ?? "").Trim(' ');
 		public static string RTrim( string s ) => (s ?? "").TrimEnd(' ');
@@ -373,6 +375,8 @@ namespace GeneXus.Utils
 	public partial class GxStringCollection : List<string>
 	{
 		public string Item( int i ) => this[i - 1];
+		/// <summary>Adds at the position given from 1; 0 adds at the end.</summary>
+		public void Add( string item, int index ) { if ( index <= 0 || index > Count ) Add(item); else Insert(index - 1, item); }
 	}
 
 	/// <summary>A collection of structured data items; Item(i) counts from 1.</summary>

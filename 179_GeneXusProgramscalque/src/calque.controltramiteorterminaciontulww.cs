@@ -254,10 +254,27 @@ namespace GeneXus.Programs.calque
       }
 
       /// <summary>
-      /// Left empty; webExecute still calls it before initialize.
+      /// The page's combo boxes, made before initialize and the controls' set-up fill them.
       /// </summary>
       protected void createObjects( )
       {
+         cmbavDynamicfiltersselector1 = new GXCombobox();
+         cmbavDynamicfiltersoperator1 = new GXCombobox();
+         cmbavControltramiteorestatus1 = new GXCombobox();
+         cmbavDynamicfiltersselector2 = new GXCombobox();
+         cmbavDynamicfiltersoperator2 = new GXCombobox();
+         cmbavControltramiteorestatus2 = new GXCombobox();
+         cmbavDynamicfiltersselector3 = new GXCombobox();
+         cmbavDynamicfiltersoperator3 = new GXCombobox();
+         cmbavControltramiteorestatus3 = new GXCombobox();
+         cmbavAcciones = new GXCombobox();
+         cmbControlTramiteOREstatus = new GXCombobox();
+         cmbControlTramiteORPagoSigEstatus = new GXCombobox();
+         cmbControlTramiteORDocumentoTermEstatus = new GXCombobox();
+         cmbControlTramiteORPagoEstatus = new GXCombobox();
+         cmbControlTramiteORResolutivoEstatus = new GXCombobox();
+         cmbControlTramiteORDocumentoEstatus = new GXCombobox();
+         cmbControlTramiteORDROEstatus = new GXCombobox();
       }
 
       /// <summary>

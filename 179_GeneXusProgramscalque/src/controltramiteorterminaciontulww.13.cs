@@ -285,8 +285,9 @@ namespace GeneXus.Programs.calque {
 
       /// <summary>
       /// The start event: the grid takes its page size, the saved filters and grid state are
-      /// loaded on a first visit, each filter row takes its first field, the columns' saved state
-      /// is read and the order defaults to the first column.
+      /// loaded on a first visit, each filter row takes its first field, the order defaults to the
+      /// first column and the screen number that the row actions hand on is set (9, the
+      /// completion of works, as the twin list's start sets it).
       /// </summary>
       protected void E31RI2( )
       {
@@ -333,6 +334,8 @@ namespace GeneXus.Programs.calque {
          AssignProp("", false, edtavOrdereddsc_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavOrdereddsc_Visible), 5, 0), true);
          Gridpaginationbar_Rowsperpageselectedvalue = subGrid_Rows;
          ucGridpaginationbar.SendProperty(context, "", false, Gridpaginationbar_Internalname, "RowsPerPageSelectedValue", StringUtil.LTrimStr( (decimal)(Gridpaginationbar_Rowsperpageselectedvalue), 9, 0));
+         AV95IdPantallaNumerico = 9;
+         AssignAttri("", false, "AV95IdPantallaNumerico", StringUtil.LTrimStr( (decimal)(AV95IdPantallaNumerico), 4, 0));
       }
 
       /// <summary>

@@ -335,3 +335,16 @@ namespace GeneXus.Db.GxDmls { internal static class NamespaceMarker { } }
 namespace GeneXus.Excel { internal static class NamespaceMarker { } }
 namespace GeneXus.SmartDevices { internal static class NamespaceMarker { } }
 namespace Microsoft.Extensions.DependencyInjection { internal static class NamespaceMarker { } }
+namespace log4net { internal static class NamespaceMarker { } }
+namespace GxClassR { internal static class NamespaceMarker { } }
+namespace GeneXus.WebSpecificFormDesign { internal static class NamespaceMarker { } }
+namespace GeneXus.Legacy { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.HttpResult { internal static class NamespaceMarker { } }
+namespace GeneXus.HttpHandler { internal static class NamespaceMarker { } }
+namespace GeneXus.WrapperWeb { internal static class NamespaceMarker { } }
+namespace GeneXus.WrapperWeb.Interfaces { internal static class NamespaceMarker { } }
+namespace GeneXus.WrapperWeb.Extensions { internal static class NamespaceMarker { } }
+namespace GeneXus.WrapperWeb.Wrapper { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.WorkWithPlus.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.WorkWithPlus.SmartDevices { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.WorkWithPlus.Notification { internal static class NamespaceMarker { } }

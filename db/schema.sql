@@ -2332,3 +2332,22 @@ CREATE TABLE [KUMIOBLIGACIONREQUISITO] (
   PRIMARY KEY ([CveFteMT], [CUsuarioId], [TipoObligacionId], [MiObligacionId], [MiObligacionRequisitosId])
 );
 -- Part 125: a user's requests as their list component (cusuariomitramitesolicitudwc) shows them.
+-- Part 162: a registered user as landador.cusuarioregistroexp keeps it (keys, registration date and
+-- time, session, person type, business name, title, news flag), and the users' interest topics
+-- (KUCUSUARIOTEMAINTERES), which keep a user from being deleted.
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioCifradoKey] NCHAR(100);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioCifradoPassword] NCHAR(100);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioRegistroFecha] DATETIME;
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioRegistroHora] NCHAR(8);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioRegistroSesionActiva] BIT;
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioRegistroSesionContador] INT;
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioPersonaTipo] NCHAR(1);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioPersonaRazonSocial] NVARCHAR(200);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioPersonaTitulo] NCHAR(5);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioIsAceptarNoticias] BIT;
+CREATE TABLE [KUCUSUARIOTEMAINTERES] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CUsuarioId] DECIMAL(16,0) NOT NULL,
+  [TemaInteresId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CUsuarioId], [TemaInteresId])
+);

@@ -312,6 +312,8 @@ namespace GeneXus.Application
 		public int DisplayMode;
 
 		public void addItem( string text ) => Add(text);
+		public void addItem( string text, int type ) => Add(text);
+		public void addItem( string text, string id, int type ) => AddWithId(text, id);
 		public void addItem( string text, int type, string attribute ) => Add(text);
 		public void addItem( string text, int type, string attribute, bool popup ) => Add(text);
 		public void addItem( string text, string id, int type, string attribute ) => AddWithId(text, id);

@@ -2351,3 +2351,15 @@ CREATE TABLE [KUCUSUARIOTEMAINTERES] (
   [TemaInteresId] INT NOT NULL,
   PRIMARY KEY ([CveFteMT], [CUsuarioId], [TemaInteresId])
 );
+-- Part 161: a procedure's authorization as the authorization assistant
+-- (calque.asistentecontroltramiteorlicautorizar) and autorizaincidenciatramitesasistente keep it
+-- (who authorized, the observations, the count of authorizations), and the users whose name the
+-- signer record takes (CSPLUsuario).
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAutorizaUsuario] NVARCHAR(60);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAutorizaObservaciones] NVARCHAR(4000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAutorizacionEstatus] NCHAR(3);
+CREATE TABLE [CSPLUsuario] (
+  [CveUsr] NVARCHAR(60) NOT NULL,
+  [NomUsr] NVARCHAR(100),
+  PRIMARY KEY ([CveUsr])
+);

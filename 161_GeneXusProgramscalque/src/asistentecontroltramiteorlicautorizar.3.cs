@@ -379,7 +379,7 @@ namespace GeneXus.Programs.calque {
          AssignAttri("", false, "AV32ControlTramiteORAutorizaObservaciones", AV32ControlTramiteORAutorizaObservaciones);
          GXt_char1 = AV33ControlTramiteORAutorizaUsuario;
          // The authorizing user is taken from the session, not from the screen.
-         new GeneXus.Programs.calque.obtieneusuariosesion(context ).execute( out  GXt_char1) ;
+         new GeneXus.Programs.obtieneusuariosesion(context ).execute( out  GXt_char1) ;
          AV33ControlTramiteORAutorizaUsuario = GXt_char1;
          AssignAttri("", false, "AV33ControlTramiteORAutorizaUsuario", AV33ControlTramiteORAutorizaUsuario);
          // The date comes from the server through the data store provider, not from the browser.

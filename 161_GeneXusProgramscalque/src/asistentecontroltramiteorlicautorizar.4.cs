@@ -5,6 +5,7 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.Http;
 namespace GeneXus.Programs.calque {
    public partial class asistentecontroltramiteorlicautorizar : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -141,6 +141,7 @@ namespace GeneXus.Servlet { internal static class NamespaceMarker { } }
 namespace GeneXus.Session { internal static class NamespaceMarker { } }
 namespace GeneXus.SoapServer { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static class NamespaceMarker { } }
+namespace GeneXus.Storage.GXObjectStore { internal static class NamespaceMarker { } }
 namespace GeneXus.Strings { internal static class NamespaceMarker { } }
 namespace GeneXus.Subscriptions { internal static class NamespaceMarker { } }
 namespace GeneXus.Themes { internal static class NamespaceMarker { } }

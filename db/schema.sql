@@ -2363,3 +2363,23 @@ CREATE TABLE [CSPLUsuario] (
   [NomUsr] NVARCHAR(100),
   PRIMARY KEY ([CveUsr])
 );
+-- Part 158: a procedure's inspection visit as its transaction (calque.ctorbitacoravisita) keeps it
+-- (the user who registered it, observations, form folio, location, the owner) and the files
+-- attached to a visit (CQCTORBitacoraVisitaAnexos).
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaUsuario] NCHAR(8);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaObservaciones] NVARCHAR(500);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaFormaFolio] NVARCHAR(40);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaUbicacion] NVARCHAR(250);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaPropietarioPersonaId] INT;
+CREATE TABLE [CQCTORBitacoraVisitaAnexos] (
+  [CveFteMT] NVARCHAR(100) NOT NULL,
+  [CveEntidadControl] NVARCHAR(100) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [CTORBitacoraVisitaId] INT NOT NULL,
+  [CTORBitacoraVisitaAnexosId] INT NOT NULL,
+  [CTORBitacoraVisitaAnexosDescripcion] NVARCHAR(200),
+  [CTORBitacoraVisitaAnexosArchivo] VARBINARY(1024),
+  [CTORBitacoraVisitaAnexosArchivoNombre] NVARCHAR(100),
+  [CTORBitacoraVisitaAnexosArchivoExtension] NVARCHAR(10),
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [CTORBitacoraVisitaId], [CTORBitacoraVisitaAnexosId])
+);

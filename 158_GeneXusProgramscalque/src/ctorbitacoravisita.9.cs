@@ -378,7 +378,7 @@ namespace GeneXus.Programs.calque
          AddString( "[[")   ;
          // NToC with 8 digits and 0 decimals pads on the left, and LTrim strips the padding, so 12
          // becomes "12".
-         AddString( "\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A1920CTORBitacoraVisitaContadorAnexos), 8, 0, ".", "")))+"\""+"]");
+         AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A1920CTORBitacoraVisitaContadorAnexos), 8, 0, ".", "")))+"\""+"]");
          AddString( ","+"101"+"]");
       }
 
@@ -397,7 +397,7 @@ namespace GeneXus.Programs.calque
          AddString( "[[")   ;
          // The name is right-trimmed and then JS-encoded, so quotes and trailing blanks cannot
          // break the JSON reply.
-         AddString( "\""+GXutil.EncodeJSConstant( StringUtil.RTrim( A1919CTORBitacoraVisitaPredioColoniaNombreFormula))+"\""+"]");
+         AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A1919CTORBitacoraVisitaPredioColoniaNombreFormula))+"\""+"]");
          AddString( ","+"101"+"]");
       }
 

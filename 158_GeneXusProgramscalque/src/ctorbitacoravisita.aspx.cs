@@ -349,7 +349,7 @@ namespace GeneXus.Programs.calque {
       /// This helper GxFile is held at class level next to GXCCtlgxBlob, rather than being created
       /// inside one method.
       /// </summary>
-      private global::GxFile gxblobfileaux ;
+      private GxFile gxblobfileaux ;
       private GXProperties forbiddenHiddens ;
       private GXWebGrid Gridlevel_ctorbitacoravisitaanexosContainer ;
       private GXWebRow Gridlevel_ctorbitacoravisitaanexosRow ;

@@ -2474,3 +2474,54 @@ CREATE TABLE [CQCatLineamientosDUCatLineamientosDUDetalle] (
 ALTER TABLE [CQNivelEdificacion] ADD COLUMN [NivelEdificacionCodigo] NVARCHAR(5);
 -- The user's position, which the users prompt (part 176) lists and filters.
 ALTER TABLE [XI000063] ADD COLUMN [PuestoUsuario] NCHAR(40);
+-- Part 162: a registered user as landador.cusuarioregistroexp keeps it (keys, registration date and
+-- time, session, person type, business name, title, news flag), and the users' interest topics
+-- (KUCUSUARIOTEMAINTERES), which keep a user from being deleted.
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioCifradoKey] NCHAR(100);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioCifradoPassword] NCHAR(100);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioRegistroFecha] DATETIME;
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioRegistroHora] NCHAR(8);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioRegistroSesionActiva] BIT;
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioRegistroSesionContador] INT;
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioPersonaTipo] NCHAR(1);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioPersonaRazonSocial] NVARCHAR(200);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioPersonaTitulo] NCHAR(5);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioIsAceptarNoticias] BIT;
+CREATE TABLE [KUCUSUARIOTEMAINTERES] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CUsuarioId] DECIMAL(16,0) NOT NULL,
+  [TemaInteresId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CUsuarioId], [TemaInteresId])
+);
+-- Part 161: a procedure's authorization as the authorization assistant
+-- (calque.asistentecontroltramiteorlicautorizar) and autorizaincidenciatramitesasistente keep it
+-- (who authorized, the observations, the count of authorizations), and the users whose name the
+-- signer record takes (CSPLUsuario).
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAutorizaUsuario] NVARCHAR(60);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAutorizaObservaciones] NVARCHAR(4000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAutorizacionEstatus] NCHAR(3);
+CREATE TABLE [CSPLUsuario] (
+  [CveUsr] NVARCHAR(60) NOT NULL,
+  [NomUsr] NVARCHAR(100),
+  PRIMARY KEY ([CveUsr])
+);
+-- Part 158: a procedure's inspection visit as its transaction (calque.ctorbitacoravisita) keeps it
+-- (the user who registered it, observations, form folio, location, the owner) and the files
+-- attached to a visit (CQCTORBitacoraVisitaAnexos).
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaUsuario] NCHAR(8);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaObservaciones] NVARCHAR(500);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaFormaFolio] NVARCHAR(40);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaUbicacion] NVARCHAR(250);
+ALTER TABLE [CQCTORBitacoraVisita] ADD COLUMN [CTORBitacoraVisitaPropietarioPersonaId] INT;
+CREATE TABLE [CQCTORBitacoraVisitaAnexos] (
+  [CveFteMT] NVARCHAR(100) NOT NULL,
+  [CveEntidadControl] NVARCHAR(100) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [CTORBitacoraVisitaId] INT NOT NULL,
+  [CTORBitacoraVisitaAnexosId] INT NOT NULL,
+  [CTORBitacoraVisitaAnexosDescripcion] NVARCHAR(200),
+  [CTORBitacoraVisitaAnexosArchivo] VARBINARY(1024),
+  [CTORBitacoraVisitaAnexosArchivoNombre] NVARCHAR(100),
+  [CTORBitacoraVisitaAnexosArchivoExtension] NVARCHAR(10),
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [CTORBitacoraVisitaId], [CTORBitacoraVisitaAnexosId])
+);

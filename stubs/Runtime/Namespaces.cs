@@ -148,6 +148,7 @@ namespace GeneXus.Session { internal static class NamespaceMarker { } }
 namespace GeneXus.SoapServer { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage.GXStorageProvider { internal static class NamespaceMarker { } }
+namespace GeneXus.Storage.GXObjectStore { internal static class NamespaceMarker { } }
 namespace GeneXus.Strings { internal static class NamespaceMarker { } }
 namespace GeneXus.Subscriptions { internal static class NamespaceMarker { } }
 namespace GeneXus.Themes { internal static class NamespaceMarker { } }
@@ -348,3 +349,18 @@ namespace GeneXus.WrapperWeb.Wrapper { internal static class NamespaceMarker { }
 namespace GeneXus.Programs.WorkWithPlus.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.WorkWithPlus.SmartDevices { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.WorkWithPlus.Notification { internal static class NamespaceMarker { } }
+namespace GeneXus.SoapHttpClient { internal static class NamespaceMarker { } }
+namespace GeneXus.SoapHttpClient.Handlers { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.PDFFormattedText { internal static class NamespaceMarker { } }
+namespace GeneXus.Mail.Exceptions { internal static class NamespaceMarker { } }
+namespace GeneXus.WebService { internal static class NamespaceMarker { } }
+namespace GeneXus.WebServiceClient { internal static class NamespaceMarker { } }
+namespace GeneXus.Db2 { internal static class NamespaceMarker { } }
+namespace GeneXus.Mime.InternetContent { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.ADO.MySql { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.ADO.SqlServer { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.ADO.Informix { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.ADO.DB2 { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.ADO.Oracle { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.ADO.Oracle.Ver11 { internal static class NamespaceMarker { } }
+namespace WorkWittUpdatePanel.Anthem { internal static class NamespaceMarker { } }

@@ -2420,3 +2420,12 @@ CREATE TABLE [KUOperacionSitio] (
 ALTER TABLE [CQCatTramitesDUVariante] ADD COLUMN [CatTramitesDUVarianteTipoOperacionSitio] INT;
 -- Part 155: the request's forms grid (landador.mitramitesolicitudrevisionmitramitesolicitudformwc)
 -- lists each form's applicant, address and petition (the same columns that part 138's request form adds).
+-- Part 178: the copied levels of a terminated work (read by calque.controltramiteornivelcopiaterminacionobrahuigetfilterdata):
+-- building, area, unit, variant, description and amounts of each level.
+ALTER TABLE [CQControlTramiteORNivelCopia] ADD COLUMN [ControlTramiteORNivelCopiaEdificacionId] INT;
+ALTER TABLE [CQControlTramiteORNivelCopia] ADD COLUMN [ControlTramiteORNivelCopiaM2] DECIMAL(9,2);
+ALTER TABLE [CQControlTramiteORNivelCopia] ADD COLUMN [ControlTramiteORNivelCopiaUnidadId] INT;
+ALTER TABLE [CQControlTramiteORNivelCopia] ADD COLUMN [ControlTramiteORNivelCopiaVarianteId] SMALLINT;
+ALTER TABLE [CQControlTramiteORNivelCopia] ADD COLUMN [ControlTramiteORNivelCopiaDescripcion] NVARCHAR(250);
+ALTER TABLE [CQControlTramiteORNivelCopia] ADD COLUMN [ControlTramiteORNivelCopiaPUImporte] DECIMAL(14,2);
+ALTER TABLE [CQControlTramiteORNivelCopia] ADD COLUMN [ControlTramiteORNivelCopiaSubtotalImporte] DECIMAL(14,2);

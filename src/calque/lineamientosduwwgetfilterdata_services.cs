@@ -1,6 +1,6 @@
 // The REST service of the urban guidelines list's filter-data provider (calque.lineamientosduwwgetfilterdata,
-// part 131): a JSON POST of DDOName, SearchTxt and SearchTxtTo that answers the option lists. No part
-// holds it, and the list that would call the provider (part 183's lineamientosduww) is not built;
+// part 131): a JSON POST of DDOName, SearchTxt and SearchTxtTo that answers the option lists for the
+// list's column titles (part 183's lineamientosduww, whose grid state it reads). No part holds it;
 // written as part 096's and part 118's services.
 using GeneXus.Utils;
 namespace GeneXus.Programs.calque {

@@ -561,7 +561,7 @@ namespace GeneXus.Programs.calque {
       private GeneXus.WebControls.GXUserControl ucDdo_controltramiteorcondominioindiviso;
       private GeneXus.WebControls.GXUserControl ucGrid_titlescategories;
       private GeneXus.Http.GXWebForm Form;
-      private GeneXus.Data.IGxDataStore dsDefault;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault;
       private GeneXus.Data.NTier.IDataStoreProvider pr_default;
       /// <summary>
       /// The H00VY2 arrays are parallel: the same index across all of them is one fetched row.

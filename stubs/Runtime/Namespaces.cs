@@ -10,6 +10,7 @@ namespace GeneXus.Builder { internal static class NamespaceMarker { } }
 namespace GeneXus.Builders { internal static class NamespaceMarker { } }
 namespace GeneXus.Cache { internal static class NamespaceMarker { } }
 namespace GeneXus.Caching { internal static class NamespaceMarker { } }
+namespace GeneXus.Channels { internal static class NamespaceMarker { } }
 namespace GeneXus.Chart { internal static class NamespaceMarker { } }
 namespace GeneXus.Classes { internal static class NamespaceMarker { } }
 namespace GeneXus.Command { internal static class NamespaceMarker { } }
@@ -29,6 +30,7 @@ namespace GeneXus.Controls.GXSearchFilter { internal static class NamespaceMarke
 namespace GeneXus.Controls.GXSearchGrid { internal static class NamespaceMarker { } }
 namespace GeneXus.Controls.SearchList { internal static class NamespaceMarker { } }
 namespace GeneXus.Controls.Web { internal static class NamespaceMarker { } }
+namespace GeneXus.Controls.WebExtensions { internal static class NamespaceMarker { } }
 namespace GeneXus.Core { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.ADO { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.ADODB { internal static class NamespaceMarker { } }
@@ -57,10 +59,12 @@ namespace GeneXus.Deploy.AzureFunctions { internal static class NamespaceMarker 
 namespace GeneXus.Deploy.AzureFunctions.HandlerSetup { internal static class NamespaceMarker { } }
 namespace GeneXus.Diagnostics { internal static class NamespaceMarker { } }
 namespace GeneXus.Drawing { internal static class NamespaceMarker { } }
+namespace GeneXus.Esquemas { internal static class NamespaceMarker { } }
 namespace GeneXus.Expressions { internal static class NamespaceMarker { } }
 namespace GeneXus.Filters { internal static class NamespaceMarker { } }
 namespace GeneXus.Graphics { internal static class NamespaceMarker { } }
 namespace GeneXus.Gui { internal static class NamespaceMarker { } }
+namespace GeneXus.GxEncrypt { internal static class NamespaceMarker { } }
 namespace GeneXus.GxScheduler { internal static class NamespaceMarker { } }
 namespace GeneXus.Handlers { internal static class NamespaceMarker { } }
 namespace GeneXus.Html { internal static class NamespaceMarker { } }

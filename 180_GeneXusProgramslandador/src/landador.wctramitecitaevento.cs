@@ -24,7 +24,6 @@ namespace GeneXus.Programs.landador {
 	using GeneXus.Encryption;
 	using GeneXus.Http.Client;
 	using GeneXus.Mail;
-	using static GeneXus.Programs.startup;
 	using System.Runtime.CompilerServices;
 	public partial class wctramitecitaevento : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{

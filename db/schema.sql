@@ -2454,3 +2454,35 @@ CREATE TABLE [KUOPERACIONSITIOHISTEVENTO] (
   PRIMARY KEY ([CveFteMT], [OperacionSitioID], [OperacionSitioHistEventoId])
 );
 -- The request's description and status that the sites' operations show beside it.
+-- Printing a request's document (landador.imprimirdocumentomitramitesolictud, part 113): the variant
+-- version's universal mark and seal kind, the licence's printing folio, the licences' free folios,
+-- the licence's folio history and the change-of-hours requests (part 239's table).
+ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [CatTramitesDUVarVersionIsUniversal] BIT;
+ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [CatTramitesDUVarVersionTipoCriptoforma] NCHAR(1);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoFolio] INT;
+CREATE TABLE [TEFOLIOLICENCIA] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [FolioLicenciaId] INT NOT NULL,
+  [FolioLicenciaEstatus] NCHAR(3),
+  [LicenciasFuncionamientoId] DECIMAL(16,0),
+  [FolioLicenciaImpresionUsuario] NCHAR(8),
+  [FolioLicenciaImpresionFecha] DATETIME,
+  PRIMARY KEY ([CveFteMT], [FolioLicenciaId])
+);
+CREATE TABLE [TELICENCIASFUNCIONAMIENTOFOLIOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamientoId] DECIMAL(16,0) NOT NULL,
+  [Consecutivo] INT NOT NULL,
+  [FolioId] INT,
+  [FolioUsuario] NCHAR(8),
+  [FolioFecha] DATETIME,
+  [FolioObservaciones] NVARCHAR(300),
+  [FolioTramiteLinea] NVARCHAR(40),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoId], [Consecutivo])
+);
+CREATE TABLE [TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioHorarioId] INT NOT NULL,
+  [LicenciasFuncionamientoId] DECIMAL(16,0),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamentoSolicitudCambioHorarioId])
+);

@@ -76,6 +76,66 @@ namespace Program.Tests
 			Assert.Equal("1|77|501|3|Solicitud en atención,2|78|502|3|Solicitud en atención", Scalar("SELECT GROUP_CONCAT(NotificacionId || '|' || ReceptorNotificationUsuarioId || '|' || NotificacionMiTramiteSolicitudId || '|' || TipoNotificacionId || '|' || TRIM(NotificacionTitulo)) FROM (SELECT * FROM KUNOTIFICACION ORDER BY NotificacionId)"));
 		}
 
+		/// <summary>The document printing of a new licence's request (landador.imprimirdocumentomitramitesolictud, which no page
+		/// calls): requests 1135 (licence 1131, active) and 1136 (licence 1132, not active) of procedure 30, the new-licence
+		/// procedure; free folios 8 and 9; the active licence's seal already made. Each print also records its event at the
+		/// module's service, served here. Gives what <paramref name="requests"/> leave: the windows opened and the messages.</summary>
+		private string[] PrintLicence( params long[] requests )
+		{
+			web.Sql("DELETE FROM KUMITRAMITESOLICITUD; DELETE FROM XIMODULOREFERENCIA; DELETE FROM XI000005 WHERE CveModApl IN ('LANDADOR', 'TENA', 'COATL'); DELETE FROM CQCatTramitesDU WHERE CatTramitesDUId = 30; DELETE FROM TEFOLIOLICENCIA; DELETE FROM TELICENCIASFUNCIONAMIENTOFOLIOS; DELETE FROM CFCRIPTOFORMACERTIFICADO");
+			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CatTramitesDUDescripcion) VALUES ('MT01', 30, 'LICENCIA NUEVA')");
+			web.Sql("INSERT INTO KUMITRAMITESOLICITUD (CveFteMT, MiTramiteSolicitudId, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteVersionId, MiTramiteSolicitudSigReferenciaID, MiTramiteSolicitudRegistroFecha) VALUES ('MT01', 1135, 30, 1, 1, 1131, '2024-03-01'), ('MT01', 1136, 30, 1, 1, 1132, '2024-03-01')");
+			web.Sql("INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValNumPref) VALUES ('MT01', @p0, 'LANDADOR', 'TSILICFUNC', 30), ('MT01', @p0, 'TENA', 'FORMIMPLIC', 6)", DateTime.Today.Year);
+			web.Sql("INSERT INTO TEFOLIOLICENCIA (CveFteMT, FolioLicenciaId, FolioLicenciaEstatus) VALUES ('MT01', 7, 'ACT'), ('MT01', 8, 'DIS'), ('MT01', 9, 'DIS')");
+			var verified = (object[])web.Run(Verify, "verify113");
+			web.Sql("INSERT INTO CFCRIPTOFORMACERTIFICADO (CveFteMT, CriptoformaCertificadoId, CriptoformaCertificadoDocumentoReferencia) VALUES ('MT01', 1, @p0)", (string)verified[1]);
+			int port = FreePort();
+			web.Sql("INSERT INTO XIMODULOREFERENCIA (ModuloReferenciaId, ModuloReferenciaPuerto, ModuloReferenciaServidorNombre, ModuloReferenciaCarpetaNombre) VALUES ('Landador', @p0, '127.0.0.1', 'Landador')", port);
+			using ( var service = new HttpListener() )
+			{
+				service.Prefixes.Add("http://127.0.0.1:" + port + "/Landador/");
+				service.Start();
+				Task<string> received = Task.Run(() =>
+				{
+					string calls = "";
+					foreach ( long request in requests )
+					{
+						HttpListenerContext call = service.GetContext();
+						calls += new StreamReader(call.Request.InputStream).ReadToEnd() + "\n";
+						call.Response.StatusCode = 200;
+						call.Response.Close();
+					}
+					return calls;
+				});
+				var left = new List<string>();
+				foreach ( long request in requests )
+					left.Add((string)web.Run(Print, "print113", request));
+				Assert.True(received.Wait(10000));
+				Assert.Contains("Impresión de Criptoforma", received.Result);
+				return left.ToArray();
+			}
+		}
+
+		[Fact]
+		public void PrintingANewLicenceGivesItTheFirstFreeFolioAndPrintingAgainKeepsIt( )
+		{
+			var left = PrintLicence(1135, 1135);
+			Assert.Equal("landador.criptoformalicfuncionamientocomercio.aspx?MT01,1131,8,30|", left[0]);
+			Assert.Equal(left[0], left[1]);
+			Assert.Equal("8", Scalar("SELECT LicenciasFuncionamientoFolio FROM TELICENCIASFUNCIONAMIENTO WHERE LicenciasFuncionamientoId = 1131"));
+			Assert.Equal("7|ACT|,8|ACT|1131,9|DIS|", Scalar("SELECT GROUP_CONCAT(FolioLicenciaId || '|' || TRIM(FolioLicenciaEstatus) || '|' || IFNULL(LicenciasFuncionamientoId, ''), ',') FROM (SELECT * FROM TEFOLIOLICENCIA ORDER BY FolioLicenciaId)"));
+			Assert.Equal("1131|1|8|OPERGOB|Folio generado desde panel ciudadano,1131|2|8|OPERGOB|Folio generado desde panel ciudadano", Scalar("SELECT GROUP_CONCAT(LicenciasFuncionamientoId || '|' || Consecutivo || '|' || FolioId || '|' || TRIM(FolioUsuario) || '|' || FolioObservaciones, ',') FROM (SELECT * FROM TELICENCIASFUNCIONAMIENTOFOLIOS ORDER BY Consecutivo)"));
+		}
+
+		[Fact]
+		public void ALicenceNotActiveGetsNoFolioAndNoDocument( )
+		{
+			var left = PrintLicence(1136);
+			Assert.Equal("|Advertencia - La licencia de funcionamiento no está activa.", left[0]);
+			Assert.Equal("", Scalar("SELECT IFNULL(LicenciasFuncionamientoFolio, '') FROM TELICENCIASFUNCIONAMIENTO WHERE LicenciasFuncionamientoId = 1132"));
+			Assert.Equal("0|2", Scalar("SELECT (SELECT COUNT(*) FROM TELICENCIASFUNCIONAMIENTOFOLIOS) || '|' || (SELECT COUNT(*) FROM TEFOLIOLICENCIA WHERE FolioLicenciaEstatus = 'DIS')"));
+		}
+
 		private const string Url = "landador.mitramitesolicitudrevision28ww.aspx";
 
 		/// <summary>Requests of category 28 (two listed, one inactive) and one of another category.</summary>
@@ -216,6 +276,19 @@ namespace Program.Tests
 				urls[i] = context.wjLoc;
 			}
 			AppDomain.CurrentDomain.SetData("route113", urls);
+		}
+
+		/// <summary>Prints the document of request args[0] for the signed-in user PEDRO; gives the windows it opens and its messages.</summary>
+		private static void Print( )
+		{
+			var context = new GxContext();
+			var request = new HttpRequest("", "http://127.0.0.1/", "");
+			request.Cookies.Add(new HttpCookie("MT_User", "PEDRO"));
+			request.Cookies.Add(new HttpCookie("MT_Fuente", "MT01"));
+			context.HttpContext = new HttpContext(request, new HttpResponse(new StringWriter()));
+			long id = (long)((object[])AppDomain.CurrentDomain.GetData("args"))[0];
+			new GeneXus.Programs.landador.imprimirdocumentomitramitesolictud(context).execute("MT01", id);
+			AppDomain.CurrentDomain.SetData("print113", string.Join(" ", context.NewWindows.Select(w => w.Url)) + "|" + string.Join(" ", context.GX_msglist));
 		}
 
 		private static void Verify( )

@@ -1,0 +1,26 @@
+// An operating licence's cancellation request as the portal's procedures read it: the licence it cancels. Written from its callers (landador.imprimirdocumentomitramitesolictud, which reads the
+// licence from it, and landador.obtenerdatossolicitudbajalicenciafuncionamiento, which fills it) and its twin
+// SdtSDTLicenciasFuncionamientoSolicitudCambioPropietario; no part of the program held it. It
+// holds the member its callers read.
+using System;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs.landador
+{
+	[XmlRoot(ElementName = "SDTLicenciasFuncionamientoSolicitudBaja")]
+	public class SdtSDTLicenciasFuncionamientoSolicitudBaja : GxUserType
+	{
+		public SdtSDTLicenciasFuncionamientoSolicitudBaja( )
+		{
+		}
+
+		public SdtSDTLicenciasFuncionamientoSolicitudBaja( IGxContext context ) : base(context)
+		{
+		}
+
+		[XmlElement(ElementName = "LicenciasFuncionamientoId")]
+		public long gxTpr_Licenciasfuncionamientoid { get; set; }
+	}
+}

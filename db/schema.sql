@@ -2441,3 +2441,22 @@ CREATE TABLE [CQFteIngresoTramiteDU] (
   [CatTramitesDUVarianteID] SMALLINT NOT NULL,
   PRIMARY KEY ([CveFteMT], [CveEjeMT], [CatTramitesDUId], [CatTramitesDUVarianteID])
 );
+-- Part 191: the users' transaction (landador.cusuario): the user's keys, registration, session,
+-- person and preference columns, and the users' topics of interest that its delete control reads.
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioCifradoKey] NVARCHAR(256);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioCifradoPassword] NVARCHAR(256);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioRegistroFecha] DATETIME;
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioRegistroHora] NCHAR(8);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioRegistroSesionActiva] BIT;
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioRegistroSesionContador] INT;
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioPersonaTipo] NCHAR(1);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioPersonaRazonSocial] NVARCHAR(150);
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioIsAceptarNoticias] BIT;
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioPassRecuperada] BIT;
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioNacimientoFecha] DATETIME;
+CREATE TABLE [KUUsuarioTemaInteres] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CUsuarioId] DECIMAL(16,0) NOT NULL,
+  [TemaInteresId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CUsuarioId], [TemaInteresId])
+);

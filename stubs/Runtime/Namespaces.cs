@@ -312,3 +312,4 @@ namespace GeneXus.Http.Tracing { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Globalization { internal static class NamespaceMarker { } }
 namespace GeneXus.Printer.Metadata { internal static class NamespaceMarker { } }
 namespace GeneXus.Db.Handling { internal static class NamespaceMarker { } }
+namespace pubwwkute { internal static class NamespaceMarker { } }

@@ -2460,3 +2460,6 @@ CREATE TABLE [KUUsuarioTemaInteres] (
   [TemaInteresId] INT NOT NULL,
   PRIMARY KEY ([CveFteMT], [CUsuarioId], [TemaInteresId])
 );
+-- Part 186: the procedure's annexes' file and its type, as the annexes' list shows them.
+ALTER TABLE [CQCatTramitesDUAnexos] ADD COLUMN [CatTramitesDUAnexosBlob] NVARCHAR(1024);
+ALTER TABLE [CQCatTramitesDUAnexos] ADD COLUMN [CatTramitesDUAnexosTipo] NVARCHAR(20);

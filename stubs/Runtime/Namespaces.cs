@@ -313,3 +313,10 @@ namespace GeneXus.Http.Globalization { internal static class NamespaceMarker { }
 namespace GeneXus.Printer.Metadata { internal static class NamespaceMarker { } }
 namespace GeneXus.Db.Handling { internal static class NamespaceMarker { } }
 namespace pubwwkute { internal static class NamespaceMarker { } }
+namespace GeneXus.Office.Poi { internal static class NamespaceMarker { } }
+namespace log4net { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.genexussecurity { internal static class NamespaceMarker { } }
+namespace GeneXus.Security.Authorizations { internal static class NamespaceMarker { } }
+namespace GeneXus.Services.Api { internal static class NamespaceMarker { } }
+namespace GeneXus.Services.Api.OData { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Databind { internal static class NamespaceMarker { } }

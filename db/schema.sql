@@ -2566,3 +2566,16 @@ CREATE TABLE [TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO] (
   [LicenciasFuncionamientoId] DECIMAL(16,0),
   PRIMARY KEY ([CveFteMT], [LicenciasFuncionamentoSolicitudCambioHorarioId])
 );
+-- Part 191: the users' transaction (landador.cusuario): the user's keys, registration, session,
+-- person and preference columns, and the users' topics of interest that its delete control reads.
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioPassRecuperada] BIT;
+ALTER TABLE [KUCUSUARIO] ADD COLUMN [CUsuarioNacimientoFecha] DATETIME;
+CREATE TABLE [KUUsuarioTemaInteres] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CUsuarioId] DECIMAL(16,0) NOT NULL,
+  [TemaInteresId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CUsuarioId], [TemaInteresId])
+);
+-- Part 186: the procedure's annexes' file and its type, as the annexes' list shows them.
+ALTER TABLE [CQCatTramitesDUAnexos] ADD COLUMN [CatTramitesDUAnexosBlob] NVARCHAR(1024);
+ALTER TABLE [CQCatTramitesDUAnexos] ADD COLUMN [CatTramitesDUAnexosTipo] NVARCHAR(20);

@@ -368,3 +368,9 @@ namespace GeneXus.Data.NTier.ADO.DB2 { internal static class NamespaceMarker { }
 namespace GeneXus.Data.NTier.ADO.Oracle { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.ADO.Oracle.Ver11 { internal static class NamespaceMarker { } }
 namespace WorkWittUpdatePanel.Anthem { internal static class NamespaceMarker { } }
+namespace pubwwkute { internal static class NamespaceMarker { } }
+namespace GeneXus.Office.Poi { internal static class NamespaceMarker { } }
+namespace GeneXus.Security.Authorizations { internal static class NamespaceMarker { } }
+namespace GeneXus.Services.Api { internal static class NamespaceMarker { } }
+namespace GeneXus.Services.Api.OData { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Databind { internal static class NamespaceMarker { } }

@@ -2472,3 +2472,12 @@ CREATE TABLE [CQCatLineamientosDUCatLineamientosDUDetalle] (
   PRIMARY KEY ([CveFteMT], [CatLineamientosDUId], [CatLineamientosDUDetalleId])
 );
 ALTER TABLE [CQNivelEdificacion] ADD COLUMN [NivelEdificacionCodigo] NVARCHAR(5);
+
+-- Part 171: the events of a procedure (landador.cattramites checks them before deleting one).
+CREATE TABLE [CQCatTramitesDUEvento] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatEventosId] INT NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUEventoId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CatEventosId], [CatTramitesDUId], [CatTramitesDUEventoId])
+);

@@ -3,6 +3,7 @@ using System.Web;
 using System.Web.UI.WebControls;
 using System.Web.SessionState;
 using System.Xml.Serialization;
+using GeneXus.Http;
 using GeneXus.Utils;
 namespace GeneXus.Programs.landador {
 	public partial class cattramites : GeneXus.Http.GXDataArea,

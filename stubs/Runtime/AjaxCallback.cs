@@ -18,6 +18,9 @@ namespace GeneXus.Application
 		public void SetAjaxCallMode( ) { ajaxCallMode = true; }
 		public bool ajaxCallMode;
 
+		/// <summary>Marks the answer as an Ajax one (a combo's items asked for by a background request).</summary>
+		public void enableAjaxMode( ) { ajaxCallMode = true; }
+
 		/// <summary>A property the caller set on the call; a page opened by URL has none set.</summary>
 		public bool GetCallerPropertyAsBool( string name ) => false;
 

@@ -451,8 +451,7 @@ namespace GeneXus.Programs.landador {
 				case 34 :
 					((string[]) buf[0])[0] = rslt.getString(1, 10);
 					((int[]) buf[1])[0] = rslt.getInt(2);
-					((bool[]) buf[2])[0] = rslt.wasNull(2);
-					((string[]) buf[3])[0] = rslt.getString(3, 40);
+					((string[]) buf[2])[0] = rslt.getString(3, 40);
 					return;
 				case 35 :
 					((string[]) buf[0])[0] = rslt.getString(1, 10);

@@ -246,7 +246,7 @@ namespace GeneXus.Programs.landador
 				Gx_mode = sMode175;
 				AssignAttri("", false, "Gx_mode", Gx_mode);
 			}
-			if ( ! ( IsDsp( ) || IsDlt( ) ) )
+			if ( IsDsp( ) || IsDlt( ) )
 			{
 				DisableAttributes33175( ) ;
 			}

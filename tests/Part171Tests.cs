@@ -62,5 +62,35 @@ namespace Program.Tests
 			Assert.Equal("LICENCIA DE OBRA", Text("SELECT CatTramitesDUDescripcion FROM CQCatTramitesDU WHERE CatTramitesDUId = 7"));
 			Assert.Equal("OBRA MENOR HASTA 60 M2", Text("SELECT CatTramitesDUVarianteDescripcion FROM CQCatTramitesDUVariante WHERE CatTramitesDUId = 7 AND CatTramitesDUVarianteID = 2"));
 		}
+
+		[Fact]
+		public void EnterInsertsUnderTheSourcesNextIdWithItsVariantAndDeletesWithItsVariants( )
+		{
+			var session = new Page { Cookies = { ["MT_Fuente"] = "MT01" } };
+			string url = "landador.cattramites.aspx?INS,MT01,0";
+			Page first = web.Get(url, session);
+			var form = first.Form();
+			form["CVEENTIDADCONTROL"] = "DU";
+			form["CATTRAMITESDUCODIGO"] = "SUB-01";
+			form["CATTRAMITESDUDESCRIPCION"] = "SUBDIVISION";
+			form["CATTRAMITESDUVARIANTEDESCRIPCION_0001"] = "URBANA";
+			form["nIsMod_175_0001"] = "1";
+			form["_EventName"] = "EENTER.";
+			web.Post(url, form, first);
+			Assert.Equal("SUB-01|SUBDIVISION|1", Text("SELECT CatTramitesDUCodigo || '|' || CatTramitesDUDescripcion || '|' || CatTramitesDUUltimaVariante FROM CQCatTramitesDU WHERE CatTramitesDUId = 8"));
+			Assert.Equal("1|URBANA", Text("SELECT CatTramitesDUVarianteID || '|' || CatTramitesDUVarianteDescripcion FROM CQCatTramitesDUVariante WHERE CatTramitesDUId = 8"));
+			Enter("landador.cattramites.aspx?DLT,MT01,7");
+			Assert.Equal("0", Text("SELECT COUNT(*) FROM CQCatTramitesDU WHERE CatTramitesDUId = 7"));
+			Assert.Equal("0", Text("SELECT COUNT(*) FROM CQCatTramitesDUVariante WHERE CatTramitesDUId = 7"));
+		}
+
+		[Fact]
+		public void AVariantThatAVersionNamesIsNotDeleted( )
+		{
+			web.Sql("INSERT INTO CQCatTramitesDUVarianteVersion (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteVersionId) VALUES ('MT01', 7, 1, 1)");
+			Page page = Enter("landador.cattramites.aspx?DLT,MT01,7");
+			Assert.Equal("1", Text("SELECT COUNT(*) FROM CQCatTramitesDU WHERE CatTramitesDUId = 7"));
+			Assert.Equal("2", Text("SELECT COUNT(*) FROM CQCatTramitesDUVariante WHERE CatTramitesDUId = 7"));
+		}
 	}
 }

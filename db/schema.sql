@@ -2579,3 +2579,12 @@ CREATE TABLE [KUUsuarioTemaInteres] (
 -- Part 186: the procedure's annexes' file and its type, as the annexes' list shows them.
 ALTER TABLE [CQCatTramitesDUAnexos] ADD COLUMN [CatTramitesDUAnexosBlob] NVARCHAR(1024);
 ALTER TABLE [CQCatTramitesDUAnexos] ADD COLUMN [CatTramitesDUAnexosTipo] NVARCHAR(20);
+
+-- Part 171: the events of a procedure (landador.cattramites checks them before deleting one).
+CREATE TABLE [CQCatTramitesDUEvento] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatEventosId] INT NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUEventoId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CatEventosId], [CatTramitesDUId], [CatTramitesDUEventoId])
+);

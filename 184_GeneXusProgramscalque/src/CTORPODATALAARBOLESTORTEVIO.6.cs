@@ -7,7 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Data.Tsql;
 using GeneXus.Builder;
 namespace GeneXus.Programs.calque {
    public partial class ctorpodatalaarbolestortevio : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

@@ -20,7 +20,6 @@ namespace GeneXus.Programs.calque {
       /// </summary>
       private int nRC_GXsfl_189 ;
       private short A732ControlTramiteORNivelVarianteId ;
-      private int A559ControlTramiteORContadorNivel ;
       private int A554ControlTramiteORNivelId ;
       private int edtControlTramiteORNivelId_Enabled ;
       private int A455NivelEdificacionId ;
@@ -32,8 +31,6 @@ namespace GeneXus.Programs.calque {
       private decimal A555ControlTramiteORNivelM2 ;
       private short AnyError ;
       private decimal A733ControlTramiteORNivelPUImporte ;
-      private decimal A557ControlTramiteORSumaM2 ;
-      private decimal A613ControlTramiteORDerechosImporte ;
       private decimal A734ControlTramiteORNivelSubTotalImporte ;
       private short nKeyPressed ;
       private short subGridlevel_nivel_Backcolorstyle ;
@@ -41,7 +38,6 @@ namespace GeneXus.Programs.calque {
       private short subGridlevel_nivel_Allowhovering ;
       private short subGridlevel_nivel_Allowcollapsing ;
       private short subGridlevel_nivel_Collapsed ;
-      private int subGridlevel_nivel_Selectedindex ;
       private int subGridlevel_nivel_Selectioncolor ;
       private int subGridlevel_nivel_Hoveringcolor ;
       /// <summary>

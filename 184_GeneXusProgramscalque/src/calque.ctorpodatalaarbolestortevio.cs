@@ -8,6 +8,7 @@ using GeneXus.Data;
 using System.Web.UI.WebControls;
 using GeneXus.Data.NTier;
 using GeneXus.Search;
+using GeneXus.Http;
 
 namespace GeneXus.Programs.calque {
    /// <summary>

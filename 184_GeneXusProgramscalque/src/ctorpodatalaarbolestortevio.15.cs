@@ -6,7 +6,6 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs.calque {
    public partial class ctorpodatalaarbolestortevio : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
-      private short nRcdDeleted_188 ;
       private short nRcdExists_188 ;
       private short nIsMod_188 ;
       private short subGridlevel_controltramiteorespecificaciones_Backcolorstyle ;
@@ -20,17 +19,7 @@ namespace GeneXus.Programs.calque {
       private int subGridlevel_controltramiteorespecificaciones_Allbackcolor ;
       private long AV40TramiteSolicitudId ;
       private string AV8CveFteMT ;
-      private string Gx_mode ;
       private string TempTags ;
-      private string edtControlTramiteORNivelId_Internalname ;
-      private string dynNivelEdificacionId_Internalname ;
-      private string edtControlTramiteORNivelM2_Internalname ;
-      private string dynCatUnidadesId_Internalname ;
-      private string dynControlTramiteORNivelVarianteId_Internalname ;
-      private string edtControlTramiteORNivelDescripcion_Internalname ;
-      private string cmbControlTramiteORNivelPagoEstatus_Internalname ;
-      private string edtControlTramiteORNivelPUImporte_Internalname ;
-      private string edtControlTramiteORNivelSubTotalImporte_Internalname ;
       private string edtControlTramiteOREspecificacionesId_Internalname ;
       private string cmbControlTramiteOREspecificacionesTrue_Internalname ;
       private string edtControlTramiteOREspecificacionesObservaciones_Internalname ;
@@ -52,9 +41,6 @@ namespace GeneXus.Programs.calque {
       private GXWebGrid Gridlevel_controltramiteorespecificacionesContainer ;
       private GXWebRow Gridlevel_controltramiteorespecificacionesRow ;
       private GXCombobox cmbControlTramiteOREspecificacionesTrue ;
-      private int nGXsfl_232_idx=1 ;
-      private int nGXsfl_189_idx=1 ;
-      private string sGXsfl_189_idx="0001" ;
       private string sGXsfl_232_idx="0001" ;
       private string sGXsfl_189_fel_idx="0001" ;
       private bool bGXsfl_232_Refreshing=false ;

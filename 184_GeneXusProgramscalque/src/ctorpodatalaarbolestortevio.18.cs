@@ -1,6 +1,5 @@
 using GeneXus.Utils;
 using System;
-using System.Runtime.Caching;
 using System.Xml.Serialization;
 
 using GeneXus.Data;
@@ -16,7 +15,6 @@ using GeneXus.Security;
 using GeneXus.Server;
 using GeneXus.Resources;
 using GeneXus.Reports;
-using GeneXus.Server.Management;
 using GeneXus.XML;
 
 using GeneXus.WebControls;

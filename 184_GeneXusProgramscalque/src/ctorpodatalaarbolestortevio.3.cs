@@ -212,13 +212,7 @@ namespace GeneXus.Programs.calque
       /// "0001".
       /// </summary>
       private int nGXsfl_232_idx=1 ;
-      private int nGXsfl_189_idx=1 ;
-      private string sGXsfl_189_idx="0001" ;
-      private string sGXsfl_232_idx="0001" ;
       private string sGXsfl_232_fel_idx="0001" ;
-      private string sGXsfl_189_fel_idx="0001" ;
-      private bool bGXsfl_189_Refreshing=false ;
-      private bool bGXsfl_232_Refreshing=false ;
    }
 
 }

@@ -23,7 +23,6 @@ using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
-using GeneXus.Window;
 namespace GeneXus.Programs.calque {
    public partial class ctorpodatalaarbolestortevio : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
@@ -119,25 +118,25 @@ namespace GeneXus.Programs.calque {
             // be copied out before the next call overwrites it. The four calls differ only in the
             // code passed: "CC", "CP", "HC" and "HP".
             GXt_decimal1 = A738ControlTramiteORSupConstruidaEComunM2;
-            new GeneXus.Programs.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "CC", out  GXt_decimal1) ;
+            new GeneXus.Programs.calque.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "CC", out  GXt_decimal1) ;
             A738ControlTramiteORSupConstruidaEComunM2 = GXt_decimal1;
             AssignAttri("", false, "A738ControlTramiteORSupConstruidaEComunM2", StringUtil.LTrimStr( A738ControlTramiteORSupConstruidaEComunM2, 16, 2));
             GXt_decimal1 = A737ControlTramiteORSupConstruidaEPrivativaM2;
-            new GeneXus.Programs.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "CP", out  GXt_decimal1) ;
+            new GeneXus.Programs.calque.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "CP", out  GXt_decimal1) ;
             A737ControlTramiteORSupConstruidaEPrivativaM2 = GXt_decimal1;
             AssignAttri("", false, "A737ControlTramiteORSupConstruidaEPrivativaM2", StringUtil.LTrimStr( A737ControlTramiteORSupConstruidaEPrivativaM2, 16, 2));
             GXt_decimal1 = A736ControlTramiteORSupConstruidaComunM2;
-            new GeneXus.Programs.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "HC", out  GXt_decimal1) ;
+            new GeneXus.Programs.calque.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "HC", out  GXt_decimal1) ;
             A736ControlTramiteORSupConstruidaComunM2 = GXt_decimal1;
             AssignAttri("", false, "A736ControlTramiteORSupConstruidaComunM2", StringUtil.LTrimStr( A736ControlTramiteORSupConstruidaComunM2, 16, 2));
             GXt_decimal1 = A735ControlTramiteORSupConstruidaPrivativaM2;
-            new GeneXus.Programs.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "HP", out  GXt_decimal1) ;
+            new GeneXus.Programs.calque.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "HP", out  GXt_decimal1) ;
             A735ControlTramiteORSupConstruidaPrivativaM2 = GXt_decimal1;
             AssignAttri("", false, "A735ControlTramiteORSupConstruidaPrivativaM2", StringUtil.LTrimStr( A735ControlTramiteORSupConstruidaPrivativaM2, 16, 2));
             // GXt_int2 is reused the same way, first for the level count and later for the
             // property's person key.
             GXt_int2 = A559ControlTramiteORContadorNivel;
-            new GeneXus.Programs.obtenernumeronivel(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_int2) ;
+            new GeneXus.Programs.calque.obtenernumeronivel(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_int2) ;
             A559ControlTramiteORContadorNivel = GXt_int2;
             AssignAttri("", false, "A559ControlTramiteORContadorNivel", StringUtil.LTrimStr( (decimal)(A559ControlTramiteORContadorNivel), 6, 0));
             O559ControlTramiteORContadorNivel = A559ControlTramiteORContadorNivel;
@@ -216,13 +215,13 @@ namespace GeneXus.Programs.calque {
                }
             }
             GXt_char3 = A786ControlTramiteORPredioColoniaNombreFormula;
-            new GeneXus.Programs.obtenerpredicolonianombre(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_char3) ;
+            new GeneXus.Programs.calque.obtenerpredicolonianombre(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_char3) ;
             A786ControlTramiteORPredioColoniaNombreFormula = GXt_char3;
             AssignAttri("", false, "A786ControlTramiteORPredioColoniaNombreFormula", A786ControlTramiteORPredioColoniaNombreFormula);
             // The property's person key must be fetched before the owner is chosen below, because
             // the owner falls back to it.
             GXt_int2 = A558ControlTramiteORPredioCvePersonaFromula;
-            new GeneXus.Programs.obtenerprediocvepersonsa(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_int2) ;
+            new GeneXus.Programs.calque.obtenerprediocvepersonsa(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_int2) ;
             A558ControlTramiteORPredioCvePersonaFromula = GXt_int2;
             AssignAttri("", false, "A558ControlTramiteORPredioCvePersonaFromula", StringUtil.LTrimStr( (decimal)(A558ControlTramiteORPredioCvePersonaFromula), 8, 0));
             // The owner comes from AV14 when it is nonzero. Otherwise it comes from the property's
@@ -279,12 +278,12 @@ namespace GeneXus.Programs.calque {
             // fetched.
             GXACONTROLTRAMITEORPREDIOEDITAMUNICIPIO_html59186( AV29ENTDEFAULT) ;
             GXt_char3 = A1258ControlTramiteORPredioNombreMunicipio;
-            new GeneXus.Programs.obtienenombremunicipiohui(context ).execute(  A7CveFteMT,  A897ControlTramiteORPredioEditaMunicipio, out  GXt_char3) ;
+            new GeneXus.Programs.calque.obtienenombremunicipiohui(context ).execute(  A7CveFteMT,  A897ControlTramiteORPredioEditaMunicipio, out  GXt_char3) ;
             A1258ControlTramiteORPredioNombreMunicipio = GXt_char3;
             AssignAttri("", false, "A1258ControlTramiteORPredioNombreMunicipio", A1258ControlTramiteORPredioNombreMunicipio);
             GXACONTROLTRAMITEORPREDIOEDITALOCALIDAD_html59186( AV29ENTDEFAULT, A897ControlTramiteORPredioEditaMunicipio) ;
             GXt_char3 = A1259ControlTramiteORPredioNombreLocalidad;
-            new GeneXus.Programs.obtienenombrelocalidadhui(context ).execute(  A7CveFteMT,  A897ControlTramiteORPredioEditaMunicipio,  A898ControlTramiteORPredioEditaLocalidad, out  GXt_char3) ;
+            new GeneXus.Programs.calque.obtienenombrelocalidadhui(context ).execute(  A7CveFteMT,  A897ControlTramiteORPredioEditaMunicipio,  A898ControlTramiteORPredioEditaLocalidad, out  GXt_char3) ;
             A1259ControlTramiteORPredioNombreLocalidad = GXt_char3;
             AssignAttri("", false, "A1259ControlTramiteORPredioNombreLocalidad", A1259ControlTramiteORPredioNombreLocalidad);
             /* Using cursor T005914 */
@@ -312,7 +311,7 @@ namespace GeneXus.Programs.calque {
             // square-metre sum, so this must come after the sum is loaded above. A missing sum has
             // already been turned into 0 at that point.
             GXt_decimal1 = A620ControlTramiteORSancionesImporte;
-            new GeneXus.Programs.calculasancionesduimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A460CatTramitesDUVarianteID,  A472CatTramitesDUVarianteVersionId,  A557ControlTramiteORSumaM2, out  GXt_decimal1) ;
+            new GeneXus.Programs.calque.calculasancionesduimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A460CatTramitesDUVarianteID,  A472CatTramitesDUVarianteVersionId,  A557ControlTramiteORSumaM2, out  GXt_decimal1) ;
             A620ControlTramiteORSancionesImporte = GXt_decimal1;
             AssignAttri("", false, "A620ControlTramiteORSancionesImporte", StringUtil.LTrimStr( A620ControlTramiteORSancionesImporte, 16, 2));
             // The applicant comes from AV15 when it is nonzero. Otherwise, if no applicant is set,

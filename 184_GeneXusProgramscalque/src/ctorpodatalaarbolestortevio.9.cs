@@ -11,7 +11,6 @@ using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXusServiceConnector;
 
 namespace GeneXus.Programs.calque {
    public partial class ctorpodatalaarbolestortevio : GXHttpHandler, IRequiresSessionState

@@ -11,8 +11,6 @@ using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.Reorg;
-using GeneXus.Superlatives;
-using GeneXus.Debugging;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Printer;

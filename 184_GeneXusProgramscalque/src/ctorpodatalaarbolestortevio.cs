@@ -45,18 +45,12 @@ namespace GeneXus.Programs.calque
       /// act on the wrong grid's rows.
       /// </summary>
       private short nRcdDeleted_188 ;
-      private short nRcdExists_188 ;
-      private short nIsMod_188 ;
       private short Z732ControlTramiteORNivelVarianteId ;
-      private short nRcdDeleted_183 ;
-      private short nRcdExists_183 ;
-      private short nIsMod_183 ;
       private short GxWebError ;
       /// <summary>
       /// AV27Ejercicio is short, so it holds values up to 32767.
       /// </summary>
       private short AV27Ejercicio ;
-      private short A732ControlTramiteORNivelVarianteId ;
       private short A472CatTramitesDUVarianteVersionId ;
       private short A460CatTramitesDUVarianteID ;
       /// <summary>
@@ -66,24 +60,9 @@ namespace GeneXus.Programs.calque
       private short gxcookieaux ;
       private short IsConfirmed ;
       private short IsModified ;
-      private short AnyError ;
-      private short nKeyPressed ;
       private short initialized ;
       private short nDynComponent ;
       private short A1489ControlTramiteORPredioFracManzana ;
-      private short subGridlevel_nivel_Backcolorstyle ;
-      private short subGridlevel_nivel_Allowselection ;
-      private short subGridlevel_nivel_Allowhovering ;
-      private short subGridlevel_nivel_Allowcollapsing ;
-      private short subGridlevel_nivel_Collapsed ;
-      /// <summary>
-      /// The blank-row counters and RcdFound for level rows are short, so a count past 32767 does
-      /// not fit.
-      /// </summary>
-      private short nBlankRcdCount183 ;
-      private short RcdFound183 ;
-      private short nBlankRcdUsr183 ;
-      private short subGridlevel_controltramiteorespecificaciones_Backcolorstyle ;
       private short subGridlevel_controltramiteorespecificaciones_Allowselection ;
       private short subGridlevel_controltramiteorespecificaciones_Allowhovering ;
       private short subGridlevel_controltramiteorespecificaciones_Allowcollapsing ;
@@ -102,7 +81,6 @@ namespace GeneXus.Programs.calque
       private short nIsDirty_186 ;
       private short nIsDirty_188 ;
       private short nIsDirty_183 ;
-      private short subGridlevel_controltramiteorespecificaciones_Backstyle ;
       private short subGridlevel_nivel_Backstyle ;
       /// <summary>
       /// The wcpO fields mirror the page parameters AV38, AV40, AV8 and AV37, plus Gx_mode, with
@@ -125,10 +103,8 @@ namespace GeneXus.Programs.calque
       /// below are long. A paging offset can therefore exceed what a row count can hold.
       /// </summary>
       private int nRC_GXsfl_232 ;
-      private int nRC_GXsfl_189 ;
       private int N459CatTramitesDUId ;
       private int N524ControlTramiteORGestorPersonaId ;
-      private int Z1756ControlTramiteOREspecificacionesId ;
       private int Z554ControlTramiteORNivelId ;
       private int Z455NivelEdificacionId ;
       private int Z911CatUnidadesId ;
@@ -142,7 +118,6 @@ namespace GeneXus.Programs.calque
       /// to the counter's type or meaning must touch every one of them.
       /// </summary>
       private int A559ControlTramiteORContadorNivel ;
-      private int AV38ControlTramiteORId ;
       private int trnEnded ;
       /// <summary>
       /// Enabled and Visible state for form controls is held as int, not bool. Assign them as
@@ -230,26 +205,11 @@ namespace GeneXus.Programs.calque
       private int edtControlTramiteORPredioNombreLocalidad_Enabled ;
       private int edtControlTramiteORPredioCveCatastral_Visible ;
       private int edtControlTramiteORPredioCveCatastral_Enabled ;
-      private int A554ControlTramiteORNivelId ;
-      private int edtControlTramiteORNivelId_Enabled ;
-      private int A455NivelEdificacionId ;
-      private int edtControlTramiteORNivelM2_Enabled ;
-      private int A911CatUnidadesId ;
-      private int edtControlTramiteORNivelDescripcion_Enabled ;
-      private int edtControlTramiteORNivelPUImporte_Enabled ;
-      private int edtControlTramiteORNivelSubTotalImporte_Enabled ;
       /// <summary>
       /// Selection and hover colours for each grid are ints, next to the short Allowselection and
       /// Allowhovering switches.
       /// </summary>
       private int subGridlevel_nivel_Selectedindex ;
-      private int subGridlevel_nivel_Selectioncolor ;
-      private int subGridlevel_nivel_Hoveringcolor ;
-      private int B559ControlTramiteORContadorNivel ;
-      private int fRowAdded ;
-      private int A1756ControlTramiteOREspecificacionesId ;
-      private int edtControlTramiteOREspecificacionesId_Enabled ;
-      private int edtControlTramiteOREspecificacionesObservaciones_Enabled ;
       private int subGridlevel_controltramiteorespecificaciones_Selectedindex ;
       private int subGridlevel_controltramiteorespecificaciones_Selectioncolor ;
       private int subGridlevel_controltramiteorespecificaciones_Hoveringcolor ;
@@ -269,8 +229,6 @@ namespace GeneXus.Programs.calque
       private int AV14Insert_ControlTramiteORPropietarioPersonaId ;
       private int AV15Insert_ControlTramiteORSolicitantePersonaId ;
       private int Z565ControlTramiteORPredioCodigoPostal ;
-      private int subGridlevel_controltramiteorespecificaciones_Backcolor ;
-      private int subGridlevel_controltramiteorespecificaciones_Allbackcolor ;
       private int subGridlevel_nivel_Backcolor ;
       private int subGridlevel_nivel_Allbackcolor ;
       /// <summary>
@@ -307,7 +265,6 @@ namespace GeneXus.Programs.calque
       /// them would not compile against the others.
       /// </summary>
       private long A549ControlTramiteORPredioId ;
-      private long AV40TramiteSolicitudId ;
       private long AV13Insert_ControlTramiteORPredioId ;
       /// <summary>
       /// These paging offsets are long, one per grid. Keep them long when they are assigned from or
@@ -330,8 +287,6 @@ namespace GeneXus.Programs.calque
       private decimal Z555ControlTramiteORNivelM2 ;
       private decimal O734ControlTramiteORNivelSubTotalImporte ;
       private decimal O555ControlTramiteORNivelM2 ;
-      private decimal A555ControlTramiteORNivelM2 ;
-      private decimal A733ControlTramiteORNivelPUImporte ;
       /// <summary>
       /// SumaM2 has A557, Z557, O557, B557 and s557, with null flag n557. It is read alone, with
       /// its null flag, by the separate T005919, T005929 and T005939 buffers, and also as part of
@@ -347,9 +302,6 @@ namespace GeneXus.Programs.calque
       private decimal A621ControlTramiteORTotalImporte ;
       private decimal A620ControlTramiteORSancionesImporte ;
       private decimal A1621ControlTramiteORSolicitudTotalImporte ;
-      private decimal A734ControlTramiteORNivelSubTotalImporte ;
-      private decimal B613ControlTramiteORDerechosImporte ;
-      private decimal B557ControlTramiteORSumaM2 ;
       private decimal A879ControlTramiteORAlturaMetros ;
       private decimal A1370ControlTramiteORConstruccionM2 ;
       private decimal A1371ControlTramiteORTotalConstruccionM ;
@@ -422,14 +374,11 @@ namespace GeneXus.Programs.calque
       private string scmdbuf ;
       private string gxfirstwebparm ;
       private string gxfirstwebparm_bkp ;
-      private string AV8CveFteMT ;
       private string A7CveFteMT ;
       private string A1647ControlTramiteORActividadSolicitada ;
-      private string Gx_mode ;
       private string GXKey ;
       private string PreviousTooltip ;
       private string PreviousCaption ;
-      private string GX_FocusControl ;
       private string dynCatTramitesDUId_Internalname ;
       private string dynControlTramiteORPredioEditaMunicipio_Internalname ;
       private string dynControlTramiteORPredioEditaLocalidad_Internalname ;
@@ -447,7 +396,6 @@ namespace GeneXus.Programs.calque
       private string Dvpanel_tableattributes_Iconposition ;
       private string Dvpanel_tableattributes_Internalname ;
       private string divTableattributes_Internalname ;
-      private string TempTags ;
       private string dynCatTramitesDUId_Jsonclick ;
       private string edtCatTramitesDUVarianteID_Internalname ;
       private string edtCatTramitesDUVarianteID_Jsonclick ;
@@ -468,7 +416,6 @@ namespace GeneXus.Programs.calque
       private string divTablesplittedprediocvecatastral_Internalname ;
       private string lblTextblockprediocvecatastral_Internalname ;
       private string lblTextblockprediocvecatastral_Jsonclick ;
-      private string sStyleString ;
       private string tblTablemergedprediocvecatastral_Internalname ;
       private string edtavPrediocvecatastral_Internalname ;
       private string edtavPrediocvecatastral_Jsonclick ;
@@ -611,23 +558,8 @@ namespace GeneXus.Programs.calque
       private string edtControlTramiteORPredioNombreLocalidad_Jsonclick ;
       private string edtControlTramiteORPredioCveCatastral_Internalname ;
       private string edtControlTramiteORPredioCveCatastral_Jsonclick ;
-      private string subGridlevel_nivel_Header ;
-      private string A1109ControlTramiteORNivelPagoEstatus ;
-      private string sMode183 ;
-      private string edtControlTramiteORNivelId_Internalname ;
-      private string dynNivelEdificacionId_Internalname ;
-      private string edtControlTramiteORNivelM2_Internalname ;
-      private string dynCatUnidadesId_Internalname ;
-      private string dynControlTramiteORNivelVarianteId_Internalname ;
-      private string edtControlTramiteORNivelDescripcion_Internalname ;
-      private string cmbControlTramiteORNivelPagoEstatus_Internalname ;
-      private string edtControlTramiteORNivelPUImporte_Internalname ;
-      private string edtControlTramiteORNivelSubTotalImporte_Internalname ;
       private string subGridlevel_controltramiteorespecificaciones_Header ;
       private string sMode188 ;
-      private string edtControlTramiteOREspecificacionesId_Internalname ;
-      private string cmbControlTramiteOREspecificacionesTrue_Internalname ;
-      private string edtControlTramiteOREspecificacionesObservaciones_Internalname ;
       private string A906ControlTramiteORTramiteMultiple ;
       private string A1359ControlTramiteORObraAvance ;
       private string A1360ControlTramiteORAguasTipoDescarga ;
@@ -636,7 +568,6 @@ namespace GeneXus.Programs.calque
       private string A1363ControlTramiteORTipoPavimentos ;
       private string A1364ControlTramiteORDestinoObra ;
       private string A529ControlTramiteORDescripcion ;
-      private string A530ControlTramiteOREstatus ;
       private string A531ControlTramiteORPagoEstatus ;
       private string A532ControlTramiteORResolutivoEstatus ;
       private string A533ControlTramiteORDocumentoEstatus ;
@@ -697,13 +628,6 @@ namespace GeneXus.Programs.calque
       private string Z553ControlTramiteORPredioContribuyenteNombre ;
       private string Z461CatTramitesDUDescripcion ;
       private string Z470CatTramitesDUVarianteDescripcion ;
-      private string GXCCtl ;
-      private string subGridlevel_controltramiteorespecificaciones_Class ;
-      private string subGridlevel_controltramiteorespecificaciones_Linesclass ;
-      private string ROClassString ;
-      private string edtControlTramiteOREspecificacionesId_Jsonclick ;
-      private string cmbControlTramiteOREspecificacionesTrue_Jsonclick ;
-      private string edtControlTramiteOREspecificacionesObservaciones_Jsonclick ;
       private string subGridlevel_nivel_Class ;
       private string subGridlevel_nivel_Linesclass ;
       private string edtControlTramiteORNivelId_Jsonclick ;
@@ -762,7 +686,6 @@ namespace GeneXus.Programs.calque
       /// cannot tell false from null.
       /// </summary>
       private bool Z849ControlTramiteORSolicitanteComprador ;
-      private bool Z1757ControlTramiteOREspecificacionesTrue ;
       private bool entryPointCalled ;
       /// <summary>
       /// n-prefixed booleans are null indicators for the attribute with the same number. Value-type
@@ -774,7 +697,6 @@ namespace GeneXus.Programs.calque
       private bool n897ControlTramiteORPredioEditaMunicipio ;
       private bool n1647ControlTramiteORActividadSolicitada ;
       private bool n898ControlTramiteORPredioEditaLocalidad ;
-      private bool n557ControlTramiteORSumaM2 ;
       private bool n524ControlTramiteORGestorPersonaId ;
       private bool toggleJsOutput ;
       private bool wbErr ;
@@ -808,7 +730,6 @@ namespace GeneXus.Programs.calque
       private bool Dvpanel_tableleaflevel_controltramiteorespecificaciones_Showcollapseicon ;
       private bool Dvpanel_tableleaflevel_controltramiteorespecificaciones_Autoscroll ;
       private bool A849ControlTramiteORSolicitanteComprador ;
-      private bool A1757ControlTramiteOREspecificacionesTrue ;
       private bool n847ControlTramiteORPredioEditaColonia ;
       private bool n891ControlTramiteORPredioEditaCalle ;
       private bool n892ControlTramiteORPredioEditaNumExt ;
@@ -863,13 +784,9 @@ namespace GeneXus.Programs.calque
       private bool returnInSub ;
       private bool AV43IsCveCatastralExistente ;
       private bool Gx_longc ;
-      private bool n1757ControlTramiteOREspecificacionesTrue ;
-      private bool n1758ControlTramiteOREspecificacionesObservaciones ;
       private bool n911CatUnidadesId ;
       private bool n1109ControlTramiteORNivelPagoEstatus ;
       private bool gxdyncontrolsrefreshing ;
-      private string A556ControlTramiteORNivelDescripcion ;
-      private string A1758ControlTramiteOREspecificacionesObservaciones ;
       private string AV39Observaciones ;
       private string A537ControlTramiteORObservaciones ;
       private string AV23ValTextL ;
@@ -909,7 +826,6 @@ namespace GeneXus.Programs.calque
       private string A897ControlTramiteORPredioEditaMunicipio ;
       private string A898ControlTramiteORPredioEditaLocalidad ;
       private string A217CveEntidadControl ;
-      private string AV37CveEntidadControl ;
       private string AV47Imagenvar_GXI ;
       private string A891ControlTramiteORPredioEditaCalle ;
       private string A892ControlTramiteORPredioEditaNumExt ;
@@ -972,7 +888,6 @@ namespace GeneXus.Programs.calque
       private string Z1493ControlTramiteORPredioManzanaCUP ;
       private string Z1494ControlTramiteORPredioLoteCUP ;
       private string Z466CatTramitesDUFundamentoJuridico ;
-      private string AV42newPredioCveCatastral ;
       private string ZV18PredioCveCatastral ;
       private string Z552ControlTramiteORPredioUbicacion ;
       private string ZV29ENTDEFAULT ;
@@ -985,11 +900,7 @@ namespace GeneXus.Programs.calque
       private GxStringCollection gxdynajaxctrlcodr ;
       private GxStringCollection gxdynajaxctrldescr ;
       private GXProperties forbiddenHiddens ;
-      private GXWebGrid Gridlevel_nivelContainer ;
-      private GXWebGrid Gridlevel_controltramiteorespecificacionesContainer ;
-      private GXWebRow Gridlevel_controltramiteorespecificacionesRow ;
       private GXWebRow Gridlevel_nivelRow ;
-      private GXWebColumn Gridlevel_nivelColumn ;
       private GXWebColumn Gridlevel_controltramiteorespecificacionesColumn ;
       private GXUserControl ucDvpanel_tableattributes ;
       private GXUserControl ucDvpanel_tableleaflevel_nivel ;
@@ -1001,11 +912,6 @@ namespace GeneXus.Programs.calque
       private GXCombobox dynControlTramiteORPredioEditaMunicipio ;
       private GXCombobox dynControlTramiteORPredioEditaLocalidad ;
       private GXCombobox cmbControlTramiteORActividadSolicitada ;
-      private GXCombobox dynNivelEdificacionId ;
-      private GXCombobox dynCatUnidadesId ;
-      private GXCombobox dynControlTramiteORNivelVarianteId ;
-      private GXCombobox cmbControlTramiteORNivelPagoEstatus ;
-      private GXCombobox cmbControlTramiteOREspecificacionesTrue ;
       private GXCombobox cmbControlTramiteORSolicitaPropietarioSiNo ;
       private IDataStoreProvider pr_default ;
       private decimal[] T005919_A557ControlTramiteORSumaM2 ;

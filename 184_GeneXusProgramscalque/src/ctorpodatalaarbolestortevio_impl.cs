@@ -5,7 +5,6 @@ using GeneXus.Http.Client;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Mail;
-using GeneXus.Mail.Model;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Programs;

@@ -10,7 +10,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.Session;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;

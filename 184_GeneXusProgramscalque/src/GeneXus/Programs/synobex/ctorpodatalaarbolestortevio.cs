@@ -9,7 +9,7 @@ using System;
 using System.Security.Principal;
 using System.Security.Cryptography.X509Certificates;
 using System.Data.SqlTypes;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class ctorpodatalaarbolestortevio : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
@@ -47,24 +47,24 @@ namespace GeneXus.Programs.synobex {
             // The four calls share GXt_decimal1, so each result has to be copied out before the
             // next call reuses it. They differ only in the type code "CC", "CP", "HC" or "HP".
             GXt_decimal1 = A738ControlTramiteORSupConstruidaEComunM2 ;
-            new GeneXus.Programs.synobex.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "CC", out  GXt_decimal1) ;
+            new GeneXus.Programs.calque.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "CC", out  GXt_decimal1) ;
             A738ControlTramiteORSupConstruidaEComunM2 = GXt_decimal1 ;
             AssignAttri("", false, "A738ControlTramiteORSupConstruidaEComunM2", StringUtil.LTrimStr( A738ControlTramiteORSupConstruidaEComunM2, 16, 2));
             GXt_decimal1 = A737ControlTramiteORSupConstruidaEPrivativaM2 ;
-            new GeneXus.Programs.synobex.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "CP", out  GXt_decimal1) ;
+            new GeneXus.Programs.calque.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "CP", out  GXt_decimal1) ;
             A737ControlTramiteORSupConstruidaEPrivativaM2 = GXt_decimal1 ;
             AssignAttri("", false, "A737ControlTramiteORSupConstruidaEPrivativaM2", StringUtil.LTrimStr( A737ControlTramiteORSupConstruidaEPrivativaM2, 16, 2));
             GXt_decimal1 = A736ControlTramiteORSupConstruidaComunM2 ;
-            new GeneXus.Programs.synobex.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "HC", out  GXt_decimal1) ;
+            new GeneXus.Programs.calque.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "HC", out  GXt_decimal1) ;
             A736ControlTramiteORSupConstruidaComunM2 = GXt_decimal1 ;
             AssignAttri("", false, "A736ControlTramiteORSupConstruidaComunM2", StringUtil.LTrimStr( A736ControlTramiteORSupConstruidaComunM2, 16, 2));
             GXt_decimal1 = A735ControlTramiteORSupConstruidaPrivativaM2 ;
-            new GeneXus.Programs.synobex.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "HP", out  GXt_decimal1) ;
+            new GeneXus.Programs.calque.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "HP", out  GXt_decimal1) ;
             A735ControlTramiteORSupConstruidaPrivativaM2 = GXt_decimal1 ;
             AssignAttri("", false, "A735ControlTramiteORSupConstruidaPrivativaM2", StringUtil.LTrimStr( A735ControlTramiteORSupConstruidaPrivativaM2, 16, 2));
             GXt_int2 = A559ControlTramiteORContadorNivel ;
             // The level count comes from the same three-part key as the area calls above.
-            new GeneXus.Programs.synobex.obtenernumeronivel(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_int2) ;
+            new GeneXus.Programs.calque.obtenernumeronivel(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_int2) ;
             A559ControlTramiteORContadorNivel = GXt_int2 ;
             // Sent as an integer of up to 6 digits with no decimals.
             AssignAttri("", false, "A559ControlTramiteORContadorNivel", StringUtil.LTrimStr( (decimal)(A559ControlTramiteORContadorNivel), 6, 0));
@@ -91,7 +91,7 @@ namespace GeneXus.Programs.synobex {
             GXt_decimal1 = A620ControlTramiteORSancionesImporte ;
             // Sanctions depend on A557ControlTramiteORSumaM2, so this call must stay after cursor
             // 33 sets that sum. When that cursor finds no row, the sum passed here is 0.
-            new GeneXus.Programs.synobex.calculasancionesduimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A460CatTramitesDUVarianteID,  A472CatTramitesDUVarianteVersionId,  A557ControlTramiteORSumaM2, out  GXt_decimal1) ;
+            new GeneXus.Programs.calque.calculasancionesduimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A460CatTramitesDUVarianteID,  A472CatTramitesDUVarianteVersionId,  A557ControlTramiteORSumaM2, out  GXt_decimal1) ;
             A620ControlTramiteORSancionesImporte = GXt_decimal1 ;
             AssignAttri("", false, "A620ControlTramiteORSancionesImporte", StringUtil.LTrimStr( A620ControlTramiteORSancionesImporte, 16, 2));
             GetControlTramiteORDerechosImporte( A217CveEntidadControl,  A528ControlTramiteORId,  A472CatTramitesDUVarianteVersionId,  A459CatTramitesDUId,  A7CveFteMT) ;
@@ -103,18 +103,18 @@ namespace GeneXus.Programs.synobex {
             GXt_char3 = A1259ControlTramiteORPredioNombreLocalidad ;
             // The locality name is looked up from the editable municipality and locality fields,
             // not from the ids read from the property row.
-            new GeneXus.Programs.synobex.obtienenombrelocalidadhui(context ).execute(  A7CveFteMT,  A897ControlTramiteORPredioEditaMunicipio,  A898ControlTramiteORPredioEditaLocalidad, out  GXt_char3) ;
+            new GeneXus.Programs.calque.obtienenombrelocalidadhui(context ).execute(  A7CveFteMT,  A897ControlTramiteORPredioEditaMunicipio,  A898ControlTramiteORPredioEditaLocalidad, out  GXt_char3) ;
             A1259ControlTramiteORPredioNombreLocalidad = GXt_char3 ;
             AssignAttri("", false, "A1259ControlTramiteORPredioNombreLocalidad", A1259ControlTramiteORPredioNombreLocalidad);
             GXt_char3 = A1258ControlTramiteORPredioNombreMunicipio ;
-            new GeneXus.Programs.synobex.obtienenombremunicipiohui(context ).execute(  A7CveFteMT,  A897ControlTramiteORPredioEditaMunicipio, out  GXt_char3) ;
+            new GeneXus.Programs.calque.obtienenombremunicipiohui(context ).execute(  A7CveFteMT,  A897ControlTramiteORPredioEditaMunicipio, out  GXt_char3) ;
             A1258ControlTramiteORPredioNombreMunicipio = GXt_char3 ;
             AssignAttri("", false, "A1258ControlTramiteORPredioNombreMunicipio", A1258ControlTramiteORPredioNombreMunicipio);
             GXt_char3 = A1651ControlTramiteORActividadSolicitadaOpcion ;
             // Both arguments go by ref, so the call may rewrite A7CveFteMT and
             // A1647ControlTramiteORActividadSolicitada. That is why both are pushed to the page
             // again and the null flag is recomputed right after.
-            new GeneXus.Programs.synobex.obitieneactividadtalapoda(context ).execute( ref  A7CveFteMT, ref  A1647ControlTramiteORActividadSolicitada, out  GXt_char3) ;
+            new GeneXus.Programs.calque.obitieneactividadtalapoda(context ).execute( ref  A7CveFteMT, ref  A1647ControlTramiteORActividadSolicitada, out  GXt_char3) ;
             AssignAttri("", false, "A7CveFteMT", A7CveFteMT);
             AssignAttri("", false, "A1647ControlTramiteORActividadSolicitada", A1647ControlTramiteORActividadSolicitada);
             // The activity counts as null when it is empty or holds only trailing blanks. For
@@ -125,7 +125,7 @@ namespace GeneXus.Programs.synobex {
             GXt_char3 = AV39Observaciones ;
             // Reads the activity after the ref call above, so it sees any value that call wrote
             // back.
-            new GeneXus.Programs.synobex.obitieneconsideracionestalapodaarbol(context ).execute(  A1647ControlTramiteORActividadSolicitada, out  GXt_char3) ;
+            new GeneXus.Programs.calque.obitieneconsideracionestalapodaarbol(context ).execute(  A1647ControlTramiteORActividadSolicitada, out  GXt_char3) ;
             AV39Observaciones = GXt_char3 ;
             AssignAttri("", false, "AV39Observaciones", AV39Observaciones);
             if ( ! (0==A549ControlTramiteORPredioId) )
@@ -258,11 +258,11 @@ namespace GeneXus.Programs.synobex {
             GXt_char3 = A786ControlTramiteORPredioColoniaNombreFormula ;
             // Both values come from A549ControlTramiteORPredioId through separate calls, not from
             // the row cursor 40 just read.
-            new GeneXus.Programs.synobex.obtenerpredicolonianombre(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_char3) ;
+            new GeneXus.Programs.calque.obtenerpredicolonianombre(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_char3) ;
             A786ControlTramiteORPredioColoniaNombreFormula = GXt_char3 ;
             AssignAttri("", false, "A786ControlTramiteORPredioColoniaNombreFormula", A786ControlTramiteORPredioColoniaNombreFormula);
             GXt_int2 = A558ControlTramiteORPredioCvePersonaFromula ;
-            new GeneXus.Programs.synobex.obtenerprediocvepersonsa(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_int2) ;
+            new GeneXus.Programs.calque.obtenerprediocvepersonsa(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_int2) ;
             A558ControlTramiteORPredioCvePersonaFromula = GXt_int2 ;
             // Sent as an integer of up to 8 digits with no decimals.
             AssignAttri("", false, "A558ControlTramiteORPredioCvePersonaFromula", StringUtil.LTrimStr( (decimal)(A558ControlTramiteORPredioCvePersonaFromula), 8, 0));

@@ -2474,3 +2474,10 @@ CREATE TABLE [CQCatLineamientosDUCatLineamientosDUDetalle] (
 ALTER TABLE [CQNivelEdificacion] ADD COLUMN [NivelEdificacionCodigo] NVARCHAR(5);
 -- The user's position, which the users prompt (part 176) lists and filters.
 ALTER TABLE [XI000063] ADD COLUMN [PuestoUsuario] NCHAR(40);
+-- Part 184's tree-felling/pruning permit: the activity it asks for, the access road's condition and
+-- the partial plan on the procedure; each specification's answer and observations.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORActividadSolicitada] NVARCHAR(40);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionVialidadAcceso] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPlanParcial] INT;
+ALTER TABLE [CQControlTramiteOREspecificaciones] ADD COLUMN [ControlTramiteOREspecificacionesTrue] BIT;
+ALTER TABLE [CQControlTramiteOREspecificaciones] ADD COLUMN [ControlTramiteOREspecificacionesObservaciones] NVARCHAR(500);

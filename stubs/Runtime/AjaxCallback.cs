@@ -23,6 +23,10 @@ namespace GeneXus.Application
 
 		/// <summary>Takes the theme the first parameter names; a plain parameter names none, so the page's own stays.</summary>
 		public bool SetDefaultTheme( string name, bool fromParm ) => true;
+
+		/// <summary>Asks a full-Ajax page's client to add blank rows to a grid. No page here runs in that
+		/// mode (its callers check it first): a grid gets its blank rows at its next full draw.</summary>
+		public void DoAjaxAddLines( int gridId, int nLines ) { }
 	}
 }
 

@@ -379,6 +379,8 @@ namespace GeneXus.Utils
 		public string Item( int i ) => this[i - 1];
 		/// <summary>Adds at the position given from 1; 0 adds at the end.</summary>
 		public void Add( string item, int index ) { if ( index <= 0 || index > Count ) Add(item); else Insert(index - 1, item); }
+		/// <summary>A dropdown's codes read as the framework's string collection (for its Count): a copy of the items.</summary>
+		public static explicit operator System.Collections.Specialized.StringCollection( GxStringCollection c ) { var r = new System.Collections.Specialized.StringCollection(); r.AddRange(c.ToArray()); return r; }
 	}
 
 	/// <summary>A collection of structured data items; Item(i) counts from 1.</summary>

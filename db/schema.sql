@@ -2588,3 +2588,10 @@ CREATE TABLE [CQCatTramitesDUEvento] (
   [CatTramitesDUEventoId] INT NOT NULL,
   PRIMARY KEY ([CveFteMT], [CatEventosId], [CatTramitesDUId], [CatTramitesDUEventoId])
 );
+-- Part 184's tree-felling/pruning permit: the activity it asks for, the access road's condition and
+-- the partial plan on the procedure; each specification's answer and observations.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORActividadSolicitada] NVARCHAR(40);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionVialidadAcceso] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPlanParcial] INT;
+ALTER TABLE [CQControlTramiteOREspecificaciones] ADD COLUMN [ControlTramiteOREspecificacionesTrue] BIT;
+ALTER TABLE [CQControlTramiteOREspecificaciones] ADD COLUMN [ControlTramiteOREspecificacionesObservaciones] NVARCHAR(500);

@@ -15,7 +15,6 @@ using GeneXus.Drawing;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Images;
-using GeneXus.Images.Util;
 using GeneXus.Management;
 using GeneXus.Mail;
 using GeneXus.Metadata;
@@ -28,18 +27,13 @@ using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Search;
-using GeneXus.Security.Api.SecurityTokenConfiguration;
 using GeneXus.Server;
 using GeneXus.Storage;
-using GeneXus.Store;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
-using GeneXus.WebReferences;
 using GeneXus.XML;
 using GeneXus.XML.Xsd;
-using GeneXus.Security.Api;
-using GeneXus.Security.Api.ProfileConfiguration;
 namespace GeneXus.Programs.calque {
 	public partial class controltramiteorcancelacionfianzatulww : GXDataArea, IRequiresSessionState
 	{

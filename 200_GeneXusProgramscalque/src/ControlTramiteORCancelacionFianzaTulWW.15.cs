@@ -14,8 +14,6 @@ using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.XSD;
-using GeneXus.Art.PDF;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
 using GeneXus.Data;

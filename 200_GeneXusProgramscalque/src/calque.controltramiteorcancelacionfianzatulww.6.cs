@@ -19,7 +19,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSecurity;
 using GeneXus.Programs;
 using System.Xml.Serialization;
 using GeneXus.Programs.calque;

@@ -13,7 +13,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Http.GAnalytics;
 using System.Web.SessionState;
 using System.Web;
 using System.Web.UI;

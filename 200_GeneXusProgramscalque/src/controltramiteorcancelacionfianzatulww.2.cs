@@ -23,8 +23,6 @@ namespace GeneXus.Programs.calque {
       short nDonePA ;
       GXWebGrid GridContainer ;
       short gxcookieaux ;
-      wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      wwpbaseobjects.SdtWWPColumnsSelector AV48ColumnsSelector ;
       /// <summary>
       /// Row count the client reports for the grid. The row loop below runs while the index does
       /// not exceed it.
@@ -35,122 +33,29 @@ namespace GeneXus.Programs.calque {
       /// </summary>
       int nGXsfl_402_idx=1 ;
       string sGXsfl_402_idx="0001" ;
-      int subGrid_Rows ;
       string GXKey ;
       /// <summary>
       /// A value of 1 turns on the index wraparound in gxnrGrid_newrow.
       /// </summary>
       int subGrid_Islastpage ;
       String GX_FocusControl ;
-      String cmbavDynamicfiltersselector1_Internalname ;
       /// <summary>
       /// Each of the five filter slots holds a selector, an operator and one field per filterable
       /// column. Only the field matching the selector is meant to apply.
       /// </summary>
-      String AV16DynamicFiltersSelector1 ;
-      short AV17DynamicFiltersOperator1 ;
-      String AV18ControlTramiteORNumeroExpediente1 ;
-      String AV19ControlTramiteOREstatus1 ;
-      String AV81ControlTramiteORPagoEstatus1 ;
       /// <summary>
       /// Date filters come in pairs, each with a matching _To field for the upper bound of the
       /// range.
       /// </summary>
-      System.DateTime AV83ControlTramiteORAltaFecha1 ;
-      System.DateTime AV84ControlTramiteORAltaFecha_To1 ;
-      String AV20ControlTramiteORPredioCveCatastral1 ;
-      String AV21ControlTramiteORDocumentoFolio1 ;
-      System.DateTime AV85ControlTramiteORDocumentoExpedicionFecha1 ;
-      System.DateTime AV86ControlTramiteORDocumentoExpedicionFecha_To1 ;
-      String AV87ControlTramiteORDocumentoEstatus1 ;
-      String AV22ControlTramiteORSolicitanteNombreCompleto1 ;
-      String AV88CatTramitesDUDescripcion1 ;
-      String AV23CatTramitesDUVarianteDescripcion1 ;
-      String AV25DynamicFiltersSelector2 ;
-      short AV26DynamicFiltersOperator2 ;
-      String AV27ControlTramiteORNumeroExpediente2 ;
-      String AV28ControlTramiteOREstatus2 ;
-      String AV89ControlTramiteORPagoEstatus2 ;
-      System.DateTime AV91ControlTramiteORAltaFecha2 ;
-      System.DateTime AV92ControlTramiteORAltaFecha_To2 ;
-      String AV29ControlTramiteORPredioCveCatastral2 ;
-      String AV30ControlTramiteORDocumentoFolio2 ;
-      System.DateTime AV93ControlTramiteORDocumentoExpedicionFecha2 ;
-      System.DateTime AV94ControlTramiteORDocumentoExpedicionFecha_To2 ;
-      String AV95ControlTramiteORDocumentoEstatus2 ;
-      String AV31ControlTramiteORSolicitanteNombreCompleto2 ;
-      String AV96CatTramitesDUDescripcion2 ;
-      String AV32CatTramitesDUVarianteDescripcion2 ;
-      String AV34DynamicFiltersSelector3 ;
-      short AV35DynamicFiltersOperator3 ;
-      String AV36ControlTramiteORNumeroExpediente3 ;
-      String AV37ControlTramiteOREstatus3 ;
-      String AV97ControlTramiteORPagoEstatus3 ;
-      System.DateTime AV99ControlTramiteORAltaFecha3 ;
-      System.DateTime AV100ControlTramiteORAltaFecha_To3 ;
-      String AV38ControlTramiteORPredioCveCatastral3 ;
-      String AV39ControlTramiteORDocumentoFolio3 ;
-      System.DateTime AV101ControlTramiteORDocumentoExpedicionFecha3 ;
-      System.DateTime AV102ControlTramiteORDocumentoExpedicionFecha_To3 ;
-      String AV103ControlTramiteORDocumentoEstatus3 ;
-      String AV40ControlTramiteORSolicitanteNombreCompleto3 ;
-      String AV104CatTramitesDUDescripcion3 ;
-      String AV41CatTramitesDUVarianteDescripcion3 ;
-      String AV106DynamicFiltersSelector4 ;
-      short AV107DynamicFiltersOperator4 ;
-      String AV108ControlTramiteORNumeroExpediente4 ;
-      String AV109ControlTramiteOREstatus4 ;
-      String AV110ControlTramiteORPagoEstatus4 ;
-      System.DateTime AV112ControlTramiteORAltaFecha4 ;
-      System.DateTime AV113ControlTramiteORAltaFecha_To4 ;
-      String AV114ControlTramiteORPredioCveCatastral4 ;
-      String AV115ControlTramiteORDocumentoFolio4 ;
-      System.DateTime AV116ControlTramiteORDocumentoExpedicionFecha4 ;
-      System.DateTime AV117ControlTramiteORDocumentoExpedicionFecha_To4 ;
-      String AV118ControlTramiteORDocumentoEstatus4 ;
-      String AV119ControlTramiteORSolicitanteNombreCompleto4 ;
-      String AV120CatTramitesDUDescripcion4 ;
-      String AV121CatTramitesDUVarianteDescripcion4 ;
-      String AV123DynamicFiltersSelector5 ;
-      short AV124DynamicFiltersOperator5 ;
-      String AV125ControlTramiteORNumeroExpediente5 ;
-      String AV126ControlTramiteOREstatus5 ;
-      String AV127ControlTramiteORPagoEstatus5 ;
-      System.DateTime AV129ControlTramiteORAltaFecha5 ;
-      System.DateTime AV130ControlTramiteORAltaFecha_To5 ;
-      String AV131ControlTramiteORPredioCveCatastral5 ;
-      String AV132ControlTramiteORDocumentoFolio5 ;
-      System.DateTime AV133ControlTramiteORDocumentoExpedicionFecha5 ;
-      System.DateTime AV134ControlTramiteORDocumentoExpedicionFecha_To5 ;
-      String AV135ControlTramiteORDocumentoEstatus5 ;
-      String AV136ControlTramiteORSolicitanteNombreCompleto5 ;
-      String AV137CatTramitesDUDescripcion5 ;
-      String AV138CatTramitesDUVarianteDescripcion5 ;
-      short AV13OrderedBy ;
-      bool AV14OrderedDsc ;
       /// <summary>
       /// One Id per filter slot, in slot order 1 to 5.
       /// </summary>
-      int AV82ControlTramiteORId1 ;
-      int AV90ControlTramiteORId2 ;
-      int AV98ControlTramiteORId3 ;
-      int AV111ControlTramiteORId4 ;
-      int AV128ControlTramiteORId5 ;
-      short AV53ManageFiltersExecutionStep ;
       /// <summary>
       /// Only slots 2 to 5 have an enabled flag. Slot 1 has none here.
       /// </summary>
-      bool AV24DynamicFiltersEnabled2 ;
-      bool AV33DynamicFiltersEnabled3 ;
-      bool AV105DynamicFiltersEnabled4 ;
-      bool AV122DynamicFiltersEnabled5 ;
-      String AV225Pgmname ;
       /// <summary>
       /// Both flags are passed with the grid refresh parameters.
       /// </summary>
-      bool AV43DynamicFiltersIgnoreFirst ;
-      bool AV42DynamicFiltersRemoving ;
-      short AV79IdPantallaNumerico ;
       long GRID_nCurrentRecord ;
       bool Rfr0gs ;
       /// <summary>

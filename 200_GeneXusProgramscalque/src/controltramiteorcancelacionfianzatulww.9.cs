@@ -2,7 +2,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.SessionHandling;
-using GeneXus.Programs.WWPBaseObjects;
 using GeneXus.Programs.calque;
 using System.Web;
 using GeneXus.Programs.wwpbaseobjects;
@@ -14,10 +13,7 @@ using GeneXus.WebControls;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Http.Client;
-using GeneXus.Programs.SecurityAPI;
-using GeneXus.Programs.security;
 using System.Web.SessionState;
-using GeneXus.Security.Api;
 namespace GeneXus.Programs.calque
 {
     public partial class controltramiteorcancelacionfianzatulww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState

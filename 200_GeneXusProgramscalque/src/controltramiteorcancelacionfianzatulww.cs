@@ -22,18 +22,11 @@ namespace GeneXus.Programs.calque {
       /// read-write session access. Without it, HttpContext.Session is null for requests to this
       /// page.
       /// </summary>
-      private short nDonePA ;
-      private short gxcookieaux ;
       /// <summary>
       /// One operator per filter slot, held as short. Slot numbers run 1 to 5 at the end of each
       /// name, not in the AV number, which is not contiguous across slots (AV17, AV26, AV35, AV107,
       /// AV124).
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV26DynamicFiltersOperator2 ;
-      private short AV35DynamicFiltersOperator3 ;
-      private short AV107DynamicFiltersOperator4 ;
-      private short AV124DynamicFiltersOperator5 ;
       /// <summary>
       /// A second set of filter fields starts here and continues through the type groups below. The
       /// middle number in each name is the field's position in slot order. Slot 1 covers positions
@@ -47,15 +40,11 @@ namespace GeneXus.Programs.calque {
       private short AV176Calque_controltramiteorcancelacionfianzatulwwds_36_dynamicfiltersoperator3 ;
       private short AV193Calque_controltramiteorcancelacionfianzatulwwds_53_dynamicfiltersoperator4 ;
       private short AV210Calque_controltramiteorcancelacionfianzatulwwds_70_dynamicfiltersoperator5 ;
-      private short AV13OrderedBy ;
-      private short AV53ManageFiltersExecutionStep ;
       /// <summary>
       /// Held as short, range −32,768 to 32,767, while the A1070 column value is int. Assigning the
       /// int here needs an explicit cast. In an unchecked context that keeps only the low 16 bits,
       /// e.g. 40000 becomes −25536.
       /// </summary>
-      private short AV79IdPantallaNumerico ;
-      private short nGXWrapped ;
       private short GRID_nEOF ;
       private short nGotPars ;
       private short GxWebError ;
@@ -83,7 +72,6 @@ namespace GeneXus.Programs.calque {
       private short edtCatTramitesDUVarianteDescripcion_Titleformat ;
       private short subGrid_Backstyle ;
       private short subGrid_Sortable ;
-      private short AV77Acciones ;
       /// <summary>
       /// A short caps the variant id at 32,767, while the procedure id A459 is int and the property
       /// id A549 is long. Widening from short is implicit in C#. Narrowing back needs an explicit
@@ -94,18 +82,11 @@ namespace GeneXus.Programs.calque {
       private short subGrid_Allowhovering ;
       private short subGrid_Allowcollapsing ;
       private short subGrid_Collapsed ;
-      private int subGrid_Rows ;
       /// <summary>
       /// The chosen rows per page is an int, while the offered options are a single string declared
       /// further down. Turning one into the other always needs a conversion.
       /// </summary>
       private int Gridpaginationbar_Rowsperpageselectedvalue ;
-      private int nRC_GXsfl_402 ;
-      private int AV82ControlTramiteORId1 ;
-      private int AV90ControlTramiteORId2 ;
-      private int AV98ControlTramiteORId3 ;
-      private int AV111ControlTramiteORId4 ;
-      private int AV128ControlTramiteORId5 ;
       private int Gridpaginationbar_Pagestoshow ;
       private int subGrid_Titlebackcolor ;
       private int subGrid_Allbackcolor ;
@@ -130,7 +111,6 @@ namespace GeneXus.Programs.calque {
       private int subGrid_Hoveringcolor ;
       private int edtavOrderedby_Visible ;
       private int edtavOrdereddsc_Visible ;
-      private int subGrid_Islastpage ;
       private int GXPagingFrom2 ;
       private int GXPagingTo2 ;
       private int AV146Calque_controltramiteorcancelacionfianzatulwwds_6_controltramiteorid1 ;
@@ -281,7 +261,6 @@ namespace GeneXus.Programs.calque {
       private long GRID_nFirstRecordOnPage ;
       private long AV75GridCurrentPage ;
       private long AV76GridPageCount ;
-      private long GRID_nCurrentRecord ;
       private long A549ControlTramiteORPredioId ;
       private long GRID_nRecordCount ;
       /// <summary>
@@ -294,7 +273,6 @@ namespace GeneXus.Programs.calque {
       /// out of the text before use, and an empty string yields no columns.
       /// </summary>
       private string Ddo_gridcolumnsselector_Columnsselectorvalues ;
-      private string Ddo_managefilters_Activeeventkey ;
       /// <summary>
       /// A pair of strings, the second named as a backup of the first. Only the names tie them
       /// together.
@@ -306,36 +284,9 @@ namespace GeneXus.Programs.calque {
       /// edited through the cmbav combo boxes declared near the end. The descriptions go through
       /// plain edit fields. The slot number ends each name.
       /// </summary>
-      private string AV19ControlTramiteOREstatus1 ;
-      private string AV81ControlTramiteORPagoEstatus1 ;
-      private string AV87ControlTramiteORDocumentoEstatus1 ;
-      private string AV88CatTramitesDUDescripcion1 ;
-      private string AV23CatTramitesDUVarianteDescripcion1 ;
-      private string AV28ControlTramiteOREstatus2 ;
-      private string AV89ControlTramiteORPagoEstatus2 ;
-      private string AV95ControlTramiteORDocumentoEstatus2 ;
-      private string AV96CatTramitesDUDescripcion2 ;
-      private string AV32CatTramitesDUVarianteDescripcion2 ;
-      private string AV37ControlTramiteOREstatus3 ;
-      private string AV97ControlTramiteORPagoEstatus3 ;
-      private string AV103ControlTramiteORDocumentoEstatus3 ;
-      private string AV104CatTramitesDUDescripcion3 ;
-      private string AV41CatTramitesDUVarianteDescripcion3 ;
-      private string AV109ControlTramiteOREstatus4 ;
-      private string AV110ControlTramiteORPagoEstatus4 ;
-      private string AV118ControlTramiteORDocumentoEstatus4 ;
-      private string AV120CatTramitesDUDescripcion4 ;
-      private string AV121CatTramitesDUVarianteDescripcion4 ;
-      private string AV126ControlTramiteOREstatus5 ;
-      private string AV127ControlTramiteORPagoEstatus5 ;
-      private string AV135ControlTramiteORDocumentoEstatus5 ;
-      private string AV137CatTramitesDUDescripcion5 ;
-      private string AV138CatTramitesDUVarianteDescripcion5 ;
-      private string AV225Pgmname ;
       private string sDynURL ;
       private string FormProcess ;
       private string bodyStyle ;
-      private string GXKey ;
       private string Ddo_managefilters_Icontype ;
       private string Ddo_managefilters_Icon ;
       private string Ddo_managefilters_Tooltip ;
@@ -360,7 +311,6 @@ namespace GeneXus.Programs.calque {
       private string Ddo_gridcolumnsselector_Updatebuttontext ;
       private string Grid_titlescategories_Gridinternalname ;
       private string Grid_titlescategories_Gridtitlescategories ;
-      private string GX_FocusControl ;
       private string sPrefix ;
       private string divLayoutmaintable_Internalname ;
       private string divTablemain_Internalname ;
@@ -404,7 +354,6 @@ namespace GeneXus.Programs.calque {
       private string EvtGridId ;
       private string EvtRowId ;
       private string sEvtType ;
-      private string cmbavAcciones_Internalname ;
       private string edtCveFteMT_Internalname ;
       private string edtCveEntidadControl_Internalname ;
       private string edtControlTramiteORId_Internalname ;
@@ -423,31 +372,6 @@ namespace GeneXus.Programs.calque {
       private string edtCatTramitesDUDescripcion_Internalname ;
       private string edtCatTramitesDUVarianteID_Internalname ;
       private string edtCatTramitesDUVarianteDescripcion_Internalname ;
-      private string cmbavDynamicfiltersselector1_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavControltramiteorestatus1_Internalname ;
-      private string cmbavControltramiteorpagoestatus1_Internalname ;
-      private string cmbavControltramiteordocumentoestatus1_Internalname ;
-      private string cmbavDynamicfiltersselector2_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavControltramiteorestatus2_Internalname ;
-      private string cmbavControltramiteorpagoestatus2_Internalname ;
-      private string cmbavControltramiteordocumentoestatus2_Internalname ;
-      private string cmbavDynamicfiltersselector3_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavControltramiteorestatus3_Internalname ;
-      private string cmbavControltramiteorpagoestatus3_Internalname ;
-      private string cmbavControltramiteordocumentoestatus3_Internalname ;
-      private string cmbavDynamicfiltersselector4_Internalname ;
-      private string cmbavDynamicfiltersoperator4_Internalname ;
-      private string cmbavControltramiteorestatus4_Internalname ;
-      private string cmbavControltramiteorpagoestatus4_Internalname ;
-      private string cmbavControltramiteordocumentoestatus4_Internalname ;
-      private string cmbavDynamicfiltersselector5_Internalname ;
-      private string cmbavDynamicfiltersoperator5_Internalname ;
-      private string cmbavControltramiteorestatus5_Internalname ;
-      private string cmbavControltramiteorpagoestatus5_Internalname ;
-      private string cmbavControltramiteordocumentoestatus5_Internalname ;
       private string scmdbuf ;
       /// <summary>
       /// Fields prefixed lV exist only for the six free-text filters of each slot:
@@ -568,7 +492,6 @@ namespace GeneXus.Programs.calque {
       private string imgRemovedynamicfilters5_Internalname ;
       private string bttBtneditcolumns_Internalname ;
       private string AV80TrabajarConNombre ;
-      private string GXt_char3 ;
       private string tblTablemergeddynamicfilterscontroltramiteoraltafecha1_Internalname ;
       private string tblTablemergeddynamicfilterscontroltramiteordocumentoexpedicionfecha1_Internalname ;
       private string tblTablemergeddynamicfilterscontroltramiteoraltafecha2_Internalname ;
@@ -825,26 +748,6 @@ namespace GeneXus.Programs.calque {
       /// filters. DateTime cannot be null, so an unset bound reads as DateTime.MinValue. Any test
       /// for "no bound" has to compare against that value rather than null.
       /// </summary>
-      private DateTime AV83ControlTramiteORAltaFecha1 ;
-      private DateTime AV84ControlTramiteORAltaFecha_To1 ;
-      private DateTime AV85ControlTramiteORDocumentoExpedicionFecha1 ;
-      private DateTime AV86ControlTramiteORDocumentoExpedicionFecha_To1 ;
-      private DateTime AV91ControlTramiteORAltaFecha2 ;
-      private DateTime AV92ControlTramiteORAltaFecha_To2 ;
-      private DateTime AV93ControlTramiteORDocumentoExpedicionFecha2 ;
-      private DateTime AV94ControlTramiteORDocumentoExpedicionFecha_To2 ;
-      private DateTime AV99ControlTramiteORAltaFecha3 ;
-      private DateTime AV100ControlTramiteORAltaFecha_To3 ;
-      private DateTime AV101ControlTramiteORDocumentoExpedicionFecha3 ;
-      private DateTime AV102ControlTramiteORDocumentoExpedicionFecha_To3 ;
-      private DateTime AV112ControlTramiteORAltaFecha4 ;
-      private DateTime AV113ControlTramiteORAltaFecha_To4 ;
-      private DateTime AV116ControlTramiteORDocumentoExpedicionFecha4 ;
-      private DateTime AV117ControlTramiteORDocumentoExpedicionFecha_To4 ;
-      private DateTime AV129ControlTramiteORAltaFecha5 ;
-      private DateTime AV130ControlTramiteORAltaFecha_To5 ;
-      private DateTime AV133ControlTramiteORDocumentoExpedicionFecha5 ;
-      private DateTime AV134ControlTramiteORDocumentoExpedicionFecha_To5 ;
       private DateTime A535ControlTramiteORAltaFecha ;
       private DateTime A665ControlTramiteORDocumentoExpedicionFecha ;
       private DateTime A666ControlTramiteORDocumentoVigenciaFecha ;
@@ -874,25 +777,16 @@ namespace GeneXus.Programs.calque {
       private DateTime AV219Calque_controltramiteorcancelacionfianzatulwwds_79_controltramiteordocumentoexpedicionfecha5 ;
       private DateTime AV220Calque_controltramiteorcancelacionfianzatulwwds_80_controltramiteordocumentoexpedicionfecha_to5 ;
       private bool entryPointCalled ;
-      private bool AV14OrderedDsc ;
       /// <summary>
       /// Enabled flags exist for slots 2 to 5 only. Slot 1 has no flag of its own in either set of
       /// fields, which is why its run of positions is one shorter than the others.
       /// </summary>
-      private bool AV24DynamicFiltersEnabled2 ;
-      private bool AV33DynamicFiltersEnabled3 ;
-      private bool AV105DynamicFiltersEnabled4 ;
-      private bool AV122DynamicFiltersEnabled5 ;
-      private bool AV43DynamicFiltersIgnoreFirst ;
-      private bool AV42DynamicFiltersRemoving ;
-      private bool toggleJsOutput ;
       private bool Gridpaginationbar_Showfirst ;
       private bool Gridpaginationbar_Showprevious ;
       private bool Gridpaginationbar_Shownext ;
       private bool Gridpaginationbar_Showlast ;
       private bool Gridpaginationbar_Rowsperpageselector ;
       private bool wbLoad ;
-      private bool Rfr0gs ;
       private bool wbErr ;
       /// <summary>
       /// Scalar counterparts of the six n arrays below. Each pairs with the A field of the same
@@ -913,7 +807,6 @@ namespace GeneXus.Programs.calque {
       private bool AV208Calque_controltramiteorcancelacionfianzatulwwds_68_dynamicfiltersenabled5 ;
       private bool n549ControlTramiteORPredioId ;
       private bool n1070ControlTramiteORPantallaId ;
-      private bool returnInSub ;
       private bool gx_refresh_fired ;
       private bool AV78TempBoolean ;
       private bool GXt_boolean2 ;
@@ -923,37 +816,11 @@ namespace GeneXus.Programs.calque {
       /// explicitly to stay in step.
       /// </summary>
       private string AV46ColumnsSelectorXML ;
-      private string AV52ManageFiltersXml ;
       private string AV47UserCustomValue ;
       /// <summary>
       /// Per slot, the filter selector and four free-text values, five slots in all. The selector
       /// has its own combo per slot. The four text values have matching lV fields further down.
       /// </summary>
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV18ControlTramiteORNumeroExpediente1 ;
-      private string AV20ControlTramiteORPredioCveCatastral1 ;
-      private string AV21ControlTramiteORDocumentoFolio1 ;
-      private string AV22ControlTramiteORSolicitanteNombreCompleto1 ;
-      private string AV25DynamicFiltersSelector2 ;
-      private string AV27ControlTramiteORNumeroExpediente2 ;
-      private string AV29ControlTramiteORPredioCveCatastral2 ;
-      private string AV30ControlTramiteORDocumentoFolio2 ;
-      private string AV31ControlTramiteORSolicitanteNombreCompleto2 ;
-      private string AV34DynamicFiltersSelector3 ;
-      private string AV36ControlTramiteORNumeroExpediente3 ;
-      private string AV38ControlTramiteORPredioCveCatastral3 ;
-      private string AV39ControlTramiteORDocumentoFolio3 ;
-      private string AV40ControlTramiteORSolicitanteNombreCompleto3 ;
-      private string AV106DynamicFiltersSelector4 ;
-      private string AV108ControlTramiteORNumeroExpediente4 ;
-      private string AV114ControlTramiteORPredioCveCatastral4 ;
-      private string AV115ControlTramiteORDocumentoFolio4 ;
-      private string AV119ControlTramiteORSolicitanteNombreCompleto4 ;
-      private string AV123DynamicFiltersSelector5 ;
-      private string AV125ControlTramiteORNumeroExpediente5 ;
-      private string AV131ControlTramiteORPredioCveCatastral5 ;
-      private string AV132ControlTramiteORDocumentoFolio5 ;
-      private string AV136ControlTramiteORSolicitanteNombreCompleto5 ;
       private string A217CveEntidadControl ;
       private string A1706ControlTramiteORNumeroExpediente ;
       private string AV73ControlTramiteORPredioCveCatastralWithTags ;
@@ -1018,7 +885,6 @@ namespace GeneXus.Programs.calque {
       /// session class.
       /// </summary>
       private IGxSession AV50Session ;
-      private GXWebGrid GridContainer ;
       private GXWebRow GridRow ;
       private GXWebColumn GridColumn ;
       private GXUserControl ucGridpaginationbar ;
@@ -1035,32 +901,6 @@ namespace GeneXus.Programs.calque {
       /// more follow for the row actions and the three status columns of the grid, 29 combos
       /// altogether.
       /// </summary>
-      private GXCombobox cmbavDynamicfiltersselector1 ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavControltramiteorestatus1 ;
-      private GXCombobox cmbavControltramiteorpagoestatus1 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus1 ;
-      private GXCombobox cmbavDynamicfiltersselector2 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavControltramiteorestatus2 ;
-      private GXCombobox cmbavControltramiteorpagoestatus2 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-      private GXCombobox cmbavDynamicfiltersselector3 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavControltramiteorestatus3 ;
-      private GXCombobox cmbavControltramiteorpagoestatus3 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus3 ;
-      private GXCombobox cmbavDynamicfiltersselector4 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavControltramiteorestatus4 ;
-      private GXCombobox cmbavControltramiteorpagoestatus4 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus4 ;
-      private GXCombobox cmbavDynamicfiltersselector5 ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
-      private GXCombobox cmbavControltramiteorestatus5 ;
-      private GXCombobox cmbavControltramiteorpagoestatus5 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus5 ;
-      private GXCombobox cmbavAcciones ;
       private GXCombobox cmbControlTramiteOREstatus ;
       private GXCombobox cmbControlTramiteORPagoEstatus ;
       private GXCombobox cmbControlTramiteORDocumentoEstatus ;
@@ -1113,15 +953,12 @@ namespace GeneXus.Programs.calque {
       private GXWebForm Form ;
       private wwpbaseobjects.SdtWWPContext AV6WWPContext ;
       private wwpbaseobjects.SdtWWPTransactionContext AV8TrnContext ;
-      private wwpbaseobjects.SdtWWPGridState AV10GridState ;
       private wwpbaseobjects.SdtWWPGridState_DynamicFilter AV12GridStateDynamicFilter ;
       /// <summary>
       /// Two separate instances of the same columns selector type. Assigning one to the other
       /// copies the reference, not the contents.
       /// </summary>
-      private wwpbaseobjects.SdtWWPColumnsSelector AV48ColumnsSelector ;
       private wwpbaseobjects.SdtWWPColumnsSelector AV49ColumnsSelectorAux ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV51ManageFiltersData ;
       private wwpbaseobjects.SdtDVB_SDTDropDownOptionsTitleSettingsIcons AV72DDO_TitleSettingsIcons ;
       /// <summary>
       /// Same type as AV72. Assigning this to AV72 shares one instance between the two fields.

@@ -1,5 +1,3 @@
-using GeneXus.Core.genexus.indexers;
-using GeneXus.CodeGeneration;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using System;
@@ -18,9 +16,6 @@ using GeneXus.XML;
 using GeneXus.Data;
 using GeneXus.Deploy.AzureFunctions.HandlerSetup;
 using GeneXus.Http.HttpResult;
-using GeneXus.WebNotifications;
-using GeneXus.WebNotifications.WebPush;
-using GeneXus.SD.Security;
 using GeneXus.Caching;
 using GeneXus.Services;
 using System.Web.SessionState;

@@ -18,7 +18,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Programs;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorcancelacionfianzatulww : GXDataArea, IRequiresSessionState
    {
       /// <summary>

@@ -9,14 +9,13 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
-using GeneXus.Motor;
 using GeneXus.Notifications;
 
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
    public partial class controltramiteorcancelacionfianzatulww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -61,6 +61,7 @@ namespace Program.Tests
 			Assert.DoesNotContain("Turnar al Área Técnica", rows[0][0]);
 			Assert.Contains("Turnar al Área Técnica", rows[1][0]);
 			Assert.Contains("Sin Clave Catastral", rows[1][6]);
+			Assert.Contains("<span class='AttributeTagInfo TagAfterText'>Sin Clave Catastral</span>", page.Html);   // an HTML column shows its tag as markup
 		}
 
 		[Fact]

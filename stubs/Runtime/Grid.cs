@@ -125,9 +125,11 @@ namespace GeneXus.WebControls
 					int at = props.Length > 37 ? props.Length - 37 : 0;   // a longer form holds one more text before the click script
 					bool enabled = props.Length > 17 + at && Convert.ToInt32(props[17 + at]) != 0;
 					bool shown = !(props.Length > 16 + at && Convert.ToInt32(props[16 + at]) == 0);
+					// A column whose format is HTML (1 in the number before the grid's, tenth from the end) shows its markup.
+					bool markup = props.Length > 10 && props[props.Length - 9] is short && props[props.Length - 10] is short format && format == 1;
 					string inner = enabled
 						? "<input type=\"text\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"" + OnChange(props) + "/>"
-						: "<span id=\"span_" + HttpUtility.HtmlAttributeEncode(name) + "\">" + HttpUtility.HtmlEncode(value) + "</span><input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>";   // a read-only cell posts its value back, as a read-only field does
+						: "<span id=\"span_" + HttpUtility.HtmlAttributeEncode(name) + "\">" + (markup ? value : HttpUtility.HtmlEncode(value)) + "</span><input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>";   // a read-only cell posts its value back, as a read-only field does
 					if ( link != "" )
 						inner = "<a href=\"" + HttpUtility.HtmlAttributeEncode(link) + "\">" + inner + "</a>";
 					html = shown ? inner : "";

@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Http.GXNet;
 using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Data;

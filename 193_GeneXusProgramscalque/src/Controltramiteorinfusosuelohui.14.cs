@@ -11,19 +11,16 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Datasource;
 using GeneXus.Images;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Encryption;
 using GeneXus.Mime;
-using GeneXus.Providers;
 using GeneXus.Application;
 using GeneXus.Servers;
 using GeneXus.Utils;
 using GeneXus.Reorg;
-using GeneXus.Into;
 using GeneXus.WebControls;
 using System.Runtime.CompilerServices;
 namespace GeneXus.Programs.calque {
@@ -492,7 +489,7 @@ namespace GeneXus.Programs.calque {
 		private string A664ControlTramiteORDocumentoFolio ;
 		private string A40000ControlTramiteORCroquisImage_GXI ;
 		private string A782ControlTramiteORCroquisImage ;
-		private GeneXus.Data.IGxDataStore dsDefault ;
+		private GeneXus.Data.NTier.IGxDataStore dsDefault ;
 		private GeneXus.Data.NTier.IDataStoreProvider pr_default ;
 	}
 

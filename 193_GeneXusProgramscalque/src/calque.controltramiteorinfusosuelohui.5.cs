@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Controller;
 using GeneXus.Data.ADO;
-using GeneXus.Model;
 using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Storage;

@@ -9,7 +9,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Security;
-using GeneXus.Security.Types;
 using GeneXus.Services;
 using GeneXus.Utils;
 using System.Web;

@@ -10,7 +10,6 @@ using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
-using GeneXus.Forms;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorinfusosuelohui : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -16,11 +16,8 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Mail;
 using GeneXus.Programs;
-using GeneXus.Programs.permisos;
 using GeneXus.Security;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.wwpbaseobjects.wwcontext_impl;
-using GeneXus.Programs.wwpbaseobjects.workwithplus;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorinfusosuelohui : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
@@ -32,7 +29,6 @@ namespace GeneXus.Programs.calque {
       private int Z1843CTORPlanParcialId ;
       private int Z1844CTORPlanParcial ;
       private int Z1845CTORUsoSueloPlan ;
-      private int A1302ControlTramiteORPlanParcial ;
       private int AV9ControlTramiteORId ;
       private int A1843CTORPlanParcialId ;
       private int edtCTORPlanParcialId_Enabled ;
@@ -43,11 +39,8 @@ namespace GeneXus.Programs.calque {
       private int edtCTORCompatibilidadObservaciones_Enabled ;
       private int subGridlevel_controltramiteplanparcial_Backcolor ;
       private int subGridlevel_controltramiteplanparcial_Allbackcolor ;
-      private long A1652ControlTramiteORSolicitudLandadorId ;
       private string Z1848CTORPlanParcialCompatibilidad ;
-      private string A7CveFteMT ;
       private string AV7CveFteMT ;
-      private string Gx_mode ;
       private string TempTags ;
       private string A1848CTORPlanParcialCompatibilidad ;
       private string edtCTORPlanParcialId_Internalname ;
@@ -57,7 +50,6 @@ namespace GeneXus.Programs.calque {
       private string edtCTORPlanParcialObservaciones_Internalname ;
       private string cmbCTORPlanParcialCompatibilidad_Internalname ;
       private string edtCTORCompatibilidadObservaciones_Internalname ;
-      private string A530ControlTramiteOREstatus ;
       private string GXCCtl ;
       private string subGridlevel_controltramiteplanparcial_Class ;
       private string subGridlevel_controltramiteplanparcial_Linesclass ;

@@ -6,7 +6,6 @@ namespace GeneXus.Programs.calque {
    using System.Web.UI.WebControls;
    using System.Web.UI.HtmlControls;
    using GeneXus.Programs;
-   using GeneXus.Programs.kutedb;
    using GeneXus.XML;
    using GeneXus.Application;
    using GeneXus.Utils;
@@ -17,10 +16,6 @@ namespace GeneXus.Programs.calque {
    using System.Security;
    using GeneXus.Security;
    using GeneXus.Web.Security;
-   using GxClassUtil = GeneXus.Utils.GxClassUtil;
-   using GeneXus.B2B;
-   using GeneXus.B2B.Xml;
-   using GeneXus.B2B.Services;
    using System.Web.SessionState;
 
    public partial class controltramiteorinfusosuelohui : GXDataArea, IRequiresSessionState

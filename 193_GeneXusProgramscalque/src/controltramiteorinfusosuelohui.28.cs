@@ -15,7 +15,6 @@ using System.Drawing.Drawing2D;
 using System.Xml.Serialization;
 using System.Web.Security;
 using System.Web.DynamicData;
-using Microsoft.Security.Application;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs.calque {

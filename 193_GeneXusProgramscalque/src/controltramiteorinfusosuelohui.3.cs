@@ -13,7 +13,7 @@ namespace GeneXus.Programs.calque
    /// Web screen for the permit record and its grid of building levels. IRequiresSessionState gives
    /// the handler read and write access to the ASP.NET session.
    /// </summary>
-   public class controltramiteorinfusosuelohui : GXDataArea, IRequiresSessionState
+   public partial class controltramiteorinfusosuelohui : GXDataArea, IRequiresSessionState
    {
       private short nRcdDeleted_183 ;
 
@@ -23,7 +23,6 @@ namespace GeneXus.Programs.calque
 
       private short A732ControlTramiteORNivelVarianteId ;
 
-      private short AnyError ;
 
       private short nKeyPressed ;
 
@@ -42,7 +41,6 @@ namespace GeneXus.Programs.calque
       /// </summary>
       private short nBlankRcdCount183 ;
 
-      private short RcdFound183 ;
 
       private short nBlankRcdUsr183 ;
 
@@ -53,9 +51,7 @@ namespace GeneXus.Programs.calque
 
       private int A911CatUnidadesId ;
 
-      private int A559ControlTramiteORContadorNivel ;
 
-      private int A1850ControlTramiteORContadorPlanesParciales ;
 
       /// <summary>
       /// The B fields hold copies of the matching A header totals while the grid rows are rebuilt,
@@ -91,9 +87,7 @@ namespace GeneXus.Programs.calque
 
       private decimal A733ControlTramiteORNivelPUImporte ;
 
-      private decimal A557ControlTramiteORSumaM2 ;
 
-      private decimal A613ControlTramiteORDerechosImporte ;
 
       private decimal B613ControlTramiteORDerechosImporte ;
 
@@ -101,7 +95,6 @@ namespace GeneXus.Programs.calque
 
       private decimal A734ControlTramiteORNivelSubTotalImporte ;
 
-      private string Gx_mode ;
 
       private string GX_FocusControl ;
 
@@ -151,7 +144,6 @@ namespace GeneXus.Programs.calque
 
       private string edtControlTramiteORNivelSubTotalImporte_Internalname ;
 
-      private bool n557ControlTramiteORSumaM2 ;
 
       private string A556ControlTramiteORNivelDescripcion ;
 

@@ -22,7 +22,7 @@ namespace GeneXus.Programs.calque {
    /// Ajax-validated form for land-use permit paperwork. IRequiresSessionState makes ASP.NET give
    /// each request read/write session state.
    /// </summary>
-   public class controltramiteorinfusosuelohui : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteorinfusosuelohui : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Runs when the measurement unit changes. It re-reads every combo into its attribute, checks
@@ -275,56 +275,23 @@ namespace GeneXus.Programs.calque {
          return true ;
       }
 
-      private short A732ControlTramiteORNivelVarianteId ;
-      private short A472CatTramitesDUVarianteVersionId ;
       private short A415RequisitoOpcionId ;
-      private short AnyError ;
-      private int A459CatTramitesDUId ;
-      private int A911CatUnidadesId ;
-      private int A1302ControlTramiteORPlanParcial ;
-      private int A1304ControlTramiteORUsoSueloActual ;
-      private int A1303ControlTramiteORUsoSueloPlan ;
-      private int A1844CTORPlanParcial ;
-      private int A1845CTORUsoSueloPlan ;
-      private int A455NivelEdificacionId ;
-      private long A1652ControlTramiteORSolicitudLandadorId ;
-      private decimal A555ControlTramiteORNivelM2 ;
-      private decimal A733ControlTramiteORNivelPUImporte ;
-      private decimal A734ControlTramiteORNivelSubTotalImporte ;
       private decimal GXt_decimal3 ;
-      private String A7CveFteMT ;
       private String A403RequisitosId ;
-      private String GX_FocusControl ;
-      private String dynCatUnidadesId_Internalname ;
       private String A405RequisitosDescripcion ;
       private String dynRequisitosId_Internalname ;
       private String dynRequisitoOpcionId_Internalname ;
-      private String A531ControlTramiteORPagoEstatus ;
       private bool n911CatUnidadesId ;
-      private bool n897ControlTramiteORPredioEditaMunicipio ;
-      private bool n898ControlTramiteORPredioEditaLocalidad ;
-      private bool n1304ControlTramiteORUsoSueloActual ;
-      private bool n1303ControlTramiteORUsoSueloPlan ;
-      private bool n1652ControlTramiteORSolicitudLandadorId ;
       private bool n1844CTORPlanParcial ;
       private bool n1845CTORUsoSueloPlan ;
-      private String A897ControlTramiteORPredioEditaMunicipio ;
-      private String A217CveEntidadControl ;
-      private String A898ControlTramiteORPredioEditaLocalidad ;
       private GXCombobox dynCveEntidadControl ;
       private GXCombobox dynControlTramiteORPredioEditaMunicipio ;
       private GXCombobox dynControlTramiteORPredioEditaLocalidad ;
-      private GXCombobox dynNivelEdificacionId ;
-      private GXCombobox dynCatUnidadesId ;
-      private GXCombobox dynControlTramiteORNivelVarianteId ;
       private GXCombobox dynControlTramiteORPlanParcial ;
       private GXCombobox dynControlTramiteORUsoSueloActual ;
       private GXCombobox dynControlTramiteORUsoSueloPlan ;
-      private GXCombobox dynCTORPlanParcial ;
-      private GXCombobox dynCTORUsoSueloPlan ;
       private GXCombobox dynRequisitosId ;
       private GXCombobox dynRequisitoOpcionId ;
-      private IDataStoreProvider pr_default ;
       private String[] T003K90_A405RequisitosDescripcion ;
    }
 }

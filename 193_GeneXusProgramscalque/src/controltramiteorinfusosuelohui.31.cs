@@ -7,7 +7,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Cache;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
-   using GeneXus.Meta;
    using GeneXus.Procedure;
    using GeneXus.Reorg;
    using GeneXus.Search;
@@ -19,7 +18,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Html;
    using GeneXus.Http;
    using GeneXus.Http.Client;
-   using GeneXus.Webservices;
    using GeneXus.Xml;
    using GeneXus.Management;
    using GeneXus.Programs.Common;

@@ -5,7 +5,6 @@ using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.WE;
 using GeneXus.XML;
 using GeneXus.Http;
 using System;
@@ -20,7 +19,7 @@ namespace GeneXus.Programs.calque
 	/// ControlTramiteORId. It implements IRequiresSessionState so ASP.NET gives each request access
 	/// to session state.
 	/// </summary>
-	public class controltramiteorinfusosuelohui : GXDataArea , System.Web.SessionState.IRequiresSessionState
+	public partial class controltramiteorinfusosuelohui : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
 		
 		/// <summary>

@@ -323,21 +323,15 @@ namespace GeneXus.Programs.calque {
       /// <summary>
       /// Row cursors for the three grids start at the first row.
       /// </summary>
-      private int nGXsfl_324_idx=1 ;
-      private int nGXsfl_252_idx=1 ;
       private int nGXsfl_363_idx=1 ;
       /// <summary>
       /// String form of the matching row index, zero-padded to four digits, so index 1 gives
       /// "0001".
       /// </summary>
-      private string sGXsfl_252_idx="0001" ;
-      private string sGXsfl_324_idx="0001" ;
       private string sGXsfl_363_idx="0001" ;
       private string sGXsfl_324_fel_idx="0001" ;
       private string sGXsfl_252_fel_idx="0001" ;
       private string sGXsfl_363_fel_idx="0001" ;
-      private bool bGXsfl_324_Refreshing=false ;
-      private bool bGXsfl_252_Refreshing=false ;
       private bool bGXsfl_363_Refreshing=false ;
    }
 

@@ -31,17 +31,11 @@ namespace GeneXus.Programs.calque
       /// nIsDirty_195, declared next to the plan-parcial grid fields. A change to one member of
       /// this set should be checked against the others with the same suffix.
       /// </summary>
-      private short nRcdDeleted_195 ;
-      private short nRcdExists_195 ;
-      private short nIsMod_195 ;
       private short Z732ControlTramiteORNivelVarianteId ;
       /// <summary>
       /// The _183 suffix recurs on nBlankRcdCount183, RcdFound183, nBlankRcdUsr183, sMode183 and
       /// nIsDirty_183, which are declared next to the nivel grid fields.
       /// </summary>
-      private short nRcdDeleted_183 ;
-      private short nRcdExists_183 ;
-      private short nIsMod_183 ;
       private short Z415RequisitoOpcionId ;
       /// <summary>
       /// The _182 suffix recurs on nBlankRcdCount182, RcdFound182, nBlankRcdUsr182, sMode182 and
@@ -60,14 +54,10 @@ namespace GeneXus.Programs.calque
       /// This is short, like its Z copy and the short[] columns of 732 in T003K75, T003K7, T003K6
       /// and T003K105.
       /// </summary>
-      private short A732ControlTramiteORNivelVarianteId ;
-      private short A472CatTramitesDUVarianteVersionId ;
-      private short A460CatTramitesDUVarianteID ;
       /// <summary>
       /// This is short, the same as Z415RequisitoOpcionId and the 415 columns in T003K82, T003K3,
       /// T003K2 and T003K104.
       /// </summary>
-      private short A415RequisitoOpcionId ;
       private short Gx_BScreen ;
       private short gxcookieaux ;
       /// <summary>
@@ -76,22 +66,17 @@ namespace GeneXus.Programs.calque
       /// </summary>
       private short IsConfirmed ;
       private short IsModified ;
-      private short AnyError ;
-      private short nKeyPressed ;
       private short initialized ;
       /// <summary>
       /// This is held as short, range -32768 to 32767, while A1488ControlTramiteORPredioFracLote is
       /// int. Assigning an int such as 40000 here needs a cast and yields -25536 in an unchecked
       /// context. Likewise, 32767 + 1 stored back here becomes -32768.
       /// </summary>
-      private short A1489ControlTramiteORPredioFracManzana ;
-      private short subGridlevel_controltramiteplanparcial_Backcolorstyle ;
       private short subGridlevel_controltramiteplanparcial_Allowselection ;
       private short subGridlevel_controltramiteplanparcial_Allowhovering ;
       private short subGridlevel_controltramiteplanparcial_Allowcollapsing ;
       private short subGridlevel_controltramiteplanparcial_Collapsed ;
       private short nBlankRcdCount195 ;
-      private short RcdFound195 ;
       private short nBlankRcdUsr195 ;
       /// <summary>
       /// This is short while the neighbouring A780ControlTramiteORPredioLote is int, so the two
@@ -100,21 +85,12 @@ namespace GeneXus.Programs.calque
       /// </summary>
       private short A779ControlTramiteORManzanaId ;
       private short A785ControlTramiteORPredioZonaId ;
-      private short subGridlevel_nivel_Backcolorstyle ;
-      private short subGridlevel_nivel_Allowselection ;
-      private short subGridlevel_nivel_Allowhovering ;
-      private short subGridlevel_nivel_Allowcollapsing ;
-      private short subGridlevel_nivel_Collapsed ;
-      private short nBlankRcdCount183 ;
-      private short RcdFound183 ;
-      private short nBlankRcdUsr183 ;
       private short subGridlevel_controltramiteorrequisito_Backcolorstyle ;
       private short subGridlevel_controltramiteorrequisito_Allowselection ;
       private short subGridlevel_controltramiteorrequisito_Allowhovering ;
       private short subGridlevel_controltramiteorrequisito_Allowcollapsing ;
       private short subGridlevel_controltramiteorrequisito_Collapsed ;
       private short nBlankRcdCount182 ;
-      private short RcdFound182 ;
       private short nBlankRcdUsr182 ;
       /// <summary>
       /// These two are short, matching A460CatTramitesDUVarianteID and
@@ -137,7 +113,6 @@ namespace GeneXus.Programs.calque
       private short nIsDirty_195 ;
       private short nIsDirty_183 ;
       private short nIsDirty_182 ;
-      private short subGridlevel_controltramiteplanparcial_Backstyle ;
       private short subGridlevel_nivel_Backstyle ;
       private short subGridlevel_controltramiteorrequisito_Backstyle ;
       private short gxajaxcallmode ;
@@ -162,10 +137,7 @@ namespace GeneXus.Programs.calque
       /// copies, which are all int. If one of them were narrowed to short, assignments between them
       /// would stop compiling without a cast, and a value of 40000 would become -25536 once cast.
       /// </summary>
-      private int O559ControlTramiteORContadorNivel ;
-      private int O1850ControlTramiteORContadorPlanesParciales ;
       private int nRC_GXsfl_324 ;
-      private int nRC_GXsfl_252 ;
       private int nRC_GXsfl_363 ;
       /// <summary>
       /// These three are int like A459CatTramitesDUId, A520ControlTramiteORSolicitantePersonaId and
@@ -174,9 +146,6 @@ namespace GeneXus.Programs.calque
       private int N459CatTramitesDUId ;
       private int N520ControlTramiteORSolicitantePersonaId ;
       private int N524ControlTramiteORGestorPersonaId ;
-      private int Z1843CTORPlanParcialId ;
-      private int Z1844CTORPlanParcial ;
-      private int Z1845CTORUsoSueloPlan ;
       private int Z554ControlTramiteORNivelId ;
       private int Z455NivelEdificacionId ;
       private int Z911CatUnidadesId ;
@@ -185,30 +154,18 @@ namespace GeneXus.Programs.calque
       /// This is int, while A460 and A472 of the same catalogue are short. Reading those into an
       /// int widens implicitly, but the reverse needs a cast.
       /// </summary>
-      private int A459CatTramitesDUId ;
       /// <summary>
       /// This is int and pairs with n911CatUnidadesId, as its array columns do.
       /// </summary>
-      private int A911CatUnidadesId ;
-      private int A1302ControlTramiteORPlanParcial ;
       /// <summary>
       /// This is int, so it cannot hold a value from A549ControlTramiteORPredioId (long) without a
       /// cast. Every T003Kxx_A528 array is int[] to match.
       /// </summary>
-      private int A528ControlTramiteORId ;
-      private int A506ControlTramiteORPropietarioPersonaId ;
-      private int A520ControlTramiteORSolicitantePersonaId ;
-      private int A524ControlTramiteORGestorPersonaId ;
       /// <summary>
       /// These counters are int and top out at 2147483647. Adding 1 to that value gives -2147483648
       /// in an unchecked context, so a counter that can grow without bound needs a wider type.
       /// </summary>
-      private int A559ControlTramiteORContadorNivel ;
-      private int A1850ControlTramiteORContadorPlanesParciales ;
-      private int AV9ControlTramiteORId ;
       private int trnEnded ;
-      private int A1304ControlTramiteORUsoSueloActual ;
-      private int A1303ControlTramiteORUsoSueloPlan ;
       /// <summary>
       /// The Enabled and Visible settings are int, not bool, so they carry numeric values. None of
       /// them can stand in a condition without an explicit comparison.
@@ -236,10 +193,8 @@ namespace GeneXus.Programs.calque
       /// An int keeps no leading zeros, so a code typed as 01234 is held as 1234. Any display that
       /// needs the fixed width must pad it; ToString("D5") on 1234 gives 01234.
       /// </summary>
-      private int A894ControlTramiteORPredioEditaCodigoPostal ;
       private int edtControlTramiteORPredioEditaCodigoPostal_Enabled ;
       private int edtControlTramiteORPredioFracManzana_Enabled ;
-      private int A1488ControlTramiteORPredioFracLote ;
       private int edtControlTramiteORPredioFracLote_Enabled ;
       private int edtControlTramiteORPropietarioPersonaId_Enabled ;
       private int edtControlTramiteORPropietarioNombreCompleto_Enabled ;
@@ -275,13 +230,6 @@ namespace GeneXus.Programs.calque
       /// <summary>
       /// This is int, the same as Z1843CTORPlanParcialId and every T003Kxx_A1843 column.
       /// </summary>
-      private int A1843CTORPlanParcialId ;
-      private int edtCTORPlanParcialId_Enabled ;
-      private int A1844CTORPlanParcial ;
-      private int A1845CTORUsoSueloPlan ;
-      private int edtCTORUsoCompatible_Enabled ;
-      private int edtCTORPlanParcialObservaciones_Enabled ;
-      private int edtCTORCompatibilidadObservaciones_Enabled ;
       private int subGridlevel_controltramiteplanparcial_Selectedindex ;
       private int subGridlevel_controltramiteplanparcial_Selectioncolor ;
       private int subGridlevel_controltramiteplanparcial_Hoveringcolor ;
@@ -289,9 +237,6 @@ namespace GeneXus.Programs.calque
       /// The B copies share the types of their A fields: int for 559 and 1850, decimal for 613 and
       /// 557. Values therefore move between B and A with no conversion or rounding.
       /// </summary>
-      private int B559ControlTramiteORContadorNivel ;
-      private int B1850ControlTramiteORContadorPlanesParciales ;
-      private int fRowAdded ;
       private int edtControlTramiteORDelegadoSubdelegado_Enabled ;
       private int edtControlTramiteORNumeroExpediente_Enabled ;
       private int edtControlTramiteORNumeroTramite_Enabled ;
@@ -375,16 +320,6 @@ namespace GeneXus.Programs.calque
       /// This is int, the same as Z554ControlTramiteORNivelId and the 554 columns of T003K75,
       /// T003K77, T003K7, T003K6, T003K81 and T003K105.
       /// </summary>
-      private int A554ControlTramiteORNivelId ;
-      private int edtControlTramiteORNivelId_Enabled ;
-      private int A455NivelEdificacionId ;
-      private int edtControlTramiteORNivelM2_Enabled ;
-      private int edtControlTramiteORNivelDescripcion_Enabled ;
-      private int edtControlTramiteORNivelPUImporte_Enabled ;
-      private int edtControlTramiteORNivelSubTotalImporte_Enabled ;
-      private int subGridlevel_nivel_Selectedindex ;
-      private int subGridlevel_nivel_Selectioncolor ;
-      private int subGridlevel_nivel_Hoveringcolor ;
       /// <summary>
       /// This is int, the same as Z538ControlTramiteORRequisitoId and the 538 columns of T003K82,
       /// T003K85, T003K3, T003K2 and T003K91.
@@ -430,8 +365,6 @@ namespace GeneXus.Programs.calque
       private int AV16Insert_ControlTramiteORPropietarioPersonaId ;
       private int Z565ControlTramiteORPredioCodigoPostal ;
       private int Z780ControlTramiteORPredioLote ;
-      private int subGridlevel_controltramiteplanparcial_Backcolor ;
-      private int subGridlevel_controltramiteplanparcial_Allbackcolor ;
       private int subGridlevel_nivel_Backcolor ;
       private int subGridlevel_nivel_Allbackcolor ;
       private int subGridlevel_controltramiteorrequisito_Backcolor ;
@@ -481,8 +414,6 @@ namespace GeneXus.Programs.calque
       /// A value above 2147483647 fits here but not in an int. The Z549 and N549 fields,
       /// AV20Insert_ControlTramiteORPredioId and every T003Kxx_A549 array share this type.
       /// </summary>
-      private long A549ControlTramiteORPredioId ;
-      private long A1652ControlTramiteORSolicitudLandadorId ;
       /// <summary>
       /// This is long, the only Insert_ field of that width, because A549ControlTramiteORPredioId
       /// is long.
@@ -501,8 +432,6 @@ namespace GeneXus.Programs.calque
       /// brings that rounding back.
       /// </summary>
       private decimal Z1621ControlTramiteORSolicitudTotalImporte ;
-      private decimal O613ControlTramiteORDerechosImporte ;
-      private decimal O557ControlTramiteORSumaM2 ;
       private decimal Z555ControlTramiteORNivelM2 ;
       private decimal O734ControlTramiteORNivelSubTotalImporte ;
       private decimal O555ControlTramiteORNivelM2 ;
@@ -511,35 +440,22 @@ namespace GeneXus.Programs.calque
       /// T003K105 arrays hold it as decimal[], so a change of type has to be carried to all of
       /// them.
       /// </summary>
-      private decimal A555ControlTramiteORNivelM2 ;
-      private decimal A733ControlTramiteORNivelPUImporte ;
       /// <summary>
       /// A557ControlTramiteORSumaM2 has a separate bool, n557, declared with the other flags.
       /// Assigning a number here leaves n557 unchanged, so the two must be set together. The
       /// T003K23, T003K25, T003K32 and T003K44 arrays carry the same pair as decimal[] and bool[].
       /// </summary>
-      private decimal A557ControlTramiteORSumaM2 ;
       private decimal A781ControlTramiteORPredioTotalTerreno ;
-      private decimal A613ControlTramiteORDerechosImporte ;
-      private decimal A620ControlTramiteORSancionesImporte ;
       /// <summary>
       /// This amount pairs with the bool n1621ControlTramiteORSolicitudTotalImporte. The T003K25,
       /// T003K13 and T003K12 arrays carry it as decimal[] with a bool[] partner of the same number.
       /// </summary>
-      private decimal A1621ControlTramiteORSolicitudTotalImporte ;
-      private decimal B613ControlTramiteORDerechosImporte ;
-      private decimal B557ControlTramiteORSumaM2 ;
-      private decimal A621ControlTramiteORTotalImporte ;
-      private decimal A734ControlTramiteORNivelSubTotalImporte ;
       private decimal AV26ValNum ;
       private decimal s613ControlTramiteORDerechosImporte ;
       private decimal s557ControlTramiteORSumaM2 ;
       private decimal s621ControlTramiteORTotalImporte ;
-      private decimal O621ControlTramiteORTotalImporte ;
       private decimal s620ControlTramiteORSancionesImporte ;
-      private decimal O620ControlTramiteORSancionesImporte ;
       private decimal s1621ControlTramiteORSolicitudTotalImporte ;
-      private decimal O1621ControlTramiteORSolicitudTotalImporte ;
       /// <summary>
       /// T734 and T555 have the same decimal type as A734ControlTramiteORNivelSubTotalImporte and
       /// A555ControlTramiteORNivelM2. Values move between each pair with no conversion.
@@ -552,7 +468,6 @@ namespace GeneXus.Programs.calque
       private decimal Z620ControlTramiteORSancionesImporte ;
       private decimal Z613ControlTramiteORDerechosImporte ;
       private decimal Z734ControlTramiteORNivelSubTotalImporte ;
-      private decimal GXt_decimal3 ;
       private decimal Z733ControlTramiteORNivelPUImporte ;
       /// <summary>
       /// Strings here start as null, not as an empty value. Calling Length or Trim on one that was
@@ -586,7 +501,6 @@ namespace GeneXus.Programs.calque
       private string Z847ControlTramiteORPredioEditaColonia ;
       private string Dvelop_confirmpanel_salir_Result ;
       private string Dvelop_confirmpanel_cancelarregistro_Result ;
-      private string Z1848CTORPlanParcialCompatibilidad ;
       private string Z726ControlTramiteORNivelUso ;
       private string Z1109ControlTramiteORNivelPagoEstatus ;
       /// <summary>
@@ -603,30 +517,22 @@ namespace GeneXus.Programs.calque
       /// This is a string, so it starts as null. It must stay string to match the A7CveFteMT column
       /// that nearly every T003Kxx group declares.
       /// </summary>
-      private string A7CveFteMT ;
-      private string AV7CveFteMT ;
       /// <summary>
       /// This is a string like Z403RequisitosId and the 403 columns in T003K82, T003K3, T003K2,
       /// T003K103 and T003K104.
       /// </summary>
-      private string A403RequisitosId ;
-      private string Gx_mode ;
       private string GXKey ;
       private string PreviousTooltip ;
       private string PreviousCaption ;
-      private string GX_FocusControl ;
       private string edtControlTramiteORPredioEditaCalle_Internalname ;
       private string dynCveEntidadControl_Internalname ;
       private string dynControlTramiteORPredioEditaMunicipio_Internalname ;
       private string dynControlTramiteORPredioEditaLocalidad_Internalname ;
-      private string A534ControlTramiteORSolicitaPropietarioSiNo ;
       private string cmbControlTramiteORSolicitaPropietarioSiNo_Internalname ;
-      private string A764ControlTramiteORGestorPropietarioSiNo ;
       private string cmbControlTramiteORGestorPropietarioSiNo_Internalname ;
       private string dynControlTramiteORPlanParcial_Internalname ;
       private string dynControlTramiteORUsoSueloActual_Internalname ;
       private string dynControlTramiteORUsoSueloPlan_Internalname ;
-      private string A1293ControlTramiteORCompatibilidad ;
       private string cmbControlTramiteORCompatibilidad_Internalname ;
       private string A526ControlTramiteORGestorTipoPersona ;
       private string cmbControlTramiteORGestorTipoPersona_Internalname ;
@@ -680,10 +586,8 @@ namespace GeneXus.Programs.calque
       private string divTablesplittedprediocvecatastral_Internalname ;
       private string lblTextblockprediocvecatastral_Internalname ;
       private string lblTextblockprediocvecatastral_Jsonclick ;
-      private string sStyleString ;
       private string tblTablemergedprediocvecatastral_Internalname ;
       private string edtavPrediocvecatastral_Internalname ;
-      private string TempTags ;
       private string edtavPrediocvecatastral_Jsonclick ;
       private string sImgUrl ;
       private string imgImagenprompt_Internalname ;
@@ -691,7 +595,6 @@ namespace GeneXus.Programs.calque
       private string edtControlTramiteORPredioCveCatastral_Internalname ;
       private string edtControlTramiteORPredioCveCatastral_Jsonclick ;
       private string edtControlTramiteORPredioEditaColonia_Internalname ;
-      private string A847ControlTramiteORPredioEditaColonia ;
       private string edtControlTramiteORPredioEditaColonia_Jsonclick ;
       private string edtControlTramiteORPredioEditaNumExt_Internalname ;
       private string edtControlTramiteORPredioEditaNumExt_Jsonclick ;
@@ -729,10 +632,8 @@ namespace GeneXus.Programs.calque
       private string edtControlTramiteORSolicitanteEmail_Jsonclick ;
       private string edtControlTramiteORSolicitanteOficinaPhone_Internalname ;
       private string gxphoneLink ;
-      private string A543ControlTramiteORSolicitanteOficinaPhone ;
       private string edtControlTramiteORSolicitanteOficinaPhone_Jsonclick ;
       private string edtControlTramiteORSolicitanteMovilPhone_Internalname ;
-      private string A544ControlTramiteORSolicitanteMovilPhone ;
       private string edtControlTramiteORSolicitanteMovilPhone_Jsonclick ;
       private string edtControlTramiteORSolicitanteAddress_Internalname ;
       private string grpUnnamedgroup6_Internalname ;
@@ -749,10 +650,8 @@ namespace GeneXus.Programs.calque
       private string edtControlTramiteORGestorEmail_Internalname ;
       private string edtControlTramiteORGestorEmail_Jsonclick ;
       private string edtControlTramiteORGestorOficinaPhone_Internalname ;
-      private string A723ControlTramiteORGestorOficinaPhone ;
       private string edtControlTramiteORGestorOficinaPhone_Jsonclick ;
       private string edtControlTramiteORGestorMovilPhone_Internalname ;
-      private string A724ControlTramiteORGestorMovilPhone ;
       private string edtControlTramiteORGestorMovilPhone_Jsonclick ;
       private string edtControlTramiteORGestorAddress_Internalname ;
       private string grpUnnamedgroup7_Internalname ;
@@ -797,9 +696,7 @@ namespace GeneXus.Programs.calque
       private string edtControlTramiteORUsoCompatible_Internalname ;
       private string cmbControlTramiteORCompatibilidad_Jsonclick ;
       private string edtControlTramiteORHidrologicoEstudio_Internalname ;
-      private string A1686ControlTramiteORHidrologicoEstudio ;
       private string edtControlTramiteORImpactoVialEstudio_Internalname ;
-      private string A1687ControlTramiteORImpactoVialEstudio ;
       private string divDvpanel_tableplanparcial_cell_Internalname ;
       private string divDvpanel_tableplanparcial_cell_Class ;
       private string Dvpanel_tableplanparcial_Width ;
@@ -809,15 +706,7 @@ namespace GeneXus.Programs.calque
       private string Dvpanel_tableplanparcial_Internalname ;
       private string tblTableplanparcial_Internalname ;
       private string subGridlevel_controltramiteplanparcial_Header ;
-      private string A1848CTORPlanParcialCompatibilidad ;
       private string sMode195 ;
-      private string edtCTORPlanParcialId_Internalname ;
-      private string dynCTORPlanParcial_Internalname ;
-      private string dynCTORUsoSueloPlan_Internalname ;
-      private string edtCTORUsoCompatible_Internalname ;
-      private string edtCTORPlanParcialObservaciones_Internalname ;
-      private string cmbCTORPlanParcialCompatibilidad_Internalname ;
-      private string edtCTORCompatibilidadObservaciones_Internalname ;
       private string divDvpanel_datosdelegado_cell_Internalname ;
       private string divDvpanel_datosdelegado_cell_Class ;
       private string Dvpanel_datosdelegado_Width ;
@@ -827,7 +716,6 @@ namespace GeneXus.Programs.calque
       private string Dvpanel_datosdelegado_Internalname ;
       private string divDatosdelegado_Internalname ;
       private string edtControlTramiteORDelegadoSubdelegado_Internalname ;
-      private string A1709ControlTramiteORDelegadoSubdelegado ;
       private string edtControlTramiteORDelegadoSubdelegado_Jsonclick ;
       private string Dvpanel_numeroexpediente_Width ;
       private string Dvpanel_numeroexpediente_Cls ;
@@ -873,7 +761,6 @@ namespace GeneXus.Programs.calque
       private string edtControlTramiteORId_Internalname ;
       private string edtControlTramiteORId_Jsonclick ;
       private string edtControlTramiteORDescripcion_Internalname ;
-      private string A529ControlTramiteORDescripcion ;
       private string edtCatTramitesDUId_Internalname ;
       private string edtCatTramitesDUId_Jsonclick ;
       private string edtCatTramitesDUVarianteID_Internalname ;
@@ -943,30 +830,7 @@ namespace GeneXus.Programs.calque
       private string Dvelop_confirmpanel_salir_Confirmtype ;
       private string Dvelop_confirmpanel_salir_Internalname ;
       private string tblTabledvelop_confirmpanel_cancelarregistro_Internalname ;
-      private string Dvelop_confirmpanel_cancelarregistro_Title ;
-      private string Dvelop_confirmpanel_cancelarregistro_Confirmationtext ;
-      private string Dvelop_confirmpanel_cancelarregistro_Yesbuttoncaption ;
-      private string Dvelop_confirmpanel_cancelarregistro_Nobuttoncaption ;
-      private string Dvelop_confirmpanel_cancelarregistro_Cancelbuttoncaption ;
-      private string Dvelop_confirmpanel_cancelarregistro_Yesbuttonposition ;
-      private string Dvelop_confirmpanel_cancelarregistro_Confirmtype ;
-      private string Dvelop_confirmpanel_cancelarregistro_Internalname ;
-      private string Gridlevel_nivel_titlescategories_Gridtitlescategories ;
-      private string Gridlevel_nivel_titlescategories_Internalname ;
-      private string subGridlevel_nivel_Header ;
-      private string A726ControlTramiteORNivelUso ;
-      private string sMode183 ;
-      private string edtControlTramiteORNivelId_Internalname ;
-      private string dynNivelEdificacionId_Internalname ;
-      private string cmbControlTramiteORNivelUso_Internalname ;
-      private string edtControlTramiteORNivelM2_Internalname ;
-      private string dynCatUnidadesId_Internalname ;
-      private string dynControlTramiteORNivelVarianteId_Internalname ;
-      private string edtControlTramiteORNivelDescripcion_Internalname ;
-      private string edtControlTramiteORNivelPUImporte_Internalname ;
-      private string edtControlTramiteORNivelSubTotalImporte_Internalname ;
       private string subGridlevel_controltramiteorrequisito_Header ;
-      private string A405RequisitosDescripcion ;
       private string A539ControlTramiteORRequisitoEstatus ;
       private string edtControlTramiteORRequisitoArchivo_Linktarget ;
       private string A729ControlTramiteORRequisitoArchivoNombre ;
@@ -974,21 +838,13 @@ namespace GeneXus.Programs.calque
       private string sMode182 ;
       private string edtControlTramiteORRequisitoId_Internalname ;
       private string chkControlTramiteORRequisitoAntecedente_Internalname ;
-      private string dynRequisitosId_Internalname ;
       private string edtRequisitosDescripcion_Internalname ;
-      private string dynRequisitoOpcionId_Internalname ;
       private string cmbControlTramiteORRequisitoEstatus_Internalname ;
       private string edtControlTramiteORRequisitoFecha_Internalname ;
       private string edtControlTramiteORRequisitoObservaciones_Internalname ;
       private string edtControlTramiteORRequisitoArchivo_Internalname ;
       private string edtControlTramiteORRequisitoArchivoNombre_Internalname ;
       private string edtControlTramiteORRequisitoArchivoExtension_Internalname ;
-      private string A530ControlTramiteOREstatus ;
-      private string A531ControlTramiteORPagoEstatus ;
-      private string A532ControlTramiteORResolutivoEstatus ;
-      private string A533ControlTramiteORDocumentoEstatus ;
-      private string A536ControlTramiteORAltaUsuario ;
-      private string A669ControlTramiteORCancelaUsuario ;
       private string AV24ValText ;
       private string AV27ValOpc ;
       private string AV28pExiste ;
@@ -1038,13 +894,10 @@ namespace GeneXus.Programs.calque
       private string Gridlevel_nivel_titlescategories_Class ;
       private string Gridlevel_nivel_titlescategories_Gridinternalname ;
       private string hsh ;
-      private string sMode186 ;
       private string sEvt ;
       private string EvtGridId ;
       private string EvtRowId ;
       private string sEvtType ;
-      private string endTrnMsgTxt ;
-      private string endTrnMsgCod ;
       private string T539ControlTramiteORRequisitoEstatus ;
       private string subGridlevel_nivel_Internalname ;
       private string Z461CatTramitesDUDescripcion ;
@@ -1061,22 +914,11 @@ namespace GeneXus.Programs.calque
       private string Z883ControlTramiteORPropietarioTelefono ;
       private string Z522ControlTramiteORSolicitanteTipoPersona ;
       private string Z526ControlTramiteORGestorTipoPersona ;
-      private string GXCCtl ;
       private string Z731ControlTramiteORRequisitoArchivoExtension ;
       private string Z729ControlTramiteORRequisitoArchivoNombre ;
       private string Z405RequisitosDescripcion ;
       private string edtControlTramiteORRequisitoArchivo_Filetype ;
       private string edtControlTramiteORRequisitoArchivo_Filename ;
-      private string subGridlevel_controltramiteplanparcial_Class ;
-      private string subGridlevel_controltramiteplanparcial_Linesclass ;
-      private string ROClassString ;
-      private string edtCTORPlanParcialId_Jsonclick ;
-      private string dynCTORPlanParcial_Jsonclick ;
-      private string dynCTORUsoSueloPlan_Jsonclick ;
-      private string edtCTORUsoCompatible_Jsonclick ;
-      private string edtCTORPlanParcialObservaciones_Jsonclick ;
-      private string cmbCTORPlanParcialCompatibilidad_Jsonclick ;
-      private string edtCTORCompatibilidadObservaciones_Jsonclick ;
       private string subGridlevel_nivel_Class ;
       private string subGridlevel_nivel_Linesclass ;
       private string edtControlTramiteORNivelId_Jsonclick ;
@@ -1133,13 +975,9 @@ namespace GeneXus.Programs.calque
       private DateTime Z665ControlTramiteORDocumentoExpedicionFecha ;
       private DateTime Z666ControlTramiteORDocumentoVigenciaFecha ;
       private DateTime Z540ControlTramiteORRequisitoFecha ;
-      private DateTime A535ControlTramiteORAltaFecha ;
-      private DateTime A665ControlTramiteORDocumentoExpedicionFecha ;
       private DateTime A473CatTramitesDUVarVersionVigIniFecha ;
       private DateTime A474CatTramitesDUVarVersionVigFinFecha ;
       private DateTime A540ControlTramiteORRequisitoFecha ;
-      private DateTime A666ControlTramiteORDocumentoVigenciaFecha ;
-      private DateTime A668ControlTramiteORCancelaFecha ;
       private DateTime Z473CatTramitesDUVarVersionVigIniFecha ;
       private DateTime Z474CatTramitesDUVarVersionVigFinFecha ;
       /// <summary>
@@ -1154,20 +992,8 @@ namespace GeneXus.Programs.calque
       /// A549ControlTramiteORPredioId and n911 with A911CatUnidadesId. They are separate storage,
       /// so an assignment to one of a pair should be checked against the other.
       /// </summary>
-      private bool n549ControlTramiteORPredioId ;
-      private bool n911CatUnidadesId ;
-      private bool n897ControlTramiteORPredioEditaMunicipio ;
-      private bool n665ControlTramiteORDocumentoExpedicionFecha ;
-      private bool n557ControlTramiteORSumaM2 ;
-      private bool n524ControlTramiteORGestorPersonaId ;
       private bool toggleJsOutput ;
       private bool wbErr ;
-      private bool n898ControlTramiteORPredioEditaLocalidad ;
-      private bool A849ControlTramiteORSolicitanteComprador ;
-      private bool n849ControlTramiteORSolicitanteComprador ;
-      private bool n1304ControlTramiteORUsoSueloActual ;
-      private bool n1303ControlTramiteORUsoSueloPlan ;
-      private bool n1293ControlTramiteORCompatibilidad ;
       /// <summary>
       /// Each of the nine Dvpanel groups declares the same six bools, the same Width, Cls, Title,
       /// Iconposition, Internalname, Objectcall, Class and Height strings, and an int
@@ -1232,26 +1058,7 @@ namespace GeneXus.Programs.calque
       /// arrays carry the same pair as bool[] and bool[].
       /// </summary>
       private bool A814ControlTramiteORRequisitoAntecedente ;
-      private bool n1621ControlTramiteORSolicitudTotalImporte ;
-      private bool n666ControlTramiteORDocumentoVigenciaFecha ;
-      private bool n1709ControlTramiteORDelegadoSubdelegado ;
-      private bool n1706ControlTramiteORNumeroExpediente ;
-      private bool n1652ControlTramiteORSolicitudLandadorId ;
-      private bool n1687ControlTramiteORImpactoVialEstudio ;
-      private bool n1686ControlTramiteORHidrologicoEstudio ;
-      private bool n1783ControlTramiteORNumeroTramite ;
-      private bool n847ControlTramiteORPredioEditaColonia ;
-      private bool n891ControlTramiteORPredioEditaCalle ;
-      private bool n892ControlTramiteORPredioEditaNumExt ;
-      private bool n893ControlTramiteORPredioEditaNumInt ;
-      private bool n894ControlTramiteORPredioEditaCodigoPostal ;
-      private bool n1489ControlTramiteORPredioFracManzana ;
-      private bool n1488ControlTramiteORPredioFracLote ;
       private bool n818CatTramitesDUObservaciones ;
-      private bool n901ControlTramiteORAmparaCveCatastral ;
-      private bool n795ControlTramiteORActividad ;
-      private bool n803ControlTramiteORRestricciones ;
-      private bool n815ControlTramiteORPredioClasificacion ;
       private bool n1109ControlTramiteORNivelPagoEstatus ;
       /// <summary>
       /// The Enabled, Showheader and Visible bools start at false, so a panel reads as disabled and
@@ -1291,7 +1098,6 @@ namespace GeneXus.Programs.calque
       private bool Gridlevel_nivel_titlescategories_Enabled ;
       private bool Gridlevel_nivel_titlescategories_Visible ;
       private bool n461CatTramitesDUDescripcion ;
-      private bool n802ControlTramiteORUsoCompatible ;
       private bool n466CatTramitesDUFundamentoJuridico ;
       private bool n1763ControlTramiteORPredioDravevanColoniaNombre ;
       private bool n1493ControlTramiteORPredioManzanaCUP ;
@@ -1301,30 +1107,15 @@ namespace GeneXus.Programs.calque
       /// <summary>
       /// This bool starts at false, so it reads false until something assigns it.
       /// </summary>
-      private bool AV22IsTodosRequisitosPresentados ;
       private bool Gx_longc ;
-      private bool n1844CTORPlanParcial ;
-      private bool n1845CTORUsoSueloPlan ;
       private bool n1846CTORUsoCompatible ;
       private bool n1847CTORPlanParcialObservaciones ;
-      private bool n1848CTORPlanParcialCompatibilidad ;
       private bool n1849CTORCompatibilidadObservaciones ;
       private bool n814ControlTramiteORRequisitoAntecedente ;
       private bool gxdyncontrolsrefreshing ;
-      private string A802ControlTramiteORUsoCompatible ;
-      private string A1846CTORUsoCompatible ;
-      private string A1847CTORPlanParcialObservaciones ;
-      private string A1849CTORCompatibilidadObservaciones ;
-      private string A537ControlTramiteORObservaciones ;
-      private string A556ControlTramiteORNivelDescripcion ;
       private string A541ControlTramiteORRequisitoObservaciones ;
       private string A818CatTramitesDUObservaciones ;
       private string AV25ValTextL ;
-      private string A901ControlTramiteORAmparaCveCatastral ;
-      private string A667ControlTramiteORCancelaObservaciones ;
-      private string A795ControlTramiteORActividad ;
-      private string A803ControlTramiteORRestricciones ;
-      private string A815ControlTramiteORPredioClasificacion ;
       private string Z537ControlTramiteORObservaciones ;
       private string Z901ControlTramiteORAmparaCveCatastral ;
       private string Z667ControlTramiteORCancelaObservaciones ;
@@ -1364,34 +1155,21 @@ namespace GeneXus.Programs.calque
       /// The edited municipio and localidad are strings with bools n897 and n898 of the same
       /// numbers, and the T003K25, T003K13 and T003K12 arrays carry both pairs.
       /// </summary>
-      private string A897ControlTramiteORPredioEditaMunicipio ;
       /// <summary>
       /// This is a string declared in the second run of strings. It shares its type with the 217
       /// columns of the T003Kxx groups and with AV8CveEntidadControl.
       /// </summary>
-      private string A217CveEntidadControl ;
-      private string AV8CveEntidadControl ;
-      private string A898ControlTramiteORPredioEditaLocalidad ;
       private string A1262ControlTramiteORNumeroOficio ;
       private string A1263ControlTramiteORAsunto ;
       private string A1268ControlTramiteORExpedienteFolio ;
       private string A1264ControlTramiteORDocumentoImpresionFecha ;
       private string A550ControlTramiteORPredioCveCatastral ;
-      private string A891ControlTramiteORPredioEditaCalle ;
-      private string A892ControlTramiteORPredioEditaNumExt ;
-      private string A893ControlTramiteORPredioEditaNumInt ;
       private string A507ControlTramiteORPropietarioNombreCompleto ;
       private string A546ControlTramiteORPropietarioRFC ;
       private string A521ControlTramiteORSolicitanteNombreCompleto ;
       private string A523ControlTramiteORSolicitanteRFC ;
-      private string A542ControlTramiteORSolicitanteEmail ;
-      private string A545ControlTramiteORSolicitanteAddress ;
       private string A525ControlTramiteORGestorNombreCompleto ;
       private string A527ControlTramiteORGestorRFC ;
-      private string A722ControlTramiteORGestorEmail ;
-      private string A725ControlTramiteORGestorAddress ;
-      private string A1706ControlTramiteORNumeroExpediente ;
-      private string A1783ControlTramiteORNumeroTramite ;
       private string A466CatTramitesDUFundamentoJuridico ;
       private string A777ControlTramiteORPredioMunicipioId ;
       private string A563ControlTramiteORPredioNumExt ;
@@ -1400,13 +1178,10 @@ namespace GeneXus.Programs.calque
       private string A552ControlTramiteORPredioUbicacion ;
       private string A775ControlTramiteORPredioRegionId ;
       private string A778ControlTramiteORPredioLocalidadId ;
-      private string A727ControlTramiteORFundamento ;
-      private string A664ControlTramiteORDocumentoFolio ;
       /// <summary>
       /// This is a string and is declared separately from A782ControlTramiteORCroquisImage. The
       /// T003K25, T003K13 and T003K12 arrays carry both columns.
       /// </summary>
-      private string A40000ControlTramiteORCroquisImage_GXI ;
       private string A813ControlTramiteORPropietarioDireccion ;
       private string Z40000ControlTramiteORCroquisImage_GXI ;
       private string Z466CatTramitesDUFundamentoJuridico ;
@@ -1431,7 +1206,6 @@ namespace GeneXus.Programs.calque
       private string Z552ControlTramiteORPredioUbicacion ;
       private string ZV21PredioCveCatastral ;
       private string ZV29ENTDEFAULT ;
-      private string A782ControlTramiteORCroquisImage ;
       private string Z782ControlTramiteORCroquisImage ;
       private string A728ControlTramiteORRequisitoArchivo ;
       private string Z728ControlTramiteORRequisitoArchivo ;
@@ -1445,14 +1219,10 @@ namespace GeneXus.Programs.calque
       /// Each of the three grids has its own container, row and column field. Mixing, for example,
       /// the nivel row with the requisito container would pair objects from different grids.
       /// </summary>
-      private GXWebGrid Gridlevel_controltramiteplanparcialContainer ;
-      private GXWebGrid Gridlevel_nivelContainer ;
       private GXWebGrid Gridlevel_controltramiteorrequisitoContainer ;
-      private GXWebRow Gridlevel_controltramiteplanparcialRow ;
       private GXWebRow Gridlevel_nivelRow ;
       private GXWebRow Gridlevel_controltramiteorrequisitoRow ;
       private GXWebColumn Gridlevel_controltramiteplanparcialColumn ;
-      private GXWebColumn Gridlevel_nivelColumn ;
       private GXWebColumn Gridlevel_controltramiteorrequisitoColumn ;
       private GXUserControl ucDvpanel_tableattributes ;
       private GXUserControl ucDvpanel_tableleaflevel_nivel ;
@@ -1464,45 +1234,26 @@ namespace GeneXus.Programs.calque
       private GXUserControl ucDvpanel_tableleaflevel_controltramiteorrequisito ;
       private GXUserControl ucDvpanel_normatividad ;
       private GXUserControl ucDvelop_confirmpanel_salir ;
-      private GXUserControl ucDvelop_confirmpanel_cancelarregistro ;
-      private GXUserControl ucGridlevel_nivel_titlescategories ;
       /// <summary>
       /// The two string collections are declared as a pair. Code that fills one by position should
       /// fill the other with the same count.
       /// </summary>
       private GxStringCollection gxdynajaxctrlcodr ;
       private GxStringCollection gxdynajaxctrldescr ;
-      private IGxDataStore dsDefault ;
       /// <summary>
       /// The combo boxes and checkboxes start as null and must be assigned before any of their
       /// members are read.
       /// </summary>
-      private GXCombobox dynCveEntidadControl ;
-      private GXCombobox dynControlTramiteORPredioEditaMunicipio ;
-      private GXCombobox dynControlTramiteORPredioEditaLocalidad ;
       private GXCombobox cmbControlTramiteORSolicitaPropietarioSiNo ;
       private GXCheckbox chkControlTramiteORSolicitanteComprador ;
       private GXCombobox cmbControlTramiteORGestorPropietarioSiNo ;
-      private GXCombobox dynNivelEdificacionId ;
-      private GXCombobox cmbControlTramiteORNivelUso ;
-      private GXCombobox dynCatUnidadesId ;
-      private GXCombobox dynControlTramiteORNivelVarianteId ;
-      private GXCombobox dynControlTramiteORPlanParcial ;
-      private GXCombobox dynControlTramiteORUsoSueloActual ;
-      private GXCombobox dynControlTramiteORUsoSueloPlan ;
       private GXCombobox cmbControlTramiteORCompatibilidad ;
-      private GXCombobox dynCTORPlanParcial ;
-      private GXCombobox dynCTORUsoSueloPlan ;
-      private GXCombobox cmbCTORPlanParcialCompatibilidad ;
       private GXCheckbox chkControlTramiteORRequisitoAntecedente ;
-      private GXCombobox dynRequisitosId ;
-      private GXCombobox dynRequisitoOpcionId ;
       private GXCombobox cmbControlTramiteORRequisitoEstatus ;
       private GXCombobox cmbControlTramiteORGestorTipoPersona ;
       private GXCombobox cmbControlTramiteORSolicitanteTipoPersona ;
       private GXCombobox cmbControlTramiteORPropietarioTipoPersona ;
       private GXCombobox cmbControlTramiteORPredioStatus ;
-      private IDataStoreProvider pr_default ;
       /// <summary>
       /// The arrays below start as null, and indexing one before it is assigned throws
       /// NullReferenceException. Each element type mirrors the scalar field with the same number;
@@ -2299,7 +2050,6 @@ namespace GeneXus.Programs.calque
       private string[] T003K2_A403RequisitosId ;
       private short[] T003K2_A415RequisitoOpcionId ;
       private string[] T003K2_A728ControlTramiteORRequisitoArchivo ;
-      private string[] T003K90_A405RequisitosDescripcion ;
       private string[] T003K91_A7CveFteMT ;
       private string[] T003K91_A217CveEntidadControl ;
       private int[] T003K91_A528ControlTramiteORId ;
@@ -2409,7 +2159,6 @@ namespace GeneXus.Programs.calque
       private string[] T003K107_A7CveFteMT ;
       private string[] T003K108_A7CveFteMT ;
       private GXWebForm Form ;
-      private SdtWWPTransactionContext AV11TrnContext ;
       private SdtWWPTransactionContext_Attribute AV19TrnContextAtt ;
       private SdtWWPContext AV10WWPContext ;
       private GxFile gxblobfileaux ;

@@ -10,7 +10,6 @@ namespace GeneXus.Programs.calque {
    using System.Xml.Serialization;
    using System.Web.Services;
    using System.Web.SessionState;
-   using ExtendedControls;
 
    public partial class controltramiteorinfusosuelohui : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

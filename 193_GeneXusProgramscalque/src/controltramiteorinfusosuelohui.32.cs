@@ -9,6 +9,7 @@ using System.Web.UI;
 using GeneXus.Configuration;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
+using GeneXus.WebControls;
 namespace GeneXus.Programs.calque {
 	public partial class controltramiteorinfusosuelohui : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{

@@ -186,6 +186,18 @@ namespace GeneXus.Utils
 		/// <summary>The month, 1 to 12; 0 for the empty date, as Year gives 0.</summary>
 		public static int Month( DateTime d ) => d == DateTime.MinValue ? 0 : d.Month;
 
+		/// <summary>The day of the month, 1 to 31; 0 for the empty date, as Month gives 0.</summary>
+		public static int Day( DateTime d ) => d == DateTime.MinValue ? 0 : d.Day;
+
+		/// <summary>The month's name in the language given ("spa": Spanish, capitalised; otherwise English); blank for the empty date.</summary>
+		public static string CMonth( DateTime d, string language )
+		{
+			if ( d == DateTime.MinValue ) return "";
+			CultureInfo culture = ( language ?? "" ).Trim( ).ToLowerInvariant( ).StartsWith( "spa") ? new CultureInfo( "es-MX") : CultureInfo.InvariantCulture;
+			string name = culture.DateTimeFormat.GetMonthName( d.Month);
+			return culture.TextInfo.ToTitleCase( name);
+		}
+
 		/// <summary>The date so many months later (earlier when negative); the empty date stays empty.</summary>
 		public static DateTime AddMth( DateTime d, int months ) => d == DateTime.MinValue ? d : d.AddMonths(months);
 

@@ -2474,3 +2474,18 @@ CREATE TABLE [CQCatLineamientosDUCatLineamientosDUDetalle] (
 ALTER TABLE [CQNivelEdificacion] ADD COLUMN [NivelEdificacionCodigo] NVARCHAR(5);
 -- The user's position, which the users prompt (part 176) lists and filters.
 ALTER TABLE [XI000063] ADD COLUMN [PuestoUsuario] NCHAR(40);
+-- The land-use report procedure (part 193): its partial-plan rows and the record's plan, land-use, compatibility and study columns.
+ALTER TABLE [CQControlTramiteORPlanParcial] ADD COLUMN [CTORPlanParcial] INT;
+ALTER TABLE [CQControlTramiteORPlanParcial] ADD COLUMN [CTORUsoSueloPlan] INT;
+ALTER TABLE [CQControlTramiteORPlanParcial] ADD COLUMN [CTORUsoCompatible] NVARCHAR(2048);
+ALTER TABLE [CQControlTramiteORPlanParcial] ADD COLUMN [CTORPlanParcialObservaciones] NVARCHAR(2048);
+ALTER TABLE [CQControlTramiteORPlanParcial] ADD COLUMN [CTORPlanParcialCompatibilidad] NCHAR(2);
+ALTER TABLE [CQControlTramiteORPlanParcial] ADD COLUMN [CTORCompatibilidadObservaciones] NVARCHAR(2048);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORDelegadoSubdelegado] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPredioClasificacion] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPlanParcial] INT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORUsoSueloPlan] INT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORUsoSueloActual] INT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCompatibilidad] NCHAR(2);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORImpactoVialEstudio] NVARCHAR(2048);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORHidrologicoEstudio] NVARCHAR(2048);

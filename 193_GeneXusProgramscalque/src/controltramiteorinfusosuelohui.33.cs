@@ -13,6 +13,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.WebControls;
+using GeneXus.Encryption;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorinfusosuelohui
    {
@@ -91,6 +92,33 @@ namespace GeneXus.Programs.calque {
          SendState();
          context.WriteHtmlTextNl( "</form>") ;
          include_jscripts( ) ;
+      }
+
+      /// <summary>
+      /// The footer's signed hash of the protected values, built from the same entries, in the
+      /// same order and formats, as the post's security check reads them back (its salt as the
+      /// check names it).
+      /// </summary>
+      protected void send_integrity_footer_hashes( )
+      {
+         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( )) ;
+         forbiddenHiddens = new GXProperties();
+         forbiddenHiddens.Add("hshsalt", "hshControlTramiteORInfUsoSueloCalteno");
+         forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
+         forbiddenHiddens.Add("ControlTramiteORDocumentoFolio", StringUtil.RTrim( context.localUtil.Format( A664ControlTramiteORDocumentoFolio, "")));
+         forbiddenHiddens.Add("ControlTramiteOREstatus", StringUtil.RTrim( context.localUtil.Format( A530ControlTramiteOREstatus, "")));
+         forbiddenHiddens.Add("ControlTramiteORPagoEstatus", StringUtil.RTrim( context.localUtil.Format( A531ControlTramiteORPagoEstatus, "")));
+         forbiddenHiddens.Add("ControlTramiteORResolutivoEstatus", StringUtil.RTrim( context.localUtil.Format( A532ControlTramiteORResolutivoEstatus, "")));
+         forbiddenHiddens.Add("ControlTramiteORDocumentoEstatus", StringUtil.RTrim( context.localUtil.Format( A533ControlTramiteORDocumentoEstatus, "")));
+         forbiddenHiddens.Add("ControlTramiteORAltaFecha", context.localUtil.Format(A535ControlTramiteORAltaFecha, "99/99/9999"));
+         forbiddenHiddens.Add("ControlTramiteORAltaUsuario", StringUtil.RTrim( context.localUtil.Format( A536ControlTramiteORAltaUsuario, "@!")));
+         forbiddenHiddens.Add("ControlTramiteORCancelaFecha", context.localUtil.Format(A668ControlTramiteORCancelaFecha, "99/99/9999"));
+         forbiddenHiddens.Add("ControlTramiteORCancelaUsuario", StringUtil.RTrim( context.localUtil.Format( A669ControlTramiteORCancelaUsuario, "@!")));
+         forbiddenHiddens.Add("ControlTramiteORDocumentoExpedicionFecha", context.localUtil.Format(A665ControlTramiteORDocumentoExpedicionFecha, "99/99/9999"));
+         forbiddenHiddens.Add("ControlTramiteORDocumentoVigenciaFecha", context.localUtil.Format(A666ControlTramiteORDocumentoVigenciaFecha, "99/99/9999"));
+         forbiddenHiddens.Add("ControlTramiteORSolicitudLandadorId", context.localUtil.Format( (decimal)(A1652ControlTramiteORSolicitudLandadorId), "ZZZZZZZZZZZZZZZ9"));
+         GxWebStd.gx_hidden_field( context, "hsh", GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
+         GXUtil.WriteLogInfo("calque\\controltramiteorinfusosuelohui:[ SendSecurityCheck value for]"+forbiddenHiddens.ToJSonString());
       }
 
       /// <summary>Decodes a posted event name (kind "E", ending in a dot) and runs it.</summary>
@@ -636,6 +664,62 @@ namespace GeneXus.Programs.calque {
          wb_combo3K0( dynControlTramiteORUsoSueloActual, dynControlTramiteORUsoSueloActual_Internalname, "Uso de suelo actual", StringUtil.Trim( StringUtil.Str( (decimal)(A1304ControlTramiteORUsoSueloActual), 8, 0)));
          wb_combo3K0( dynControlTramiteORUsoSueloPlan, dynControlTramiteORUsoSueloPlan_Internalname, "Uso de suelo del plan", StringUtil.Trim( StringUtil.Str( (decimal)(A1303ControlTramiteORUsoSueloPlan), 8, 0)));
          wb_combo3K0( cmbControlTramiteORCompatibilidad, cmbControlTramiteORCompatibilidad_Internalname, "Compatibilidad", StringUtil.RTrim( A1293ControlTramiteORCompatibilidad));
+         wb_attribute3K0( edtControlTramiteORDependencia_Internalname, "Dependencia", StringUtil.RTrim( A1260ControlTramiteORDependencia), 1, edtControlTramiteORDependencia_Enabled);
+         wb_attribute3K0( edtControlTramiteORRamo_Internalname, "Ramo", StringUtil.RTrim( A1261ControlTramiteORRamo), 1, edtControlTramiteORRamo_Enabled);
+         wb_attribute3K0( edtControlTramiteORNumeroOficio_Internalname, "Numero Oficio", StringUtil.RTrim( A1262ControlTramiteORNumeroOficio), 1, edtControlTramiteORNumeroOficio_Enabled);
+         wb_attribute3K0( edtControlTramiteORAsunto_Internalname, "Asunto", StringUtil.RTrim( A1263ControlTramiteORAsunto), 1, edtControlTramiteORAsunto_Enabled);
+         wb_attribute3K0( edtControlTramiteORExpedienteFolio_Internalname, "Expediente Folio", StringUtil.RTrim( A1268ControlTramiteORExpedienteFolio), 1, edtControlTramiteORExpedienteFolio_Enabled);
+         wb_attribute3K0( edtavPrediocvecatastral_Internalname, "Prediocvecatastral", StringUtil.RTrim( AV21PredioCveCatastral), 1, edtavPrediocvecatastral_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioEditaCalle_Internalname, "Predio Edita Calle", StringUtil.RTrim( A891ControlTramiteORPredioEditaCalle), 1, edtControlTramiteORPredioEditaCalle_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioEditaColonia_Internalname, "Predio Edita Colonia", StringUtil.RTrim( A847ControlTramiteORPredioEditaColonia), 1, edtControlTramiteORPredioEditaColonia_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioEditaNumExt_Internalname, "Predio Edita Num Ext", StringUtil.RTrim( A892ControlTramiteORPredioEditaNumExt), 1, edtControlTramiteORPredioEditaNumExt_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioEditaNumInt_Internalname, "Predio Edita Num Int", StringUtil.RTrim( A893ControlTramiteORPredioEditaNumInt), 1, edtControlTramiteORPredioEditaNumInt_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioEditaCodigoPostal_Internalname, "Predio Edita Codigo Postal", StringUtil.LTrim( StringUtil.NToC( (decimal)(A894ControlTramiteORPredioEditaCodigoPostal), 16, 0, ".", "")), 1, edtControlTramiteORPredioEditaCodigoPostal_Enabled);
+         wb_combo3K0( dynControlTramiteORPredioEditaMunicipio, dynControlTramiteORPredioEditaMunicipio_Internalname, "Predio Edita Municipio", StringUtil.RTrim( A897ControlTramiteORPredioEditaMunicipio));
+         wb_combo3K0( dynControlTramiteORPredioEditaLocalidad, dynControlTramiteORPredioEditaLocalidad_Internalname, "Predio Edita Localidad", StringUtil.RTrim( A898ControlTramiteORPredioEditaLocalidad));
+         wb_attribute3K0( edtControlTramiteORPredioFracManzana_Internalname, "Predio Frac Manzana", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1489ControlTramiteORPredioFracManzana), 16, 0, ".", "")), 1, edtControlTramiteORPredioFracManzana_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioFracLote_Internalname, "Predio Frac Lote", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1488ControlTramiteORPredioFracLote), 16, 0, ".", "")), 1, edtControlTramiteORPredioFracLote_Enabled);
+         wb_attribute3K0( edtControlTramiteORPropietarioRFC_Internalname, "Propietario RFC", StringUtil.RTrim( A546ControlTramiteORPropietarioRFC), 1, edtControlTramiteORPropietarioRFC_Enabled);
+         wb_combo3K0( cmbControlTramiteORSolicitaPropietarioSiNo, cmbControlTramiteORSolicitaPropietarioSiNo_Internalname, "Solicita Propietario Si No", StringUtil.RTrim( A534ControlTramiteORSolicitaPropietarioSiNo));
+         wb_attribute3K0( chkControlTramiteORSolicitanteComprador_Internalname, "Solicitante Comprador", StringUtil.BoolToStr( A849ControlTramiteORSolicitanteComprador), 1, chkControlTramiteORSolicitanteComprador.Enabled);
+         wb_attribute3K0( edtControlTramiteORSolicitanteRFC_Internalname, "Solicitante RFC", StringUtil.RTrim( A523ControlTramiteORSolicitanteRFC), 1, edtControlTramiteORSolicitanteRFC_Enabled);
+         wb_attribute3K0( edtControlTramiteORSolicitanteOficinaPhone_Internalname, "Solicitante Oficina Phone", StringUtil.RTrim( A543ControlTramiteORSolicitanteOficinaPhone), 1, edtControlTramiteORSolicitanteOficinaPhone_Enabled);
+         wb_attribute3K0( edtControlTramiteORSolicitanteMovilPhone_Internalname, "Solicitante Movil Phone", StringUtil.RTrim( A544ControlTramiteORSolicitanteMovilPhone), 1, edtControlTramiteORSolicitanteMovilPhone_Enabled);
+         wb_attribute3K0( edtControlTramiteORSolicitanteAddress_Internalname, "Solicitante Address", StringUtil.RTrim( A545ControlTramiteORSolicitanteAddress), 1, edtControlTramiteORSolicitanteAddress_Enabled);
+         wb_combo3K0( cmbControlTramiteORGestorPropietarioSiNo, cmbControlTramiteORGestorPropietarioSiNo_Internalname, "Gestor Propietario Si No", StringUtil.RTrim( A764ControlTramiteORGestorPropietarioSiNo));
+         wb_attribute3K0( edtControlTramiteORGestorPersonaId_Internalname, "Gestor Persona Id", StringUtil.LTrim( StringUtil.NToC( (decimal)(A524ControlTramiteORGestorPersonaId), 16, 0, ".", "")), 1, edtControlTramiteORGestorPersonaId_Enabled);
+         wb_attribute3K0( edtControlTramiteORGestorNombreCompleto_Internalname, "Gestor Nombre Completo", StringUtil.RTrim( A525ControlTramiteORGestorNombreCompleto), 1, edtControlTramiteORGestorNombreCompleto_Enabled);
+         wb_attribute3K0( edtControlTramiteORGestorRFC_Internalname, "Gestor RFC", StringUtil.RTrim( A527ControlTramiteORGestorRFC), 1, edtControlTramiteORGestorRFC_Enabled);
+         wb_attribute3K0( edtControlTramiteORGestorEmail_Internalname, "Gestor Email", StringUtil.RTrim( A722ControlTramiteORGestorEmail), 1, edtControlTramiteORGestorEmail_Enabled);
+         wb_attribute3K0( edtControlTramiteORGestorOficinaPhone_Internalname, "Gestor Oficina Phone", StringUtil.RTrim( A723ControlTramiteORGestorOficinaPhone), 1, edtControlTramiteORGestorOficinaPhone_Enabled);
+         wb_attribute3K0( edtControlTramiteORGestorMovilPhone_Internalname, "Gestor Movil Phone", StringUtil.RTrim( A724ControlTramiteORGestorMovilPhone), 1, edtControlTramiteORGestorMovilPhone_Enabled);
+         wb_attribute3K0( edtControlTramiteORGestorAddress_Internalname, "Gestor Address", StringUtil.RTrim( A725ControlTramiteORGestorAddress), 1, edtControlTramiteORGestorAddress_Enabled);
+         wb_attribute3K0( edtControlTramiteORHidrologicoEstudio_Internalname, "Hidrologico Estudio", StringUtil.RTrim( A1686ControlTramiteORHidrologicoEstudio), 1, edtControlTramiteORHidrologicoEstudio_Enabled);
+         wb_attribute3K0( edtControlTramiteORImpactoVialEstudio_Internalname, "Impacto Vial Estudio", StringUtil.RTrim( A1687ControlTramiteORImpactoVialEstudio), 1, edtControlTramiteORImpactoVialEstudio_Enabled);
+         wb_attribute3K0( edtControlTramiteORDelegadoSubdelegado_Internalname, "Delegado Subdelegado", StringUtil.RTrim( A1709ControlTramiteORDelegadoSubdelegado), 1, edtControlTramiteORDelegadoSubdelegado_Enabled);
+         wb_attribute3K0( edtCatTramitesDUFundamentoJuridico_Internalname, "Cat Tramites DUFundamento Juridico", StringUtil.RTrim( A466CatTramitesDUFundamentoJuridico), 1, edtCatTramitesDUFundamentoJuridico_Enabled);
+         wb_attribute3K0( edtCatTramitesDUVarVersionVigIniFecha_Internalname, "Cat Tramites DUVar Version Vig Ini Fecha", context.localUtil.Format(A473CatTramitesDUVarVersionVigIniFecha, "99/99/9999"), 1, edtCatTramitesDUVarVersionVigIniFecha_Enabled);
+         wb_attribute3K0( edtCatTramitesDUVarVersionVigFinFecha_Internalname, "Cat Tramites DUVar Version Vig Fin Fecha", context.localUtil.Format(A474CatTramitesDUVarVersionVigFinFecha, "99/99/9999"), 1, edtCatTramitesDUVarVersionVigFinFecha_Enabled);
+         wb_combo3K0( cmbControlTramiteORGestorTipoPersona, cmbControlTramiteORGestorTipoPersona_Internalname, "Gestor Tipo Persona", StringUtil.RTrim( A526ControlTramiteORGestorTipoPersona));
+         wb_combo3K0( cmbControlTramiteORSolicitanteTipoPersona, cmbControlTramiteORSolicitanteTipoPersona_Internalname, "Solicitante Tipo Persona", StringUtil.RTrim( A522ControlTramiteORSolicitanteTipoPersona));
+         wb_combo3K0( cmbControlTramiteORPropietarioTipoPersona, cmbControlTramiteORPropietarioTipoPersona_Internalname, "Propietario Tipo Persona", StringUtil.RTrim( A547ControlTramiteORPropietarioTipoPersona));
+         wb_attribute3K0( edtControlTramiteORPredioId_Internalname, "Predio Id", StringUtil.LTrim( StringUtil.NToC( (decimal)(A549ControlTramiteORPredioId), 16, 0, ".", "")), 1, edtControlTramiteORPredioId_Enabled);
+         wb_combo3K0( cmbControlTramiteORPredioStatus, cmbControlTramiteORPredioStatus_Internalname, "Predio Status", StringUtil.RTrim( A551ControlTramiteORPredioStatus));
+         wb_attribute3K0( edtControlTramiteORPredioMunicipioId_Internalname, "Predio Municipio Id", StringUtil.RTrim( A777ControlTramiteORPredioMunicipioId), 1, edtControlTramiteORPredioMunicipioId_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioDravevanColoniaNombre_Internalname, "Predio Dravevan Colonia Nombre", StringUtil.RTrim( A1763ControlTramiteORPredioDravevanColoniaNombre), 1, edtControlTramiteORPredioDravevanColoniaNombre_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioCalle_Internalname, "Predio Calle", StringUtil.RTrim( A562ControlTramiteORPredioCalle), 1, edtControlTramiteORPredioCalle_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioNumInt_Internalname, "Predio Num Int", StringUtil.RTrim( A564ControlTramiteORPredioNumInt), 1, edtControlTramiteORPredioNumInt_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioNumExt_Internalname, "Predio Num Ext", StringUtil.RTrim( A563ControlTramiteORPredioNumExt), 1, edtControlTramiteORPredioNumExt_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioCodigoPostal_Internalname, "Predio Codigo Postal", StringUtil.LTrim( StringUtil.NToC( (decimal)(A565ControlTramiteORPredioCodigoPostal), 16, 0, ".", "")), 1, edtControlTramiteORPredioCodigoPostal_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioManzanaCUP_Internalname, "Predio Manzana CUP", StringUtil.RTrim( A1493ControlTramiteORPredioManzanaCUP), 1, edtControlTramiteORPredioManzanaCUP_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioLoteCUP_Internalname, "Predio Lote CUP", StringUtil.RTrim( A1494ControlTramiteORPredioLoteCUP), 1, edtControlTramiteORPredioLoteCUP_Enabled);
+         wb_attribute3K0( edtControlTramiteORManzanaId_Internalname, "Manzana Id", StringUtil.LTrim( StringUtil.NToC( (decimal)(A779ControlTramiteORManzanaId), 16, 0, ".", "")), 1, edtControlTramiteORManzanaId_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioLote_Internalname, "Predio Lote", StringUtil.LTrim( StringUtil.NToC( (decimal)(A780ControlTramiteORPredioLote), 16, 0, ".", "")), 1, edtControlTramiteORPredioLote_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioZonaId_Internalname, "Predio Zona Id", StringUtil.LTrim( StringUtil.NToC( (decimal)(A785ControlTramiteORPredioZonaId), 16, 0, ".", "")), 1, edtControlTramiteORPredioZonaId_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioContribuyenteNombre_Internalname, "Predio Contribuyente Nombre", StringUtil.RTrim( A553ControlTramiteORPredioContribuyenteNombre), 1, edtControlTramiteORPredioContribuyenteNombre_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioRegionId_Internalname, "Predio Region Id", StringUtil.RTrim( A775ControlTramiteORPredioRegionId), 1, edtControlTramiteORPredioRegionId_Enabled);
+         wb_attribute3K0( edtControltramiteORPredioSector_Internalname, "Predio Sector", StringUtil.RTrim( A817ControltramiteORPredioSector), 1, edtControltramiteORPredioSector_Enabled);
+         wb_attribute3K0( edtControlTramiteORPredioLocalidadId_Internalname, "Predio Localidad Id", StringUtil.RTrim( A778ControlTramiteORPredioLocalidadId), 1, edtControlTramiteORPredioLocalidadId_Enabled);
          context.WriteHtmlText( "<table id=\""+subGridlevel_nivel_Internalname+"\" class=\"GridWithBorderColor WorkWith\"><tr><th>Id</th><th>Nivel Edificación</th><th>Uso</th><th>M2</th><th>Unidades</th><th>Variante</th><th>Descripción</th><th>Precio unitario</th><th>Subtotal</th></tr>") ;
          gxdraw_Gridlevel_nivel( ) ;
          context.WriteHtmlText( "</table>") ;

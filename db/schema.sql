@@ -2595,3 +2595,17 @@ ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionVialidadAc
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPlanParcial] INT;
 ALTER TABLE [CQControlTramiteOREspecificaciones] ADD COLUMN [ControlTramiteOREspecificacionesTrue] BIT;
 ALTER TABLE [CQControlTramiteOREspecificaciones] ADD COLUMN [ControlTramiteOREspecificacionesObservaciones] NVARCHAR(500);
+-- The land-use report procedure (part 193): its partial-plan rows and the record's plan, land-use, compatibility and study columns.
+ALTER TABLE [CQControlTramiteORPlanParcial] ADD COLUMN [CTORPlanParcial] INT;
+ALTER TABLE [CQControlTramiteORPlanParcial] ADD COLUMN [CTORUsoSueloPlan] INT;
+ALTER TABLE [CQControlTramiteORPlanParcial] ADD COLUMN [CTORUsoCompatible] NVARCHAR(2048);
+ALTER TABLE [CQControlTramiteORPlanParcial] ADD COLUMN [CTORPlanParcialObservaciones] NVARCHAR(2048);
+ALTER TABLE [CQControlTramiteORPlanParcial] ADD COLUMN [CTORPlanParcialCompatibilidad] NCHAR(2);
+ALTER TABLE [CQControlTramiteORPlanParcial] ADD COLUMN [CTORCompatibilidadObservaciones] NVARCHAR(2048);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORDelegadoSubdelegado] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPredioClasificacion] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORUsoSueloPlan] INT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORUsoSueloActual] INT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCompatibilidad] NCHAR(2);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORImpactoVialEstudio] NVARCHAR(2048);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORHidrologicoEstudio] NVARCHAR(2048);

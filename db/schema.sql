@@ -2454,3 +2454,18 @@ CREATE TABLE [KUOPERACIONSITIOHISTEVENTO] (
   PRIMARY KEY ([CveFteMT], [OperacionSitioID], [OperacionSitioHistEventoId])
 );
 -- The request's description and status that the sites' operations show beside it.
+
+-- The request review page (landador.mitramitesolicitudrevision, part 192): the request's online
+-- procedure and payment columns, the request documents and the request forms under the name its
+-- delete check reads (a view over MiTramiteSolicitudForm).
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudOPGrupoTramiteId] INT;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudOPTramiteId] INT;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudOPSolicitudId] DECIMAL(16,0);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudPagoLineaURL] NVARCHAR(2048);
+CREATE TABLE [KUMITRAMITESOLICITUDDOCUMENTO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudDocumentoId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudDocumentoId])
+);
+CREATE VIEW [KUMITRAMITESOLICITUDFORM] AS SELECT * FROM [MiTramiteSolicitudForm];

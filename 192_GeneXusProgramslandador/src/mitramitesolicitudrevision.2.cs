@@ -28,7 +28,7 @@ using GeneXus.WebControls;
 using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs.landador
 {
-   public class mitramitesolicitudrevision : GeneXus.Http.GXDataArea ,
+   public partial class mitramitesolicitudrevision : GeneXus.Http.GXDataArea ,
                                              System.Web.SessionState.IRequiresSessionState
    {
       protected void Process( )

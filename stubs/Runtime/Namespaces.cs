@@ -46,6 +46,7 @@ namespace GeneXus.Data.NTier.SDT { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SOAPWrapper { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SQLite { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Transactional { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.WCF { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Smart { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Types { internal static class NamespaceMarker { } }
 namespace GeneXus.DataAccess { internal static class NamespaceMarker { } }
@@ -70,6 +71,7 @@ namespace GeneXus.Http.GXNetCompatibility { internal static class NamespaceMarke
 namespace GeneXus.Http.GxServices { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Hsm { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HttpClient { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.HttpResponseHelper { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HttpService { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Server.Errors { internal static class NamespaceMarker { } }
@@ -88,6 +90,7 @@ namespace GeneXus.Mail { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail.Attachment { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail.Handling { internal static class NamespaceMarker { } }
 namespace GeneXus.Management { internal static class NamespaceMarker { } }
+namespace GeneXus.Media { internal static class NamespaceMarker { } }
 namespace GeneXus.Members { internal static class NamespaceMarker { } }
 namespace GeneXus.Message { internal static class NamespaceMarker { } }
 namespace GeneXus.Messages { internal static class NamespaceMarker { } }
@@ -100,6 +103,7 @@ namespace GeneXus.Module { internal static class NamespaceMarker { } }
 namespace GeneXus.Mvc.WebControllers { internal static class NamespaceMarker { } }
 namespace GeneXus.Notifications { internal static class NamespaceMarker { } }
 namespace GeneXus.P3P { internal static class NamespaceMarker { } }
+namespace GeneXus.Parsing { internal static class NamespaceMarker { } }
 namespace GeneXus.Presentation { internal static class NamespaceMarker { } }
 namespace GeneXus.Printer { internal static class NamespaceMarker { } }
 namespace GeneXus.Processes { internal static class NamespaceMarker { } }
@@ -142,6 +146,7 @@ namespace GeneXus.Servlet { internal static class NamespaceMarker { } }
 namespace GeneXus.Session { internal static class NamespaceMarker { } }
 namespace GeneXus.SoapServer { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static class NamespaceMarker { } }
+namespace GeneXus.Store { internal static class NamespaceMarker { } }
 namespace GeneXus.Strings { internal static class NamespaceMarker { } }
 namespace GeneXus.Subscriptions { internal static class NamespaceMarker { } }
 namespace GeneXus.Themes { internal static class NamespaceMarker { } }
@@ -312,3 +317,4 @@ namespace GeneXus.Http.Tracing { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Globalization { internal static class NamespaceMarker { } }
 namespace GeneXus.Printer.Metadata { internal static class NamespaceMarker { } }
 namespace GeneXus.Db.Handling { internal static class NamespaceMarker { } }
+namespace genexus.security { internal static class NamespaceMarker { } }

@@ -507,6 +507,8 @@ namespace GeneXus.Http
 			foreach ( var item in combo.Items )
 				sb.Append("<option value=\"" + Enc(item.Key) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected=\"selected\"" : "") + ">" + HttpUtility.HtmlEncode(item.Value) + "</option>");
 			context.WriteHtmlText(sb.Append("</select>").ToString());
+			if ( enabled == 0 )
+				context.WriteHtmlText("<input type=\"hidden\" name=\"" + Enc(name) + "\" value=\"" + Enc(value) + "\"/>");   // a read-only combo's value posts back with the form, as the client's does (part 192's status)
 		}
 
 		public static void gx_checkbox_ctrl( IGxContext context, string name, string value, string caption, string tooltip, int visible, int enabled, string checkedValue, string title, string style, string className, string extra, string tags )

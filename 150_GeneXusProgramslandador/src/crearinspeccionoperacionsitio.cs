@@ -461,7 +461,7 @@ namespace GeneXus.Programs.landador {
    /// Holds the SQL and parameter definitions for the five cursors used by
    /// crearinspeccionoperacionsitio.
    /// </summary>
-   public class crearinspeccionoperacionsitio__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class crearinspeccionoperacionsitio__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// The array position here is the number passed to pr_default.execute. Reordering it shifts

@@ -2469,3 +2469,6 @@ CREATE TABLE [KUMITRAMITESOLICITUDDOCUMENTO] (
   PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudDocumentoId])
 );
 CREATE VIEW [KUMITRAMITESOLICITUDFORM] AS SELECT * FROM [MiTramiteSolicitudForm];
+-- The variant versions' universal mark that the versions grid of part 190
+-- (landador.cattramitevarianteversionkuwc) reads for its rows' actions.
+ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [CatTramitesDUVarVersionIsUniversal] BIT;

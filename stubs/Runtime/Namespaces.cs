@@ -72,6 +72,7 @@ namespace GeneXus.Http.GxServices { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Hsm { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HttpClient { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HttpResponseHelper { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.HttpRequest { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HttpService { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Server.Errors { internal static class NamespaceMarker { } }
@@ -318,3 +319,4 @@ namespace GeneXus.Http.Globalization { internal static class NamespaceMarker { }
 namespace GeneXus.Printer.Metadata { internal static class NamespaceMarker { } }
 namespace GeneXus.Db.Handling { internal static class NamespaceMarker { } }
 namespace genexus.security { internal static class NamespaceMarker { } }
+namespace gx.csharp { internal static class NamespaceMarker { } }

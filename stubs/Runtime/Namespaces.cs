@@ -92,6 +92,7 @@ namespace GeneXus.Mail.Attachment { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail.Handling { internal static class NamespaceMarker { } }
 namespace GeneXus.Management { internal static class NamespaceMarker { } }
 namespace GeneXus.Media { internal static class NamespaceMarker { } }
+namespace GeneXus.Midi { internal static class NamespaceMarker { } }
 namespace GeneXus.Members { internal static class NamespaceMarker { } }
 namespace GeneXus.Message { internal static class NamespaceMarker { } }
 namespace GeneXus.Messages { internal static class NamespaceMarker { } }

@@ -2609,3 +2609,20 @@ ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORUsoSueloActual] INT
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCompatibilidad] NCHAR(2);
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORImpactoVialEstudio] NVARCHAR(2048);
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORHidrologicoEstudio] NVARCHAR(2048);
+
+-- The request review page (landador.mitramitesolicitudrevision, part 192): the request's online
+-- procedure and payment columns, the request documents and the request forms under the name its
+-- delete check reads (a view over MiTramiteSolicitudForm).
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudOPGrupoTramiteId] INT;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudOPTramiteId] INT;
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudOPSolicitudId] DECIMAL(16,0);
+ALTER TABLE [KUMITRAMITESOLICITUD] ADD COLUMN [MiTramiteSolicitudPagoLineaURL] NVARCHAR(2048);
+CREATE TABLE [KUMITRAMITESOLICITUDDOCUMENTO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [MiTramiteSolicitudId] DECIMAL(16,0) NOT NULL,
+  [MiTramiteSolicitudDocumentoId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [MiTramiteSolicitudId], [MiTramiteSolicitudDocumentoId])
+);
+CREATE VIEW [KUMITRAMITESOLICITUDFORM] AS SELECT * FROM [MiTramiteSolicitudForm];
+-- The variant versions' universal mark that the versions grid of part 190
+-- (landador.cattramitevarianteversionkuwc) reads for its rows' actions.

@@ -50,6 +50,7 @@ namespace GeneXus.Data.NTier.SDT { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SOAPWrapper { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SQLite { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.Transactional { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.WCF { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Smart { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Types { internal static class NamespaceMarker { } }
 namespace GeneXus.DataAccess { internal static class NamespaceMarker { } }
@@ -77,6 +78,8 @@ namespace GeneXus.Http.GXNetCompatibility { internal static class NamespaceMarke
 namespace GeneXus.Http.GxServices { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Hsm { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HttpClient { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.HttpResponseHelper { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.HttpRequest { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HttpService { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Server.Errors { internal static class NamespaceMarker { } }
@@ -95,6 +98,8 @@ namespace GeneXus.Mail { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail.Attachment { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail.Handling { internal static class NamespaceMarker { } }
 namespace GeneXus.Management { internal static class NamespaceMarker { } }
+namespace GeneXus.Media { internal static class NamespaceMarker { } }
+namespace GeneXus.Midi { internal static class NamespaceMarker { } }
 namespace GeneXus.Members { internal static class NamespaceMarker { } }
 namespace GeneXus.Message { internal static class NamespaceMarker { } }
 namespace GeneXus.Messages { internal static class NamespaceMarker { } }
@@ -107,6 +112,7 @@ namespace GeneXus.Module { internal static class NamespaceMarker { } }
 namespace GeneXus.Mvc.WebControllers { internal static class NamespaceMarker { } }
 namespace GeneXus.Notifications { internal static class NamespaceMarker { } }
 namespace GeneXus.P3P { internal static class NamespaceMarker { } }
+namespace GeneXus.Parsing { internal static class NamespaceMarker { } }
 namespace GeneXus.Presentation { internal static class NamespaceMarker { } }
 namespace GeneXus.Printer { internal static class NamespaceMarker { } }
 namespace GeneXus.Processes { internal static class NamespaceMarker { } }
@@ -153,6 +159,7 @@ namespace GeneXus.SoapServer { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage.GXStorageProvider { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage.GXObjectStore { internal static class NamespaceMarker { } }
+namespace GeneXus.Store { internal static class NamespaceMarker { } }
 namespace GeneXus.Strings { internal static class NamespaceMarker { } }
 namespace GeneXus.Subscriptions { internal static class NamespaceMarker { } }
 namespace GeneXus.Themes { internal static class NamespaceMarker { } }
@@ -374,3 +381,5 @@ namespace GeneXus.Security.Authorizations { internal static class NamespaceMarke
 namespace GeneXus.Services.Api { internal static class NamespaceMarker { } }
 namespace GeneXus.Services.Api.OData { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Databind { internal static class NamespaceMarker { } }
+namespace genexus.security { internal static class NamespaceMarker { } }
+namespace gx.csharp { internal static class NamespaceMarker { } }

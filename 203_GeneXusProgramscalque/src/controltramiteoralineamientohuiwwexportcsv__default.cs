@@ -4,6 +4,8 @@ using System.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
+using GeneXus.Application;
+using GeneXus.Data;
 namespace GeneXus.Programs.calque {
    /// <summary>
    /// Data-access helper for the building-alignment permit export. It defines one cursor whose SQL

@@ -368,3 +368,4 @@ namespace GeneXus.Data.NTier.ADO.DB2 { internal static class NamespaceMarker { }
 namespace GeneXus.Data.NTier.ADO.Oracle { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.ADO.Oracle.Ver11 { internal static class NamespaceMarker { } }
 namespace WorkWittUpdatePanel.Anthem { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.SqlServer { internal static class NamespaceMarker { } }

@@ -2566,3 +2566,14 @@ CREATE TABLE [TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO] (
   [LicenciasFuncionamientoId] DECIMAL(16,0),
   PRIMARY KEY ([CveFteMT], [LicenciasFuncionamentoSolicitudCambioHorarioId])
 );
+CREATE TABLE [CQDUInspectoresHistEvento] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [DUInspectoresId] INT NOT NULL,
+  [DUInspectoresHistEventoId] INT NOT NULL,
+  [DUInspectoresHistEventoFecha] DATETIME,
+  [DUInspectoresHistEventoHora] NCHAR(8),
+  [DUInspectoresHistEventoUsuario] NCHAR(8),
+  [DUInspectoresHistEventoEstatus] NCHAR(2),
+  [DUInspectoresHistEventoObservaciones] NVARCHAR(300),
+  PRIMARY KEY ([CveFteMT], [DUInspectoresId], [DUInspectoresHistEventoId])
+);

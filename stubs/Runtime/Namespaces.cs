@@ -369,3 +369,4 @@ namespace GeneXus.Data.NTier.ADO.Oracle { internal static class NamespaceMarker 
 namespace GeneXus.Data.NTier.ADO.Oracle.Ver11 { internal static class NamespaceMarker { } }
 namespace WorkWittUpdatePanel.Anthem { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SqlServer { internal static class NamespaceMarker { } }
+namespace GeneXus.Domain { internal static class NamespaceMarker { } }

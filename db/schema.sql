@@ -2626,3 +2626,14 @@ CREATE TABLE [KUMITRAMITESOLICITUDDOCUMENTO] (
 CREATE VIEW [KUMITRAMITESOLICITUDFORM] AS SELECT * FROM [MiTramiteSolicitudForm];
 -- The variant versions' universal mark that the versions grid of part 190
 -- (landador.cattramitevarianteversionkuwc) reads for its rows' actions.
+CREATE TABLE [CQDUInspectoresHistEvento] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [DUInspectoresId] INT NOT NULL,
+  [DUInspectoresHistEventoId] INT NOT NULL,
+  [DUInspectoresHistEventoFecha] DATETIME,
+  [DUInspectoresHistEventoHora] NCHAR(8),
+  [DUInspectoresHistEventoUsuario] NCHAR(8),
+  [DUInspectoresHistEventoEstatus] NCHAR(2),
+  [DUInspectoresHistEventoObservaciones] NVARCHAR(300),
+  PRIMARY KEY ([CveFteMT], [DUInspectoresId], [DUInspectoresHistEventoId])
+);

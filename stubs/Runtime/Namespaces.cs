@@ -383,3 +383,5 @@ namespace GeneXus.Services.Api.OData { internal static class NamespaceMarker { }
 namespace GeneXus.Data.Databind { internal static class NamespaceMarker { } }
 namespace genexus.security { internal static class NamespaceMarker { } }
 namespace gx.csharp { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.SqlServer { internal static class NamespaceMarker { } }
+namespace GeneXus.Domain { internal static class NamespaceMarker { } }

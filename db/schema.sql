@@ -2534,3 +2534,28 @@ ALTER TABLE [CQControlTramiteORNivelCopia] ADD COLUMN [ControlTramiteORNivelCopi
 ALTER TABLE [CQControlTramiteORNivelCopia] ADD COLUMN [ControlTramiteORNivelCopiaDescripcion] NVARCHAR(250);
 ALTER TABLE [CQControlTramiteORNivelCopia] ADD COLUMN [ControlTramiteORNivelCopiaPUImporte] DECIMAL(14,2);
 ALTER TABLE [CQControlTramiteORNivelCopia] ADD COLUMN [ControlTramiteORNivelCopiaSubtotalImporte] DECIMAL(14,2);
+
+-- Schedule-change requests of operating licences (part 196's CSV export) and the licence's
+-- authorised schedule.
+CREATE TABLE [TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamentoSolicitudCambioHorarioId] INT NOT NULL,
+  [LicenciasFuncionamientoSolicitudCambioHorarioUsuario] NCHAR(8),
+  [LicenciasFuncionamientoId] DECIMAL(16,0),
+  [LicenciasFuncionamientoSolicitudCambioHorarioFecha] DATETIME,
+  [LicenciasFuncionamientoSolicitudCambioHorarioMotivo] NVARCHAR(300),
+  [LicenciasFuncionamientoSolicitudCambioHorarioDias] NVARCHAR(40),
+  [LicenciasFuncionamientoSolicitudCambioHorarioHoraApertura] NCHAR(8),
+  [LicenciasFuncionamientoSolicitudCambioHorarioHoraCierre] NCHAR(8),
+  [LicenciasFuncionamientoSolicitudCambioHorarioDiasFinSemanaAutorizado] NVARCHAR(40),
+  [LicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaFinSemana] NCHAR(8),
+  [LicenciasFuncionamientoSolicitudCambioHorarioHoraCierreFinSemana] NCHAR(8),
+  [LicenciasFuncionamientoSolicitudCambioHorarioObservaciones] NVARCHAR(2000),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamentoSolicitudCambioHorarioId])
+);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoDiasHorarioAutorizado] NVARCHAR(40);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoHoraApertura] NCHAR(8);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoHoraCierre] NCHAR(8);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoDiasFinSemanaAutorizado] NVARCHAR(40);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [licenciasFuncionamientoEstablecimientoHoraAperturaFinSemana] NCHAR(8);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoHoraCierreFinSemana] NCHAR(8);

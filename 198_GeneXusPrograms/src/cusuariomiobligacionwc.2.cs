@@ -20,7 +20,6 @@ using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.XML;
 using Microsoft.Win32;
-using System.Runtime.Caching;
 using System.Security.Cryptography;
 using System.Web;
 using System.Web.SessionState;

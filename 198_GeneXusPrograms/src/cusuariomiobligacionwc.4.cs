@@ -11,7 +11,6 @@ using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using GeneXus.Programs.usuariomiobligacionwwexport;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {

@@ -2637,3 +2637,21 @@ CREATE TABLE [CQDUInspectoresHistEvento] (
   [DUInspectoresHistEventoObservaciones] NVARCHAR(300),
   PRIMARY KEY ([CveFteMT], [DUInspectoresId], [DUInspectoresHistEventoId])
 );
+ALTER TABLE [TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO] ADD COLUMN [LicenciasFuncionamientoSolicitudCambioHorarioUsuario] NCHAR(8);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO] ADD COLUMN [LicenciasFuncionamientoSolicitudCambioHorarioFecha] DATETIME;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO] ADD COLUMN [LicenciasFuncionamientoSolicitudCambioHorarioMotivo] NVARCHAR(300);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO] ADD COLUMN [LicenciasFuncionamientoSolicitudCambioHorarioDias] NVARCHAR(40);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO] ADD COLUMN [LicenciasFuncionamientoSolicitudCambioHorarioHoraApertura] NCHAR(8);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO] ADD COLUMN [LicenciasFuncionamientoSolicitudCambioHorarioHoraCierre] NCHAR(8);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO] ADD COLUMN [LicenciasFuncionamientoSolicitudCambioHorarioDiasFinSemanaAutorizado] NVARCHAR(40);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO] ADD COLUMN [LicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaFinSemana] NCHAR(8);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO] ADD COLUMN [LicenciasFuncionamientoSolicitudCambioHorarioHoraCierreFinSemana] NCHAR(8);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO] ADD COLUMN [LicenciasFuncionamientoSolicitudCambioHorarioObservaciones] NVARCHAR(2000);
+-- Schedule-change requests of operating licences (part 196's CSV export) and the licence's
+-- authorised schedule.
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoDiasHorarioAutorizado] NVARCHAR(40);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoHoraApertura] NCHAR(8);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoHoraCierre] NCHAR(8);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoDiasFinSemanaAutorizado] NVARCHAR(40);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [licenciasFuncionamientoEstablecimientoHoraAperturaFinSemana] NCHAR(8);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoHoraCierreFinSemana] NCHAR(8);

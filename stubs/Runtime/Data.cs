@@ -74,6 +74,8 @@ namespace GeneXus.Data
 		static readonly Regex Today = new Regex(@"CONVERT\s*\(\s*DATE\s*,\s*GETDATE\s*\(\s*\)\s*\)", RegexOptions.IgnoreCase);
 		// A number as fixed text (CONVERT( char(16), CAST(@x AS decimal(16,0))), part 093): SQLite compares text without the padding.
 		static readonly Regex NumberAsChar = new Regex(@"CONVERT\s*\(\s*n?char\s*\(\s*\d+\s*\)\s*,\s*(CAST\s*\(\s*@\w+\s+AS\s+decimal\s*\(\s*\d+\s*,\s*\d+\s*\)\s*\))\s*\)", RegexOptions.IgnoreCase);
+		// A fixed date (CONVERT( DATETIME, '17530101', 112 ), part 213's insert): as text, the empty date 1753-01-01 as NULL, as the parameters store it.
+		static readonly Regex FixedDate = new Regex(@"CONVERT\s*\(\s*DATETIME\s*,\s*'(\d{4})(\d{2})(\d{2})'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
 		static readonly Regex ConvertValue = new Regex(@"CONVERT\s*\(\s*(INT|SMALLINT|BIGINT|BIT)\s*,\s*([^(),]+?)\s*\)", RegexOptions.IgnoreCase);
 
 		public static string ToSqlite( string sql )
@@ -81,6 +83,7 @@ namespace GeneXus.Data
 			sql = Hints.Replace(sql, "");
 			sql = Today.Replace(sql, "date('now', 'localtime')");
 			sql = NumberAsChar.Replace(sql, "CAST($1 AS TEXT)");
+			sql = FixedDate.Replace(sql, m => m.Value.Contains("17530101") ? "NULL" : "'" + m.Groups[1].Value + "-" + m.Groups[2].Value + "-" + m.Groups[3].Value + "'");
 			sql = ConvertValue.Replace(sql, "CAST($2 AS $1)");
 			sql = ConcatAfterLiteral.Replace(sql, "$1 || ");
 			sql = ConcatBeforeLiteral.Replace(sql, " || $1");
@@ -221,6 +224,7 @@ namespace GeneXus.Data.NTier
 	public interface IFieldSetter
 	{
 		void SetParameter( int id, object value );
+		void SetParameterDatetime( int id, DateTime value );
 		void setNull( int id, object dbtype );
 	}
 
@@ -397,6 +401,8 @@ namespace GeneXus.Data.NTier
 				value = (double)m;
 			cmd.Parameters.Add(new SqliteParameter(Name(id), value));
 		}
+
+		public void SetParameterDatetime( int id, DateTime value ) => SetParameter(id, value);
 
 		public void setNull( int id, object dbtype ) => cmd.Parameters.Add(new SqliteParameter(Name(id), DBNull.Value));
 	}

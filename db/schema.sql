@@ -2579,3 +2579,4 @@ CREATE TABLE [KUUsuarioTemaInteres] (
 -- Part 186: the procedure's annexes' file and its type, as the annexes' list shows them.
 ALTER TABLE [CQCatTramitesDUAnexos] ADD COLUMN [CatTramitesDUAnexosBlob] NVARCHAR(1024);
 ALTER TABLE [CQCatTramitesDUAnexos] ADD COLUMN [CatTramitesDUAnexosTipo] NVARCHAR(20);
+ALTER TABLE [CQSPagoDU] ADD COLUMN [SpagoDUFolio] INT;

@@ -2580,3 +2580,6 @@ CREATE TABLE [KUUsuarioTemaInteres] (
 ALTER TABLE [CQCatTramitesDUAnexos] ADD COLUMN [CatTramitesDUAnexosBlob] NVARCHAR(1024);
 ALTER TABLE [CQCatTramitesDUAnexos] ADD COLUMN [CatTramitesDUAnexosTipo] NVARCHAR(20);
 ALTER TABLE [CQSPagoDU] ADD COLUMN [SpagoDUFolio] INT;
+ALTER TABLE [CQUsuarioCalque] ADD COLUMN [UsuarioCalqueNombre] NVARCHAR(100);
+ALTER TABLE [CQUsuarioCalque] ADD COLUMN [UsuarioCalqueTipo] NCHAR(3);
+ALTER TABLE [CQUsuarioCalque] ADD COLUMN [UsuarioCalqueObservaciones] NVARCHAR(250);

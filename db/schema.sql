@@ -2655,3 +2655,7 @@ ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstab
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoDiasFinSemanaAutorizado] NVARCHAR(40);
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [licenciasFuncionamientoEstablecimientoHoraAperturaFinSemana] NCHAR(8);
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoHoraCierreFinSemana] NCHAR(8);
+ALTER TABLE [CQSPagoDU] ADD COLUMN [SpagoDUFolio] INT;
+ALTER TABLE [CQUsuarioCalque] ADD COLUMN [UsuarioCalqueNombre] NVARCHAR(100);
+ALTER TABLE [CQUsuarioCalque] ADD COLUMN [UsuarioCalqueTipo] NCHAR(3);
+ALTER TABLE [CQUsuarioCalque] ADD COLUMN [UsuarioCalqueObservaciones] NVARCHAR(250);

@@ -18,7 +18,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Graphics;
    using GeneXus.Http;
    using GeneXus.Http.Client;
-   using GeneXus.Http.HttpMimeType;
    using GeneXus.Procedure;
    using GeneXus.Search;
    using GeneXus.Security;

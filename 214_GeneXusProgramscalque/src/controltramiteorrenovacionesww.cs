@@ -8,7 +8,6 @@ using GeneXus.Data.Types;
 using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Images;
-using GeneXus.Memory;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;

@@ -21,7 +21,6 @@ using GeneXus.Webpanels;
 using GeneXus.Programs;
 using System.Web.SessionState;
 using System.Web.Security;
-using GxEncryptionName = GeneXus.Security.GxEncryption;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace GeneXus.Programs.calque {

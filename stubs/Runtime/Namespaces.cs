@@ -374,3 +374,4 @@ namespace GeneXus.Security.Authorizations { internal static class NamespaceMarke
 namespace GeneXus.Services.Api { internal static class NamespaceMarker { } }
 namespace GeneXus.Services.Api.OData { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Databind { internal static class NamespaceMarker { } }
+namespace GeneXus.WebServices.WSClient { internal static class NamespaceMarker { } }

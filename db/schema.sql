@@ -2595,3 +2595,5 @@ ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionVialidadAc
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPlanParcial] INT;
 ALTER TABLE [CQControlTramiteOREspecificaciones] ADD COLUMN [ControlTramiteOREspecificacionesTrue] BIT;
 ALTER TABLE [CQControlTramiteOREspecificaciones] ADD COLUMN [ControlTramiteOREspecificacionesObservaciones] NVARCHAR(500);
+-- Part 207: the land-use change request's property classification, read by its general component
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPredioClasificacion] NVARCHAR(100);

@@ -7,133 +7,18 @@ namespace GeneXus.Programs.calque
 {
    public partial class ctorcambioasignacionusosuelogeneral : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      private short A460CatTramitesDUVarianteID ;
-      private short A472CatTramitesDUVarianteVersionId ;
-      private short A1489ControlTramiteORPredioFracManzana ;
       /// <summary>
       /// A528ControlTramiteORId, with A7CveFteMT and A217CveEntidadControl, selects the request.
       /// All three must be set before the refresh.
       /// </summary>
-      private int A528ControlTramiteORId ;
-      private int edtavPrediocvecatastral_Enabled ;
-      private int A459CatTramitesDUId ;
-      private int A894ControlTramiteORPredioEditaCodigoPostal ;
-      private int A1488ControlTramiteORPredioFracLote ;
-      private int A506ControlTramiteORPropietarioPersonaId ;
-      private int A520ControlTramiteORSolicitantePersonaId ;
-      private int A524ControlTramiteORGestorPersonaId ;
-      private long A549ControlTramiteORPredioId ;
-      private string A7CveFteMT ;
-      private string sPrefix ;
-      private string AV16Pgmname ;
-      private string edtavPrediocvecatastral_Internalname ;
-      private string A461CatTramitesDUDescripcion ;
-      private string A470CatTramitesDUVarianteDescripcion ;
-      private string A1364ControlTramiteORDestinoObra ;
-      private string A847ControlTramiteORPredioEditaColonia ;
-      private string A786ControlTramiteORPredioColoniaNombreFormula ;
-      private string A883ControlTramiteORPropietarioTelefono ;
-      private string A544ControlTramiteORSolicitanteMovilPhone ;
-      private string A543ControlTramiteORSolicitanteOficinaPhone ;
-      private string A724ControlTramiteORGestorMovilPhone ;
-      private string A723ControlTramiteORGestorOficinaPhone ;
-      private string A553ControlTramiteORPredioContribuyenteNombre ;
-      private string GXt_char1 ;
-      private DateTime A535ControlTramiteORAltaFecha ;
-      private bool gxdyncontrolsrefreshing ;
       /// <summary>
       /// An n-prefixed flag is true when the matching attribute was null in the row. The value
       /// field alone cannot tell null from 0 or an empty string.
       /// </summary>
-      private bool n897ControlTramiteORPredioEditaMunicipio ;
-      private bool n898ControlTramiteORPredioEditaLocalidad ;
-      private bool n524ControlTramiteORGestorPersonaId ;
-      private bool n1489ControlTramiteORPredioFracManzana ;
-      private bool n1488ControlTramiteORPredioFracLote ;
-      private bool n894ControlTramiteORPredioEditaCodigoPostal ;
-      private bool n847ControlTramiteORPredioEditaColonia ;
-      private bool n893ControlTramiteORPredioEditaNumInt ;
-      private bool n892ControlTramiteORPredioEditaNumExt ;
-      private bool n891ControlTramiteORPredioEditaCalle ;
-      private bool n1364ControlTramiteORDestinoObra ;
-      private bool n815ControlTramiteORPredioClasificacion ;
-      private bool n802ControlTramiteORUsoCompatible ;
-      private bool n461CatTramitesDUDescripcion ;
-      private bool n549ControlTramiteORPredioId ;
-      private string A802ControlTramiteORUsoCompatible ;
-      private string A815ControlTramiteORPredioClasificacion ;
-      private string A217CveEntidadControl ;
-      private string A550ControlTramiteORPredioCveCatastral ;
-      private string A891ControlTramiteORPredioEditaCalle ;
-      private string A892ControlTramiteORPredioEditaNumExt ;
-      private string A893ControlTramiteORPredioEditaNumInt ;
-      private string A897ControlTramiteORPredioEditaMunicipio ;
-      private string A898ControlTramiteORPredioEditaLocalidad ;
-      private string A507ControlTramiteORPropietarioNombreCompleto ;
-      private string A546ControlTramiteORPropietarioRFC ;
-      private string A521ControlTramiteORSolicitanteNombreCompleto ;
-      private string A523ControlTramiteORSolicitanteRFC ;
-      private string A542ControlTramiteORSolicitanteEmail ;
-      private string A525ControlTramiteORGestorNombreCompleto ;
-      private string A527ControlTramiteORGestorRFC ;
-      private string A722ControlTramiteORGestorEmail ;
-      private IDataStoreProvider pr_default ;
       /// <summary>
       /// H00NQ4_ arrays receive the columns of cursor 2. The refresh reads only index 0 of each
       /// one.
       /// </summary>
-      private string[] H00NQ4_A553ControlTramiteORPredioContribuyenteNombre ;
-      private string[] H00NQ4_A723ControlTramiteORGestorOficinaPhone ;
-      private string[] H00NQ4_A724ControlTramiteORGestorMovilPhone ;
-      private string[] H00NQ4_A722ControlTramiteORGestorEmail ;
-      private string[] H00NQ4_A527ControlTramiteORGestorRFC ;
-      private string[] H00NQ4_A525ControlTramiteORGestorNombreCompleto ;
-      private int[] H00NQ4_A524ControlTramiteORGestorPersonaId ;
-      private bool[] H00NQ4_n524ControlTramiteORGestorPersonaId ;
-      private string[] H00NQ4_A543ControlTramiteORSolicitanteOficinaPhone ;
-      private string[] H00NQ4_A544ControlTramiteORSolicitanteMovilPhone ;
-      private string[] H00NQ4_A542ControlTramiteORSolicitanteEmail ;
-      private string[] H00NQ4_A523ControlTramiteORSolicitanteRFC ;
-      private string[] H00NQ4_A521ControlTramiteORSolicitanteNombreCompleto ;
-      private int[] H00NQ4_A520ControlTramiteORSolicitantePersonaId ;
-      private string[] H00NQ4_A883ControlTramiteORPropietarioTelefono ;
-      private string[] H00NQ4_A546ControlTramiteORPropietarioRFC ;
-      private string[] H00NQ4_A507ControlTramiteORPropietarioNombreCompleto ;
-      private int[] H00NQ4_A506ControlTramiteORPropietarioPersonaId ;
-      private string[] H00NQ4_A898ControlTramiteORPredioEditaLocalidad ;
-      private bool[] H00NQ4_n898ControlTramiteORPredioEditaLocalidad ;
-      private string[] H00NQ4_A897ControlTramiteORPredioEditaMunicipio ;
-      private bool[] H00NQ4_n897ControlTramiteORPredioEditaMunicipio ;
-      private short[] H00NQ4_A1489ControlTramiteORPredioFracManzana ;
-      private bool[] H00NQ4_n1489ControlTramiteORPredioFracManzana ;
-      private int[] H00NQ4_A1488ControlTramiteORPredioFracLote ;
-      private bool[] H00NQ4_n1488ControlTramiteORPredioFracLote ;
-      private int[] H00NQ4_A894ControlTramiteORPredioEditaCodigoPostal ;
-      private bool[] H00NQ4_n894ControlTramiteORPredioEditaCodigoPostal ;
-      private string[] H00NQ4_A847ControlTramiteORPredioEditaColonia ;
-      private bool[] H00NQ4_n847ControlTramiteORPredioEditaColonia ;
-      private string[] H00NQ4_A893ControlTramiteORPredioEditaNumInt ;
-      private bool[] H00NQ4_n893ControlTramiteORPredioEditaNumInt ;
-      private string[] H00NQ4_A892ControlTramiteORPredioEditaNumExt ;
-      private bool[] H00NQ4_n892ControlTramiteORPredioEditaNumExt ;
-      private string[] H00NQ4_A891ControlTramiteORPredioEditaCalle ;
-      private bool[] H00NQ4_n891ControlTramiteORPredioEditaCalle ;
-      private string[] H00NQ4_A550ControlTramiteORPredioCveCatastral ;
-      private string[] H00NQ4_A1364ControlTramiteORDestinoObra ;
-      private bool[] H00NQ4_n1364ControlTramiteORDestinoObra ;
-      private string[] H00NQ4_A815ControlTramiteORPredioClasificacion ;
-      private bool[] H00NQ4_n815ControlTramiteORPredioClasificacion ;
-      private string[] H00NQ4_A802ControlTramiteORUsoCompatible ;
-      private bool[] H00NQ4_n802ControlTramiteORUsoCompatible ;
-      private DateTime[] H00NQ4_A535ControlTramiteORAltaFecha ;
-      private string[] H00NQ4_A470CatTramitesDUVarianteDescripcion ;
-      private string[] H00NQ4_A461CatTramitesDUDescripcion ;
-      private bool[] H00NQ4_n461CatTramitesDUDescripcion ;
-      private short[] H00NQ4_A472CatTramitesDUVarianteVersionId ;
-      private short[] H00NQ4_A460CatTramitesDUVarianteID ;
-      private int[] H00NQ4_A459CatTramitesDUId ;
-      private long[] H00NQ4_A549ControlTramiteORPredioId ;
-      private bool[] H00NQ4_n549ControlTramiteORPredioId ;
 
       /// <summary>
       /// Refresh step: loads one land-use change request by its keys, fills every display

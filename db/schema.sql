@@ -2659,3 +2659,4 @@ ALTER TABLE [CQSPagoDU] ADD COLUMN [SpagoDUFolio] INT;
 ALTER TABLE [CQUsuarioCalque] ADD COLUMN [UsuarioCalqueNombre] NVARCHAR(100);
 ALTER TABLE [CQUsuarioCalque] ADD COLUMN [UsuarioCalqueTipo] NCHAR(3);
 ALTER TABLE [CQUsuarioCalque] ADD COLUMN [UsuarioCalqueObservaciones] NVARCHAR(250);
+-- Part 207: the land-use change request's property classification, read by its general component

@@ -385,3 +385,4 @@ namespace genexus.security { internal static class NamespaceMarker { } }
 namespace gx.csharp { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SqlServer { internal static class NamespaceMarker { } }
 namespace GeneXus.Domain { internal static class NamespaceMarker { } }
+namespace GeneXus.WebServices.WSClient { internal static class NamespaceMarker { } }

@@ -462,11 +462,10 @@ namespace GeneXus.Programs.landador {
 				case 22 :
 					((string[]) buf[0])[0] = rslt.getString(1, 10);
 					((int[]) buf[1])[0] = rslt.getInt(2);
-					((bool[]) buf[2])[0] = rslt.wasNull(2);
-					((string[]) buf[3])[0] = rslt.getString(3, 210);
-					((bool[]) buf[4])[0] = rslt.wasNull(3);
-					((long[]) buf[5])[0] = rslt.getLong(4);
-					((bool[]) buf[6])[0] = rslt.wasNull(4);
+					((string[]) buf[2])[0] = rslt.getString(3, 210);
+					((bool[]) buf[3])[0] = rslt.wasNull(3);
+					((long[]) buf[4])[0] = rslt.getLong(4);
+					((bool[]) buf[5])[0] = rslt.wasNull(4);
 					return;
 				case 23 :
 					((string[]) buf[0])[0] = rslt.getString(1, 60);

@@ -2655,3 +2655,14 @@ ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstab
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoDiasFinSemanaAutorizado] NVARCHAR(40);
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [licenciasFuncionamientoEstablecimientoHoraAperturaFinSemana] NCHAR(8);
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoHoraCierreFinSemana] NCHAR(8);
+-- The inspectors' remaining columns (calque.duinspectores, part 199).
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresAltaUsuario] NCHAR(8);
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresFotografia] VARBINARY(1024);
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresFotografia_GXI] VARCHAR(2048);
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresEmisionFecha] DATETIME;
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresDocumentoEstatus] NCHAR(2);
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresActualizaUsuario] NCHAR(8);
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresActualizaFecha] DATETIME;
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresActualizaObservaciones] NVARCHAR(300);
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresNameDispositivo] NVARCHAR(128);
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresOSDispositivo] NVARCHAR(128);

@@ -238,7 +238,7 @@ public partial class duinspectores : GeneXus.Http.GXDataArea,
   private GeneXus.Http.IGxSession AV11WebSession ;
   private GeneXus.Utils.GXProperties forbiddenHiddens ;
   private GeneXus.WebControls.GXUserControl ucDvpanel_tableattributes ;
-  private GeneXus.Data.IGxDataStore dsDefault ;
+  private GeneXus.Data.NTier.IGxDataStore dsDefault ;
   private GeneXus.WebControls.GXCombobox cmbDUInspectoresTurno ;
   private GeneXus.WebControls.GXCombobox cmbDUInspectoresEstatus ;
   private GeneXus.Data.NTier.IDataStoreProvider pr_default ;

@@ -145,6 +145,7 @@ namespace GeneXus.Search.Lucene { internal static class NamespaceMarker { } }
 namespace GeneXus.Searchable { internal static class NamespaceMarker { } }
 namespace GeneXus.Secure { internal static class NamespaceMarker { } }
 namespace GeneXus.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.SmartDevice { internal static class NamespaceMarker { } }
 namespace GeneXus.Security.Auth { internal static class NamespaceMarker { } }
 namespace GeneXus.Security.Exceptions { internal static class NamespaceMarker { } }
 namespace GeneXus.Serialization { internal static class NamespaceMarker { } }

@@ -2657,7 +2657,7 @@ ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [licenciasFuncionamientoEstab
 ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoHoraCierreFinSemana] NCHAR(8);
 -- The inspectors' remaining columns (calque.duinspectores, part 199).
 ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresAltaUsuario] NCHAR(8);
-ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresFotografia] VARBINARY(1024);
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresFotografia] VARCHAR(2048);
 ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresFotografia_GXI] VARCHAR(2048);
 ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresEmisionFecha] DATETIME;
 ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresDocumentoEstatus] NCHAR(2);

@@ -1,11 +1,12 @@
 // Writes an event of an inspector's history: a row of CQDUInspectoresHistEvento (the table that
 // part 204's component calque.duinspectoresduinspectoreshisteventowc lists) under the source and
 // inspector, numbered one more than the inspector's last event, dated today at the server's time,
-// by the session's user (obtieneusuariosesion), with the inspector's status and the observations
-// given. The inspectors' transaction (calque.duinspectores, part 199) calls it when an inspector is
+// by the context's user ("WEBSERVICE" where there is none), with the inspector's status and the
+// observations given, as its twin for visits (part 119's registrahistoricoeventovisita) does.
+// The inspectors' transaction (calque.duinspectores, part 199) calls it when an inspector is
 // registered and for each field an update changes. Written from its callers, the component's
-// table and its siblings (obtenerultimoparticipacion, the event-log writers); no part of the
-// program held it. The status goes by reference, as the callers pass it, and comes back unchanged.
+// table and that twin; no part of the program held it. The status goes by reference, as the
+// callers pass it, and comes back unchanged.
 using System;
 using System.Data;
 using GeneXus.Application;
@@ -54,9 +55,12 @@ namespace GeneXus.Programs.calque {
 				AV12DUInspectoresHistEventoId = (int)(P00RH2_A1999DUInspectoresHistEventoId[0]+1);
 			}
 			pr_default.close(0);
-			GXt_char1 = AV13Usuario;
-			new obtieneusuariosesion(context ).execute( out  GXt_char1) ;
-			AV13Usuario = GXt_char1;
+			new GeneXus.Programs.wwpbaseobjects.loadwwpcontext(context ).execute( out  AV16WWPContext) ;
+			AV13Usuario = AV16WWPContext.gxTpr_Usuario;
+			if ( String.IsNullOrEmpty(StringUtil.RTrim( AV13Usuario)) )
+			{
+				AV13Usuario = "WEBSERVICE";
+			}
 			AV14Fecha = DateTimeUtil.ServerDate( context, pr_default);
 			AV15Hora = DateTimeUtil.ServerTime( context, pr_default);
 			/* Using cursor P00RH3 */
@@ -77,7 +81,7 @@ namespace GeneXus.Programs.calque {
 		public override void initialize( )
 		{
 			AV13Usuario = "" ;
-			GXt_char1 = "" ;
+			AV16WWPContext = new GeneXus.Programs.wwpbaseobjects.SdtWWPContext(context);
 			AV14Fecha = DateTime.MinValue ;
 			AV15Hora = "" ;
 			P00RH2_A1999DUInspectoresHistEventoId = new int[1] ;
@@ -98,7 +102,7 @@ namespace GeneXus.Programs.calque {
 		private string AV10Observaciones ;
 		private string AV11DUInspectoresEstatus ;
 		private string AV13Usuario ;
-		private string GXt_char1 ;
+		private GeneXus.Programs.wwpbaseobjects.SdtWWPContext AV16WWPContext ;
 		private string AV15Hora ;
 		private DateTime AV14Fecha ;
 		private IDataStoreProvider pr_default ;

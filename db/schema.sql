@@ -2660,3 +2660,14 @@ ALTER TABLE [CQUsuarioCalque] ADD COLUMN [UsuarioCalqueNombre] NVARCHAR(100);
 ALTER TABLE [CQUsuarioCalque] ADD COLUMN [UsuarioCalqueTipo] NCHAR(3);
 ALTER TABLE [CQUsuarioCalque] ADD COLUMN [UsuarioCalqueObservaciones] NVARCHAR(250);
 -- Part 207: the land-use change request's property classification, read by its general component
+-- The inspectors' remaining columns (calque.duinspectores, part 199).
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresAltaUsuario] NCHAR(8);
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresFotografia] VARCHAR(2048);
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresFotografia_GXI] VARCHAR(2048);
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresEmisionFecha] DATETIME;
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresDocumentoEstatus] NCHAR(2);
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresActualizaUsuario] NCHAR(8);
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresActualizaFecha] DATETIME;
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresActualizaObservaciones] NVARCHAR(300);
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresNameDispositivo] NVARCHAR(128);
+ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresOSDispositivo] NVARCHAR(128);

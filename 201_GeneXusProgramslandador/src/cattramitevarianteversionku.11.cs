@@ -6,7 +6,6 @@ using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
 using GeneXus.Web.Security;
-using com.genexus.et;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 namespace GeneXus.Programs.landador {

@@ -20,14 +20,10 @@ using GeneXus.Procedure;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
-using GeneXus.Reports.Excel;
-using GeneXus.Reports.PDF;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebRemoting;
-using GeneXus.Http.HttpClientImpl;
 using GeneXus.Http.Filters;
 namespace GeneXus.Programs.landador
 {

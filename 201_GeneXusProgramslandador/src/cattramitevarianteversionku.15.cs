@@ -14,7 +14,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.WebServices;
 using GeneXus.HttpHandlerFactory;
-using GeneXus.Security.Processing;
 using GeneXus.Security;
 using GeneXus.Security.Authorizations;
 using GeneXus.Metadata;

@@ -1,6 +1,5 @@
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Data.Tx.Database.Adapter;
 using GeneXus;
 using System;
 using System.Web;
@@ -14,7 +13,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Data.SqlClientHelper;
 using GeneXus.Data.ADODB;
 using GeneXus.Reorg;
 namespace GeneXus.Programs.landador {

@@ -11,7 +11,7 @@ using System.Web;
 using System.Web.UI.HtmlControls;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using Path = GeneXus.Utils.Path;
+using GeneXus.Http;
 
 namespace GeneXus.Programs.landador
 {

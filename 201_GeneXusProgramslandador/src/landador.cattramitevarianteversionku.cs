@@ -300,8 +300,6 @@ namespace GeneXus.Programs.landador {
       /// <summary>
       /// Shown and sent with 3 digits, while A2058ContadorUltimoCampoTramite uses 8.
       /// </summary>
-      private short A1866ContadorUltimoRequisito ;
-      private short AnyError ;
       private short nKeyPressed ;
       private short subGridlevel_campostramite_Backcolorstyle ;
       private short subGridlevel_campostramite_Allowselection ;
@@ -320,7 +318,6 @@ namespace GeneXus.Programs.landador {
       private short B1866ContadorUltimoRequisito ;
       private short nBlankRcdUsr212 ;
       private int nRC_GXsfl_166 ;
-      private int A2058ContadorUltimoCampoTramite ;
       private int edtContadorUltimoCampoTramite_Enabled ;
       private int edtContadorUltimoCampoTramite_Visible ;
       private int A2053CamposTramiteId ;
@@ -342,11 +339,8 @@ namespace GeneXus.Programs.landador {
       /// Set to 1 once focus has been given to a blank row, so only the first one takes it.
       /// </summary>
       private int fRowAdded ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
       private string A721CatTramitesDUVarVersionEstatus ;
       private string cmbCatTramitesDUVarVersionEstatus_Internalname ;
-      private string A479CatTramitesDUVarVersionClaveCatastralSiNo ;
       private string cmbCatTramitesDUVarVersionClaveCatastralSiNo_Internalname ;
       private string TempTags ;
       private string cmbCatTramitesDUVarVersionEstatus_Jsonclick ;
@@ -382,15 +376,11 @@ namespace GeneXus.Programs.landador {
       private GXCheckbox chkCamposTramiteIsCriptoforma ;
       private GXCheckbox chkCamposTramiteIsDatoCadena ;
       private GXCombobox cmbCatTramitesDUVarVersionEstatus ;
-      private GXCombobox cmbCatTramitesDUVarVersionClaveCatastralSiNo ;
       /// <summary>
       /// Reset to 0 at the start of each grid draw.
       /// </summary>
-      private int nGXsfl_166_idx=1 ;
       /// <summary>
       /// Always the four-digit, zero-padded form of the row index.
       /// </summary>
-      private string sGXsfl_166_idx="0001" ;
-      private bool bGXsfl_166_Refreshing=false ;
    }
 }

@@ -5,6 +5,7 @@ using GeneXus.Reorg;
 using GeneXus.Utils;
 using System;
 using System.Web;
+using GeneXus.Http;
 using AjaxPro;
 
 namespace GeneXus.Programs {

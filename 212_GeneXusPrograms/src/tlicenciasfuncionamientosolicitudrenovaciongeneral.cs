@@ -509,7 +509,7 @@ namespace GeneXus.Programs
 		/// Both constructors set this from the store named "Default" of whichever context the
 		/// instance uses.
 		/// </summary>
-		private GeneXus.Data.IGxDataStore dsDefault ;
+		private GeneXus.Data.NTier.IGxDataStore dsDefault ;
 		private GeneXus.Application.msglist BackMsgLst ;
 		private GeneXus.Application.msglist LclMsgLst ;
 		private GeneXus.Http.IGxSession AV9Session ;

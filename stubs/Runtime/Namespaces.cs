@@ -374,3 +374,10 @@ namespace GeneXus.Security.Authorizations { internal static class NamespaceMarke
 namespace GeneXus.Services.Api { internal static class NamespaceMarker { } }
 namespace GeneXus.Services.Api.OData { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Databind { internal static class NamespaceMarker { } }
+namespace AjaxPro { internal static class NamespaceMarker { } }
+namespace GeneXus.Utils.Base { internal static class NamespaceMarker { } }
+namespace GeneXus.Utils.Base.Argument { internal static class NamespaceMarker { } }
+namespace GeneXus.WWH.Description { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Server.IISHandlers { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Server.WebSockets { internal static class NamespaceMarker { } }
+namespace GeneXus.Server.ECP { internal static class NamespaceMarker { } }

@@ -2609,3 +2609,14 @@ ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORUsoSueloActual] INT
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCompatibilidad] NCHAR(2);
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORImpactoVialEstudio] NVARCHAR(2048);
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORHidrologicoEstudio] NVARCHAR(2048);
+
+-- The module users' transaction (calque.usuariocalque): a user's type and remarks, and each
+-- attribute's status, remarks and who added and last changed it, when.
+ALTER TABLE [CQUsuarioCalque] ADD COLUMN [UsuarioCalqueTipo] NCHAR(3);
+ALTER TABLE [CQUsuarioCalque] ADD COLUMN [UsuarioCalqueObservaciones] NVARCHAR(300);
+ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosModUsuario] NCHAR(8);
+ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosModFecha] DATETIME;
+ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaUsuario] NCHAR(8);
+ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaFecha] DATETIME;
+ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosEstatus] NCHAR(1);
+ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosObservaciones] NVARCHAR(300);

@@ -266,21 +266,21 @@ namespace GeneXus.Programs.calque {
                }
             }
          );
-         // The change user and the creation user start from what obtenerusuario returns. The Z, A
+         // The change user and the creation user start from what obtieneusuariosesion returns. The Z, A
          // and i copies are each set, so all three agree before any row is loaded. Each line makes
          // its own call rather than copying an earlier result.
-         Z611UsuarioCalqueAtributosModUsuario = new obtenerusuario(context).executeUdp( );
-         A611UsuarioCalqueAtributosModUsuario = new obtenerusuario(context).executeUdp( );
-         i611UsuarioCalqueAtributosModUsuario = new obtenerusuario(context).executeUdp( );
+         Z611UsuarioCalqueAtributosModUsuario = new obtieneusuariosesion(context).executeUdp( );
+         A611UsuarioCalqueAtributosModUsuario = new obtieneusuariosesion(context).executeUdp( );
+         i611UsuarioCalqueAtributosModUsuario = new obtieneusuariosesion(context).executeUdp( );
          // ServerDate is given pr_default, so these lines must stay after the provider is
          // constructed above. If moved earlier, they would pass a provider that does not exist
          // yet.
          Z610UsuarioCalqueAtributosModFecha = DateTimeUtil.ServerDate( context, pr_default);
          A610UsuarioCalqueAtributosModFecha = DateTimeUtil.ServerDate( context, pr_default);
          i610UsuarioCalqueAtributosModFecha = DateTimeUtil.ServerDate( context, pr_default);
-         Z609UsuarioCalqueAtributosAltaUsuario = new obtenerusuario(context).executeUdp( );
-         A609UsuarioCalqueAtributosAltaUsuario = new obtenerusuario(context).executeUdp( );
-         i609UsuarioCalqueAtributosAltaUsuario = new obtenerusuario(context).executeUdp( );
+         Z609UsuarioCalqueAtributosAltaUsuario = new obtieneusuariosesion(context).executeUdp( );
+         A609UsuarioCalqueAtributosAltaUsuario = new obtieneusuariosesion(context).executeUdp( );
+         i609UsuarioCalqueAtributosAltaUsuario = new obtieneusuariosesion(context).executeUdp( );
       }
    }
 }

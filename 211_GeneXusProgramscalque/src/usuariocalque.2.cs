@@ -601,7 +601,7 @@ namespace GeneXus.Programs.calque {
          if ( IsIns( )  && (String.IsNullOrEmpty(StringUtil.RTrim( A611UsuarioCalqueAtributosModUsuario))) && ( Gx_BScreen == 0 ) )
          {
             GXt_char1 = A611UsuarioCalqueAtributosModUsuario;
-            new obtenerusuario(context ).execute( out  GXt_char1) ;
+            new obtieneusuariosesion(context ).execute( out  GXt_char1) ;
             A611UsuarioCalqueAtributosModUsuario = GXt_char1;
          }
          if ( IsIns( )  && (DateTime.MinValue==A610UsuarioCalqueAtributosModFecha) && ( Gx_BScreen == 0 ) )
@@ -609,7 +609,7 @@ namespace GeneXus.Programs.calque {
             A610UsuarioCalqueAtributosModFecha = DateTimeUtil.ServerDate( context, pr_default);
          }
          // In INS mode AltaUsuario is always taken from AV15InsertUsuario, never from
-         // obtenerusuario.
+         // obtieneusuariosesion.
          if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
          {
             A609UsuarioCalqueAtributosAltaUsuario = AV15InsertUsuario;
@@ -619,7 +619,7 @@ namespace GeneXus.Programs.calque {
             if ( IsIns( )  && (String.IsNullOrEmpty(StringUtil.RTrim( A609UsuarioCalqueAtributosAltaUsuario))) && ( Gx_BScreen == 0 ) )
             {
                GXt_char1 = A609UsuarioCalqueAtributosAltaUsuario;
-               new obtenerusuario(context ).execute( out  GXt_char1) ;
+               new obtieneusuariosesion(context ).execute( out  GXt_char1) ;
                A609UsuarioCalqueAtributosAltaUsuario = GXt_char1;
             }
          }

@@ -26,9 +26,9 @@ namespace GeneXus.Programs.calque {
          A605UsuarioCalqueAtributosValor = "";
          A606UsuarioCalqueAtributosEstatus = "";
          A607UsuarioCalqueAtributosObservaciones = "";
-         A611UsuarioCalqueAtributosModUsuario = new obtenerusuario(context).executeUdp( );
+         A611UsuarioCalqueAtributosModUsuario = new obtieneusuariosesion(context).executeUdp( );
          A610UsuarioCalqueAtributosModFecha = DateTimeUtil.ServerDate( context, pr_default);
-         A609UsuarioCalqueAtributosAltaUsuario = new obtenerusuario(context).executeUdp( );
+         A609UsuarioCalqueAtributosAltaUsuario = new obtieneusuariosesion(context).executeUdp( );
          // The Z copies are cleared so a fresh row carries no values from the previously loaded
          // row.
          Z611UsuarioCalqueAtributosModUsuario = "";
@@ -49,7 +49,7 @@ namespace GeneXus.Programs.calque {
       protected void StandaloneModalInsert1F55( )
       {
          // On insert, the audit fields take the values held in the i fields rather than calling
-         // obtenerusuario or reading the server date again.
+         // obtieneusuariosesion or reading the server date again.
          A611UsuarioCalqueAtributosModUsuario = i611UsuarioCalqueAtributosModUsuario;
          A610UsuarioCalqueAtributosModFecha = i610UsuarioCalqueAtributosModFecha;
          A609UsuarioCalqueAtributosAltaUsuario = i609UsuarioCalqueAtributosAltaUsuario;
@@ -170,7 +170,7 @@ namespace GeneXus.Programs.calque {
          subGridlevel_atributos_Backcolorstyle = 0;
          subGridlevel_atributos_Allowcollapsing = 0;
          subGridlevel_atributos_Allowselection = 0;
-         // The audit columns are read-only (0) because their values come from obtenerusuario and
+         // The audit columns are read-only (0) because their values come from obtieneusuariosesion and
          // the server date, not from user input.
          edtUsuarioCalqueAtributosModUsuario_Enabled = 0;
          edtUsuarioCalqueAtributosModFecha_Enabled = 0;
@@ -245,7 +245,7 @@ namespace GeneXus.Programs.calque {
          else
          {
             GXt_char1 = A611UsuarioCalqueAtributosModUsuario;
-            new obtenerusuario(context ).execute( out  GXt_char1) ;
+            new obtieneusuariosesion(context ).execute( out  GXt_char1) ;
             A611UsuarioCalqueAtributosModUsuario = GXt_char1;
          }
          GxWebStd.set_html_headers( context, 0, "", "");
@@ -276,7 +276,7 @@ namespace GeneXus.Programs.calque {
             else
             {
                GXt_char1 = A609UsuarioCalqueAtributosAltaUsuario;
-               new obtenerusuario(context ).execute( out  GXt_char1) ;
+               new obtieneusuariosesion(context ).execute( out  GXt_char1) ;
                A609UsuarioCalqueAtributosAltaUsuario = GXt_char1;
             }
          }

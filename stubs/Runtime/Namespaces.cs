@@ -2,6 +2,7 @@
 // built parts call: each has a marker so that the using resolves.
 namespace Artech.Security { internal static class NamespaceMarker { } }
 namespace CALQUE { internal static class NamespaceMarker { } }
+namespace carga { internal static class NamespaceMarker { } }
 namespace GeneXus.Address { internal static class NamespaceMarker { } }
 namespace GeneXus.Artech.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Artifacts { internal static class NamespaceMarker { } }

@@ -2671,3 +2671,11 @@ ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresActualizaFecha] DATETIME;
 ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresActualizaObservaciones] NVARCHAR(300);
 ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresNameDispositivo] NVARCHAR(128);
 ALTER TABLE [CQDUInspectores] ADD COLUMN [DUInspectoresOSDispositivo] NVARCHAR(128);
+-- The module users' transaction (calque.usuariocalque): a user's type and remarks, and each
+-- attribute's status, remarks and who added and last changed it, when.
+ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosModUsuario] NCHAR(8);
+ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosModFecha] DATETIME;
+ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaUsuario] NCHAR(8);
+ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaFecha] DATETIME;
+ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosEstatus] NCHAR(1);
+ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosObservaciones] NVARCHAR(300);

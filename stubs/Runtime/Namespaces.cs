@@ -2,6 +2,7 @@
 // built parts call: each has a marker so that the using resolves.
 namespace Artech.Security { internal static class NamespaceMarker { } }
 namespace CALQUE { internal static class NamespaceMarker { } }
+namespace carga { internal static class NamespaceMarker { } }
 namespace GeneXus.Address { internal static class NamespaceMarker { } }
 namespace GeneXus.Artech.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Artifacts { internal static class NamespaceMarker { } }
@@ -387,3 +388,10 @@ namespace gx.csharp { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SqlServer { internal static class NamespaceMarker { } }
 namespace GeneXus.Domain { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices.WSClient { internal static class NamespaceMarker { } }
+namespace AjaxPro { internal static class NamespaceMarker { } }
+namespace GeneXus.Utils.Base { internal static class NamespaceMarker { } }
+namespace GeneXus.Utils.Base.Argument { internal static class NamespaceMarker { } }
+namespace GeneXus.WWH.Description { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Server.IISHandlers { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Server.WebSockets { internal static class NamespaceMarker { } }
+namespace GeneXus.Server.ECP { internal static class NamespaceMarker { } }

@@ -1,7 +1,7 @@
 // The members of part 208's cursor class for the land-use change requests' list
 // (calque.controltramiteorcambioasignacionusosueloww) that its pieces call and none holds: the dispatch
 // to its two statement builders, the cursors, the row reading and the parameter binding. Written from
-// its statement builders (H00N22 reads the columns of its select list in order; H00N23 counts), its
+// its statement builders (H00N22 and H00N23 read the columns of their select list in order), its
 // parameter lists (the same 92 entries for both) and the same part's export cursor class, whose builder
 // takes the same constraints in the same order and whose binding pairs mask slot i with value 92 + i.
 using System;
@@ -20,7 +20,10 @@ namespace GeneXus.Programs.calque {
          switch ( cursor )
          {
                // Columns 2, 3, 7, 11 and 19 each get a flag slot right after their value.
+               // H00N23 selects the same columns (the colony filter is applied to the rows read, so
+               // the list counts them itself).
                case 0 :
+               case 1 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
                   ((int[]) buf[1])[0] = rslt.getInt(2);
                   ((bool[]) buf[2])[0] = rslt.wasNull(2);
@@ -46,9 +49,6 @@ namespace GeneXus.Programs.calque {
                   ((long[]) buf[22])[0] = rslt.getLong(19);
                   ((bool[]) buf[23])[0] = rslt.wasNull(19);
                   ((string[]) buf[24])[0] = rslt.getString(20, 10);
-                  return;
-               case 1 :
-                  ((long[]) buf[0])[0] = rslt.getLong(1);
                   return;
          }
       }

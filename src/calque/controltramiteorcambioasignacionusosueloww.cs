@@ -1998,7 +1998,22 @@ namespace GeneXus.Programs.calque {
          // five text patterns twice. That makes 18 slots per group and 90 in all, in the same
          // group order as the copies. Only element 0 of the buffer is read, and it must be read
          // before close(1) runs on the next line.
-         GRID_nRecordCount = H00N23_AGRID_nRecordCount[0];
+         // H00N23 reads the rows themselves: the colony is a formula, so its filter is applied to
+         // each row read and the rows that pass are counted here.
+         GRID_nRecordCount = 0;
+         while ( (pr_default.getStatus(1) != 101) )
+         {
+            A7CveFteMT = H00N22_A7CveFteMT[0];
+            A549ControlTramiteORPredioId = H00N22_A549ControlTramiteORPredioId[0];
+            GXt_char786 = A786ControlTramiteORPredioColoniaNombreFormula;
+            new obtenerpredicolonianombre(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_char786) ;
+            A786ControlTramiteORPredioColoniaNombreFormula = GXt_char786;
+            if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV237Calque_controltramiteorcambioasignacionusosuelowwds_81_tfcontroltramiteorprediocolonianombreformula_sel)) && ( String.IsNullOrEmpty(StringUtil.RTrim( AV236Calque_controltramiteorcambioasignacionusosuelowwds_80_tfcontroltramiteorprediocolonianombreformula)) || StringUtil.Like( A786ControlTramiteORPredioColoniaNombreFormula , StringUtil.PadR( AV236Calque_controltramiteorcambioasignacionusosuelowwds_80_tfcontroltramiteorprediocolonianombreformula , 100 , "%"),  ' ' ) ) ) || ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV237Calque_controltramiteorcambioasignacionusosuelowwds_81_tfcontroltramiteorprediocolonianombreformula_sel)) && ( StringUtil.StrCmp(A786ControlTramiteORPredioColoniaNombreFormula, AV237Calque_controltramiteorcambioasignacionusosuelowwds_81_tfcontroltramiteorprediocolonianombreformula_sel) == 0 ) ) )
+            {
+               GRID_nRecordCount = (long)(GRID_nRecordCount+1);
+            }
+            pr_default.readNext(1);
+         }
          // Closes cursor 1, pairing with the dynParam and execute calls on the same index. Any
          // later use of GRID_nRecordCount reads the field, not the cursor.
          pr_default.close(1);
@@ -5388,7 +5403,6 @@ namespace GeneXus.Programs.calque {
          H00N22_A7CveFteMT = new string[] {""} ;
          // Single-element buffer for the second cursor, which returns only a record count for the
          // grid.
-         H00N23_AGRID_nRecordCount = new long[1] ;
          AV7HTTPRequest = new GxHttpRequest(context);
          imgAdddynamicfilters1_Jsonclick = "";
          imgRemovedynamicfilters1_Jsonclick = "";
@@ -5461,7 +5475,9 @@ namespace GeneXus.Programs.calque {
                H00N22_A550ControlTramiteORPredioCveCatastral, H00N22_A535ControlTramiteORAltaFecha, H00N22_A528ControlTramiteORId, H00N22_A217CveEntidadControl, H00N22_A549ControlTramiteORPredioId, H00N22_n549ControlTramiteORPredioId, H00N22_A7CveFteMT
                }
                , new Object[] {
-               H00N23_AGRID_nRecordCount
+               H00N22_A520ControlTramiteORSolicitantePersonaId, H00N22_A1070ControlTramiteORPantallaId, H00N22_n1070ControlTramiteORPantallaId, H00N22_A1652ControlTramiteORSolicitudLandadorId, H00N22_n1652ControlTramiteORSolicitudLandadorId, H00N22_A562ControlTramiteORPredioCalle, H00N22_A470CatTramitesDUVarianteDescripcion, H00N22_A460CatTramitesDUVarianteID, H00N22_A461CatTramitesDUDescripcion, H00N22_n461CatTramitesDUDescripcion,
+               H00N22_A459CatTramitesDUId, H00N22_A521ControlTramiteORSolicitanteNombreCompleto, H00N22_A533ControlTramiteORDocumentoEstatus, H00N22_A665ControlTramiteORDocumentoExpedicionFecha, H00N22_n665ControlTramiteORDocumentoExpedicionFecha, H00N22_A664ControlTramiteORDocumentoFolio, H00N22_A531ControlTramiteORPagoEstatus, H00N22_A530ControlTramiteOREstatus,
+               H00N22_A550ControlTramiteORPredioCveCatastral, H00N22_A535ControlTramiteORAltaFecha, H00N22_A528ControlTramiteORId, H00N22_A217CveEntidadControl, H00N22_A549ControlTramiteORPredioId, H00N22_n549ControlTramiteORPredioId, H00N22_A7CveFteMT
                }
             }
          );
@@ -5671,7 +5687,6 @@ namespace GeneXus.Programs.calque {
       private bool[] H00N22_n461CatTramitesDUDescripcion ;
       private bool[] H00N22_n549ControlTramiteORPredioId ;
       private bool[] H00N22_n665ControlTramiteORDocumentoExpedicionFecha ;
-      private long[] H00N23_AGRID_nRecordCount ;
       private GeneXus.Application.msglist LclMsgLst ;
       private string ROClassString ;
       private string TempTags ;

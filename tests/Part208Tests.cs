@@ -23,10 +23,10 @@ namespace Program.Tests
 			web.Sql("DELETE FROM CQControlTramiteOR; DELETE FROM XIPERSONAS; DELETE FROM CQCatTramitesDU; DELETE FROM CQCatTramitesDUVariante; DELETE FROM ALPREDIO");
 			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT,CatTramitesDUId,CatTramitesDUDescripcion) VALUES ('MT01',4,'CAMBIO DE USO DE SUELO')");
 			web.Sql("INSERT INTO CQCatTramitesDUVariante (CveFteMT,CatTramitesDUId,CatTramitesDUVarianteID,CatTramitesDUVarianteDescripcion) VALUES ('MT01',4,1,'HABITACIONAL A COMERCIAL')");
-			web.Sql("INSERT INTO XIPERSONAS (CveFteMT,CvePersona,NombreCompletoPersona) VALUES ('MT01',1,'ANA LOPEZ'), ('MT01',2,'LUIS SOTO'), ('MT01',3,'OTRA PANTALLA')");
+			web.Sql("INSERT INTO XIPERSONAS (CveFteMT,CvePersona,NombreCompletoPersona) VALUES ('MT01',31,'ANA LOPEZ'), ('MT01',32,'LUIS SOTO'), ('MT01',33,'OTRA PANTALLA')");
 			web.Sql("INSERT INTO ALPREDIO (CveFteMT,PredioId,PredioCalle,PredioCveCatastral) VALUES ('MT01',7,'AV JUAREZ','CC-7')");
 			// Requests 1 and 2 are land-use changes (screen 19), 1 on a property; 3 belongs to screen 18.
-			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT,CveEntidadControl,ControlTramiteORId,ControlTramiteORSolicitantePersonaId,ControlTramiteORPantallaId,ControlTramiteORPredioId,CatTramitesDUId,CatTramitesDUVarianteID,ControlTramiteOREstatus,ControlTramiteORPagoEstatus,ControlTramiteORDocumentoEstatus,ControlTramiteORDocumentoFolio,ControlTramiteORAltaFecha) VALUES ('MT01','DU',1,1,19,7,4,1,'RE','PP','EP','CU-001','2026-11-02'), ('MT01','DU',2,2,19,NULL,4,1,'AU','PP','EP','CU-002','2026-11-03'), ('MT01','DU',3,3,18,NULL,4,1,'AU','PP','EP','X','2026-11-04')");
+			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT,CveEntidadControl,ControlTramiteORId,ControlTramiteORSolicitantePersonaId,ControlTramiteORPantallaId,ControlTramiteORPredioId,CatTramitesDUId,CatTramitesDUVarianteID,ControlTramiteOREstatus,ControlTramiteORPagoEstatus,ControlTramiteORDocumentoEstatus,ControlTramiteORDocumentoFolio,ControlTramiteORAltaFecha) VALUES ('MT01','DU',1,31,19,7,4,1,'RE','PP','EP','CU-001','2026-11-02'), ('MT01','DU',2,32,19,NULL,4,1,'AU','PP','EP','CU-002','2026-11-03'), ('MT01','DU',3,33,18,NULL,4,1,'AU','PP','EP','X','2026-11-04')");
 		}
 
 		private static string[][] Rows( Page page )
@@ -42,7 +42,9 @@ namespace Program.Tests
 			Page page = web.Get(Url);
 			Assert.Equal(200, page.Status);
 			Assert.Equal(new[] { "1", "2" }, Rows(page).Select(r => r[3]));
-			Assert.Equal(new[] { "CC-7", "CU-001", "ANA LOPEZ" }, new[] { Rows(page)[0].FirstOrDefault(c => c == "CC-7"), Rows(page)[0][8], Rows(page)[0][12] });
+			// The page count comes from the rows the second cursor reads (applicant ids 31, 32 must not count).
+			Assert.Contains("Página 1 de 1", HttpUtility.HtmlDecode(page.Html));
+			Assert.Equal(new[] { "CC-7", "CU-001", "ANA LOPEZ" }, new[] { Rows(page)[0][5], Rows(page)[0][8], Rows(page)[0][12] });
 		}
 
 		[Fact]

@@ -87,7 +87,7 @@ namespace GeneXus.Programs.calque {
          // The new offset goes out as a hidden field, so a later request starts from this page.
          // NToC writes at most 15 integer digits with no decimals. LTrim drops the leading
          // padding, so offset 20 is sent as "20".
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          GridContainer.AddObjectProperty("GRID_nFirstRecordOnPage", GRID_nFirstRecordOnPage);
          // The grid is re-rendered from here only in full Ajax mode. Otherwise this method only
          // moves the offset and updates the hidden field.
@@ -156,7 +156,7 @@ namespace GeneXus.Programs.calque {
          }
          // The updated offset is written to the hidden field only after a successful step back.
          // The early return above leaves the previous value in place.
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          if ( isFullAjaxMode( ) )
          {
             gxgrGrid_refresh( subGrid_Rows, AV16DynamicFiltersSelector1, AV17DynamicFiltersOperator1, AV87ControlTramiteORRenovacionEstatus1, AV18ControlTramiteORPredioCveCatastral1, AV19ControlTramiteORDocumentoFolio1, AV20ControlTramiteORSolicitanteNombreCompleto1, AV21CatTramitesDUVarianteDescripcion1, AV24DynamicFiltersSelector2, AV25DynamicFiltersOperator2, AV88ControlTramiteORRenovacionEstatus2, AV26ControlTramiteORPredioCveCatastral2, AV27ControlTramiteORDocumentoFolio2, AV28ControlTramiteORSolicitanteNombreCompleto2, AV29CatTramitesDUVarianteDescripcion2, AV32DynamicFiltersSelector3, AV33DynamicFiltersOperator3, AV89ControlTramiteORRenovacionEstatus3, AV34ControlTramiteORPredioCveCatastral3, AV35ControlTramiteORDocumentoFolio3, AV36ControlTramiteORSolicitanteNombreCompleto3, AV37CatTramitesDUVarianteDescripcion3, AV13OrderedBy, AV14OrderedDsc, AV64ManageFiltersExecutionStep, AV23DynamicFiltersEnabled2, AV31DynamicFiltersEnabled3, AV55ColumnsSelector, AV81Grid_InternalName, AV66TFControlTramiteORAltaFecha, AV67TFControlTramiteORAltaFecha_To, AV71TFControlTramiteORDocumentoVigenciaFecha, AV72TFControlTramiteORDocumentoVigenciaFecha_To, AV92TFControlTramiteORRenovacionEstatus_Sels, AV95TFControlTramiteORRenovacionEstatusPago_Sels, AV76TFCatTramitesDUDescripcion, AV77TFCatTramitesDUDescripcion_Sel, AV129Pgmname, AV10GridState, AV40DynamicFiltersIgnoreFirst, AV39DynamicFiltersRemoving) ;
@@ -235,7 +235,7 @@ namespace GeneXus.Programs.calque {
          }
          // Every branch above sets the offset, so the hidden field is always written by this
          // method.
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          if ( isFullAjaxMode( ) )
          {
             gxgrGrid_refresh( subGrid_Rows, AV16DynamicFiltersSelector1, AV17DynamicFiltersOperator1, AV87ControlTramiteORRenovacionEstatus1, AV18ControlTramiteORPredioCveCatastral1, AV19ControlTramiteORDocumentoFolio1, AV20ControlTramiteORSolicitanteNombreCompleto1, AV21CatTramitesDUVarianteDescripcion1, AV24DynamicFiltersSelector2, AV25DynamicFiltersOperator2, AV88ControlTramiteORRenovacionEstatus2, AV26ControlTramiteORPredioCveCatastral2, AV27ControlTramiteORDocumentoFolio2, AV28ControlTramiteORSolicitanteNombreCompleto2, AV29CatTramitesDUVarianteDescripcion2, AV32DynamicFiltersSelector3, AV33DynamicFiltersOperator3, AV89ControlTramiteORRenovacionEstatus3, AV34ControlTramiteORPredioCveCatastral3, AV35ControlTramiteORDocumentoFolio3, AV36ControlTramiteORSolicitanteNombreCompleto3, AV37CatTramitesDUVarianteDescripcion3, AV13OrderedBy, AV14OrderedDsc, AV64ManageFiltersExecutionStep, AV23DynamicFiltersEnabled2, AV31DynamicFiltersEnabled3, AV55ColumnsSelector, AV81Grid_InternalName, AV66TFControlTramiteORAltaFecha, AV67TFControlTramiteORAltaFecha_To, AV71TFControlTramiteORDocumentoVigenciaFecha, AV72TFControlTramiteORDocumentoVigenciaFecha_To, AV92TFControlTramiteORRenovacionEstatus_Sels, AV95TFControlTramiteORRenovacionEstatusPago_Sels, AV76TFCatTramitesDUDescripcion, AV77TFCatTramitesDUDescripcion_Sel, AV129Pgmname, AV10GridState, AV40DynamicFiltersIgnoreFirst, AV39DynamicFiltersRemoving) ;
@@ -294,7 +294,7 @@ namespace GeneXus.Programs.calque {
          }
          // The offset is written unchecked against the record count, so whatever page number
          // arrived decides the value sent.
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          if ( isFullAjaxMode( ) )
          {
             gxgrGrid_refresh( subGrid_Rows, AV16DynamicFiltersSelector1, AV17DynamicFiltersOperator1, AV87ControlTramiteORRenovacionEstatus1, AV18ControlTramiteORPredioCveCatastral1, AV19ControlTramiteORDocumentoFolio1, AV20ControlTramiteORSolicitanteNombreCompleto1, AV21CatTramitesDUVarianteDescripcion1, AV24DynamicFiltersSelector2, AV25DynamicFiltersOperator2, AV88ControlTramiteORRenovacionEstatus2, AV26ControlTramiteORPredioCveCatastral2, AV27ControlTramiteORDocumentoFolio2, AV28ControlTramiteORSolicitanteNombreCompleto2, AV29CatTramitesDUVarianteDescripcion2, AV32DynamicFiltersSelector3, AV33DynamicFiltersOperator3, AV89ControlTramiteORRenovacionEstatus3, AV34ControlTramiteORPredioCveCatastral3, AV35ControlTramiteORDocumentoFolio3, AV36ControlTramiteORSolicitanteNombreCompleto3, AV37CatTramitesDUVarianteDescripcion3, AV13OrderedBy, AV14OrderedDsc, AV64ManageFiltersExecutionStep, AV23DynamicFiltersEnabled2, AV31DynamicFiltersEnabled3, AV55ColumnsSelector, AV81Grid_InternalName, AV66TFControlTramiteORAltaFecha, AV67TFControlTramiteORAltaFecha_To, AV71TFControlTramiteORDocumentoVigenciaFecha, AV72TFControlTramiteORDocumentoVigenciaFecha_To, AV92TFControlTramiteORRenovacionEstatus_Sels, AV95TFControlTramiteORRenovacionEstatusPago_Sels, AV76TFCatTramitesDUDescripcion, AV77TFCatTramitesDUDescripcion_Sel, AV129Pgmname, AV10GridState, AV40DynamicFiltersIgnoreFirst, AV39DynamicFiltersRemoving) ;

@@ -797,17 +797,17 @@ namespace GeneXus.Programs.calque {
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<th></th>") ;
             context.WriteHtmlText( "<th style=\"display:none;\">Fuente</th>") ;
-            GridTitle( edtControlTramiteORId_Visible, edtControlTramiteORId_Title) ;
-            GridTitle( edtControlTramiteORAltaFecha_Visible, edtControlTramiteORAltaFecha_Title) ;
-            GridTitle( edtControlTramiteORPredioCveCatastral_Visible, edtControlTramiteORPredioCveCatastral_Title) ;
-            GridTitle( edtControlTramiteORSolicitanteNombreCompleto_Visible, edtControlTramiteORSolicitanteNombreCompleto_Title) ;
-            GridTitle( edtControlTramiteORDocumentoFolio_Visible, edtControlTramiteORDocumentoFolio_Title) ;
-            GridTitle( edtControlTramiteORDocumentoVigenciaFecha_Visible, edtControlTramiteORDocumentoVigenciaFecha_Title) ;
-            GridTitle( cmbControlTramiteORRenovacionEstatus.Visible, cmbControlTramiteORRenovacionEstatus.Title.Text) ;
-            GridTitle( cmbControlTramiteORRenovacionEstatusPago.Visible, cmbControlTramiteORRenovacionEstatusPago.Title.Text) ;
-            GridTitle( cmbControlTramiteOREstatus.Visible, cmbControlTramiteOREstatus.Title.Text) ;
-            GridTitle( edtCatTramitesDUDescripcion_Visible, edtCatTramitesDUDescripcion_Title) ;
-            GridTitle( edtCatTramitesDUVarianteDescripcion_Visible, edtCatTramitesDUVarianteDescripcion_Title) ;
+            GridTitle( edtControlTramiteORId_Visible, edtControlTramiteORId_Titleformat, edtControlTramiteORId_Title) ;
+            GridTitle( edtControlTramiteORAltaFecha_Visible, edtControlTramiteORAltaFecha_Titleformat, edtControlTramiteORAltaFecha_Title) ;
+            GridTitle( edtControlTramiteORPredioCveCatastral_Visible, edtControlTramiteORPredioCveCatastral_Titleformat, edtControlTramiteORPredioCveCatastral_Title) ;
+            GridTitle( edtControlTramiteORSolicitanteNombreCompleto_Visible, edtControlTramiteORSolicitanteNombreCompleto_Titleformat, edtControlTramiteORSolicitanteNombreCompleto_Title) ;
+            GridTitle( edtControlTramiteORDocumentoFolio_Visible, edtControlTramiteORDocumentoFolio_Titleformat, edtControlTramiteORDocumentoFolio_Title) ;
+            GridTitle( edtControlTramiteORDocumentoVigenciaFecha_Visible, edtControlTramiteORDocumentoVigenciaFecha_Titleformat, edtControlTramiteORDocumentoVigenciaFecha_Title) ;
+            GridTitle( cmbControlTramiteORRenovacionEstatus.Visible, cmbControlTramiteORRenovacionEstatus_Titleformat, cmbControlTramiteORRenovacionEstatus.Title.Text) ;
+            GridTitle( cmbControlTramiteORRenovacionEstatusPago.Visible, cmbControlTramiteORRenovacionEstatusPago_Titleformat, cmbControlTramiteORRenovacionEstatusPago.Title.Text) ;
+            GridTitle( cmbControlTramiteOREstatus.Visible, cmbControlTramiteOREstatus_Titleformat, cmbControlTramiteOREstatus.Title.Text) ;
+            GridTitle( edtCatTramitesDUDescripcion_Visible, edtCatTramitesDUDescripcion_Titleformat, edtCatTramitesDUDescripcion_Title) ;
+            GridTitle( edtCatTramitesDUVarianteDescripcion_Visible, edtCatTramitesDUVarianteDescripcion_Titleformat, edtCatTramitesDUVarianteDescripcion_Title) ;
             context.WriteHtmlText( "</tr>") ;
          }
          GridContainer.AddObjectProperty("GridName", "Grid");
@@ -824,10 +824,13 @@ namespace GeneXus.Programs.calque {
       private bool wbLoad ;
       private bool wbErr ;
 
+      /// <summary>A column's header: hidden with its column, its title as markup when its format
+      /// says so (2), as text otherwise.</summary>
       private void GridTitle( int visible ,
+                              int titleFormat ,
                               string title )
       {
-         context.WriteHtmlText( "<th"+((visible==0) ? " style=\"display:none;\"" : "")+">"+HttpUtility.HtmlEncode( title)+"</th>") ;
+         context.WriteHtmlText( "<th"+((visible==0) ? " style=\"display:none;\"" : "")+">"+((titleFormat==2) ? title : HttpUtility.HtmlEncode( title))+"</th>") ;
       }
    }
 }

@@ -395,3 +395,7 @@ namespace GeneXus.WWH.Description { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Server.IISHandlers { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Server.WebSockets { internal static class NamespaceMarker { } }
 namespace GeneXus.Server.ECP { internal static class NamespaceMarker { } }
+namespace GeneXus.Apis { internal static class NamespaceMarker { } }
+namespace GeneXus.Exceptions { internal static class NamespaceMarker { } }
+namespace GeneXus.M3u8 { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.PseudoTypes { internal static class NamespaceMarker { } }

@@ -2679,3 +2679,9 @@ ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaUsu
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaFecha] DATETIME;
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosEstatus] NCHAR(1);
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosObservaciones] NVARCHAR(300);
+-- The sketch annexes' description and remarks, and the name under which the land-use change
+-- requests' annex grid reads them (CALQUE.CONTROLTRAMITEORCAMBIOASIGNACIONCAMBIOUSOSUELOANEXOSCROQUIS,
+-- part 226's filter data and part 498's grid).
+ALTER TABLE [CQControlTramiteORAnexosCroquis] ADD COLUMN [ControlTramiteORAnexosCroquisDescripcion] NCHAR(250);
+ALTER TABLE [CQControlTramiteORAnexosCroquis] ADD COLUMN [ControlTramiteORAnexosCroquisObservaciones] NVARCHAR(2000);
+CREATE VIEW [CONTROLTRAMITEORCAMBIOASIGNACIONCAMBIOUSOSUELOANEXOSCROQUIS] AS SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnexosCroquisId], [ControlTramiteORAnexosCroquisDescripcion], [ControlTramiteORAnexosCroquisObservaciones] FROM [CQControlTramiteORAnexosCroquis];

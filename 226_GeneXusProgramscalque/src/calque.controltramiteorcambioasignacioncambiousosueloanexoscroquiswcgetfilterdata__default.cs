@@ -11,7 +11,7 @@ namespace GeneXus.Programs.calque
    /// Builds the SQL for the two suggestion cursors and maps their result columns into the row
    /// buffers.
    /// </summary>
-   public class controltramiteorcambioasignacioncambiousosueloanexoscroquiswcgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class controltramiteorcambioasignacioncambiousosueloanexoscroquiswcgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
    {
       protected Object[] conditional_P00Q02( IGxContext context ,
                                              int AV10TFControlTramiteORAnexosCroquisId ,
@@ -213,7 +213,7 @@ namespace GeneXus.Programs.calque
        }
     }
 
-    public override void getResults( int cursor ,
+    public void getResults( int cursor ,
                                      IFieldGetter rslt ,
                                      Object[] buf )
     {

@@ -2685,3 +2685,7 @@ ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosObserva
 ALTER TABLE [CQControlTramiteORAnexosCroquis] ADD COLUMN [ControlTramiteORAnexosCroquisDescripcion] NCHAR(250);
 ALTER TABLE [CQControlTramiteORAnexosCroquis] ADD COLUMN [ControlTramiteORAnexosCroquisObservaciones] NVARCHAR(2000);
 CREATE VIEW [CONTROLTRAMITEORCAMBIOASIGNACIONCAMBIOUSOSUELOANEXOSCROQUIS] AS SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnexosCroquisId], [ControlTramiteORAnexosCroquisDescripcion], [ControlTramiteORAnexosCroquisObservaciones] FROM [CQControlTramiteORAnexosCroquis];
+-- The requisites under the names the version's requisites prompt reads (part 227's cursors join
+-- [CQRequisito] on RequisitoId and read RequisitoDescripcion).
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoId] NVARCHAR(100) GENERATED ALWAYS AS ([RequisitosId]) VIRTUAL;
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoDescripcion] NVARCHAR(2048) GENERATED ALWAYS AS ([RequisitosDescripcion]) VIRTUAL;

@@ -1,3 +1,4 @@
+using GeneXus.Http;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs.calque {

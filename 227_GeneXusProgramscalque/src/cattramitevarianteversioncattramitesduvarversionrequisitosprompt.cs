@@ -452,7 +452,7 @@ namespace GeneXus.Programs.calque {
       private GXUserControl ucDdo_requisitotipo ;
       private GXUserControl ucDdo_cattramitesduvarversionrequisitosobservaciones ;
       private GXUserControl ucDdo_cattramiteversionrequisitostantos ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
       /// <summary>
       /// Buffers for one requirement row. Each buffer matches the A-field with the same number, for

@@ -98,6 +98,7 @@ namespace GeneXus.MQ { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail.Attachment { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail.Handling { internal static class NamespaceMarker { } }
+namespace GeneXus.Mail.Framework { internal static class NamespaceMarker { } }
 namespace GeneXus.Management { internal static class NamespaceMarker { } }
 namespace GeneXus.Media { internal static class NamespaceMarker { } }
 namespace GeneXus.Midi { internal static class NamespaceMarker { } }
@@ -235,6 +236,7 @@ namespace GeneXus.Cryptography { internal static class NamespaceMarker { } }
 namespace GeneXus.Db.QOptimize { internal static class NamespaceMarker { } }
 namespace GeneXus.Objects { internal static class NamespaceMarker { } }
 namespace Genexus.Common { internal static class NamespaceMarker { } }
+namespace Artech.Data.Core { internal static class NamespaceMarker { } }
 namespace Artech.DataAccess { internal static class NamespaceMarker { } }
 namespace Artech.DataAccess.Schema { internal static class NamespaceMarker { } }
 namespace GeneXus.Support { internal static class NamespaceMarker { } }

@@ -2679,3 +2679,43 @@ ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaUsu
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaFecha] DATETIME;
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosEstatus] NCHAR(1);
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosObservaciones] NVARCHAR(300);
+-- Part 201: the procedure variant versions' transaction landador.cattramitevarianteversionku: the
+-- version's requested fields (as part 376's reorganization creates them, with the cipher and string
+-- marks its cursors read), its authorising users (a table that no file names: the name
+-- CQCatTramiteVarianteVersionUsuarioVersion is chosen here, in the style of the other two levels'
+-- tables), the version's request marks, fine income source, number of authorizations and income
+-- source, and the requirement's mandatory mark.
+CREATE TABLE [CQCatTramiteVarianteVersionCamposTramite] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatTramitesDUVarianteVersionId] SMALLINT NOT NULL,
+  [CamposTramiteId] INT NOT NULL,
+  [CamposTramiteEtiqueta] NCHAR(80) NOT NULL,
+  [CamposTramiteDescripcion] NVARCHAR(1024) NOT NULL,
+  [CamposTramiteTipoDato] NCHAR(2) NOT NULL,
+  [CamposTramiteIsObligatorio] BIT NOT NULL,
+  [CamposTramiteEjemplo] NCHAR(80),
+  [CamposTramiteTipoUsuario] NCHAR(2),
+  [CamposTramiteNumeroCaracteres] INT,
+  [CamposTramiteIsCriptoforma] BIT,
+  [CamposTramiteIsDatoCadena] BIT,
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CamposTramiteId])
+);
+CREATE TABLE [CQCatTramiteVarianteVersionUsuarioVersion] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatTramitesDUVarianteVersionId] SMALLINT NOT NULL,
+  [UsuarioVersionId] NCHAR(8) NOT NULL,
+  [UsuarioVersionEstatus] NCHAR(1),
+  [UsuarioVersionCambioFecha] DATETIME,
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [UsuarioVersionId])
+);
+ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [CatTramitesDUVarVersionSolicitaPropietario] BIT;
+ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [CatTramitesDUVarVersionSolicitaEscrito] BIT;
+ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [CatTramitesDUVarVersionSolicitaUbicacion] BIT;
+ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [CatTramitesDUVarVersionFteMultaID] DECIMAL(10,0);
+ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [CatTramitesDUVarVersionNumAutorizaciones] INT;
+ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [FteIngresoTramiteDUDerechoId] DECIMAL(10,0);
+ALTER TABLE [CQCatTramiteVarianteVersionRequisitos] ADD COLUMN [CatTramiteVarianteVersionRequisitosIsObligatorio] BIT;

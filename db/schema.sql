@@ -2708,7 +2708,7 @@ CREATE TABLE [CQCatTramiteVarianteVersionUsuarioVersion] (
   [CatTramitesDUVarianteID] SMALLINT NOT NULL,
   [CatTramitesDUVarianteVersionId] SMALLINT NOT NULL,
   [UsuarioVersionId] NCHAR(8) NOT NULL,
-  [UsuarioVersionEstatus] NCHAR(1),
+  [UsuarioVersionEstatus] NCHAR(2),
   [UsuarioVersionCambioFecha] DATETIME,
   PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [UsuarioVersionId])
 );

@@ -5,7 +5,9 @@
 // rounding, fine, each with its description) and the request marks, then the three grid levels
 // (requested fields, requirements, authorising users) and the buttons that post Enter and Cancel;
 // the key and the counters in the bottom auxiliary section. Written in the form of part 171's
-// sibling transaction (cattramites.8.cs), with the control names its init_default_properties sets.
+// sibling transaction (cattramites.8.cs), with the control names its init_default_properties sets;
+// a level's hidden column (a field's description, a requirement's number, a user's change date)
+// keeps an empty title over its empty cell.
 using System;
 using System.Web;
 using GeneXus.Application;
@@ -24,7 +26,7 @@ namespace GeneXus.Programs.landador {
          wb_edit31000( edtCatTramitesDUVarianteDescripcion_Internalname, "Variante", StringUtil.RTrim( A470CatTramitesDUVarianteDescripcion), 1, edtCatTramitesDUVarianteDescripcion_Enabled);
          GxWebStd.gx_div_end( context, "left", "top", "div");
          GxWebStd.gx_div_start( context, Dvpanel_tableattributes_Internalname, 1, 0, "px", 0, "px", "Table", "left", "top", "", "", "div");
-         context.WriteHtmlText( "<h3>Versión</h3>") ;
+         context.WriteHtmlText( "<h3>Versi&#243;n</h3>") ;
          GxWebStd.gx_div_start( context, divGroupcosto_Internalname, 1, 0, "px", 0, "px", "Table", "left", "top", "", "", "div");
          context.WriteHtmlText( "<fieldset id=\""+grpUnnamedgroup1_Internalname+"\"><legend>Costo</legend>") ;
          wb_combo31000( cmbCatTramitesDUVarVersionTieneCosto, cmbCatTramitesDUVarVersionTieneCosto_Internalname, "¿Tiene Costo?", StringUtil.RTrim( A1520CatTramitesDUVarVersionTieneCosto), 1);
@@ -65,20 +67,20 @@ namespace GeneXus.Programs.landador {
          GxWebStd.gx_div_end( context, "left", "top", "div");
          GxWebStd.gx_div_end( context, "left", "top", "div");
          GxWebStd.gx_div_start( context, divTableleaflevel_campostramite_Internalname, 1, 0, "px", 0, "px", "Table", "left", "top", "", "", "div");
-         context.WriteHtmlText( "<h3>Campos del Trámite</h3>") ;
-         context.WriteHtmlText( "<table id=\""+subGridlevel_campostramite_Internalname+"\" class=\"GridWithBorderColor WorkWith\"><tr><th>Id</th><th>Etiqueta</th><th>Descripción</th><th>Ejemplo</th><th>Tipo de Usuario</th><th>Número de Caracteres</th><th>Tipo de Dato</th><th>¿Obligatorio?</th><th>¿Criptoforma?</th><th>¿Dato Cadena?</th></tr>") ;
+         context.WriteHtmlText( "<h3>Campos del Tr&#225;mite</h3>") ;
+         context.WriteHtmlText( "<table id=\""+subGridlevel_campostramite_Internalname+"\" class=\"GridWithBorderColor WorkWith\"><tr><th>Id</th><th>Etiqueta</th><th></th><th>Ejemplo</th><th>Tipo de Usuario</th><th>N&#250;mero de Caracteres</th><th>Tipo de Dato</th><th>&#191;Obligatorio?</th><th>&#191;Criptoforma?</th><th>&#191;Dato Cadena?</th></tr>") ;
          gxdraw_Gridlevel_campostramite( ) ;
          context.WriteHtmlText( "</table>") ;
          GxWebStd.gx_div_end( context, "left", "top", "div");
          GxWebStd.gx_div_start( context, divTableleaflevel_cattramitesduvarversionrequisitos_Internalname, 1, 0, "px", 0, "px", "Table", "left", "top", "", "", "div");
          context.WriteHtmlText( "<h3>Requisitos</h3>") ;
-         context.WriteHtmlText( "<table id=\""+subGridlevel_cattramitesduvarversionrequisitos_Internalname+"\" class=\"GridWithBorderColor WorkWith\"><tr><th>Id</th><th>Requisito</th><th></th><th>Descripción</th><th>Tipo</th><th>Observaciones</th><th>Tantos</th><th>¿Obligatorio?</th></tr>") ;
+         context.WriteHtmlText( "<table id=\""+subGridlevel_cattramitesduvarversionrequisitos_Internalname+"\" class=\"GridWithBorderColor WorkWith\"><tr><th></th><th>Requisito</th><th></th><th>Descripci&#243;n</th><th>Tipo</th><th>Observaciones</th><th>Tantos</th><th>&#191;Obligatorio?</th></tr>") ;
          gxdraw_Gridlevel_cattramitesduvarversionrequisitos( ) ;
          context.WriteHtmlText( "</table>") ;
          GxWebStd.gx_div_end( context, "left", "top", "div");
          GxWebStd.gx_div_start( context, divTableleaflevel_usuarioversion_Internalname, 1, 0, "px", 0, "px", "Table", "left", "top", "", "", "div");
          context.WriteHtmlText( "<h3>Usuarios que Autorizan</h3>") ;
-         context.WriteHtmlText( "<table id=\""+subGridlevel_usuarioversion_Internalname+"\" class=\"GridWithBorderColor WorkWith\"><tr><th>Usuario</th><th></th><th>Nombre</th><th>Estatus</th><th>Fecha de Cambio</th></tr>") ;
+         context.WriteHtmlText( "<table id=\""+subGridlevel_usuarioversion_Internalname+"\" class=\"GridWithBorderColor WorkWith\"><tr><th>Usuario</th><th></th><th>Nombre</th><th>Estatus</th><th></th></tr>") ;
          gxdraw_Gridlevel_usuarioversion( ) ;
          context.WriteHtmlText( "</table>") ;
          GxWebStd.gx_div_end( context, "left", "top", "div");

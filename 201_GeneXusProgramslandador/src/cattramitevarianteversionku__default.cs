@@ -524,14 +524,14 @@ namespace GeneXus.Programs.landador {
 				new Object[] {"@CatTramitesDUId",SqlDbType.Int,8,0} ,
 				new Object[] {"@CatTramitesDUVarianteID",SqlDbType.SmallInt,3,0} ,
 				new Object[] {"@CatTramitesDUVarianteVersionId",SqlDbType.SmallInt,3,0} ,
-				new Object[] {"@UsuarioVersionEstatus",SqlDbType.NChar,1,0} ,
+				new Object[] {"@UsuarioVersionEstatus",SqlDbType.NChar,2,0} ,
 				new Object[] {"@UsuarioVersionCambioFecha",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@UsuarioVersionId",SqlDbType.NChar,8,0} ,
 				new Object[] {"@CveFteMT",SqlDbType.NChar,10,0}
 				} ;
 				Object[] prmT003155 ;
 				prmT003155 = new Object[] {
-				new Object[] {"@UsuarioVersionEstatus",SqlDbType.NChar,1,0} ,
+				new Object[] {"@UsuarioVersionEstatus",SqlDbType.NChar,2,0} ,
 				new Object[] {"@UsuarioVersionCambioFecha",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
 				new Object[] {"@CatTramitesDUId",SqlDbType.Int,8,0} ,
@@ -631,7 +631,7 @@ namespace GeneXus.Programs.landador {
 					((int[]) buf[0])[0] = rslt.getInt(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
-					((string[]) buf[3])[0] = rslt.getString(4, 1);
+					((string[]) buf[3])[0] = rslt.getString(4, 2);
 					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
 					((string[]) buf[5])[0] = rslt.getString(6, 8);
 					((string[]) buf[6])[0] = rslt.getString(7, 10);
@@ -859,7 +859,7 @@ namespace GeneXus.Programs.landador {
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
 					((string[]) buf[3])[0] = rslt.getString(4, 40);
-					((string[]) buf[4])[0] = rslt.getString(5, 1);
+					((string[]) buf[4])[0] = rslt.getString(5, 2);
 					((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
 					((string[]) buf[6])[0] = rslt.getString(7, 8);
 					((string[]) buf[7])[0] = rslt.getString(8, 10);

@@ -74,9 +74,30 @@ namespace Program.Tests
 			form["USUARIOVERSIONESTATUS_0001"] = "AC";
 			form["nIsMod_239_0001"] = "1";
 			form["_EventName"] = "EENTER.";
-			web.Post(url, form, page);
+			Page done = web.Post(url, form, page);
+			Assert.Contains("Los datos fueron agregados.", done.Html);
+			Assert.DoesNotContain("es requerido", done.Html);
 			Assert.Equal("MF|350|4101|E", Scalar("SELECT CatTramitesDUVarVersionDatoCalculo || '|' || CatTramitesDUVarVersionMontoFijo || '|' || FteIngresoTramiteDUDerechoId || '|' || CatTramitesDUVarVersionEstatus FROM CQCatTramitesDUVarianteVersion WHERE CveFteMT = 'MT201' AND CatTramitesDUVarianteVersionId = 2"));
 			Assert.Equal("NIVELES|ACTA|JPEREZ", Scalar("SELECT (SELECT CamposTramiteEtiqueta FROM CQCatTramiteVarianteVersionCamposTramite WHERE CatTramitesDUVarianteVersionId = 2) || '|' || (SELECT RequisitoId FROM CQCatTramiteVarianteVersionRequisitos WHERE CatTramitesDUVarianteVersionId = 2) || '|' || (SELECT UsuarioVersionId FROM CQCatTramiteVarianteVersionUsuarioVersion WHERE CatTramitesDUVarianteVersionId = 2)"));
+		}
+
+		[Fact]
+		public void DeleteIsRefusedWhileAProcedureRecordNamesTheVersionAndElseRemovesItWithItsRows( )
+		{
+			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT, CveEntidadControl, ControlTramiteORId, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteVersionId) VALUES ('MT201', 'DU', 55, 7, 1, 1)");
+			const string url = "landador.cattramitevarianteversionku.aspx?DLT,MT201,7,1,1";
+			Page page = web.Get(url);
+			Dictionary<string, string> form = page.Form();
+			form["_EventName"] = "EENTER.";
+			Page refused = web.Post(url, form, page);
+			Assert.Contains("CQControlTramiteOR", refused.Html);
+			Assert.Equal("1", Scalar("SELECT COUNT(*) FROM CQCatTramitesDUVarianteVersion WHERE CveFteMT = 'MT201'"));
+			web.Sql("DELETE FROM CQControlTramiteOR");
+			page = web.Get(url);
+			form = page.Form();
+			form["_EventName"] = "EENTER.";
+			web.Post(url, form, page);
+			Assert.Equal("0|0|0|0", Scalar("SELECT (SELECT COUNT(*) FROM CQCatTramitesDUVarianteVersion) || '|' || (SELECT COUNT(*) FROM CQCatTramiteVarianteVersionCamposTramite) || '|' || (SELECT COUNT(*) FROM CQCatTramiteVarianteVersionRequisitos) || '|' || (SELECT COUNT(*) FROM CQCatTramiteVarianteVersionUsuarioVersion)"));
 		}
 	}
 }

@@ -2679,3 +2679,15 @@ ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaUsu
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaFecha] DATETIME;
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosEstatus] NCHAR(1);
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosObservaciones] NVARCHAR(300);
+-- Part 220: the operating licences' printed forms by series (modificarfoliolicencialineafuncionamiento
+-- marks one used by a licence; obtenerfoliolinealicenciadisponible's cursor reads the first free one).
+CREATE TABLE [TEFOLIOLINEALICENCIA] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [FolioLineaLicenciaSerie] NCHAR(3) NOT NULL,
+  [FolioLineaLicenciaId] INT NOT NULL,
+  [FolioLineaLicenciaEstatus] NCHAR(3),
+  [LicenciasFuncionamientoId] DECIMAL(16,0),
+  [FolioLineaLicenciaImpresionUsuario] NCHAR(8),
+  [FolioLineaLicenciaImpresionFecha] DATETIME,
+  PRIMARY KEY ([CveFteMT], [FolioLineaLicenciaSerie], [FolioLineaLicenciaId])
+);

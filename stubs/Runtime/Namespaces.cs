@@ -395,3 +395,4 @@ namespace GeneXus.WWH.Description { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Server.IISHandlers { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Server.WebSockets { internal static class NamespaceMarker { } }
 namespace GeneXus.Server.ECP { internal static class NamespaceMarker { } }
+namespace MsExcelWriter { internal static class NamespaceMarker { } }

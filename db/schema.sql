@@ -2691,3 +2691,10 @@ CREATE TABLE [TEFOLIOLINEALICENCIA] (
   [FolioLineaLicenciaImpresionFecha] DATETIME,
   PRIMARY KEY ([CveFteMT], [FolioLineaLicenciaSerie], [FolioLineaLicenciaId])
 );
+-- Part 218: the localities transaction (localidades): a locality's official and popular names and
+-- its three references.
+ALTER TABLE [XILOCALIDADES] ADD COLUMN [NombreOficialLocalidad] NCHAR(100);
+ALTER TABLE [XILOCALIDADES] ADD COLUMN [NombrePopularLocalidad] NCHAR(100);
+ALTER TABLE [XILOCALIDADES] ADD COLUMN [ReferenciaLocalidad01] NCHAR(100);
+ALTER TABLE [XILOCALIDADES] ADD COLUMN [ReferenciaLocalidad02] NCHAR(100);
+ALTER TABLE [XILOCALIDADES] ADD COLUMN [ReferenciaLocalidad03] NCHAR(100);

@@ -396,3 +396,14 @@ namespace GeneXus.Http.Server.IISHandlers { internal static class NamespaceMarke
 namespace GeneXus.Http.Server.WebSockets { internal static class NamespaceMarker { } }
 namespace GeneXus.Server.ECP { internal static class NamespaceMarker { } }
 namespace MsExcelWriter { internal static class NamespaceMarker { } }
+namespace GeneXus.XMLSerialize.Response { internal static class NamespaceMarker { } }
+namespace GeneXus.XMLSerialize.Request { internal static class NamespaceMarker { } }
+namespace GeneXus.Forms { internal static class NamespaceMarker { } }
+namespace GeneXus.Datetime { internal static class NamespaceMarker { } }
+namespace Artech.Architecture.Common.Collections { internal static class NamespaceMarker { } }
+namespace Artech.Architecture.Common.Services { internal static class NamespaceMarker { } }
+namespace Artech.Architecture.Common.Entities { internal static class NamespaceMarker { } }
+namespace Artech.Architecture.Common.Events { internal static class NamespaceMarker { } }
+namespace Artech.Architecture.Language.Services { internal static class NamespaceMarker { } }
+namespace Artech.Genexus.Common { internal static class NamespaceMarker { } }
+namespace Artech.Common.Diagnostics { internal static class NamespaceMarker { } }

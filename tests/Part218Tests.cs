@@ -52,6 +52,29 @@ namespace Program.Tests
 			Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM XILOCALIDADES WHERE CveLocalidad = '0004'")));
 		}
 
+		[Fact]
+		public void DeleteIsRefusedWhileAPropertyNamesTheLocality( )
+		{
+			web.Sql("DELETE FROM ALPREDIO");
+			web.Sql("INSERT INTO ALPREDIO (CveFteMT, PredioId, PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId) VALUES ('MT01', 7, 'MEX', 'QRO', 'R01', 'D01', '009', '0002')");
+			Assert.Contains("porque existe en 'Predios'", System.Net.WebUtility.HtmlDecode(web.Post(Url, Deleting("0002")).Html));
+			Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM XILOCALIDADES WHERE CveLocalidad = '0002'")));
+			Assert.Contains("Datos eliminados.", web.Post(Url, Deleting("0001")).Html);
+			Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM XILOCALIDADES WHERE CveLocalidad = '0001'")));
+		}
+
+		/// <summary>The locality read with Get, posted back with Delete.</summary>
+		private Dictionary<string, string> Deleting( string locality )
+		{
+			Page read = web.Post(Url, Form("R01", locality, "EGET."));
+			var form = read.Form();
+			form["CVEREGION"] = "R01";
+			form["CVEDISTRITO"] = "D01";
+			form["CVEMUNICIPIO"] = "009";
+			form["_EventName"] = "EDELETE.";
+			return form;
+		}
+
 		private object Scalar( string sql )
 		{
 			using ( var c = new SqliteConnection("Data Source=" + web.Database + ";Version=3;") )

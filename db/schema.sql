@@ -2729,3 +2729,22 @@ ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [CatTramitesDUVarVersion
 ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [CatTramitesDUVarVersionNumAutorizaciones] INT;
 ALTER TABLE [CQCatTramitesDUVarianteVersion] ADD COLUMN [FteIngresoTramiteDUDerechoId] DECIMAL(10,0);
 ALTER TABLE [CQCatTramiteVarianteVersionRequisitos] ADD COLUMN [CatTramiteVarianteVersionRequisitosIsObligatorio] BIT;
+-- Part 220: the operating licences' printed forms by series (modificarfoliolicencialineafuncionamiento
+-- marks one used by a licence; obtenerfoliolinealicenciadisponible's cursor reads the first free one).
+CREATE TABLE [TEFOLIOLINEALICENCIA] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [FolioLineaLicenciaSerie] NCHAR(3) NOT NULL,
+  [FolioLineaLicenciaId] INT NOT NULL,
+  [FolioLineaLicenciaEstatus] NCHAR(3),
+  [LicenciasFuncionamientoId] DECIMAL(16,0),
+  [FolioLineaLicenciaImpresionUsuario] NCHAR(8),
+  [FolioLineaLicenciaImpresionFecha] DATETIME,
+  PRIMARY KEY ([CveFteMT], [FolioLineaLicenciaSerie], [FolioLineaLicenciaId])
+);
+-- Part 218: the localities transaction (localidades): a locality's official and popular names and
+-- its three references.
+ALTER TABLE [XILOCALIDADES] ADD COLUMN [NombreOficialLocalidad] NCHAR(100);
+ALTER TABLE [XILOCALIDADES] ADD COLUMN [NombrePopularLocalidad] NCHAR(100);
+ALTER TABLE [XILOCALIDADES] ADD COLUMN [ReferenciaLocalidad01] NCHAR(100);
+ALTER TABLE [XILOCALIDADES] ADD COLUMN [ReferenciaLocalidad02] NCHAR(100);
+ALTER TABLE [XILOCALIDADES] ADD COLUMN [ReferenciaLocalidad03] NCHAR(100);

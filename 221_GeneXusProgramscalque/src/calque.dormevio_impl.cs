@@ -228,7 +228,7 @@ namespace GeneXus.Programs.calque
             // These three values are derived by procedures keyed only by the property id. They do
             // not take the fields just loaded by cursor 38.
             GXt_char2 = A1267ControlTramiteORPredioLocalidadNombreFormula;
-            new calque.obtenerprediolocalidadnombre(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_char2) ;
+            new obtenerprediolocalidadnombre(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_char2) ;
             A1267ControlTramiteORPredioLocalidadNombreFormula = GXt_char2;
             AssignAttri("", false, "A1267ControlTramiteORPredioLocalidadNombreFormula", A1267ControlTramiteORPredioLocalidadNombreFormula);
             GXt_char2 = A786ControlTramiteORPredioColoniaNombreFormula;

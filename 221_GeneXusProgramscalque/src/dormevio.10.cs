@@ -12,7 +12,6 @@ using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;
-using GeneXus.Separate;
 namespace GeneXus.Programs.calque {
 	public partial class dormevio : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{

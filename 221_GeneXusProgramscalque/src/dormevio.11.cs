@@ -11,10 +11,8 @@ using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using ExtendedXML;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using Redirect = GeneXus.Http.Redirect;
 namespace GeneXus.Programs.calque {
 	public partial class dormevio : GXHttpHandler, IRequiresSessionState
 	{

@@ -17,39 +17,24 @@ namespace GeneXus.Programs.calque {
       private short AnyError ;
       private short A1489ControlTramiteORPredioFracManzana ;
       private short RcdFound195 ;
-      private short RcdFound183 ;
       /// <summary>
       /// Fields starting with O hold each counter and total as it stood before the current change.
       /// Delete copies them into the A fields and back as detail rows go.
       /// </summary>
       private int O559ControlTramiteORContadorNivel ;
       private int O1850ControlTramiteORContadorPlanesParciales ;
-      private int A459CatTramitesDUId ;
-      private int A1302ControlTramiteORPlanParcial ;
-      private int A528ControlTramiteORId ;
-      private int A520ControlTramiteORSolicitantePersonaId ;
       private int A524ControlTramiteORGestorPersonaId ;
       private int A506ControlTramiteORPropietarioPersonaId ;
-      private int A559ControlTramiteORContadorNivel ;
-      private int A1850ControlTramiteORContadorPlanesParciales ;
       private int A1304ControlTramiteORUsoSueloActual ;
-      private int A1488ControlTramiteORPredioFracLote ;
-      private int A894ControlTramiteORPredioEditaCodigoPostal ;
       private int A1303ControlTramiteORUsoSueloPlan ;
-      private long A549ControlTramiteORPredioId ;
-      private long A1652ControlTramiteORSolicitudLandadorId ;
       private decimal O613ControlTramiteORDerechosImporte ;
       private decimal O557ControlTramiteORSumaM2 ;
-      private decimal A557ControlTramiteORSumaM2 ;
-      private decimal A613ControlTramiteORDerechosImporte ;
       private decimal A620ControlTramiteORSancionesImporte ;
-      private decimal A1621ControlTramiteORSolicitudTotalImporte ;
       private decimal A621ControlTramiteORTotalImporte ;
       private decimal O621ControlTramiteORTotalImporte ;
       private decimal O620ControlTramiteORSancionesImporte ;
       private decimal O1621ControlTramiteORSolicitudTotalImporte ;
       private string A7CveFteMT ;
-      private string Gx_mode ;
       private string A847ControlTramiteORPredioEditaColonia ;
       private string A543ControlTramiteORSolicitanteOficinaPhone ;
       private string A544ControlTramiteORSolicitanteMovilPhone ;
@@ -78,7 +63,6 @@ namespace GeneXus.Programs.calque {
       private bool n549ControlTramiteORPredioId ;
       private bool n897ControlTramiteORPredioEditaMunicipio ;
       private bool n665ControlTramiteORDocumentoExpedicionFecha ;
-      private bool n557ControlTramiteORSumaM2 ;
       private bool n524ControlTramiteORGestorPersonaId ;
       private bool n898ControlTramiteORPredioEditaLocalidad ;
       private bool n1304ControlTramiteORUsoSueloActual ;
@@ -124,8 +108,6 @@ namespace GeneXus.Programs.calque {
       private string A664ControlTramiteORDocumentoFolio ;
       private string A40000ControlTramiteORCroquisImage_GXI ;
       private string A782ControlTramiteORCroquisImage ;
-      private IGxDataStore dsDefault ;
-      private IDataStoreProvider pr_default ;
       /// <summary>
       /// Runs validation, the extended-table check, the concurrency check, confirmation and the
       /// before-insert step in order. Each runs only if nothing before it raised an error.

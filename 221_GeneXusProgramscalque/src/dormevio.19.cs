@@ -29,7 +29,6 @@ using GeneXus.Management;
 using GeneXus.Reorg;
 using GeneXus.Encryption;
 using System.Web.SessionState;
-using System.Runtime.Caching;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using GeneXus.Deploy.AzureCloudStorage;

@@ -24,18 +24,14 @@ namespace GeneXus.Programs.calque
    /// HTTP handler for the land-use procedure page. It needs session state, so ASP.NET loads the
    /// session before it runs.
    /// </summary>
-   public class dormevio : GXHttpHandler, IRequiresSessionState
+   public partial class dormevio : GXHttpHandler, IRequiresSessionState
    {
       private short GxWebError ;
       private short initialized ;
       private short nDynComponent ;
-      private int A459CatTramitesDUId ;
-      private int A1302ControlTramiteORPlanParcial ;
       private int AV7ControlTramiteORId ;
-      private int A1304ControlTramiteORUsoSueloActual ;
       private long AV23TramiteSolicitudId ;
       private string AV9CveFteMT ;
-      private string Gx_mode ;
       private string dynCatTramitesDUId_Internalname ;
       private string dynCveEntidadControl_Internalname ;
       private string dynControlTramiteORPredioEditaMunicipio_Internalname ;
@@ -48,22 +44,12 @@ namespace GeneXus.Programs.calque
       private string cmbControlTramiteORPropietarioTipoPersona_Internalname ;
       private string A551ControlTramiteORPredioStatus ;
       private string cmbControlTramiteORPredioStatus_Internalname ;
-      private bool n897ControlTramiteORPredioEditaMunicipio ;
-      private bool n898ControlTramiteORPredioEditaLocalidad ;
-      private bool n1304ControlTramiteORUsoSueloActual ;
-      private string A897ControlTramiteORPredioEditaMunicipio ;
-      private string A217CveEntidadControl ;
       private string AV8CveEntidadControl ;
-      private string A898ControlTramiteORPredioEditaLocalidad ;
       private IGxDataStore dsDefault ;
       private GXCombobox dynCatTramitesDUId ;
       private GXCombobox dynCveEntidadControl ;
       private GXCombobox dynControlTramiteORPredioEditaMunicipio ;
       private GXCombobox dynControlTramiteORPredioEditaLocalidad ;
-      private GXCombobox dynNivelEdificacionId ;
-      private GXCombobox cmbControlTramiteORNivelUso ;
-      private GXCombobox dynCatUnidadesId ;
-      private GXCombobox dynControlTramiteORNivelVarianteId ;
       private GXCombobox dynControlTramiteORPlanParcial ;
       private GXCombobox dynControlTramiteORUsoSueloActual ;
       private GXCombobox dynCTORPlanParcial ;
@@ -77,13 +63,10 @@ namespace GeneXus.Programs.calque
       /// four digits.
       /// </summary>
       private int nGXsfl_285_idx=1 ;
-      private int nGXsfl_232_idx=1 ;
-      private string sGXsfl_232_idx="0001" ;
       private string sGXsfl_285_idx="0001" ;
       private string sGXsfl_285_fel_idx="0001" ;
       private string sGXsfl_232_fel_idx="0001" ;
       private bool bGXsfl_285_Refreshing=false ;
-      private bool bGXsfl_232_Refreshing=false ;
 
       /// <summary>
       /// Stand-alone entry. It builds its own context, loads the data stores and marks itself as

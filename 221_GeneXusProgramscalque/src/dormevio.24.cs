@@ -8,6 +8,7 @@ using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GXutil = GeneXus.Utils.GXUtil;
 using GeneXus.Cryptography;
  
 using GeneXus.Procedure;

@@ -12,7 +12,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Images;
-using GeneXus.Images.Bitmap;
 using GeneXus.Mail;
 using GeneXus.Management;
 using GeneXus.Metadata;

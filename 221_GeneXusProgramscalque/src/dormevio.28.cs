@@ -15,45 +15,13 @@ namespace GeneXus.Programs.calque
 	/// one field, recalculates the level's fee subtotal and returns it to the browser. Session
 	/// state is required by the handler interface.
 	/// </summary>
-	public class dormevio : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class dormevio : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
-		short A732ControlTramiteORNivelVarianteId ;
-		short A472CatTramitesDUVarianteVersionId ;
-		short AnyError ;
-		int A459CatTramitesDUId ;
-		int A911CatUnidadesId ;
-		int A1302ControlTramiteORPlanParcial ;
-		int A1304ControlTramiteORUsoSueloActual ;
 		int A1844CTORPlanParcial ;
 		int A1845CTORUsoSueloPlan ;
-		int A455NivelEdificacionId ;
-		decimal A555ControlTramiteORNivelM2 ;
-		decimal A733ControlTramiteORNivelPUImporte ;
-		decimal A734ControlTramiteORNivelSubTotalImporte ;
-		string A7CveFteMT ;
-		string GX_FocusControl ;
-		string edtControlTramiteORNivelM2_Internalname ;
-		string dynCatUnidadesId_Internalname ;
 		bool n911CatUnidadesId ;
-		bool n897ControlTramiteORPredioEditaMunicipio ;
-		bool n898ControlTramiteORPredioEditaLocalidad ;
-		bool n1304ControlTramiteORUsoSueloActual ;
 		bool n1844CTORPlanParcial ;
 		bool n1845CTORUsoSueloPlan ;
-		string A897ControlTramiteORPredioEditaMunicipio ;
-		string A217CveEntidadControl ;
-		string A898ControlTramiteORPredioEditaLocalidad ;
-		GXCombobox dynCatTramitesDUId ;
-		GXCombobox dynCveEntidadControl ;
-		GXCombobox dynControlTramiteORPredioEditaMunicipio ;
-		GXCombobox dynControlTramiteORPredioEditaLocalidad ;
-		GXCombobox dynNivelEdificacionId ;
-		GXCombobox dynCatUnidadesId ;
-		GXCombobox dynControlTramiteORNivelVarianteId ;
-		GXCombobox dynControlTramiteORPlanParcial ;
-		GXCombobox dynControlTramiteORUsoSueloActual ;
-		GXCombobox dynCTORPlanParcial ;
-		GXCombobox dynCTORUsoSueloPlan ;
 		GeneXus.Data.NTier.IDataStoreProvider pr_default ;
 		public void Valid_Controltramiteornivelm2( )
 		{

@@ -15,7 +15,6 @@ namespace GeneXus.Programs.calque {
       private short nRcdExists_183 ;
       private short nIsMod_183 ;
       private short A732ControlTramiteORNivelVarianteId ;
-      private short AnyError ;
       private short nKeyPressed ;
       private short subGridlevel_nivel_Backcolorstyle ;
       private short subGridlevel_nivel_Allowselection ;
@@ -27,12 +26,10 @@ namespace GeneXus.Programs.calque {
       private short nBlankRcdUsr183 ;
       private int nRC_GXsfl_232 ;
       private int A911CatUnidadesId ;
-      private int A559ControlTramiteORContadorNivel ;
       private int A1850ControlTramiteORContadorPlanesParciales ;
       private int B559ControlTramiteORContadorNivel ;
       private int B1850ControlTramiteORContadorPlanesParciales ;
       private int fRowAdded ;
-      private int A554ControlTramiteORNivelId ;
       private int edtControlTramiteORNivelId_Enabled ;
       private int A455NivelEdificacionId ;
       private int edtControlTramiteORNivelM2_Enabled ;
@@ -44,7 +41,6 @@ namespace GeneXus.Programs.calque {
       private int subGridlevel_nivel_Hoveringcolor ;
       private decimal A555ControlTramiteORNivelM2 ;
       private decimal A733ControlTramiteORNivelPUImporte ;
-      private decimal A557ControlTramiteORSumaM2 ;
       private decimal A613ControlTramiteORDerechosImporte ;
       private decimal B613ControlTramiteORDerechosImporte ;
       private decimal B557ControlTramiteORSumaM2 ;

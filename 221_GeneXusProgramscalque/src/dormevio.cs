@@ -47,26 +47,14 @@ namespace GeneXus.Programs.calque
       private short nRcdExists_195 ;
       private short nIsMod_195 ;
       private short Z732ControlTramiteORNivelVarianteId ;
-      private short nRcdDeleted_183 ;
-      private short nRcdExists_183 ;
-      private short nIsMod_183 ;
-      private short GxWebError ;
       /// <summary>
       /// AV27Ejercicio is a short; any four-digit year fits, since the type tops out at 32767.
       /// </summary>
       private short AV27Ejercicio ;
-      private short A732ControlTramiteORNivelVarianteId ;
-      private short A472CatTramitesDUVarianteVersionId ;
-      private short A460CatTramitesDUVarianteID ;
       private short Gx_BScreen ;
       private short gxcookieaux ;
       private short IsConfirmed ;
       private short IsModified ;
-      private short AnyError ;
-      private short nKeyPressed ;
-      private short initialized ;
-      private short nDynComponent ;
-      private short A1489ControlTramiteORPredioFracManzana ;
       /// <summary>
       /// The two grids, controltramiteplanparcial and nivel, each have their own full set of
       /// settings. These are Backcolorstyle, Allowselection, Allowhovering, Allowcollapsing,
@@ -86,7 +74,6 @@ namespace GeneXus.Programs.calque
       /// counts kept here must stay below that.
       /// </summary>
       private short nBlankRcdCount195 ;
-      private short RcdFound195 ;
       private short nBlankRcdUsr195 ;
       /// <summary>
       /// A779 ManzanaId and A785 PredioZonaId are shorts, matching the short[] buffers that fill
@@ -94,14 +81,6 @@ namespace GeneXus.Programs.calque
       /// </summary>
       private short A779ControlTramiteORManzanaId ;
       private short A785ControlTramiteORPredioZonaId ;
-      private short subGridlevel_nivel_Backcolorstyle ;
-      private short subGridlevel_nivel_Allowselection ;
-      private short subGridlevel_nivel_Allowhovering ;
-      private short subGridlevel_nivel_Allowcollapsing ;
-      private short subGridlevel_nivel_Collapsed ;
-      private short nBlankRcdCount183 ;
-      private short RcdFound183 ;
-      private short nBlankRcdUsr183 ;
       /// <summary>
       /// Each Insert_ variable has the width of the field it stands for. AV10 int matches A459,
       /// AV11 and AV12 short match A460 and A472, and AV13, AV15 and AV16 int match A524, A506 and
@@ -135,14 +114,11 @@ namespace GeneXus.Programs.calque
       private int Z520ControlTramiteORSolicitantePersonaId ;
       private int Z524ControlTramiteORGestorPersonaId ;
       private int Z459CatTramitesDUId ;
-      private int O559ControlTramiteORContadorNivel ;
-      private int O1850ControlTramiteORContadorPlanesParciales ;
       /// <summary>
       /// These two row counters are told apart only by the number in their names. Both are int, so
       /// using one in place of the other compiles without complaint.
       /// </summary>
       private int nRC_GXsfl_285 ;
-      private int nRC_GXsfl_232 ;
       private int Z1843CTORPlanParcialId ;
       private int Z1844CTORPlanParcial ;
       private int Z1845CTORUsoSueloPlan ;
@@ -155,7 +131,6 @@ namespace GeneXus.Programs.calque
       /// 32767 cannot be loaded into them.
       /// </summary>
       private int A459CatTramitesDUId ;
-      private int A911CatUnidadesId ;
       /// <summary>
       /// A1302 ControlTramiteORPlanParcial has no n-prefixed null flag in this class. A1303
       /// UsoSueloPlan and A1304 UsoSueloActual beside it do have one (n1303, n1304). For the plan
@@ -175,17 +150,12 @@ namespace GeneXus.Programs.calque
       /// n524 rather than compare the id with 0.
       /// </summary>
       private int A520ControlTramiteORSolicitantePersonaId ;
-      private int A524ControlTramiteORGestorPersonaId ;
-      private int A506ControlTramiteORPropietarioPersonaId ;
       /// <summary>
       /// ContadorNivel and ContadorPlanesParciales are ints, and every copy of them (B, O, s, i, Z)
       /// is also an int.
       /// </summary>
       private int A559ControlTramiteORContadorNivel ;
-      private int A1850ControlTramiteORContadorPlanesParciales ;
-      private int AV7ControlTramiteORId ;
       private int trnEnded ;
-      private int A1304ControlTramiteORUsoSueloActual ;
       private int edtCatTramitesDUDescripcion_Enabled ;
       private int edtCatTramitesDUVarianteDescripcion_Enabled ;
       private int edtControlTramiteORAltaFecha_Enabled ;
@@ -247,17 +217,12 @@ namespace GeneXus.Programs.calque
       /// </summary>
       private int A1843CTORPlanParcialId ;
       private int edtCTORPlanParcialId_Enabled ;
-      private int A1844CTORPlanParcial ;
-      private int A1845CTORUsoSueloPlan ;
       private int edtCTORUsoCompatible_Enabled ;
       private int edtCTORPlanParcialObservaciones_Enabled ;
       private int edtCTORCompatibilidadObservaciones_Enabled ;
       private int subGridlevel_controltramiteplanparcial_Selectedindex ;
       private int subGridlevel_controltramiteplanparcial_Selectioncolor ;
       private int subGridlevel_controltramiteplanparcial_Hoveringcolor ;
-      private int B559ControlTramiteORContadorNivel ;
-      private int B1850ControlTramiteORContadorPlanesParciales ;
-      private int fRowAdded ;
       private int bttBtntrn_enter_Visible ;
       private int bttBtntrn_enter_Enabled ;
       private int bttBtncancelar_Visible ;
@@ -320,16 +285,6 @@ namespace GeneXus.Programs.calque
       /// stored without a unit.
       /// </summary>
       private int A554ControlTramiteORNivelId ;
-      private int edtControlTramiteORNivelId_Enabled ;
-      private int A455NivelEdificacionId ;
-      private int edtControlTramiteORNivelM2_Enabled ;
-      private int edtControlTramiteORNivelDescripcion_Enabled ;
-      private int edtControlTramiteORNivelPUImporte_Enabled ;
-      private int edtControlTramiteORNivelSubTotalImporte_Enabled ;
-      private int subGridlevel_nivel_Selectedindex ;
-      private int subGridlevel_nivel_Selectioncolor ;
-      private int subGridlevel_nivel_Hoveringcolor ;
-      private int A1303ControlTramiteORUsoSueloPlan ;
       private int A558ControlTramiteORPredioCvePersonaFromula ;
       private int AV10Insert_CatTramitesDUId ;
       private int AV16Insert_ControlTramiteORSolicitantePersonaId ;
@@ -376,7 +331,6 @@ namespace GeneXus.Programs.calque
       /// property; test the flag before using the id.
       /// </summary>
       private long A549ControlTramiteORPredioId ;
-      private long AV23TramiteSolicitudId ;
       /// <summary>
       /// A1652 ControlTramiteORSolicitudLandadorId is a long with null flag n1652, the same width as
       /// AV23TramiteSolicitudId and wcpOAV23TramiteSolicitudId.
@@ -391,13 +345,9 @@ namespace GeneXus.Programs.calque
       /// OverflowException instead of wrapping around.
       /// </summary>
       private decimal Z1621ControlTramiteORSolicitudTotalImporte ;
-      private decimal O613ControlTramiteORDerechosImporte ;
-      private decimal O557ControlTramiteORSumaM2 ;
       private decimal Z555ControlTramiteORNivelM2 ;
       private decimal O734ControlTramiteORNivelSubTotalImporte ;
       private decimal O555ControlTramiteORNivelM2 ;
-      private decimal A555ControlTramiteORNivelM2 ;
-      private decimal A733ControlTramiteORNivelPUImporte ;
       /// <summary>
       /// A557 ControlTramiteORSumaM2 can be null (n557), and besides T005621 it is read on its own
       /// in the one-column buffers T005619, T005630 and T005640. A decimal has no null of its own,
@@ -405,18 +355,12 @@ namespace GeneXus.Programs.calque
       /// </summary>
       private decimal A557ControlTramiteORSumaM2 ;
       private decimal A781ControlTramiteORPredioTotalTerreno ;
-      private decimal A613ControlTramiteORDerechosImporte ;
-      private decimal A620ControlTramiteORSancionesImporte ;
       /// <summary>
       /// Of the record's money totals, only A1621 SolicitudTotalImporte carries a null flag
       /// (n1621). A613 DerechosImporte, A620 SancionesImporte and A621 TotalImporte are always
       /// plain decimals.
       /// </summary>
       private decimal A1621ControlTramiteORSolicitudTotalImporte ;
-      private decimal B613ControlTramiteORDerechosImporte ;
-      private decimal B557ControlTramiteORSumaM2 ;
-      private decimal A621ControlTramiteORTotalImporte ;
-      private decimal A734ControlTramiteORNivelSubTotalImporte ;
       /// <summary>
       /// The ZV-prefixed fields are copies of AV17, AV28, AV29, AV30, AV31, AV32 and AV33, each of
       /// the same type as its AV field. ZV30ValNum is decimal like AV30ValNum.
@@ -425,11 +369,8 @@ namespace GeneXus.Programs.calque
       private decimal s613ControlTramiteORDerechosImporte ;
       private decimal s557ControlTramiteORSumaM2 ;
       private decimal s621ControlTramiteORTotalImporte ;
-      private decimal O621ControlTramiteORTotalImporte ;
       private decimal s620ControlTramiteORSancionesImporte ;
-      private decimal O620ControlTramiteORSancionesImporte ;
       private decimal s1621ControlTramiteORSolicitudTotalImporte ;
-      private decimal O1621ControlTramiteORSolicitudTotalImporte ;
       /// <summary>
       /// T734 and T555 are plain decimals despite the leading T. The buffer arrays all start with
       /// T00 followed by digits and an underscore.
@@ -476,26 +417,10 @@ namespace GeneXus.Programs.calque
       private string scmdbuf ;
       private string gxfirstwebparm ;
       private string gxfirstwebparm_bkp ;
-      private string A7CveFteMT ;
-      private string AV9CveFteMT ;
-      private string Gx_mode ;
       private string GXKey ;
       private string PreviousTooltip ;
       private string PreviousCaption ;
-      private string GX_FocusControl ;
       private string edtControlTramiteORPredioEditaCalle_Internalname ;
-      private string dynCatTramitesDUId_Internalname ;
-      private string dynCveEntidadControl_Internalname ;
-      private string dynControlTramiteORPredioEditaMunicipio_Internalname ;
-      private string dynControlTramiteORPredioEditaLocalidad_Internalname ;
-      private string dynControlTramiteORPlanParcial_Internalname ;
-      private string dynControlTramiteORUsoSueloActual_Internalname ;
-      private string A522ControlTramiteORSolicitanteTipoPersona ;
-      private string cmbControlTramiteORSolicitanteTipoPersona_Internalname ;
-      private string A547ControlTramiteORPropietarioTipoPersona ;
-      private string cmbControlTramiteORPropietarioTipoPersona_Internalname ;
-      private string A551ControlTramiteORPredioStatus ;
-      private string cmbControlTramiteORPredioStatus_Internalname ;
       private string divLayoutmaintable_Internalname ;
       private string divTablemain_Internalname ;
       private string ClassString ;
@@ -541,7 +466,6 @@ namespace GeneXus.Programs.calque
       private string divTablesplittedprediocvecatastral_Internalname ;
       private string lblTextblockprediocvecatastral_Internalname ;
       private string lblTextblockprediocvecatastral_Jsonclick ;
-      private string sStyleString ;
       private string tblTablemergedprediocvecatastral_Internalname ;
       private string edtavPrediocvecatastral_Internalname ;
       private string edtavPrediocvecatastral_Jsonclick ;
@@ -551,7 +475,6 @@ namespace GeneXus.Programs.calque
       private string edtControlTramiteORPredioEditaNumInt_Internalname ;
       private string edtControlTramiteORPredioEditaNumInt_Jsonclick ;
       private string edtControlTramiteORPredioEditaColonia_Internalname ;
-      private string A847ControlTramiteORPredioEditaColonia ;
       private string edtControlTramiteORPredioEditaColonia_Jsonclick ;
       private string edtControlTramiteORPredioFracLote_Internalname ;
       private string edtControlTramiteORPredioFracLote_Jsonclick ;
@@ -587,10 +510,8 @@ namespace GeneXus.Programs.calque
       private string edtControlTramiteORSolicitanteEmail_Jsonclick ;
       private string edtControlTramiteORSolicitanteOficinaPhone_Internalname ;
       private string gxphoneLink ;
-      private string A543ControlTramiteORSolicitanteOficinaPhone ;
       private string edtControlTramiteORSolicitanteOficinaPhone_Jsonclick ;
       private string edtControlTramiteORSolicitanteMovilPhone_Internalname ;
-      private string A544ControlTramiteORSolicitanteMovilPhone ;
       private string edtControlTramiteORSolicitanteMovilPhone_Jsonclick ;
       private string edtControlTramiteORSolicitanteAddress_Internalname ;
       private string grpUnnamedgroup7_Internalname ;
@@ -604,10 +525,8 @@ namespace GeneXus.Programs.calque
       private string edtControlTramiteORGestorEmail_Internalname ;
       private string edtControlTramiteORGestorEmail_Jsonclick ;
       private string edtControlTramiteORGestorOficinaPhone_Internalname ;
-      private string A723ControlTramiteORGestorOficinaPhone ;
       private string edtControlTramiteORGestorOficinaPhone_Jsonclick ;
       private string edtControlTramiteORGestorMovilPhone_Internalname ;
-      private string A724ControlTramiteORGestorMovilPhone ;
       private string edtControlTramiteORGestorMovilPhone_Jsonclick ;
       private string edtControlTramiteORGestorAddress_Internalname ;
       private string Dvpanel_tableleaflevel_nivel_Width ;
@@ -667,7 +586,6 @@ namespace GeneXus.Programs.calque
       private string edtControlTramiteORId_Internalname ;
       private string edtControlTramiteORId_Jsonclick ;
       private string edtControlTramiteORDescripcion_Internalname ;
-      private string A529ControlTramiteORDescripcion ;
       private string edtCatTramitesDUVarianteVersionId_Internalname ;
       private string edtCatTramitesDUVarianteVersionId_Jsonclick ;
       private string edtCatTramitesDUVarVersionVigIniFecha_Internalname ;
@@ -721,27 +639,6 @@ namespace GeneXus.Programs.calque
       private string edtControlTramiteORPredioId_Jsonclick ;
       private string Gridlevel_nivel_titlescategories_Gridtitlescategories ;
       private string Gridlevel_nivel_titlescategories_Internalname ;
-      private string subGridlevel_nivel_Header ;
-      private string A726ControlTramiteORNivelUso ;
-      private string sMode183 ;
-      private string edtControlTramiteORNivelId_Internalname ;
-      private string dynNivelEdificacionId_Internalname ;
-      private string cmbControlTramiteORNivelUso_Internalname ;
-      private string edtControlTramiteORNivelM2_Internalname ;
-      private string dynCatUnidadesId_Internalname ;
-      private string dynControlTramiteORNivelVarianteId_Internalname ;
-      private string edtControlTramiteORNivelDescripcion_Internalname ;
-      private string edtControlTramiteORNivelPUImporte_Internalname ;
-      private string edtControlTramiteORNivelSubTotalImporte_Internalname ;
-      private string A1293ControlTramiteORCompatibilidad ;
-      private string A530ControlTramiteOREstatus ;
-      private string A531ControlTramiteORPagoEstatus ;
-      private string A532ControlTramiteORResolutivoEstatus ;
-      private string A533ControlTramiteORDocumentoEstatus ;
-      private string A534ControlTramiteORSolicitaPropietarioSiNo ;
-      private string A764ControlTramiteORGestorPropietarioSiNo ;
-      private string A536ControlTramiteORAltaUsuario ;
-      private string A669ControlTramiteORCancelaUsuario ;
       private string AV28ValText ;
       private string AV31ValOpc ;
       private string AV32pExiste ;
@@ -771,13 +668,10 @@ namespace GeneXus.Programs.calque
       private string Gridlevel_nivel_titlescategories_Class ;
       private string Gridlevel_nivel_titlescategories_Gridinternalname ;
       private string hsh ;
-      private string sMode186 ;
       private string sEvt ;
       private string EvtGridId ;
       private string EvtRowId ;
       private string sEvtType ;
-      private string endTrnMsgTxt ;
-      private string endTrnMsgCod ;
       private string GXCCtl ;
       private string subGridlevel_nivel_Internalname ;
       private string Z547ControlTramiteORPropietarioTipoPersona ;
@@ -841,12 +735,8 @@ namespace GeneXus.Programs.calque
       private DateTime Z668ControlTramiteORCancelaFecha ;
       private DateTime Z665ControlTramiteORDocumentoExpedicionFecha ;
       private DateTime Z666ControlTramiteORDocumentoVigenciaFecha ;
-      private DateTime A535ControlTramiteORAltaFecha ;
-      private DateTime A665ControlTramiteORDocumentoExpedicionFecha ;
       private DateTime A473CatTramitesDUVarVersionVigIniFecha ;
       private DateTime A474CatTramitesDUVarVersionVigFinFecha ;
-      private DateTime A666ControlTramiteORDocumentoVigenciaFecha ;
-      private DateTime A668ControlTramiteORCancelaFecha ;
       private DateTime Z473CatTramitesDUVarVersionVigIniFecha ;
       private DateTime Z474CatTramitesDUVarVersionVigFinFecha ;
       /// <summary>
@@ -855,16 +745,8 @@ namespace GeneXus.Programs.calque
       /// </summary>
       private bool Z849ControlTramiteORSolicitanteComprador ;
       private bool entryPointCalled ;
-      private bool n549ControlTramiteORPredioId ;
-      private bool n911CatUnidadesId ;
-      private bool n897ControlTramiteORPredioEditaMunicipio ;
-      private bool n665ControlTramiteORDocumentoExpedicionFecha ;
-      private bool n557ControlTramiteORSumaM2 ;
-      private bool n524ControlTramiteORGestorPersonaId ;
       private bool toggleJsOutput ;
       private bool wbErr ;
-      private bool n898ControlTramiteORPredioEditaLocalidad ;
-      private bool n1304ControlTramiteORUsoSueloActual ;
       /// <summary>
       /// Five panels each have an identical set of fields: tableattributes, tableleaflevel_nivel,
       /// derechos, planparcial and tableplanparcial. The set is Width, Cls, Title, Iconposition,
@@ -908,27 +790,8 @@ namespace GeneXus.Programs.calque
       private bool Dvpanel_tableplanparcial_Collapsed ;
       private bool Dvpanel_tableplanparcial_Showcollapseicon ;
       private bool Dvpanel_tableplanparcial_Autoscroll ;
-      private bool n847ControlTramiteORPredioEditaColonia ;
-      private bool n891ControlTramiteORPredioEditaCalle ;
-      private bool n892ControlTramiteORPredioEditaNumExt ;
-      private bool n893ControlTramiteORPredioEditaNumInt ;
-      private bool n894ControlTramiteORPredioEditaCodigoPostal ;
-      private bool n1621ControlTramiteORSolicitudTotalImporte ;
-      private bool n849ControlTramiteORSolicitanteComprador ;
-      private bool A849ControlTramiteORSolicitanteComprador ;
-      private bool n666ControlTramiteORDocumentoVigenciaFecha ;
-      private bool n1706ControlTramiteORNumeroExpediente ;
-      private bool n1303ControlTramiteORUsoSueloPlan ;
-      private bool n1293ControlTramiteORCompatibilidad ;
-      private bool n1488ControlTramiteORPredioFracLote ;
-      private bool n1489ControlTramiteORPredioFracManzana ;
-      private bool n1652ControlTramiteORSolicitudLandadorId ;
       private bool n466CatTramitesDUFundamentoJuridico ;
       private bool n818CatTramitesDUObservaciones ;
-      private bool n901ControlTramiteORAmparaCveCatastral ;
-      private bool n795ControlTramiteORActividad ;
-      private bool n803ControlTramiteORRestricciones ;
-      private bool n815ControlTramiteORPredioClasificacion ;
       private bool n1109ControlTramiteORNivelPagoEstatus ;
       private bool Dvpanel_tableattributes_Enabled ;
       private bool Dvpanel_tableattributes_Showheader ;
@@ -948,7 +811,6 @@ namespace GeneXus.Programs.calque
       private bool Gridlevel_nivel_titlescategories_Enabled ;
       private bool Gridlevel_nivel_titlescategories_Visible ;
       private bool n461CatTramitesDUDescripcion ;
-      private bool n802ControlTramiteORUsoCompatible ;
       private bool n1763ControlTramiteORPredioDravevanColoniaNombre ;
       private bool n1493ControlTramiteORPredioManzanaCUP ;
       private bool n1494ControlTramiteORPredioLoteCUP ;
@@ -960,26 +822,16 @@ namespace GeneXus.Programs.calque
       /// </summary>
       private bool AV26IsCveCatastralExistente ;
       private bool Gx_longc ;
-      private bool n1844CTORPlanParcial ;
-      private bool n1845CTORUsoSueloPlan ;
       private bool n1846CTORUsoCompatible ;
       private bool n1847CTORPlanParcialObservaciones ;
       private bool n1848CTORPlanParcialCompatibilidad ;
       private bool n1849CTORCompatibilidadObservaciones ;
       private bool gxdyncontrolsrefreshing ;
-      private string A802ControlTramiteORUsoCompatible ;
       private string A1846CTORUsoCompatible ;
       private string A1847CTORPlanParcialObservaciones ;
       private string A1849CTORCompatibilidadObservaciones ;
-      private string A556ControlTramiteORNivelDescripcion ;
       private string A818CatTramitesDUObservaciones ;
-      private string A537ControlTramiteORObservaciones ;
       private string AV29ValTextL ;
-      private string A901ControlTramiteORAmparaCveCatastral ;
-      private string A667ControlTramiteORCancelaObservaciones ;
-      private string A795ControlTramiteORActividad ;
-      private string A803ControlTramiteORRestricciones ;
-      private string A815ControlTramiteORPredioClasificacion ;
       private string Z537ControlTramiteORObservaciones ;
       private string Z901ControlTramiteORAmparaCveCatastral ;
       private string Z667ControlTramiteORCancelaObservaciones ;
@@ -1009,27 +861,16 @@ namespace GeneXus.Programs.calque
       private string Z897ControlTramiteORPredioEditaMunicipio ;
       private string AV17PredioCveCatastral ;
       private string AV33ENTDEFAULT ;
-      private string A897ControlTramiteORPredioEditaMunicipio ;
-      private string A217CveEntidadControl ;
-      private string AV8CveEntidadControl ;
-      private string A898ControlTramiteORPredioEditaLocalidad ;
       private string A1262ControlTramiteORNumeroOficio ;
       private string A1263ControlTramiteORAsunto ;
       private string A1268ControlTramiteORExpedienteFolio ;
       private string AV37Imagenvar_GXI ;
-      private string A891ControlTramiteORPredioEditaCalle ;
-      private string A892ControlTramiteORPredioEditaNumExt ;
-      private string A893ControlTramiteORPredioEditaNumInt ;
       private string A507ControlTramiteORPropietarioNombreCompleto ;
       private string A546ControlTramiteORPropietarioRFC ;
       private string A521ControlTramiteORSolicitanteNombreCompleto ;
       private string A523ControlTramiteORSolicitanteRFC ;
-      private string A542ControlTramiteORSolicitanteEmail ;
-      private string A545ControlTramiteORSolicitanteAddress ;
       private string A525ControlTramiteORGestorNombreCompleto ;
       private string A527ControlTramiteORGestorRFC ;
-      private string A722ControlTramiteORGestorEmail ;
-      private string A725ControlTramiteORGestorAddress ;
       private string A563ControlTramiteORPredioNumExt ;
       private string A1493ControlTramiteORPredioManzanaCUP ;
       private string A1494ControlTramiteORPredioLoteCUP ;
@@ -1037,12 +878,8 @@ namespace GeneXus.Programs.calque
       private string A778ControlTramiteORPredioLocalidadId ;
       private string A775ControlTramiteORPredioRegionId ;
       private string A550ControlTramiteORPredioCveCatastral ;
-      private string A1706ControlTramiteORNumeroExpediente ;
-      private string A727ControlTramiteORFundamento ;
-      private string A664ControlTramiteORDocumentoFolio ;
       private string A1264ControlTramiteORDocumentoImpresionFecha ;
       private string A466CatTramitesDUFundamentoJuridico ;
-      private string A40000ControlTramiteORCroquisImage_GXI ;
       private string A813ControlTramiteORPropietarioDireccion ;
       private string A777ControlTramiteORPredioMunicipioId ;
       private string Z40000ControlTramiteORCroquisImage_GXI ;
@@ -1070,7 +907,6 @@ namespace GeneXus.Programs.calque
       private string Z552ControlTramiteORPredioUbicacion ;
       private string ZV33ENTDEFAULT ;
       private string AV24ImagenVar ;
-      private string A782ControlTramiteORCroquisImage ;
       private string Z782ControlTramiteORCroquisImage ;
       /// <summary>
       /// This session object depends on the class implementing IRequiresSessionState. ASP.NET
@@ -1083,11 +919,9 @@ namespace GeneXus.Programs.calque
       private GeneXus.Utils.GxStringCollection gxdynajaxctrldescr ;
       private GeneXus.Utils.GXProperties forbiddenHiddens ;
       private GXWebGrid Gridlevel_controltramiteplanparcialContainer ;
-      private GXWebGrid Gridlevel_nivelContainer ;
       private GXWebRow Gridlevel_controltramiteplanparcialRow ;
       private GXWebRow Gridlevel_nivelRow ;
       private GXWebColumn Gridlevel_controltramiteplanparcialColumn ;
-      private GXWebColumn Gridlevel_nivelColumn ;
       private GXUserControl ucDvpanel_tableattributes ;
       private GXUserControl ucDvpanel_tableleaflevel_nivel ;
       private GXUserControl ucDvpanel_derechos ;
@@ -1095,24 +929,6 @@ namespace GeneXus.Programs.calque
       private GXUserControl ucDvpanel_tableplanparcial ;
       private GXUserControl ucGridlevel_nivel_titlescategories ;
       private GXWebForm Form ;
-      private IGxDataStore dsDefault ;
-      private GXCombobox dynCatTramitesDUId ;
-      private GXCombobox dynCveEntidadControl ;
-      private GXCombobox dynControlTramiteORPredioEditaMunicipio ;
-      private GXCombobox dynControlTramiteORPredioEditaLocalidad ;
-      private GXCombobox dynNivelEdificacionId ;
-      private GXCombobox cmbControlTramiteORNivelUso ;
-      private GXCombobox dynCatUnidadesId ;
-      private GXCombobox dynControlTramiteORNivelVarianteId ;
-      private GXCombobox dynControlTramiteORPlanParcial ;
-      private GXCombobox dynControlTramiteORUsoSueloActual ;
-      private GXCombobox dynCTORPlanParcial ;
-      private GXCombobox dynCTORUsoSueloPlan ;
-      private GXCombobox cmbCTORPlanParcialCompatibilidad ;
-      private GXCombobox cmbControlTramiteORSolicitanteTipoPersona ;
-      private GXCombobox cmbControlTramiteORPropietarioTipoPersona ;
-      private GXCombobox cmbControlTramiteORPredioStatus ;
-      private IDataStoreProvider pr_default ;
       /// <summary>
       /// In every buffer, a bool array whose column part starts with n sits beside the value array
       /// of the same column and flags a null in it. A value array with no such companion has no way

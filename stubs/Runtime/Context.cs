@@ -232,6 +232,8 @@ namespace GeneXus.Application
 		public void DoAjaxRefresh( ) { }
 		public void DoAjaxRefreshCmp( string prefix ) { }
 		public void DoAjaxLoad( int grid, GeneXus.WebControls.GXWebRow row ) { }
+		/// <summary>A plain form post redraws the page, which takes its focus from GX_FocusControl; no command to queue.</summary>
+		public void DoAjaxSetFocus( string controlName ) { }
 
 		/// <summary>The values a prompt hands back to its caller, and their names.</summary>
 		public Object[] WebReturnParms = new Object[0];

@@ -22,7 +22,7 @@ using GeneXus.Encryption;
 using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using GeneXus.Programs;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
 	public partial class dormevio : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>

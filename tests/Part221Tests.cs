@@ -78,5 +78,29 @@ namespace Program.Tests
 			Assert.Equal("DORMITORIO AV. HIDALGO", ((string)Scalar("SELECT ControlTramiteORDescripcion FROM CQControlTramiteOR WHERE ControlTramiteORId = 9")).TrimEnd());
 			Assert.Equal("OFICINAS", ((string)Scalar("SELECT CTORUsoCompatible FROM CQControlTramiteORPlanParcial WHERE CTORPlanParcialId = 1")).TrimEnd());
 		}
+
+		[Fact]
+		public void EnterInInsertModeStoresANewRecordOwnedByThePropertysOwner( )
+		{
+			const string url = "calque.dormevio.aspx?INS,MT01,DU,0,0";
+			Page first = web.Get(url);
+			Dictionary<string, string> form = first.Form();
+			form["_EventName"] = "EENTER.";
+			form["CVEFTEMT"] = "MT01";
+			form["CVEENTIDADCONTROL"] = "DU";
+			form["CONTROLTRAMITEORID"] = "10";
+			form["CATTRAMITESDUID"] = "12";
+			form["CATTRAMITESDUVARIANTEID"] = "1";
+			form["CATTRAMITESDUVARIANTEVERSIONID"] = "1";
+			form["CONTROLTRAMITEORDESCRIPCION"] = "NUEVO INFORME";
+			form["CONTROLTRAMITEORPREDIOID"] = "501";
+			form["vPREDIOCVECATASTRAL"] = "CC-0501";
+			form["CONTROLTRAMITEORSOLICITANTEPERSONAID"] = "7";
+			form["CONTROLTRAMITEORSOLICITANTEEMAIL"] = "juan@example.org";
+			form["CONTROLTRAMITEORSOLICITANTEMOVILPHONE"] = "4420000000";
+			web.Post(url, form, first);
+			Assert.Equal("NUEVO INFORME", ((string)Scalar("SELECT ControlTramiteORDescripcion FROM CQControlTramiteOR WHERE ControlTramiteORId = 10")).TrimEnd());
+			Assert.Equal(7L, System.Convert.ToInt64(Scalar("SELECT ControlTramiteORPropietarioPersonaId FROM CQControlTramiteOR WHERE ControlTramiteORId = 10")));
+		}
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Utils;
+using GeneXus.Http;
 namespace GeneXus.Programs.landador {
     public partial class spagotramitesolicitud : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState {
 		/// <summary>

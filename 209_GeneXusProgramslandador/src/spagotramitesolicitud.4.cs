@@ -155,10 +155,8 @@ namespace GeneXus.Programs.landador {
             {
                AV7CveFteMT = GetNextPar( );
                AssignAttri("", false, "AV7CveFteMT", AV7CveFteMT);
-               GxWebStd.gx_hidden_field( context, "gxhash_vCVEFTEMT", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7CveFteMT, "@!")), context));
                AV8SPagoTramiteSolicitudId = (long)(NumberUtil.Val( GetNextPar( ), "."));
                AssignAttri("", false, "AV8SPagoTramiteSolicitudId", StringUtil.LTrimStr( (decimal)(AV8SPagoTramiteSolicitudId), 16, 0));
-               GxWebStd.gx_hidden_field( context, "gxhash_vSPAGOTRAMITESOLICITUDID", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV8SPagoTramiteSolicitudId), "ZZZZZZZZZZZZZZZ9"), context));
             }
          }
          if ( String.IsNullOrEmpty(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID"))) )
@@ -682,6 +680,8 @@ namespace GeneXus.Programs.landador {
          GxWebStd.gx_hidden_field( context, "vMODE", StringUtil.RTrim( Gx_mode));
          GxWebStd.gx_hidden_field( context, "vCVEFTEMT", StringUtil.RTrim( AV7CveFteMT));
          GxWebStd.gx_hidden_field( context, "vSPAGOTRAMITESOLICITUDID", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8SPagoTramiteSolicitudId), 16, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "gxhash_vCVEFTEMT", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7CveFteMT, "@!")), context));
+         GxWebStd.gx_hidden_field( context, "gxhash_vSPAGOTRAMITESOLICITUDID", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV8SPagoTramiteSolicitudId), "ZZZZZZZZZZZZZZZ9"), context));
          GxWebStd.gx_hidden_field( context, "vINSERT_MITRAMITESOLICITUDID", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV12Insert_MiTramiteSolicitudId), 16, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "vGXBSCREEN", StringUtil.LTrim( StringUtil.NToC( (decimal)(Gx_BScreen), 1, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "vPGMNAME", StringUtil.RTrim( AV14Pgmname));

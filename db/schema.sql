@@ -2679,3 +2679,10 @@ ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaUsu
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaFecha] DATETIME;
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosEstatus] NCHAR(1);
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosObservaciones] NVARCHAR(300);
+
+-- Part 233's procedures report names the procedures, the requests' applicant and the persons
+-- without their prefix (CatTramitesDU, ControlTramiteOR.CatPersonaId, CatPersona).
+CREATE VIEW [CatTramitesDU] AS SELECT * FROM [CQCatTramitesDU];
+DROP VIEW [ControlTramiteOR];
+CREATE VIEW [ControlTramiteOR] AS SELECT *, [ControlTramiteORSolicitantePersonaId] AS [CatPersonaId] FROM [CQControlTramiteOR];
+CREATE VIEW [CatPersona] AS SELECT [CveFteMT], [CvePersona] AS [CatPersonaId], [NombreCompletoPersona] AS [CatPersonaNombre] FROM [XIPERSONAS];

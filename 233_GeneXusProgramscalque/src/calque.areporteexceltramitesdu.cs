@@ -26,7 +26,7 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs.calque {
-   public class areporteexceltramitesdu : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
+   public partial class areporteexceltramitesdu : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// HTTP entry point. It reads the parameters from the request, runs the report unless a web
@@ -1176,7 +1176,7 @@ namespace GeneXus.Programs.calque {
       private GeneXus.Programs.wwpbaseobjects.SdtWWPContext AV8WWPContext ;
    }
 
-   public class areporteexceltramitesdu__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class areporteexceltramitesdu__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {

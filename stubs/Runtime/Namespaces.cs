@@ -5,6 +5,8 @@ namespace CALQUE { internal static class NamespaceMarker { } }
 namespace carga { internal static class NamespaceMarker { } }
 namespace GeneXus.Address { internal static class NamespaceMarker { } }
 namespace GeneXus.Artech.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.Artech.Location { internal static class NamespaceMarker { } }
+namespace GeneXus.Artech.ServiceRepresentation { internal static class NamespaceMarker { } }
 namespace GeneXus.Artifacts { internal static class NamespaceMarker { } }
 namespace GeneXus.BackEnd { internal static class NamespaceMarker { } }
 namespace GeneXus.Base { internal static class NamespaceMarker { } }

@@ -273,75 +273,13 @@ namespace GeneXus.Programs.calque
          }
       }
 
-      private short nRcdDeleted_182 ;
-      private short nRcdExists_182 ;
-      private short nIsMod_182 ;
-      private short A415RequisitoOpcionId ;
-      private short AnyError ;
-      private short nKeyPressed ;
-      private short subGridlevel_controltramiteorrequisito_Backcolorstyle ;
-      private short subGridlevel_controltramiteorrequisito_Allowselection ;
-      private short subGridlevel_controltramiteorrequisito_Allowhovering ;
-      private short subGridlevel_controltramiteorrequisito_Allowcollapsing ;
-      private short subGridlevel_controltramiteorrequisito_Collapsed ;
-      private short nBlankRcdCount182 ;
-      private short RcdFound182 ;
-      private short nBlankRcdUsr182 ;
-      private int nRC_GXsfl_123 ;
-      private int A538ControlTramiteORRequisitoId ;
-      private int edtControlTramiteORRequisitoId_Enabled ;
-      private int edtRequisitosDescripcion_Enabled ;
-      private int edtRequisitoOpcionId_Enabled ;
-      private int edtControlTramiteORRequisitoFecha_Enabled ;
-      private int edtControlTramiteORRequisitoObservaciones_Enabled ;
-      private int edtControlTramiteORRequisitoArchivo_Enabled ;
-      private int edtControlTramiteORRequisitoArchivoNombre_Enabled ;
-      private int edtControlTramiteORRequisitoArchivoExtension_Enabled ;
-      private int subGridlevel_controltramiteorrequisito_Selectedindex ;
-      private int subGridlevel_controltramiteorrequisito_Selectioncolor ;
-      private int subGridlevel_controltramiteorrequisito_Hoveringcolor ;
-      private int fRowAdded ;
-      private decimal A557ControlTramiteORSumaM2 ;
       /// <summary>
       /// The B fields are save slots for the header values while the grid rows are drawn.
       /// </summary>
-      private decimal B613ControlTramiteORDerechosImporte ;
-      private decimal A613ControlTramiteORDerechosImporte ;
-      private decimal B557ControlTramiteORSumaM2 ;
-      private string A403RequisitosId ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
-      private string sStyleString ;
-      private string subGridlevel_controltramiteorrequisito_Header ;
-      private string A405RequisitosDescripcion ;
-      private string A539ControlTramiteORRequisitoEstatus ;
-      private string A729ControlTramiteORRequisitoArchivoNombre ;
-      private string A731ControlTramiteORRequisitoArchivoExtension ;
-      private string sMode182 ;
-      private string edtControlTramiteORRequisitoId_Internalname ;
-      private string dynRequisitosId_Internalname ;
-      private string edtRequisitosDescripcion_Internalname ;
-      private string edtRequisitoOpcionId_Internalname ;
-      private string cmbControlTramiteORRequisitoEstatus_Internalname ;
-      private string edtControlTramiteORRequisitoFecha_Internalname ;
-      private string edtControlTramiteORRequisitoObservaciones_Internalname ;
-      private string edtControlTramiteORRequisitoArchivo_Internalname ;
-      private string edtControlTramiteORRequisitoArchivoNombre_Internalname ;
-      private string edtControlTramiteORRequisitoArchivoExtension_Internalname ;
-      private GXWebGrid Gridlevel_controltramiteorrequisitoContainer ;
-      private GXWebColumn Gridlevel_controltramiteorrequisitoColumn ;
-      private GXCombobox dynRequisitosId ;
-      private GXCombobox cmbControlTramiteORRequisitoEstatus ;
-      private DateTime A540ControlTramiteORRequisitoFecha ;
-      private bool n557ControlTramiteORSumaM2 ;
-      private string A541ControlTramiteORRequisitoObservaciones ;
-      private string A728ControlTramiteORRequisitoArchivo ;
       /// <summary>
       /// The numeric row index and its four-digit text form start out matching, at row 1 and
       /// "0001".
       /// </summary>
-      private int nGXsfl_123_idx=1 ;
-      private string sGXsfl_123_idx="0001" ;
       private bool bGXsfl_123_Refreshing=false ;
    }
 

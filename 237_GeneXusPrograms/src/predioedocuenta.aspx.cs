@@ -19,6 +19,7 @@ using GeneXus.Storage;
 
 using GeneXus.Metadata;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs

@@ -1,7 +1,7 @@
 using System;
 using GeneXus.Utils;
 
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorrenovaciones : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -21,7 +21,7 @@ using GeneXus.Resources;
 using GeneXus.Webservices;
 using GeneXus.XML;
 using GeneXus.WebControls;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorrenovaciones : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       public override void cleanup( )

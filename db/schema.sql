@@ -2686,3 +2686,22 @@ CREATE VIEW [CatTramitesDU] AS SELECT * FROM [CQCatTramitesDU];
 DROP VIEW [ControlTramiteOR];
 CREATE VIEW [ControlTramiteOR] AS SELECT *, [ControlTramiteORSolicitantePersonaId] AS [CatPersonaId] FROM [CQControlTramiteOR];
 CREATE VIEW [CatPersona] AS SELECT [CveFteMT], [CvePersona] AS [CatPersonaId], [NombreCompletoPersona] AS [CatPersonaNombre] FROM [XIPERSONAS];
+
+-- Part 237's property account statement (predioedocuenta) keeps its rows in ALMOVEDOPRE.
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaImporte] DECIMAL(14,2);
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaVencimientoFecha] DATETIME;
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaActualizacionFecha] DATETIME;
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaSaldo] DECIMAL(14,2);
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaEstatus] NCHAR(2);
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaNumVecesRequerido] SMALLINT;
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaAccesorio1Importe] DECIMAL(14,2);
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaSerie] NCHAR(5);
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaFolio] DECIMAL(10,0);
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaTasa] DECIMAL(8,4);
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaCatastralImporte] DECIMAL(14,2);
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaSCuotaMinimaId] INT;
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaAnteriorImporte] DECIMAL(14,2);
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaAnteriorSaldo] DECIMAL(14,2);
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaRecargos] DECIMAL(14,2);
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaSpagoPredialId] DECIMAL(16,0);
+ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaPagado] DECIMAL(16,2);

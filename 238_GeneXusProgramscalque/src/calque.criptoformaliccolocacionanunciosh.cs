@@ -128,7 +128,7 @@ namespace GeneXus.Programs.calque {
       private int AV4ControlTramiteORId ;
       private string AV2CveFteMT ;
       private string AV3CveEntidadControl ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private string aP0_CveFteMT ;
       private string aP1_CveEntidadControl ;
       private int aP2_ControlTramiteORId ;

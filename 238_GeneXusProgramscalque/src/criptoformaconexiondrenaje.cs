@@ -140,6 +140,7 @@ namespace GeneXus.Programs.calque {
       private string aP1_CveEntidadControl ;
       private int aP2_ControlTramiteORId ;
       private Object[] args ;
+      private short Gx_err ;
    }
 
 }

@@ -113,7 +113,7 @@ namespace GeneXus.Programs.calque {
       private int AV4ControlTramiteORId ;
       private String AV2CveFteMT ;
       private String AV3CveEntidadControl ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private Object[] args ;
    }
 

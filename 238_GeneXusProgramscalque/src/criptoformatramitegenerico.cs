@@ -14,7 +14,7 @@ namespace GeneXus.Programs.calque {
         private int AV4ControlTramiteORId;
         private string AV2CveFteMT;
         private string AV3CveEntidadControl;
-        private GeneXus.Data.IGxDataStore dsDefault;
+        private GeneXus.Data.NTier.IGxDataStore dsDefault;
         private object[] args;
 
         public criptoformatramitegenerico() {

@@ -7,7 +7,7 @@ namespace GeneXus.Programs.calque {
    /// so ASP.NET gives each request read and write access to session state. Its handlers end by
    /// sending the current filter selections back to the browser.
    /// </summary>
-   public class controltramiteorcertificadodeslindeww : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteorcertificadodeslindeww : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       protected void E21K12( )
       {

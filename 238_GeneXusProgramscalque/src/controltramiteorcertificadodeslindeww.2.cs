@@ -10,7 +10,7 @@ namespace GeneXus.Programs.calque
 	/// <summary>
 	/// Summary description: controltramiteorcertificadodeslindeww.
 	/// </summary>
-	public partial class controltramiteorcertificadodeslindeww : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class controltramiteorcertificadodeslindeww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void send_integrity_lvl_hashesK12( )
 		{

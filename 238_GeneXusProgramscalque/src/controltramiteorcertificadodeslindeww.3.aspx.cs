@@ -26,13 +26,6 @@ namespace GeneXus.Programs.calque
       /// status, id, two date ranges, cadastral key, folio, document status, applicant and two
       /// descriptions. The number at the end of each name is the row.
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV25DynamicFiltersOperator2 ;
-      private short AV97DynamicFiltersOperator3 ;
-      private short AV113DynamicFiltersOperator4 ;
-      private short AV129DynamicFiltersOperator5 ;
-      private short AV13OrderedBy ;
-      private short AV57ManageFiltersExecutionStep ;
       /// <summary>
       /// Passed first to the grid refresh as the page size.
       /// </summary>
@@ -42,57 +35,16 @@ namespace GeneXus.Programs.calque
       private int AV100ControlTramiteORId3 ;
       private int AV116ControlTramiteORId4 ;
       private int AV132ControlTramiteORId5 ;
-      private string AV18ControlTramiteOREstatus1 ;
-      private string AV81ControlTramiteORPagoEstatus1 ;
-      private string AV86ControlTramiteORDocumentoEstatus1 ;
       private string AV87CatTramitesDUDescripcion1 ;
       private string AV22CatTramitesDUVarianteDescripcion1 ;
-      private string AV26ControlTramiteOREstatus2 ;
-      private string AV88ControlTramiteORPagoEstatus2 ;
-      private string AV93ControlTramiteORDocumentoEstatus2 ;
       private string AV94CatTramitesDUDescripcion2 ;
       private string AV30CatTramitesDUVarianteDescripcion2 ;
-      private string AV98ControlTramiteOREstatus3 ;
-      private string AV99ControlTramiteORPagoEstatus3 ;
-      private string AV107ControlTramiteORDocumentoEstatus3 ;
       private string AV109CatTramitesDUDescripcion3 ;
       private string AV110CatTramitesDUVarianteDescripcion3 ;
-      private string AV114ControlTramiteOREstatus4 ;
-      private string AV115ControlTramiteORPagoEstatus4 ;
-      private string AV123ControlTramiteORDocumentoEstatus4 ;
       private string AV125CatTramitesDUDescripcion4 ;
       private string AV126CatTramitesDUVarianteDescripcion4 ;
-      private string AV130ControlTramiteOREstatus5 ;
-      private string AV131ControlTramiteORPagoEstatus5 ;
-      private string AV139ControlTramiteORDocumentoEstatus5 ;
       private string AV141CatTramitesDUDescripcion5 ;
       private string AV142CatTramitesDUVarianteDescripcion5 ;
-      private string AV225Pgmname ;
-      private string cmbavDynamicfiltersselector1_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavControltramiteorestatus1_Internalname ;
-      private string cmbavControltramiteorpagoestatus1_Internalname ;
-      private string cmbavControltramiteordocumentoestatus1_Internalname ;
-      private string cmbavDynamicfiltersselector2_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavControltramiteorestatus2_Internalname ;
-      private string cmbavControltramiteorpagoestatus2_Internalname ;
-      private string cmbavControltramiteordocumentoestatus2_Internalname ;
-      private string cmbavDynamicfiltersselector3_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavControltramiteorestatus3_Internalname ;
-      private string cmbavControltramiteorpagoestatus3_Internalname ;
-      private string cmbavControltramiteordocumentoestatus3_Internalname ;
-      private string cmbavDynamicfiltersselector4_Internalname ;
-      private string cmbavDynamicfiltersoperator4_Internalname ;
-      private string cmbavControltramiteorestatus4_Internalname ;
-      private string cmbavControltramiteorpagoestatus4_Internalname ;
-      private string cmbavControltramiteordocumentoestatus4_Internalname ;
-      private string cmbavDynamicfiltersselector5_Internalname ;
-      private string cmbavDynamicfiltersoperator5_Internalname ;
-      private string cmbavControltramiteorestatus5_Internalname ;
-      private string cmbavControltramiteorpagoestatus5_Internalname ;
-      private string cmbavControltramiteordocumentoestatus5_Internalname ;
       /// <summary>
       /// The dates come in pairs, a lower bound and a matching _To upper bound, for both the
       /// creation date and the document issue date of each row.
@@ -117,7 +69,6 @@ namespace GeneXus.Programs.calque
       private DateTime AV134ControlTramiteORAltaFecha_To5 ;
       private DateTime AV137ControlTramiteORDocumentoExpedicionFecha5 ;
       private DateTime AV138ControlTramiteORDocumentoExpedicionFecha_To5 ;
-      private bool AV14OrderedDsc ;
       /// <summary>
       /// These fields hold enabled flags only for rows 2 to 5. Row 1 has none here.
       /// </summary>
@@ -134,58 +85,24 @@ namespace GeneXus.Programs.calque
       /// <summary>
       /// Checked after every subroutine call. When it is set, the calling handler returns at once.
       /// </summary>
-      private bool returnInSub ;
-      private string AV16DynamicFiltersSelector1 ;
       private string AV20ControlTramiteORPredioCveCatastral1 ;
       private string AV79ControlTramiteORDocumentoFolio1 ;
       private string AV21ControlTramiteORSolicitanteNombreCompleto1 ;
-      private string AV24DynamicFiltersSelector2 ;
       private string AV28ControlTramiteORPredioCveCatastral2 ;
       private string AV80ControlTramiteORDocumentoFolio2 ;
       private string AV29ControlTramiteORSolicitanteNombreCompleto2 ;
-      private string AV96DynamicFiltersSelector3 ;
       private string AV103ControlTramiteORPredioCveCatastral3 ;
       private string AV104ControlTramiteORDocumentoFolio3 ;
       private string AV108ControlTramiteORSolicitanteNombreCompleto3 ;
-      private string AV112DynamicFiltersSelector4 ;
       private string AV119ControlTramiteORPredioCveCatastral4 ;
       private string AV120ControlTramiteORDocumentoFolio4 ;
       private string AV124ControlTramiteORSolicitanteNombreCompleto4 ;
-      private string AV128DynamicFiltersSelector5 ;
       private string AV135ControlTramiteORPredioCveCatastral5 ;
       private string AV136ControlTramiteORDocumentoFolio5 ;
       private string AV140ControlTramiteORSolicitanteNombreCompleto5 ;
-      private GXCombobox cmbavDynamicfiltersselector1 ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavControltramiteorestatus1 ;
-      private GXCombobox cmbavControltramiteorpagoestatus1 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus1 ;
-      private GXCombobox cmbavDynamicfiltersselector2 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavControltramiteorestatus2 ;
-      private GXCombobox cmbavControltramiteorpagoestatus2 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-      private GXCombobox cmbavDynamicfiltersselector3 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavControltramiteorestatus3 ;
-      private GXCombobox cmbavControltramiteorpagoestatus3 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus3 ;
-      private GXCombobox cmbavDynamicfiltersselector4 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavControltramiteorestatus4 ;
-      private GXCombobox cmbavControltramiteorpagoestatus4 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus4 ;
-      private GXCombobox cmbavDynamicfiltersselector5 ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
-      private GXCombobox cmbavControltramiteorestatus5 ;
-      private GXCombobox cmbavControltramiteorpagoestatus5 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus5 ;
       /// <summary>
       /// Sent back to the client at the end of E19K12, together with the column selector.
       /// </summary>
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV55ManageFiltersData ;
-      private wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private wwpbaseobjects.SdtWWPColumnsSelector AV48ColumnsSelector ;
       /// <summary>
       /// Handles removal of filter row 4. It disables the row, runs the removal subroutines under
       /// the removing flag, refreshes the grid, and then re-sends every filter combobox to the

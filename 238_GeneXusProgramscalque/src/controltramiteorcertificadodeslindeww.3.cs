@@ -13,13 +13,6 @@ namespace GeneXus.Programs.calque {
       /// Operator chosen for each of the five filter rows. The digit at the end of each name is the
       /// row number, 1 to 5.
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV25DynamicFiltersOperator2 ;
-      private short AV97DynamicFiltersOperator3 ;
-      private short AV113DynamicFiltersOperator4 ;
-      private short AV129DynamicFiltersOperator5 ;
-      private short AV13OrderedBy ;
-      private short AV57ManageFiltersExecutionStep ;
       /// <summary>
       /// Snapshot of the filter operators. The number after "wwds_" is the slot number: 2, 18, 34,
       /// 50 and 66, one per filter row, 16 apart.
@@ -32,12 +25,6 @@ namespace GeneXus.Programs.calque {
       /// <summary>
       /// Rows per page. Values of zero or less make subGrid_fnc_Recordsperpage return -1.
       /// </summary>
-      private int subGrid_Rows ;
-      private int AV19ControlTramiteORId1 ;
-      private int AV27ControlTramiteORId2 ;
-      private int AV100ControlTramiteORId3 ;
-      private int AV116ControlTramiteORId4 ;
-      private int AV132ControlTramiteORId5 ;
       private int AV150Calque_controltramiteorcertificadodeslindewwds_5_controltramiteorid1 ;
       private int AV166Calque_controltramiteorcertificadodeslindewwds_21_controltramiteorid2 ;
       private int AV182Calque_controltramiteorcertificadodeslindewwds_37_controltramiteorid3 ;
@@ -48,32 +35,6 @@ namespace GeneXus.Programs.calque {
       /// written to a hidden field so the value survives the next request.
       /// </summary>
       private long GRID_nFirstRecordOnPage ;
-      private string AV18ControlTramiteOREstatus1 ;
-      private string AV81ControlTramiteORPagoEstatus1 ;
-      private string AV86ControlTramiteORDocumentoEstatus1 ;
-      private string AV87CatTramitesDUDescripcion1 ;
-      private string AV22CatTramitesDUVarianteDescripcion1 ;
-      private string AV26ControlTramiteOREstatus2 ;
-      private string AV88ControlTramiteORPagoEstatus2 ;
-      private string AV93ControlTramiteORDocumentoEstatus2 ;
-      private string AV94CatTramitesDUDescripcion2 ;
-      private string AV30CatTramitesDUVarianteDescripcion2 ;
-      private string AV98ControlTramiteOREstatus3 ;
-      private string AV99ControlTramiteORPagoEstatus3 ;
-      private string AV107ControlTramiteORDocumentoEstatus3 ;
-      private string AV109CatTramitesDUDescripcion3 ;
-      private string AV110CatTramitesDUVarianteDescripcion3 ;
-      private string AV114ControlTramiteOREstatus4 ;
-      private string AV115ControlTramiteORPagoEstatus4 ;
-      private string AV123ControlTramiteORDocumentoEstatus4 ;
-      private string AV125CatTramitesDUDescripcion4 ;
-      private string AV126CatTramitesDUVarianteDescripcion4 ;
-      private string AV130ControlTramiteOREstatus5 ;
-      private string AV131ControlTramiteORPagoEstatus5 ;
-      private string AV139ControlTramiteORDocumentoEstatus5 ;
-      private string AV141CatTramitesDUDescripcion5 ;
-      private string AV142CatTramitesDUVarianteDescripcion5 ;
-      private string AV225Pgmname ;
       private string AV148Calque_controltramiteorcertificadodeslindewwds_3_controltramiteorestatus1 ;
       private string AV149Calque_controltramiteorcertificadodeslindewwds_4_controltramiteorpagoestatus1 ;
       private string AV157Calque_controltramiteorcertificadodeslindewwds_12_controltramiteordocumentoestatus1 ;
@@ -103,26 +64,6 @@ namespace GeneXus.Programs.calque {
       /// Filter dates come in pairs for each row: a start value and a matching "_To" value for the
       /// same field.
       /// </summary>
-      private DateTime AV82ControlTramiteORAltaFecha1 ;
-      private DateTime AV83ControlTramiteORAltaFecha_To1 ;
-      private DateTime AV84ControlTramiteORDocumentoExpedicionFecha1 ;
-      private DateTime AV85ControlTramiteORDocumentoExpedicionFecha_To1 ;
-      private DateTime AV89ControlTramiteORAltaFecha2 ;
-      private DateTime AV90ControlTramiteORAltaFecha_To2 ;
-      private DateTime AV91ControlTramiteORDocumentoExpedicionFecha2 ;
-      private DateTime AV92ControlTramiteORDocumentoExpedicionFecha_To2 ;
-      private DateTime AV101ControlTramiteORAltaFecha3 ;
-      private DateTime AV102ControlTramiteORAltaFecha_To3 ;
-      private DateTime AV105ControlTramiteORDocumentoExpedicionFecha3 ;
-      private DateTime AV106ControlTramiteORDocumentoExpedicionFecha_To3 ;
-      private DateTime AV117ControlTramiteORAltaFecha4 ;
-      private DateTime AV118ControlTramiteORAltaFecha_To4 ;
-      private DateTime AV121ControlTramiteORDocumentoExpedicionFecha4 ;
-      private DateTime AV122ControlTramiteORDocumentoExpedicionFecha_To4 ;
-      private DateTime AV133ControlTramiteORAltaFecha5 ;
-      private DateTime AV134ControlTramiteORAltaFecha_To5 ;
-      private DateTime AV137ControlTramiteORDocumentoExpedicionFecha5 ;
-      private DateTime AV138ControlTramiteORDocumentoExpedicionFecha_To5 ;
       private DateTime AV151Calque_controltramiteorcertificadodeslindewwds_6_controltramiteoraltafecha1 ;
       private DateTime AV152Calque_controltramiteorcertificadodeslindewwds_7_controltramiteoraltafecha_to1 ;
       private DateTime AV155Calque_controltramiteorcertificadodeslindewwds_10_controltramiteordocumentoexpedicionfecha1 ;
@@ -143,16 +84,9 @@ namespace GeneXus.Programs.calque {
       private DateTime AV216Calque_controltramiteorcertificadodeslindewwds_71_controltramiteoraltafecha_to5 ;
       private DateTime AV219Calque_controltramiteorcertificadodeslindewwds_74_controltramiteordocumentoexpedicionfecha5 ;
       private DateTime AV220Calque_controltramiteorcertificadodeslindewwds_75_controltramiteordocumentoexpedicionfecha_to5 ;
-      private bool AV14OrderedDsc ;
       /// <summary>
       /// Whether filter rows 2 to 5 are in use. Row 1 has no flag of its own here.
       /// </summary>
-      private bool AV23DynamicFiltersEnabled2 ;
-      private bool AV95DynamicFiltersEnabled3 ;
-      private bool AV111DynamicFiltersEnabled4 ;
-      private bool AV127DynamicFiltersEnabled5 ;
-      private bool AV32DynamicFiltersIgnoreFirst ;
-      private bool AV31DynamicFiltersRemoving ;
       /// <summary>
       /// Enabled flags for filter rows 2 to 5, at slots 16, 32, 48 and 64. Row 1 has no flag of its
       /// own in the snapshot.
@@ -161,26 +95,6 @@ namespace GeneXus.Programs.calque {
       private bool AV177Calque_controltramiteorcertificadodeslindewwds_32_dynamicfiltersenabled3 ;
       private bool AV193Calque_controltramiteorcertificadodeslindewwds_48_dynamicfiltersenabled4 ;
       private bool AV209Calque_controltramiteorcertificadodeslindewwds_64_dynamicfiltersenabled5 ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV20ControlTramiteORPredioCveCatastral1 ;
-      private string AV79ControlTramiteORDocumentoFolio1 ;
-      private string AV21ControlTramiteORSolicitanteNombreCompleto1 ;
-      private string AV24DynamicFiltersSelector2 ;
-      private string AV28ControlTramiteORPredioCveCatastral2 ;
-      private string AV80ControlTramiteORDocumentoFolio2 ;
-      private string AV29ControlTramiteORSolicitanteNombreCompleto2 ;
-      private string AV96DynamicFiltersSelector3 ;
-      private string AV103ControlTramiteORPredioCveCatastral3 ;
-      private string AV104ControlTramiteORDocumentoFolio3 ;
-      private string AV108ControlTramiteORSolicitanteNombreCompleto3 ;
-      private string AV112DynamicFiltersSelector4 ;
-      private string AV119ControlTramiteORPredioCveCatastral4 ;
-      private string AV120ControlTramiteORDocumentoFolio4 ;
-      private string AV124ControlTramiteORSolicitanteNombreCompleto4 ;
-      private string AV128DynamicFiltersSelector5 ;
-      private string AV135ControlTramiteORPredioCveCatastral5 ;
-      private string AV136ControlTramiteORDocumentoFolio5 ;
-      private string AV140ControlTramiteORSolicitanteNombreCompleto5 ;
       /// <summary>
       /// Snapshot of the filter selectors, at slots 1, 17, 33, 49 and 65. Each is the first or
       /// second slot of its row.
@@ -205,8 +119,6 @@ namespace GeneXus.Programs.calque {
       private string AV217Calque_controltramiteorcertificadodeslindewwds_72_controltramiteorprediocvecatastral5 ;
       private string AV218Calque_controltramiteorcertificadodeslindewwds_73_controltramiteordocumentofolio5 ;
       private string AV222Calque_controltramiteorcertificadodeslindewwds_77_controltramiteorsolicitantenombrecompleto5 ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV48ColumnsSelector ;
       /// <summary>
       /// Gives the page size used by subGrid_fnc_Currentpage. It never returns 0, so the division
       /// there never divides by zero.

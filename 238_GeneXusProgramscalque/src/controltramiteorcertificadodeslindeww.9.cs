@@ -25,26 +25,13 @@ namespace GeneXus.Programs.calque {
       /// Operator codes for filter rows 1 to 5. The trailing digit in each AV name is the row, not
       /// a position in a sequence. Rows 2 and 4 use AV25 and AV113, for example.
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV25DynamicFiltersOperator2 ;
-      private short AV97DynamicFiltersOperator3 ;
-      private short AV113DynamicFiltersOperator4 ;
-      private short AV129DynamicFiltersOperator5 ;
-      private short AV13OrderedBy ;
       /// <summary>
       /// This value goes to the grid refresh with the filters, so it must stay in step with what
       /// the client sent.
       /// </summary>
-      private short AV57ManageFiltersExecutionStep ;
       /// <summary>
       /// Page size handed to every grid refresh. It is passed as is and is not checked here.
       /// </summary>
-      private int subGrid_Rows ;
-      private int AV19ControlTramiteORId1 ;
-      private int AV27ControlTramiteORId2 ;
-      private int AV100ControlTramiteORId3 ;
-      private int AV116ControlTramiteORId4 ;
-      private int AV132ControlTramiteORId5 ;
       /// <summary>
       /// Visibility of row 3's add and remove images, sent to the client as 0 or 1.
       /// </summary>
@@ -54,158 +41,31 @@ namespace GeneXus.Programs.calque {
       /// Combo-backed filter values per row. They are RTrimmed before being set as a combo's
       /// current value, so trailing blanks never decide which item is selected.
       /// </summary>
-      private string AV18ControlTramiteOREstatus1 ;
-      private string AV81ControlTramiteORPagoEstatus1 ;
-      private string AV86ControlTramiteORDocumentoEstatus1 ;
-      private string AV87CatTramitesDUDescripcion1 ;
-      private string AV22CatTramitesDUVarianteDescripcion1 ;
-      private string AV26ControlTramiteOREstatus2 ;
-      private string AV88ControlTramiteORPagoEstatus2 ;
-      private string AV93ControlTramiteORDocumentoEstatus2 ;
-      private string AV94CatTramitesDUDescripcion2 ;
-      private string AV30CatTramitesDUVarianteDescripcion2 ;
-      private string AV98ControlTramiteOREstatus3 ;
-      private string AV99ControlTramiteORPagoEstatus3 ;
-      private string AV107ControlTramiteORDocumentoEstatus3 ;
-      private string AV109CatTramitesDUDescripcion3 ;
-      private string AV110CatTramitesDUVarianteDescripcion3 ;
-      private string AV114ControlTramiteOREstatus4 ;
-      private string AV115ControlTramiteORPagoEstatus4 ;
-      private string AV123ControlTramiteORDocumentoEstatus4 ;
-      private string AV125CatTramitesDUDescripcion4 ;
-      private string AV126CatTramitesDUVarianteDescripcion4 ;
-      private string AV130ControlTramiteOREstatus5 ;
-      private string AV131ControlTramiteORPagoEstatus5 ;
-      private string AV139ControlTramiteORDocumentoEstatus5 ;
-      private string AV141CatTramitesDUDescripcion5 ;
-      private string AV142CatTramitesDUVarianteDescripcion5 ;
-      private string AV225Pgmname ;
-      private string cmbavDynamicfiltersselector1_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavControltramiteorestatus1_Internalname ;
-      private string cmbavControltramiteorpagoestatus1_Internalname ;
-      private string cmbavControltramiteordocumentoestatus1_Internalname ;
-      private string cmbavDynamicfiltersselector2_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavControltramiteorestatus2_Internalname ;
-      private string cmbavControltramiteorpagoestatus2_Internalname ;
-      private string cmbavControltramiteordocumentoestatus2_Internalname ;
-      private string cmbavDynamicfiltersselector3_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavControltramiteorestatus3_Internalname ;
-      private string cmbavControltramiteorpagoestatus3_Internalname ;
-      private string cmbavControltramiteordocumentoestatus3_Internalname ;
-      private string cmbavDynamicfiltersselector4_Internalname ;
-      private string cmbavDynamicfiltersoperator4_Internalname ;
-      private string cmbavControltramiteorestatus4_Internalname ;
-      private string cmbavControltramiteorpagoestatus4_Internalname ;
-      private string cmbavControltramiteordocumentoestatus4_Internalname ;
-      private string cmbavDynamicfiltersselector5_Internalname ;
-      private string cmbavDynamicfiltersoperator5_Internalname ;
-      private string cmbavControltramiteorestatus5_Internalname ;
-      private string cmbavControltramiteorpagoestatus5_Internalname ;
-      private string cmbavControltramiteordocumentoestatus5_Internalname ;
       private string imgAdddynamicfilters3_Internalname ;
       private string imgRemovedynamicfilters3_Internalname ;
       /// <summary>
       /// Each row has two date ranges, each as a From and To pair. Both ends go to the refresh
       /// together, and no ordering between them is enforced here.
       /// </summary>
-      private DateTime AV82ControlTramiteORAltaFecha1 ;
-      private DateTime AV83ControlTramiteORAltaFecha_To1 ;
-      private DateTime AV84ControlTramiteORDocumentoExpedicionFecha1 ;
-      private DateTime AV85ControlTramiteORDocumentoExpedicionFecha_To1 ;
-      private DateTime AV89ControlTramiteORAltaFecha2 ;
-      private DateTime AV90ControlTramiteORAltaFecha_To2 ;
-      private DateTime AV91ControlTramiteORDocumentoExpedicionFecha2 ;
-      private DateTime AV92ControlTramiteORDocumentoExpedicionFecha_To2 ;
-      private DateTime AV101ControlTramiteORAltaFecha3 ;
-      private DateTime AV102ControlTramiteORAltaFecha_To3 ;
-      private DateTime AV105ControlTramiteORDocumentoExpedicionFecha3 ;
-      private DateTime AV106ControlTramiteORDocumentoExpedicionFecha_To3 ;
-      private DateTime AV117ControlTramiteORAltaFecha4 ;
-      private DateTime AV118ControlTramiteORAltaFecha_To4 ;
-      private DateTime AV121ControlTramiteORDocumentoExpedicionFecha4 ;
-      private DateTime AV122ControlTramiteORDocumentoExpedicionFecha_To4 ;
-      private DateTime AV133ControlTramiteORAltaFecha5 ;
-      private DateTime AV134ControlTramiteORAltaFecha_To5 ;
-      private DateTime AV137ControlTramiteORDocumentoExpedicionFecha5 ;
-      private DateTime AV138ControlTramiteORDocumentoExpedicionFecha_To5 ;
-      private bool AV14OrderedDsc ;
       /// <summary>
       /// Only rows 2 to 5 have an enabled flag. Row 1 has none in this class, so nothing here can
       /// switch it off.
       /// </summary>
-      private bool AV23DynamicFiltersEnabled2 ;
-      private bool AV95DynamicFiltersEnabled3 ;
-      private bool AV111DynamicFiltersEnabled4 ;
-      private bool AV127DynamicFiltersEnabled5 ;
       /// <summary>
       /// Both flags travel with every grid refresh. While a row is being removed, AV31 is true for
       /// the duration of the S212, S222 and S232 calls.
       /// </summary>
-      private bool AV32DynamicFiltersIgnoreFirst ;
-      private bool AV31DynamicFiltersRemoving ;
       /// <summary>
       /// Set by a subroutine to stop the current handler. Every caller checks it straight after
       /// each call and returns at once.
       /// </summary>
-      private bool returnInSub ;
       /// <summary>
       /// Free-text filter values per row: cadastral key, folio and applicant name.
       /// </summary>
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV20ControlTramiteORPredioCveCatastral1 ;
-      private string AV79ControlTramiteORDocumentoFolio1 ;
-      private string AV21ControlTramiteORSolicitanteNombreCompleto1 ;
-      private string AV24DynamicFiltersSelector2 ;
-      private string AV28ControlTramiteORPredioCveCatastral2 ;
-      private string AV80ControlTramiteORDocumentoFolio2 ;
-      private string AV29ControlTramiteORSolicitanteNombreCompleto2 ;
-      private string AV96DynamicFiltersSelector3 ;
-      private string AV103ControlTramiteORPredioCveCatastral3 ;
-      private string AV104ControlTramiteORDocumentoFolio3 ;
-      private string AV108ControlTramiteORSolicitanteNombreCompleto3 ;
-      private string AV112DynamicFiltersSelector4 ;
-      private string AV119ControlTramiteORPredioCveCatastral4 ;
-      private string AV120ControlTramiteORDocumentoFolio4 ;
-      private string AV124ControlTramiteORSolicitanteNombreCompleto4 ;
-      private string AV128DynamicFiltersSelector5 ;
-      private string AV135ControlTramiteORPredioCveCatastral5 ;
-      private string AV136ControlTramiteORDocumentoFolio5 ;
-      private string AV140ControlTramiteORSolicitanteNombreCompleto5 ;
-      private GXCombobox cmbavDynamicfiltersselector1 ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavControltramiteorestatus1 ;
-      private GXCombobox cmbavControltramiteorpagoestatus1 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus1 ;
-      private GXCombobox cmbavDynamicfiltersselector2 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavControltramiteorestatus2 ;
-      private GXCombobox cmbavControltramiteorpagoestatus2 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-      private GXCombobox cmbavDynamicfiltersselector3 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavControltramiteorestatus3 ;
-      private GXCombobox cmbavControltramiteorpagoestatus3 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus3 ;
-      private GXCombobox cmbavDynamicfiltersselector4 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavControltramiteorestatus4 ;
-      private GXCombobox cmbavControltramiteorpagoestatus4 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus4 ;
-      private GXCombobox cmbavDynamicfiltersselector5 ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
-      private GXCombobox cmbavControltramiteorestatus5 ;
-      private GXCombobox cmbavControltramiteorpagoestatus5 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus5 ;
       /// <summary>
       /// Grid state, column selector and saved-filter list are sent back whole as SDTs after a
       /// refresh, so the client matches the server.
       /// </summary>
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV55ManageFiltersData ;
-      private SdtWWPGridState AV10GridState ;
-      private SdtWWPColumnsSelector AV48ColumnsSelector ;
 
       /// <summary>
       /// Handles removing filter row 2. The row is disabled and the removing flag is raised before

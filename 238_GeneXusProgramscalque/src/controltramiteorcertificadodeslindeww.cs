@@ -343,100 +343,24 @@ namespace GeneXus.Programs.calque
       /// One operator per filter row, held as short and exchanged with the browser as trimmed text
       /// (see the conversion above).
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV25DynamicFiltersOperator2 ;
-      private short AV97DynamicFiltersOperator3 ;
-      private short AV113DynamicFiltersOperator4 ;
-      private short AV129DynamicFiltersOperator5 ;
       /// <summary>
       /// Filter values for rows 1 to 5, three per row. Each is bound to the cmbav combo with the
       /// matching name and may be replaced by that combo's validation.
       /// </summary>
-      private string AV18ControlTramiteOREstatus1 ;
-      private string AV81ControlTramiteORPagoEstatus1 ;
-      private string AV86ControlTramiteORDocumentoEstatus1 ;
-      private string AV26ControlTramiteOREstatus2 ;
-      private string AV88ControlTramiteORPagoEstatus2 ;
-      private string AV93ControlTramiteORDocumentoEstatus2 ;
-      private string AV98ControlTramiteOREstatus3 ;
-      private string AV99ControlTramiteORPagoEstatus3 ;
-      private string AV107ControlTramiteORDocumentoEstatus3 ;
-      private string AV114ControlTramiteOREstatus4 ;
-      private string AV115ControlTramiteORPagoEstatus4 ;
-      private string AV123ControlTramiteORDocumentoEstatus4 ;
-      private string AV130ControlTramiteOREstatus5 ;
-      private string AV131ControlTramiteORPagoEstatus5 ;
-      private string AV139ControlTramiteORDocumentoEstatus5 ;
       /// <summary>
       /// Holds the program name set in initialize_formulas.
       /// </summary>
-      private string AV225Pgmname ;
       /// <summary>
       /// Client-side control names used by AssignProp to address each combo in Ajax responses.
       /// </summary>
-      private string cmbavDynamicfiltersselector1_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavControltramiteorestatus1_Internalname ;
-      private string cmbavControltramiteorpagoestatus1_Internalname ;
-      private string cmbavControltramiteordocumentoestatus1_Internalname ;
-      private string cmbavDynamicfiltersselector2_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavControltramiteorestatus2_Internalname ;
-      private string cmbavControltramiteorpagoestatus2_Internalname ;
-      private string cmbavControltramiteordocumentoestatus2_Internalname ;
-      private string cmbavDynamicfiltersselector3_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavControltramiteorestatus3_Internalname ;
-      private string cmbavControltramiteorpagoestatus3_Internalname ;
-      private string cmbavControltramiteordocumentoestatus3_Internalname ;
-      private string cmbavDynamicfiltersselector4_Internalname ;
-      private string cmbavDynamicfiltersoperator4_Internalname ;
-      private string cmbavControltramiteorestatus4_Internalname ;
-      private string cmbavControltramiteorpagoestatus4_Internalname ;
-      private string cmbavControltramiteordocumentoestatus4_Internalname ;
-      private string cmbavDynamicfiltersselector5_Internalname ;
-      private string cmbavDynamicfiltersoperator5_Internalname ;
-      private string cmbavControltramiteorestatus5_Internalname ;
-      private string cmbavControltramiteorpagoestatus5_Internalname ;
-      private string cmbavControltramiteordocumentoestatus5_Internalname ;
       /// <summary>
       /// Selected filter kind for each row, validated against its selector combo like the other
       /// string filters.
       /// </summary>
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV24DynamicFiltersSelector2 ;
-      private string AV96DynamicFiltersSelector3 ;
-      private string AV112DynamicFiltersSelector4 ;
-      private string AV128DynamicFiltersSelector5 ;
       /// <summary>
       /// Five combos per row for five rows. Their ItemCount decides whether the bound variable gets
       /// validated at all.
       /// </summary>
-      private GXCombobox cmbavDynamicfiltersselector1 ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavControltramiteorestatus1 ;
-      private GXCombobox cmbavControltramiteorpagoestatus1 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus1 ;
-      private GXCombobox cmbavDynamicfiltersselector2 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavControltramiteorestatus2 ;
-      private GXCombobox cmbavControltramiteorpagoestatus2 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-      private GXCombobox cmbavDynamicfiltersselector3 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavControltramiteorestatus3 ;
-      private GXCombobox cmbavControltramiteorpagoestatus3 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus3 ;
-      private GXCombobox cmbavDynamicfiltersselector4 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavControltramiteorestatus4 ;
-      private GXCombobox cmbavControltramiteorpagoestatus4 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus4 ;
-      private GXCombobox cmbavDynamicfiltersselector5 ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
-      private GXCombobox cmbavControltramiteorestatus5 ;
-      private GXCombobox cmbavControltramiteorpagoestatus5 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus5 ;
    }
 
 }

@@ -139,7 +139,7 @@ namespace GeneXus.Programs.calque {
       private string AV3TrabajarCOnNombre ;
       private string AV5ErrorMessage ;
       private string AV4Filename ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private string aP1_TrabajarCOnNombre ;
       private Object[] args ;
       private string aP2_Filename ;

@@ -395,3 +395,15 @@ namespace GeneXus.WWH.Description { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Server.IISHandlers { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Server.WebSockets { internal static class NamespaceMarker { } }
 namespace GeneXus.Server.ECP { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.configuration { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Save { internal static class NamespaceMarker { } }
+namespace GeneXus.SaveRules { internal static class NamespaceMarker { } }
+namespace GeneXus.Messaging.Common { internal static class NamespaceMarker { } }
+namespace GeneXus.WebView { internal static class NamespaceMarker { } }
+namespace GeneXus.XML.Cursors { internal static class NamespaceMarker { } }
+namespace GeneXus.WebControls.Toolbar { internal static class NamespaceMarker { } }
+namespace GeneXus.WebControls.SpreadsheetAccess { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Service { internal static class NamespaceMarker { } }
+namespace GeneXus.Prompt { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Handler { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Save.DataSourceRelations { internal static class NamespaceMarker { } }

@@ -81,6 +81,14 @@ namespace GeneXus.Office
 			return ErrCode;
 		}
 
+		/// <summary>Empties the sheet: the cells written so far (from the template or before) are cleared.</summary>
+		public short Clear( )
+		{
+			if ( sheet != null && sheet.Dimension != null )
+				sheet.Cells[sheet.Dimension.Address].Clear();
+			return 0;
+		}
+
 		public short Close( )
 		{
 			if ( package != null )

@@ -6,6 +6,7 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.HttpHandlerFactory;

@@ -3,6 +3,7 @@ using System.Web.UI;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Data;
 
 namespace GeneXus.Programs.calque

@@ -136,6 +136,9 @@ namespace GeneXus.Utils
 		/// <summary>The number rounded to the given decimals, halves away from zero (1234.5 gives 1235).</summary>
 		public static decimal Round( decimal n, int digits ) => Math.Round(n, digits, MidpointRounding.AwayFromZero);
 
+		/// <summary>The quotient of two numbers.</summary>
+		public static decimal Div( decimal a, decimal b ) => a / b;
+
 		/// <summary>The whole part of a number, its fraction dropped.</summary>
 		public static decimal Int( decimal n ) => Math.Truncate(n);
 

@@ -69,6 +69,18 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void ViewActionGoesToTheRequestOfThePostedRow( )
+		{
+			Page page = web.Get(Url);
+			var form = Form(page);
+			form["_EventName"] = "EVACCIONES.CLICK.0002";
+			form["vACCIONES_0002"] = "1";
+			Page view = web.Post(Url, form, page);
+			Assert.Equal(302, view.Status);
+			Assert.Contains("calque.controltramiteorcertificadodeslindeview.aspx?MT01,DU,62", view.Html);
+		}
+
+		[Fact]
 		public void ExportWritesTheFilteredRows( )
 		{
 			Page page = web.Get(Url);

@@ -1,4 +1,4 @@
-// Members of the boundary-certificate list calque.controltramiteorcertificadodeslindeww (screen 24 of
+// Members of the boundary-certificate list calque.controltramiteorcertificadodeslindeww (screen 13 of
 // part 005's direct cancellation) that none of part 238's pieces holds, written in the form of part
 // 200's twin list (controltramiteorcancelacionfianzatulww: same generator, same five dynamic filter
 // rows and grid actions, its .17.cs, .2.cs and event dispatch) under this page's names: its

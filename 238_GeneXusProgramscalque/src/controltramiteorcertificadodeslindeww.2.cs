@@ -3,6 +3,7 @@ using System.Web.UI;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Data;
 
 namespace GeneXus.Programs.calque
@@ -10,7 +11,7 @@ namespace GeneXus.Programs.calque
 	/// <summary>
 	/// Summary description: controltramiteorcertificadodeslindeww.
 	/// </summary>
-	public partial class controltramiteorcertificadodeslindeww : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class controltramiteorcertificadodeslindeww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void send_integrity_lvl_hashesK12( )
 		{

@@ -1,4 +1,5 @@
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
 	public partial class licenciasfuncionamientosolicitudincorporacion : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState

@@ -24,60 +24,6 @@ namespace GeneXus.Programs {
       /// Confirmation state for the loaded record, reset to 0 on every key load.
       /// </summary>
       private short IsConfirmed ;
-      private short A1181LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoNivelControl ;
-      private short A1183LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoNivelAlcohol ;
-      private long A1125LicenciasFuncionamientoSolicitudIncorporacionId ;
-      /// <summary>
-      /// The secondary-activities total is shown with two decimals; its null flag is
-      /// n1202LicenciasGirosSecundariosImporteTotal.
-      /// </summary>
-      private decimal A1202LicenciasGirosSecundariosImporteTotal ;
-      private string A7CveFteMT ;
-      private string A403RequisitosId ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
-      private string A1152LicenciasFuncionamientoSolicitudIncorporacionTipo ;
-      private string A1156LicenciasFuncionamientoSolicitudIncorporacionStatus ;
-      private string A1160LicenciasFuncionamientoSolicitudIncorporacionTipoPersona ;
-      private string A1182LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoConVentaAlcohol ;
-      private string A1198LicenciasFuncionamientoSolicitudIncorporacionCobrarBasura ;
-      private string A1199LicenciasFuncionamientoSolicitudIncorporacionCobrarLicencia ;
-      private string A1209LicenciasFuncionamientoSolicitudIncorporacionTieneClaveCatastral ;
-      private string A1210LicenciasFuncionamientoSolicitudIncorporacionRiesgo ;
-      private string A1214LicenciasFuncionamientoSolicitudIncorporacionOpcHorario ;
-      private string A1218LicenciasFuncionamientoSolicitudIncorporacionIsMatriz ;
-      private string A1219LicenciasFuncionamientoSolicitudIncorporacionIsSucursalLicencia ;
-      private string edtLicenciasFuncionamientoSolicitudIncorporacionUsuario_Internalname ;
-      private string GXCCtl ;
-      private bool n1199LicenciasFuncionamientoSolicitudIncorporacionCobrarLicencia ;
-      private bool n1209LicenciasFuncionamientoSolicitudIncorporacionTieneClaveCatastral ;
-      private bool n1210LicenciasFuncionamientoSolicitudIncorporacionRiesgo ;
-      private bool n1214LicenciasFuncionamientoSolicitudIncorporacionOpcHorario ;
-      private bool n1218LicenciasFuncionamientoSolicitudIncorporacionIsMatriz ;
-      private bool n1219LicenciasFuncionamientoSolicitudIncorporacionIsSucursalLicencia ;
-      private bool n1202LicenciasGirosSecundariosImporteTotal ;
-      private GXCombobox cmbLicenciasFuncionamientoSolicitudIncorporacionTipo ;
-      private GXCombobox cmbLicenciasFuncionamientoSolicitudIncorporacionStatus ;
-      private GXCombobox cmbLicenciasFuncionamientoSolicitudIncorporacionTipoPersona ;
-      private GXCombobox cmbLicenciasFuncionamientoSolicitudIncorporacionEstablecimientoNivelControl ;
-      private GXCombobox cmbLicenciasFuncionamientoSolicitudIncorporacionEstablecimientoConVentaAlcohol ;
-      private GXCombobox cmbLicenciasFuncionamientoSolicitudIncorporacionEstablecimientoNivelAlcohol ;
-      private GXCombobox cmbLicenciasFuncionamientoSolicitudIncorporacionCobrarBasura ;
-      private GXCombobox cmbLicenciasFuncionamientoSolicitudIncorporacionCobrarLicencia ;
-      private GXCombobox cmbLicenciasFuncionamientoSolicitudIncorporacionTieneClaveCatastral ;
-      private GXCombobox cmbLicenciasFuncionamientoSolicitudIncorporacionRiesgo ;
-      private GXCombobox cmbLicenciasFuncionamientoSolicitudIncorporacionOpcHorario ;
-      private GXCombobox cmbLicenciasFuncionamientoSolicitudIncorporacionIsMatriz ;
-      private GXCombobox cmbLicenciasFuncionamientoSolicitudIncorporacionIsSucursalLicencia ;
-      private GXCombobox dynRequisitosId ;
-      private IDataStoreProvider pr_default ;
-      /// <summary>
-      /// Buffers that cursor 37 fills, holding the secondary-activities total and its null flag in
-      /// slot 0.
-      /// </summary>
-      private decimal[] T003B43_A1202LicenciasGirosSecundariosImporteTotal ;
-      private bool[] T003B43_n1202LicenciasGirosSecundariosImporteTotal ;
-      private string sGXsfl_519_idx ;
       /// <summary>
       /// Fills every option list and then reconciles each attribute with its list. Items must be
       /// added before getValidValue is called, since that call checks the current value against the

@@ -16,6 +16,7 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Net.Http;
 using GxClasses.Web;
+using System.Web.SessionState;
 namespace GeneXus.Programs
 {
 	public partial class licenciasfuncionamientosolicitudincorporacion : GXHttpHandler, IRequiresSessionState

@@ -46,7 +46,6 @@ namespace GeneXus.Programs {
       short nIsMod_124 ;
       short GxWebError ;
       short gxcookieaux ;
-      short IsConfirmed ;
       short IsModified ;
       short AnyError ;
       short nKeyPressed ;

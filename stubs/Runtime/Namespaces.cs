@@ -399,3 +399,13 @@ namespace GeneXus.Apis { internal static class NamespaceMarker { } }
 namespace GeneXus.Exceptions { internal static class NamespaceMarker { } }
 namespace GeneXus.M3u8 { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.PseudoTypes { internal static class NamespaceMarker { } }
+namespace GeneXus.ObjectFactory { internal static class NamespaceMarker { } }
+namespace GeneXus.Security.Web { internal static class NamespaceMarker { } }
+namespace GeneXus.XMLSerializer.Encoders { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.TSQL { internal static class NamespaceMarker { } }
+namespace GeneXus.WebContext { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.reportes { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.Controllers { internal static class NamespaceMarker { } }
+namespace GeneXus.Mock.RuntimeExpressions { internal static class NamespaceMarker { } }
+namespace GeneXus.Licenses { internal static class NamespaceMarker { } }
+namespace GeneXus.Popups { internal static class NamespaceMarker { } }

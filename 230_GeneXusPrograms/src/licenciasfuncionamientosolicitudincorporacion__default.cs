@@ -679,17 +679,17 @@ namespace GeneXus.Programs {
                   ((decimal[]) buf[2])[0] = rslt.getDecimal(3);
                   ((string[]) buf[3])[0] = rslt.getString(4, 10);
                   ((int[]) buf[4])[0] = rslt.getInt(5);
-                                 return;
+                  return;
                case 4 :
                   ((long[]) buf[0])[0] = rslt.getLong(1);
                   ((string[]) buf[1])[0] = rslt.getVarchar(2);
                   ((decimal[]) buf[2])[0] = rslt.getDecimal(3);
                   ((string[]) buf[3])[0] = rslt.getString(4, 10);
                   ((int[]) buf[4])[0] = rslt.getInt(5);
-                                 return;
+                  return;
                case 5 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 6 :
                   ((long[]) buf[0])[0] = rslt.getLong(1);
                   ((string[]) buf[1])[0] = rslt.getString(2, 8);
@@ -904,40 +904,40 @@ namespace GeneXus.Programs {
                   ((string[]) buf[2])[0] = rslt.getVarchar(3);
                   ((string[]) buf[3])[0] = rslt.getVarchar(4);
                   ((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
-                                 return;
+                  return;
                case 9 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((string[]) buf[1])[0] = rslt.getString(2, 50);
-                                 return;
+                  return;
                case 10 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 11 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 12 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 13 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 14 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 15 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 16 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 17 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((int[]) buf[1])[0] = rslt.getInt(2);
-                                 return;
+                  return;
                case 18 :
                   ((decimal[]) buf[0])[0] = rslt.getDecimal(1);
                   ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                                 return;
+                  return;
                case 19 :
                   ((long[]) buf[0])[0] = rslt.getLong(1);
                   ((string[]) buf[1])[0] = rslt.getString(2, 8);
@@ -1066,96 +1066,96 @@ namespace GeneXus.Programs {
                   ((string[]) buf[2])[0] = rslt.getVarchar(3);
                   ((string[]) buf[3])[0] = rslt.getVarchar(4);
                   ((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
-                                 return;
+                  return;
                case 21 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((string[]) buf[1])[0] = rslt.getString(2, 50);
-                                 return;
+                  return;
                case 22 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 23 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 24 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 25 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 26 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 27 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 28 :
                   ((decimal[]) buf[0])[0] = rslt.getDecimal(1);
                   ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                                 return;
+                  return;
                case 29 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 30 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((int[]) buf[1])[0] = rslt.getInt(2);
-                                 return;
+                  return;
                case 31 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 10);
                   ((long[]) buf[1])[0] = rslt.getLong(2);
-                                 return;
+                  return;
                case 32 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 10);
                   ((long[]) buf[1])[0] = rslt.getLong(2);
-                                 return;
+                  return;
                case 33 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 10);
                   ((long[]) buf[1])[0] = rslt.getLong(2);
-                                 return;
+                  return;
                case 37 :
                   ((decimal[]) buf[0])[0] = rslt.getDecimal(1);
                   ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                                 return;
+                  return;
                case 38 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((string[]) buf[1])[0] = rslt.getVarchar(2);
                   ((string[]) buf[2])[0] = rslt.getVarchar(3);
                   ((string[]) buf[3])[0] = rslt.getVarchar(4);
                   ((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
-                                 return;
+                  return;
                case 39 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 40 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 41 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 42 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 43 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((int[]) buf[1])[0] = rslt.getInt(2);
-                                 return;
+                  return;
                case 44 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 45 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 46 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((string[]) buf[1])[0] = rslt.getString(2, 50);
-                                 return;
+                  return;
                case 47 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 48 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 10);
                   ((long[]) buf[1])[0] = rslt.getLong(2);
-                                 return;
+                  return;
                case 49 :
                   ((long[]) buf[0])[0] = rslt.getLong(1);
                   ((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -1163,23 +1163,23 @@ namespace GeneXus.Programs {
                   ((decimal[]) buf[3])[0] = rslt.getDecimal(4);
                   ((string[]) buf[4])[0] = rslt.getString(5, 10);
                   ((int[]) buf[5])[0] = rslt.getInt(6);
-                                 return;
+                  return;
                case 50 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 51 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 10);
                   ((long[]) buf[1])[0] = rslt.getLong(2);
                   ((int[]) buf[2])[0] = rslt.getInt(3);
-                                 return;
+                  return;
                case 55 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                                 return;
+                  return;
                case 56 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 10);
                   ((long[]) buf[1])[0] = rslt.getLong(2);
                   ((int[]) buf[2])[0] = rslt.getInt(3);
-                                 return;
+                  return;
                case 57 :
                   ((long[]) buf[0])[0] = rslt.getLong(1);
                   ((string[]) buf[1])[0] = rslt.getString(2, 40);
@@ -1238,16 +1238,16 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
                   stmt.SetParameter(3, (int)parms[2]);
-                                 return;
+                  return;
                case 4 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
                   stmt.SetParameter(3, (int)parms[2]);
-                                 return;
+                  return;
                case 5 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 6 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
@@ -1259,7 +1259,7 @@ namespace GeneXus.Programs {
                case 8 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 9 :
                   stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
@@ -1270,7 +1270,7 @@ namespace GeneXus.Programs {
                   {
                      stmt.SetParameter(2, (long)parms[2]);
                   }
-                                 return;
+                  return;
                case 10 :
                   stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
@@ -1281,23 +1281,23 @@ namespace GeneXus.Programs {
                   {
                      stmt.SetParameter(2, (int)parms[2]);
                   }
-                                 return;
+                  return;
                case 11 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 12 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 13 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 14 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 15 :
                   stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
@@ -1308,7 +1308,7 @@ namespace GeneXus.Programs {
                   {
                      stmt.SetParameter(2, (int)parms[2]);
                   }
-                                 return;
+                  return;
                case 16 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (string)parms[1]);
@@ -1316,7 +1316,7 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(4, (string)parms[3]);
                   stmt.SetParameter(5, (string)parms[4]);
                   stmt.SetParameter(6, (string)parms[5]);
-                                 return;
+                  return;
                case 17 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (string)parms[1]);
@@ -1325,11 +1325,11 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(5, (string)parms[4]);
                   stmt.SetParameter(6, (string)parms[5]);
                   stmt.SetParameter(7, (string)parms[6]);
-                                 return;
+                  return;
                case 18 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
-                                 return;
+                  return;
                case 19 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
@@ -1337,7 +1337,7 @@ namespace GeneXus.Programs {
                case 20 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 21 :
                   stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
@@ -1348,7 +1348,7 @@ namespace GeneXus.Programs {
                   {
                      stmt.SetParameter(2, (long)parms[2]);
                   }
-                                 return;
+                  return;
                case 22 :
                   stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
@@ -1359,23 +1359,23 @@ namespace GeneXus.Programs {
                   {
                      stmt.SetParameter(2, (int)parms[2]);
                   }
-                                 return;
+                  return;
                case 23 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 24 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 25 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 26 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 27 :
                   stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
@@ -1386,11 +1386,11 @@ namespace GeneXus.Programs {
                   {
                      stmt.SetParameter(2, (int)parms[2]);
                   }
-                                 return;
+                  return;
                case 28 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
-                                 return;
+                  return;
                case 29 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (string)parms[1]);
@@ -1398,7 +1398,7 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(4, (string)parms[3]);
                   stmt.SetParameter(5, (string)parms[4]);
                   stmt.SetParameter(6, (string)parms[5]);
-                                 return;
+                  return;
                case 30 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (string)parms[1]);
@@ -1407,19 +1407,19 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(5, (string)parms[4]);
                   stmt.SetParameter(6, (string)parms[5]);
                   stmt.SetParameter(7, (string)parms[6]);
-                                 return;
+                  return;
                case 31 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
-                                 return;
+                  return;
                case 32 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
-                                 return;
+                  return;
                case 33 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
-                                 return;
+                  return;
                case 34 :
                   stmt.SetParameter(1, (long)parms[0]);
                   stmt.SetParameter(2, (string)parms[1]);
@@ -1923,23 +1923,23 @@ namespace GeneXus.Programs {
                case 37 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
-                                 return;
+                  return;
                case 38 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 39 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 40 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 41 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 42 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (string)parms[1]);
@@ -1947,7 +1947,7 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(4, (string)parms[3]);
                   stmt.SetParameter(5, (string)parms[4]);
                   stmt.SetParameter(6, (string)parms[5]);
-                                 return;
+                  return;
                case 43 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (string)parms[1]);
@@ -1956,11 +1956,11 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(5, (string)parms[4]);
                   stmt.SetParameter(6, (string)parms[5]);
                   stmt.SetParameter(7, (string)parms[6]);
-                                 return;
+                  return;
                case 44 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 45 :
                   stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
@@ -1971,7 +1971,7 @@ namespace GeneXus.Programs {
                   {
                      stmt.SetParameter(2, (int)parms[2]);
                   }
-                                 return;
+                  return;
                case 46 :
                   stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
@@ -1982,7 +1982,7 @@ namespace GeneXus.Programs {
                   {
                      stmt.SetParameter(2, (long)parms[2]);
                   }
-                                 return;
+                  return;
                case 47 :
                   stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
@@ -1993,48 +1993,48 @@ namespace GeneXus.Programs {
                   {
                      stmt.SetParameter(2, (int)parms[2]);
                   }
-                                 return;
+                  return;
                case 49 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
                   stmt.SetParameter(3, (int)parms[2]);
-                                 return;
+                  return;
                case 50 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 51 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
                   stmt.SetParameter(3, (int)parms[2]);
-                                 return;
+                  return;
                case 52 :
                   stmt.SetParameter(1, (long)parms[0]);
                   stmt.SetParameter(2, (string)parms[1]);
                   stmt.SetParameter(3, (decimal)parms[2]);
                   stmt.SetParameter(4, (string)parms[3]);
                   stmt.SetParameter(5, (int)parms[4]);
-                                 return;
+                  return;
                case 53 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (decimal)parms[1]);
                   stmt.SetParameter(3, (string)parms[2]);
                   stmt.SetParameter(4, (long)parms[3]);
                   stmt.SetParameter(5, (int)parms[4]);
-                                 return;
+                  return;
                case 54 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
                   stmt.SetParameter(3, (int)parms[2]);
-                                 return;
+                  return;
                case 55 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
-                                 return;
+                  return;
                case 56 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
-                                 return;
+                  return;
                case 57 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);

@@ -2679,3 +2679,12 @@ ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaUsu
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaFecha] DATETIME;
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosEstatus] NCHAR(1);
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosObservaciones] NVARCHAR(300);
+
+-- Part 230: the requirements level of the licence incorporation request (its http-handler form).
+CREATE TABLE [TELicenciasFuncionamientoSolicitudIncorporacionRequisitos] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamientoSolicitudIncorporacionId] DECIMAL(16,0) NOT NULL,
+  [RequisitosId] NCHAR(15) NOT NULL,
+  [RequisitoNombre] NCHAR(40),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoSolicitudIncorporacionId], [RequisitosId])
+);

@@ -118,5 +118,33 @@ namespace Program.Tests
 			Page shown = web.Get(Url + "?viewer,MT01,41");
 			Assert.Equal("RECIBO DE LUZ", shown.Field("REQUISITONOMBRE_0002"));
 		}
+			[Fact]
+		public void AnUnknownApplicantIsRefusedAndNothingStored( )
+		{
+			Page blank = web.Get(Url);
+			Dictionary<string, string> form = NewRequest(blank);
+			form[P + "PERSONAID"] = "99";
+			Page refused = web.Post(Url, form, blank);
+			Assert.Contains("No existe &#39;Licencias de funcionamiento persona&#39;.", refused.Html);
+			Assert.Equal("0", Scalar("SELECT COUNT(*) FROM TELicenciasFuncionamientoSolicitudIncorporacion WHERE LicenciasFuncionamientoSolicitudIncorporacionId = 42"));
+		}
+
+		[Fact]
+		public void DeleteRemovesTheRequestWithItsRows( )
+		{
+			Page start = web.Get(Url);
+			var nav = start.Form();
+			nav["_GXUCEVENT"] = "FIRST";
+			Page first = web.Post(Url, nav, start);
+			var del = first.Form();
+			del["_GXUCEVENT"] = "DELETE";
+			Page asked = web.Post(Url, del, first);
+			Assert.Equal("DLT", asked.Field("Mode"));
+			var confirm = asked.Form();
+			confirm["_GXUCEVENT"] = "ENTER";
+			Page done = web.Post(Url, confirm, asked);
+			Assert.Contains("Los datos fueron eliminados.", done.Html);
+			Assert.Equal("0|0|0", Scalar("SELECT (SELECT COUNT(*) FROM TELicenciasFuncionamientoSolicitudIncorporacion) || '|' || (SELECT COUNT(*) FROM TELicenciasFuncionamientoSolicitudIncorporacionGirosSecundarios) || '|' || (SELECT COUNT(*) FROM TELicenciasFuncionamientoSolicitudIncorporacionRequisitos)"));
+		}
 	}
 }

@@ -2774,3 +2774,12 @@ ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaAnteriorSaldo] DECIMAL(14,2
 ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaRecargos] DECIMAL(14,2);
 ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaSpagoPredialId] DECIMAL(16,0);
 ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaPagado] DECIMAL(16,2);
+
+-- Part 230: the requirements level of the licence incorporation request (its http-handler form).
+CREATE TABLE [TELicenciasFuncionamientoSolicitudIncorporacionRequisitos] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamientoSolicitudIncorporacionId] DECIMAL(16,0) NOT NULL,
+  [RequisitosId] NCHAR(15) NOT NULL,
+  [RequisitoNombre] NCHAR(40),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoSolicitudIncorporacionId], [RequisitosId])
+);

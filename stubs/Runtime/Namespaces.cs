@@ -449,3 +449,13 @@ namespace GeneXus.Http.Service { internal static class NamespaceMarker { } }
 namespace GeneXus.Prompt { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Handler { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Save.DataSourceRelations { internal static class NamespaceMarker { } }
+namespace GeneXus.ObjectFactory { internal static class NamespaceMarker { } }
+namespace GeneXus.Security.Web { internal static class NamespaceMarker { } }
+namespace GeneXus.XMLSerializer.Encoders { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.TSQL { internal static class NamespaceMarker { } }
+namespace GeneXus.WebContext { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.reportes { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.Controllers { internal static class NamespaceMarker { } }
+namespace GeneXus.Mock.RuntimeExpressions { internal static class NamespaceMarker { } }
+namespace GeneXus.Licenses { internal static class NamespaceMarker { } }
+namespace GeneXus.Popups { internal static class NamespaceMarker { } }

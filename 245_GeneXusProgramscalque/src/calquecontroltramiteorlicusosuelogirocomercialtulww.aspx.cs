@@ -23,7 +23,7 @@ namespace GeneXus.Programs.calque
 	/// Work-with page for land-use and commercial-activity licence procedure files. It implements
 	/// IRequiresSessionState so ASP.NET gives each request read-write session access.
 	/// </summary>
-	public class controltramiteorlicusosuelogirocomercialtulww : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class controltramiteorlicusosuelogirocomercialtulww : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
       /// <summary>
       /// Rebuilds the grid for the current page. It sets up the container, runs the filtered and

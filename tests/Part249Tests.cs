@@ -58,5 +58,18 @@ namespace Program.Tests
 			web.Post(url, form, page);
 			Assert.Equal("DERECHO FIJO|MF|250.5|4102", Text("SELECT TRIM(CatTramiteDatosCobroDato) || '|' || CatTramiteDatosCobroCalculo || '|' || CatTramiteDatosCobroMontoFijo || '|' || FteIngresoDerechosCobroId FROM CQCatTramiteDatosCobro WHERE CatTramiteDatosCobroId = 3"));
 		}
+
+		[Fact]
+		public void DeleteLocksTheFormAndEnterRemovesTheDatum( )
+		{
+			string url = "landador.cattramitedatoscobro.aspx?DLT,MT01,5,1,1,7,2";
+			Page page = web.Get(url);
+			Assert.Contains("value=\"DERECHO POR METRO\" maxlength=\"100\" class=\"Attribute\" readonly=\"readonly\"", page.Html);
+			var form = page.Form();
+			form["CATTRAMITEDATOSCOBROCALCULO"] = "UM";
+			form["_EventName"] = "EENTER.";
+			web.Post(url, form, page);
+			Assert.Equal("0", Text("SELECT COUNT(*) FROM CQCatTramiteDatosCobro"));
+		}
 	}
 }

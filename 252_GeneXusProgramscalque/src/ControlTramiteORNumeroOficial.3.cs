@@ -20,29 +20,17 @@ namespace GeneXus.Programs.calque
 		/// </summary>
 		short GxWebError ;
 		short initialized ;
-		int A459CatTramitesDUId ;
 		string dynCatTramitesDUId_Internalname ;
-		string A530ControlTramiteOREstatus ;
 		string cmbControlTramiteOREstatus_Internalname ;
-		string A531ControlTramiteORPagoEstatus ;
 		string cmbControlTramiteORPagoEstatus_Internalname ;
-		string A532ControlTramiteORResolutivoEstatus ;
 		string cmbControlTramiteORResolutivoEstatus_Internalname ;
-		string A760ControlTramiteORDROEstatus ;
 		string cmbControlTramiteORDROEstatus_Internalname ;
-		string A533ControlTramiteORDocumentoEstatus ;
 		string cmbControlTramiteORDocumentoEstatus_Internalname ;
-		string A551ControlTramiteORPredioStatus ;
 		string cmbControlTramiteORPredioStatus_Internalname ;
-		string A547ControlTramiteORPropietarioTipoPersona ;
 		string cmbControlTramiteORPropietarioTipoPersona_Internalname ;
-		string A534ControlTramiteORSolicitaPropietarioSiNo ;
 		string cmbControlTramiteORSolicitaPropietarioSiNo_Internalname ;
-		string A522ControlTramiteORSolicitanteTipoPersona ;
 		string cmbControlTramiteORSolicitanteTipoPersona_Internalname ;
-		string A764ControlTramiteORGestorPropietarioSiNo ;
 		string cmbControlTramiteORGestorPropietarioSiNo_Internalname ;
-		string A526ControlTramiteORGestorTipoPersona ;
 		string cmbControlTramiteORGestorTipoPersona_Internalname ;
 		IGxDataStore dsDefault ;
 		GXCombobox dynCatTramitesDUId ;
@@ -70,8 +58,6 @@ namespace GeneXus.Programs.calque
 		string sGXsfl_398_idx="0001" ;
 		string sGXsfl_384_fel_idx="0001" ;
 		string sGXsfl_398_fel_idx="0001" ;
-		bool bGXsfl_384_Refreshing=false ;
-		bool bGXsfl_398_Refreshing=false ;
 		/// <summary>
 		/// Entry point for a top-level request: builds its own context, loads the data stores and
 		/// sets the theme.

@@ -16,7 +16,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Random;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Secure;
@@ -27,7 +26,6 @@ using GeneXus.WebControls;
 using GeneXus.Xml;
 using GxClasses.Web;
 using GxEncryptionKey;
-using GxRegex;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteornumerooficial : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

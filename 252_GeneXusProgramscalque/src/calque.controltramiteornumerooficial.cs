@@ -248,7 +248,6 @@ namespace GeneXus.Programs.calque
 		private short nRcdDeleted_50 ;
 		private short nRcdExists_50 ;
 		private short nIsMod_50 ;
-		private short A732ControlTramiteORNivelVarianteId ;
 		private short AnyError ;
 		private short nKeyPressed ;
 		private short subGridcontroltramiteornumerooficial_nivel_Backcolorstyle ;
@@ -260,9 +259,6 @@ namespace GeneXus.Programs.calque
 		private short RcdFound50 ;
 		private short nBlankRcdUsr50 ;
 		private int nRC_GXsfl_384 ;
-		private int A455NivelEdificacionId ;
-		private int A554ControlTramiteORNivelId ;
-		private int edtControlTramiteORNivelId_Enabled ;
 		private int edtControlTramiteORNivelM2_Enabled ;
 		private int edtControlTramiteORNivelDescripcion_Enabled ;
 		private int edtControlTramiteORNivelVarianteId_Enabled ;
@@ -272,20 +268,12 @@ namespace GeneXus.Programs.calque
 		private int subGridcontroltramiteornumerooficial_nivel_Selectioncolor ;
 		private int subGridcontroltramiteornumerooficial_nivel_Hoveringcolor ;
 		private int fRowAdded ;
-		private decimal A557ControlTramiteORSumaM2 ;
-		private decimal A555ControlTramiteORNivelM2 ;
-		private decimal A613ControlTramiteORDerechosImporte ;
-		private decimal A733ControlTramiteORNivelPUImporte ;
-		private decimal A734ControlTramiteORNivelSubTotalImporte ;
 		private decimal B613ControlTramiteORDerechosImporte ;
 		private decimal B557ControlTramiteORSumaM2 ;
 		private string Gx_mode ;
 		private string GX_FocusControl ;
 		private string subGridcontroltramiteornumerooficial_nivel_Header ;
-		private string A726ControlTramiteORNivelUso ;
-		private string A556ControlTramiteORNivelDescripcion ;
 		private string sMode50 ;
-		private string edtControlTramiteORNivelId_Internalname ;
 		private string dynNivelEdificacionId_Internalname ;
 		private string cmbControlTramiteORNivelUso_Internalname ;
 		private string edtControlTramiteORNivelM2_Internalname ;
@@ -294,13 +282,7 @@ namespace GeneXus.Programs.calque
 		private string edtControlTramiteORNivelPUImporte_Internalname ;
 		private string edtControlTramiteORNivelSubTotalImporte_Internalname ;
 		private string sStyleString ;
-		private bool n557ControlTramiteORSumaM2 ;
 		private GXWebGrid Gridcontroltramiteornumerooficial_nivelContainer ;
 		private GXWebColumn Gridcontroltramiteornumerooficial_nivelColumn ;
-		private GXCombobox dynNivelEdificacionId ;
-		private GXCombobox cmbControlTramiteORNivelUso ;
-		private int nGXsfl_384_idx=1 ;
-		private string sGXsfl_384_idx="0001" ;
-		private bool bGXsfl_384_Refreshing=false ;
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Applications;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;

@@ -19,7 +19,6 @@ using GeneXus.Http.Server;
 using System.Web.SessionState;
 using GeneXus.Encryption;
 using GeneXus.Data.NTier;
-using GeneXus.Api;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteornumerooficial : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

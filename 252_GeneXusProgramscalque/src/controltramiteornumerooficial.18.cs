@@ -25,7 +25,7 @@ namespace GeneXus.Programs.calque
 	/// flagged by bGXsfl_398_Refreshing. IRequiresSessionState gives each request read and write
 	/// access to the ASP.NET session.
 	/// </summary>
-	public class controltramiteornumerooficial : GXDataArea, IRequiresSessionState
+	public partial class controltramiteornumerooficial : GXDataArea, IRequiresSessionState
 	{
 		/// <summary>
 		/// A fields hold the values the form shows and sends to the client. Each Z field is reset

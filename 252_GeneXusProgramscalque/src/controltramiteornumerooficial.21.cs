@@ -86,28 +86,8 @@ namespace GeneXus.Programs.calque
          return true ;
       }
 
-      private short A472CatTramitesDUVarianteVersionId ;
-      private short A732ControlTramiteORNivelVarianteId ;
-      private short A415RequisitoOpcionId ;
-      private short AnyError ;
-      private int A459CatTramitesDUId ;
-      private int A455NivelEdificacionId ;
-      private decimal A555ControlTramiteORNivelM2 ;
-      private decimal A613ControlTramiteORDerechosImporte ;
-      private decimal A620ControlTramiteORSancionesImporte ;
-      private decimal A621ControlTramiteORTotalImporte ;
-      private decimal A733ControlTramiteORNivelPUImporte ;
-      private decimal A734ControlTramiteORNivelSubTotalImporte ;
       private decimal GXt_decimal3 ;
-      private string A7CveFteMT ;
-      private string A403RequisitoId ;
-      private string GX_FocusControl ;
       private string dynRequisitoId_Internalname ;
-      private string A405RequisitoDescripcion ;
-      private GXCombobox dynCatTramitesDUId ;
-      private GXCombobox dynNivelEdificacionId ;
-      private GXCombobox dynRequisitoId ;
-      private IDataStoreProvider pr_default ;
       private string[] T002C71_A405RequisitoDescripcion ;
    }
 

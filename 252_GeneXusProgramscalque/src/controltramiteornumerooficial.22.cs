@@ -6,7 +6,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure ;
 using GeneXus.Db;
-using GeneXus.Db.DynamicSelect ;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;

@@ -11,7 +11,6 @@ using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Storage;
-using GeneXus.WebReport;
 using GeneXus.Http;
 	using GeneXus.Programs;
 namespace GeneXus.Programs.calque {

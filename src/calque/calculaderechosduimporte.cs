@@ -46,6 +46,22 @@ namespace GeneXus.Programs.calque {
 			aP6_ControlTramiteORNivelSubTotalImporte=this.AV10SubTotalImporte;
 		}
 
+		/// <summary>
+		/// Part 252's page calls it without the unit price (and reads the price itself afterwards
+		/// from obtienepreciounitarioimporte): the price is the one that procedure gives.
+		/// </summary>
+		public void execute( string aP0_CveFteMT ,
+		                     int aP1_CatTramitesDUId ,
+		                     short aP2_CatTramitesDUVarianteID ,
+		                     short aP3_CatTramitesDUVarianteVersionId ,
+		                     decimal aP4_ControlTramiteORNivelM2 ,
+		                     out decimal aP6_ControlTramiteORNivelSubTotalImporte )
+		{
+			decimal PUImporte;
+			new obtienepreciounitarioimporte(context ).execute(  aP0_CveFteMT,  aP1_CatTramitesDUId,  aP2_CatTramitesDUVarianteID,  aP3_CatTramitesDUVarianteVersionId, out  PUImporte) ;
+			execute(  aP0_CveFteMT,  aP1_CatTramitesDUId,  aP2_CatTramitesDUVarianteID,  aP3_CatTramitesDUVarianteVersionId,  aP4_ControlTramiteORNivelM2,  PUImporte, out  aP6_ControlTramiteORNivelSubTotalImporte) ;
+		}
+
 		void executePrivate( )
 		{
 			AV11DatoCalculo = "";

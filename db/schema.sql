@@ -2748,3 +2748,29 @@ ALTER TABLE [XILOCALIDADES] ADD COLUMN [NombrePopularLocalidad] NCHAR(100);
 ALTER TABLE [XILOCALIDADES] ADD COLUMN [ReferenciaLocalidad01] NCHAR(100);
 ALTER TABLE [XILOCALIDADES] ADD COLUMN [ReferenciaLocalidad02] NCHAR(100);
 ALTER TABLE [XILOCALIDADES] ADD COLUMN [ReferenciaLocalidad03] NCHAR(100);
+
+-- Part 252's official-number page (calque.controltramiteornumerooficial): the record's rejection and
+-- land-use coefficient columns its insert names, and the requirement under the name it uses,
+-- RequisitoId (the other pages name it RequisitosId): on a procedure's requirement rows one value
+-- kept under both names, on the requirement options a generated column.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORRechazaObservaciones] NVARCHAR(2048);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORRechazaUsuario] NVARCHAR(40);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORRechazaFecha] DATETIME;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCoeficienteOcupacionSuelo] INT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCoeficienteUtilizacionSuelo] INT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSuperficieMinimaTerreno] INT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORNumeroNiveles] INT;
+ALTER TABLE [CQRequisitoOpcion] ADD COLUMN [RequisitoId] NVARCHAR(100) GENERATED ALWAYS AS ([RequisitosId]) VIRTUAL;
+ALTER TABLE [CQControlTramiteORRequisito] ADD COLUMN [RequisitoId] NVARCHAR(100);
+CREATE TRIGGER [CQControlTramiteORRequisitoRequisitoIdIns] AFTER INSERT ON [CQControlTramiteORRequisito]
+BEGIN
+  UPDATE [CQControlTramiteORRequisito] SET [RequisitosId] = COALESCE(NEW.[RequisitosId], NEW.[RequisitoId]), [RequisitoId] = COALESCE(NEW.[RequisitoId], NEW.[RequisitosId]) WHERE rowid = NEW.rowid;
+END;
+CREATE TRIGGER [CQControlTramiteORRequisitoRequisitoIdUpd] AFTER UPDATE OF [RequisitoId] ON [CQControlTramiteORRequisito] WHEN NEW.[RequisitoId] IS NOT OLD.[RequisitoId]
+BEGIN
+  UPDATE [CQControlTramiteORRequisito] SET [RequisitosId] = NEW.[RequisitoId] WHERE rowid = NEW.rowid;
+END;
+CREATE TRIGGER [CQControlTramiteORRequisitoRequisitosIdUpd] AFTER UPDATE OF [RequisitosId] ON [CQControlTramiteORRequisito] WHEN NEW.[RequisitosId] IS NOT OLD.[RequisitosId]
+BEGIN
+  UPDATE [CQControlTramiteORRequisito] SET [RequisitoId] = NEW.[RequisitosId] WHERE rowid = NEW.rowid;
+END;

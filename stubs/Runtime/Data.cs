@@ -77,6 +77,8 @@ namespace GeneXus.Data
 		// A fixed date (CONVERT( DATETIME, '17530101', 112 ), part 213's insert): as text, the empty date 1753-01-01 as NULL, as the parameters store it.
 		static readonly Regex FixedDate = new Regex(@"CONVERT\s*\(\s*DATETIME\s*,\s*'(\d{4})(\d{2})(\d{2})'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
 		static readonly Regex ConvertValue = new Regex(@"CONVERT\s*\(\s*(INT|SMALLINT|BIGINT|BIT)\s*,\s*([^(),]+?)\s*\)", RegexOptions.IgnoreCase);
+		// An empty binary (CONVERT(varbinary(1), ''), part 252's insert): SQLite's empty blob.
+		static readonly Regex EmptyBinary = new Regex(@"CONVERT\s*\(\s*varbinary\s*\(\s*\d+\s*\)\s*,\s*''\s*\)", RegexOptions.IgnoreCase);
 		// A table named with its schema (FROM CALQUE.X, part 226): SQLite has no schemas, the table is X.
 		static readonly Regex SchemaName = new Regex(@"\b(FROM|JOIN|INTO|UPDATE)\s+CALQUE\.", RegexOptions.IgnoreCase);
 
@@ -87,6 +89,7 @@ namespace GeneXus.Data
 			sql = NumberAsChar.Replace(sql, "CAST($1 AS TEXT)");
 			sql = FixedDate.Replace(sql, m => m.Value.Contains("17530101") ? "NULL" : "'" + m.Groups[1].Value + "-" + m.Groups[2].Value + "-" + m.Groups[3].Value + "'");
 			sql = ConvertValue.Replace(sql, "CAST($2 AS $1)");
+			sql = EmptyBinary.Replace(sql, "X''");
 			sql = SchemaName.Replace(sql, "$1 ");
 			sql = ConcatAfterLiteral.Replace(sql, "$1 || ");
 			sql = ConcatBeforeLiteral.Replace(sql, " || $1");

@@ -2748,3 +2748,13 @@ ALTER TABLE [XILOCALIDADES] ADD COLUMN [NombrePopularLocalidad] NCHAR(100);
 ALTER TABLE [XILOCALIDADES] ADD COLUMN [ReferenciaLocalidad01] NCHAR(100);
 ALTER TABLE [XILOCALIDADES] ADD COLUMN [ReferenciaLocalidad02] NCHAR(100);
 ALTER TABLE [XILOCALIDADES] ADD COLUMN [ReferenciaLocalidad03] NCHAR(100);
+-- Part 224: the land-use catalogue (catusosueloduww lists it), as part 376's reorganisation creates it.
+CREATE TABLE [CQCatUsoSueloDU] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatUsoSueloDUId] INT NOT NULL,
+  [CatUsoSueloDUDescripcion] NCHAR(210) NOT NULL,
+  [CatUsoSueloDUUsoAprobado] NVARCHAR NOT NULL,
+  [CatUsoSueloDUUsoProhibido] NVARCHAR NOT NULL,
+  [CatUsoSueloDUAltaFecha] DATETIME NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CatUsoSueloDUId])
+);

@@ -489,7 +489,7 @@ namespace GeneXus.Programs.calque
 		private GeneXus.WebControls.GXUserControl ucDdo_catusosueloduusoprohibido;
 		private GeneXus.WebControls.GXUserControl ucDdo_gridcolumnsselector;
 		private GeneXus.WebControls.GXUserControl ucDdo_managefilters;
-		private GeneXus.Data.IGxDataStore dsDefault;
+		private GeneXus.Data.NTier.IGxDataStore dsDefault;
 		private GeneXus.WebControls.GXCombobox cmbavDynamicfiltersselector1;
 		private GeneXus.WebControls.GXCombobox cmbavDynamicfiltersoperator1;
 		private GeneXus.WebControls.GXCombobox cmbavDynamicfiltersselector2;

@@ -301,7 +301,7 @@ namespace GeneXus.Data.NTier
 			CursorDef def = cursors[cursor].Definition;
 			var cmd = context.GetDataStore("Default").Connection.CreateCommand();
 			string sql = def.Statement;
-			Object[] defs = def.Parameters;
+			Object[] defs = def.Parameters ?? new Object[0];
 			if ( dynamic.ContainsKey(cursor) )
 			{
 				// The helper builds the text and says which parameters it leaves out; those come
@@ -322,7 +322,7 @@ namespace GeneXus.Data.NTier
 				defs = used.ToArray();
 			}
 			cmd.CommandText = SqlAdapter.ToSqlite(sql);
-			helper.setParameters(cursor, new FieldSetter(cmd, defs), parms);
+			helper.setParameters(cursor, new FieldSetter(cmd, defs, sql), parms);
 			context.Gx_err = 0;
 			if ( cursors[cursor] is ForEachCursor )
 			{
@@ -376,11 +376,15 @@ namespace GeneXus.Data.NTier
 		private readonly SqliteCommand cmd;
 		private readonly Object[] defs;
 
-		public FieldSetter( SqliteCommand cmd, Object[] defs )
+		public FieldSetter( SqliteCommand cmd, Object[] defs, string statement = null )
 		{
 			this.cmd = cmd;
 			this.defs = defs ?? new Object[0];
+			this.statement = statement;
 		}
+
+		/// <summary>The statement as the cursor wrote it (before its adaptation moved any parameter).</summary>
+		private readonly string statement;
 
 		private string Name( int id ) => id > defs.Length ? StatementName(id) : defs[id - 1] is ParDef p ? p.Name : (string)((Object[])defs[id - 1])[0];
 
@@ -388,7 +392,7 @@ namespace GeneXus.Data.NTier
 		private string StatementName( int id )
 		{
 			var names = new List<string>();
-			foreach ( System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(cmd.CommandText, @"[:@]\w+") )
+			foreach ( System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(statement ?? cmd.CommandText, @"[:@]\w+") )
 				if ( !names.Contains(m.Value) )
 					names.Add(m.Value);
 			return names[id - 1];
@@ -514,6 +518,13 @@ namespace GeneXus.Data.NTier.ADO
 			Name = name;
 			Statement = stmt;
 			Parameters = parms;
+		}
+
+		/// <summary>A cursor written with neither mask nor parameter list: its parameters are named in its statement.</summary>
+		public CursorDef( string name, string stmt, int mask, GxCacheFrequency cache, bool hasNested, int blockSize, bool hasTransaction )
+		{
+			Name = name;
+			Statement = stmt;
 		}
 
 		public string Name { get; }

@@ -15,6 +15,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.Http;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs.calque {
    public partial class catresponsableobra : GXDataArea, IRequiresSessionState

@@ -2809,3 +2809,13 @@ CREATE TRIGGER [CQControlTramiteORRequisitoRequisitosIdUpd] AFTER UPDATE OF [Req
 BEGIN
   UPDATE [CQControlTramiteORRequisito] SET [RequisitoId] = NEW.[RequisitosId] WHERE rowid = NEW.rowid;
 END;
+-- Part 224: the land-use catalogue (catusosueloduww lists it), as part 376's reorganisation creates it.
+CREATE TABLE [CQCatUsoSueloDU] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatUsoSueloDUId] INT NOT NULL,
+  [CatUsoSueloDUDescripcion] NCHAR(210) NOT NULL,
+  [CatUsoSueloDUUsoAprobado] NVARCHAR NOT NULL,
+  [CatUsoSueloDUUsoProhibido] NVARCHAR NOT NULL,
+  [CatUsoSueloDUAltaFecha] DATETIME NOT NULL,
+  PRIMARY KEY ([CveFteMT], [CatUsoSueloDUId])
+);

@@ -13,7 +13,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Http.Client;
    using GeneXus.Http.Server;
    using GeneXus.Procedure;
-   using GeneXus.Reflection;
    using GeneXus.Search;
    using GeneXus.Security;
    using GeneXus.Services;

@@ -18,11 +18,9 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Programs;
    using GeneXus.Programs.common;
    using GeneXus.Http;
-   using GxEncryptionKey = GeneXus.Utils.GxEncryptionKey;
-   using IGxSilentTrn = GeneXus.Data.NTier.IGxSilentTrn;
    using GeneXus.Diagnostics;
  
- public class ctorcambioasignacionusosuelo : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+ public partial class ctorcambioasignacionusosuelo : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
  {
     /// <summary>
     /// Validates the cadastral key for the selected source and sets the status image control to
@@ -72,11 +70,5 @@ namespace GeneXus.Programs.calque {
        }
     }
 
-    private string AV8CveFteMT ;
-    private string imgavImagenvar_Internalname ;
-    private bool AV43IsCveCatastralExistente ;
-    private string AV18PredioCveCatastral ;
-    private string AV47Imagenvar_GXI ;
-    private string AV40ImagenVar ;
  }
 }

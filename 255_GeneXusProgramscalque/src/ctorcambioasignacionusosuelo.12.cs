@@ -2,8 +2,6 @@ using GeneXus.Db;
 using GeneXus.Mime;
 using GeneXus.Diagnostics;
 using GeneXus.Http.Client;
-using GeneXus.Msg;
-using GeneXus.I18N;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Http.Server;
@@ -22,7 +20,7 @@ using GeneXus.Data.NTier.ADO;
 using System.Web.SessionState;
 using System.Web.Security;
 namespace GeneXus.Programs.calque {
-	public class ctorcambioasignacionusosuelo : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class ctorcambioasignacionusosuelo : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// On a new request, the ids passed in through the Insert variables are copied into the

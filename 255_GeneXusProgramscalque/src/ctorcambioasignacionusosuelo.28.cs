@@ -6,7 +6,6 @@ using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
-using GxEncryptionNative;
 
 namespace GeneXus.Programs.calque {
    public partial class ctorcambioasignacionusosuelo : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

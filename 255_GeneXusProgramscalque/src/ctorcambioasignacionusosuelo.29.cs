@@ -1,19 +1,16 @@
 using GxClasses.Web;
 using System;
 using System.Web.UI;
-using Route = GeneXus.Http.Routing;
 using GeneXus.Configuration;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using isc.localService;
 using System.Data.SqlClient;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mock;
-using GeneXus.Mock.Web;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GxEncryptionKey;
@@ -30,7 +27,7 @@ namespace GeneXus.Programs.calque
 	/// HTTP handler for the land-use change form. IRequiresSessionState gives each request read and
 	/// write access to the ASP.NET session.
 	/// </summary>
-	public class ctorcambioasignacionusosuelo : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class ctorcambioasignacionusosuelo : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		public override void initialize_properties( )
 		{

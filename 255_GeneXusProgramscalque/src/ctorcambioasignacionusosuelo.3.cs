@@ -4,6 +4,7 @@ using GeneXus.Data;
 using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 using System;
 
 namespace GeneXus.Programs.calque {

@@ -6,6 +6,7 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Http.Server;
    using GeneXus.Programs;
    using GeneXus.Http.Client;
+   using GeneXus.WebControls;
 
    public partial class ctorcambioasignacionusosuelo : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {

@@ -21,12 +21,9 @@ using GeneXus.Search;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
-using GeneXus.Storage.GXAzureClient;
-using GeneXus.Storage.GXAzureClient.Model;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Programs.capas;
 using GeneXus.WebControls;
 namespace GeneXus.Programs.calque {
    public partial class ctorcambioasignacionusosuelo : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

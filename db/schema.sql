@@ -2774,3 +2774,28 @@ ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaAnteriorSaldo] DECIMAL(14,2
 ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaRecargos] DECIMAL(14,2);
 ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaSpagoPredialId] DECIMAL(16,0);
 ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaPagado] DECIMAL(16,2);
+
+-- Part 255: the land-use change request (calque.ctorcambioasignacionusosuelo) keeps on the request its
+-- territorial-plan policy and programme, its technical studies, its access description, its feasibility
+-- resolution, its conditions, its deeds date, the delegate's locality and the minimum frontage; its
+-- sketch annexes keep their image.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPoliticaUGA] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORProgramaOrdenamiento] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORImpactoAmbientalEstudio] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORImpactoUrbanoEstudio] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORColindanciaAcceso] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTipoVialidadAcceso] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORMaterialVialidadAcceso] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORBanquetaSiNo] NCHAR(1);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORGuarnicionSiNo] NCHAR(1);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORUsoViabilidad] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAutorizacionViabilidad] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionanteEjercicio] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionanteFraccion] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionantePunto] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORCondicionanteInciso] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteOREscriturasFecha] DATETIME;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORDelegadoLocalidad] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORDimensionFrenteMinimoM2] DECIMAL(16,2);
+ALTER TABLE [CQControlTramiteORAnexosCroquis] ADD COLUMN [ControlTramiteORAnexosCroquisImage] NVARCHAR(2048);
+ALTER TABLE [CQControlTramiteORAnexosCroquis] ADD COLUMN [ControlTramiteORAnexosCroquisImage_GXI] NVARCHAR(2048);

@@ -30,7 +30,7 @@ namespace GeneXus.Programs.calque {
             enableOutput();
          }
          context.WriteHtmlText( "<title>") ;
-         context.SendWebValue( "Cambio de Asignación de Uso de Suelo") ;
+         context.SendWebValue( "Cambio o Asignación de Uso de Suelo") ;
          context.WriteHtmlTextNl( "</title>") ;
          if (context.isSpaRequest( ))
          {

@@ -171,7 +171,8 @@ namespace GeneXus.WebControls
 					break;
 				case "bitmap":
 					value = Text(props[1]);
-					html = "<img src=\"" + HttpUtility.HtmlAttributeEncode(value) + "\" alt=\"\"/>";
+					html = "<img src=\"" + HttpUtility.HtmlAttributeEncode(value) + "\" alt=\"\"/>"
+						+ "<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(Text(props[0])) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value) + "\"/>";   // the image posts back with the row as the page's script sends it (part 255's sketch annexes)
 					break;
 			}
 			Values.Add(value);

@@ -147,7 +147,6 @@ namespace GeneXus.Programs.calque {
          forbiddenHiddens.Add("ControlTramiteORActividadSolicitada", StringUtil.RTrim( context.localUtil.Format( A1647ControlTramiteORActividadSolicitada, "")));
          forbiddenHiddens.Add("ControlTramiteORNumeroExpediente", StringUtil.RTrim( context.localUtil.Format( A1706ControlTramiteORNumeroExpediente, "")));
          GxWebStd.gx_hidden_field( context, "hsh", GetEncryptedHash( ((GXProperties)forbiddenHiddens).ToString(), GXKey));
-         GXUtil.WriteLogInfo("calque\\ctorcambioasignacionusosuelo:[ SendSecurityCheck value for]"+forbiddenHiddens.ToJSonString());
       }
 
       protected void DrawControls( )

@@ -413,3 +413,6 @@ namespace Artech.Architecture.Common.Events { internal static class NamespaceMar
 namespace Artech.Architecture.Language.Services { internal static class NamespaceMarker { } }
 namespace Artech.Genexus.Common { internal static class NamespaceMarker { } }
 namespace Artech.Common.Diagnostics { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.common { internal static class NamespaceMarker { } }
+namespace GeneXus.Mail.Model { internal static class NamespaceMarker { } }
+namespace GeneXus.Tasks { internal static class NamespaceMarker { } }

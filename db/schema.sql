@@ -2748,3 +2748,13 @@ ALTER TABLE [XILOCALIDADES] ADD COLUMN [NombrePopularLocalidad] NCHAR(100);
 ALTER TABLE [XILOCALIDADES] ADD COLUMN [ReferenciaLocalidad01] NCHAR(100);
 ALTER TABLE [XILOCALIDADES] ADD COLUMN [ReferenciaLocalidad02] NCHAR(100);
 ALTER TABLE [XILOCALIDADES] ADD COLUMN [ReferenciaLocalidad03] NCHAR(100);
+-- Part 251: the catalogue of events that a request's events name (MiTramiteSolicitudCatEventosId,
+-- the page's "STCat Eventos"); no cursor of the tree names its table: KUCATEVENTOS is chosen here.
+CREATE TABLE [KUCATEVENTOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatEventosId] INT NOT NULL,
+  [CatEventosNombre] NVARCHAR(100),
+  [CatEventosDescripcion] NVARCHAR(300),
+  [CatEventosTipoEvento] NCHAR(2),
+  PRIMARY KEY ([CveFteMT], [CatEventosId])
+);

@@ -2758,3 +2758,6 @@ CREATE TABLE [KUCATEVENTOS] (
   [CatEventosTipoEvento] NCHAR(2),
   PRIMARY KEY ([CveFteMT], [CatEventosId])
 );
+-- Part 253: the procedure categories' image (its stored file and its URI), as their list reads them.
+ALTER TABLE [CQCategoriaTramite] ADD COLUMN [CategoriaTramiteImage] NVARCHAR(2048);
+ALTER TABLE [CQCategoriaTramite] ADD COLUMN [CategoriaTramiteImage_GXI] NVARCHAR(2048);

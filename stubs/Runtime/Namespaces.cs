@@ -416,3 +416,4 @@ namespace Artech.Common.Diagnostics { internal static class NamespaceMarker { } 
 namespace GeneXus.Core.genexus.common { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail.Model { internal static class NamespaceMarker { } }
 namespace GeneXus.Tasks { internal static class NamespaceMarker { } }
+namespace GeneXus.Walkthrough { internal static class NamespaceMarker { } }

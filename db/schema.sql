@@ -2844,3 +2844,16 @@ ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORDelegadoLocalidad] 
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORDimensionFrenteMinimoM2] DECIMAL(16,2);
 ALTER TABLE [CQControlTramiteORAnexosCroquis] ADD COLUMN [ControlTramiteORAnexosCroquisImage] NVARCHAR(2048);
 ALTER TABLE [CQControlTramiteORAnexosCroquis] ADD COLUMN [ControlTramiteORAnexosCroquisImage_GXI] NVARCHAR(2048);
+-- Part 251: the catalogue of events that a request's events name (MiTramiteSolicitudCatEventosId,
+-- the page's "STCat Eventos"); no cursor of the tree names its table: KUCATEVENTOS is chosen here.
+CREATE TABLE [KUCATEVENTOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatEventosId] INT NOT NULL,
+  [CatEventosNombre] NVARCHAR(100),
+  [CatEventosDescripcion] NVARCHAR(300),
+  [CatEventosTipoEvento] NCHAR(2),
+  PRIMARY KEY ([CveFteMT], [CatEventosId])
+);
+-- Part 253: the procedure categories' image (its stored file and its URI), as their list reads them.
+ALTER TABLE [CQCategoriaTramite] ADD COLUMN [CategoriaTramiteImage] NVARCHAR(2048);
+ALTER TABLE [CQCategoriaTramite] ADD COLUMN [CategoriaTramiteImage_GXI] NVARCHAR(2048);

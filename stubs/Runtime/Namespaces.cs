@@ -459,3 +459,7 @@ namespace GeneXus.Web.Controllers { internal static class NamespaceMarker { } }
 namespace GeneXus.Mock.RuntimeExpressions { internal static class NamespaceMarker { } }
 namespace GeneXus.Licenses { internal static class NamespaceMarker { } }
 namespace GeneXus.Popups { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.common { internal static class NamespaceMarker { } }
+namespace GeneXus.Mail.Model { internal static class NamespaceMarker { } }
+namespace GeneXus.Tasks { internal static class NamespaceMarker { } }
+namespace GeneXus.Walkthrough { internal static class NamespaceMarker { } }

@@ -399,3 +399,4 @@ namespace GeneXus.Apis { internal static class NamespaceMarker { } }
 namespace GeneXus.Exceptions { internal static class NamespaceMarker { } }
 namespace GeneXus.M3u8 { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.PseudoTypes { internal static class NamespaceMarker { } }
+namespace GeneXus.Saml { internal static class NamespaceMarker { } }

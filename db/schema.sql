@@ -2679,3 +2679,7 @@ ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaUsu
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosAltaFecha] DATETIME;
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosEstatus] NCHAR(1);
 ALTER TABLE [CQUsuarioCalqueAtributos] ADD COLUMN [UsuarioCalqueAtributosObservaciones] NVARCHAR(300);
+-- The units' catalogue as its list (calque.catunidadesww, part 243) reads it (part 376's table).
+ALTER TABLE [CQCatUnidades] ADD COLUMN [CatUnidadesNombre] NCHAR(40);
+ALTER TABLE [CQCatUnidades] ADD COLUMN [CatUnidadesDescripcion] NCHAR(80);
+ALTER TABLE [CQCatUnidades] ADD COLUMN [CatUnidadesRegistroFecha] DATETIME;

@@ -16,7 +16,7 @@ namespace GeneXus.Programs.calque
    /// IGxSession in AV52Session, so dropping the interface would leave it without a writable
    /// session.
    /// </summary>
-   public class catunidadesww : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class catunidadesww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Used when this page is the entry point of the request. It builds its own context, loads

@@ -865,7 +865,7 @@ namespace GeneXus.Programs.calque {
    /// Describes the single query this export runs and how its result columns map into the output
    /// buffers.
    /// </summary>
-   public class controltramiteoranidadowwexport__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class controltramiteoranidadowwexport__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {

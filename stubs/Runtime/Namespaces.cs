@@ -400,3 +400,11 @@ namespace GeneXus.Exceptions { internal static class NamespaceMarker { } }
 namespace GeneXus.M3u8 { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.PseudoTypes { internal static class NamespaceMarker { } }
 namespace GeneXus.Saml { internal static class NamespaceMarker { } }
+namespace GeneXus.Segmentation { internal static class NamespaceMarker { } }
+namespace GeneXus.Mail.MIMEParser { internal static class NamespaceMarker { } }
+namespace GeneXus.SOAP.Encoding { internal static class NamespaceMarker { } }
+namespace GeneXus.SOAP.Encoding.EncodingStyle { internal static class NamespaceMarker { } }
+namespace Artech.Core { internal static class NamespaceMarker { } }
+namespace GeneXus.ParmSpec { internal static class NamespaceMarker { } }
+namespace GxWebSpecifics { internal static class NamespaceMarker { } }
+namespace GxEncription { internal static class NamespaceMarker { } }

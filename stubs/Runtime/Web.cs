@@ -419,6 +419,28 @@ namespace GeneXus.Http
 			context.WriteHtmlText("<button type=\"" + (evt != "" ? "submit" : "button") + "\" id=\"" + Enc(id) + "\" class=\"" + Enc(className) + "\"" + (evt != "" ? " name=\"_EventName\" value=\"" + Enc(evt) + "\"" : "") + (enabled == 0 ? " disabled=\"disabled\"" : "") + ">" + HttpUtility.HtmlEncode(caption) + "</button>");
 		}
 
+		/// <summary>
+		/// A button with its help page named last (not used here); its event may quote its own name
+		/// ('E\'DOEXPORT\'.'): the escaped quotes are part of the event that it posts.
+		/// </summary>
+		public static void gx_button_ctrl( IGxContext context, string id, string link, string caption, string jsonClick, int jsCode, string tooltip, string accessKey, string style, string className, int visible, int enabled, string type, string eventJs, string tags, string extra, string buttonType, string helpFile )
+		{
+			string escaped = eventJs.Replace("\\'", "\u0001");
+			gx_button_ctrl(context, id, link, caption == "" ? tooltip : caption, jsonClick, jsCode, tooltip, accessKey, style, className, visible, enabled, type, escaped, tags, extra, buttonType, true);
+		}
+
+		private static void gx_button_ctrl( IGxContext context, string id, string link, string caption, string jsonClick, int jsCode, string tooltip, string accessKey, string style, string className, int visible, int enabled, string type, string eventJs, string tags, string extra, string buttonType, bool unescape )
+		{
+			if ( visible == 0 )
+				return;
+			string evt = "";
+			int end = eventJs.LastIndexOf('\'');
+			int start = end > 0 ? eventJs.LastIndexOf('\'', end - 1) : -1;
+			if ( start >= 0 )
+				evt = eventJs.Substring(start + 1, end - start - 1).Replace("\u0001", "'");
+			context.WriteHtmlText("<button type=\"" + (evt != "" ? "submit" : "button") + "\" id=\"" + Enc(id) + "\" class=\"" + Enc(className) + "\"" + (evt != "" ? " name=\"_EventName\" value=\"" + Enc(evt) + "\"" : "") + (enabled == 0 ? " disabled=\"disabled\"" : "") + ">" + HttpUtility.HtmlEncode(caption) + "</button>");
+		}
+
 		public static void gx_hidden_field( IGxContext context, string name, string value )
 		{
 			context.WriteHtmlText("<input type=\"hidden\" name=\"" + Enc(name) + "\" id=\"" + Enc(name) + "\" value=\"" + Enc(value) + "\"/>");

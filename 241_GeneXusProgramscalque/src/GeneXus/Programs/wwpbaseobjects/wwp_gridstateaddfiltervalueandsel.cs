@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Procedure;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs.wwpbaseobjects
 {
 	/// <summary>

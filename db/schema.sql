@@ -2857,3 +2857,7 @@ CREATE TABLE [KUCATEVENTOS] (
 -- Part 253: the procedure categories' image (its stored file and its URI), as their list reads them.
 ALTER TABLE [CQCategoriaTramite] ADD COLUMN [CategoriaTramiteImage] NVARCHAR(2048);
 ALTER TABLE [CQCategoriaTramite] ADD COLUMN [CategoriaTramiteImage_GXI] NVARCHAR(2048);
+-- The units' catalogue as its list (calque.catunidadesww, part 243) reads it (part 376's table).
+ALTER TABLE [CQCatUnidades] ADD COLUMN [CatUnidadesNombre] NCHAR(40);
+ALTER TABLE [CQCatUnidades] ADD COLUMN [CatUnidadesDescripcion] NCHAR(80);
+ALTER TABLE [CQCatUnidades] ADD COLUMN [CatUnidadesRegistroFecha] DATETIME;

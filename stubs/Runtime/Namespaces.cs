@@ -463,3 +463,12 @@ namespace GeneXus.Core.genexus.common { internal static class NamespaceMarker { 
 namespace GeneXus.Mail.Model { internal static class NamespaceMarker { } }
 namespace GeneXus.Tasks { internal static class NamespaceMarker { } }
 namespace GeneXus.Walkthrough { internal static class NamespaceMarker { } }
+namespace GeneXus.Saml { internal static class NamespaceMarker { } }
+namespace GeneXus.Segmentation { internal static class NamespaceMarker { } }
+namespace GeneXus.Mail.MIMEParser { internal static class NamespaceMarker { } }
+namespace GeneXus.SOAP.Encoding { internal static class NamespaceMarker { } }
+namespace GeneXus.SOAP.Encoding.EncodingStyle { internal static class NamespaceMarker { } }
+namespace Artech.Core { internal static class NamespaceMarker { } }
+namespace GeneXus.ParmSpec { internal static class NamespaceMarker { } }
+namespace GxWebSpecifics { internal static class NamespaceMarker { } }
+namespace GxEncription { internal static class NamespaceMarker { } }

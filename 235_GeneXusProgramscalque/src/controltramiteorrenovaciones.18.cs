@@ -276,7 +276,7 @@ namespace GeneXus.Programs.calque {
       {
          if ( context.isAjaxRequest( ) )
          {
-            context.enableJsOutput();
+            enableJsOutput();
             // no-store is added only when the GX_AJAX_REQUEST_HEADER cookie is exactly "1".
             if ( StringUtil.StrCmp(context.GetCookie( "GX_AJAX_REQUEST_HEADER"), "1") == 0 )
             {
@@ -356,7 +356,7 @@ namespace GeneXus.Programs.calque {
       {
          if ( context.isAjaxRequest( ) )
          {
-            context.enableJsOutput();
+            enableJsOutput();
             if ( StringUtil.StrCmp(context.GetCookie( "GX_AJAX_REQUEST_HEADER"), "1") == 0 )
             {
                context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
@@ -430,7 +430,7 @@ namespace GeneXus.Programs.calque {
       {
          if ( context.isAjaxRequest( ) )
          {
-            context.enableJsOutput();
+            enableJsOutput();
             if ( StringUtil.StrCmp(context.GetCookie( "GX_AJAX_REQUEST_HEADER"), "1") == 0 )
             {
                context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
@@ -511,7 +511,7 @@ namespace GeneXus.Programs.calque {
       {
          if ( context.isAjaxRequest( ) )
          {
-            context.enableJsOutput();
+            enableJsOutput();
             if ( StringUtil.StrCmp(context.GetCookie( "GX_AJAX_REQUEST_HEADER"), "1") == 0 )
             {
                context.GX_webresponse.AppendHeader("Cache-Control", "no-store");

@@ -2774,3 +2774,9 @@ ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaAnteriorSaldo] DECIMAL(14,2
 ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaRecargos] DECIMAL(14,2);
 ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaSpagoPredialId] DECIMAL(16,0);
 ALTER TABLE [ALMOVEDOPRE] ADD COLUMN [PredioEdoCuentaPagado] DECIMAL(16,2);
+
+-- Part 235: the rejection of a procedure record (observations, user, date) that the renewals page
+-- (calque.controltramiteorrenovaciones) reads and writes with the record.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORRechazaObservaciones] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORRechazaUsuario] NVARCHAR(40);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORRechazaFecha] DATETIME;

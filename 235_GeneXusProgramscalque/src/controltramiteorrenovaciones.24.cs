@@ -1,5 +1,5 @@
 // The form's markup of calque.controltramiteorrenovaciones (in no piece of part 235), written in the
-// form of part 221's dormevio.30.cs and part 193's twin: the record's fields in the order
+// form of part 221's dormevio.30.cs and part 193's twin (the master page shows the messages): the record's fields in the order
 // standaloneStartupServer reads them back (read-only where enableDisable turned them off), the
 // requisites' and building levels' grids (gxdraw_Gridlevel_controltramiteorrequisito and
 // gxdraw_Gridlevel_nivel, in the pieces) and the buttons that post Enter and Cancel.
@@ -17,10 +17,6 @@ namespace GeneXus.Programs.calque {
          GxWebStd.gx_div_start( context, divLayoutmaintable_Internalname, 1, 0, "px", 0, "px", "Section", "left", "top", "", "", "div");
          GxWebStd.gx_div_start( context, divTablemain_Internalname, 1, 0, "px", 0, "px", "TableMainTransaction", "left", "top", "", "", "div");
          context.WriteHtmlText( "<h1>"+HttpUtility.HtmlEncode( Form.Caption)+"</h1>") ;
-         foreach ( string message in context.GX_msglist )
-         {
-            context.WriteHtmlText( "<div class=\"gx-message\">"+HttpUtility.HtmlEncode( message)+"</div>") ;
-         }
          wb_combo44186( dynCveEntidadControl, dynCveEntidadControl_Internalname, "Entidad", StringUtil.RTrim( A217CveEntidadControl));
          wb_attribute44186( edtCatTramitesDUDescripcion_Internalname, "Trámite", StringUtil.RTrim( A461CatTramitesDUDescripcion), 1, edtCatTramitesDUDescripcion_Enabled);
          wb_attribute44186( edtCatTramitesDUVarianteDescripcion_Internalname, "Variante", StringUtil.RTrim( A470CatTramitesDUVarianteDescripcion), 1, edtCatTramitesDUVarianteDescripcion_Enabled);

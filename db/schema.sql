@@ -2861,3 +2861,5 @@ ALTER TABLE [CQCategoriaTramite] ADD COLUMN [CategoriaTramiteImage_GXI] NVARCHAR
 ALTER TABLE [CQCatUnidades] ADD COLUMN [CatUnidadesNombre] NCHAR(40);
 ALTER TABLE [CQCatUnidades] ADD COLUMN [CatUnidadesDescripcion] NCHAR(80);
 ALTER TABLE [CQCatUnidades] ADD COLUMN [CatUnidadesRegistroFecha] DATETIME;
+-- Part 235: the rejection of a procedure record (observations, user, date) that the renewals page
+-- (calque.controltramiteorrenovaciones) reads and writes with the record.

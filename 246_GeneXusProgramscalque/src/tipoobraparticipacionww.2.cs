@@ -131,55 +131,6 @@ namespace GeneXus.Programs.calque {
          context.Gx_err = 0;
       }
 
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV21DynamicFiltersOperator2 ;
-      private short AV25DynamicFiltersOperator3 ;
-      private short AV13OrderedBy ;
-      private short AV53ManageFiltersExecutionStep ;
-      private short AV77Calque_tipoobraparticipacionwwds_2_dynamicfiltersoperator1 ;
-      private short AV82Calque_tipoobraparticipacionwwds_7_dynamicfiltersoperator2 ;
-      private short AV87Calque_tipoobraparticipacionwwds_12_dynamicfiltersoperator3 ;
-      private int subGrid_Rows ;
-      /// <summary>
-      /// Zero-based offset of the first record shown on the current grid page.
-      /// </summary>
-      private long GRID_nFirstRecordOnPage ;
-      private long GRID_nRecordCount ;
-      private string AV18TipoObraParticipacionDescripcion1 ;
-      private string AV71TipoObraParticipacionEsDROSiNo1 ;
-      private string AV22TipoObraParticipacionDescripcion2 ;
-      private string AV72TipoObraParticipacionEsDROSiNo2 ;
-      private string AV26TipoObraParticipacionDescripcion3 ;
-      private string AV73TipoObraParticipacionEsDROSiNo3 ;
-      private string AV58TFTipoObraParticipacionDescripcion ;
-      private string AV59TFTipoObraParticipacionDescripcion_Sel ;
-      private string AV93Pgmname ;
-      private string AV78Calque_tipoobraparticipacionwwds_3_tipoobraparticipaciondescripcion1 ;
-      private string AV79Calque_tipoobraparticipacionwwds_4_tipoobraparticipacionesdrosino1 ;
-      private string AV83Calque_tipoobraparticipacionwwds_8_tipoobraparticipaciondescripcion2 ;
-      private string AV84Calque_tipoobraparticipacionwwds_9_tipoobraparticipacionesdrosino2 ;
-      private string AV88Calque_tipoobraparticipacionwwds_13_tipoobraparticipaciondescripcion3 ;
-      private string AV89Calque_tipoobraparticipacionwwds_14_tipoobraparticipacionesdrosino3 ;
-      private string AV91Calque_tipoobraparticipacionwwds_16_tftipoobraparticipaciondescripcion_sel ;
-      private string AV90Calque_tipoobraparticipacionwwds_15_tftipoobraparticipaciondescripcion ;
-      private bool AV14OrderedDsc ;
-      private bool AV19DynamicFiltersEnabled2 ;
-      private bool AV23DynamicFiltersEnabled3 ;
-      private bool AV28DynamicFiltersIgnoreFirst ;
-      private bool AV27DynamicFiltersRemoving ;
-      private bool AV80Calque_tipoobraparticipacionwwds_5_dynamicfiltersenabled2 ;
-      private bool AV85Calque_tipoobraparticipacionwwds_10_dynamicfiltersenabled3 ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV20DynamicFiltersSelector2 ;
-      private string AV24DynamicFiltersSelector3 ;
-      private string AV63Grid_InternalName ;
-      private string AV76Calque_tipoobraparticipacionwwds_1_dynamicfiltersselector1 ;
-      private string AV81Calque_tipoobraparticipacionwwds_6_dynamicfiltersselector2 ;
-      private string AV86Calque_tipoobraparticipacionwwds_11_dynamicfiltersselector3 ;
-      private GxSimpleCollection<string> AV62TFTipoObraParticipacionEsDROSiNo_Sels ;
-      private GxSimpleCollection<string> AV92Calque_tipoobraparticipacionwwds_17_tftipoobraparticipacionesdrosino_sels ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV43ColumnsSelector ;
    }
 
 }

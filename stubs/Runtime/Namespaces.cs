@@ -459,3 +459,5 @@ namespace GeneXus.Web.Controllers { internal static class NamespaceMarker { } }
 namespace GeneXus.Mock.RuntimeExpressions { internal static class NamespaceMarker { } }
 namespace GeneXus.Licenses { internal static class NamespaceMarker { } }
 namespace GeneXus.Popups { internal static class NamespaceMarker { } }
+namespace GeneXus.Link { internal static class NamespaceMarker { } }
+namespace Pfz.ExcelWriter { internal static class NamespaceMarker { } }

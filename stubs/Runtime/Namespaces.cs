@@ -461,3 +461,7 @@ namespace GeneXus.Licenses { internal static class NamespaceMarker { } }
 namespace GeneXus.Popups { internal static class NamespaceMarker { } }
 namespace GeneXus.Link { internal static class NamespaceMarker { } }
 namespace Pfz.ExcelWriter { internal static class NamespaceMarker { } }
+namespace Microsoft.Web.Services3 { internal static class NamespaceMarker { } }
+namespace GeneXus.Model { internal static class NamespaceMarker { } }
+namespace GeneXus.UI.WebControls { internal static class NamespaceMarker { } }
+namespace GeneXus.Internet { internal static class NamespaceMarker { } }

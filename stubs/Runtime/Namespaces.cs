@@ -472,3 +472,9 @@ namespace Artech.Core { internal static class NamespaceMarker { } }
 namespace GeneXus.ParmSpec { internal static class NamespaceMarker { } }
 namespace GxWebSpecifics { internal static class NamespaceMarker { } }
 namespace GxEncription { internal static class NamespaceMarker { } }
+namespace GeneXus.Link { internal static class NamespaceMarker { } }
+namespace Pfz.ExcelWriter { internal static class NamespaceMarker { } }
+namespace Microsoft.Web.Services3 { internal static class NamespaceMarker { } }
+namespace GeneXus.Model { internal static class NamespaceMarker { } }
+namespace GeneXus.UI.WebControls { internal static class NamespaceMarker { } }
+namespace GeneXus.Internet { internal static class NamespaceMarker { } }

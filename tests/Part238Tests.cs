@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
 using System.Text.RegularExpressions;
 using System.Web;
 using OfficeOpenXml;
@@ -104,6 +107,73 @@ namespace Program.Tests
 			finally
 			{
 				File.Delete(file);
+			}
+		}
+
+		/// <summary>A free port below 32768: the module table keeps the port as a small integer.</summary>
+		private static int FreePort( )
+		{
+			for ( int candidate = 28000 + System.Diagnostics.Process.GetCurrentProcess().Id % 4000; candidate < 32768; candidate++ )
+			{
+				var probe = new TcpListener(IPAddress.Loopback, candidate);
+				try
+				{
+					probe.Start();
+					return candidate;
+				}
+				catch ( SocketException )
+				{
+				}
+				finally
+				{
+					probe.Stop();
+				}
+			}
+			throw new InvalidOperationException("no free port");
+		}
+
+		/// <summary>The list's reprint (reimprimircontroltramiteor) under the seal system (COATL ACTISISREY "S"), on an archived
+		/// request issued after 2021 with its approved payment: with its certificate already made it opens the boundary
+		/// certificate's cryptoform; without one it asks the signing service (OperCripto, served here) for it with the
+		/// request's original text, and the service's refusal opens the error page with its message.</summary>
+		[Fact]
+		public void ReprintUnderTheSealSystemOpensTheCryptoformOrTheSigningServicesRefusal( )
+		{
+			web.Sql("DELETE FROM XI000005; DELETE FROM CQSPagoDU; DELETE FROM CFCRIPTOFORMACERTIFICADO; DELETE FROM XIMODULOREFERENCIA; DELETE FROM CQControlTramiteORHistEvento; DELETE FROM CIBPEntidadesUniversal");
+			web.Sql("UPDATE ALPREDIO SET PredioCalle = 'AV. JUAREZ', PredioNumExt = '12', PredioCodigoPostal = 76000 WHERE PredioId = 7");
+			web.Sql("INSERT INTO CIBPEntidadesUniversal (CveFteMT, CveEntidadControl, NombreEntidadControl) VALUES ('MT01', 'DU', 'DESARROLLO URBANO')");
+			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT,CveEntidadControl,ControlTramiteORId,ControlTramiteORPropietarioPersonaId,ControlTramiteORSolicitantePersonaId,ControlTramiteORPredioId,ControlTramiteORPantallaId,CatTramitesDUId,CatTramitesDUVarianteID,ControlTramiteOREstatus,ControlTramiteORPagoEstatus,ControlTramiteORDocumentoEstatus,ControlTramiteORAltaFecha,ControlTramiteORDocumentoExpedicionFecha) VALUES ('MT01','DU',64,1,2,7,13,13,1,'AU','P','A','2026-11-02','2026-11-20')");
+			web.Sql("INSERT INTO CQSPagoDU (CveFteMT, SPagoDUId, SpagoDUEntidadControl, SpagoDUControlTramiteORId, SPagoDUEstatus, SPagoDUPagoFecha) VALUES ('MT01', 90, 'DU', 64, 'AP', '2026-11-15'), ('MT01', 91, 'DU', 64, 'CA', '2026-11-16')");
+			web.Sql("INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValOpcPref) VALUES ('MT01', @p0, 'COATL', 'ACTISISREY', 'S')", DateTime.Now.Year);
+			web.Sql("INSERT INTO CFCRIPTOFORMACERTIFICADO (CveFteMT, CriptoformaCertificadoId, CriptoformaCertificadoDocumentoReferencia) VALUES ('MT01', 1, 'MT01DU6415/11/2026')");
+			Page page = web.Get(Url, new Page { Cookies = { ["MT_Ejercicio"] = DateTime.Now.Year.ToString() } });
+			var form = Form(page);
+			form["_EventName"] = "EVACCIONES.CLICK.0003";
+			form["vACCIONES_0003"] = "8";
+			Assert.Contains("href=\"calque.acriptoformacertificadodeslinde.aspx?MT01,DU,64\" target=\"_blank\"", web.Post(Url, form, page).Html);
+
+			web.Sql("DELETE FROM CFCRIPTOFORMACERTIFICADO");
+			int port = FreePort();
+			web.Sql("INSERT INTO XIMODULOREFERENCIA (ModuloReferenciaId, ModuloReferenciaPuerto, ModuloReferenciaServidorNombre, ModuloReferenciaCarpetaNombre) VALUES ('OperCripto', @p0, '127.0.0.1', 'OperCripto')", port);
+			using ( var service = new HttpListener() )
+			{
+				service.Prefixes.Add("http://127.0.0.1:" + port + "/OperCripto/");
+				service.Start();
+				Task<string> received = Task.Run(() =>
+				{
+					HttpListenerContext call = service.GetContext();
+					string request = new StreamReader(call.Request.InputStream).ReadToEnd();
+					byte[] answer = System.Text.Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><GeneraCriptoForma.ExecuteResponse xmlns=\"OperCripto\"><Sdtcriptoforma><CodigoEstatus>002</CodigoEstatus><MensajeEstatus>Cliente no autorizado</MensajeEstatus></Sdtcriptoforma></GeneraCriptoForma.ExecuteResponse></soap:Body></soap:Envelope>");
+					call.Response.ContentType = "text/xml; charset=utf-8";
+					call.Response.OutputStream.Write(answer, 0, answer.Length);
+					call.Response.Close();
+					return request;
+				});
+				Page refused = web.Post(Url, form, page);
+				Assert.True(received.Wait(10000));
+				Assert.Contains("<CadenaOriginal>Entidad: DESARROLLO URBANO|Trámite: CERTIFICADO DE DESLINDE|Fecha de autorización: 15/11/2026|Nombre del solicitante: LUIS PEREZ|Nombre del propietario: ANA LOPEZ|Domicilio: AV. JUAREZ 12, , 76000</CadenaOriginal>", received.Result);
+				Assert.Contains("href=\"calque.asistentemensajeerrorimprimircriptoforma.aspx?Cliente+no+autorizado\" target=\"_blank\"", refused.Html);
+				Assert.DoesNotContain("acriptoformacertificadodeslinde", refused.Html);
 			}
 		}
 	}

@@ -9,14 +9,11 @@ using System.Data.SqlTypes;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Db.DataHandler;
 using GeneXus.XML;
-using GeneXus.Profiler;
 using GeneXus.Search;
 using GeneXus.Db;
 using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
-using model;
 namespace GeneXus.Programs.calque
 {
 	/// <summary>

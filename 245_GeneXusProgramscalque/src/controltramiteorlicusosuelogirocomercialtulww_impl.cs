@@ -5,7 +5,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using com.genexus.reports;
-using com.genexus.webpanels;
 namespace GeneXus.Programs.calque {
 	public partial class controltramiteorlicusosuelogirocomercialtulww : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

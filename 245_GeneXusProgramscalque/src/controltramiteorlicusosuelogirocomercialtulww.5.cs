@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Http;
 using GeneXus.Http.Server;
 using System.Web.SessionState;
 using System.Web.UI;

@@ -227,25 +227,28 @@ namespace GeneXus.Programs.calque {
                                  IFieldSetter stmt ,
                                  Object[] parms )
       {
-         // The rows' statement names @GXPagingTo2 twice: it is bound once.
+         // Values are bound by the order in which the statement names them: the conditions' values,
+         // then the list values; the rows' page size (@GXPagingTo2, named twice) comes before its
+         // first row (@GXPagingFrom2) once the paging is put as the data base writes it.
          int nFlags = (cursor == 0 ? 39 : 36);
-         int nBound = (cursor == 0 ? 38 : 36);
          short sIdx = 0;
-         for ( int i = 0; i < nBound; i++ )
+         for ( int i = 0; i < 36; i++ )
          {
             if ( (short)parms[i] == 0 )
             {
                sIdx = (short)(sIdx+1);
                stmt.SetParameter(sIdx, parms[nFlags+i]);
             }
-            if ( i == 35 )
-            {
-               foreach ( string sValue in sListValuesUR2 )
-               {
-                  sIdx = (short)(sIdx+1);
-                  stmt.SetParameter(sIdx, sValue);
-               }
-            }
+         }
+         foreach ( string sValue in sListValuesUR2 )
+         {
+            sIdx = (short)(sIdx+1);
+            stmt.SetParameter(sIdx, sValue);
+         }
+         if ( cursor == 0 )
+         {
+            stmt.SetParameter((short)(sIdx+1), parms[nFlags+37]);
+            stmt.SetParameter((short)(sIdx+2), parms[nFlags+36]);
          }
       }
 

@@ -180,7 +180,10 @@ namespace GeneXus.Programs.calque {
          for ( int i = 0; i < 3; i++ )
          {
             int s = nRowStart[i];
-            oConstraints[s-1] = AV20Enabled[i];
+            if ( i > 0 )
+            {
+               oConstraints[s-1] = AV20Enabled[i];
+            }
             oConstraints[s] = AV21Selector[i];
             oConstraints[s+1] = AV22Operator[i];
             for ( int v = 0; v < 6; v++ )
@@ -223,7 +226,7 @@ namespace GeneXus.Programs.calque {
          while ( (pr_default.getStatus(0) != 101) )
          {
             AV13CellRow = (int)(AV13CellRow+1);
-            string[] sCells = new string[] {StringUtil.LTrimStr( (decimal)(P00UR2_A528ControlTramiteORId[0]), 8, 0), P00UR2_A1706ControlTramiteORNumeroExpediente[0], context.localUtil.Format( P00UR2_A535ControlTramiteORAltaFecha[0], "99/99/9999"), P00UR2_A550ControlTramiteORPredioCveCatastral[0], P00UR2_A530ControlTramiteOREstatus[0], P00UR2_A531ControlTramiteORPagoEstatus[0], P00UR2_A664ControlTramiteORDocumentoFolio[0], context.localUtil.Format( P00UR2_A665ControlTramiteORDocumentoExpedicionFecha[0], "99/99/9999"), context.localUtil.Format( P00UR2_A666ControlTramiteORDocumentoVigenciaFecha[0], "99/99/9999"), P00UR2_A533ControlTramiteORDocumentoEstatus[0], P00UR2_A507ControlTramiteORPropietarioNombreCompleto[0], P00UR2_A461CatTramitesDUDescripcion[0], P00UR2_A470CatTramitesDUVarianteDescripcion[0]};
+            string[] sCells = new string[] {StringUtil.LTrimStr( (decimal)(P00UR2_A528ControlTramiteORId[0]), 8, 0), P00UR2_A1706ControlTramiteORNumeroExpediente[0], context.localUtil.Format( P00UR2_A535ControlTramiteORAltaFecha[0], "99/99/9999"), P00UR2_A550ControlTramiteORPredioCveCatastral[0], gxdomaintramiteorestatus.getDescription(context,P00UR2_A530ControlTramiteOREstatus[0]), gxdomainpagoestatus.getDescription(context,P00UR2_A531ControlTramiteORPagoEstatus[0]), P00UR2_A664ControlTramiteORDocumentoFolio[0], context.localUtil.Format( P00UR2_A665ControlTramiteORDocumentoExpedicionFecha[0], "99/99/9999"), context.localUtil.Format( P00UR2_A666ControlTramiteORDocumentoVigenciaFecha[0], "99/99/9999"), gxdomaindocumentoestatus.getDescription(context,P00UR2_A533ControlTramiteORDocumentoEstatus[0]), P00UR2_A507ControlTramiteORPropietarioNombreCompleto[0], P00UR2_A461CatTramitesDUDescripcion[0], P00UR2_A470CatTramitesDUVarianteDescripcion[0]};
             for ( int i = 0; i < sCells.Length; i++ )
             {
                GXt_char1 = "";

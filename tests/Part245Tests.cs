@@ -75,6 +75,18 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void ViewActionOpensThePostedRowsRequestInDisplayMode( )
+		{
+			Page page = web.Get(Url);
+			var form = Form(page);
+			form["_EventName"] = "EVACCIONES.CLICK.0002";
+			form["vACCIONES_0002"] = "1";
+			Page view = web.Post(Url, form, page);
+			Assert.Equal(302, view.Status);
+			Assert.Contains("calque.controltramiteorlicusosuelogirocomercialtul.aspx?DSP,MT01,DU,51", view.Html);
+		}
+
+		[Fact]
 		public void ExportWritesTheFilteredRows( )
 		{
 			Page page = web.Get(Url);

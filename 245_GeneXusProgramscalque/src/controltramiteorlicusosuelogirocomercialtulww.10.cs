@@ -711,7 +711,7 @@ namespace GeneXus.Programs.calque {
                GridTitle( cmbControlTramiteORPagoEstatus.Visible, 0, "E. Pago") ;
                GridTitle( edtControlTramiteORDocumentoFolio_Visible, 0, "Folio") ;
                GridTitle( edtControlTramiteORDocumentoExpedicionFecha_Visible, 0, "Expedición") ;
-               GridTitle( edtControlTramiteORDocumentoVigenciaFecha_Visible, 0, "Vigencia") ;
+               context.WriteHtmlText( "<th style=\"display:none;\">Vigencia</th>") ;
                GridTitle( cmbControlTramiteORDocumentoEstatus.Visible, 0, "Estatus") ;
                GridTitle( edtControlTramiteORPropietarioNombreCompleto_Visible, 0, "Solicitante") ;
                context.WriteHtmlText( "<th style=\"display:none;\">Trámite</th>") ;

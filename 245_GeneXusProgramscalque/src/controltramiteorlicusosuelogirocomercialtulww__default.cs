@@ -228,8 +228,7 @@ namespace GeneXus.Programs.calque {
                                  Object[] parms )
       {
          // Values are bound by the order in which the statement names them: the conditions' values,
-         // then the list values; the rows' page size (@GXPagingTo2, named twice) comes before its
-         // first row (@GXPagingFrom2) once the paging is put as the data base writes it.
+         // then the list values, then the rows' first row (@GXPagingFrom2) and page size (@GXPagingTo2).
          int nFlags = (cursor == 0 ? 39 : 36);
          short sIdx = 0;
          for ( int i = 0; i < 36; i++ )
@@ -247,8 +246,8 @@ namespace GeneXus.Programs.calque {
          }
          if ( cursor == 0 )
          {
-            stmt.SetParameter((short)(sIdx+1), parms[nFlags+37]);
-            stmt.SetParameter((short)(sIdx+2), parms[nFlags+36]);
+            stmt.SetParameter((short)(sIdx+1), parms[nFlags+36]);
+            stmt.SetParameter((short)(sIdx+2), parms[nFlags+37]);
          }
       }
 

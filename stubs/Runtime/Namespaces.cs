@@ -459,3 +459,6 @@ namespace GeneXus.Web.Controllers { internal static class NamespaceMarker { } }
 namespace GeneXus.Mock.RuntimeExpressions { internal static class NamespaceMarker { } }
 namespace GeneXus.Licenses { internal static class NamespaceMarker { } }
 namespace GeneXus.Popups { internal static class NamespaceMarker { } }
+namespace GeneXus.Files { internal static class NamespaceMarker { } }
+namespace GeneXus.Resorts { internal static class NamespaceMarker { } }
+namespace GxExcelI { internal static class NamespaceMarker { } }

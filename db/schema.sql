@@ -2844,3 +2844,8 @@ ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORDelegadoLocalidad] 
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORDimensionFrenteMinimoM2] DECIMAL(16,2);
 ALTER TABLE [CQControlTramiteORAnexosCroquis] ADD COLUMN [ControlTramiteORAnexosCroquisImage] NVARCHAR(2048);
 ALTER TABLE [CQControlTramiteORAnexosCroquis] ADD COLUMN [ControlTramiteORAnexosCroquisImage_GXI] NVARCHAR(2048);
+
+-- Part 260: the notices' CSV export (landador.wptrabajaradministracionavisosexportcsv) names the
+-- notices and age ranges by their object names.
+CREATE VIEW [Aviso] AS SELECT * FROM [KUAVISO];
+CREATE VIEW [RangoEdad] AS SELECT * FROM [KURANGOEDAD];

@@ -11,7 +11,7 @@ namespace GeneXus.Programs.landador {
    /// Data store helper for the export. It builds the filtered, sorted SELECT for cursor 0 and maps
    /// each row into the export's buffers.
    /// </summary>
-   public class wptrabajaradministracionavisosexportcsv__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class wptrabajaradministracionavisosexportcsv__default : DataStoreHelperBase, IDataStoreHelper
    {
       protected Object[] conditional_P00G62( IGxContext context ,
                                              string A1012AvisoEstatus ,

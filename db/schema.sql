@@ -2863,3 +2863,8 @@ ALTER TABLE [CQCatUnidades] ADD COLUMN [CatUnidadesDescripcion] NCHAR(80);
 ALTER TABLE [CQCatUnidades] ADD COLUMN [CatUnidadesRegistroFecha] DATETIME;
 -- Part 235: the rejection of a procedure record (observations, user, date) that the renewals page
 -- (calque.controltramiteorrenovaciones) reads and writes with the record.
+
+-- Part 260: the notices' CSV export (landador.wptrabajaradministracionavisosexportcsv) names the
+-- notices and age ranges by their object names.
+CREATE VIEW [Aviso] AS SELECT * FROM [KUAVISO];
+CREATE VIEW [RangoEdad] AS SELECT * FROM [KURANGOEDAD];

@@ -478,3 +478,6 @@ namespace Microsoft.Web.Services3 { internal static class NamespaceMarker { } }
 namespace GeneXus.Model { internal static class NamespaceMarker { } }
 namespace GeneXus.UI.WebControls { internal static class NamespaceMarker { } }
 namespace GeneXus.Internet { internal static class NamespaceMarker { } }
+namespace GeneXus.Files { internal static class NamespaceMarker { } }
+namespace GeneXus.Resorts { internal static class NamespaceMarker { } }
+namespace GxExcelI { internal static class NamespaceMarker { } }

@@ -2863,3 +2863,42 @@ ALTER TABLE [CQCatUnidades] ADD COLUMN [CatUnidadesDescripcion] NCHAR(80);
 ALTER TABLE [CQCatUnidades] ADD COLUMN [CatUnidadesRegistroFecha] DATETIME;
 -- Part 235: the rejection of a procedure record (observations, user, date) that the renewals page
 -- (calque.controltramiteorrenovaciones) reads and writes with the record.
+
+-- Part 266's yearly procedures report: the procedures' key and operation sign, the variants with
+-- their control entity (CatTramitesDUVar), the request's term status and procedure, the licence
+-- payments' components, the term payments and the procedure terms.
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUClaveId] NCHAR(1);
+ALTER TABLE [CQCatTramitesDU] ADD COLUMN [CatTramitesDUTipoOperacion] SMALLINT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORTermStatusId] INT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [TramiteId] INT;
+CREATE VIEW [CatTramitesDUVar] AS SELECT V.*, D.[CveEntidadControl] FROM [CQCatTramitesDUVariante] V LEFT JOIN [CQCatTramitesDU] D ON D.[CveFteMT] = V.[CveFteMT] AND D.[CatTramitesDUId] = V.[CatTramitesDUId];
+CREATE TABLE [PagoComponente] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [EntidadControl] NVARCHAR(150) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [PagoComponenteId] INT NOT NULL,
+  [PagoComponente_Tipo] NCHAR(1),
+  [PagoComponente_Autorizado] BIT,
+  [PagoComponente_Status] NCHAR(2),
+  [PagoComponente_FechaPago] DATETIME,
+  [PagoComponente_Importe] DECIMAL(18,2),
+  PRIMARY KEY ([CveFteMT], [EntidadControl], [ControlTramiteORId], [PagoComponenteId])
+);
+CREATE TABLE [PagoSig] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [PagoSigEntidadControl] NVARCHAR(150) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [PagoSigId] INT NOT NULL,
+  [PagoSigFHasta] DATETIME,
+  [PagoSig_Importe] DECIMAL(18,2),
+  PRIMARY KEY ([CveFteMT], [PagoSigEntidadControl], [ControlTramiteORId], [PagoSigId])
+);
+CREATE TABLE [CatTramitesDUTerm] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(150) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatTramitesDUTermStatus] INT NOT NULL,
+  [CatTramitesDUTermSgteCobroCveEst] NCHAR(1),
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUTermStatus])
+);

@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Encryption;
 using GeneXus.Office;
 using GeneXus.Programs.wwpbaseobjects;
@@ -22,7 +23,7 @@ namespace GeneXus.Programs.calque {
    /// execute, executeUdp or executeSubmit. Every path runs initialize before executePrivate,
    /// because the sums rely on freshly zeroed arrays.
    /// </summary>
-   public class areporteexcelanualtramitesdu : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
+   public partial class areporteexcelanualtramitesdu : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// HTTP entry point. Parameters are read by position: source key, start date, end date, type
@@ -1163,7 +1164,7 @@ namespace GeneXus.Programs.calque {
       private SdtWWPContext AV8WWPContext ;
    }
 
-   public class areporteexcelanualtramitesdu__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class areporteexcelanualtramitesdu__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Position in this array is the cursor number: 0 is P00B22, 1 is P00B23, and so on up to 16,

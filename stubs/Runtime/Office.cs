@@ -23,6 +23,8 @@ namespace GeneXus.Office
 		public string Template = "";
 		public short ErrCode;
 		public string ErrDescription = "";
+		/// <summary>Non-zero: Save fits the columns' widths to what they hold.</summary>
+		public short AutoFit;
 
 		private static string Physical( string path )
 		{
@@ -72,6 +74,8 @@ namespace GeneXus.Office
 		{
 			try
 			{
+				if ( AutoFit != 0 && sheet.Dimension != null )
+					sheet.Cells[sheet.Dimension.Address].AutoFitColumns();
 				package.Save();
 			}
 			catch ( Exception e ) when ( e is IOException || e is UnauthorizedAccessException || e is InvalidOperationException )

@@ -667,7 +667,7 @@ namespace GeneXus.Programs.landador {
 							AV14TextFileLine += ";";
 							// The domain description is appended as returned, without the
 							// separator replacement that the free-text fields get.
-							AV14TextFileLine += GeneXus.Programs.calque.gxdomaintipotramite.getDescription(context,(string)A1486ControlTramiteORTramiteTipo);
+							AV14TextFileLine += GeneXus.Programs.gxdomaintipotramite.getDescription(context,(string)A1486ControlTramiteORTramiteTipo);
 						}
 						if ( ((SdtWWPColumnsSelector_Column)AV15ColumnsSelector.gxTpr_Columns.Item(6)).gxTpr_Isvisible )
 						{
@@ -705,12 +705,12 @@ namespace GeneXus.Programs.landador {
 						if ( ((SdtWWPColumnsSelector_Column)AV15ColumnsSelector.gxTpr_Columns.Item(11)).gxTpr_Isvisible )
 						{
 							AV14TextFileLine += ";";
-							AV14TextFileLine += GeneXus.Programs.calque.gxdomaintramiteorestatus.getDescription(context,(string)A530ControlTramiteOREstatus);
+							AV14TextFileLine += GeneXus.Programs.gxdomaintramiteorestatus.getDescription(context,(string)A530ControlTramiteOREstatus);
 						}
 						if ( ((SdtWWPColumnsSelector_Column)AV15ColumnsSelector.gxTpr_Columns.Item(12)).gxTpr_Isvisible )
 						{
 							AV14TextFileLine += ";";
-							AV14TextFileLine += GeneXus.Programs.calque.gxdomainpagoestatus.getDescription(context,(string)A531ControlTramiteORPagoEstatus);
+							AV14TextFileLine += GeneXus.Programs.gxdomainpagoestatus.getDescription(context,(string)A531ControlTramiteORPagoEstatus);
 						}
 						if ( ((SdtWWPColumnsSelector_Column)AV15ColumnsSelector.gxTpr_Columns.Item(13)).gxTpr_Isvisible )
 						{

@@ -18,7 +18,7 @@ using System.Web.SessionState;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs.landador {
-   public partial class numoficialkuteww : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class numoficialkuteww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void E44MB2( )
       {

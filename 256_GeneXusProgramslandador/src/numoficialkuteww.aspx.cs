@@ -24,7 +24,7 @@ namespace GeneXus.Programs.landador {
    /// Web page for the list of property procedure records. Implementing IRequiresSessionState gives
    /// its handlers read and write access to ASP.NET session state.
    /// </summary>
-   public class numoficialkuteww : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class numoficialkuteww : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Handles the cadastral-key column dropdown. Its event key selects ascending sort,

@@ -2111,7 +2111,7 @@ namespace GeneXus.Programs {
       private GxSimpleCollection<string> AV125PersonasPromptWWDS_19_Tftipopersona_sels ;
       private GxSimpleCollection<string> AV70TFGeneroPersona_Sels ;
       private GxSimpleCollection<string> AV140PersonasPromptWWDS_34_Tfgeneropersona_sels ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private GeneXus.Programs.wwpbaseobjects.SdtWWPContext AV9WWPContext ;
       private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV35GridState ;
       private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue AV36GridStateFilterValue ;

@@ -472,3 +472,12 @@ namespace Artech.Core { internal static class NamespaceMarker { } }
 namespace GeneXus.ParmSpec { internal static class NamespaceMarker { } }
 namespace GxWebSpecifics { internal static class NamespaceMarker { } }
 namespace GxEncription { internal static class NamespaceMarker { } }
+namespace GeneXus.Js { internal static class NamespaceMarker { } }
+namespace GeneXus.Security.Api { internal static class NamespaceMarker { } }
+namespace GeneXus.Utils.Simple.Internal { internal static class NamespaceMarker { } }
+namespace GeneXus.Globalization { internal static class NamespaceMarker { } }
+namespace GeneXus.Services.OData { internal static class NamespaceMarker { } }
+namespace GeneXus.Win { internal static class NamespaceMarker { } }
+namespace GxClasses.Web.Middleware { internal static class NamespaceMarker { } }
+namespace GeneXus.Export { internal static class NamespaceMarker { } }
+namespace GeneXus.Details { internal static class NamespaceMarker { } }

@@ -446,6 +446,8 @@ namespace GeneXus.Utils
 	/// <summary>A collection of simple values (strings, numbers, dates).</summary>
 	public partial class GxSimpleCollection<T> : GXBaseCollection<T>
 	{
+		/// <summary>The i-th value (from 1) as text.</summary>
+		public string GetString( int i ) => Item(i)?.ToString() ?? "";
 	}
 
 	/// <summary>What a transaction tells about its content; these transactions give none.</summary>

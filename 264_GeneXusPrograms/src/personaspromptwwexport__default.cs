@@ -608,7 +608,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>Binds the values whose filter the built statement keeps: parms[i] is the flag of value parms[58+i].</summary>
+      /// <summary>Binds the values whose filter the built statement keeps: parms[i] is the flag of value parms[n+i].</summary>
       public void setParameters( int cursor ,
                                  IFieldSetter stmt ,
                                  Object[] parms )
@@ -618,12 +618,13 @@ namespace GeneXus.Programs {
          {
                case 0 :
                   sIdx = 0;
-                  for ( int i = 0; i < 58; i++ )
+                  int n = parms.Length/2;
+                  for ( int i = 0; i < n; i++ )
                   {
                      if ( ((short)parms[i]) == 0 )
                      {
                         sIdx = (short)(sIdx+1);
-                        stmt.SetParameter(sIdx, parms[58+i]);
+                        stmt.SetParameter(sIdx, parms[n+i]);
                      }
                   }
                   return;

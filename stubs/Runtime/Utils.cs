@@ -89,6 +89,9 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>The number with dec decimals in at most len characters, blanks on the left.</summary>
+		/// <summary>A number as text, as NToC writes it.</summary>
+		public static string RToC( decimal n, int len, int dec, string decSep, string thousandSep ) => NToC(n, len, dec, decSep, thousandSep);
+
 		public static string NToC( decimal n, int len, int dec, string decSep, string thousandSep )
 		{
 			string text = Math.Round(n, dec, MidpointRounding.AwayFromZero).ToString("F" + dec, CultureInfo.InvariantCulture);

@@ -88,10 +88,10 @@ namespace GeneXus.Utils
 			return s == "true" || s == "1" || s == "on";
 		}
 
-		/// <summary>The number with dec decimals in at most len characters, blanks on the left.</summary>
 		/// <summary>A number as text, as NToC writes it.</summary>
 		public static string RToC( decimal n, int len, int dec, string decSep, string thousandSep ) => NToC(n, len, dec, decSep, thousandSep);
 
+		/// <summary>The number with dec decimals in at most len characters, blanks on the left.</summary>
 		public static string NToC( decimal n, int len, int dec, string decSep, string thousandSep )
 		{
 			string text = Math.Round(n, dec, MidpointRounding.AwayFromZero).ToString("F" + dec, CultureInfo.InvariantCulture);

@@ -481,3 +481,12 @@ namespace GeneXus.Internet { internal static class NamespaceMarker { } }
 namespace GeneXus.Files { internal static class NamespaceMarker { } }
 namespace GeneXus.Resorts { internal static class NamespaceMarker { } }
 namespace GxExcelI { internal static class NamespaceMarker { } }
+namespace GeneXus.Js { internal static class NamespaceMarker { } }
+namespace GeneXus.Security.Api { internal static class NamespaceMarker { } }
+namespace GeneXus.Utils.Simple.Internal { internal static class NamespaceMarker { } }
+namespace GeneXus.Globalization { internal static class NamespaceMarker { } }
+namespace GeneXus.Services.OData { internal static class NamespaceMarker { } }
+namespace GeneXus.Win { internal static class NamespaceMarker { } }
+namespace GxClasses.Web.Middleware { internal static class NamespaceMarker { } }
+namespace GeneXus.Export { internal static class NamespaceMarker { } }
+namespace GeneXus.Details { internal static class NamespaceMarker { } }

@@ -88,6 +88,9 @@ namespace GeneXus.Utils
 			return s == "true" || s == "1" || s == "on";
 		}
 
+		/// <summary>A number as text, as NToC writes it.</summary>
+		public static string RToC( decimal n, int len, int dec, string decSep, string thousandSep ) => NToC(n, len, dec, decSep, thousandSep);
+
 		/// <summary>The number with dec decimals in at most len characters, blanks on the left.</summary>
 		public static string NToC( decimal n, int len, int dec, string decSep, string thousandSep )
 		{
@@ -446,6 +449,8 @@ namespace GeneXus.Utils
 	/// <summary>A collection of simple values (strings, numbers, dates).</summary>
 	public partial class GxSimpleCollection<T> : GXBaseCollection<T>
 	{
+		/// <summary>The i-th value (from 1) as text.</summary>
+		public string GetString( int i ) => Item(i)?.ToString() ?? "";
 	}
 
 	/// <summary>What a transaction tells about its content; these transactions give none.</summary>

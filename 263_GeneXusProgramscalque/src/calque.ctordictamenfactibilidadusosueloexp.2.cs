@@ -1,6 +1,5 @@
 namespace GeneXus.Programs.calque {
    using GeneXus.Application;
-   using GeneXus.Expression;
    using GeneXus.Http;
    using GeneXus.Utils;
    using System;

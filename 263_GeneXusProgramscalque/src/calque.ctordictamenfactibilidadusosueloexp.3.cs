@@ -15,7 +15,6 @@ using System.Web.UI;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
-using GeneXus.Http.ApplicationFirewall;
 
 using System.Web.UI.WebControls;
 namespace GeneXus.Programs.calque {

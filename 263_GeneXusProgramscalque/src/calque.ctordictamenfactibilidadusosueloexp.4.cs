@@ -12,7 +12,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebReferences;
 using GeneXus.Programs;
 namespace GeneXus.Programs.calque {
    public partial class ctordictamenfactibilidadusosueloexp : GXHttpHandler, IRequiresSessionState

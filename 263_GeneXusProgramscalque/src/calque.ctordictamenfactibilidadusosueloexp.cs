@@ -23,7 +23,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.Webhook;
 using GeneXus.WebSockets;
 using GeneXus.XML;
 using GxClasses.Web;
@@ -41,7 +40,7 @@ namespace GeneXus.Programs.calque {
 	/// "not found" message is attached to the CVEFTEMT field, with focus moved there. Session state
 	/// is required by the interface declared here.
 	/// </summary>
-	public class ctordictamenfactibilidadusosueloexp : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class ctordictamenfactibilidadusosueloexp : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		short A460CatTramitesDUVarianteID ;
 		short A472CatTramitesDUVarianteVersionId ;

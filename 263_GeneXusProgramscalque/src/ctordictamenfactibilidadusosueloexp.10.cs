@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.File;
 using GeneXus.Http.Server;
 
 namespace GeneXus.Programs.calque

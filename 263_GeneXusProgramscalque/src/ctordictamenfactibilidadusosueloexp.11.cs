@@ -25,7 +25,6 @@ namespace GeneXus.Programs.calque
 		short Gx_BScreen ;
 		short AV14Insert_CatTramitesDUVarianteID ;
 		short AV15Insert_CatTramitesDUVarianteVersionId ;
-		int A528ControlTramiteORId ;
 		int AV9ControlTramiteORId ;
 		int edtControlTramiteORAltaFecha_Enabled ;
 		int edtCatTramitesDUId_Enabled ;
@@ -39,7 +38,6 @@ namespace GeneXus.Programs.calque
 		int edtControlTramiteORId_Enabled ;
 		int edtCatTramitesDUVarianteVersionId_Enabled ;
 		int AV13Insert_CatTramitesDUId ;
-		String A7CveFteMT ;
 		String AV7CveFteMT ;
 		String Gx_mode ;
 		String edtCatTramitesDUId_Internalname ;
@@ -53,16 +51,13 @@ namespace GeneXus.Programs.calque
 		String edtControlTramiteORPropietarioPersonaId_Internalname ;
 		String edtControlTramiteORSolicitantePersonaId_Internalname ;
 		String edtControlTramiteORSolicitudTotalImporte_Internalname ;
-		String edtCveFteMT_Internalname ;
 		String imgprompt_7_Link ;
 		String edtCveEntidadControl_Internalname ;
 		String edtControlTramiteORId_Internalname ;
 		String edtCatTramitesDUVarianteVersionId_Internalname ;
 		String AV47Pgmname ;
-		String A217CveEntidadControl ;
 		String AV8CveEntidadControl ;
 		GXCombobox dynControlTramiteORPredioEditaMunicipio ;
-		IDataStoreProvider pr_default ;
 
 		/// <summary>
 		/// Sets which fields are editable or visible, based on Gx_mode and the values passed in.

@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Security.Policy;
 using GeneXus.Http;
-using GeneXus.Gif.Bitmap;
 using GeneXus.Search;
 using GeneXus.Mail;
 using GeneXus.Printer;

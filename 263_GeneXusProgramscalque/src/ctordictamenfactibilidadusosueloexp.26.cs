@@ -4,7 +4,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.HttpUtils;
 using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

@@ -29,17 +29,10 @@ namespace GeneXus.Programs.calque {
       /// Fields prefixed with A hold record values. The n-prefixed flags of the same number mark
       /// those values as null.
       /// </summary>
-      private short A460CatTramitesDUVarianteID ;
-      private short A472CatTramitesDUVarianteVersionId ;
       private short A732ControlTramiteORNivelVarianteId ;
-      private short AnyError ;
-      private int A459CatTramitesDUId ;
-      private int A520ControlTramiteORSolicitantePersonaId ;
       private int A455NivelEdificacionId ;
       private int A911CatUnidadesId ;
       private int A1302ControlTramiteORPlanParcial ;
-      private int A1501ControlTramiteORSolicitanteCodigoPostal ;
-      private decimal A557ControlTramiteORSumaM2 ;
       private decimal A555ControlTramiteORNivelM2 ;
       private decimal A733ControlTramiteORNivelPUImporte ;
       private decimal A613ControlTramiteORDerechosImporte ;
@@ -48,35 +41,23 @@ namespace GeneXus.Programs.calque {
       private decimal A734ControlTramiteORNivelSubTotalImporte ;
       private decimal A621ControlTramiteORTotalImporte ;
       private decimal GXt_decimal3 ;
-      private string A7CveFteMT ;
-      private string GX_FocusControl ;
-      private string A522ControlTramiteORSolicitanteTipoPersona ;
       private string cmbControlTramiteORSolicitanteTipoPersona_Internalname ;
-      private string edtCveFteMT_Internalname ;
       private string dynNivelEdificacionId_Internalname ;
       private string edtControlTramiteORNivelM2_Internalname ;
       private string dynCatUnidadesId_Internalname ;
       private string dynControlTramiteORNivelVarianteId_Internalname ;
       private bool n897ControlTramiteORPredioEditaMunicipio ;
       private bool n898ControlTramiteORPredioEditaLocalidad ;
-      private bool n557ControlTramiteORSumaM2 ;
       private bool n911CatUnidadesId ;
       private bool n1621ControlTramiteORSolicitudTotalImporte ;
       private string A897ControlTramiteORPredioEditaMunicipio ;
       private string A898ControlTramiteORPredioEditaLocalidad ;
-      private string A521ControlTramiteORSolicitanteNombreCompleto ;
-      private string A523ControlTramiteORSolicitanteRFC ;
-      private string A1500ControlTramiteORSolicitanteCalle ;
-      private string A1498ControlTramiteORSolicitanteNumExt ;
-      private string A1499ControlTramiteORSolicitanteNumInt ;
-      private GXCombobox dynControlTramiteORPredioEditaMunicipio ;
       private GXCombobox dynControlTramiteORPredioEditaLocalidad ;
       private GXCombobox dynControlTramiteORPlanParcial ;
       private GXCombobox dynNivelEdificacionId ;
       private GXCombobox dynCatUnidadesId ;
       private GXCombobox dynControlTramiteORNivelVarianteId ;
       private GXCombobox cmbControlTramiteORSolicitanteTipoPersona ;
-      private IDataStoreProvider pr_default ;
       private string[] T005I44_A521ControlTramiteORSolicitanteNombreCompleto ;
       private string[] T005I44_A522ControlTramiteORSolicitanteTipoPersona ;
       private string[] T005I44_A523ControlTramiteORSolicitanteRFC ;

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.Security;
@@ -24,7 +23,6 @@ namespace GeneXus.Programs.calque
       private short nRcdDeleted_51 ;
       private short nRcdExists_51 ;
       private short nIsMod_51 ;
-      private short AnyError ;
       private short nKeyPressed ;
       private short subGridlevel_controltramiteorparticipacion_Backcolorstyle ;
       private short subGridlevel_controltramiteorparticipacion_Allowselection ;
@@ -64,12 +62,8 @@ namespace GeneXus.Programs.calque
       private int subGridlevel_controltramiteorparticipacion_Selectedindex ;
       private int subGridlevel_controltramiteorparticipacion_Selectioncolor ;
       private int subGridlevel_controltramiteorparticipacion_Hoveringcolor ;
-      private decimal A557ControlTramiteORSumaM2 ;
-      private decimal A613ControlTramiteORDerechosImporte ;
       private decimal B613ControlTramiteORDerechosImporte ;
       private decimal B557ControlTramiteORSumaM2 ;
-      private String Gx_mode ;
-      private String GX_FocusControl ;
       private String sStyleString ;
       private String subGridlevel_controltramiteorparticipacion_Header ;
       private String sMode51 ;
@@ -80,7 +74,6 @@ namespace GeneXus.Programs.calque
       private String edtControlTramiteORParticipacionApellidoPaterno_Internalname ;
       private String edtControlTramiteORParticipacionCedulaProfesional_Internalname ;
       private String edtControlTramiteORParticipacionClave_Internalname ;
-      private bool n557ControlTramiteORSumaM2 ;
       private String A1521ControlTramiteORParticipacionNombre ;
       private String A1523ControlTramiteORParticipacionApellidoMaterno ;
       private String A1522ControlTramiteORParticipacionApellidoPaterno ;
@@ -88,17 +81,14 @@ namespace GeneXus.Programs.calque
       private String A1525ControlTramiteORParticipacionClave ;
       private GXWebGrid Gridlevel_controltramiteorparticipacionContainer ;
       private GXWebColumn Gridlevel_controltramiteorparticipacionColumn ;
-      private int nGXsfl_303_idx=1 ;
       /// <summary>
       /// Four-digit, zero-padded, 1-based row suffix used in control and posted field names. It
       /// starts at "0001".
       /// </summary>
-      private String sGXsfl_303_idx="0001" ;
       /// <summary>
       /// True only while a posted row is being reread, which makes AssignProp skip the property on
       /// that pass.
       /// </summary>
-      private bool bGXsfl_303_Refreshing=false ;
 
       protected void gxdraw_Gridlevel_controltramiteorparticipacion( )
       {

@@ -9,50 +9,22 @@ using System;
 using System.Data.Common;
 using System.Web.SessionState;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialization;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs.calque
 {
    public partial class ctordictamenfactibilidadusosueloexp : GeneXus.Http.GXHttpHandler, IRequiresSessionState
    {
-      private short nRcdDeleted_51 ;
-      private short nRcdExists_51 ;
-      private short nIsMod_51 ;
       private short IsConfirmed ;
-      private short AnyError ;
-      private short nKeyPressed ;
-      private short RcdFound51 ;
       private int O567ControlTramiteORContadorParticipacion ;
-      private int nRC_GXsfl_303 ;
       private int Z566ControlTramiteORParticipacionId ;
       private int Z424CatDirectoresROID ;
-      private int A567ControlTramiteORContadorParticipacion ;
       private int trnEnded ;
       private int edtavPrediocvecatastral_Enabled ;
       private int bttBtntrn_enter_Visible ;
-      private int A566ControlTramiteORParticipacionId ;
-      private int edtControlTramiteORParticipacionId_Enabled ;
-      private int A424CatDirectoresROID ;
-      private int edtCatDirectoresROID_Enabled ;
-      private int edtControlTramiteORParticipacionNombre_Enabled ;
-      private int edtControlTramiteORParticipacionApellidoMaterno_Enabled ;
-      private int edtControlTramiteORParticipacionApellidoPaterno_Enabled ;
-      private int edtControlTramiteORParticipacionCedulaProfesional_Enabled ;
-      private int edtControlTramiteORParticipacionClave_Enabled ;
       private int s567ControlTramiteORContadorParticipacion ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
       private string edtavPrediocvecatastral_Internalname ;
       private string bttBtntrn_enter_Internalname ;
-      private string edtCveFteMT_Internalname ;
-      private string edtControlTramiteORParticipacionId_Internalname ;
-      private string edtCatDirectoresROID_Internalname ;
-      private string edtControlTramiteORParticipacionNombre_Internalname ;
-      private string edtControlTramiteORParticipacionApellidoMaterno_Internalname ;
-      private string edtControlTramiteORParticipacionApellidoPaterno_Internalname ;
-      private string edtControlTramiteORParticipacionCedulaProfesional_Internalname ;
-      private string edtControlTramiteORParticipacionClave_Internalname ;
       private string sMode186 ;
       private string sEvt ;
       private string EvtGridId ;
@@ -65,13 +37,6 @@ namespace GeneXus.Programs.calque
       private string Z1522ControlTramiteORParticipacionApellidoPaterno ;
       private string Z1524ControlTramiteORParticipacionCedulaProfesional ;
       private string Z1525ControlTramiteORParticipacionClave ;
-      private string A1521ControlTramiteORParticipacionNombre ;
-      private string A1523ControlTramiteORParticipacionApellidoMaterno ;
-      private string A1522ControlTramiteORParticipacionApellidoPaterno ;
-      private string A1524ControlTramiteORParticipacionCedulaProfesional ;
-      private string A1525ControlTramiteORParticipacionClave ;
-      private int nGXsfl_303_idx ;
-      private string sGXsfl_303_idx ;
       protected void Process( )
       {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )

@@ -11,7 +11,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Mock;
-using GeneXus.Print.Pdf;
 using GeneXus.Procedure;
 using GeneXus.Storage;
 using GeneXus.Utils;

@@ -9,7 +9,7 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
 using System.Web.SessionState;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
 	public partial class ctordictamenfactibilidadusosueloexp : GXHttpHandler, IRequiresSessionState
 	{
 		/// <summary>

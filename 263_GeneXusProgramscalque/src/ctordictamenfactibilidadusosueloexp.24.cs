@@ -10,6 +10,7 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.WebControls;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Reorg;
 using GeneXus.XML;

@@ -2857,3 +2857,11 @@ CREATE TABLE [KUCATEVENTOS] (
 -- Part 253: the procedure categories' image (its stored file and its URI), as their list reads them.
 ALTER TABLE [CQCategoriaTramite] ADD COLUMN [CategoriaTramiteImage] NVARCHAR(2048);
 ALTER TABLE [CQCategoriaTramite] ADD COLUMN [CategoriaTramiteImage_GXI] NVARCHAR(2048);
+-- Part 263: the land-use feasibility ruling's own columns of the procedure (its view, business lines, closing section and local authority).
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORInmuebleVista] NVARCHAR(500);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORGiroDescripcion] NVARCHAR(500);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORGiroObservaciones] NVARCHAR(500);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORGiroDosObservaciones] NVARCHAR(500);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORApartadoFinal] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAutoridadLocalNombre] NVARCHAR(200);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAutoridadLocalPuesto] NVARCHAR(200);

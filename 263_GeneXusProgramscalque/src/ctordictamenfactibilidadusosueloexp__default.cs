@@ -4,7 +4,6 @@
 // calque.ctorcambioasignacionusosuelo, part 184's ctorpodatalaarbolestortevio, part 050's ctorsuspencionobra,
 // part 005's controltramiteoralineamiento); the rest are written from the buffers (their declared order is
 // the column order) and the values each execute( ) call passes.
-// DRAFT: not yet in the build (see the statements marked TO WRITE).
 using System;
 using System.Data;
 using GeneXus.Data;
@@ -113,33 +112,33 @@ namespace GeneXus.Programs.calque {
              prmT005I2 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORParticipacionId",SqlDbType.NVarChar,40,0}
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0},
+             new Object[] {"@ControlTramiteORParticipacionId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I3 ;
              prmT005I3 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORParticipacionId",SqlDbType.NVarChar,40,0}
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0},
+             new Object[] {"@ControlTramiteORParticipacionId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I4 ;
              prmT005I4 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
-             new Object[] {"@CatDirectoresROID",SqlDbType.NVarChar,40,0}
+             new Object[] {"@CatDirectoresROID",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I5 ;
              prmT005I5 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0},
              new Object[] {"@ControlTramiteORNivelId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I6 ;
              prmT005I6 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0},
              new Object[] {"@ControlTramiteORNivelId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I7 ;
@@ -156,13 +155,13 @@ namespace GeneXus.Programs.calque {
              prmT005I9 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.NVarChar,40,0}
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I10 ;
              prmT005I10 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.NVarChar,40,0}
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I11 ;
              prmT005I11 = new Object[] {
@@ -172,17 +171,17 @@ namespace GeneXus.Programs.calque {
              Object[] prmT005I12 ;
              prmT005I12 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORSolicitantePersonaId",SqlDbType.NVarChar,40,0}
+             new Object[] {"@ControlTramiteORSolicitantePersonaId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I13 ;
              prmT005I13 = new Object[] {
-          new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
-          new Object[] {"@ControlTramiteORGestorPersonaId",SqlDbType.Int,8,0}
-          } ;
+            new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
+            new Object[] {"@ControlTramiteORGestorPersonaId",SqlDbType.Int,8,0}
+            } ;
              Object[] prmT005I14 ;
              prmT005I14 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORPredioId",SqlDbType.NVarChar,40,0}
+             new Object[] {"@ControlTramiteORPredioId",SqlDbType.Decimal,10,0}
              } ;
              Object[] prmT005I15 ;
              prmT005I15 = new Object[] {
@@ -217,22 +216,22 @@ namespace GeneXus.Programs.calque {
              prmT005I22 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.NVarChar,40,0}
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I23 ;
              prmT005I23 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORSolicitantePersonaId",SqlDbType.NVarChar,40,0}
+             new Object[] {"@ControlTramiteORSolicitantePersonaId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I24 ;
              prmT005I24 = new Object[] {
-          new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
-          new Object[] {"@ControlTramiteORGestorPersonaId",SqlDbType.Int,8,0}
-          } ;
+            new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
+            new Object[] {"@ControlTramiteORGestorPersonaId",SqlDbType.Int,8,0}
+            } ;
              Object[] prmT005I25 ;
              prmT005I25 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORPredioId",SqlDbType.NVarChar,40,0}
+             new Object[] {"@ControlTramiteORPredioId",SqlDbType.Decimal,10,0}
              } ;
              Object[] prmT005I26 ;
              prmT005I26 = new Object[] {
@@ -288,9 +287,9 @@ namespace GeneXus.Programs.calque {
              } ;
              Object[] prmT005I_31 ;
              prmT005I_31 = new Object[] {
-             new Object[] {"@ControlTramiteORId",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0},
              new Object[] {"@ControlTramiteORPredioEditaColonia",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORSolicitudTotalImporte",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORSolicitudTotalImporte",SqlDbType.Decimal,16,2},
              new Object[] {"@ControlTramiteORDocumentoFolio",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORDescripcion",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteOREstatus",SqlDbType.NVarChar,40,0},
@@ -341,7 +340,7 @@ namespace GeneXus.Programs.calque {
              new Object[] {"@ControlTramiteORCondicionanteGeneral",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORApartadoFinal",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORTipoTramite",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORPlanParcial",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORPlanParcial",SqlDbType.Int,8,0},
              new Object[] {"@ControlTramiteORUsoSueloPlan",SqlDbType.Int,8,0},
              new Object[] {"@ControlTramiteORPredioClasificacion",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORDestinoObra",SqlDbType.NVarChar,40,0},
@@ -360,19 +359,19 @@ namespace GeneXus.Programs.calque {
              new Object[] {"@ControlTramiteORAprobacion",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORPublicacionPeriodicoFecha",SqlDbType.DateTime,8,5},
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORPropietarioPersonaId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORSolicitantePersonaId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORGestorPersonaId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORPredioId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@CatTramitesDUId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@CatTramitesDUVarianteID",SqlDbType.NVarChar,40,0},
-             new Object[] {"@CatTramitesDUVarianteVersionId",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORPropietarioPersonaId",SqlDbType.Int,8,0},
+             new Object[] {"@ControlTramiteORSolicitantePersonaId",SqlDbType.Int,8,0},
+             new Object[] {"@ControlTramiteORGestorPersonaId",SqlDbType.Int,8,0},
+             new Object[] {"@ControlTramiteORPredioId",SqlDbType.Decimal,10,0},
+             new Object[] {"@CatTramitesDUId",SqlDbType.Int,8,0},
+             new Object[] {"@CatTramitesDUVarianteID",SqlDbType.SmallInt,4,0},
+             new Object[] {"@CatTramitesDUVarianteVersionId",SqlDbType.SmallInt,4,0},
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0}
              } ;
              Object[] prmT005I_32 ;
              prmT005I_32 = new Object[] {
              new Object[] {"@ControlTramiteORPredioEditaColonia",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORSolicitudTotalImporte",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORSolicitudTotalImporte",SqlDbType.Decimal,16,2},
              new Object[] {"@ControlTramiteORDocumentoFolio",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORDescripcion",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteOREstatus",SqlDbType.NVarChar,40,0},
@@ -423,7 +422,7 @@ namespace GeneXus.Programs.calque {
              new Object[] {"@ControlTramiteORCondicionanteGeneral",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORApartadoFinal",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORTipoTramite",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORPlanParcial",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORPlanParcial",SqlDbType.Int,8,0},
              new Object[] {"@ControlTramiteORUsoSueloPlan",SqlDbType.Int,8,0},
              new Object[] {"@ControlTramiteORPredioClasificacion",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORDestinoObra",SqlDbType.NVarChar,40,0},
@@ -441,16 +440,16 @@ namespace GeneXus.Programs.calque {
              new Object[] {"@ControlTramiteORDictamenUsoComercial",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORAprobacion",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORPublicacionPeriodicoFecha",SqlDbType.DateTime,8,5},
-             new Object[] {"@ControlTramiteORPropietarioPersonaId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORSolicitantePersonaId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORGestorPersonaId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORPredioId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@CatTramitesDUId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@CatTramitesDUVarianteID",SqlDbType.NVarChar,40,0},
-             new Object[] {"@CatTramitesDUVarianteVersionId",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORPropietarioPersonaId",SqlDbType.Int,8,0},
+             new Object[] {"@ControlTramiteORSolicitantePersonaId",SqlDbType.Int,8,0},
+             new Object[] {"@ControlTramiteORGestorPersonaId",SqlDbType.Int,8,0},
+             new Object[] {"@ControlTramiteORPredioId",SqlDbType.Decimal,10,0},
+             new Object[] {"@CatTramitesDUId",SqlDbType.Int,8,0},
+             new Object[] {"@CatTramitesDUVarianteID",SqlDbType.SmallInt,4,0},
+             new Object[] {"@CatTramitesDUVarianteVersionId",SqlDbType.SmallInt,4,0},
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.NVarChar,40,0}
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I_33 ;
              prmT005I_33 = new Object[] {
@@ -483,17 +482,17 @@ namespace GeneXus.Programs.calque {
              Object[] prmT005I44 ;
              prmT005I44 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORSolicitantePersonaId",SqlDbType.NVarChar,40,0}
+             new Object[] {"@ControlTramiteORSolicitantePersonaId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I45 ;
              prmT005I45 = new Object[] {
-          new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
-          new Object[] {"@ControlTramiteORGestorPersonaId",SqlDbType.Int,8,0}
-          } ;
+            new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
+            new Object[] {"@ControlTramiteORGestorPersonaId",SqlDbType.Int,8,0}
+            } ;
              Object[] prmT005I46 ;
              prmT005I46 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORPredioId",SqlDbType.NVarChar,40,0}
+             new Object[] {"@ControlTramiteORPredioId",SqlDbType.Decimal,10,0}
              } ;
              Object[] prmT005I47 ;
              prmT005I47 = new Object[] {
@@ -535,8 +534,7 @@ namespace GeneXus.Programs.calque {
              prmT005I53 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0},
-             new Object[] {"@ControlTramiteORAnexosCroquisId",SqlDbType.Int,8,0}
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I54 ;
              prmT005I54 = new Object[] {
@@ -571,9 +569,8 @@ namespace GeneXus.Programs.calque {
              Object[] prmT005I59 ;
              prmT005I59 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NChar,10,0},
-             new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0},
-             new Object[] {"@ControlTramiteORColindanciaId",SqlDbType.Int,8,0}
+             new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,10,0},
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I60 ;
              prmT005I60 = new Object[] {
@@ -608,7 +605,7 @@ namespace GeneXus.Programs.calque {
              prmT005I65 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0},
              new Object[] {"@ControlTramiteORNivelId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I66 ;
@@ -631,27 +628,27 @@ namespace GeneXus.Programs.calque {
              Object[] prmT005I_63 ;
              prmT005I_63 = new Object[] {
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0},
              new Object[] {"@ControlTramiteORNivelId",SqlDbType.Int,8,0},
-             new Object[] {"@ControlTramiteORNivelM2",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORNivelM2",SqlDbType.Decimal,16,2},
              new Object[] {"@ControlTramiteORNivelUso",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORNivelDescripcion",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORNivelVarianteId",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORNivelVarianteId",SqlDbType.SmallInt,4,0},
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
-             new Object[] {"@NivelEdificacionId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@CatUnidadesId",SqlDbType.NVarChar,40,0}
+             new Object[] {"@NivelEdificacionId",SqlDbType.Int,8,0},
+             new Object[] {"@CatUnidadesId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I_64 ;
              prmT005I_64 = new Object[] {
-             new Object[] {"@ControlTramiteORNivelM2",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORNivelM2",SqlDbType.Decimal,16,2},
              new Object[] {"@ControlTramiteORNivelUso",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORNivelDescripcion",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORNivelVarianteId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@NivelEdificacionId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@CatUnidadesId",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORNivelVarianteId",SqlDbType.SmallInt,4,0},
+             new Object[] {"@NivelEdificacionId",SqlDbType.Int,8,0},
+             new Object[] {"@CatUnidadesId",SqlDbType.Int,8,0},
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0},
              new Object[] {"@ControlTramiteORNivelId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I_65 ;
@@ -671,8 +668,8 @@ namespace GeneXus.Programs.calque {
              prmT005I73 = new Object[] {
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORParticipacionId",SqlDbType.NVarChar,40,0}
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0},
+             new Object[] {"@ControlTramiteORParticipacionId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I74 ;
              prmT005I74 = new Object[] {
@@ -684,15 +681,15 @@ namespace GeneXus.Programs.calque {
              Object[] prmT005I_69 ;
              prmT005I_69 = new Object[] {
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORParticipacionId",SqlDbType.NVarChar,40,0},
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0},
+             new Object[] {"@ControlTramiteORParticipacionId",SqlDbType.Int,8,0},
              new Object[] {"@ControlTramiteORParticipacionNombre",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORParticipacionApellidoMaterno",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORParticipacionApellidoPaterno",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORParticipacionCedulaProfesional",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORParticipacionClave",SqlDbType.NVarChar,40,0},
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
-             new Object[] {"@CatDirectoresROID",SqlDbType.NVarChar,40,0}
+             new Object[] {"@CatDirectoresROID",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I_70 ;
              prmT005I_70 = new Object[] {
@@ -701,11 +698,11 @@ namespace GeneXus.Programs.calque {
              new Object[] {"@ControlTramiteORParticipacionApellidoPaterno",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORParticipacionCedulaProfesional",SqlDbType.NVarChar,40,0},
              new Object[] {"@ControlTramiteORParticipacionClave",SqlDbType.NVarChar,40,0},
-             new Object[] {"@CatDirectoresROID",SqlDbType.NVarChar,40,0},
+             new Object[] {"@CatDirectoresROID",SqlDbType.Int,8,0},
              new Object[] {"@CveFteMT",SqlDbType.NVarChar,40,0},
              new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORId",SqlDbType.NVarChar,40,0},
-             new Object[] {"@ControlTramiteORParticipacionId",SqlDbType.NVarChar,40,0}
+             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0},
+             new Object[] {"@ControlTramiteORParticipacionId",SqlDbType.Int,8,0}
              } ;
              Object[] prmT005I_71 ;
              prmT005I_71 = new Object[] {
@@ -782,21 +779,21 @@ namespace GeneXus.Programs.calque {
              ,new CursorDef("T005I6", "SELECT [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId], [ControlTramiteORNivelM2], [ControlTramiteORNivelUso], [ControlTramiteORNivelDescripcion], [ControlTramiteORNivelVarianteId], [CveFteMT], [NivelEdificacionId], [CatUnidadesId] FROM [CQControlTramiteORNivel] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORNivelId] = @ControlTramiteORNivelId",false, GxErrorMask.GX_NOMASK, false, this,prmT005I6,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I7", "SELECT [CveFteMT] FROM [CQNivelEdificacion] WHERE [CveFteMT] = @CveFteMT AND [NivelEdificacionId] = @NivelEdificacionId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I7,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I8", "SELECT [CveFteMT] FROM [CQCatUnidades] WHERE [CveFteMT] = @CveFteMT AND [CatUnidadesId] = @CatUnidadesId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I8,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T005I9", "SELECT [ControlTramiteORAprobacion], [ControlTramiteORPublicacionPeriodicoFecha], [CveFteMT], [ControlTramiteORPropietarioPersonaId], [ControlTramiteORSolicitantePersonaId], [ControlTramiteORGestorPersonaId], [ControlTramiteORPredioId], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORPredioEditaColonia], [ControlTramiteORSolicitudTotalImporte], [ControlTramiteORDocumentoFolio], [ControlTramiteORDescripcion], [ControlTramiteOREstatus], [ControlTramiteORPagoEstatus], [ControlTramiteORResolutivoEstatus], [ControlTramiteORDROEstatus], [ControlTramiteORDocumentoEstatus], [ControlTramiteORPredioEditaCalle], [ControlTramiteORPredioEditaNumExt], [ControlTramiteORPredioEditaNumInt], [ControlTramiteORPredioEditaCodigoPostal], [ControlTramiteORPredioEditaMunicipio], [ControlTramiteORPredioEditaLocalidad], [ControlTramiteORPredioFracNombre], [ControlTramiteORPredioFracLote], [ControlTramiteORPredioFracManzana], [ControlTramiteORPredioReferencias], [ControlTramiteORActividad], [ControlTramiteORSolicitaPropietarioSiNo], [ControlTramiteORSolicitanteEmail], [ControlTramiteORSolicitanteOficinaPhone], [ControlTramiteORSolicitanteMovilPhone], [ControlTramiteORSolicitanteAddress], [ControlTramiteORSolicitanteComprador], [ControlTramiteORGestorPropietarioSiNo], [ControlTramiteORGestorEmail], [ControlTramiteORGestorOficinaPhone], [ControlTramiteORGestorMovilPhone], [ControlTramiteORGestorAddress], [ControlTramiteORAltaFecha], [ControlTramiteORAltaUsuario], [ControlTramiteORObservaciones], [ControlTramiteORCancelaObservaciones], [ControlTramiteORCancelaFecha], [ControlTramiteORCancelaUsuario], [ControlTramiteORDocumentoExpedicionFecha], [ControlTramiteORAutorizaFecha], [ControlTramiteORAlineamiento], [ControlTramiteORFundamento], [ControlTramiteORInmuebleVista], [ControlTramiteORColindanciaAcceso], [ControlTramiteORMaterialVialidadAcceso], [ControlTramiteORCondicionVialidadAcceso], [ControlTramiteORGiroDescripcion], [ControlTramiteORGiroObservaciones], [ControlTramiteORGiroDosObservaciones], [ControlTramiteORCondicionanteUrbana], [ControlTramiteORCondicionanteGeneral], [ControlTramiteORApartadoFinal], [ControlTramiteORTipoTramite], [ControlTramiteORPlanParcial], [ControlTramiteORUsoSueloPlan], [ControlTramiteORPredioClasificacion], [ControlTramiteORDestinoObra], [ControlTramiteORTotalConstruccionM], [ControlTramiteORRestricciones], [ControlTramiteORUsoCompatible], [ControlTramiteORCondicionanteArticulo], [ControlTramiteORDelegadoSubdelegado], [ControlTramiteORDelegadoLocalidad], [ControlTramiteORSolicitudLandadorId], [ControlTramiteORNumeroExpediente], [ControlTramiteORAutoridadLocalNombre], [ControlTramiteORAutoridadLocalPuesto], [ControlTramiteORPoliticaUGA], [ControlTramiteORDictamenUsoComercial] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId",false, GxErrorMask.GX_NOMASK, false, this,prmT005I9,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T005I10", "SELECT [ControlTramiteORAprobacion], [ControlTramiteORPublicacionPeriodicoFecha], [CveFteMT], [ControlTramiteORPropietarioPersonaId], [ControlTramiteORSolicitantePersonaId], [ControlTramiteORGestorPersonaId], [ControlTramiteORPredioId], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORPredioEditaColonia], [ControlTramiteORSolicitudTotalImporte], [ControlTramiteORDocumentoFolio], [ControlTramiteORDescripcion], [ControlTramiteOREstatus], [ControlTramiteORPagoEstatus], [ControlTramiteORResolutivoEstatus], [ControlTramiteORDROEstatus], [ControlTramiteORDocumentoEstatus], [ControlTramiteORPredioEditaCalle], [ControlTramiteORPredioEditaNumExt], [ControlTramiteORPredioEditaNumInt], [ControlTramiteORPredioEditaCodigoPostal], [ControlTramiteORPredioEditaMunicipio], [ControlTramiteORPredioEditaLocalidad], [ControlTramiteORPredioFracNombre], [ControlTramiteORPredioFracLote], [ControlTramiteORPredioFracManzana], [ControlTramiteORPredioReferencias], [ControlTramiteORActividad], [ControlTramiteORSolicitaPropietarioSiNo], [ControlTramiteORSolicitanteEmail], [ControlTramiteORSolicitanteOficinaPhone], [ControlTramiteORSolicitanteMovilPhone], [ControlTramiteORSolicitanteAddress], [ControlTramiteORSolicitanteComprador], [ControlTramiteORGestorPropietarioSiNo], [ControlTramiteORGestorEmail], [ControlTramiteORGestorOficinaPhone], [ControlTramiteORGestorMovilPhone], [ControlTramiteORGestorAddress], [ControlTramiteORAltaFecha], [ControlTramiteORAltaUsuario], [ControlTramiteORObservaciones], [ControlTramiteORCancelaObservaciones], [ControlTramiteORCancelaFecha], [ControlTramiteORCancelaUsuario], [ControlTramiteORDocumentoExpedicionFecha], [ControlTramiteORAutorizaFecha], [ControlTramiteORAlineamiento], [ControlTramiteORFundamento], [ControlTramiteORInmuebleVista], [ControlTramiteORColindanciaAcceso], [ControlTramiteORMaterialVialidadAcceso], [ControlTramiteORCondicionVialidadAcceso], [ControlTramiteORGiroDescripcion], [ControlTramiteORGiroObservaciones], [ControlTramiteORGiroDosObservaciones], [ControlTramiteORCondicionanteUrbana], [ControlTramiteORCondicionanteGeneral], [ControlTramiteORApartadoFinal], [ControlTramiteORTipoTramite], [ControlTramiteORPlanParcial], [ControlTramiteORUsoSueloPlan], [ControlTramiteORPredioClasificacion], [ControlTramiteORDestinoObra], [ControlTramiteORTotalConstruccionM], [ControlTramiteORRestricciones], [ControlTramiteORUsoCompatible], [ControlTramiteORCondicionanteArticulo], [ControlTramiteORDelegadoSubdelegado], [ControlTramiteORDelegadoLocalidad], [ControlTramiteORSolicitudLandadorId], [ControlTramiteORNumeroExpediente], [ControlTramiteORAutoridadLocalNombre], [ControlTramiteORAutoridadLocalPuesto], [ControlTramiteORPoliticaUGA], [ControlTramiteORDictamenUsoComercial] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId",false, GxErrorMask.GX_NOMASK, false, this,prmT005I10,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I9", "SELECT [ControlTramiteORAprobacion], [ControlTramiteORPublicacionPeriodicoFecha], [CveFteMT], [ControlTramiteORPropietarioPersonaId], [ControlTramiteORSolicitantePersonaId], [ControlTramiteORGestorPersonaId], [ControlTramiteORPredioId], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORPredioEditaColonia], [ControlTramiteORSolicitudTotalImporte], [ControlTramiteORDocumentoFolio], [ControlTramiteORDescripcion], [ControlTramiteOREstatus], [ControlTramiteORPagoEstatus], [ControlTramiteORResolutivoEstatus], [ControlTramiteORDROEstatus], [ControlTramiteORDocumentoEstatus], [ControlTramiteORPredioEditaCalle], [ControlTramiteORPredioEditaNumExt], [ControlTramiteORPredioEditaNumInt], [ControlTramiteORPredioEditaCodigoPostal], [ControlTramiteORPredioEditaMunicipio], [ControlTramiteORPredioEditaLocalidad], [ControlTramiteORPredioFracNombre], [ControlTramiteORPredioFracLote], [ControlTramiteORPredioFracManzana], [ControlTramiteORPredioReferencias], [ControlTramiteORActividad], [ControlTramiteORSolicitaPropietarioSiNo], [ControlTramiteORSolicitanteEmail], [ControlTramiteORSolicitanteOficinaPhone], [ControlTramiteORSolicitanteMovilPhone], [ControlTramiteORSolicitanteAddress], [ControlTramiteORSolicitanteComprador], [ControlTramiteORGestorPropietarioSiNo], [ControlTramiteORGestorEmail], [ControlTramiteORGestorOficinaPhone], [ControlTramiteORGestorMovilPhone], [ControlTramiteORGestorAddress], [ControlTramiteORAltaFecha], [ControlTramiteORAltaUsuario], [ControlTramiteORObservaciones], [ControlTramiteORCancelaObservaciones], [ControlTramiteORCancelaFecha], [ControlTramiteORCancelaUsuario], [ControlTramiteORDocumentoExpedicionFecha], [ControlTramiteORAutorizaFecha], [ControlTramiteORAlineamiento], [ControlTramiteORFundamento], [ControlTramiteORInmuebleVista], [ControlTramiteORColindanciaAcceso], [ControlTramiteORMaterialVialidadAcceso], [ControlTramiteORCondicionVialidadAcceso], [ControlTramiteORGiroDescripcion], [ControlTramiteORGiroObservaciones], [ControlTramiteORGiroDosObservaciones], [ControlTramiteORCondicionanteUrbana], [ControlTramiteORCondicionanteGeneral], [ControlTramiteORApartadoFinal], [ControlTramiteORTipoTramite], [ControlTramiteORPlanParcial], [ControlTramiteORUsoSueloPlan], [ControlTramiteORPredioClasificacion], [ControlTramiteORDestinoObra], [ControlTramiteORTotalConstruccionM], [ControlTramiteORRestricciones], [ControlTramiteORUsoCompatible], [ControlTramiteORCondicionanteArticulo], [ControlTramiteORDelegadoSubdelegado], [ControlTramiteORDelegadoLocalidad], [ControlTramiteORSolicitudLandadorId], [ControlTramiteORNumeroExpediente], [ControlTramiteORAutoridadLocalNombre], [ControlTramiteORAutoridadLocalPuesto], [ControlTramiteORPoliticaUGA], [ControlTramiteORDictamenUsoComercial] FROM [CQControlTramiteOR] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId",true, GxErrorMask.GX_NOMASK, false, this,prmT005I9,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I10", "SELECT [ControlTramiteORAprobacion], [ControlTramiteORPublicacionPeriodicoFecha], [CveFteMT], [ControlTramiteORPropietarioPersonaId], [ControlTramiteORSolicitantePersonaId], [ControlTramiteORGestorPersonaId], [ControlTramiteORPredioId], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORPredioEditaColonia], [ControlTramiteORSolicitudTotalImporte], [ControlTramiteORDocumentoFolio], [ControlTramiteORDescripcion], [ControlTramiteOREstatus], [ControlTramiteORPagoEstatus], [ControlTramiteORResolutivoEstatus], [ControlTramiteORDROEstatus], [ControlTramiteORDocumentoEstatus], [ControlTramiteORPredioEditaCalle], [ControlTramiteORPredioEditaNumExt], [ControlTramiteORPredioEditaNumInt], [ControlTramiteORPredioEditaCodigoPostal], [ControlTramiteORPredioEditaMunicipio], [ControlTramiteORPredioEditaLocalidad], [ControlTramiteORPredioFracNombre], [ControlTramiteORPredioFracLote], [ControlTramiteORPredioFracManzana], [ControlTramiteORPredioReferencias], [ControlTramiteORActividad], [ControlTramiteORSolicitaPropietarioSiNo], [ControlTramiteORSolicitanteEmail], [ControlTramiteORSolicitanteOficinaPhone], [ControlTramiteORSolicitanteMovilPhone], [ControlTramiteORSolicitanteAddress], [ControlTramiteORSolicitanteComprador], [ControlTramiteORGestorPropietarioSiNo], [ControlTramiteORGestorEmail], [ControlTramiteORGestorOficinaPhone], [ControlTramiteORGestorMovilPhone], [ControlTramiteORGestorAddress], [ControlTramiteORAltaFecha], [ControlTramiteORAltaUsuario], [ControlTramiteORObservaciones], [ControlTramiteORCancelaObservaciones], [ControlTramiteORCancelaFecha], [ControlTramiteORCancelaUsuario], [ControlTramiteORDocumentoExpedicionFecha], [ControlTramiteORAutorizaFecha], [ControlTramiteORAlineamiento], [ControlTramiteORFundamento], [ControlTramiteORInmuebleVista], [ControlTramiteORColindanciaAcceso], [ControlTramiteORMaterialVialidadAcceso], [ControlTramiteORCondicionVialidadAcceso], [ControlTramiteORGiroDescripcion], [ControlTramiteORGiroObservaciones], [ControlTramiteORGiroDosObservaciones], [ControlTramiteORCondicionanteUrbana], [ControlTramiteORCondicionanteGeneral], [ControlTramiteORApartadoFinal], [ControlTramiteORTipoTramite], [ControlTramiteORPlanParcial], [ControlTramiteORUsoSueloPlan], [ControlTramiteORPredioClasificacion], [ControlTramiteORDestinoObra], [ControlTramiteORTotalConstruccionM], [ControlTramiteORRestricciones], [ControlTramiteORUsoCompatible], [ControlTramiteORCondicionanteArticulo], [ControlTramiteORDelegadoSubdelegado], [ControlTramiteORDelegadoLocalidad], [ControlTramiteORSolicitudLandadorId], [ControlTramiteORNumeroExpediente], [ControlTramiteORAutoridadLocalNombre], [ControlTramiteORAutoridadLocalPuesto], [ControlTramiteORPoliticaUGA], [ControlTramiteORDictamenUsoComercial] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId",true, GxErrorMask.GX_NOMASK, false, this,prmT005I10,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I11", "SELECT [NombreCompletoPersona] AS ControlTramiteORPropietarioNombreCompleto, [TipoPersona] AS ControlTramiteORPropietarioTipoPersona, [RFCPersona] AS ControlTramiteORPropietarioRFC, [PersonaCorreo] AS ControlTramiteORPropietarioCorreoElectronico, [PersonaTelefono] AS ControlTramiteORPropietarioTelefono, [DireccionPersona] AS ControlTramiteORPropietarioDireccion FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORPropietarioPersonaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I11,1, GxCacheFrequency.OFF,true,false )
-             ,new CursorDef("T005I12", "SELECT [ControlTramiteORSolicitanteNombreCompleto], [ControlTramiteORSolicitanteTipoPersona], [ControlTramiteORSolicitanteRFC], [ControlTramiteORSolicitanteCalle], [ControlTramiteORSolicitanteNumExt], [ControlTramiteORSolicitanteNumInt], [ControlTramiteORSolicitanteCodigoPostal] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [ControlTramiteORSolicitantePersonaId] = @ControlTramiteORSolicitantePersonaId",false, GxErrorMask.GX_NOMASK, false, this,prmT005I12,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T005I13", "SELECT [NombreCompletoPersona] AS ControlTramiteORGestorNombreCompleto, [TipoPersona] AS ControlTramiteORGestorTipoPersona, [RFCPersona] AS ControlTramiteORGestorRFC FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORGestorPersonaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I13,1, GxCacheFrequency.OFF,true,false )
-             ,new CursorDef("T005I14", "SELECT [ControlTramiteORPredioManzanaCUP], [ControlTramiteORPredioLoteCUP], [ControlTramiteORPredioColoniaId], [ControlTramiteORPredioCveCatastral], [ControlTramiteORPredioStatus], [ControlTramiteORPredioCalle], [ControlTramiteORPredioNumExt], [ControlTramiteORPredioNumInt], [ControlTramiteORPredioCodigoPostal], [ControlTramiteORManzanaId], [ControlTramiteORPredioLote], [ControlTramiteORPredioZonaId], [ControlTramiteORPredioTotalTerreno], [ControlTramiteORPredioContribuyenteNombre], [ControlTramiteORPredioDravevanColoniaNombre] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [ControlTramiteORPredioId] = @ControlTramiteORPredioId",false, GxErrorMask.GX_NOMASK, false, this,prmT005I14,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I12", "SELECT [NombreCompletoPersona] AS ControlTramiteORSolicitanteNombreCompleto, [TipoPersona] AS ControlTramiteORSolicitanteTipoPersona, [RFCPersona] AS ControlTramiteORSolicitanteRFC, [PersonaCalle] AS ControlTramiteORSolicitanteCalle, [PersonaNumExt] AS ControlTramiteORSolicitanteNumExt, [PersonaNumInt] AS ControlTramiteORSolicitanteNumInt, [PersonaCodigoPostal] AS ControlTramiteORSolicitanteCodigoPostal FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORSolicitantePersonaId",false, GxErrorMask.GX_NOMASK, false, this,prmT005I12,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I13", "SELECT [NombreCompletoPersona] AS ControlTramiteORGestorNombreCompleto, [TipoPersona] AS ControlTramiteORGestorTipoPersona, [RFCPersona] AS ControlTramiteORGestorRFC FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORGestorPersonaId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I13,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I14", "SELECT [PredioManzanaCUP] AS ControlTramiteORPredioManzanaCUP, [PredioLoteCUP] AS ControlTramiteORPredioLoteCUP, [PredioColoniaId] AS ControlTramiteORPredioColoniaId, [PredioCveCatastral] AS ControlTramiteORPredioCveCatastral, [PredioStatus] AS ControlTramiteORPredioStatus, [PredioCalle] AS ControlTramiteORPredioCalle, [PredioNumExt] AS ControlTramiteORPredioNumExt, [PredioNumInt] AS ControlTramiteORPredioNumInt, [PredioCodigoPostal] AS ControlTramiteORPredioCodigoPostal, [ManzanaId] AS ControlTramiteORManzanaId, [PredioLote] AS ControlTramiteORPredioLote, [ZonaId] AS ControlTramiteORPredioZonaId, [PredioTotalTerreno] AS ControlTramiteORPredioTotalTerreno, [PredioContribuyenteNombre] AS ControlTramiteORPredioContribuyenteNombre, (SELECT C.[NombreColonia] FROM [XICOLONIAS] C WHERE C.[CvePais] = [ALPREDIO].[PredioPaisId] AND C.[CveEntidadFederativa] = [ALPREDIO].[PredioEntidadFederativaId] AND C.[CveRegion] = [ALPREDIO].[PredioRegionId] AND C.[CveDistrito] = [ALPREDIO].[PredioDistritoId] AND C.[CveMunicipio] = [ALPREDIO].[PredioMunicipioId] AND C.[CveLocalidad] = [ALPREDIO].[PredioLocalidadId] AND C.[CveColonia] = [ALPREDIO].[PredioColoniaId]) AS ControlTramiteORPredioDravevanColoniaNombre FROM [ALPREDIO] WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @ControlTramiteORPredioId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I14,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I15", "SELECT [CatTramitesDUDescripcion], [CatTramitesDUFundamentoJuridico] FROM [CQCatTramitesDU] WHERE [CveFteMT] = @CveFteMT AND [CatTramitesDUId] = @CatTramitesDUId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I15,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I16", "SELECT [CatTramitesDUVarianteDescripcion] FROM [CQCatTramitesDUVariante] WHERE [CveFteMT] = @CveFteMT AND [CatTramitesDUId] = @CatTramitesDUId AND [CatTramitesDUVarianteID] = @CatTramitesDUVarianteID ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I16,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I17", "SELECT [CveFteMT] FROM [CQCatTramitesDUVarianteVersion] WHERE [CveFteMT] = @CveFteMT AND [CatTramitesDUId] = @CatTramitesDUId AND [CatTramitesDUVarianteID] = @CatTramitesDUVarianteID AND [CatTramitesDUVarianteVersionId] = @CatTramitesDUVarianteVersionId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I17,1, GxCacheFrequency.OFF,true,false )
              ,new CursorDef("T005I18", "SELECT [CveFteMT] FROM [CIBPEntidadesUniversal] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I18,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I20", "SELECT COALESCE( T1.[ControlTramiteORSumaM2], 0) AS ControlTramiteORSumaM2 FROM (SELECT SUM([ControlTramiteORNivelM2]) AS ControlTramiteORSumaM2, [CveFteMT], [CveEntidadControl], [ControlTramiteORId] FROM [CQControlTramiteORNivel] WITH (UPDLOCK) GROUP BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[CveEntidadControl] = @CveEntidadControl AND T1.[ControlTramiteORId] = @ControlTramiteORId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I20,1, GxCacheFrequency.OFF ,true,true )
-             ,new CursorDef("T005I22", "SELECT [ControlTramiteORAprobacion], [ControlTramiteORPublicacionPeriodicoFecha], [ControlTramiteORPredioManzanaCUP], [ControlTramiteORPredioLoteCUP], [CveFteMT], [ControlTramiteORPropietarioPersonaId], [ControlTramiteORSolicitantePersonaId], [ControlTramiteORGestorPersonaId], [ControlTramiteORPredioId], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CveEntidadControl], [ControlTramiteORPredioColoniaId], [ControlTramiteORSumaM2], [ControlTramiteORId], [ControlTramiteORPredioEditaColonia], [ControlTramiteORSolicitudTotalImporte], [ControlTramiteORDocumentoFolio], [ControlTramiteORDescripcion], [CatTramitesDUDescripcion], [CatTramitesDUFundamentoJuridico], [CatTramitesDUVarianteDescripcion], [ControlTramiteOREstatus], [ControlTramiteORPagoEstatus], [ControlTramiteORResolutivoEstatus], [ControlTramiteORDROEstatus], [ControlTramiteORDocumentoEstatus], [ControlTramiteORPredioCveCatastral], [ControlTramiteORPredioStatus], [ControlTramiteORPredioCalle], [ControlTramiteORPredioNumExt], [ControlTramiteORPredioNumInt], [ControlTramiteORPredioCodigoPostal], [ControlTramiteORManzanaId], [ControlTramiteORPredioLote], [ControlTramiteORPredioZonaId], [ControlTramiteORPredioTotalTerreno], [ControlTramiteORPredioContribuyenteNombre], [ControlTramiteORPredioEditaCalle], [ControlTramiteORPredioEditaNumExt], [ControlTramiteORPredioEditaNumInt], [ControlTramiteORPredioEditaCodigoPostal], [ControlTramiteORPredioEditaMunicipio], [ControlTramiteORPredioEditaLocalidad], [ControlTramiteORPredioDravevanColoniaNombre], [ControlTramiteORPredioFracNombre], [ControlTramiteORPredioFracLote], [ControlTramiteORPredioFracManzana], [ControlTramiteORPredioReferencias], [ControlTramiteORPropietarioNombreCompleto], [ControlTramiteORPropietarioTipoPersona], [ControlTramiteORPropietarioRFC], [ControlTramiteORPropietarioCorreoElectronico], [ControlTramiteORPropietarioTelefono], [ControlTramiteORPropietarioDireccion], [ControlTramiteORActividad], [ControlTramiteORSolicitaPropietarioSiNo], [ControlTramiteORSolicitanteNombreCompleto], [ControlTramiteORSolicitanteTipoPersona], [ControlTramiteORSolicitanteRFC], [ControlTramiteORSolicitanteEmail], [ControlTramiteORSolicitanteOficinaPhone], [ControlTramiteORSolicitanteMovilPhone], [ControlTramiteORSolicitanteAddress], [ControlTramiteORSolicitanteComprador], [ControlTramiteORSolicitanteCalle], [ControlTramiteORSolicitanteNumExt], [ControlTramiteORSolicitanteNumInt], [ControlTramiteORSolicitanteCodigoPostal], [ControlTramiteORGestorPropietarioSiNo], [ControlTramiteORGestorNombreCompleto], [ControlTramiteORGestorTipoPersona], [ControlTramiteORGestorRFC], [ControlTramiteORGestorEmail], [ControlTramiteORGestorOficinaPhone], [ControlTramiteORGestorMovilPhone], [ControlTramiteORGestorAddress], [ControlTramiteORAltaFecha], [ControlTramiteORAltaUsuario], [ControlTramiteORObservaciones], [ControlTramiteORCancelaObservaciones], [ControlTramiteORCancelaFecha], [ControlTramiteORCancelaUsuario], [ControlTramiteORDocumentoExpedicionFecha], [ControlTramiteORAutorizaFecha], [ControlTramiteORAlineamiento], [ControlTramiteORFundamento], [ControlTramiteORInmuebleVista], [ControlTramiteORColindanciaAcceso], [ControlTramiteORMaterialVialidadAcceso], [ControlTramiteORCondicionVialidadAcceso], [ControlTramiteORGiroDescripcion], [ControlTramiteORGiroObservaciones], [ControlTramiteORGiroDosObservaciones], [ControlTramiteORCondicionanteUrbana], [ControlTramiteORCondicionanteGeneral], [ControlTramiteORApartadoFinal], [ControlTramiteORTipoTramite], [ControlTramiteORPlanParcial], [ControlTramiteORUsoSueloPlan], [ControlTramiteORPredioClasificacion], [ControlTramiteORDestinoObra], [ControlTramiteORTotalConstruccionM], [ControlTramiteORRestricciones], [ControlTramiteORUsoCompatible], [ControlTramiteORCondicionanteArticulo], [ControlTramiteORDelegadoSubdelegado], [ControlTramiteORDelegadoLocalidad], [ControlTramiteORSolicitudLandadorId], [ControlTramiteORNumeroExpediente], [ControlTramiteORAutoridadLocalNombre], [ControlTramiteORAutoridadLocalPuesto], [ControlTramiteORPoliticaUGA], [ControlTramiteORDictamenUsoComercial] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId",false, GxErrorMask.GX_NOMASK, false, this,prmT005I22,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T005I23", "SELECT [ControlTramiteORSolicitanteNombreCompleto], [ControlTramiteORSolicitanteTipoPersona], [ControlTramiteORSolicitanteRFC], [ControlTramiteORSolicitanteCalle], [ControlTramiteORSolicitanteNumExt], [ControlTramiteORSolicitanteNumInt], [ControlTramiteORSolicitanteCodigoPostal] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [ControlTramiteORSolicitantePersonaId] = @ControlTramiteORSolicitantePersonaId",false, GxErrorMask.GX_NOMASK, false, this,prmT005I23,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T005I24", "SELECT [NombreCompletoPersona] AS ControlTramiteORGestorNombreCompleto, [TipoPersona] AS ControlTramiteORGestorTipoPersona, [RFCPersona] AS ControlTramiteORGestorRFC FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORGestorPersonaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I24,1, GxCacheFrequency.OFF,true,false )
-             ,new CursorDef("T005I25", "SELECT [ControlTramiteORPredioManzanaCUP], [ControlTramiteORPredioLoteCUP], [ControlTramiteORPredioColoniaId], [ControlTramiteORPredioCveCatastral], [ControlTramiteORPredioStatus], [ControlTramiteORPredioCalle], [ControlTramiteORPredioNumExt], [ControlTramiteORPredioNumInt], [ControlTramiteORPredioCodigoPostal], [ControlTramiteORManzanaId], [ControlTramiteORPredioLote], [ControlTramiteORPredioZonaId], [ControlTramiteORPredioTotalTerreno], [ControlTramiteORPredioContribuyenteNombre], [ControlTramiteORPredioDravevanColoniaNombre] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [ControlTramiteORPredioId] = @ControlTramiteORPredioId",false, GxErrorMask.GX_NOMASK, false, this,prmT005I25,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I22", "SELECT TM1.[ControlTramiteORAprobacion], TM1.[ControlTramiteORPublicacionPeriodicoFecha], T5.[PredioManzanaCUP] AS ControlTramiteORPredioManzanaCUP, T5.[PredioLoteCUP] AS ControlTramiteORPredioLoteCUP, TM1.[CveFteMT], TM1.[ControlTramiteORPropietarioPersonaId], TM1.[ControlTramiteORSolicitantePersonaId], TM1.[ControlTramiteORGestorPersonaId], TM1.[ControlTramiteORPredioId], TM1.[CatTramitesDUId], TM1.[CatTramitesDUVarianteID], TM1.[CatTramitesDUVarianteVersionId], TM1.[CveEntidadControl], T5.[PredioColoniaId] AS ControlTramiteORPredioColoniaId, COALESCE( (SELECT SUM(N.[ControlTramiteORNivelM2]) FROM [CQControlTramiteORNivel] N WHERE N.[CveFteMT] = TM1.[CveFteMT] AND N.[CveEntidadControl] = TM1.[CveEntidadControl] AND N.[ControlTramiteORId] = TM1.[ControlTramiteORId]), 0) AS ControlTramiteORSumaM2, TM1.[ControlTramiteORId], TM1.[ControlTramiteORPredioEditaColonia], TM1.[ControlTramiteORSolicitudTotalImporte], TM1.[ControlTramiteORDocumentoFolio], TM1.[ControlTramiteORDescripcion], T2.[CatTramitesDUDescripcion], T2.[CatTramitesDUFundamentoJuridico], T3.[CatTramitesDUVarianteDescripcion], TM1.[ControlTramiteOREstatus], TM1.[ControlTramiteORPagoEstatus], TM1.[ControlTramiteORResolutivoEstatus], TM1.[ControlTramiteORDROEstatus], TM1.[ControlTramiteORDocumentoEstatus], T5.[PredioCveCatastral] AS ControlTramiteORPredioCveCatastral, T5.[PredioStatus] AS ControlTramiteORPredioStatus, T5.[PredioCalle] AS ControlTramiteORPredioCalle, T5.[PredioNumExt] AS ControlTramiteORPredioNumExt, T5.[PredioNumInt] AS ControlTramiteORPredioNumInt, T5.[PredioCodigoPostal] AS ControlTramiteORPredioCodigoPostal, T5.[ManzanaId] AS ControlTramiteORManzanaId, T5.[PredioLote] AS ControlTramiteORPredioLote, T5.[ZonaId] AS ControlTramiteORPredioZonaId, T5.[PredioTotalTerreno] AS ControlTramiteORPredioTotalTerreno, T5.[PredioContribuyenteNombre] AS ControlTramiteORPredioContribuyenteNombre, TM1.[ControlTramiteORPredioEditaCalle], TM1.[ControlTramiteORPredioEditaNumExt], TM1.[ControlTramiteORPredioEditaNumInt], TM1.[ControlTramiteORPredioEditaCodigoPostal], TM1.[ControlTramiteORPredioEditaMunicipio], TM1.[ControlTramiteORPredioEditaLocalidad], (SELECT C.[NombreColonia] FROM [XICOLONIAS] C WHERE C.[CvePais] = T5.[PredioPaisId] AND C.[CveEntidadFederativa] = T5.[PredioEntidadFederativaId] AND C.[CveRegion] = T5.[PredioRegionId] AND C.[CveDistrito] = T5.[PredioDistritoId] AND C.[CveMunicipio] = T5.[PredioMunicipioId] AND C.[CveLocalidad] = T5.[PredioLocalidadId] AND C.[CveColonia] = T5.[PredioColoniaId]) AS ControlTramiteORPredioDravevanColoniaNombre, TM1.[ControlTramiteORPredioFracNombre], TM1.[ControlTramiteORPredioFracLote], TM1.[ControlTramiteORPredioFracManzana], TM1.[ControlTramiteORPredioReferencias], T6.[NombreCompletoPersona] AS ControlTramiteORPropietarioNombreCompleto, T6.[TipoPersona] AS ControlTramiteORPropietarioTipoPersona, T6.[RFCPersona] AS ControlTramiteORPropietarioRFC, T6.[PersonaCorreo] AS ControlTramiteORPropietarioCorreoElectronico, T6.[PersonaTelefono] AS ControlTramiteORPropietarioTelefono, T6.[DireccionPersona] AS ControlTramiteORPropietarioDireccion, TM1.[ControlTramiteORActividad], TM1.[ControlTramiteORSolicitaPropietarioSiNo], T7.[NombreCompletoPersona] AS ControlTramiteORSolicitanteNombreCompleto, T7.[TipoPersona] AS ControlTramiteORSolicitanteTipoPersona, T7.[RFCPersona] AS ControlTramiteORSolicitanteRFC, TM1.[ControlTramiteORSolicitanteEmail], TM1.[ControlTramiteORSolicitanteOficinaPhone], TM1.[ControlTramiteORSolicitanteMovilPhone], TM1.[ControlTramiteORSolicitanteAddress], TM1.[ControlTramiteORSolicitanteComprador], T7.[PersonaCalle] AS ControlTramiteORSolicitanteCalle, T7.[PersonaNumExt] AS ControlTramiteORSolicitanteNumExt, T7.[PersonaNumInt] AS ControlTramiteORSolicitanteNumInt, T7.[PersonaCodigoPostal] AS ControlTramiteORSolicitanteCodigoPostal, TM1.[ControlTramiteORGestorPropietarioSiNo], T8.[NombreCompletoPersona] AS ControlTramiteORGestorNombreCompleto, T8.[TipoPersona] AS ControlTramiteORGestorTipoPersona, T8.[RFCPersona] AS ControlTramiteORGestorRFC, TM1.[ControlTramiteORGestorEmail], TM1.[ControlTramiteORGestorOficinaPhone], TM1.[ControlTramiteORGestorMovilPhone], TM1.[ControlTramiteORGestorAddress], TM1.[ControlTramiteORAltaFecha], TM1.[ControlTramiteORAltaUsuario], TM1.[ControlTramiteORObservaciones], TM1.[ControlTramiteORCancelaObservaciones], TM1.[ControlTramiteORCancelaFecha], TM1.[ControlTramiteORCancelaUsuario], TM1.[ControlTramiteORDocumentoExpedicionFecha], TM1.[ControlTramiteORAutorizaFecha], TM1.[ControlTramiteORAlineamiento], TM1.[ControlTramiteORFundamento], TM1.[ControlTramiteORInmuebleVista], TM1.[ControlTramiteORColindanciaAcceso], TM1.[ControlTramiteORMaterialVialidadAcceso], TM1.[ControlTramiteORCondicionVialidadAcceso], TM1.[ControlTramiteORGiroDescripcion], TM1.[ControlTramiteORGiroObservaciones], TM1.[ControlTramiteORGiroDosObservaciones], TM1.[ControlTramiteORCondicionanteUrbana], TM1.[ControlTramiteORCondicionanteGeneral], TM1.[ControlTramiteORApartadoFinal], TM1.[ControlTramiteORTipoTramite], TM1.[ControlTramiteORPlanParcial], TM1.[ControlTramiteORUsoSueloPlan], TM1.[ControlTramiteORPredioClasificacion], TM1.[ControlTramiteORDestinoObra], TM1.[ControlTramiteORTotalConstruccionM], TM1.[ControlTramiteORRestricciones], TM1.[ControlTramiteORUsoCompatible], TM1.[ControlTramiteORCondicionanteArticulo], TM1.[ControlTramiteORDelegadoSubdelegado], TM1.[ControlTramiteORDelegadoLocalidad], TM1.[ControlTramiteORSolicitudLandadorId], TM1.[ControlTramiteORNumeroExpediente], TM1.[ControlTramiteORAutoridadLocalNombre], TM1.[ControlTramiteORAutoridadLocalPuesto], TM1.[ControlTramiteORPoliticaUGA], TM1.[ControlTramiteORDictamenUsoComercial] FROM ((((((([CQControlTramiteOR] TM1 INNER JOIN [CQCatTramitesDU] T2 ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[CatTramitesDUId] = TM1.[CatTramitesDUId]) INNER JOIN [CQCatTramitesDUVariante] T3 ON T3.[CveFteMT] = TM1.[CveFteMT] AND T3.[CatTramitesDUId] = TM1.[CatTramitesDUId] AND T3.[CatTramitesDUVarianteID] = TM1.[CatTramitesDUVarianteID]) INNER JOIN [CQCatTramitesDUVarianteVersion] T4 ON T4.[CveFteMT] = TM1.[CveFteMT] AND T4.[CatTramitesDUId] = TM1.[CatTramitesDUId] AND T4.[CatTramitesDUVarianteID] = TM1.[CatTramitesDUVarianteID] AND T4.[CatTramitesDUVarianteVersionId] = TM1.[CatTramitesDUVarianteVersionId]) LEFT JOIN [ALPREDIO] T5 ON T5.[CveFteMT] = TM1.[CveFteMT] AND T5.[PredioId] = TM1.[ControlTramiteORPredioId]) INNER JOIN [XIPERSONAS] T6 ON T6.[CveFteMT] = TM1.[CveFteMT] AND T6.[CvePersona] = TM1.[ControlTramiteORPropietarioPersonaId]) INNER JOIN [XIPERSONAS] T7 ON T7.[CveFteMT] = TM1.[CveFteMT] AND T7.[CvePersona] = TM1.[ControlTramiteORSolicitantePersonaId]) LEFT JOIN [XIPERSONAS] T8 ON T8.[CveFteMT] = TM1.[CveFteMT] AND T8.[CvePersona] = TM1.[ControlTramiteORGestorPersonaId]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[CveEntidadControl] = @CveEntidadControl and TM1.[ControlTramiteORId] = @ControlTramiteORId ORDER BY TM1.[CveFteMT], TM1.[CveEntidadControl], TM1.[ControlTramiteORId] ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I22,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I23", "SELECT [NombreCompletoPersona] AS ControlTramiteORSolicitanteNombreCompleto, [TipoPersona] AS ControlTramiteORSolicitanteTipoPersona, [RFCPersona] AS ControlTramiteORSolicitanteRFC, [PersonaCalle] AS ControlTramiteORSolicitanteCalle, [PersonaNumExt] AS ControlTramiteORSolicitanteNumExt, [PersonaNumInt] AS ControlTramiteORSolicitanteNumInt, [PersonaCodigoPostal] AS ControlTramiteORSolicitanteCodigoPostal FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORSolicitantePersonaId",false, GxErrorMask.GX_NOMASK, false, this,prmT005I23,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I24", "SELECT [NombreCompletoPersona] AS ControlTramiteORGestorNombreCompleto, [TipoPersona] AS ControlTramiteORGestorTipoPersona, [RFCPersona] AS ControlTramiteORGestorRFC FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORGestorPersonaId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I24,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I25", "SELECT [PredioManzanaCUP] AS ControlTramiteORPredioManzanaCUP, [PredioLoteCUP] AS ControlTramiteORPredioLoteCUP, [PredioColoniaId] AS ControlTramiteORPredioColoniaId, [PredioCveCatastral] AS ControlTramiteORPredioCveCatastral, [PredioStatus] AS ControlTramiteORPredioStatus, [PredioCalle] AS ControlTramiteORPredioCalle, [PredioNumExt] AS ControlTramiteORPredioNumExt, [PredioNumInt] AS ControlTramiteORPredioNumInt, [PredioCodigoPostal] AS ControlTramiteORPredioCodigoPostal, [ManzanaId] AS ControlTramiteORManzanaId, [PredioLote] AS ControlTramiteORPredioLote, [ZonaId] AS ControlTramiteORPredioZonaId, [PredioTotalTerreno] AS ControlTramiteORPredioTotalTerreno, [PredioContribuyenteNombre] AS ControlTramiteORPredioContribuyenteNombre, (SELECT C.[NombreColonia] FROM [XICOLONIAS] C WHERE C.[CvePais] = [ALPREDIO].[PredioPaisId] AND C.[CveEntidadFederativa] = [ALPREDIO].[PredioEntidadFederativaId] AND C.[CveRegion] = [ALPREDIO].[PredioRegionId] AND C.[CveDistrito] = [ALPREDIO].[PredioDistritoId] AND C.[CveMunicipio] = [ALPREDIO].[PredioMunicipioId] AND C.[CveLocalidad] = [ALPREDIO].[PredioLocalidadId] AND C.[CveColonia] = [ALPREDIO].[PredioColoniaId]) AS ControlTramiteORPredioDravevanColoniaNombre FROM [ALPREDIO] WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @ControlTramiteORPredioId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I25,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I26", "SELECT [CatTramitesDUDescripcion], [CatTramitesDUFundamentoJuridico] FROM [CQCatTramitesDU] WHERE [CveFteMT] = @CveFteMT AND [CatTramitesDUId] = @CatTramitesDUId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I26,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I27", "SELECT [CatTramitesDUVarianteDescripcion] FROM [CQCatTramitesDUVariante] WHERE [CveFteMT] = @CveFteMT AND [CatTramitesDUId] = @CatTramitesDUId AND [CatTramitesDUVarianteID] = @CatTramitesDUVarianteID ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I27,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I28", "SELECT [CveFteMT] FROM [CQCatTramitesDUVarianteVersion] WHERE [CveFteMT] = @CveFteMT AND [CatTramitesDUId] = @CatTramitesDUId AND [CatTramitesDUVarianteID] = @CatTramitesDUVarianteID AND [CatTramitesDUVarianteVersionId] = @CatTramitesDUVarianteVersionId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I28,1, GxCacheFrequency.OFF,true,false )
@@ -806,29 +803,29 @@ namespace GeneXus.Programs.calque {
              ,new CursorDef("T005I33", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT005I33,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I34", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT005I34,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I35", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT005I35,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T005I_31", "/* TO WRITE: A528ControlTramiteORId n847ControlTramiteORPredioEditaColonia A847ControlTramiteORPredioEditaColonia n1621ControlTramiteORSolicitudTotalImporte A1621ControlTramiteORSolicitudTotalImporte A664ControlTr */",false, GxErrorMask.GX_NOMASK, false, this,prmT005I_31,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T005I_32", "/* TO WRITE: n847ControlTramiteORPredioEditaColonia A847ControlTramiteORPredioEditaColonia n1621ControlTramiteORSolicitudTotalImporte A1621ControlTramiteORSolicitudTotalImporte A664ControlTramiteORDocumentoFolio A */",false, GxErrorMask.GX_NOMASK, false, this,prmT005I_32,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I_31", "INSERT INTO [CQControlTramiteOR]([ControlTramiteORId], [ControlTramiteORPredioEditaColonia], [ControlTramiteORSolicitudTotalImporte], [ControlTramiteORDocumentoFolio], [ControlTramiteORDescripcion], [ControlTramiteOREstatus], [ControlTramiteORPagoEstatus], [ControlTramiteORResolutivoEstatus], [ControlTramiteORDROEstatus], [ControlTramiteORDocumentoEstatus], [ControlTramiteORPredioEditaCalle], [ControlTramiteORPredioEditaNumExt], [ControlTramiteORPredioEditaNumInt], [ControlTramiteORPredioEditaCodigoPostal], [ControlTramiteORPredioEditaMunicipio], [ControlTramiteORPredioEditaLocalidad], [ControlTramiteORPredioFracNombre], [ControlTramiteORPredioFracLote], [ControlTramiteORPredioFracManzana], [ControlTramiteORPredioReferencias], [ControlTramiteORActividad], [ControlTramiteORSolicitaPropietarioSiNo], [ControlTramiteORSolicitanteEmail], [ControlTramiteORSolicitanteOficinaPhone], [ControlTramiteORSolicitanteMovilPhone], [ControlTramiteORSolicitanteAddress], [ControlTramiteORSolicitanteComprador], [ControlTramiteORGestorPropietarioSiNo], [ControlTramiteORGestorEmail], [ControlTramiteORGestorOficinaPhone], [ControlTramiteORGestorMovilPhone], [ControlTramiteORGestorAddress], [ControlTramiteORAltaFecha], [ControlTramiteORAltaUsuario], [ControlTramiteORObservaciones], [ControlTramiteORCancelaObservaciones], [ControlTramiteORCancelaFecha], [ControlTramiteORCancelaUsuario], [ControlTramiteORDocumentoExpedicionFecha], [ControlTramiteORAutorizaFecha], [ControlTramiteORAlineamiento], [ControlTramiteORFundamento], [ControlTramiteORInmuebleVista], [ControlTramiteORColindanciaAcceso], [ControlTramiteORMaterialVialidadAcceso], [ControlTramiteORCondicionVialidadAcceso], [ControlTramiteORGiroDescripcion], [ControlTramiteORGiroObservaciones], [ControlTramiteORGiroDosObservaciones], [ControlTramiteORCondicionanteUrbana], [ControlTramiteORCondicionanteGeneral], [ControlTramiteORApartadoFinal], [ControlTramiteORTipoTramite], [ControlTramiteORPlanParcial], [ControlTramiteORUsoSueloPlan], [ControlTramiteORPredioClasificacion], [ControlTramiteORDestinoObra], [ControlTramiteORTotalConstruccionM], [ControlTramiteORRestricciones], [ControlTramiteORUsoCompatible], [ControlTramiteORCondicionanteArticulo], [ControlTramiteORDelegadoSubdelegado], [ControlTramiteORDelegadoLocalidad], [ControlTramiteORSolicitudLandadorId], [ControlTramiteORNumeroExpediente], [ControlTramiteORAutoridadLocalNombre], [ControlTramiteORAutoridadLocalPuesto], [ControlTramiteORPoliticaUGA], [ControlTramiteORDictamenUsoComercial], [ControlTramiteORAprobacion], [ControlTramiteORPublicacionPeriodicoFecha], [CveFteMT], [ControlTramiteORPropietarioPersonaId], [ControlTramiteORSolicitantePersonaId], [ControlTramiteORGestorPersonaId], [ControlTramiteORPredioId], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CveEntidadControl]) VALUES(@ControlTramiteORId, @ControlTramiteORPredioEditaColonia, @ControlTramiteORSolicitudTotalImporte, @ControlTramiteORDocumentoFolio, @ControlTramiteORDescripcion, @ControlTramiteOREstatus, @ControlTramiteORPagoEstatus, @ControlTramiteORResolutivoEstatus, @ControlTramiteORDROEstatus, @ControlTramiteORDocumentoEstatus, @ControlTramiteORPredioEditaCalle, @ControlTramiteORPredioEditaNumExt, @ControlTramiteORPredioEditaNumInt, @ControlTramiteORPredioEditaCodigoPostal, @ControlTramiteORPredioEditaMunicipio, @ControlTramiteORPredioEditaLocalidad, @ControlTramiteORPredioFracNombre, @ControlTramiteORPredioFracLote, @ControlTramiteORPredioFracManzana, @ControlTramiteORPredioReferencias, @ControlTramiteORActividad, @ControlTramiteORSolicitaPropietarioSiNo, @ControlTramiteORSolicitanteEmail, @ControlTramiteORSolicitanteOficinaPhone, @ControlTramiteORSolicitanteMovilPhone, @ControlTramiteORSolicitanteAddress, @ControlTramiteORSolicitanteComprador, @ControlTramiteORGestorPropietarioSiNo, @ControlTramiteORGestorEmail, @ControlTramiteORGestorOficinaPhone, @ControlTramiteORGestorMovilPhone, @ControlTramiteORGestorAddress, @ControlTramiteORAltaFecha, @ControlTramiteORAltaUsuario, @ControlTramiteORObservaciones, @ControlTramiteORCancelaObservaciones, @ControlTramiteORCancelaFecha, @ControlTramiteORCancelaUsuario, @ControlTramiteORDocumentoExpedicionFecha, @ControlTramiteORAutorizaFecha, @ControlTramiteORAlineamiento, @ControlTramiteORFundamento, @ControlTramiteORInmuebleVista, @ControlTramiteORColindanciaAcceso, @ControlTramiteORMaterialVialidadAcceso, @ControlTramiteORCondicionVialidadAcceso, @ControlTramiteORGiroDescripcion, @ControlTramiteORGiroObservaciones, @ControlTramiteORGiroDosObservaciones, @ControlTramiteORCondicionanteUrbana, @ControlTramiteORCondicionanteGeneral, @ControlTramiteORApartadoFinal, @ControlTramiteORTipoTramite, @ControlTramiteORPlanParcial, @ControlTramiteORUsoSueloPlan, @ControlTramiteORPredioClasificacion, @ControlTramiteORDestinoObra, @ControlTramiteORTotalConstruccionM, @ControlTramiteORRestricciones, @ControlTramiteORUsoCompatible, @ControlTramiteORCondicionanteArticulo, @ControlTramiteORDelegadoSubdelegado, @ControlTramiteORDelegadoLocalidad, @ControlTramiteORSolicitudLandadorId, @ControlTramiteORNumeroExpediente, @ControlTramiteORAutoridadLocalNombre, @ControlTramiteORAutoridadLocalPuesto, @ControlTramiteORPoliticaUGA, @ControlTramiteORDictamenUsoComercial, @ControlTramiteORAprobacion, @ControlTramiteORPublicacionPeriodicoFecha, @CveFteMT, @ControlTramiteORPropietarioPersonaId, @ControlTramiteORSolicitantePersonaId, @ControlTramiteORGestorPersonaId, @ControlTramiteORPredioId, @CatTramitesDUId, @CatTramitesDUVarianteID, @CatTramitesDUVarianteVersionId, @CveEntidadControl)", GxErrorMask.GX_NOMASK,prmT005I_31)
+             ,new CursorDef("T005I_32", "UPDATE [CQControlTramiteOR] SET [ControlTramiteORPredioEditaColonia]=@ControlTramiteORPredioEditaColonia, [ControlTramiteORSolicitudTotalImporte]=@ControlTramiteORSolicitudTotalImporte, [ControlTramiteORDocumentoFolio]=@ControlTramiteORDocumentoFolio, [ControlTramiteORDescripcion]=@ControlTramiteORDescripcion, [ControlTramiteOREstatus]=@ControlTramiteOREstatus, [ControlTramiteORPagoEstatus]=@ControlTramiteORPagoEstatus, [ControlTramiteORResolutivoEstatus]=@ControlTramiteORResolutivoEstatus, [ControlTramiteORDROEstatus]=@ControlTramiteORDROEstatus, [ControlTramiteORDocumentoEstatus]=@ControlTramiteORDocumentoEstatus, [ControlTramiteORPredioEditaCalle]=@ControlTramiteORPredioEditaCalle, [ControlTramiteORPredioEditaNumExt]=@ControlTramiteORPredioEditaNumExt, [ControlTramiteORPredioEditaNumInt]=@ControlTramiteORPredioEditaNumInt, [ControlTramiteORPredioEditaCodigoPostal]=@ControlTramiteORPredioEditaCodigoPostal, [ControlTramiteORPredioEditaMunicipio]=@ControlTramiteORPredioEditaMunicipio, [ControlTramiteORPredioEditaLocalidad]=@ControlTramiteORPredioEditaLocalidad, [ControlTramiteORPredioFracNombre]=@ControlTramiteORPredioFracNombre, [ControlTramiteORPredioFracLote]=@ControlTramiteORPredioFracLote, [ControlTramiteORPredioFracManzana]=@ControlTramiteORPredioFracManzana, [ControlTramiteORPredioReferencias]=@ControlTramiteORPredioReferencias, [ControlTramiteORActividad]=@ControlTramiteORActividad, [ControlTramiteORSolicitaPropietarioSiNo]=@ControlTramiteORSolicitaPropietarioSiNo, [ControlTramiteORSolicitanteEmail]=@ControlTramiteORSolicitanteEmail, [ControlTramiteORSolicitanteOficinaPhone]=@ControlTramiteORSolicitanteOficinaPhone, [ControlTramiteORSolicitanteMovilPhone]=@ControlTramiteORSolicitanteMovilPhone, [ControlTramiteORSolicitanteAddress]=@ControlTramiteORSolicitanteAddress, [ControlTramiteORSolicitanteComprador]=@ControlTramiteORSolicitanteComprador, [ControlTramiteORGestorPropietarioSiNo]=@ControlTramiteORGestorPropietarioSiNo, [ControlTramiteORGestorEmail]=@ControlTramiteORGestorEmail, [ControlTramiteORGestorOficinaPhone]=@ControlTramiteORGestorOficinaPhone, [ControlTramiteORGestorMovilPhone]=@ControlTramiteORGestorMovilPhone, [ControlTramiteORGestorAddress]=@ControlTramiteORGestorAddress, [ControlTramiteORAltaFecha]=@ControlTramiteORAltaFecha, [ControlTramiteORAltaUsuario]=@ControlTramiteORAltaUsuario, [ControlTramiteORObservaciones]=@ControlTramiteORObservaciones, [ControlTramiteORCancelaObservaciones]=@ControlTramiteORCancelaObservaciones, [ControlTramiteORCancelaFecha]=@ControlTramiteORCancelaFecha, [ControlTramiteORCancelaUsuario]=@ControlTramiteORCancelaUsuario, [ControlTramiteORDocumentoExpedicionFecha]=@ControlTramiteORDocumentoExpedicionFecha, [ControlTramiteORAutorizaFecha]=@ControlTramiteORAutorizaFecha, [ControlTramiteORAlineamiento]=@ControlTramiteORAlineamiento, [ControlTramiteORFundamento]=@ControlTramiteORFundamento, [ControlTramiteORInmuebleVista]=@ControlTramiteORInmuebleVista, [ControlTramiteORColindanciaAcceso]=@ControlTramiteORColindanciaAcceso, [ControlTramiteORMaterialVialidadAcceso]=@ControlTramiteORMaterialVialidadAcceso, [ControlTramiteORCondicionVialidadAcceso]=@ControlTramiteORCondicionVialidadAcceso, [ControlTramiteORGiroDescripcion]=@ControlTramiteORGiroDescripcion, [ControlTramiteORGiroObservaciones]=@ControlTramiteORGiroObservaciones, [ControlTramiteORGiroDosObservaciones]=@ControlTramiteORGiroDosObservaciones, [ControlTramiteORCondicionanteUrbana]=@ControlTramiteORCondicionanteUrbana, [ControlTramiteORCondicionanteGeneral]=@ControlTramiteORCondicionanteGeneral, [ControlTramiteORApartadoFinal]=@ControlTramiteORApartadoFinal, [ControlTramiteORTipoTramite]=@ControlTramiteORTipoTramite, [ControlTramiteORPlanParcial]=@ControlTramiteORPlanParcial, [ControlTramiteORUsoSueloPlan]=@ControlTramiteORUsoSueloPlan, [ControlTramiteORPredioClasificacion]=@ControlTramiteORPredioClasificacion, [ControlTramiteORDestinoObra]=@ControlTramiteORDestinoObra, [ControlTramiteORTotalConstruccionM]=@ControlTramiteORTotalConstruccionM, [ControlTramiteORRestricciones]=@ControlTramiteORRestricciones, [ControlTramiteORUsoCompatible]=@ControlTramiteORUsoCompatible, [ControlTramiteORCondicionanteArticulo]=@ControlTramiteORCondicionanteArticulo, [ControlTramiteORDelegadoSubdelegado]=@ControlTramiteORDelegadoSubdelegado, [ControlTramiteORDelegadoLocalidad]=@ControlTramiteORDelegadoLocalidad, [ControlTramiteORSolicitudLandadorId]=@ControlTramiteORSolicitudLandadorId, [ControlTramiteORNumeroExpediente]=@ControlTramiteORNumeroExpediente, [ControlTramiteORAutoridadLocalNombre]=@ControlTramiteORAutoridadLocalNombre, [ControlTramiteORAutoridadLocalPuesto]=@ControlTramiteORAutoridadLocalPuesto, [ControlTramiteORPoliticaUGA]=@ControlTramiteORPoliticaUGA, [ControlTramiteORDictamenUsoComercial]=@ControlTramiteORDictamenUsoComercial, [ControlTramiteORAprobacion]=@ControlTramiteORAprobacion, [ControlTramiteORPublicacionPeriodicoFecha]=@ControlTramiteORPublicacionPeriodicoFecha, [ControlTramiteORPropietarioPersonaId]=@ControlTramiteORPropietarioPersonaId, [ControlTramiteORSolicitantePersonaId]=@ControlTramiteORSolicitantePersonaId, [ControlTramiteORGestorPersonaId]=@ControlTramiteORGestorPersonaId, [ControlTramiteORPredioId]=@ControlTramiteORPredioId, [CatTramitesDUId]=@CatTramitesDUId, [CatTramitesDUVarianteID]=@CatTramitesDUVarianteID, [CatTramitesDUVarianteVersionId]=@CatTramitesDUVarianteVersionId  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId", GxErrorMask.GX_NOMASK,prmT005I_32)
              ,new CursorDef("T005I_33", "DELETE FROM [CQControlTramiteOR]  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId", GxErrorMask.GX_NOMASK,prmT005I_33)
              ,new CursorDef("T005I40", "SELECT COALESCE( T1.[ControlTramiteORSumaM2], 0) AS ControlTramiteORSumaM2 FROM (SELECT SUM([ControlTramiteORNivelM2]) AS ControlTramiteORSumaM2, [CveFteMT], [CveEntidadControl], [ControlTramiteORId] FROM [CQControlTramiteORNivel] WITH (UPDLOCK) GROUP BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[CveEntidadControl] = @CveEntidadControl AND T1.[ControlTramiteORId] = @ControlTramiteORId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I40,1, GxCacheFrequency.OFF ,true,true )
              ,new CursorDef("T005I41", "SELECT [CatTramitesDUDescripcion], [CatTramitesDUFundamentoJuridico] FROM [CQCatTramitesDU] WHERE [CveFteMT] = @CveFteMT AND [CatTramitesDUId] = @CatTramitesDUId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I41,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I42", "SELECT [CatTramitesDUVarianteDescripcion] FROM [CQCatTramitesDUVariante] WHERE [CveFteMT] = @CveFteMT AND [CatTramitesDUId] = @CatTramitesDUId AND [CatTramitesDUVarianteID] = @CatTramitesDUVarianteID ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I42,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I43", "SELECT [NombreCompletoPersona] AS ControlTramiteORPropietarioNombreCompleto, [TipoPersona] AS ControlTramiteORPropietarioTipoPersona, [RFCPersona] AS ControlTramiteORPropietarioRFC, [PersonaCorreo] AS ControlTramiteORPropietarioCorreoElectronico, [PersonaTelefono] AS ControlTramiteORPropietarioTelefono, [DireccionPersona] AS ControlTramiteORPropietarioDireccion FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORPropietarioPersonaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I43,1, GxCacheFrequency.OFF,true,false )
-             ,new CursorDef("T005I44", "SELECT [ControlTramiteORSolicitanteNombreCompleto], [ControlTramiteORSolicitanteTipoPersona], [ControlTramiteORSolicitanteRFC], [ControlTramiteORSolicitanteCalle], [ControlTramiteORSolicitanteNumExt], [ControlTramiteORSolicitanteNumInt], [ControlTramiteORSolicitanteCodigoPostal] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [ControlTramiteORSolicitantePersonaId] = @ControlTramiteORSolicitantePersonaId",false, GxErrorMask.GX_NOMASK, false, this,prmT005I44,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T005I45", "SELECT [NombreCompletoPersona] AS ControlTramiteORGestorNombreCompleto, [TipoPersona] AS ControlTramiteORGestorTipoPersona, [RFCPersona] AS ControlTramiteORGestorRFC FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORGestorPersonaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I45,1, GxCacheFrequency.OFF,true,false )
-             ,new CursorDef("T005I46", "SELECT [ControlTramiteORPredioCveCatastral], [ControlTramiteORPredioStatus], [ControlTramiteORPredioCalle], [ControlTramiteORPredioNumExt], [ControlTramiteORPredioNumInt], [ControlTramiteORPredioCodigoPostal], [ControlTramiteORManzanaId], [ControlTramiteORPredioLote], [ControlTramiteORPredioZonaId], [ControlTramiteORPredioTotalTerreno], [ControlTramiteORPredioContribuyenteNombre], [ControlTramiteORPredioDravevanColoniaNombre], [ControlTramiteORPredioManzanaCUP], [ControlTramiteORPredioLoteCUP], [ControlTramiteORPredioColoniaId] FROM [CQControlTramiteOR] WHERE [CveFteMT] = @CveFteMT AND [ControlTramiteORPredioId] = @ControlTramiteORPredioId",false, GxErrorMask.GX_NOMASK, false, this,prmT005I46,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I44", "SELECT [NombreCompletoPersona] AS ControlTramiteORSolicitanteNombreCompleto, [TipoPersona] AS ControlTramiteORSolicitanteTipoPersona, [RFCPersona] AS ControlTramiteORSolicitanteRFC, [PersonaCalle] AS ControlTramiteORSolicitanteCalle, [PersonaNumExt] AS ControlTramiteORSolicitanteNumExt, [PersonaNumInt] AS ControlTramiteORSolicitanteNumInt, [PersonaCodigoPostal] AS ControlTramiteORSolicitanteCodigoPostal FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORSolicitantePersonaId",false, GxErrorMask.GX_NOMASK, false, this,prmT005I44,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I45", "SELECT [NombreCompletoPersona] AS ControlTramiteORGestorNombreCompleto, [TipoPersona] AS ControlTramiteORGestorTipoPersona, [RFCPersona] AS ControlTramiteORGestorRFC FROM [XIPERSONAS] WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @ControlTramiteORGestorPersonaId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I45,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I46", "SELECT [PredioCveCatastral] AS ControlTramiteORPredioCveCatastral, [PredioStatus] AS ControlTramiteORPredioStatus, [PredioCalle] AS ControlTramiteORPredioCalle, [PredioNumExt] AS ControlTramiteORPredioNumExt, [PredioNumInt] AS ControlTramiteORPredioNumInt, [PredioCodigoPostal] AS ControlTramiteORPredioCodigoPostal, [ManzanaId] AS ControlTramiteORManzanaId, [PredioLote] AS ControlTramiteORPredioLote, [ZonaId] AS ControlTramiteORPredioZonaId, [PredioTotalTerreno] AS ControlTramiteORPredioTotalTerreno, [PredioContribuyenteNombre] AS ControlTramiteORPredioContribuyenteNombre, (SELECT C.[NombreColonia] FROM [XICOLONIAS] C WHERE C.[CvePais] = [ALPREDIO].[PredioPaisId] AND C.[CveEntidadFederativa] = [ALPREDIO].[PredioEntidadFederativaId] AND C.[CveRegion] = [ALPREDIO].[PredioRegionId] AND C.[CveDistrito] = [ALPREDIO].[PredioDistritoId] AND C.[CveMunicipio] = [ALPREDIO].[PredioMunicipioId] AND C.[CveLocalidad] = [ALPREDIO].[PredioLocalidadId] AND C.[CveColonia] = [ALPREDIO].[PredioColoniaId]) AS ControlTramiteORPredioDravevanColoniaNombre, [PredioManzanaCUP] AS ControlTramiteORPredioManzanaCUP, [PredioLoteCUP] AS ControlTramiteORPredioLoteCUP, [PredioColoniaId] AS ControlTramiteORPredioColoniaId FROM [ALPREDIO] WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @ControlTramiteORPredioId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I46,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I47", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORCondominioId] FROM [CQControlTramiteORCondominio] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I47,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I48", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORCancelacionId] FROM [CQControlTramiteORCancelacion] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I48,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I49", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [CTORBitacoraVisitaId] FROM [CQCTORBitacoraVisita] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I49,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I50", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [CTORPlanParcialId] FROM [CQControlTramiteORPlanParcial] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I50,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I51", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteOREspecificacionesId] FROM [CQControlTramiteOREspecificaciones] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I51,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I52", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORRequisitoId] FROM [CQControlTramiteORRequisito] WHERE [CveFteMT] = @CveFteMT and [CveEntidadControl] = @CveEntidadControl and [ControlTramiteORId] = @ControlTramiteORId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORRequisitoId] ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I52,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T005I53", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnexosCroquisId] FROM [CQControlTramiteORAnexosCroquis] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORAnexosCroquisId] = @ControlTramiteORAnexosCroquisId",false, GxErrorMask.GX_NOMASK, false, this,prmT005I53,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I53", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnexosCroquisId] FROM [CQControlTramiteORAnexosCroquis] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnexosCroquisId]",false, GxErrorMask.GX_NOMASK, false, this,prmT005I53,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I54", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelCopiaId] FROM [CQControlTramiteORNivelCopia] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I54,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I55", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnidadoiD] FROM [CQControlTramiteORAnidado] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I55,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I56", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORFirmanteId] FROM [CQControlTramiteORFirmante] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I56,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I57", "SELECT TOP 1 [CveFteMT], [SProrrogaDUId] FROM [CQSProrrogaDU] WHERE [CveFteMT] = @CveFteMT AND [SProrrogaDUEntidadControl] = @CveEntidadControl AND [SProrrogaDUControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I57,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I58", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORAnexoId] FROM [CQControlTramiteORAnexo] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I58,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T005I59", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORColindanciaId] FROM [CQControlTramiteORColindancia] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORColindanciaId] = @ControlTramiteORColindanciaId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I59,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I59", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORColindanciaId] FROM [CQControlTramiteORColindancia] WHERE [CveFteMT] = @CveFteMT and [CveEntidadControl] = @CveEntidadControl and [ControlTramiteORId] = @ControlTramiteORId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORColindanciaId] ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I59,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I60", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORHistEventoId] FROM [CQControlTramiteORHistEvento] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I60,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I61", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORExpedienteid] FROM [CQControlTramiteORExpediente] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I61,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I62", "SELECT TOP 1 [CveFteMT], [SPagoDUId] FROM [CQSPagoDU] WHERE [CveFteMT] = @CveFteMT AND [SpagoDUEntidadControl] = @CveEntidadControl AND [SpagoDUControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I62,1, GxCacheFrequency.OFF ,true,false )
@@ -838,14 +835,14 @@ namespace GeneXus.Programs.calque {
              ,new CursorDef("T005I66", "SELECT [CveFteMT] FROM [CQNivelEdificacion] WHERE [CveFteMT] = @CveFteMT AND [NivelEdificacionId] = @NivelEdificacionId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I66,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I67", "SELECT [CveFteMT] FROM [CQCatUnidades] WHERE [CveFteMT] = @CveFteMT AND [CatUnidadesId] = @CatUnidadesId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I67,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I68", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId] FROM [CQControlTramiteORNivel] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORNivelId] = @ControlTramiteORNivelId ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I68,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T005I_63", "/* TO WRITE: A217CveEntidadControl A528ControlTramiteORId A554ControlTramiteORNivelId A555ControlTramiteORNivelM2 A726ControlTramiteORNivelUso A556ControlTramiteORNivelDescripcion A732ControlTramiteORNivelVariante */",false, GxErrorMask.GX_NOMASK, false, this,prmT005I_63,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T005I_64", "/* TO WRITE: A555ControlTramiteORNivelM2 A726ControlTramiteORNivelUso A556ControlTramiteORNivelDescripcion A732ControlTramiteORNivelVarianteId A455NivelEdificacionId n911CatUnidadesId A911CatUnidadesId A7CveFteMT  */",false, GxErrorMask.GX_NOMASK, false, this,prmT005I_64,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I_63", "INSERT INTO [CQControlTramiteORNivel]([CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId], [ControlTramiteORNivelM2], [ControlTramiteORNivelUso], [ControlTramiteORNivelDescripcion], [ControlTramiteORNivelVarianteId], [CveFteMT], [NivelEdificacionId], [CatUnidadesId]) VALUES(@CveEntidadControl, @ControlTramiteORId, @ControlTramiteORNivelId, @ControlTramiteORNivelM2, @ControlTramiteORNivelUso, @ControlTramiteORNivelDescripcion, @ControlTramiteORNivelVarianteId, @CveFteMT, @NivelEdificacionId, @CatUnidadesId)", GxErrorMask.GX_NOMASK,prmT005I_63)
+             ,new CursorDef("T005I_64", "UPDATE [CQControlTramiteORNivel] SET [ControlTramiteORNivelM2]=@ControlTramiteORNivelM2, [ControlTramiteORNivelUso]=@ControlTramiteORNivelUso, [ControlTramiteORNivelDescripcion]=@ControlTramiteORNivelDescripcion, [ControlTramiteORNivelVarianteId]=@ControlTramiteORNivelVarianteId, [NivelEdificacionId]=@NivelEdificacionId, [CatUnidadesId]=@CatUnidadesId  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORNivelId] = @ControlTramiteORNivelId", GxErrorMask.GX_NOMASK,prmT005I_64)
              ,new CursorDef("T005I_65", "DELETE FROM [CQControlTramiteORNivel]  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORNivelId] = @ControlTramiteORNivelId", GxErrorMask.GX_NOMASK,prmT005I_65)
              ,new CursorDef("T005I72", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId] FROM [CQControlTramiteORNivel] WHERE [CveFteMT] = @CveFteMT and [CveEntidadControl] = @CveEntidadControl and [ControlTramiteORId] = @ControlTramiteORId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId] ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I72,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I73", "SELECT [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORParticipacionId], [ControlTramiteORParticipacionNombre], [ControlTramiteORParticipacionApellidoMaterno], [ControlTramiteORParticipacionApellidoPaterno], [ControlTramiteORParticipacionCedulaProfesional], [ControlTramiteORParticipacionClave], [CveFteMT], [CatDirectoresROID] FROM [CQControlTramiteORParticipacion] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORParticipacionId] = @ControlTramiteORParticipacionId",false, GxErrorMask.GX_NOMASK, false, this,prmT005I73,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I74", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORParticipacionId] FROM [CQControlTramiteORParticipacion] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORParticipacionId] = @ControlTramiteORParticipacionId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I74,1, GxCacheFrequency.OFF,true,false )
-             ,new CursorDef("T005I_69", "/* TO WRITE: A217CveEntidadControl A528ControlTramiteORId A566ControlTramiteORParticipacionId n1521ControlTramiteORParticipacionNombre A1521ControlTramiteORParticipacionNombre n1523ControlTramiteORParticipacionApe */",false, GxErrorMask.GX_NOMASK, false, this,prmT005I_69,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T005I_70", "/* TO WRITE: n1521ControlTramiteORParticipacionNombre A1521ControlTramiteORParticipacionNombre n1523ControlTramiteORParticipacionApellidoMaterno A1523ControlTramiteORParticipacionApellidoMaterno n1522ControlTramit */",false, GxErrorMask.GX_NOMASK, false, this,prmT005I_70,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T005I_69", "INSERT INTO [CQControlTramiteORParticipacion]([CveEntidadControl], [ControlTramiteORId], [ControlTramiteORParticipacionId], [ControlTramiteORParticipacionNombre], [ControlTramiteORParticipacionApellidoMaterno], [ControlTramiteORParticipacionApellidoPaterno], [ControlTramiteORParticipacionCedulaProfesional], [ControlTramiteORParticipacionClave], [CveFteMT], [CatDirectoresROID]) VALUES(@CveEntidadControl, @ControlTramiteORId, @ControlTramiteORParticipacionId, @ControlTramiteORParticipacionNombre, @ControlTramiteORParticipacionApellidoMaterno, @ControlTramiteORParticipacionApellidoPaterno, @ControlTramiteORParticipacionCedulaProfesional, @ControlTramiteORParticipacionClave, @CveFteMT, @CatDirectoresROID)", GxErrorMask.GX_NOMASK,prmT005I_69)
+             ,new CursorDef("T005I_70", "UPDATE [CQControlTramiteORParticipacion] SET [ControlTramiteORParticipacionNombre]=@ControlTramiteORParticipacionNombre, [ControlTramiteORParticipacionApellidoMaterno]=@ControlTramiteORParticipacionApellidoMaterno, [ControlTramiteORParticipacionApellidoPaterno]=@ControlTramiteORParticipacionApellidoPaterno, [ControlTramiteORParticipacionCedulaProfesional]=@ControlTramiteORParticipacionCedulaProfesional, [ControlTramiteORParticipacionClave]=@ControlTramiteORParticipacionClave, [CatDirectoresROID]=@CatDirectoresROID  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORParticipacionId] = @ControlTramiteORParticipacionId", GxErrorMask.GX_NOMASK,prmT005I_70)
              ,new CursorDef("T005I_71", "DELETE FROM [CQControlTramiteORParticipacion]  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORParticipacionId] = @ControlTramiteORParticipacionId", GxErrorMask.GX_NOMASK,prmT005I_71)
              ,new CursorDef("T005I78", "SELECT TOP 1 [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORParticipacionId] FROM [CQControlTramiteORParticipacion] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005I78,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T005I79", "SELECT [CvePais], [CveEntidadFederativa], [CveRegion], [CveDistrito], [CveMunicipio], [NombreMunicipio] FROM [XIMUNICIPIOS] WHERE [CveEntidadFederativa] = @AV29ENTDEFAULT ORDER BY [NombreMunicipio] ",false, GxErrorMask.GX_NOMASK, false, this,prmT005I79,1, GxCacheFrequency.OFF ,true,false )
@@ -871,8 +868,8 @@ namespace GeneXus.Programs.calque {
        {
                case 0 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                ((string[]) buf[1])[0] = rslt.getVarchar(2);
-                ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                ((int[]) buf[1])[0] = rslt.getInt(2);
+                ((int[]) buf[2])[0] = rslt.getInt(3);
                 ((string[]) buf[3])[0] = rslt.getVarchar(4);
                 ((bool[]) buf[4])[0] = rslt.wasNull(4);
                 ((string[]) buf[5])[0] = rslt.getVarchar(5);
@@ -884,12 +881,12 @@ namespace GeneXus.Programs.calque {
                 ((string[]) buf[11])[0] = rslt.getVarchar(8);
                 ((bool[]) buf[12])[0] = rslt.wasNull(8);
                 ((string[]) buf[13])[0] = rslt.getVarchar(9);
-                ((string[]) buf[14])[0] = rslt.getVarchar(10);
+                ((int[]) buf[14])[0] = rslt.getInt(10);
                 return;
                case 1 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                ((string[]) buf[1])[0] = rslt.getVarchar(2);
-                ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                ((int[]) buf[1])[0] = rslt.getInt(2);
+                ((int[]) buf[2])[0] = rslt.getInt(3);
                 ((string[]) buf[3])[0] = rslt.getVarchar(4);
                 ((bool[]) buf[4])[0] = rslt.wasNull(4);
                 ((string[]) buf[5])[0] = rslt.getVarchar(5);
@@ -901,35 +898,35 @@ namespace GeneXus.Programs.calque {
                 ((string[]) buf[11])[0] = rslt.getVarchar(8);
                 ((bool[]) buf[12])[0] = rslt.wasNull(8);
                 ((string[]) buf[13])[0] = rslt.getVarchar(9);
-                ((string[]) buf[14])[0] = rslt.getVarchar(10);
+                ((int[]) buf[14])[0] = rslt.getInt(10);
                 return;
                case 2 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(1);
                 return;
                case 3 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                ((int[]) buf[1])[0] = rslt.getInt(2);
                 ((int[]) buf[2])[0] = rslt.getInt(3);
-                ((string[]) buf[3])[0] = rslt.getVarchar(4);
+                ((decimal[]) buf[3])[0] = rslt.getDecimal(4);
                 ((string[]) buf[4])[0] = rslt.getVarchar(5);
                 ((string[]) buf[5])[0] = rslt.getVarchar(6);
-                ((string[]) buf[6])[0] = rslt.getVarchar(7);
+                ((short[]) buf[6])[0] = rslt.getShort(7);
                 ((string[]) buf[7])[0] = rslt.getVarchar(8);
-                ((string[]) buf[8])[0] = rslt.getVarchar(9);
-                ((string[]) buf[9])[0] = rslt.getVarchar(10);
+                ((int[]) buf[8])[0] = rslt.getInt(9);
+                ((int[]) buf[9])[0] = rslt.getInt(10);
                 ((bool[]) buf[10])[0] = rslt.wasNull(10);
                 return;
                case 4 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                ((int[]) buf[1])[0] = rslt.getInt(2);
                 ((int[]) buf[2])[0] = rslt.getInt(3);
-                ((string[]) buf[3])[0] = rslt.getVarchar(4);
+                ((decimal[]) buf[3])[0] = rslt.getDecimal(4);
                 ((string[]) buf[4])[0] = rslt.getVarchar(5);
                 ((string[]) buf[5])[0] = rslt.getVarchar(6);
-                ((string[]) buf[6])[0] = rslt.getVarchar(7);
+                ((short[]) buf[6])[0] = rslt.getShort(7);
                 ((string[]) buf[7])[0] = rslt.getVarchar(8);
-                ((string[]) buf[8])[0] = rslt.getVarchar(9);
-                ((string[]) buf[9])[0] = rslt.getVarchar(10);
+                ((int[]) buf[8])[0] = rslt.getInt(9);
+                ((int[]) buf[9])[0] = rslt.getInt(10);
                 ((bool[]) buf[10])[0] = rslt.wasNull(10);
                 return;
                case 5 :
@@ -944,20 +941,20 @@ namespace GeneXus.Programs.calque {
                 ((DateTime[]) buf[2])[0] = rslt.getGXDateTime(2);
                 ((bool[]) buf[3])[0] = rslt.wasNull(2);
                 ((string[]) buf[4])[0] = rslt.getVarchar(3);
-                ((string[]) buf[5])[0] = rslt.getVarchar(4);
-                ((string[]) buf[6])[0] = rslt.getVarchar(5);
-                ((string[]) buf[7])[0] = rslt.getVarchar(6);
+                ((int[]) buf[5])[0] = rslt.getInt(4);
+                ((int[]) buf[6])[0] = rslt.getInt(5);
+                ((int[]) buf[7])[0] = rslt.getInt(6);
                 ((bool[]) buf[8])[0] = rslt.wasNull(6);
-                ((string[]) buf[9])[0] = rslt.getVarchar(7);
+                ((long[]) buf[9])[0] = rslt.getLong(7);
                 ((bool[]) buf[10])[0] = rslt.wasNull(7);
-                ((string[]) buf[11])[0] = rslt.getVarchar(8);
-                ((string[]) buf[12])[0] = rslt.getVarchar(9);
-                ((string[]) buf[13])[0] = rslt.getVarchar(10);
+                ((int[]) buf[11])[0] = rslt.getInt(8);
+                ((short[]) buf[12])[0] = rslt.getShort(9);
+                ((short[]) buf[13])[0] = rslt.getShort(10);
                 ((string[]) buf[14])[0] = rslt.getVarchar(11);
-                ((string[]) buf[15])[0] = rslt.getVarchar(12);
+                ((int[]) buf[15])[0] = rslt.getInt(12);
                 ((string[]) buf[16])[0] = rslt.getVarchar(13);
                 ((bool[]) buf[17])[0] = rslt.wasNull(13);
-                ((string[]) buf[18])[0] = rslt.getVarchar(14);
+                ((decimal[]) buf[18])[0] = rslt.getDecimal(14);
                 ((bool[]) buf[19])[0] = rslt.wasNull(14);
                 ((string[]) buf[20])[0] = rslt.getVarchar(15);
                 ((string[]) buf[21])[0] = rslt.getVarchar(16);
@@ -1034,7 +1031,7 @@ namespace GeneXus.Programs.calque {
                 ((bool[]) buf[92])[0] = rslt.wasNull(63);
                 ((string[]) buf[93])[0] = rslt.getVarchar(64);
                 ((bool[]) buf[94])[0] = rslt.wasNull(64);
-                ((string[]) buf[95])[0] = rslt.getVarchar(65);
+                ((int[]) buf[95])[0] = rslt.getInt(65);
                 ((int[]) buf[96])[0] = rslt.getInt(66);
                 ((bool[]) buf[97])[0] = rslt.wasNull(66);
                 ((string[]) buf[98])[0] = rslt.getVarchar(67);
@@ -1072,20 +1069,20 @@ namespace GeneXus.Programs.calque {
                 ((DateTime[]) buf[2])[0] = rslt.getGXDateTime(2);
                 ((bool[]) buf[3])[0] = rslt.wasNull(2);
                 ((string[]) buf[4])[0] = rslt.getVarchar(3);
-                ((string[]) buf[5])[0] = rslt.getVarchar(4);
-                ((string[]) buf[6])[0] = rslt.getVarchar(5);
-                ((string[]) buf[7])[0] = rslt.getVarchar(6);
+                ((int[]) buf[5])[0] = rslt.getInt(4);
+                ((int[]) buf[6])[0] = rslt.getInt(5);
+                ((int[]) buf[7])[0] = rslt.getInt(6);
                 ((bool[]) buf[8])[0] = rslt.wasNull(6);
-                ((string[]) buf[9])[0] = rslt.getVarchar(7);
+                ((long[]) buf[9])[0] = rslt.getLong(7);
                 ((bool[]) buf[10])[0] = rslt.wasNull(7);
-                ((string[]) buf[11])[0] = rslt.getVarchar(8);
-                ((string[]) buf[12])[0] = rslt.getVarchar(9);
-                ((string[]) buf[13])[0] = rslt.getVarchar(10);
+                ((int[]) buf[11])[0] = rslt.getInt(8);
+                ((short[]) buf[12])[0] = rslt.getShort(9);
+                ((short[]) buf[13])[0] = rslt.getShort(10);
                 ((string[]) buf[14])[0] = rslt.getVarchar(11);
-                ((string[]) buf[15])[0] = rslt.getVarchar(12);
+                ((int[]) buf[15])[0] = rslt.getInt(12);
                 ((string[]) buf[16])[0] = rslt.getVarchar(13);
                 ((bool[]) buf[17])[0] = rslt.wasNull(13);
-                ((string[]) buf[18])[0] = rslt.getVarchar(14);
+                ((decimal[]) buf[18])[0] = rslt.getDecimal(14);
                 ((bool[]) buf[19])[0] = rslt.wasNull(14);
                 ((string[]) buf[20])[0] = rslt.getVarchar(15);
                 ((string[]) buf[21])[0] = rslt.getVarchar(16);
@@ -1162,7 +1159,7 @@ namespace GeneXus.Programs.calque {
                 ((bool[]) buf[92])[0] = rslt.wasNull(63);
                 ((string[]) buf[93])[0] = rslt.getVarchar(64);
                 ((bool[]) buf[94])[0] = rslt.wasNull(64);
-                ((string[]) buf[95])[0] = rslt.getVarchar(65);
+                ((int[]) buf[95])[0] = rslt.getInt(65);
                 ((int[]) buf[96])[0] = rslt.getInt(66);
                 ((bool[]) buf[97])[0] = rslt.wasNull(66);
                 ((string[]) buf[98])[0] = rslt.getVarchar(67);
@@ -1209,7 +1206,7 @@ namespace GeneXus.Programs.calque {
                 ((string[]) buf[3])[0] = rslt.getVarchar(4);
                 ((string[]) buf[4])[0] = rslt.getVarchar(5);
                 ((string[]) buf[5])[0] = rslt.getVarchar(6);
-                ((string[]) buf[6])[0] = rslt.getVarchar(7);
+                ((int[]) buf[6])[0] = rslt.getInt(7);
                 return;
                case 11 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(1);
@@ -1227,11 +1224,11 @@ namespace GeneXus.Programs.calque {
                 ((string[]) buf[7])[0] = rslt.getVarchar(6);
                 ((string[]) buf[8])[0] = rslt.getVarchar(7);
                 ((string[]) buf[9])[0] = rslt.getVarchar(8);
-                ((string[]) buf[10])[0] = rslt.getVarchar(9);
-                ((string[]) buf[11])[0] = rslt.getVarchar(10);
-                ((string[]) buf[12])[0] = rslt.getVarchar(11);
-                ((string[]) buf[13])[0] = rslt.getVarchar(12);
-                ((string[]) buf[14])[0] = rslt.getVarchar(13);
+                ((int[]) buf[10])[0] = rslt.getInt(9);
+                ((short[]) buf[11])[0] = rslt.getShort(10);
+                ((int[]) buf[12])[0] = rslt.getInt(11);
+                ((short[]) buf[13])[0] = rslt.getShort(12);
+                ((decimal[]) buf[14])[0] = rslt.getDecimal(13);
                 ((string[]) buf[15])[0] = rslt.getVarchar(14);
                 ((string[]) buf[16])[0] = rslt.getVarchar(15);
                 ((bool[]) buf[17])[0] = rslt.wasNull(15);
@@ -1265,23 +1262,23 @@ namespace GeneXus.Programs.calque {
                 ((string[]) buf[6])[0] = rslt.getVarchar(4);
                 ((bool[]) buf[7])[0] = rslt.wasNull(4);
                 ((string[]) buf[8])[0] = rslt.getVarchar(5);
-                ((string[]) buf[9])[0] = rslt.getVarchar(6);
-                ((string[]) buf[10])[0] = rslt.getVarchar(7);
-                ((string[]) buf[11])[0] = rslt.getVarchar(8);
+                ((int[]) buf[9])[0] = rslt.getInt(6);
+                ((int[]) buf[10])[0] = rslt.getInt(7);
+                ((int[]) buf[11])[0] = rslt.getInt(8);
                 ((bool[]) buf[12])[0] = rslt.wasNull(8);
-                ((string[]) buf[13])[0] = rslt.getVarchar(9);
+                ((long[]) buf[13])[0] = rslt.getLong(9);
                 ((bool[]) buf[14])[0] = rslt.wasNull(9);
-                ((string[]) buf[15])[0] = rslt.getVarchar(10);
-                ((string[]) buf[16])[0] = rslt.getVarchar(11);
-                ((string[]) buf[17])[0] = rslt.getVarchar(12);
+                ((int[]) buf[15])[0] = rslt.getInt(10);
+                ((short[]) buf[16])[0] = rslt.getShort(11);
+                ((short[]) buf[17])[0] = rslt.getShort(12);
                 ((string[]) buf[18])[0] = rslt.getVarchar(13);
                 ((string[]) buf[19])[0] = rslt.getVarchar(14);
-                ((string[]) buf[20])[0] = rslt.getVarchar(15);
+                ((decimal[]) buf[20])[0] = rslt.getDecimal(15);
                 ((bool[]) buf[21])[0] = rslt.wasNull(15);
-                ((string[]) buf[22])[0] = rslt.getVarchar(16);
+                ((int[]) buf[22])[0] = rslt.getInt(16);
                 ((string[]) buf[23])[0] = rslt.getVarchar(17);
                 ((bool[]) buf[24])[0] = rslt.wasNull(17);
-                ((string[]) buf[25])[0] = rslt.getVarchar(18);
+                ((decimal[]) buf[25])[0] = rslt.getDecimal(18);
                 ((bool[]) buf[26])[0] = rslt.wasNull(18);
                 ((string[]) buf[27])[0] = rslt.getVarchar(19);
                 ((string[]) buf[28])[0] = rslt.getVarchar(20);
@@ -1300,11 +1297,11 @@ namespace GeneXus.Programs.calque {
                 ((string[]) buf[41])[0] = rslt.getVarchar(31);
                 ((string[]) buf[42])[0] = rslt.getVarchar(32);
                 ((string[]) buf[43])[0] = rslt.getVarchar(33);
-                ((string[]) buf[44])[0] = rslt.getVarchar(34);
-                ((string[]) buf[45])[0] = rslt.getVarchar(35);
-                ((string[]) buf[46])[0] = rslt.getVarchar(36);
-                ((string[]) buf[47])[0] = rslt.getVarchar(37);
-                ((string[]) buf[48])[0] = rslt.getVarchar(38);
+                ((int[]) buf[44])[0] = rslt.getInt(34);
+                ((short[]) buf[45])[0] = rslt.getShort(35);
+                ((int[]) buf[46])[0] = rslt.getInt(36);
+                ((short[]) buf[47])[0] = rslt.getShort(37);
+                ((decimal[]) buf[48])[0] = rslt.getDecimal(38);
                 ((string[]) buf[49])[0] = rslt.getVarchar(39);
                 ((string[]) buf[50])[0] = rslt.getVarchar(40);
                 ((bool[]) buf[51])[0] = rslt.wasNull(40);
@@ -1349,7 +1346,7 @@ namespace GeneXus.Programs.calque {
                 ((string[]) buf[90])[0] = rslt.getVarchar(67);
                 ((string[]) buf[91])[0] = rslt.getVarchar(68);
                 ((string[]) buf[92])[0] = rslt.getVarchar(69);
-                ((string[]) buf[93])[0] = rslt.getVarchar(70);
+                ((int[]) buf[93])[0] = rslt.getInt(70);
                 ((string[]) buf[94])[0] = rslt.getVarchar(71);
                 ((string[]) buf[95])[0] = rslt.getVarchar(72);
                 ((string[]) buf[96])[0] = rslt.getVarchar(73);
@@ -1392,7 +1389,7 @@ namespace GeneXus.Programs.calque {
                 ((bool[]) buf[133])[0] = rslt.wasNull(98);
                 ((string[]) buf[134])[0] = rslt.getVarchar(99);
                 ((bool[]) buf[135])[0] = rslt.wasNull(99);
-                ((string[]) buf[136])[0] = rslt.getVarchar(100);
+                ((int[]) buf[136])[0] = rslt.getInt(100);
                 ((int[]) buf[137])[0] = rslt.getInt(101);
                 ((bool[]) buf[138])[0] = rslt.wasNull(101);
                 ((string[]) buf[139])[0] = rslt.getVarchar(102);
@@ -1431,7 +1428,7 @@ namespace GeneXus.Programs.calque {
                 ((string[]) buf[3])[0] = rslt.getVarchar(4);
                 ((string[]) buf[4])[0] = rslt.getVarchar(5);
                 ((string[]) buf[5])[0] = rslt.getVarchar(6);
-                ((string[]) buf[6])[0] = rslt.getVarchar(7);
+                ((int[]) buf[6])[0] = rslt.getInt(7);
                 return;
                case 20 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(1);
@@ -1449,11 +1446,11 @@ namespace GeneXus.Programs.calque {
                 ((string[]) buf[7])[0] = rslt.getVarchar(6);
                 ((string[]) buf[8])[0] = rslt.getVarchar(7);
                 ((string[]) buf[9])[0] = rslt.getVarchar(8);
-                ((string[]) buf[10])[0] = rslt.getVarchar(9);
-                ((string[]) buf[11])[0] = rslt.getVarchar(10);
-                ((string[]) buf[12])[0] = rslt.getVarchar(11);
-                ((string[]) buf[13])[0] = rslt.getVarchar(12);
-                ((string[]) buf[14])[0] = rslt.getVarchar(13);
+                ((int[]) buf[10])[0] = rslt.getInt(9);
+                ((short[]) buf[11])[0] = rslt.getShort(10);
+                ((int[]) buf[12])[0] = rslt.getInt(11);
+                ((short[]) buf[13])[0] = rslt.getShort(12);
+                ((decimal[]) buf[14])[0] = rslt.getDecimal(13);
                 ((string[]) buf[15])[0] = rslt.getVarchar(14);
                 ((string[]) buf[16])[0] = rslt.getVarchar(15);
                 ((bool[]) buf[17])[0] = rslt.wasNull(15);
@@ -1528,7 +1525,7 @@ namespace GeneXus.Programs.calque {
                 ((string[]) buf[3])[0] = rslt.getVarchar(4);
                 ((string[]) buf[4])[0] = rslt.getVarchar(5);
                 ((string[]) buf[5])[0] = rslt.getVarchar(6);
-                ((string[]) buf[6])[0] = rslt.getVarchar(7);
+                ((int[]) buf[6])[0] = rslt.getInt(7);
                 return;
                case 39 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(1);
@@ -1541,11 +1538,11 @@ namespace GeneXus.Programs.calque {
                 ((string[]) buf[2])[0] = rslt.getVarchar(3);
                 ((string[]) buf[3])[0] = rslt.getVarchar(4);
                 ((string[]) buf[4])[0] = rslt.getVarchar(5);
-                ((string[]) buf[5])[0] = rslt.getVarchar(6);
-                ((string[]) buf[6])[0] = rslt.getVarchar(7);
-                ((string[]) buf[7])[0] = rslt.getVarchar(8);
-                ((string[]) buf[8])[0] = rslt.getVarchar(9);
-                ((string[]) buf[9])[0] = rslt.getVarchar(10);
+                ((int[]) buf[5])[0] = rslt.getInt(6);
+                ((short[]) buf[6])[0] = rslt.getShort(7);
+                ((int[]) buf[7])[0] = rslt.getInt(8);
+                ((short[]) buf[8])[0] = rslt.getShort(9);
+                ((decimal[]) buf[9])[0] = rslt.getDecimal(10);
                 ((string[]) buf[10])[0] = rslt.getVarchar(11);
                 ((string[]) buf[11])[0] = rslt.getVarchar(12);
                 ((bool[]) buf[12])[0] = rslt.wasNull(12);
@@ -1654,15 +1651,15 @@ namespace GeneXus.Programs.calque {
                 return;
                case 59 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                ((int[]) buf[1])[0] = rslt.getInt(2);
                 ((int[]) buf[2])[0] = rslt.getInt(3);
-                ((string[]) buf[3])[0] = rslt.getVarchar(4);
+                ((decimal[]) buf[3])[0] = rslt.getDecimal(4);
                 ((string[]) buf[4])[0] = rslt.getVarchar(5);
                 ((string[]) buf[5])[0] = rslt.getVarchar(6);
-                ((string[]) buf[6])[0] = rslt.getVarchar(7);
+                ((short[]) buf[6])[0] = rslt.getShort(7);
                 ((string[]) buf[7])[0] = rslt.getVarchar(8);
-                ((string[]) buf[8])[0] = rslt.getVarchar(9);
-                ((string[]) buf[9])[0] = rslt.getVarchar(10);
+                ((int[]) buf[8])[0] = rslt.getInt(9);
+                ((int[]) buf[9])[0] = rslt.getInt(10);
                 ((bool[]) buf[10])[0] = rslt.wasNull(10);
                 return;
                case 60 :
@@ -1685,8 +1682,8 @@ namespace GeneXus.Programs.calque {
                 return;
                case 67 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                ((string[]) buf[1])[0] = rslt.getVarchar(2);
-                ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                ((int[]) buf[1])[0] = rslt.getInt(2);
+                ((int[]) buf[2])[0] = rslt.getInt(3);
                 ((string[]) buf[3])[0] = rslt.getVarchar(4);
                 ((bool[]) buf[4])[0] = rslt.wasNull(4);
                 ((string[]) buf[5])[0] = rslt.getVarchar(5);
@@ -1698,7 +1695,7 @@ namespace GeneXus.Programs.calque {
                 ((string[]) buf[11])[0] = rslt.getVarchar(8);
                 ((bool[]) buf[12])[0] = rslt.wasNull(8);
                 ((string[]) buf[13])[0] = rslt.getVarchar(9);
-                ((string[]) buf[14])[0] = rslt.getVarchar(10);
+                ((int[]) buf[14])[0] = rslt.getInt(10);
                 return;
                case 68 :
                 ((string[]) buf[0])[0] = rslt.getString(1, 10);
@@ -1783,29 +1780,29 @@ namespace GeneXus.Programs.calque {
                case 0 :
                 stmt.SetParameter(1, (string)parms[0]);
                 stmt.SetParameter(2, (string)parms[1]);
-                stmt.SetParameter(3, (string)parms[2]);
-                stmt.SetParameter(4, (string)parms[3]);
+                stmt.SetParameter(3, (int)parms[2]);
+                stmt.SetParameter(4, (int)parms[3]);
                 return;
                case 1 :
                 stmt.SetParameter(1, (string)parms[0]);
                 stmt.SetParameter(2, (string)parms[1]);
-                stmt.SetParameter(3, (string)parms[2]);
-                stmt.SetParameter(4, (string)parms[3]);
+                stmt.SetParameter(3, (int)parms[2]);
+                stmt.SetParameter(4, (int)parms[3]);
                 return;
                case 2 :
                 stmt.SetParameter(1, (string)parms[0]);
-                stmt.SetParameter(2, (string)parms[1]);
+                stmt.SetParameter(2, (int)parms[1]);
                 return;
                case 3 :
                 stmt.SetParameter(1, (string)parms[0]);
                 stmt.SetParameter(2, (string)parms[1]);
-                stmt.SetParameter(3, (string)parms[2]);
+                stmt.SetParameter(3, (int)parms[2]);
                 stmt.SetParameter(4, (int)parms[3]);
                 return;
                case 4 :
                 stmt.SetParameter(1, (string)parms[0]);
                 stmt.SetParameter(2, (string)parms[1]);
-                stmt.SetParameter(3, (string)parms[2]);
+                stmt.SetParameter(3, (int)parms[2]);
                 stmt.SetParameter(4, (int)parms[3]);
                 return;
                case 5 :
@@ -1828,12 +1825,12 @@ namespace GeneXus.Programs.calque {
                case 7 :
                 stmt.SetParameter(1, (string)parms[0]);
                 stmt.SetParameter(2, (string)parms[1]);
-                stmt.SetParameter(3, (string)parms[2]);
+                stmt.SetParameter(3, (int)parms[2]);
                 return;
                case 8 :
                 stmt.SetParameter(1, (string)parms[0]);
                 stmt.SetParameter(2, (string)parms[1]);
-                stmt.SetParameter(3, (string)parms[2]);
+                stmt.SetParameter(3, (int)parms[2]);
                 return;
                case 9 :
                 stmt.SetParameter(1, (string)parms[0]);
@@ -1842,7 +1839,7 @@ namespace GeneXus.Programs.calque {
                 return;
                case 10 :
                 stmt.SetParameter(1, (string)parms[0]);
-                stmt.SetParameter(2, (string)parms[1]);
+                stmt.SetParameter(2, (int)parms[1]);
                 return;
                case 11 :
                 stmt.SetParameter(1, (string)parms[0]);
@@ -1860,11 +1857,11 @@ namespace GeneXus.Programs.calque {
                 stmt.SetParameter(1, (string)parms[0]);
                 if ( (bool)parms[1] )
                 {
-                   stmt.setNull( 2 , SqlDbType.NVarChar );
+                   stmt.setNull( 2 , SqlDbType.Decimal );
                 }
                 else
                 {
-                   stmt.SetParameter(2, (string)parms[2]);
+                   stmt.SetParameter(2, (long)parms[2]);
                 }
                 return;
                case 13 :
@@ -1899,11 +1896,11 @@ namespace GeneXus.Programs.calque {
                case 18 :
                 stmt.SetParameter(1, (string)parms[0]);
                 stmt.SetParameter(2, (string)parms[1]);
-                stmt.SetParameter(3, (string)parms[2]);
+                stmt.SetParameter(3, (int)parms[2]);
                 return;
                case 19 :
                 stmt.SetParameter(1, (string)parms[0]);
-                stmt.SetParameter(2, (string)parms[1]);
+                stmt.SetParameter(2, (int)parms[1]);
                 return;
                case 20 :
                 stmt.SetParameter(1, (string)parms[0]);
@@ -1921,11 +1918,11 @@ namespace GeneXus.Programs.calque {
                 stmt.SetParameter(1, (string)parms[0]);
                 if ( (bool)parms[1] )
                 {
-                   stmt.setNull( 2 , SqlDbType.NVarChar );
+                   stmt.setNull( 2 , SqlDbType.Decimal );
                 }
                 else
                 {
-                   stmt.SetParameter(2, (string)parms[2]);
+                   stmt.SetParameter(2, (long)parms[2]);
                 }
                 return;
                case 22 :
@@ -1981,7 +1978,7 @@ namespace GeneXus.Programs.calque {
                 
                 return;
                case 31 :
-                stmt.SetParameter(1, (string)parms[0]);
+                stmt.SetParameter(1, (int)parms[0]);
                 if ( (bool)parms[1] )
                 {
                    stmt.setNull( 2 , SqlDbType.NVarChar );
@@ -1992,11 +1989,11 @@ namespace GeneXus.Programs.calque {
                 }
                 if ( (bool)parms[3] )
                 {
-                   stmt.setNull( 3 , SqlDbType.NVarChar );
+                   stmt.setNull( 3 , SqlDbType.Decimal );
                 }
                 else
                 {
-                   stmt.SetParameter(3, (string)parms[4]);
+                   stmt.SetParameter(3, (decimal)parms[4]);
                 }
                 stmt.SetParameter(4, (string)parms[5]);
                 stmt.SetParameter(5, (string)parms[6]);
@@ -2223,7 +2220,7 @@ namespace GeneXus.Programs.calque {
                 {
                    stmt.SetParameter(53, (string)parms[79]);
                 }
-                stmt.SetParameter(54, (string)parms[80]);
+                stmt.SetParameter(54, (int)parms[80]);
                 if ( (bool)parms[81] )
                 {
                    stmt.setNull( 55 , SqlDbType.Int );
@@ -2361,27 +2358,27 @@ namespace GeneXus.Programs.calque {
                    stmt.SetParameter(71, (DateTime)parms[114]);
                 }
                 stmt.SetParameter(72, (string)parms[115]);
-                stmt.SetParameter(73, (string)parms[116]);
-                stmt.SetParameter(74, (string)parms[117]);
+                stmt.SetParameter(73, (int)parms[116]);
+                stmt.SetParameter(74, (int)parms[117]);
                 if ( (bool)parms[118] )
                 {
-                   stmt.setNull( 75 , SqlDbType.NVarChar );
+                   stmt.setNull( 75 , SqlDbType.Int );
                 }
                 else
                 {
-                   stmt.SetParameter(75, (string)parms[119]);
+                   stmt.SetParameter(75, (int)parms[119]);
                 }
                 if ( (bool)parms[120] )
                 {
-                   stmt.setNull( 76 , SqlDbType.NVarChar );
+                   stmt.setNull( 76 , SqlDbType.Decimal );
                 }
                 else
                 {
-                   stmt.SetParameter(76, (string)parms[121]);
+                   stmt.SetParameter(76, (long)parms[121]);
                 }
-                stmt.SetParameter(77, (string)parms[122]);
-                stmt.SetParameter(78, (string)parms[123]);
-                stmt.SetParameter(79, (string)parms[124]);
+                stmt.SetParameter(77, (int)parms[122]);
+                stmt.SetParameter(78, (short)parms[123]);
+                stmt.SetParameter(79, (short)parms[124]);
                 stmt.SetParameter(80, (string)parms[125]);
                 return;
                case 32 :
@@ -2395,11 +2392,11 @@ namespace GeneXus.Programs.calque {
                 }
                 if ( (bool)parms[2] )
                 {
-                   stmt.setNull( 2 , SqlDbType.NVarChar );
+                   stmt.setNull( 2 , SqlDbType.Decimal );
                 }
                 else
                 {
-                   stmt.SetParameter(2, (string)parms[3]);
+                   stmt.SetParameter(2, (decimal)parms[3]);
                 }
                 stmt.SetParameter(3, (string)parms[4]);
                 stmt.SetParameter(4, (string)parms[5]);
@@ -2626,7 +2623,7 @@ namespace GeneXus.Programs.calque {
                 {
                    stmt.SetParameter(52, (string)parms[78]);
                 }
-                stmt.SetParameter(53, (string)parms[79]);
+                stmt.SetParameter(53, (int)parms[79]);
                 if ( (bool)parms[80] )
                 {
                    stmt.setNull( 54 , SqlDbType.Int );
@@ -2763,30 +2760,30 @@ namespace GeneXus.Programs.calque {
                 {
                    stmt.SetParameter(70, (DateTime)parms[113]);
                 }
-                stmt.SetParameter(71, (string)parms[114]);
-                stmt.SetParameter(72, (string)parms[115]);
+                stmt.SetParameter(71, (int)parms[114]);
+                stmt.SetParameter(72, (int)parms[115]);
                 if ( (bool)parms[116] )
                 {
-                   stmt.setNull( 73 , SqlDbType.NVarChar );
+                   stmt.setNull( 73 , SqlDbType.Int );
                 }
                 else
                 {
-                   stmt.SetParameter(73, (string)parms[117]);
+                   stmt.SetParameter(73, (int)parms[117]);
                 }
                 if ( (bool)parms[118] )
                 {
-                   stmt.setNull( 74 , SqlDbType.NVarChar );
+                   stmt.setNull( 74 , SqlDbType.Decimal );
                 }
                 else
                 {
-                   stmt.SetParameter(74, (string)parms[119]);
+                   stmt.SetParameter(74, (long)parms[119]);
                 }
-                stmt.SetParameter(75, (string)parms[120]);
-                stmt.SetParameter(76, (string)parms[121]);
-                stmt.SetParameter(77, (string)parms[122]);
+                stmt.SetParameter(75, (int)parms[120]);
+                stmt.SetParameter(76, (short)parms[121]);
+                stmt.SetParameter(77, (short)parms[122]);
                 stmt.SetParameter(78, (string)parms[123]);
                 stmt.SetParameter(79, (string)parms[124]);
-                stmt.SetParameter(80, (string)parms[125]);
+                stmt.SetParameter(80, (int)parms[125]);
                 return;
                case 33 :
                 stmt.SetParameter(1, (string)parms[0]);
@@ -2818,7 +2815,7 @@ namespace GeneXus.Programs.calque {
                 return;
                case 38 :
                 stmt.SetParameter(1, (string)parms[0]);
-                stmt.SetParameter(2, (string)parms[1]);
+                stmt.SetParameter(2, (int)parms[1]);
                 return;
                case 39 :
                 stmt.SetParameter(1, (string)parms[0]);
@@ -2836,11 +2833,11 @@ namespace GeneXus.Programs.calque {
                 stmt.SetParameter(1, (string)parms[0]);
                 if ( (bool)parms[1] )
                 {
-                   stmt.setNull( 2 , SqlDbType.NVarChar );
+                   stmt.setNull( 2 , SqlDbType.Decimal );
                 }
                 else
                 {
-                   stmt.SetParameter(2, (string)parms[2]);
+                   stmt.SetParameter(2, (long)parms[2]);
                 }
                 return;
                case 41 :
@@ -2883,7 +2880,6 @@ namespace GeneXus.Programs.calque {
                 stmt.SetParameter(1, (string)parms[0]);
                 stmt.SetParameter(2, (string)parms[1]);
                 stmt.SetParameter(3, (int)parms[2]);
-                stmt.SetParameter(4, (int)parms[3]);
                 
                 return;
                case 48 :
@@ -2920,7 +2916,6 @@ namespace GeneXus.Programs.calque {
                 stmt.SetParameter(1, (string)parms[0]);
                 stmt.SetParameter(2, (string)parms[1]);
                 stmt.SetParameter(3, (int)parms[2]);
-                stmt.SetParameter(4, (int)parms[3]);
                 
                 return;
                case 54 :
@@ -2958,7 +2953,7 @@ namespace GeneXus.Programs.calque {
                case 59 :
                 stmt.SetParameter(1, (string)parms[0]);
                 stmt.SetParameter(2, (string)parms[1]);
-                stmt.SetParameter(3, (string)parms[2]);
+                stmt.SetParameter(3, (int)parms[2]);
                 stmt.SetParameter(4, (int)parms[3]);
                 return;
                case 60 :
@@ -2987,40 +2982,40 @@ namespace GeneXus.Programs.calque {
                 return;
                case 63 :
                 stmt.SetParameter(1, (string)parms[0]);
-                stmt.SetParameter(2, (string)parms[1]);
+                stmt.SetParameter(2, (int)parms[1]);
                 stmt.SetParameter(3, (int)parms[2]);
-                stmt.SetParameter(4, (string)parms[3]);
+                stmt.SetParameter(4, (decimal)parms[3]);
                 stmt.SetParameter(5, (string)parms[4]);
                 stmt.SetParameter(6, (string)parms[5]);
-                stmt.SetParameter(7, (string)parms[6]);
+                stmt.SetParameter(7, (short)parms[6]);
                 stmt.SetParameter(8, (string)parms[7]);
-                stmt.SetParameter(9, (string)parms[8]);
+                stmt.SetParameter(9, (int)parms[8]);
                 if ( (bool)parms[9] )
                 {
-                   stmt.setNull( 10 , SqlDbType.NVarChar );
+                   stmt.setNull( 10 , SqlDbType.Int );
                 }
                 else
                 {
-                   stmt.SetParameter(10, (string)parms[10]);
+                   stmt.SetParameter(10, (int)parms[10]);
                 }
                 return;
                case 64 :
-                stmt.SetParameter(1, (string)parms[0]);
+                stmt.SetParameter(1, (decimal)parms[0]);
                 stmt.SetParameter(2, (string)parms[1]);
                 stmt.SetParameter(3, (string)parms[2]);
-                stmt.SetParameter(4, (string)parms[3]);
-                stmt.SetParameter(5, (string)parms[4]);
+                stmt.SetParameter(4, (short)parms[3]);
+                stmt.SetParameter(5, (int)parms[4]);
                 if ( (bool)parms[5] )
                 {
-                   stmt.setNull( 6 , SqlDbType.NVarChar );
+                   stmt.setNull( 6 , SqlDbType.Int );
                 }
                 else
                 {
-                   stmt.SetParameter(6, (string)parms[6]);
+                   stmt.SetParameter(6, (int)parms[6]);
                 }
                 stmt.SetParameter(7, (string)parms[7]);
                 stmt.SetParameter(8, (string)parms[8]);
-                stmt.SetParameter(9, (string)parms[9]);
+                stmt.SetParameter(9, (int)parms[9]);
                 stmt.SetParameter(10, (int)parms[10]);
                 return;
                case 65 :
@@ -3039,8 +3034,8 @@ namespace GeneXus.Programs.calque {
                case 67 :
                 stmt.SetParameter(1, (string)parms[0]);
                 stmt.SetParameter(2, (string)parms[1]);
-                stmt.SetParameter(3, (string)parms[2]);
-                stmt.SetParameter(4, (string)parms[3]);
+                stmt.SetParameter(3, (int)parms[2]);
+                stmt.SetParameter(4, (int)parms[3]);
                 return;
                case 68 :
                 stmt.SetParameter(1, (string)parms[0]);
@@ -3051,8 +3046,8 @@ namespace GeneXus.Programs.calque {
                 return;
                case 69 :
                 stmt.SetParameter(1, (string)parms[0]);
-                stmt.SetParameter(2, (string)parms[1]);
-                stmt.SetParameter(3, (string)parms[2]);
+                stmt.SetParameter(2, (int)parms[1]);
+                stmt.SetParameter(3, (int)parms[2]);
                 if ( (bool)parms[3] )
                 {
                    stmt.setNull( 4 , SqlDbType.NVarChar );
@@ -3094,7 +3089,7 @@ namespace GeneXus.Programs.calque {
                    stmt.SetParameter(8, (string)parms[12]);
                 }
                 stmt.SetParameter(9, (string)parms[13]);
-                stmt.SetParameter(10, (string)parms[14]);
+                stmt.SetParameter(10, (int)parms[14]);
                 return;
                case 70 :
                 if ( (bool)parms[0] )
@@ -3137,11 +3132,11 @@ namespace GeneXus.Programs.calque {
                 {
                    stmt.SetParameter(5, (string)parms[9]);
                 }
-                stmt.SetParameter(6, (string)parms[10]);
+                stmt.SetParameter(6, (int)parms[10]);
                 stmt.SetParameter(7, (string)parms[11]);
                 stmt.SetParameter(8, (string)parms[12]);
-                stmt.SetParameter(9, (string)parms[13]);
-                stmt.SetParameter(10, (string)parms[14]);
+                stmt.SetParameter(9, (int)parms[13]);
+                stmt.SetParameter(10, (int)parms[14]);
                 return;
                case 71 :
                 stmt.SetParameter(1, (string)parms[0]);

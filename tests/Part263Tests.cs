@@ -57,5 +57,20 @@ namespace Program.Tests
 			Assert.Equal(302, done.Status);
 			Assert.Equal("ING. RAMOS|1200", Scalar("SELECT ControlTramiteORAutoridadLocalNombre || '|' || ControlTramiteORSolicitudTotalImporte FROM CQControlTramiteOR WHERE ControlTramiteORId = 5"));
 		}
+		[Fact]
+		public void EnterInInsertModeStoresANewRulingOwnedByThePropertysOwner( )
+		{
+			const string url = "calque.ctordictamenfactibilidadusosueloexp.aspx?INS,MT01,FU,6,0";
+			Page first = web.Get(url);
+			Dictionary<string, string> form = first.Form();
+			var typed = new Dictionary<string, string> {
+				{"_EventName", "EENTER."}, {"CATTRAMITESDUID", "40"}, {"CATTRAMITESDUVARIANTEID", "1"}, {"CATTRAMITESDUVARIANTEVERSIONID", "1"}, {"vPREDIOCVECATASTRAL", "801004012007"},
+				{"CONTROLTRAMITEORPREDIOID", "501"}, {"CONTROLTRAMITEORSOLICITANTEPERSONAID", "8"}, {"CONTROLTRAMITEORGESTORPERSONAID", "9"}, {"CONTROLTRAMITEORAUTORIDADLOCALNOMBRE", "LIC. SOTO"} };
+			foreach ( var f in typed )
+				form[f.Key] = f.Value;
+			Page done = web.Post(url, form, first);
+			Assert.Equal(302, done.Status);
+			Assert.Equal("7|8|LIC. SOTO", Scalar("SELECT ControlTramiteORPropietarioPersonaId || '|' || ControlTramiteORSolicitantePersonaId || '|' || ControlTramiteORAutoridadLocalNombre FROM CQControlTramiteOR WHERE ControlTramiteORId = 6"));
+		}
 	}
 }

@@ -2907,3 +2907,11 @@ CREATE TABLE [CatTramitesDUTerm] (
   [CatTramitesDUTermSgteCobroCveEst] NCHAR(1),
   PRIMARY KEY ([CveFteMT], [CveEntidadControl], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUTermStatus])
 );
+-- Part 263: the land-use feasibility ruling's own columns of the procedure (its view, business lines, closing section and local authority).
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORInmuebleVista] NVARCHAR(500);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORGiroDescripcion] NVARCHAR(500);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORGiroObservaciones] NVARCHAR(500);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORGiroDosObservaciones] NVARCHAR(500);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORApartadoFinal] NVARCHAR(2000);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAutoridadLocalNombre] NVARCHAR(200);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAutoridadLocalPuesto] NVARCHAR(200);

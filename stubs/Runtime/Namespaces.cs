@@ -478,3 +478,5 @@ namespace Microsoft.Web.Services3 { internal static class NamespaceMarker { } }
 namespace GeneXus.Model { internal static class NamespaceMarker { } }
 namespace GeneXus.UI.WebControls { internal static class NamespaceMarker { } }
 namespace GeneXus.Internet { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.GenericADO { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Extensions { internal static class NamespaceMarker { } }

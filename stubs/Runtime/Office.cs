@@ -68,13 +68,6 @@ namespace GeneXus.Office
 
 		internal string DateFormat => dateFormat;
 
-		/// <summary>Empties the sheet: the cells the template or an earlier run left go.</summary>
-		public void Clear( )
-		{
-			if ( sheet != null && sheet.Dimension != null )
-				sheet.Cells[sheet.Dimension.Address].Clear();
-		}
-
 		public short Save( )
 		{
 			try

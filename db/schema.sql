@@ -2863,3 +2863,39 @@ ALTER TABLE [CQCatUnidades] ADD COLUMN [CatUnidadesDescripcion] NCHAR(80);
 ALTER TABLE [CQCatUnidades] ADD COLUMN [CatUnidadesRegistroFecha] DATETIME;
 -- Part 235: the rejection of a procedure record (observations, user, date) that the renewals page
 -- (calque.controltramiteorrenovaciones) reads and writes with the record.
+
+-- E-mail settings by source (emailconfig, part 270): sender, recipient, subject and concept
+-- texts with the payment data they carry, and the SMTP server.
+CREATE TABLE [TNEMAILCONFIGURACION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [EmailConfigId] INT NOT NULL,
+  [EmailConfigTrabajar] NCHAR(1),
+  [EmailConfigDe] NCHAR(60),
+  [EmailConfigDeNombre] NCHAR(40),
+  [EmailConfigPara] NCHAR(60),
+  [EmailConfigParaNombre] NCHAR(40),
+  [EmailConfigAsuntoTexto1] NCHAR(60),
+  [EmailConfigCuerpoMensaje] NVARCHAR(4000),
+  [EmailConfigAsuntoConImporteSP] NCHAR(1),
+  [EmailConfigAsuntoConFormaPago] NCHAR(1),
+  [EmailConfigAsuntoConFolioCheque] NCHAR(1),
+  [EmailConfigAsuntoConFolioTransferencia] NCHAR(1),
+  [EmailConfigAsuntoConCuentaBancaria] NCHAR(1),
+  [EmailConfigAsuntoTexto2] NVARCHAR(540),
+  [EmailConfigAsuntoConConceptoSP] NCHAR(1),
+  [EmailConfigConceptoTexto1] NCHAR(60),
+  [EmailConfigConceptoConImporteSP] NCHAR(1),
+  [EmailConfigConceptoConFormaPago] NCHAR(1),
+  [EmailConfigConceptoConFolioCheque] NCHAR(1),
+  [EmailConfigConceptoConFolioTransferencia] NCHAR(1),
+  [EmailConfigConceptoConCuentaBancaria] NCHAR(1),
+  [EmailConfigConceptoTexto2] NVARCHAR(540),
+  [EmailConfigConceptoConConceptoSP] NCHAR(1),
+  [EmailConfigServidorSMTP] NCHAR(30),
+  [EmailConfigServidorSMTPPuerto] SMALLINT,
+  [EmailConfigLogin] NCHAR(50),
+  [EmailConfigPassword] NCHAR(40),
+  [EmailConfigAutenticacion] SMALLINT,
+  [EmailConfigSecure] SMALLINT,
+  PRIMARY KEY ([CveFteMT], [EmailConfigId])
+);

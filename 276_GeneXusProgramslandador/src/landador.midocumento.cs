@@ -21,6 +21,7 @@ using GeneXus.WebControls.WP;
 using GeneXus.XML;
 using com.genexus.reports;
 using GeneXus.Storage;
+using GeneXus.Http;
 namespace GeneXus.Programs.landador {
    public partial class midocumento : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

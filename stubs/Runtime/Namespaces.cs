@@ -480,3 +480,6 @@ namespace GeneXus.UI.WebControls { internal static class NamespaceMarker { } }
 namespace GeneXus.Internet { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.GenericADO { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Extensions { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.WP { internal static class NamespaceMarker { } }
+namespace GeneXus.WebControls.WP { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.Validation { internal static class NamespaceMarker { } }

@@ -2915,3 +2915,39 @@ ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORGiroDosObservacione
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORApartadoFinal] NVARCHAR(2000);
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAutoridadLocalNombre] NVARCHAR(200);
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORAutoridadLocalPuesto] NVARCHAR(200);
+
+-- E-mail settings by source (emailconfig, part 270): sender, recipient, subject and concept
+-- texts with the payment data they carry, and the SMTP server.
+CREATE TABLE [TNEMAILCONFIGURACION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [EmailConfigId] INT NOT NULL,
+  [EmailConfigTrabajar] NCHAR(1),
+  [EmailConfigDe] NCHAR(60),
+  [EmailConfigDeNombre] NCHAR(40),
+  [EmailConfigPara] NCHAR(60),
+  [EmailConfigParaNombre] NCHAR(40),
+  [EmailConfigAsuntoTexto1] NCHAR(60),
+  [EmailConfigCuerpoMensaje] NVARCHAR(4000),
+  [EmailConfigAsuntoConImporteSP] NCHAR(1),
+  [EmailConfigAsuntoConFormaPago] NCHAR(1),
+  [EmailConfigAsuntoConFolioCheque] NCHAR(1),
+  [EmailConfigAsuntoConFolioTransferencia] NCHAR(1),
+  [EmailConfigAsuntoConCuentaBancaria] NCHAR(1),
+  [EmailConfigAsuntoTexto2] NVARCHAR(540),
+  [EmailConfigAsuntoConConceptoSP] NCHAR(1),
+  [EmailConfigConceptoTexto1] NCHAR(60),
+  [EmailConfigConceptoConImporteSP] NCHAR(1),
+  [EmailConfigConceptoConFormaPago] NCHAR(1),
+  [EmailConfigConceptoConFolioCheque] NCHAR(1),
+  [EmailConfigConceptoConFolioTransferencia] NCHAR(1),
+  [EmailConfigConceptoConCuentaBancaria] NCHAR(1),
+  [EmailConfigConceptoTexto2] NVARCHAR(540),
+  [EmailConfigConceptoConConceptoSP] NCHAR(1),
+  [EmailConfigServidorSMTP] NCHAR(30),
+  [EmailConfigServidorSMTPPuerto] SMALLINT,
+  [EmailConfigLogin] NCHAR(50),
+  [EmailConfigPassword] NCHAR(40),
+  [EmailConfigAutenticacion] SMALLINT,
+  [EmailConfigSecure] SMALLINT,
+  PRIMARY KEY ([CveFteMT], [EmailConfigId])
+);

@@ -490,3 +490,8 @@ namespace GeneXus.Win { internal static class NamespaceMarker { } }
 namespace GxClasses.Web.Middleware { internal static class NamespaceMarker { } }
 namespace GeneXus.Export { internal static class NamespaceMarker { } }
 namespace GeneXus.Details { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.GenericADO { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Extensions { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.WP { internal static class NamespaceMarker { } }
+namespace GeneXus.WebControls.WP { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.Validation { internal static class NamespaceMarker { } }

@@ -1,5 +1,6 @@
    using GeneXus.Configuration;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 
 namespace GeneXus.Programs.calque {

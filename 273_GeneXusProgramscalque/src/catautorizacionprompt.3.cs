@@ -12,6 +12,7 @@ using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Linq;
 using GeneXus.Mail;

@@ -6,6 +6,7 @@
 // the grid's read through H00662/H00663) and a plain markup.
 using System;
 using GeneXus.Application;
+using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Metadata;
 using GeneXus.Utils;
@@ -15,6 +16,22 @@ namespace GeneXus.Programs.calque {
    public partial class catautorizacionprompt : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       private bool bGXsfl_126_Refreshing=false ;
+
+      public catautorizacionprompt( )
+      {
+         context = new GxContext(  );
+         DataStoreUtil.LoadDataStores( context);
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+         context.SetDefaultTheme("WorkWithPlusTheme");
+      }
+
+      public catautorizacionprompt( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsDefault = context.GetDataStore("Default");
+      }
 
       /// <summary>Start: the grid's name, its rows a page and the first order.</summary>
       protected void E35662( )
@@ -74,6 +91,16 @@ namespace GeneXus.Programs.calque {
       protected void sendrow_1262( )
       {
          context.WriteHtmlText( "<tr><td>"+AV55Select+"</td><td><span id=\"span_CATAUTORIZACIONID_"+StringUtil.PadL( StringUtil.LTrimStr( (decimal)(GRID_nCurrentRecord+1), 4, 0), 4, "0")+"\">"+StringUtil.LTrimStr( (decimal)(A659CatAutorizacionId), 8, 0)+"</span><input type=\"hidden\" name=\"CATAUTORIZACIONID_"+StringUtil.PadL( StringUtil.LTrimStr( (decimal)(GRID_nCurrentRecord+1), 4, 0), 4, "0")+"\" value=\""+StringUtil.LTrimStr( (decimal)(A659CatAutorizacionId), 8, 0)+"\"/><input type=\"hidden\" name=\"CATTRAMITESDUVARIANTEVERSIONID_"+StringUtil.PadL( StringUtil.LTrimStr( (decimal)(GRID_nCurrentRecord+1), 4, 0), 4, "0")+"\" value=\""+StringUtil.LTrimStr( (decimal)(A472CatTramitesDUVarianteVersionId), 4, 0)+"\"/><input type=\"hidden\" name=\"CATAUTORIZACIONFECHAREGISTRO_"+StringUtil.PadL( StringUtil.LTrimStr( (decimal)(GRID_nCurrentRecord+1), 4, 0), 4, "0")+"\" value=\""+context.localUtil.Format( A660CatAutorizacionFechaRegistro, "99/99/9999")+"\"/></td><td>"+context.localUtil.Format( A660CatAutorizacionFechaRegistro, "99/99/9999")+"</td><td>"+System.Web.HttpUtility.HtmlEncode( StringUtil.RTrim( A461CatTramitesDUDescripcion))+"</td><td>"+System.Web.HttpUtility.HtmlEncode( StringUtil.RTrim( A470CatTramitesDUVarianteDescripcion))+"</td></tr>") ;
+      }
+
+      protected override void createObjects( )
+      {
+         cmbavDynamicfiltersselector1 = new GXCombobox();
+         cmbavDynamicfiltersoperator1 = new GXCombobox();
+         cmbavDynamicfiltersselector2 = new GXCombobox();
+         cmbavDynamicfiltersoperator2 = new GXCombobox();
+         cmbavDynamicfiltersselector3 = new GXCombobox();
+         cmbavDynamicfiltersoperator3 = new GXCombobox();
       }
 
       public override void webExecute( )

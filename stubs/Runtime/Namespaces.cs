@@ -495,3 +495,6 @@ namespace GeneXus.Data.Extensions { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.WP { internal static class NamespaceMarker { } }
 namespace GeneXus.WebControls.WP { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Validation { internal static class NamespaceMarker { } }
+namespace GeneXus.Image { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.autorizacion { internal static class NamespaceMarker { } }
+namespace GeneXus.Utils.Print { internal static class NamespaceMarker { } }

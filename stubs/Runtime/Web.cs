@@ -724,6 +724,12 @@ namespace GeneXus.Cryptography
 	public partial class GxEncryptionKey { }
 }
 
+namespace GeneXus.Utils
+{
+	/// <summary>Named by an alias in the generated pages, as GeneXus.Cryptography's is.</summary>
+	public partial class GxEncryptionKey { }
+}
+
 namespace GeneXus.Http
 {
 	/// <summary>The response's text writer as an Ajax answer calls it on the context's response.</summary>

@@ -2951,3 +2951,5 @@ CREATE TABLE [TNEMAILCONFIGURACION] (
   [EmailConfigSecure] SMALLINT,
   PRIMARY KEY ([CveFteMT], [EmailConfigId])
 );
+-- Part 268's signers list reads the signer's profession abbreviation (part 376's reorganisation names it).
+ALTER TABLE [CQCatTramitesDUFirmante] ADD COLUMN [CatTramitesDUFirmanteProfesionAbreviatura] NVARCHAR(8);

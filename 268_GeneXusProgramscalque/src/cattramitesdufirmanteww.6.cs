@@ -416,6 +416,7 @@ namespace GeneXus.Programs.calque {
                                        string AV73TFCatTramitesDUFirmanteTitulo_Sel ,
                                        string AV75TFCatTramitesDUFirmantePuesto ,
                                        string AV76TFCatTramitesDUFirmantePuesto_Sel ,
+                                       GxSimpleCollection<string> AV85TFCatTramitesDUFirmanteEstatus_Sels ,
                                        string AV120Pgmname ,
                                        SdtWWPGridState AV10GridState ,
                                        bool AV31DynamicFiltersIgnoreFirst ,
@@ -745,7 +746,7 @@ namespace GeneXus.Programs.calque {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"display:none;\">") ;
             }
             ROClassString = "Attribute";
-            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCatTramitesDUFirmanteEstatus_Internalname,context.localUtil.TToC( A863CatTramitesDUFirmanteEstatus, 10, 8, 0, 3, "/", ":", " "),context.localUtil.Format( A863CatTramitesDUFirmanteEstatus, "99/99/9999 99:99"),"","'"+""+"'"+",false,"+"''","","","","",(string)(edtCatTramitesDUFirmanteEstatus_Jsonclick),(short)0,(string)"Attribute",(string)"",(string)(ROClassString),(string)("WWColumn"),(string)("")+"",(short)(0),(short)(0),(short)(0),(string)("text"),(string)(""),(short)(0),(string)("px"),(short)(17),(string)("px"),(short)(17),(short)(0),(short)(0),(short)(127),(short)(1),(short)(-1),(short)(0),(bool)(true),(string)(""),"right",(bool)(false),(string)("")});
+            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCatTramitesDUFirmanteEstatus_Internalname,StringUtil.RTrim( A863CatTramitesDUFirmanteEstatus),(string)"","","'"+""+"'"+",false,"+"''","","","","",(string)(edtCatTramitesDUFirmanteEstatus_Jsonclick),(short)0,(string)"Attribute",(string)"",(string)(ROClassString),(string)("WWColumn"),(string)("")+"",(short)(0),(short)(0),(short)(0),(string)("text"),(string)(""),(short)(0),(string)("px"),(short)(17),(string)("px"),(short)(17),(short)(0),(short)(0),(short)(127),(short)(1),(short)(-1),(short)(0),(bool)(true),(string)(""),"right",(bool)(false),(string)("")});
             GridContainer.AddRow(GridRow);
             nGXsfl_127_idx = ((subGrid_Islastpage==1)&&(nGXsfl_127_idx+1>subGrid_fnc_Recordsperpage( )) ? 1 : nGXsfl_127_idx+1);
             sGXsfl_127_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_127_idx), 4, 0), 4, "0");
@@ -812,7 +813,7 @@ namespace GeneXus.Programs.calque {
       /// the selector shows (kept in the session under the page's key), the page position and the
       /// filters handed to the cursors.
       /// </summary>
-      protected void E30AR2( )
+      protected void E31AR2( )
       {
          if ( gx_refresh_fired )
          {
@@ -900,7 +901,7 @@ namespace GeneXus.Programs.calque {
       /// land-use transaction that its items would open), then the row is written and counted
       /// against the page.
       /// </summary>
-      protected void E31AR2( )
+      protected void E32AR2( )
       {
          /* Grid_Load Routine */
          cmbavAcciones.removeAllItems();
@@ -1189,5 +1190,218 @@ namespace GeneXus.Programs.calque {
          cmbavAcciones.Name = "vACCIONES";
          cmbavAcciones.WebTags = "";
       }
+      protected void init_default_properties( )
+      {
+         Ddo_managefilters_Internalname = "DDO_MANAGEFILTERS";
+         lblDynamicfiltersprefix1_Internalname = "DYNAMICFILTERSPREFIX1";
+         cmbavDynamicfiltersselector1_Internalname = "vDYNAMICFILTERSSELECTOR1";
+         lblDynamicfiltersmiddle1_Internalname = "DYNAMICFILTERSMIDDLE1";
+         cmbavDynamicfiltersoperator1_Internalname = "vDYNAMICFILTERSOPERATOR1";
+         edtavCattramitesdufirmantepersonanombre1_Internalname = "vCATTRAMITESDUFIRMANTEPERSONANOMBRE1";
+         cellFilter_cattramitesdufirmantepersonanombre1_cell_Internalname = "FILTER_CATTRAMITESDUFIRMANTEPERSONANOMBRE1_CELL";
+         edtavCattramitesdufirmantetitulo1_Internalname = "vCATTRAMITESDUFIRMANTETITULO1";
+         cellFilter_cattramitesdufirmantetitulo1_cell_Internalname = "FILTER_CATTRAMITESDUFIRMANTETITULO1_CELL";
+         edtavCattramitesdufirmantepuesto1_Internalname = "vCATTRAMITESDUFIRMANTEPUESTO1";
+         cellFilter_cattramitesdufirmantepuesto1_cell_Internalname = "FILTER_CATTRAMITESDUFIRMANTEPUESTO1_CELL";
+         tblTablemergeddynamicfilters1_Internalname = "TABLEMERGEDDYNAMICFILTERS1";
+         imgAdddynamicfilters1_Internalname = "ADDDYNAMICFILTERS1";
+         cellDynamicfilters_addfilter1_cell_Internalname = "DYNAMICFILTERS_ADDFILTER1_CELL";
+         imgRemovedynamicfilters1_Internalname = "REMOVEDYNAMICFILTERS1";
+         cellDynamicfilters_removefilter1_cell_Internalname = "DYNAMICFILTERS_REMOVEFILTER1_CELL";
+         tblUnnamedtabledynamicfilters_1_Internalname = "UNNAMEDTABLEDYNAMICFILTERS_1";
+         lblDynamicfiltersprefix2_Internalname = "DYNAMICFILTERSPREFIX2";
+         cmbavDynamicfiltersselector2_Internalname = "vDYNAMICFILTERSSELECTOR2";
+         lblDynamicfiltersmiddle2_Internalname = "DYNAMICFILTERSMIDDLE2";
+         cmbavDynamicfiltersoperator2_Internalname = "vDYNAMICFILTERSOPERATOR2";
+         edtavCattramitesdufirmantepersonanombre2_Internalname = "vCATTRAMITESDUFIRMANTEPERSONANOMBRE2";
+         cellFilter_cattramitesdufirmantepersonanombre2_cell_Internalname = "FILTER_CATTRAMITESDUFIRMANTEPERSONANOMBRE2_CELL";
+         edtavCattramitesdufirmantetitulo2_Internalname = "vCATTRAMITESDUFIRMANTETITULO2";
+         cellFilter_cattramitesdufirmantetitulo2_cell_Internalname = "FILTER_CATTRAMITESDUFIRMANTETITULO2_CELL";
+         edtavCattramitesdufirmantepuesto2_Internalname = "vCATTRAMITESDUFIRMANTEPUESTO2";
+         cellFilter_cattramitesdufirmantepuesto2_cell_Internalname = "FILTER_CATTRAMITESDUFIRMANTEPUESTO2_CELL";
+         tblTablemergeddynamicfilters2_Internalname = "TABLEMERGEDDYNAMICFILTERS2";
+         imgAdddynamicfilters2_Internalname = "ADDDYNAMICFILTERS2";
+         cellDynamicfilters_addfilter2_cell_Internalname = "DYNAMICFILTERS_ADDFILTER2_CELL";
+         imgRemovedynamicfilters2_Internalname = "REMOVEDYNAMICFILTERS2";
+         cellDynamicfilters_removefilter2_cell_Internalname = "DYNAMICFILTERS_REMOVEFILTER2_CELL";
+         tblUnnamedtabledynamicfilters_2_Internalname = "UNNAMEDTABLEDYNAMICFILTERS_2";
+         lblDynamicfiltersprefix3_Internalname = "DYNAMICFILTERSPREFIX3";
+         cmbavDynamicfiltersselector3_Internalname = "vDYNAMICFILTERSSELECTOR3";
+         lblDynamicfiltersmiddle3_Internalname = "DYNAMICFILTERSMIDDLE3";
+         cmbavDynamicfiltersoperator3_Internalname = "vDYNAMICFILTERSOPERATOR3";
+         edtavCattramitesdufirmantepersonanombre3_Internalname = "vCATTRAMITESDUFIRMANTEPERSONANOMBRE3";
+         cellFilter_cattramitesdufirmantepersonanombre3_cell_Internalname = "FILTER_CATTRAMITESDUFIRMANTEPERSONANOMBRE3_CELL";
+         edtavCattramitesdufirmantetitulo3_Internalname = "vCATTRAMITESDUFIRMANTETITULO3";
+         cellFilter_cattramitesdufirmantetitulo3_cell_Internalname = "FILTER_CATTRAMITESDUFIRMANTETITULO3_CELL";
+         edtavCattramitesdufirmantepuesto3_Internalname = "vCATTRAMITESDUFIRMANTEPUESTO3";
+         cellFilter_cattramitesdufirmantepuesto3_cell_Internalname = "FILTER_CATTRAMITESDUFIRMANTEPUESTO3_CELL";
+         tblTablemergeddynamicfilters3_Internalname = "TABLEMERGEDDYNAMICFILTERS3";
+         // Row 3 gets only a remove button, with no ADDDYNAMICFILTERS3, so at most three filter
+         // conditions can be added.
+         imgRemovedynamicfilters3_Internalname = "REMOVEDYNAMICFILTERS3";
+         cellDynamicfilters_removefilter3_cell_Internalname = "DYNAMICFILTERS_REMOVEFILTER3_CELL";
+         tblUnnamedtabledynamicfilters_3_Internalname = "UNNAMEDTABLEDYNAMICFILTERS_3";
+         tblTabledynamicfilters_Internalname = "TABLEDYNAMICFILTERS";
+         tblTablefilters_Internalname = "TABLEFILTERS";
+         tblTablerightheader_Internalname = "TABLERIGHTHEADER";
+         bttBtneditcolumns_Internalname = "BTNEDITCOLUMNS";
+         bttBtnexport_Internalname = "BTNEXPORT";
+         bttBtninsert_Internalname = "BTNINSERT";
+         tblTableactions_Internalname = "TABLEACTIONS";
+         divTableheader_Internalname = "TABLEHEADER";
+         cmbavAcciones_Internalname = "vACCIONES";
+         edtCveFteMT_Internalname = "CVEFTEMT";
+         edtCatTramitesDUFirmantePersonaId_Internalname = "CATTRAMITESDUFIRMANTEPERSONAID";
+         edtCatTramitesDUFirmantePersonaNombre_Internalname = "CATTRAMITESDUFIRMANTEPERSONANOMBRE";
+         edtCatTramitesDUFirmanteTitulo_Internalname = "CATTRAMITESDUFIRMANTETITULO";
+         edtCatTramitesDUFirmantePuesto_Internalname = "CATTRAMITESDUFIRMANTEPUESTO";
+         edtCatTramitesDUFirmanteEstatus_Internalname = "CATTRAMITESDUFIRMANTEESTATUS";
+         Gridpaginationbar_Internalname = "GRIDPAGINATIONBAR";
+         divGridtablewithpaginationbar_Internalname = "GRIDTABLEWITHPAGINATIONBAR";
+         divTablemain_Internalname = "TABLEMAIN";
+         lblJsdynamicfilters_Internalname = "JSDYNAMICFILTERS";
+         Ddo_cattramitesdufirmantepersonaid_Internalname = "DDO_CATTRAMITESDUFIRMANTEPERSONAID";
+         Ddo_cattramitesdufirmantepersonanombre_Internalname = "DDO_CATTRAMITESDUFIRMANTEPERSONANOMBRE";
+         Ddo_cattramitesdufirmantetitulo_Internalname = "DDO_CATTRAMITESDUFIRMANTETITULO";
+         Ddo_cattramitesdufirmantepuesto_Internalname = "DDO_CATTRAMITESDUFIRMANTEPUESTO";
+         Ddo_gridcolumnsselector_Internalname = "DDO_GRIDCOLUMNSSELECTOR";
+         // These hold the current sort column and direction, so they need ids like any visible
+         // control.
+         edtavOrderedby_Internalname = "vORDEREDBY";
+         edtavOrdereddsc_Internalname = "vORDEREDDSC";
+         divHtml_bottomauxiliarcontrols_Internalname = "HTML_BOTTOMAUXILIARCONTROLS";
+         divLayoutmaintable_Internalname = "LAYOUTMAINTABLE";
+         Form.Internalname = "FORM";
+         subGrid_Internalname = "GRID";
+      }
+
+      /// <summary>Moves the grid to its first, next or previous page through subgrid_gotopage (the
+      /// pieces call them and hold none); the next page exists while the last read left rows.</summary>
+      protected short subgrid_firstpage( )
+      {
+         subgrid_gotopage( 1) ;
+         return 0 ;
+      }
+
+      protected short subgrid_nextpage( )
+      {
+         if ( ( subGrid_Rows == 0 ) || ( GRID_nEOF == 1 ) )
+         {
+            return 2 ;
+         }
+         subgrid_gotopage( (int)(GRID_nFirstRecordOnPage/subGrid_fnc_Recordsperpage( ))+2) ;
+         return 0 ;
+      }
+
+      protected short subgrid_previouspage( )
+      {
+         if ( ( subGrid_Rows == 0 ) || ( GRID_nFirstRecordOnPage < subGrid_fnc_Recordsperpage( ) ) )
+         {
+            subgrid_gotopage( 1) ;
+            return 0 ;
+         }
+         subgrid_gotopage( (int)(GRID_nFirstRecordOnPage/subGrid_fnc_Recordsperpage( ))) ;
+         return 0 ;
+      }
+
+
+      /// <summary>
+      /// 'LOADDYNFILTERSSTATE' (called by the pieces, held by none; written in the form of part 217's):
+      /// the dynamic filter rows from the grid state, in the order they were saved, each row's
+      /// inputs shown for its selector. Rows 2 and 3 are switched off first, so an empty list
+      /// leaves only row 1.
+      /// </summary>
+      protected void S232( )
+      {
+         /* 'LOADDYNFILTERSSTATE' Routine */
+         returnInSub = false;
+         AV20DynamicFiltersEnabled2 = false;
+         AssignAttri("", false, "AV20DynamicFiltersEnabled2", AV20DynamicFiltersEnabled2);
+         AV25DynamicFiltersEnabled3 = false;
+         AssignAttri("", false, "AV25DynamicFiltersEnabled3", AV25DynamicFiltersEnabled3);
+         if ( AV10GridState.gxTpr_Dynamicfilters.Count >= 1 )
+         {
+            AV12GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV10GridState.gxTpr_Dynamicfilters.Item(1));
+            AV16DynamicFiltersSelector1 = AV12GridStateDynamicFilter.gxTpr_Selected;
+            AssignAttri("", false, "AV16DynamicFiltersSelector1", AV16DynamicFiltersSelector1);
+            AV17DynamicFiltersOperator1 = AV12GridStateDynamicFilter.gxTpr_Operator;
+            if ( StringUtil.StrCmp(AV16DynamicFiltersSelector1, "CATTRAMITESDUFIRMANTEPERSONANOMBRE") == 0 )
+            {
+               AV19CatTramitesDUFirmantePersonaNombre1 = AV12GridStateDynamicFilter.gxTpr_Value;
+               AssignAttri("", false, "AV19CatTramitesDUFirmantePersonaNombre1", AV19CatTramitesDUFirmantePersonaNombre1);
+            }
+            else if ( StringUtil.StrCmp(AV16DynamicFiltersSelector1, "CATTRAMITESDUFIRMANTETITULO") == 0 )
+            {
+               AV86CatTramitesDUFirmanteTitulo1 = AV12GridStateDynamicFilter.gxTpr_Value;
+               AssignAttri("", false, "AV86CatTramitesDUFirmanteTitulo1", AV86CatTramitesDUFirmanteTitulo1);
+            }
+            else if ( StringUtil.StrCmp(AV16DynamicFiltersSelector1, "CATTRAMITESDUFIRMANTEPUESTO") == 0 )
+            {
+               AV87CatTramitesDUFirmantePuesto1 = AV12GridStateDynamicFilter.gxTpr_Value;
+               AssignAttri("", false, "AV87CatTramitesDUFirmantePuesto1", AV87CatTramitesDUFirmantePuesto1);
+            }
+            /* Execute user subroutine: 'ENABLEDYNAMICFILTERS1' */
+            S122 ();
+            if (returnInSub) return;
+         }
+         if ( AV10GridState.gxTpr_Dynamicfilters.Count >= 2 )
+         {
+            AV20DynamicFiltersEnabled2 = true;
+            AssignAttri("", false, "AV20DynamicFiltersEnabled2", AV20DynamicFiltersEnabled2);
+            AV12GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV10GridState.gxTpr_Dynamicfilters.Item(2));
+            AV21DynamicFiltersSelector2 = AV12GridStateDynamicFilter.gxTpr_Selected;
+            AssignAttri("", false, "AV21DynamicFiltersSelector2", AV21DynamicFiltersSelector2);
+            AV22DynamicFiltersOperator2 = AV12GridStateDynamicFilter.gxTpr_Operator;
+            if ( StringUtil.StrCmp(AV21DynamicFiltersSelector2, "CATTRAMITESDUFIRMANTEPERSONANOMBRE") == 0 )
+            {
+               AV24CatTramitesDUFirmantePersonaNombre2 = AV12GridStateDynamicFilter.gxTpr_Value;
+               AssignAttri("", false, "AV24CatTramitesDUFirmantePersonaNombre2", AV24CatTramitesDUFirmantePersonaNombre2);
+            }
+            else if ( StringUtil.StrCmp(AV21DynamicFiltersSelector2, "CATTRAMITESDUFIRMANTETITULO") == 0 )
+            {
+               AV88CatTramitesDUFirmanteTitulo2 = AV12GridStateDynamicFilter.gxTpr_Value;
+               AssignAttri("", false, "AV88CatTramitesDUFirmanteTitulo2", AV88CatTramitesDUFirmanteTitulo2);
+            }
+            else if ( StringUtil.StrCmp(AV21DynamicFiltersSelector2, "CATTRAMITESDUFIRMANTEPUESTO") == 0 )
+            {
+               AV89CatTramitesDUFirmantePuesto2 = AV12GridStateDynamicFilter.gxTpr_Value;
+               AssignAttri("", false, "AV89CatTramitesDUFirmantePuesto2", AV89CatTramitesDUFirmantePuesto2);
+            }
+            /* Execute user subroutine: 'ENABLEDYNAMICFILTERS2' */
+            S132 ();
+            if (returnInSub) return;
+         }
+         if ( AV10GridState.gxTpr_Dynamicfilters.Count >= 3 )
+         {
+            AV25DynamicFiltersEnabled3 = true;
+            AssignAttri("", false, "AV25DynamicFiltersEnabled3", AV25DynamicFiltersEnabled3);
+            AV12GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV10GridState.gxTpr_Dynamicfilters.Item(3));
+            AV26DynamicFiltersSelector3 = AV12GridStateDynamicFilter.gxTpr_Selected;
+            AssignAttri("", false, "AV26DynamicFiltersSelector3", AV26DynamicFiltersSelector3);
+            AV27DynamicFiltersOperator3 = AV12GridStateDynamicFilter.gxTpr_Operator;
+            if ( StringUtil.StrCmp(AV26DynamicFiltersSelector3, "CATTRAMITESDUFIRMANTEPERSONANOMBRE") == 0 )
+            {
+               AV29CatTramitesDUFirmantePersonaNombre3 = AV12GridStateDynamicFilter.gxTpr_Value;
+               AssignAttri("", false, "AV29CatTramitesDUFirmantePersonaNombre3", AV29CatTramitesDUFirmantePersonaNombre3);
+            }
+            else if ( StringUtil.StrCmp(AV26DynamicFiltersSelector3, "CATTRAMITESDUFIRMANTETITULO") == 0 )
+            {
+               AV90CatTramitesDUFirmanteTitulo3 = AV12GridStateDynamicFilter.gxTpr_Value;
+               AssignAttri("", false, "AV90CatTramitesDUFirmanteTitulo3", AV90CatTramitesDUFirmanteTitulo3);
+            }
+            else if ( StringUtil.StrCmp(AV26DynamicFiltersSelector3, "CATTRAMITESDUFIRMANTEPUESTO") == 0 )
+            {
+               AV91CatTramitesDUFirmantePuesto3 = AV12GridStateDynamicFilter.gxTpr_Value;
+               AssignAttri("", false, "AV91CatTramitesDUFirmantePuesto3", AV91CatTramitesDUFirmantePuesto3);
+            }
+            /* Execute user subroutine: 'ENABLEDYNAMICFILTERS3' */
+            S142 ();
+            if (returnInSub) return;
+         }
+         /* Execute user subroutine: 'SETDYNAMICFILTERSINDICATORS' */
+         S182 ();
+         if (returnInSub) return;
+      }
+
    }
 }

@@ -14,6 +14,7 @@ using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs.calque {
    public partial class cattramitesdufirmanteww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private string bttBtnexport_Internalname ;
       private string bttBtninsert_Internalname ;
       private string cellDynamicfilters_addfilter1_cell_Internalname ;

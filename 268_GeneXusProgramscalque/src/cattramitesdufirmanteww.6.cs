@@ -114,7 +114,7 @@ namespace GeneXus.Programs.calque {
 
       public override string GetPgmdesc( )
       {
-         return "Catálogo de Usos de Suelo Urbanismo" ;
+         return "Firmantes de trámites" ;
       }
 
       protected void PAAR2( )
@@ -132,7 +132,7 @@ namespace GeneXus.Programs.calque {
          wbLoad = false;
          wbEnd = 0;
          wbStart = 0;
-         Form.Meta.addItem("description", "Catálogo de Usos de Suelo Urbanismo", 0) ;
+         Form.Meta.addItem("description", "Firmantes de trámites", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;
          context.wbHandled = 0;
@@ -788,7 +788,7 @@ namespace GeneXus.Programs.calque {
          Ddo_cattramitesdufirmantepersonanombre_Titlecontrolidtoreplace = AV77Grid_InternalName+"_CatTramitesDUFirmantePersonaNombre";
          Ddo_cattramitesdufirmantetitulo_Titlecontrolidtoreplace = AV77Grid_InternalName+"_CatTramitesDUFirmanteTitulo";
          Ddo_cattramitesdufirmantepuesto_Titlecontrolidtoreplace = AV77Grid_InternalName+"_CatTramitesDUFirmantePuesto";
-         Form.Caption = " Catálogo de Usos de Suelo Urbanismo";
+         Form.Caption = " Firmantes de trámites";
          /* Execute user subroutine: 'LOADSAVEDFILTERS' */
          S112 ();
          if (returnInSub) return;
@@ -1126,8 +1126,8 @@ namespace GeneXus.Programs.calque {
          AV46ColumnsSelector = new SdtWWPColumnsSelector(context);
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV46ColumnsSelector,  "Reg.",  true) ;
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV46ColumnsSelector,  "Descripción",  true) ;
-         new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV46ColumnsSelector,  "Usos de Suelo Aprobados",  true) ;
-         new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV46ColumnsSelector,  "Usos de Suelo Prohibidos",  true) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV46ColumnsSelector,  "Título",  true) ;
+         new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV46ColumnsSelector,  "Puesto",  true) ;
       }
 
       protected void initialize_formulas( )
@@ -1162,27 +1162,27 @@ namespace GeneXus.Programs.calque {
       {
          cmbavDynamicfiltersselector1.Name = "vDYNAMICFILTERSSELECTOR1";
          cmbavDynamicfiltersselector1.WebTags = "";
-         cmbavDynamicfiltersselector1.addItem("CATTRAMITESDUFIRMANTEPERSONANOMBRE", "Descripción", 0);
-         cmbavDynamicfiltersselector1.addItem("CATTRAMITESDUFIRMANTETITULO", "Usos de Suelo Aprobados", 0);
-         cmbavDynamicfiltersselector1.addItem("CATTRAMITESDUFIRMANTEPUESTO", "Usos de Suelo Prohibidos", 0);
+         cmbavDynamicfiltersselector1.addItem("CATTRAMITESDUFIRMANTEPERSONANOMBRE", "Nombre", 0);
+         cmbavDynamicfiltersselector1.addItem("CATTRAMITESDUFIRMANTETITULO", "Título", 0);
+         cmbavDynamicfiltersselector1.addItem("CATTRAMITESDUFIRMANTEPUESTO", "Puesto", 0);
          cmbavDynamicfiltersoperator1.Name = "vDYNAMICFILTERSOPERATOR1";
          cmbavDynamicfiltersoperator1.WebTags = "";
          cmbavDynamicfiltersoperator1.addItem("0", "Comienza con", 0);
          cmbavDynamicfiltersoperator1.addItem("1", "Contiene", 0);
          cmbavDynamicfiltersselector2.Name = "vDYNAMICFILTERSSELECTOR2";
          cmbavDynamicfiltersselector2.WebTags = "";
-         cmbavDynamicfiltersselector2.addItem("CATTRAMITESDUFIRMANTEPERSONANOMBRE", "Descripción", 0);
-         cmbavDynamicfiltersselector2.addItem("CATTRAMITESDUFIRMANTETITULO", "Usos de Suelo Aprobados", 0);
-         cmbavDynamicfiltersselector2.addItem("CATTRAMITESDUFIRMANTEPUESTO", "Usos de Suelo Prohibidos", 0);
+         cmbavDynamicfiltersselector2.addItem("CATTRAMITESDUFIRMANTEPERSONANOMBRE", "Nombre", 0);
+         cmbavDynamicfiltersselector2.addItem("CATTRAMITESDUFIRMANTETITULO", "Título", 0);
+         cmbavDynamicfiltersselector2.addItem("CATTRAMITESDUFIRMANTEPUESTO", "Puesto", 0);
          cmbavDynamicfiltersoperator2.Name = "vDYNAMICFILTERSOPERATOR2";
          cmbavDynamicfiltersoperator2.WebTags = "";
          cmbavDynamicfiltersoperator2.addItem("0", "Comienza con", 0);
          cmbavDynamicfiltersoperator2.addItem("1", "Contiene", 0);
          cmbavDynamicfiltersselector3.Name = "vDYNAMICFILTERSSELECTOR3";
          cmbavDynamicfiltersselector3.WebTags = "";
-         cmbavDynamicfiltersselector3.addItem("CATTRAMITESDUFIRMANTEPERSONANOMBRE", "Descripción", 0);
-         cmbavDynamicfiltersselector3.addItem("CATTRAMITESDUFIRMANTETITULO", "Usos de Suelo Aprobados", 0);
-         cmbavDynamicfiltersselector3.addItem("CATTRAMITESDUFIRMANTEPUESTO", "Usos de Suelo Prohibidos", 0);
+         cmbavDynamicfiltersselector3.addItem("CATTRAMITESDUFIRMANTEPERSONANOMBRE", "Nombre", 0);
+         cmbavDynamicfiltersselector3.addItem("CATTRAMITESDUFIRMANTETITULO", "Título", 0);
+         cmbavDynamicfiltersselector3.addItem("CATTRAMITESDUFIRMANTEPUESTO", "Puesto", 0);
          cmbavDynamicfiltersoperator3.Name = "vDYNAMICFILTERSOPERATOR3";
          cmbavDynamicfiltersoperator3.WebTags = "";
          cmbavDynamicfiltersoperator3.addItem("0", "Comienza con", 0);
@@ -1403,5 +1403,35 @@ namespace GeneXus.Programs.calque {
          if (returnInSub) return;
       }
 
+
+      /// <summary>The combo boxes, which start as null: the dynamic filter selectors and operators,
+      /// the row action list and the status column.</summary>
+      protected override void createObjects( )
+      {
+         cmbavDynamicfiltersselector1 = new GeneXus.WebControls.GXCombobox();
+         cmbavDynamicfiltersoperator1 = new GeneXus.WebControls.GXCombobox();
+         cmbavDynamicfiltersselector2 = new GeneXus.WebControls.GXCombobox();
+         cmbavDynamicfiltersoperator2 = new GeneXus.WebControls.GXCombobox();
+         cmbavDynamicfiltersselector3 = new GeneXus.WebControls.GXCombobox();
+         cmbavDynamicfiltersoperator3 = new GeneXus.WebControls.GXCombobox();
+         cmbavAcciones = new GeneXus.WebControls.GXCombobox();
+         cmbCatTramitesDUFirmanteEstatus = new GeneXus.WebControls.GXCombobox();
+      }
+
+      public cattramitesdufirmanteww( )
+      {
+         context = new GeneXus.Application.GxContext();
+         GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+         context.SetDefaultTheme("WorkWithPlusTheme");
+      }
+
+      public cattramitesdufirmanteww( GeneXus.Application.IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsDefault = context.GetDataStore("Default");
+      }
    }
 }

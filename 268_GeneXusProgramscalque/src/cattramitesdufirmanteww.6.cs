@@ -11,13 +11,14 @@ using GeneXus.WebControls;
 using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs.calque {
    /// <summary>
-   /// The members of the land-use list that its other pieces call and none held, written in the
-   /// form of part 217's directors list: the page's entry (webExecute and the steps the master
-   /// page calls), the reading of the posted values, the dispatch of the posted event, the markup
-   /// (WBAR0 and the grid rows), the start, refresh and Grid.Load events, the pagination bar's,
-   /// column options' and columns selector's events, the subroutines of the start and refresh
-   /// events, and the objects' set-up. The insert and export buttons are not drawn: no part holds
-   /// the land-use transaction or an export of this list.
+   /// The members of the signers list (part 268) that its other pieces call and none held, written
+   /// in the form of part 224's list (itself after part 217's): the constructors, the page's entry
+   /// (webExecute and the steps the master page calls), the reading of the posted values, the
+   /// dispatch of the posted event, the markup (WBAR0 and the grid rows: person id, name, title,
+   /// position; the status cell is hidden), the start, refresh (E31AR2) and Grid.Load (E32AR2)
+   /// events, the pagination bar's, column options' and columns selector's events, the
+   /// subroutines they run (LOADDYNFILTERSSTATE is S232), the paging helpers, the control names and
+   /// the objects' set-up. The insert and export buttons are not drawn.
    /// </summary>
    public partial class cattramitesdufirmanteww : GXDataArea, IRequiresSessionState
    {

@@ -18,15 +18,11 @@ using GeneXus.Search;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Mail;
-using GeneXus.SOAPClient;
-using GeneXus.SOAPClient.XMLSerializer;
 using GeneXus.Management;
 using GxClasses.Web;
 using GeneXus.Programs.common;
 using GeneXus.Programs.calque;
-using GeneXus.Programs.calque.backoffice;
 using GeneXus.Programs;
-using GeneXus.Programs.calqueexamples;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorsubdivisionww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

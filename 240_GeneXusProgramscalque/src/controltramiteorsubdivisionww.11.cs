@@ -123,161 +123,21 @@ namespace GeneXus.Programs.calque {
          AssignProp("", false, cmbavDynamicfiltersoperator5_Internalname, "Values", cmbavDynamicfiltersoperator5.ToJavascriptSource(), true);
       }
 
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV24DynamicFiltersOperator2 ;
-      private short AV31DynamicFiltersOperator3 ;
-      private short AV142DynamicFiltersOperator4 ;
       /// <summary>
       /// Reset to 0 every time the fifth selector changes; see E318N2.
       /// </summary>
-      private short AV158DynamicFiltersOperator5 ;
-      private short AV13OrderedBy ;
-      private short AV62ManageFiltersExecutionStep ;
-      private int subGrid_Rows ;
-      private int AV117ControlTramiteORId1 ;
-      private int AV125ControlTramiteORId2 ;
-      private int AV133ControlTramiteORId3 ;
-      private int AV145ControlTramiteORId4 ;
-      private int AV161ControlTramiteORId5 ;
-      private string AV18ControlTramiteOREstatus1 ;
-      private string AV116ControlTramiteORPagoEstatus1 ;
-      private string AV122ControlTramiteORDocumentoEstatus1 ;
-      private string AV123CatTramitesDUDescripcion1 ;
-      private string AV111CatTramitesDUVarianteDescripcion1 ;
-      private string AV25ControlTramiteOREstatus2 ;
-      private string AV124ControlTramiteORPagoEstatus2 ;
-      private string AV130ControlTramiteORDocumentoEstatus2 ;
-      private string AV131CatTramitesDUDescripcion2 ;
-      private string AV113CatTramitesDUVarianteDescripcion2 ;
-      private string AV32ControlTramiteOREstatus3 ;
-      private string AV132ControlTramiteORPagoEstatus3 ;
-      private string AV138ControlTramiteORDocumentoEstatus3 ;
-      private string AV139CatTramitesDUDescripcion3 ;
-      private string AV115CatTramitesDUVarianteDescripcion3 ;
-      private string AV143ControlTramiteOREstatus4 ;
-      private string AV144ControlTramiteORPagoEstatus4 ;
-      private string AV152ControlTramiteORDocumentoEstatus4 ;
-      private string AV154CatTramitesDUDescripcion4 ;
-      private string AV155CatTramitesDUVarianteDescripcion4 ;
-      private string AV159ControlTramiteOREstatus5 ;
-      private string AV160ControlTramiteORPagoEstatus5 ;
-      private string AV168ControlTramiteORDocumentoEstatus5 ;
-      private string AV170CatTramitesDUDescripcion5 ;
-      private string AV171CatTramitesDUVarianteDescripcion5 ;
-      private string AV254Pgmname ;
-      private string cmbavDynamicfiltersselector1_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavControltramiteorestatus1_Internalname ;
-      private string cmbavControltramiteorpagoestatus1_Internalname ;
-      private string cmbavControltramiteordocumentoestatus1_Internalname ;
-      private string cmbavDynamicfiltersselector2_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavControltramiteorestatus2_Internalname ;
-      private string cmbavControltramiteorpagoestatus2_Internalname ;
-      private string cmbavControltramiteordocumentoestatus2_Internalname ;
-      private string cmbavDynamicfiltersselector3_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavControltramiteorestatus3_Internalname ;
-      private string cmbavControltramiteorpagoestatus3_Internalname ;
-      private string cmbavControltramiteordocumentoestatus3_Internalname ;
-      private string cmbavDynamicfiltersselector4_Internalname ;
-      private string cmbavDynamicfiltersoperator4_Internalname ;
-      private string cmbavControltramiteorestatus4_Internalname ;
-      private string cmbavControltramiteorpagoestatus4_Internalname ;
-      private string cmbavControltramiteordocumentoestatus4_Internalname ;
-      private string cmbavDynamicfiltersselector5_Internalname ;
-      private string cmbavDynamicfiltersoperator5_Internalname ;
-      private string cmbavControltramiteorestatus5_Internalname ;
-      private string cmbavControltramiteorpagoestatus5_Internalname ;
-      private string cmbavControltramiteordocumentoestatus5_Internalname ;
-      private DateTime AV118ControlTramiteORAltaFecha1 ;
-      private DateTime AV119ControlTramiteORAltaFecha_To1 ;
-      private DateTime AV120ControlTramiteORDocumentoExpedicionFecha1 ;
-      private DateTime AV121ControlTramiteORDocumentoExpedicionFecha_To1 ;
-      private DateTime AV126ControlTramiteORAltaFecha2 ;
-      private DateTime AV127ControlTramiteORAltaFecha_To2 ;
-      private DateTime AV128ControlTramiteORDocumentoExpedicionFecha2 ;
-      private DateTime AV129ControlTramiteORDocumentoExpedicionFecha_To2 ;
-      private DateTime AV134ControlTramiteORAltaFecha3 ;
-      private DateTime AV135ControlTramiteORAltaFecha_To3 ;
-      private DateTime AV136ControlTramiteORDocumentoExpedicionFecha3 ;
-      private DateTime AV137ControlTramiteORDocumentoExpedicionFecha_To3 ;
-      private DateTime AV146ControlTramiteORAltaFecha4 ;
-      private DateTime AV147ControlTramiteORAltaFecha_To4 ;
-      private DateTime AV150ControlTramiteORDocumentoExpedicionFecha4 ;
-      private DateTime AV151ControlTramiteORDocumentoExpedicionFecha_To4 ;
-      private DateTime AV162ControlTramiteORAltaFecha5 ;
-      private DateTime AV163ControlTramiteORAltaFecha_To5 ;
-      private DateTime AV166ControlTramiteORDocumentoExpedicionFecha5 ;
-      private DateTime AV167ControlTramiteORDocumentoExpedicionFecha_To5 ;
-      private bool AV14OrderedDsc ;
-      private bool AV22DynamicFiltersEnabled2 ;
-      private bool AV29DynamicFiltersEnabled3 ;
-      private bool AV140DynamicFiltersEnabled4 ;
       /// <summary>
       /// Set to false by E208N2 when the fifth row is removed, and passed to the grid refresh as
       /// part of the filter state.
       /// </summary>
-      private bool AV156DynamicFiltersEnabled5 ;
-      private bool AV37DynamicFiltersIgnoreFirst ;
       /// <summary>
       /// Within E208N2 this is true only across the S212–S232 calls, unless one of them stops the
       /// event early. It is also passed to the grid refresh.
       /// </summary>
-      private bool AV36DynamicFiltersRemoving ;
       /// <summary>
       /// Checked right after every subroutine call. When it is true, the calling event returns at
       /// once and skips all remaining steps.
       /// </summary>
-      private bool returnInSub ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV21ControlTramiteORPredioCveCatastral1 ;
-      private string AV110ControlTramiteORDocumentoFolio1 ;
-      private string AV20ControlTramiteORSolicitanteNombreCompleto1 ;
-      private string AV23DynamicFiltersSelector2 ;
-      private string AV28ControlTramiteORPredioCveCatastral2 ;
-      private string AV112ControlTramiteORDocumentoFolio2 ;
-      private string AV27ControlTramiteORSolicitanteNombreCompleto2 ;
-      private string AV30DynamicFiltersSelector3 ;
-      private string AV35ControlTramiteORPredioCveCatastral3 ;
-      private string AV114ControlTramiteORDocumentoFolio3 ;
-      private string AV34ControlTramiteORSolicitanteNombreCompleto3 ;
-      private string AV141DynamicFiltersSelector4 ;
-      private string AV148ControlTramiteORPredioCveCatastral4 ;
-      private string AV149ControlTramiteORDocumentoFolio4 ;
-      private string AV153ControlTramiteORSolicitanteNombreCompleto4 ;
-      private string AV157DynamicFiltersSelector5 ;
-      private string AV164ControlTramiteORPredioCveCatastral5 ;
-      private string AV165ControlTramiteORDocumentoFolio5 ;
-      private string AV169ControlTramiteORSolicitanteNombreCompleto5 ;
-      private GXCombobox cmbavDynamicfiltersselector1 ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavControltramiteorestatus1 ;
-      private GXCombobox cmbavControltramiteorpagoestatus1 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus1 ;
-      private GXCombobox cmbavDynamicfiltersselector2 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavControltramiteorestatus2 ;
-      private GXCombobox cmbavControltramiteorpagoestatus2 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-      private GXCombobox cmbavDynamicfiltersselector3 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavControltramiteorestatus3 ;
-      private GXCombobox cmbavControltramiteorpagoestatus3 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus3 ;
-      private GXCombobox cmbavDynamicfiltersselector4 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavControltramiteorestatus4 ;
-      private GXCombobox cmbavControltramiteorpagoestatus4 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus4 ;
-      private GXCombobox cmbavDynamicfiltersselector5 ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
-      private GXCombobox cmbavControltramiteorestatus5 ;
-      private GXCombobox cmbavControltramiteorpagoestatus5 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus5 ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV60ManageFiltersData ;
-      private wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private wwpbaseobjects.SdtWWPColumnsSelector AV53ColumnsSelector ;
    }
 
 }

@@ -10,7 +10,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Security;
 using GeneXus.Services;
-using GeneXus.Traits;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs.calque
@@ -234,59 +233,14 @@ namespace GeneXus.Programs.calque
       /// One operator per filter row, 1 to 5. Each is sent to its combo as trimmed text of up to 4
       /// digits.
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV24DynamicFiltersOperator2 ;
-      private short AV31DynamicFiltersOperator3 ;
-      private short AV142DynamicFiltersOperator4 ;
-      private short AV158DynamicFiltersOperator5 ;
       /// <summary>
       /// The first argument of the report link.
       /// </summary>
       private short AV38IdPantallaNumerico ;
-      private string AV18ControlTramiteOREstatus1 ;
-      private string AV116ControlTramiteORPagoEstatus1 ;
-      private string AV122ControlTramiteORDocumentoEstatus1 ;
-      private string AV25ControlTramiteOREstatus2 ;
-      private string AV124ControlTramiteORPagoEstatus2 ;
-      private string AV130ControlTramiteORDocumentoEstatus2 ;
-      private string AV32ControlTramiteOREstatus3 ;
-      private string AV132ControlTramiteORPagoEstatus3 ;
-      private string AV138ControlTramiteORDocumentoEstatus3 ;
-      private string AV143ControlTramiteOREstatus4 ;
-      private string AV144ControlTramiteORPagoEstatus4 ;
-      private string AV152ControlTramiteORDocumentoEstatus4 ;
-      private string AV159ControlTramiteOREstatus5 ;
-      private string AV160ControlTramiteORPagoEstatus5 ;
-      private string AV168ControlTramiteORDocumentoEstatus5 ;
       /// <summary>
       /// The second argument of the report link; right-trimmed before encoding.
       /// </summary>
       private string AV172TrabajarConNombre ;
-      private string cmbavDynamicfiltersselector1_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavControltramiteorestatus1_Internalname ;
-      private string cmbavControltramiteorpagoestatus1_Internalname ;
-      private string cmbavControltramiteordocumentoestatus1_Internalname ;
-      private string cmbavDynamicfiltersselector2_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavControltramiteorestatus2_Internalname ;
-      private string cmbavControltramiteorpagoestatus2_Internalname ;
-      private string cmbavControltramiteordocumentoestatus2_Internalname ;
-      private string cmbavDynamicfiltersselector3_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavControltramiteorestatus3_Internalname ;
-      private string cmbavControltramiteorpagoestatus3_Internalname ;
-      private string cmbavControltramiteordocumentoestatus3_Internalname ;
-      private string cmbavDynamicfiltersselector4_Internalname ;
-      private string cmbavDynamicfiltersoperator4_Internalname ;
-      private string cmbavControltramiteorestatus4_Internalname ;
-      private string cmbavControltramiteorpagoestatus4_Internalname ;
-      private string cmbavControltramiteordocumentoestatus4_Internalname ;
-      private string cmbavDynamicfiltersselector5_Internalname ;
-      private string cmbavDynamicfiltersoperator5_Internalname ;
-      private string cmbavControltramiteorestatus5_Internalname ;
-      private string cmbavControltramiteorpagoestatus5_Internalname ;
-      private string cmbavControltramiteordocumentoestatus5_Internalname ;
       /// <summary>
       /// Temporary holder for the out parameter of loadcolumnsselectorstate.
       /// </summary>
@@ -295,13 +249,7 @@ namespace GeneXus.Programs.calque
       /// Set by subroutines such as S182; the handlers check it right after the call and return
       /// early when it is true.
       /// </summary>
-      private bool returnInSub ;
       private string AV48UserCustomValue ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV23DynamicFiltersSelector2 ;
-      private string AV30DynamicFiltersSelector3 ;
-      private string AV141DynamicFiltersSelector4 ;
-      private string AV157DynamicFiltersSelector5 ;
       /// <summary>
       /// On success it holds the link to open; empty means the export failed.
       /// </summary>
@@ -310,40 +258,12 @@ namespace GeneXus.Programs.calque
       /// Shown to the user only when AV39ExcelFilename is empty.
       /// </summary>
       private string AV40ErrorMessage ;
-      private GXCombobox cmbavDynamicfiltersselector1 ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavControltramiteorestatus1 ;
-      private GXCombobox cmbavControltramiteorpagoestatus1 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus1 ;
-      private GXCombobox cmbavDynamicfiltersselector2 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavControltramiteorestatus2 ;
-      private GXCombobox cmbavControltramiteorpagoestatus2 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-      private GXCombobox cmbavDynamicfiltersselector3 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavControltramiteorestatus3 ;
-      private GXCombobox cmbavControltramiteorpagoestatus3 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus3 ;
-      private GXCombobox cmbavDynamicfiltersselector4 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavControltramiteorestatus4 ;
-      private GXCombobox cmbavControltramiteorpagoestatus4 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus4 ;
-      private GXCombobox cmbavDynamicfiltersselector5 ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
-      private GXCombobox cmbavControltramiteorestatus5 ;
-      private GXCombobox cmbavControltramiteorpagoestatus5 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus5 ;
       /// <summary>
       /// Sent back only by the report handler.
       /// </summary>
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV60ManageFiltersData ;
       /// <summary>
       /// Sent back by both handlers after their main action.
       /// </summary>
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV53ColumnsSelector ;
       /// <summary>
       /// Holds the saved column choice parsed from XML before it is applied to AV53ColumnsSelector.
       /// </summary>

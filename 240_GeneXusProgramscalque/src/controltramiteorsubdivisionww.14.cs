@@ -14,7 +14,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using GeneXus.XML;
 using System.Xml.XPath;
-using GeneXus.Utils.SilentTrnSdt;
 using GeneXus.Http.Filters;
 using GeneXus.Encryption;
 using System.ServiceModel;

@@ -12,7 +12,6 @@ using GeneXus.WebComponents;
 using GeneXus.XML;
 using GeneXus.Services;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.calque.reportes;
 using System;
 using GeneXus.Programs;
 namespace GeneXus.Programs.calque

@@ -26,47 +26,8 @@ namespace GeneXus.Programs.calque {
 		/// Each filter row has its own selector, operator and value variables. The trailing digit
 		/// in a name is the row number, 1 to 5.
 		/// </summary>
-		short AV17DynamicFiltersOperator1 ;
-		short AV24DynamicFiltersOperator2 ;
-		short AV31DynamicFiltersOperator3 ;
-		short AV142DynamicFiltersOperator4 ;
-		short AV158DynamicFiltersOperator5 ;
-		short AV13OrderedBy ;
-		short AV62ManageFiltersExecutionStep ;
-		int subGrid_Rows ;
-		int AV117ControlTramiteORId1 ;
-		int AV125ControlTramiteORId2 ;
-		int AV133ControlTramiteORId3 ;
-		int AV145ControlTramiteORId4 ;
-		int AV161ControlTramiteORId5 ;
 		int imgAdddynamicfilters4_Visible ;
 		int imgRemovedynamicfilters4_Visible ;
-		string AV18ControlTramiteOREstatus1 ;
-		string AV116ControlTramiteORPagoEstatus1 ;
-		string AV122ControlTramiteORDocumentoEstatus1 ;
-		string AV123CatTramitesDUDescripcion1 ;
-		string AV111CatTramitesDUVarianteDescripcion1 ;
-		string AV25ControlTramiteOREstatus2 ;
-		string AV124ControlTramiteORPagoEstatus2 ;
-		string AV130ControlTramiteORDocumentoEstatus2 ;
-		string AV131CatTramitesDUDescripcion2 ;
-		string AV113CatTramitesDUVarianteDescripcion2 ;
-		string AV32ControlTramiteOREstatus3 ;
-		string AV132ControlTramiteORPagoEstatus3 ;
-		string AV138ControlTramiteORDocumentoEstatus3 ;
-		string AV139CatTramitesDUDescripcion3 ;
-		string AV115CatTramitesDUVarianteDescripcion3 ;
-		string AV143ControlTramiteOREstatus4 ;
-		string AV144ControlTramiteORPagoEstatus4 ;
-		string AV152ControlTramiteORDocumentoEstatus4 ;
-		string AV154CatTramitesDUDescripcion4 ;
-		string AV155CatTramitesDUVarianteDescripcion4 ;
-		string AV159ControlTramiteOREstatus5 ;
-		string AV160ControlTramiteORPagoEstatus5 ;
-		string AV168ControlTramiteORDocumentoEstatus5 ;
-		string AV170CatTramitesDUDescripcion5 ;
-		string AV171CatTramitesDUVarianteDescripcion5 ;
-		string AV254Pgmname ;
 		string cmbavDynamicfiltersselector1_Internalname ;
 		string cmbavDynamicfiltersoperator1_Internalname ;
 		string cmbavControltramiteorestatus1_Internalname ;
@@ -98,58 +59,11 @@ namespace GeneXus.Programs.calque {
 		/// Each date filter is a pair, a start value and a _To value, and both are passed to the
 		/// grid refresh.
 		/// </summary>
-		DateTime AV118ControlTramiteORAltaFecha1 ;
-		DateTime AV119ControlTramiteORAltaFecha_To1 ;
-		DateTime AV120ControlTramiteORDocumentoExpedicionFecha1 ;
-		DateTime AV121ControlTramiteORDocumentoExpedicionFecha_To1 ;
-		DateTime AV126ControlTramiteORAltaFecha2 ;
-		DateTime AV127ControlTramiteORAltaFecha_To2 ;
-		DateTime AV128ControlTramiteORDocumentoExpedicionFecha2 ;
-		DateTime AV129ControlTramiteORDocumentoExpedicionFecha_To2 ;
-		DateTime AV134ControlTramiteORAltaFecha3 ;
-		DateTime AV135ControlTramiteORAltaFecha_To3 ;
-		DateTime AV136ControlTramiteORDocumentoExpedicionFecha3 ;
-		DateTime AV137ControlTramiteORDocumentoExpedicionFecha_To3 ;
-		DateTime AV146ControlTramiteORAltaFecha4 ;
-		DateTime AV147ControlTramiteORAltaFecha_To4 ;
-		DateTime AV150ControlTramiteORDocumentoExpedicionFecha4 ;
-		DateTime AV151ControlTramiteORDocumentoExpedicionFecha_To4 ;
-		DateTime AV162ControlTramiteORAltaFecha5 ;
-		DateTime AV163ControlTramiteORAltaFecha_To5 ;
-		DateTime AV166ControlTramiteORDocumentoExpedicionFecha5 ;
-		DateTime AV167ControlTramiteORDocumentoExpedicionFecha_To5 ;
-		bool AV14OrderedDsc ;
-		bool AV22DynamicFiltersEnabled2 ;
-		bool AV29DynamicFiltersEnabled3 ;
-		bool AV140DynamicFiltersEnabled4 ;
-		bool AV156DynamicFiltersEnabled5 ;
-		bool AV37DynamicFiltersIgnoreFirst ;
 		/// <summary>
 		/// True while a filter row is being removed. It is passed to the grid refresh as its last
 		/// argument.
 		/// </summary>
-		bool AV36DynamicFiltersRemoving ;
 		bool returnInSub ;
-		string AV16DynamicFiltersSelector1 ;
-		string AV21ControlTramiteORPredioCveCatastral1 ;
-		string AV110ControlTramiteORDocumentoFolio1 ;
-		string AV20ControlTramiteORSolicitanteNombreCompleto1 ;
-		string AV23DynamicFiltersSelector2 ;
-		string AV28ControlTramiteORPredioCveCatastral2 ;
-		string AV112ControlTramiteORDocumentoFolio2 ;
-		string AV27ControlTramiteORSolicitanteNombreCompleto2 ;
-		string AV30DynamicFiltersSelector3 ;
-		string AV35ControlTramiteORPredioCveCatastral3 ;
-		string AV114ControlTramiteORDocumentoFolio3 ;
-		string AV34ControlTramiteORSolicitanteNombreCompleto3 ;
-		string AV141DynamicFiltersSelector4 ;
-		string AV148ControlTramiteORPredioCveCatastral4 ;
-		string AV149ControlTramiteORDocumentoFolio4 ;
-		string AV153ControlTramiteORSolicitanteNombreCompleto4 ;
-		string AV157DynamicFiltersSelector5 ;
-		string AV164ControlTramiteORPredioCveCatastral5 ;
-		string AV165ControlTramiteORDocumentoFolio5 ;
-		string AV169ControlTramiteORSolicitanteNombreCompleto5 ;
 		GXCombobox cmbavDynamicfiltersselector1 ;
 		GXCombobox cmbavDynamicfiltersoperator1 ;
 		GXCombobox cmbavControltramiteorestatus1 ;
@@ -176,8 +90,6 @@ namespace GeneXus.Programs.calque {
 		GXCombobox cmbavControltramiteorpagoestatus5 ;
 		GXCombobox cmbavControltramiteordocumentoestatus5 ;
 		GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV60ManageFiltersData ;
-		GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-		GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV53ColumnsSelector ;
 		/// <summary>
 		/// Switches off filter row 3, runs the removal subroutines, refreshes the grid with the
 		/// filters that remain, then brings every filter combo on the page back in line with its

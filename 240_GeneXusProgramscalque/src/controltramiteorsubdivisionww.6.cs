@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.Security;
-using System.Web.HttpHandlers;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -23,8 +22,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.XML;
 using Model;
-using GAMSecurityLevel = GeneXus.Data.GAMSecurityLevel;
-using GAMErrorHandler = GeneXus.Data.GAMErrorHandler;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorsubdivisionww : GXDataArea, IRequiresSessionState
    {

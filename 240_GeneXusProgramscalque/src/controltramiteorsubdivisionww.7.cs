@@ -1,4 +1,5 @@
 using GeneXus;
+using GeneXus.Http;
 using GeneXus.Utils;
 using System;
 using System.Security;

@@ -12,7 +12,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Response;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Xml;

@@ -4,7 +4,7 @@
 		   Program type: Callable routine
 			  Main DBMS: 
 	*/
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    using System;
    public partial class controltramiteorsubdivisionww : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

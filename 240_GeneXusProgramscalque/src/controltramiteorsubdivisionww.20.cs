@@ -35,6 +35,7 @@ namespace GeneXus.Programs.calque {
       {
          createObjects();
          initialize();
+         initialize_properties( ) ;
          if ( ! isAjaxCallMode( ) )
          {
             MasterPageObj = (GXMasterPage) ClassLoader.GetInstance("wwpbaseobjects.workwithplusmasterpage", "GeneXus.Programs.wwpbaseobjects.workwithplusmasterpage", new Object[] {context});
@@ -376,6 +377,7 @@ namespace GeneXus.Programs.calque {
             GxWebStd.gx_div_start( context, divTableheader_Internalname, 1, 0, "px", 0, "px", "TableHeader", "left", "top", "", "", "div");
             GxWebStd.gx_table_start( context, tblTableactions_Internalname, tblTableactions_Internalname, "", "TableActions", 0, "", "", 0, 0, "", "", "", 0);
             context.WriteHtmlText( "<tr><td>") ;
+            context.WriteHtmlText( "<button type=\"submit\" id=\""+bttBtnexportexcel_Internalname+"\" name=\"_EventName\" value=\"E'DOEXPORTEXCEL'.\" class=\"ButtonExcel\">"+HttpUtility.HtmlEncode( "Reporte Excel")+"</button>") ;
             context.WriteHtmlText( "<button type=\"submit\" id=\""+bttBtnexport_Internalname+"\" name=\"_EventName\" value=\"E'DOEXPORT'.\" class=\"ButtonExcel\">"+HttpUtility.HtmlEncode( "Exportar")+"</button>") ;
             context.WriteHtmlText( "<button type=\"button\" id=\""+bttBtneditcolumns_Internalname+"\" class=\"ColumnsSelector\">"+HttpUtility.HtmlEncode( "Selecciona columnas")+"</button>") ;
             ucDdo_gridcolumnsselector.SetProperty("Caption", Ddo_gridcolumnsselector_Caption);

@@ -2,7 +2,8 @@
 // pieces call and none holds, written as part 070's twin list (calque.controltramiteorinfusosuelohuiww,
 // same grid columns, filters and statements) has them: its constructors, entry and the steps its master
 // page calls, the grid's row names, the start step, the closing hidden fields, the markup (WB8N0: the
-// header, the dynamic filters, the grid and its rows, the pagination bar) and the start event (E328N2).
+// header with the Excel report and export buttons, the dynamic filters, the grid and its rows, the
+// pagination bar) and the start event (E328N2: screen 4, the pieces' description as its title).
 using System;
 using System.Web;
 using System.Web.SessionState;

@@ -498,3 +498,4 @@ namespace GeneXus.Web.Validation { internal static class NamespaceMarker { } }
 namespace GeneXus.Image { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.autorizacion { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.Print { internal static class NamespaceMarker { } }
+namespace GeneXus.Mock.Web { internal static class NamespaceMarker { } }

@@ -2,10 +2,9 @@
 // which no part holds: its sixteen cursors written from the buffers its initialize hands over (in
 // gx00D0.aspx.cs), the values its pieces pass (getByPrimaryKey, Load47151, CheckExtendedTable47151,
 // gxLoad_14/15, Valid_Licenciasfuncionamientoid, move_next/previous, Insert47151) and, for the update,
-// delete and scan that no piece calls yet, the table's key and columns; on the request table
+// delete and scan (written later in .4.cs), the table's key and columns; on the request table
 // TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO, the licence (TELICENCIASFUNCIONAMIENTO) and its holder
 // (XIPERSONAS), in the form of part 042's twin (tlicenciasfuncionamentosolicitudcambiogiro__default).
-// It builds alone while the page stays out (its request cycle, fields and markup are not yet written).
 using System;
 using GeneXus.Application;
 using GeneXus.Data;

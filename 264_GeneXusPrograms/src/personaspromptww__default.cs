@@ -52,6 +52,14 @@ namespace GeneXus.Programs {
          };
       }
 
+      /// <summary>Both cursors bind the values they are given as the exports' cursor binds its own.</summary>
+      public new void setParameters( int cursor ,
+                                     IFieldSetter stmt ,
+                                     Object[] parms )
+      {
+         base.setParameters(0, stmt, parms);
+      }
+
       public new void getResults( int cursor ,
                                   IFieldGetter rslt ,
                                   Object[] buf )

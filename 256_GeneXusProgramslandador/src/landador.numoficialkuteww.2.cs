@@ -1,4 +1,6 @@
 namespace GeneXus.Programs.landador {
+   using GeneXus.Http;
+   using GeneXus.Utils;
    public partial class numoficialkuteww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -9,7 +9,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.Environment;
 
 using System.Web;
 

@@ -498,3 +498,9 @@ namespace GeneXus.Web.Validation { internal static class NamespaceMarker { } }
 namespace GeneXus.Image { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.autorizacion { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.Print { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.ws { internal static class NamespaceMarker { } }
+namespace GeneXus.Control { internal static class NamespaceMarker { } }
+namespace Excel { internal static class NamespaceMarker { } }
+namespace exportheaders_xlsx { internal static class NamespaceMarker { } }
+namespace GxEv3Upgrade { internal static class NamespaceMarker { } }
+namespace GeneXus.WebControls.SpecializedControls { internal static class NamespaceMarker { } }

@@ -677,7 +677,7 @@ namespace GeneXus.Programs.landador {
          SubsflControlProps_1312( ) ;
       }
 
-      /// <summary>A read-only cell of the row, left out with its column; a link where the column has one.</summary>
+      /// <summary>A read-only cell of the row (the grid closes it), left out with its column; a link where the column has one.</summary>
       private void RowCellMB2( string sName ,
                                string sValue ,
                                int nVisible ,
@@ -688,16 +688,7 @@ namespace GeneXus.Programs.landador {
             return  ;
          }
          context.WriteHtmlText( "<td>") ;
-         if ( ! String.IsNullOrEmpty(sLink) )
-         {
-            context.WriteHtmlText( "<a href=\""+HttpUtility.HtmlAttributeEncode( sLink)+"\">") ;
-         }
-         GridRow.AddColumnProperties("edit", 1, false, new Object[] {sName,sValue,sValue,"","","","","","","",0,"","","","",0,1,0,"text","",0,"px",17,"px",0,0,0,0,1,-1,-1,true,"","left",false,""});
-         if ( ! String.IsNullOrEmpty(sLink) )
-         {
-            context.WriteHtmlText( "</a>") ;
-         }
-         context.WriteHtmlText( "</td>") ;
+         GridRow.AddColumnProperties("edit", 1, false, new Object[] {sName,sValue,sValue,"","",sLink,"","","","",0,"","","","",0,1,0,"text","",0,"px",17,"px",0,0,0,0,1,-1,-1,true,"","left",false,""});
       }
 
       /// <summary>

@@ -70,6 +70,19 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void NextPageKeepsTheOrderItShowed( )
+		{
+			for ( int id = 20; id < 30; id++ )
+				web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT, CveEntidadControl, ControlTramiteORId, CatTramitesDUId, CatTramitesDUVarianteID, ControlTramiteORDescripcion, ControlTramiteORPropietarioPersonaId) VALUES ('MT01', 'NO', " + id + ", 5, 1, 'LOTE " + id + "', 1)");
+			Page first = web.Get(Url);
+			Assert.Equal(10, Column(first, "CONTROLTRAMITEORID").Length);
+			Dictionary<string, string> form = first.Form();
+			form["_GXUCEVENT"] = "GRIDPAGINATIONBAR.CHANGEPAGE;GRIDPAGINATIONBAR_Selectedpage=Next";
+			Page next = web.Post(Url, form, first);
+			Assert.Equal(new[] { "11", "12" }, Column(next, "CONTROLTRAMITEORID"));
+		}
+
+		[Fact]
 		public void SpreadsheetExportWritesTheRecords( )
 		{
 			Page first = web.Get(Url);

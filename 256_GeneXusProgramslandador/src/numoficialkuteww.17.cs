@@ -482,6 +482,10 @@ namespace GeneXus.Programs.landador {
          if (returnInSub) return;
          AV131Grid_InternalName = subGrid_Internalname;
          AssignAttri("", false, "AV131Grid_InternalName", AV131Grid_InternalName);
+         edtavOrderedby_Visible = 0;
+         AssignProp("", false, edtavOrderedby_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavOrderedby_Visible), 5, 0), true);
+         edtavOrdereddsc_Visible = 0;
+         AssignProp("", false, edtavOrdereddsc_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavOrdereddsc_Visible), 5, 0), true);
          /* Execute user subroutine: 'LOADGRIDSTATE' */
          S162 ();
          if (returnInSub) return;
@@ -774,6 +778,9 @@ namespace GeneXus.Programs.landador {
             ucGridpaginationbar.SetProperty("CurrentPage", AV134GridCurrentPage);
             ucGridpaginationbar.SetProperty("PageCount", AV135GridPageCount);
             ucGridpaginationbar.Render(context, "dvelop.dvpaginationbar", Gridpaginationbar_Internalname, "GRIDPAGINATIONBARContainer");
+            /* The order, as the form carries it back (its fields hidden by the Start event). */
+            GxWebStd.gx_single_line_edit( context, edtavOrderedby_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV13OrderedBy), 4, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV13OrderedBy), "ZZZ9")), "", "", "", "", "", "", edtavOrderedby_Jsonclick, 0, "Attribute", "", "", "", "", edtavOrderedby_Visible, 1, 0, "text", "1", 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "");
+            GxWebStd.gx_single_line_edit( context, edtavOrdereddsc_Internalname, StringUtil.BoolToStr( AV14OrderedDsc), StringUtil.BoolToStr( AV14OrderedDsc), "", "", "", "", "", "", edtavOrdereddsc_Jsonclick, 0, "Attribute", "", "", "", "", edtavOrdereddsc_Visible, 1, 0, "text", "", 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "");
             ucInnewwindow1.SetProperty("Target", Innewwindow1_Target);
             ucInnewwindow1.Render(context, "innewwindow", Innewwindow1_Internalname, "INNEWWINDOW1Container");
             GxWebStd.gx_div_end( context, "left", "top", "div");

@@ -2953,3 +2953,22 @@ CREATE TABLE [TNEMAILCONFIGURACION] (
 );
 -- Part 268's signers list reads the signer's profession abbreviation (part 376's reorganisation names it).
 ALTER TABLE [CQCatTramitesDUFirmante] ADD COLUMN [CatTramitesDUFirmanteProfesionAbreviatura] NVARCHAR(8);
+-- A member's document's holder, dates, address, title and file (landador.midocumento, part 276).
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoPersonaNombre] NVARCHAR(60);
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoPersonaPrimerApellido] NVARCHAR(60);
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoPersonaSegundoApellido] NVARCHAR(60);
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoPersonaNacimientoFecha] DATETIME;
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoPersonaSexo] NCHAR(1);
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoPersonaCURP] NCHAR(25);
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoPersonaNacionalidad] NVARCHAR(40);
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoPersonaDomicilioCalle] NVARCHAR(100);
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoPersonaDomicilioNumero] NVARCHAR(20);
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoPersonaDomicilioCodigoPostal] INT;
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoEmisionFecha] DATETIME;
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoVencimientoEjercicio] SMALLINT;
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoTituloObtenido] NVARCHAR(100);
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoProfesionNombre] NVARCHAR(100);
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoObservaciones] NVARCHAR(2000);
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoArchivo] NVARCHAR(2048); -- the stored file's path, as the stand-in keeps a posted file
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoArchivoExtension] NVARCHAR(10);
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoArchivoNombre] NVARCHAR(100);

@@ -9,17 +9,14 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.SOAP;
 
 using System.ServiceModel;
 using GeneXus.XML;
 using System.Web.Services.Protocols;
 using GeneXus.Programs;
-using System.Web.Http;
 using GeneXus.WebServices;
 using System.Web.UI;
 using System.Web;
-using GeneXus.Utils.Zip;
 using System.Security.Cryptography;
 
 namespace GeneXus.Programs.landador

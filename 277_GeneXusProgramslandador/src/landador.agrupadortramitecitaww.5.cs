@@ -10,7 +10,6 @@ using GeneXus.Http;
 using GeneXus.Programs.landador;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Programs;
-using GeneXus.Programs.wwpbaseobjects.catalogointerfaces;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.WebControls;

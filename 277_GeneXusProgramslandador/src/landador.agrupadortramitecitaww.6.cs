@@ -308,96 +308,16 @@ namespace GeneXus.Programs.landador {
          }
       }
 
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV21DynamicFiltersOperator2 ;
-      private short AV25DynamicFiltersOperator3 ;
-      private short AV60TFAgrupadorTramiteCitaAtencionDia01_Sel ;
-      private short AV62TFAgrupadorTramiteCitaAtencionDia02_Sel ;
-      private short AV64TFAgrupadorTramiteCitaAtencionDia03_Sel ;
-      private short AV66TFAgrupadorTramiteCitaAtencionDia04_Sel ;
-      private short AV68TFAgrupadorTramiteCitaAtencionDia05_Sel ;
-      private short AV70TFAgrupadorTramiteCitaAtencionDia06_Sel ;
-      private short AV72TFAgrupadorTramiteCitaAtencionDia07_Sel ;
-      private short AV74TFAgrupadorTramiteCitaNumEjecutivos ;
-      private short AV75TFAgrupadorTramiteCitaNumEjecutivos_To ;
-      private short AV77TFAgrupadorTramiteCitaMinutosEstmados ;
-      private short AV78TFAgrupadorTramiteCitaMinutosEstmados_To ;
-      private int imgAdddynamicfilters1_Visible ;
-      private int imgRemovedynamicfilters1_Visible ;
-      private int imgAdddynamicfilters2_Visible ;
-      private int imgRemovedynamicfilters2_Visible ;
       /// <summary>
       /// This is the 1-based loop index into the grid state's filter values. It is reset to 1 on
       /// each load.
       /// </summary>
-      private int AV129GXV1 ;
-      private long AV54TFAgrupadorTramiteCitaId ;
-      private long AV55TFAgrupadorTramiteCitaId_To ;
-      private String AV18AgrupadorTramiteCitaNombre1 ;
-      private String AV22AgrupadorTramiteCitaNombre2 ;
-      private String AV26AgrupadorTramiteCitaNombre3 ;
-      private String AV57TFAgrupadorTramiteCitaNombre ;
-      private String AV58TFAgrupadorTramiteCitaNombre_Sel ;
-      private String Ddo_agrupadortramitecitaid_Filteredtext_set ;
-      private String Ddo_agrupadortramitecitaid_Filteredtextto_set ;
-      private String Ddo_agrupadortramitecitanombre_Filteredtext_set ;
-      private String Ddo_agrupadortramitecitanombre_Selectedvalue_set ;
-      private String Ddo_agrupadortramitecitaatenciondia01_Selectedvalue_set ;
-      private String Ddo_agrupadortramitecitaatenciondia02_Selectedvalue_set ;
-      private String Ddo_agrupadortramitecitaatenciondia03_Selectedvalue_set ;
-      private String Ddo_agrupadortramitecitaatenciondia04_Selectedvalue_set ;
-      private String Ddo_agrupadortramitecitaatenciondia05_Selectedvalue_set ;
-      private String Ddo_agrupadortramitecitaatenciondia06_Selectedvalue_set ;
-      private String Ddo_agrupadortramitecitaatenciondia07_Selectedvalue_set ;
-      private String Ddo_agrupadortramitecitanumejecutivos_Filteredtext_set ;
-      private String Ddo_agrupadortramitecitanumejecutivos_Filteredtextto_set ;
-      private String Ddo_agrupadortramitecitaminutosestmados_Filteredtext_set ;
-      private String Ddo_agrupadortramitecitaminutosestmados_Filteredtextto_set ;
-      private String lblJsdynamicfilters_Internalname ;
-      private String lblJsdynamicfilters_Caption ;
-      private String Ddo_agrupadortramitecitaid_Internalname ;
-      private String Ddo_agrupadortramitecitanombre_Internalname ;
-      private String Ddo_agrupadortramitecitaatenciondia01_Internalname ;
-      private String Ddo_agrupadortramitecitaatenciondia02_Internalname ;
-      private String Ddo_agrupadortramitecitaatenciondia03_Internalname ;
-      private String Ddo_agrupadortramitecitaatenciondia04_Internalname ;
-      private String Ddo_agrupadortramitecitaatenciondia05_Internalname ;
-      private String Ddo_agrupadortramitecitaatenciondia06_Internalname ;
-      private String Ddo_agrupadortramitecitaatenciondia07_Internalname ;
-      private String Ddo_agrupadortramitecitanumejecutivos_Internalname ;
-      private String Ddo_agrupadortramitecitaminutosestmados_Internalname ;
-      private String tblTabledynamicfilters_Internalname ;
-      private String imgAdddynamicfilters1_Internalname ;
-      private String imgRemovedynamicfilters1_Internalname ;
-      private String imgAdddynamicfilters2_Internalname ;
-      private String imgRemovedynamicfilters2_Internalname ;
-      private bool AV19DynamicFiltersEnabled2 ;
-      private bool AV23DynamicFiltersEnabled3 ;
       /// <summary>
       /// When set, any dynamic filter script built during the load is discarded.
       /// </summary>
-      private bool AV27DynamicFiltersRemoving ;
       /// <summary>
       /// A called routine sets this to ask the caller to return at once.
       /// </summary>
-      private bool returnInSub ;
-      private String AV16DynamicFiltersSelector1 ;
-      private String AV20DynamicFiltersSelector2 ;
-      private String AV24DynamicFiltersSelector3 ;
-      private GXUserControl ucDdo_agrupadortramitecitaid ;
-      private GXUserControl ucDdo_agrupadortramitecitanombre ;
-      private GXUserControl ucDdo_agrupadortramitecitaatenciondia01 ;
-      private GXUserControl ucDdo_agrupadortramitecitaatenciondia02 ;
-      private GXUserControl ucDdo_agrupadortramitecitaatenciondia03 ;
-      private GXUserControl ucDdo_agrupadortramitecitaatenciondia04 ;
-      private GXUserControl ucDdo_agrupadortramitecitaatenciondia05 ;
-      private GXUserControl ucDdo_agrupadortramitecitaatenciondia06 ;
-      private GXUserControl ucDdo_agrupadortramitecitaatenciondia07 ;
-      private GXUserControl ucDdo_agrupadortramitecitanumejecutivos ;
-      private GXUserControl ucDdo_agrupadortramitecitaminutosestmados ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue AV11GridStateFilterValue ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter AV12GridStateDynamicFilter ;
    }
 
 }

@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Db.DynamicSQL;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Mail;

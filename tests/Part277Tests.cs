@@ -37,7 +37,8 @@ namespace Program.Tests
 
 		private static string[] Names( Page page )
 		{
-			return Regex.Matches(page.Html, "name=\"AGRUPADORTRAMITECITANOMBRE_[0-9]+\" [^>]*value=\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value.Trim()).ToArray();
+			string grid = Regex.Match(page.Html, "<table id=\"GRID\".*?</table>", RegexOptions.Singleline).Value;
+			return Regex.Matches(grid, "name=\"AGRUPADORTRAMITECITANOMBRE_[0-9]+\" [^>]*value=\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value.Trim()).ToArray();
 		}
 
 		private Page Post( Page page, params string[] values )

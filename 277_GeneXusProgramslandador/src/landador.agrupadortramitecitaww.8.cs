@@ -417,6 +417,9 @@ namespace GeneXus.Programs.landador {
             wbLoad = false;
             wbEnd = 0;
             GRID_nCurrentRecord = 0;
+            /* The Refresh event sets the titles' state and the columns shown before the grid's header is drawn; RFPO2 then finds it fired. */
+            E37PO2 ();
+            WBPO0( ) ;
             RFPO2( ) ;
          }
          GxWebStd.gx_div_end( context, "left", "top", "div");

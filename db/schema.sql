@@ -2953,3 +2953,8 @@ CREATE TABLE [TNEMAILCONFIGURACION] (
 );
 -- Part 268's signers list reads the signer's profession abbreviation (part 376's reorganisation names it).
 ALTER TABLE [CQCatTramitesDUFirmante] ADD COLUMN [CatTramitesDUFirmanteProfesionAbreviatura] NVARCHAR(8);
+
+-- The person's municipality name, as part 267's persons component stores it.
+ALTER TABLE [XIPERSONAS] ADD COLUMN [NombreMunicipioPersona] NVARCHAR(100);
+-- The person of an appraisal request, which part 267's persons component checks before a delete.
+ALTER TABLE [AL28SOLICITUDAVALUO] ADD COLUMN [SolicitudAvaluoPersonaId] INT;

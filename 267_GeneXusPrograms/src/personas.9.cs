@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

@@ -498,3 +498,5 @@ namespace GeneXus.Web.Validation { internal static class NamespaceMarker { } }
 namespace GeneXus.Image { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.autorizacion { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.Print { internal static class NamespaceMarker { } }
+namespace GeneXus.DataStore { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.SqlHelpers { internal static class NamespaceMarker { } }

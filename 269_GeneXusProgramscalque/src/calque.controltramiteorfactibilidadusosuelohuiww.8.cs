@@ -1,4 +1,5 @@
 using GeneXus.Configuration;
+using GeneXus.Http;
 using GeneXus.Utils;
 using System;
 using System.Web.UI;

@@ -32,110 +32,16 @@ using System.Web.SessionState;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorfactibilidadusosuelohuiww : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV25DynamicFiltersOperator2 ;
-      private short AV98DynamicFiltersOperator3 ;
-      private short AV114DynamicFiltersOperator4 ;
-      private short AV130DynamicFiltersOperator5 ;
-      private short AV13OrderedBy ;
-      private short AV57ManageFiltersExecutionStep ;
       private short AV74Acciones ;
       private String Ddo_managefilters_Activeeventkey ;
       private String Dvelop_confirmpanel_cancelar_Result ;
-      /// <summary>
-      /// Five dynamic-filter rows share one layout: a selector, an operator, and procedure, payment
-      /// and document status values, suffixed 1 to 5.
-      /// </summary>
-      private String AV18ControlTramiteOREstatus1 ;
-      private String AV80ControlTramiteORPagoEstatus1 ;
-      private String AV86ControlTramiteORDocumentoEstatus1 ;
-      private String AV26ControlTramiteOREstatus2 ;
-      private String AV88ControlTramiteORPagoEstatus2 ;
-      private String AV94ControlTramiteORDocumentoEstatus2 ;
-      private String AV99ControlTramiteOREstatus3 ;
-      private String AV100ControlTramiteORPagoEstatus3 ;
-      private String AV108ControlTramiteORDocumentoEstatus3 ;
-      private String AV115ControlTramiteOREstatus4 ;
-      private String AV116ControlTramiteORPagoEstatus4 ;
-      private String AV124ControlTramiteORDocumentoEstatus4 ;
-      private String AV131ControlTramiteOREstatus5 ;
-      private String AV132ControlTramiteORPagoEstatus5 ;
-      private String AV140ControlTramiteORDocumentoEstatus5 ;
-      /// <summary>
-      /// Used as the prefix of the grid-state key, so it must stay the same wherever that state is
-      /// saved or read.
-      /// </summary>
-      private String AV226Pgmname ;
       private String cmbavAcciones_Internalname ;
-      private String cmbavDynamicfiltersselector1_Internalname ;
-      private String cmbavDynamicfiltersoperator1_Internalname ;
-      private String cmbavControltramiteorestatus1_Internalname ;
-      private String cmbavControltramiteorpagoestatus1_Internalname ;
-      private String cmbavControltramiteordocumentoestatus1_Internalname ;
-      private String cmbavDynamicfiltersselector2_Internalname ;
-      private String cmbavDynamicfiltersoperator2_Internalname ;
-      private String cmbavControltramiteorestatus2_Internalname ;
-      private String cmbavControltramiteorpagoestatus2_Internalname ;
-      private String cmbavControltramiteordocumentoestatus2_Internalname ;
-      private String cmbavDynamicfiltersselector3_Internalname ;
-      private String cmbavDynamicfiltersoperator3_Internalname ;
-      private String cmbavControltramiteorestatus3_Internalname ;
-      private String cmbavControltramiteorpagoestatus3_Internalname ;
-      private String cmbavControltramiteordocumentoestatus3_Internalname ;
-      private String cmbavDynamicfiltersselector4_Internalname ;
-      private String cmbavDynamicfiltersoperator4_Internalname ;
-      private String cmbavControltramiteorestatus4_Internalname ;
-      private String cmbavControltramiteorpagoestatus4_Internalname ;
-      private String cmbavControltramiteordocumentoestatus4_Internalname ;
-      private String cmbavDynamicfiltersselector5_Internalname ;
-      private String cmbavDynamicfiltersoperator5_Internalname ;
-      private String cmbavControltramiteorestatus5_Internalname ;
-      private String cmbavControltramiteorpagoestatus5_Internalname ;
-      private String cmbavControltramiteordocumentoestatus5_Internalname ;
       /// <summary>
       /// Temporary that receives the out parameter of getfilterbyname.
       /// </summary>
       private String GXt_char3 ;
-      private bool AV14OrderedDsc ;
-      /// <summary>
-      /// Set by a routine to make the calling handler stop at once and skip the client resync.
-      /// </summary>
-      private bool returnInSub ;
       private String AV56ManageFiltersXml ;
-      private String AV16DynamicFiltersSelector1 ;
-      private String AV24DynamicFiltersSelector2 ;
-      private String AV97DynamicFiltersSelector3 ;
-      private String AV113DynamicFiltersSelector4 ;
-      private String AV129DynamicFiltersSelector5 ;
-      private GXCombobox cmbavDynamicfiltersselector1 ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavControltramiteorestatus1 ;
-      private GXCombobox cmbavControltramiteorpagoestatus1 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus1 ;
-      private GXCombobox cmbavDynamicfiltersselector2 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavControltramiteorestatus2 ;
-      private GXCombobox cmbavControltramiteorpagoestatus2 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-      private GXCombobox cmbavDynamicfiltersselector3 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavControltramiteorestatus3 ;
-      private GXCombobox cmbavControltramiteorpagoestatus3 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus3 ;
-      private GXCombobox cmbavDynamicfiltersselector4 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavControltramiteorestatus4 ;
-      private GXCombobox cmbavControltramiteorpagoestatus4 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus4 ;
-      private GXCombobox cmbavDynamicfiltersselector5 ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
-      private GXCombobox cmbavControltramiteorestatus5 ;
-      private GXCombobox cmbavControltramiteorpagoestatus5 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus5 ;
       private GXCombobox cmbavAcciones ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV55ManageFiltersData ;
-      private wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private wwpbaseobjects.SdtWWPColumnsSelector AV48ColumnsSelector ;
       protected void E11HG2( )
       {
          // The event key is either one of the reserved tokens "<#Clean#>", "<#Save#>" and

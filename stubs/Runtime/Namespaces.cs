@@ -500,3 +500,8 @@ namespace GeneXus.Programs.autorizacion { internal static class NamespaceMarker 
 namespace GeneXus.Utils.Print { internal static class NamespaceMarker { } }
 namespace GeneXus.DataStore { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.SqlHelpers { internal static class NamespaceMarker { } }
+namespace OxMLSAXReader { internal static class NamespaceMarker { } }
+namespace GeneXus.Loggers { internal static class NamespaceMarker { } }
+namespace GeneXus.Utils.Helpers { internal static class NamespaceMarker { } }
+namespace GeneXus.Controls.WebPanel { internal static class NamespaceMarker { } }
+namespace GeneXus.Controls.WebGrid { internal static class NamespaceMarker { } }

@@ -56,6 +56,17 @@ namespace Program.Tests
 			Assert.Equal("BENITO JUAREZ", row.Field("NOMBREMUNICIPIO"));
 			Send(web.Get(Url), "ENTER", new Dictionary<string, string> { { "CVEFTEMT", "MT01" }, { "CVEPERSONA", "8" }, { "TIPOPERSONA", "F" }, { "NOMBRECOMPLETOPERSONA", "LUIS RUIZ" }, { "NOMBREMUNICIPIOPERSONA", "Benito Juarez" }, { "CVEPAIS", "MX" }, { "CVEENTIDADFEDERATIVA", "23" }, { "CVEREGION", "1" }, { "CVEDISTRITO", "1" }, { "CVEMUNICIPIO", "005" }, { "CVELOCALIDAD", "1" }, { "CVECOLONIA", "12" } });
 			Assert.Equal("LUIS RUIZ|BENITO JUAREZ|12", Scalar("SELECT NombreCompletoPersona || '|' || NombreMunicipioPersona || '|' || CveColonia FROM XIPERSONAS WHERE CveFteMT = 'MT01' AND CvePersona = 8"));
+			Send(web.Get(Url), "ENTER", new Dictionary<string, string> { { "CVEFTEMT", "ZZ" }, { "CVEPERSONA", "9" }, { "TIPOPERSONA", "F" }, { "CVEPAIS", "MX" }, { "CVEENTIDADFEDERATIVA", "23" }, { "CVEREGION", "1" }, { "CVEDISTRITO", "1" }, { "CVEMUNICIPIO", "005" }, { "CVELOCALIDAD", "1" }, { "CVECOLONIA", "12" } });
+			Assert.Equal("0", Scalar("SELECT COUNT(*) FROM XIPERSONAS WHERE CvePersona = 9"));
+		}
+
+		[Fact]
+		public void FirstShowsThePersonToUpdateAndEnterStoresTheChange( )
+		{
+			Page first = Send(web.Get(Url), "FIRST");
+			Assert.Equal("ANA LOPEZ", first.Field("NOMBRECOMPLETOPERSONA"));
+			Send(first, "ENTER", new Dictionary<string, string> { { "NOMBRECOMPLETOPERSONA", "ana lopez diaz" } });
+			Assert.Equal("ANA LOPEZ DIAZ", Scalar("SELECT NombreCompletoPersona FROM XIPERSONAS WHERE CvePersona = 7"));
 		}
 
 		[Fact]

@@ -1,7 +1,7 @@
 // The persons component's (personas) members that its pieces call and none holds: its answer when
 // opened alone at its URL (personas.aspx?viewer,<source>,<person> shows a person; with no
 // parameters it opens to insert one), its start (UserMain), the record navigation and the Enter,
-// Delete, Cancel and Select events, the saved values sent back with the form, the read-only
+// Delete and Select events, the saved values sent back with the form, the read-only
 // attributes of display mode and the markup. Written from its pieces and its twin, the persons
 // transaction personasprompt (part 066, personasprompt.9.cs), and the statement component of part
 // 237 (predioedocuenta.6.cs).
@@ -404,11 +404,20 @@ namespace GeneXus.Programs {
       {
       }
 
+      /// <summary>
+      /// The markup: the component's messages, the record navigation, the person's key, kind,
+      /// names, identity numbers, references, dates and address with its place (country to colony,
+      /// with the names read for them), contact data and the Confirm, Cancel and Delete buttons.
+      /// </summary>
       protected void DrawControls( )
       {
          GxWebStd.gx_div_start( context, sPrefix+"LAYOUTMAINTABLE", 1, 0, "px", 0, "px", "Table", "left", "top", "", "", "div");
          GxWebStd.gx_div_start( context, divTablemain_Internalname, 1, 0, "px", 0, "px", "TableMainTransaction", "left", "top", "", "", "div");
          context.WriteHtmlText( "<h1 id=\""+lblTitle_Internalname+"\">Persona</h1>") ;
+         foreach ( string message in context.GX_msglist )
+         {
+            context.WriteHtmlText( "<div class=\"gx-message\">"+HttpUtility.HtmlEncode( message)+"</div>") ;
+         }
          wb_button055( bttBtn_first_Internalname, "|<", "FIRST", bttBtn_first_Visible, 1);
          wb_button055( bttBtn_previous_Internalname, "<", "PREVIOUS", bttBtn_previous_Visible, 1);
          wb_button055( bttBtn_next_Internalname, ">", "NEXT", bttBtn_next_Visible, 1);

@@ -2972,3 +2972,8 @@ ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoObservaciones] NVARCHAR(2000)
 ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoArchivo] NVARCHAR(2048); -- the stored file's path, as the stand-in keeps a posted file
 ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoArchivoExtension] NVARCHAR(10);
 ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoArchivoNombre] NVARCHAR(100);
+
+-- The person's municipality name, as part 267's persons component stores it.
+ALTER TABLE [XIPERSONAS] ADD COLUMN [NombreMunicipioPersona] NVARCHAR(100);
+-- The person of an appraisal request, which part 267's persons component checks before a delete.
+ALTER TABLE [AL28SOLICITUDAVALUO] ADD COLUMN [SolicitudAvaluoPersonaId] INT;

@@ -505,3 +505,10 @@ namespace Excel { internal static class NamespaceMarker { } }
 namespace exportheaders_xlsx { internal static class NamespaceMarker { } }
 namespace GxEv3Upgrade { internal static class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecializedControls { internal static class NamespaceMarker { } }
+namespace GeneXus.DataStore { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.SqlHelpers { internal static class NamespaceMarker { } }
+namespace OxMLSAXReader { internal static class NamespaceMarker { } }
+namespace GeneXus.Loggers { internal static class NamespaceMarker { } }
+namespace GeneXus.Utils.Helpers { internal static class NamespaceMarker { } }
+namespace GeneXus.Controls.WebPanel { internal static class NamespaceMarker { } }
+namespace GeneXus.Controls.WebGrid { internal static class NamespaceMarker { } }

@@ -2953,3 +2953,10 @@ CREATE TABLE [TNEMAILCONFIGURACION] (
 );
 -- Part 268's signers list reads the signer's profession abbreviation (part 376's reorganisation names it).
 ALTER TABLE [CQCatTramitesDUFirmante] ADD COLUMN [CatTramitesDUFirmanteProfesionAbreviatura] NVARCHAR(8);
+-- The documents grid of a citizen's request (landador.mitramitesolicituddocumentowc, part 265):
+-- each document's description, type, stored file and the file's extension and name.
+ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocumentoDescripcion] NCHAR(80);
+ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocumentoTipo] NCHAR(2);
+ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocumentoArchivo] NVARCHAR(2048);
+ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocumentoExtension] NCHAR(20);
+ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocumentoNombre] NCHAR(40);

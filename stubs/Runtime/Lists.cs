@@ -41,3 +41,13 @@ namespace GeneXus.Utils
 		public static explicit operator System.Collections.Generic.List<T>( GXBaseCollection<T> collection ) => collection.items;
 	}
 }
+
+namespace GeneXus.Utils
+{
+	/// <summary>Marks a field as a collection of the given item type; nothing reads it here.</summary>
+	[System.AttributeUsage(System.AttributeTargets.Field | System.AttributeTargets.Property)]
+	public class ObjectCollectionAttribute : System.Attribute
+	{
+		public System.Type ItemType { get; set; }
+	}
+}

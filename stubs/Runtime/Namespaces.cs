@@ -297,6 +297,11 @@ namespace GeneXus.Encryption.GXKey { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.wrapper { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.validations { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.common_bitacora { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.cte { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.common { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.general { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.packages { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.trn { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.XMLSerialize { internal static class NamespaceMarker { } }
 namespace GeneXus.Controls.WebPanels { internal static class NamespaceMarker { } }
 namespace GeneXus.WWP { internal static class NamespaceMarker { } }

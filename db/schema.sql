@@ -2960,3 +2960,11 @@ ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocume
 ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocumentoArchivo] NVARCHAR(2048);
 ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocumentoExtension] NCHAR(20);
 ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocumentoNombre] NCHAR(40);
+-- A member's document as obtenerdatosdocumento reads it for the requisite review page
+-- (landador.mitramitesolicitudrequisitorevision, part 259): issue date, stored file with its name
+-- and extension, and observations.
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoEmisionFecha] DATETIME;
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoArchivo] NVARCHAR(1024);
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoArchivoNombre] NVARCHAR(256);
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoArchivoExtension] NCHAR(20);
+ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoObservaciones] NVARCHAR(2048);

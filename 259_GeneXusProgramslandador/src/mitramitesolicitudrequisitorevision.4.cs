@@ -6,6 +6,7 @@ using GeneXus.Web;
 using GeneXus.Db;
 using GeneXus.Data.NTier;
 using GeneXus.Reorg;
+using GeneXus.Http;
 using System.Web.SessionState;
 namespace GeneXus.Programs.landador {
    public partial class mitramitesolicitudrequisitorevision : GXDataArea , System.Web.SessionState.IRequiresSessionState

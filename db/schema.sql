@@ -2977,3 +2977,13 @@ ALTER TABLE [KUMiDocumento] ADD COLUMN [MiDocumentoArchivoNombre] NVARCHAR(100);
 ALTER TABLE [XIPERSONAS] ADD COLUMN [NombreMunicipioPersona] NVARCHAR(100);
 -- The person of an appraisal request, which part 267's persons component checks before a delete.
 ALTER TABLE [AL28SOLICITUDAVALUO] ADD COLUMN [SolicitudAvaluoPersonaId] INT;
+-- The documents grid of a citizen's request (landador.mitramitesolicituddocumentowc, part 265):
+-- each document's description, type, stored file and the file's extension and name.
+ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocumentoDescripcion] NCHAR(80);
+ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocumentoTipo] NCHAR(2);
+ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocumentoArchivo] NVARCHAR(2048);
+ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocumentoExtension] NCHAR(20);
+ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocumentoNombre] NCHAR(40);
+-- A member's document as obtenerdatosdocumento reads it for the requisite review page
+-- (landador.mitramitesolicitudrequisitorevision, part 259): issue date, stored file with its name
+-- and extension, and observations.

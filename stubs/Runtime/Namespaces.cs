@@ -498,3 +498,9 @@ namespace GeneXus.Web.Validation { internal static class NamespaceMarker { } }
 namespace GeneXus.Image { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.autorizacion { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.Print { internal static class NamespaceMarker { } }
+namespace GeneXus.Oracle { internal static class NamespaceMarker { } }
+namespace GeneXus.Validations { internal static class NamespaceMarker { } }
+namespace GeneXus.Reflection { internal static class NamespaceMarker { } }
+namespace GeneXus.SecurityApi { internal static class NamespaceMarker { } }
+namespace GeneXus.WebServices.WSDL { internal static class NamespaceMarker { } }
+namespace ICSharpCode.SharpZipLib.Zip { internal static class NamespaceMarker { } }

@@ -517,3 +517,9 @@ namespace GeneXus.Loggers { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.Helpers { internal static class NamespaceMarker { } }
 namespace GeneXus.Controls.WebPanel { internal static class NamespaceMarker { } }
 namespace GeneXus.Controls.WebGrid { internal static class NamespaceMarker { } }
+namespace GeneXus.Oracle { internal static class NamespaceMarker { } }
+namespace GeneXus.Validations { internal static class NamespaceMarker { } }
+namespace GeneXus.Reflection { internal static class NamespaceMarker { } }
+namespace GeneXus.SecurityApi { internal static class NamespaceMarker { } }
+namespace GeneXus.WebServices.WSDL { internal static class NamespaceMarker { } }
+namespace ICSharpCode.SharpZipLib.Zip { internal static class NamespaceMarker { } }

@@ -195,14 +195,10 @@ namespace GeneXus.Programs {
 		/// Operator codes for the three dynamic filter rows. They are echoed to their combos as
 		/// trimmed text after every option click.
 		/// </summary>
-		private short AV17DynamicFiltersOperator1 ;
-		private short AV22DynamicFiltersOperator2 ;
-		private short AV27DynamicFiltersOperator3 ;
 		/// <summary>
 		/// Current sort column code. The handlers here set 3 for the user and 4 for the licence
 		/// number.
 		/// </summary>
-		private short AV13OrderedBy ;
 		/// <summary>
 		/// Lower and upper bounds of the licence number filter, each parsed from the dropdown's
 		/// text.
@@ -225,50 +221,14 @@ namespace GeneXus.Programs {
 		private string Ddo_licenciasfuncionamientoid_Sortedstatus ;
 		private string Ddo_licenciasfuncionamientosolicitudcambiohorariousuario_Internalname ;
 		private string Ddo_licenciasfuncionamientoid_Internalname ;
-		private string cmbavDynamicfiltersoperator1_Internalname ;
-		private string cmbavDynamicfiltersoperator2_Internalname ;
-		private string cmbavDynamicfiltersoperator3_Internalname ;
 		/// <summary>
 		/// True when ordering is descending. It is always set together with AV13OrderedBy.
 		/// </summary>
-		private bool AV14OrderedDsc ;
 		/// <summary>
 		/// Checked right after S202 returns. When true, the calling handler stops at once.
 		/// </summary>
-		private bool returnInSub ;
 		private GeneXus.WebControls.GXUserControl ucDdo_licenciasfuncionamientosolicitudcambiohorariousuario ;
 		private GeneXus.WebControls.GXUserControl ucDdo_licenciasfuncionamientoid ;
-		private GeneXus.WebControls.GXCombobox cmbavDynamicfiltersoperator1 ;
-		private GeneXus.WebControls.GXCombobox cmbavDynamicfiltersoperator2 ;
-		private GeneXus.WebControls.GXCombobox cmbavDynamicfiltersoperator3 ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV53ManageFiltersData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV56CveFteMTTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV59LicenciasFuncionamentoSolicitudCambioHorarioIdTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV62LicenciasFuncionamientoSolicitudCambioHorarioUsuarioTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV65LicenciasFuncionamientoIdTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV68LicenciasFuncionamientoStatusTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV71LicenciasFuncionamientoPersonaIdTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV74LicenciasFuncionamientoTipoPersonaTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV77LicenciasFuncionamientoNombreCompletoTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV80LicenciasFuncionamientoNombreComercialTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV83LicenciasFuncionamientoEstablecimientoCalleTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV86LicenciasFuncionamientoSolicitudCambioHorarioFechaTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV91LicenciasFuncionamientoSolicitudCambioHorarioMotivoTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV94LicenciasFuncionamientoSolicitudCambioHorarioDiasTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV97LicenciasFuncionamientoEstablecimientoDiasHorarioAutorizadoTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV100LicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV103LicenciasFuncionamientoEstablecimientoHoraAperturaTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV106LicenciasFuncionamientoSolicitudCambioHorarioHoraCierreTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV109LicenciasFuncionamientoEstablecimientoHoraCierreTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV112LicenciasFuncionamientoSolicitudCambioHorarioDiasFinSemanaAutorizadoTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV115LicenciasFuncionamientoEstablecimientoDiasFinSemanaAutorizadoTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV118LicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaFinSemanaTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV121licenciasFuncionamientoEstablecimientoHoraAperturaFinSemanaTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV124LicenciasFuncionamientoSolicitudCambioHorarioHoraCierreFinSemanaTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV127LicenciasFuncionamientoEstablecimientoHoraCierreFinSemanaTitleFilterData ;
-		private GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV130LicenciasFuncionamientoSolicitudCambioHorarioObservacionesTitleFilterData ;
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV46ColumnsSelector ;
 	}
 
 }

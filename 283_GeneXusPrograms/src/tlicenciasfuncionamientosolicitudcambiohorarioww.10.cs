@@ -16,10 +16,6 @@ namespace GeneXus.Programs
 {
 	public partial class tlicenciasfuncionamientosolicitudcambiohorarioww : GXDataArea, IRequiresSessionState
    {
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV22DynamicFiltersOperator2 ;
-      private short AV27DynamicFiltersOperator3 ;
-      private short AV13OrderedBy ;
       private String Ddo_licenciasfuncionamientosolicitudcambiohorariofecha_Activeeventkey ;
       private String Ddo_licenciasfuncionamientosolicitudcambiohorariofecha_Filteredtext_get ;
       private String Ddo_licenciasfuncionamientosolicitudcambiohorariofecha_Filteredtextto_get ;
@@ -30,48 +26,12 @@ namespace GeneXus.Programs
       private String Ddo_licenciasfuncionamientosolicitudcambiohorariomotivo_Sortedstatus ;
       private String Ddo_licenciasfuncionamientosolicitudcambiohorariofecha_Internalname ;
       private String Ddo_licenciasfuncionamientosolicitudcambiohorariomotivo_Internalname ;
-      private String cmbavDynamicfiltersoperator1_Internalname ;
-      private String cmbavDynamicfiltersoperator2_Internalname ;
-      private String cmbavDynamicfiltersoperator3_Internalname ;
       private DateTime AV87TFLicenciasFuncionamientoSolicitudCambioHorarioFecha ;
       private DateTime AV88TFLicenciasFuncionamientoSolicitudCambioHorarioFecha_To ;
-      private bool AV14OrderedDsc ;
-      private bool returnInSub ;
       private String AV92TFLicenciasFuncionamientoSolicitudCambioHorarioMotivo ;
       private String AV93TFLicenciasFuncionamientoSolicitudCambioHorarioMotivo_Sel ;
       private GXUserControl ucDdo_licenciasfuncionamientosolicitudcambiohorariofecha ;
       private GXUserControl ucDdo_licenciasfuncionamientosolicitudcambiohorariomotivo ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV53ManageFiltersData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV56CveFteMTTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV59LicenciasFuncionamentoSolicitudCambioHorarioIdTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV62LicenciasFuncionamientoSolicitudCambioHorarioUsuarioTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV65LicenciasFuncionamientoIdTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV68LicenciasFuncionamientoStatusTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV71LicenciasFuncionamientoPersonaIdTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV74LicenciasFuncionamientoTipoPersonaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV77LicenciasFuncionamientoNombreCompletoTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV80LicenciasFuncionamientoNombreComercialTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV83LicenciasFuncionamientoEstablecimientoCalleTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV86LicenciasFuncionamientoSolicitudCambioHorarioFechaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV91LicenciasFuncionamientoSolicitudCambioHorarioMotivoTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV94LicenciasFuncionamientoSolicitudCambioHorarioDiasTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV97LicenciasFuncionamientoEstablecimientoDiasHorarioAutorizadoTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV100LicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV103LicenciasFuncionamientoEstablecimientoHoraAperturaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV106LicenciasFuncionamientoSolicitudCambioHorarioHoraCierreTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV109LicenciasFuncionamientoEstablecimientoHoraCierreTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV112LicenciasFuncionamientoSolicitudCambioHorarioDiasFinSemanaAutorizadoTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV115LicenciasFuncionamientoEstablecimientoDiasFinSemanaAutorizadoTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV118LicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaFinSemanaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV121licenciasFuncionamientoEstablecimientoHoraAperturaFinSemanaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV124LicenciasFuncionamientoSolicitudCambioHorarioHoraCierreFinSemanaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV127LicenciasFuncionamientoEstablecimientoHoraCierreFinSemanaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV130LicenciasFuncionamientoSolicitudCambioHorarioObservacionesTitleFilterData ;
-      private SdtWWPGridState AV10GridState ;
-      private SdtWWPColumnsSelector AV46ColumnsSelector ;
 
       /// <summary>
       /// Handles the header dropdown of the request date column. The active event key chooses the

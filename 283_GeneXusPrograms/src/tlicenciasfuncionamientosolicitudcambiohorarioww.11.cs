@@ -21,14 +21,10 @@ namespace GeneXus.Programs
 {
    public partial class tlicenciasfuncionamientosolicitudcambiohorarioww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-		private short AV17DynamicFiltersOperator1 ;
-		private short AV22DynamicFiltersOperator2 ;
-		private short AV27DynamicFiltersOperator3 ;
 		/// <summary>
 		/// This sort code is shared by all column dropdowns. Each sort handler overwrites it with
 		/// its own value, so only one column's order is held at a time.
 		/// </summary>
-		private short AV13OrderedBy ;
 		private string Ddo_licenciasfuncionamientosolicitudcambiohorariodias_Activeeventkey ;
 		/// <summary>
 		/// In the handlers shown, the _get values are only read, never written.
@@ -46,19 +42,14 @@ namespace GeneXus.Programs
 		private string Ddo_licenciasfuncionamientoestablecimientodiashorarioautorizado_Sortedstatus ;
 		private string Ddo_licenciasfuncionamientosolicitudcambiohorariodias_Internalname ;
 		private string Ddo_licenciasfuncionamientoestablecimientodiashorarioautorizado_Internalname ;
-		private string cmbavDynamicfiltersoperator1_Internalname ;
-		private string cmbavDynamicfiltersoperator2_Internalname ;
-		private string cmbavDynamicfiltersoperator3_Internalname ;
 		/// <summary>
 		/// True means descending. In the handlers shown, it is always set together with
 		/// AV13OrderedBy.
 		/// </summary>
-		private bool AV14OrderedDsc ;
 		/// <summary>
 		/// A subroutine sets this flag to make the calling event stop; it is checked right after
 		/// S202.
 		/// </summary>
-		private bool returnInSub ;
 		/// <summary>
 		/// The free text filter and its _Sel selected value are separate. The Filter branch sets
 		/// both from the dropdown at the same time.
@@ -69,41 +60,10 @@ namespace GeneXus.Programs
 		private string AV99TFLicenciasFuncionamientoEstablecimientoDiasHorarioAutorizado_Sel ;
 		private GXUserControl ucDdo_licenciasfuncionamientosolicitudcambiohorariodias ;
 		private GXUserControl ucDdo_licenciasfuncionamientoestablecimientodiashorarioautorizado ;
-		private GXCombobox cmbavDynamicfiltersoperator1 ;
-		private GXCombobox cmbavDynamicfiltersoperator2 ;
-		private GXCombobox cmbavDynamicfiltersoperator3 ;
 		/// <summary>
 		/// This collection is not changed by the handlers shown, but both of them resend it to the
 		/// client on every path that reaches the end.
 		/// </summary>
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV53ManageFiltersData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV56CveFteMTTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV59LicenciasFuncionamentoSolicitudCambioHorarioIdTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV62LicenciasFuncionamientoSolicitudCambioHorarioUsuarioTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV65LicenciasFuncionamientoIdTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV68LicenciasFuncionamientoStatusTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV71LicenciasFuncionamientoPersonaIdTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV74LicenciasFuncionamientoTipoPersonaTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV77LicenciasFuncionamientoNombreCompletoTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV80LicenciasFuncionamientoNombreComercialTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV83LicenciasFuncionamientoEstablecimientoCalleTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV86LicenciasFuncionamientoSolicitudCambioHorarioFechaTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV91LicenciasFuncionamientoSolicitudCambioHorarioMotivoTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV94LicenciasFuncionamientoSolicitudCambioHorarioDiasTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV97LicenciasFuncionamientoEstablecimientoDiasHorarioAutorizadoTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV100LicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV103LicenciasFuncionamientoEstablecimientoHoraAperturaTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV106LicenciasFuncionamientoSolicitudCambioHorarioHoraCierreTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV109LicenciasFuncionamientoEstablecimientoHoraCierreTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV112LicenciasFuncionamientoSolicitudCambioHorarioDiasFinSemanaAutorizadoTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV115LicenciasFuncionamientoEstablecimientoDiasFinSemanaAutorizadoTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV118LicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaFinSemanaTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV121licenciasFuncionamientoEstablecimientoHoraAperturaFinSemanaTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV124LicenciasFuncionamientoSolicitudCambioHorarioHoraCierreFinSemanaTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV127LicenciasFuncionamientoEstablecimientoHoraCierreFinSemanaTitleFilterData ;
-		private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV130LicenciasFuncionamientoSolicitudCambioHorarioObservacionesTitleFilterData ;
-		private SdtWWPGridState AV10GridState ;
-		private SdtWWPColumnsSelector AV46ColumnsSelector ;
 
 		/// <summary>
 		/// Handles an option picked in the dropdown of the requested days column. OrderASC or

@@ -199,14 +199,10 @@ namespace GeneXus.Programs {
       /// <summary>
       /// The three operator shorts are formatted to width 4 when they are pushed to their combos.
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV22DynamicFiltersOperator2 ;
-      private short AV27DynamicFiltersOperator3 ;
       /// <summary>
       /// Holds the column sort code, which is 15 or 16 in the handlers shown. It is sent to the
       /// client as text with no leading spaces.
       /// </summary>
-      private short AV13OrderedBy ;
       /// <summary>
       /// The dropdown's last event key. The handlers compare it with the OrderASC, OrderDSC and
       /// Filter tokens, and any other value matches no branch.
@@ -229,60 +225,24 @@ namespace GeneXus.Programs {
       private string Ddo_licenciasfuncionamientoestablecimientohoraapertura_Sortedstatus ;
       private string Ddo_licenciasfuncionamientosolicitudcambiohorariohoraapertura_Internalname ;
       private string Ddo_licenciasfuncionamientoestablecimientohoraapertura_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
       /// <summary>
       /// True means descending. It is set together with AV13OrderedBy, so the two always describe
       /// the same sort.
       /// </summary>
-      private bool AV14OrderedDsc ;
       /// <summary>
       /// Checked right after S202. When it is true, the current handler returns before changing any
       /// state.
       /// </summary>
-      private bool returnInSub ;
       private GXUserControl ucDdo_licenciasfuncionamientosolicitudcambiohorariohoraapertura ;
       private GXUserControl ucDdo_licenciasfuncionamientoestablecimientohoraapertura ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV53ManageFiltersData ;
       /// <summary>
       /// One options collection per grid column. All of them are resent after either handler runs,
       /// so none can be dropped from the resend blocks without the client copy going stale.
       /// </summary>
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV56CveFteMTTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV59LicenciasFuncionamentoSolicitudCambioHorarioIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV62LicenciasFuncionamientoSolicitudCambioHorarioUsuarioTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV65LicenciasFuncionamientoIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV68LicenciasFuncionamientoStatusTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV71LicenciasFuncionamientoPersonaIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV74LicenciasFuncionamientoTipoPersonaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV77LicenciasFuncionamientoNombreCompletoTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV80LicenciasFuncionamientoNombreComercialTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV83LicenciasFuncionamientoEstablecimientoCalleTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV86LicenciasFuncionamientoSolicitudCambioHorarioFechaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV91LicenciasFuncionamientoSolicitudCambioHorarioMotivoTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV94LicenciasFuncionamientoSolicitudCambioHorarioDiasTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV97LicenciasFuncionamientoEstablecimientoDiasHorarioAutorizadoTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV100LicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV103LicenciasFuncionamientoEstablecimientoHoraAperturaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV106LicenciasFuncionamientoSolicitudCambioHorarioHoraCierreTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV109LicenciasFuncionamientoEstablecimientoHoraCierreTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV112LicenciasFuncionamientoSolicitudCambioHorarioDiasFinSemanaAutorizadoTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV115LicenciasFuncionamientoEstablecimientoDiasFinSemanaAutorizadoTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV118LicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaFinSemanaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV121licenciasFuncionamientoEstablecimientoHoraAperturaFinSemanaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV124LicenciasFuncionamientoSolicitudCambioHorarioHoraCierreFinSemanaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV127LicenciasFuncionamientoEstablecimientoHoraCierreFinSemanaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV130LicenciasFuncionamientoSolicitudCambioHorarioObservacionesTitleFilterData ;
       /// <summary>
       /// The grid state is resent after every handled event, so it reflects the order and filters
       /// set earlier in the same call.
       /// </summary>
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV46ColumnsSelector ;
    }
 
 }

@@ -20,15 +20,9 @@ using GeneXus.XMLSerializer;
 using GeneXus.Programs;
 using GeneXus.WebControls;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.wwpbaseobjects.SDT;
-using GeneXus.Programs.licenciasfuncionamiento;
 namespace GeneXus.Programs {
    public partial class tlicenciasfuncionamientosolicitudcambiohorarioww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV22DynamicFiltersOperator2 ;
-      private short AV27DynamicFiltersOperator3 ;
-      private short AV13OrderedBy ;
       /// <summary>
       /// Holds the key of the last dropdown action. Only "&lt;#OrderASC#&gt;", "&lt;#OrderDSC#&gt;"
       /// and "&lt;#Filter#&gt;" change anything.
@@ -55,53 +49,17 @@ namespace GeneXus.Programs {
       private string Ddo_licenciasfuncionamientoestablecimientohoracierrefinsemana_Sortedstatus ;
       private string Ddo_licenciasfuncionamientosolicitudcambiohorariohoracierrefinsemana_Internalname ;
       private string Ddo_licenciasfuncionamientoestablecimientohoracierrefinsemana_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
       /// <summary>
       /// true means descending; it is set together with AV13OrderedBy whenever a column sort is
       /// chosen.
       /// </summary>
-      private bool AV14OrderedDsc ;
       /// <summary>
       /// When set after the call on the line before the check, both handlers return at once. The
       /// sort fields, the page reset and the whole resend of filter, column and grid state are then
       /// skipped for that request.
       /// </summary>
-      private bool returnInSub ;
       private GXUserControl ucDdo_licenciasfuncionamientosolicitudcambiohorariohoracierrefinsemana ;
       private GXUserControl ucDdo_licenciasfuncionamientoestablecimientohoracierrefinsemana ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV53ManageFiltersData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV56CveFteMTTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV59LicenciasFuncionamentoSolicitudCambioHorarioIdTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV62LicenciasFuncionamientoSolicitudCambioHorarioUsuarioTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV65LicenciasFuncionamientoIdTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV68LicenciasFuncionamientoStatusTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV71LicenciasFuncionamientoPersonaIdTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV74LicenciasFuncionamientoTipoPersonaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV77LicenciasFuncionamientoNombreCompletoTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV80LicenciasFuncionamientoNombreComercialTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV83LicenciasFuncionamientoEstablecimientoCalleTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV86LicenciasFuncionamientoSolicitudCambioHorarioFechaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV91LicenciasFuncionamientoSolicitudCambioHorarioMotivoTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV94LicenciasFuncionamientoSolicitudCambioHorarioDiasTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV97LicenciasFuncionamientoEstablecimientoDiasHorarioAutorizadoTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV100LicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV103LicenciasFuncionamientoEstablecimientoHoraAperturaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV106LicenciasFuncionamientoSolicitudCambioHorarioHoraCierreTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV109LicenciasFuncionamientoEstablecimientoHoraCierreTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV112LicenciasFuncionamientoSolicitudCambioHorarioDiasFinSemanaAutorizadoTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV115LicenciasFuncionamientoEstablecimientoDiasFinSemanaAutorizadoTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV118LicenciasFuncionamientoSolicitudCambioHorarioHoraAperturaFinSemanaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV121licenciasFuncionamientoEstablecimientoHoraAperturaFinSemanaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV124LicenciasFuncionamientoSolicitudCambioHorarioHoraCierreFinSemanaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV127LicenciasFuncionamientoEstablecimientoHoraCierreFinSemanaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV130LicenciasFuncionamientoSolicitudCambioHorarioObservacionesTitleFilterData ;
-      private SdtWWPGridState AV10GridState ;
-      private SdtWWPColumnsSelector AV46ColumnsSelector ;
       /// <summary>
       /// Handles a dropdown event on the requested weekend closing time column. An order key sets
       /// the sort and a filter key stores the filter, then the page state is sent back.

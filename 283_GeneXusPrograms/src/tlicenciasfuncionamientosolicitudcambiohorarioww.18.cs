@@ -16,7 +16,6 @@ using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.tlicenciasfuncionamientosolicitudcambiohorario_bc;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.WebControls;
 using System.Runtime.Caching;

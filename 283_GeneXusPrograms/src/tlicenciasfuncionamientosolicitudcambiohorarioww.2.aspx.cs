@@ -9,7 +9,6 @@ using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Job;
 using GeneXus.Data.Types;
 using GeneXus.Mail;
 using GeneXus.Metadata;

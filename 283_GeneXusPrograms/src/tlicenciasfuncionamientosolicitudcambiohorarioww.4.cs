@@ -1,3 +1,4 @@
+using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Programs;
 #pragma warning disable 219

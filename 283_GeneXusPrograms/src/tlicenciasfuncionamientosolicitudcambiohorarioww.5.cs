@@ -1,4 +1,3 @@
-using GeneXus.METADATA.MetaDefinitions.Language;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Configuration;
@@ -10,6 +9,7 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Storage;
+using GeneXus.Http;
 using GeneXus.Utils;
 using System.Data.SqlTypes;
 using GeneXus.Mime;

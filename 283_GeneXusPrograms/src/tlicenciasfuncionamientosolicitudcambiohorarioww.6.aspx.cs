@@ -17,19 +17,12 @@ using GeneXus.Mail;
 using GeneXus.Management;
 using GeneXus.Storage;
 using System.Drawing.Imaging;
-using Document = GeneXus.Reports.PDF.GxDocument;
-using Row = GeneXus.Reports.PDF.GxPdfRow;
-using wwpbaseobjects;
 using GeneXus.WebControls;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Mime;
 using GeneXus.Drawing;
-using GeneXus.Providers.Blob;
-using GeneXus.Providers.Image;
-using GeneXus.Tables;
-using Behavior4;
 namespace GeneXus.Programs {
    public partial class tlicenciasfuncionamientosolicitudcambiohorarioww : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -13,17 +13,13 @@ using System.Xml.Serialization;
 using GeneXus.Programs;
 using GeneXus.Programs.wwpbaseobjects;
 using System.Data.SqlTypes;
-using GeneXus.Programs.apps.licencias_de_funcionamiento;
 using GeneXus.SOAP;
 using GeneXus.Http.Server;
-using GeneXus.XViews;
-using GxClasses.Web.SOAP;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Reorg;
-using GeneXus.GxWebAssembly;
 namespace GeneXus.Programs
 {
 	public partial class tlicenciasfuncionamientosolicitudcambiohorarioww : GXDataArea, System.Web.SessionState.IRequiresSessionState

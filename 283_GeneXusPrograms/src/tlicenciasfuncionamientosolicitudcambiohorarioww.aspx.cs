@@ -13,14 +13,13 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GxClasses.Helpers;
 using GxClasses.Web;
-using GxEv3Up14_ElrivoVs3.REST;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
    /// <summary>
    /// IRequiresSessionState is the marker interface that makes ASP.NET give this page read and
    /// write access to session state on each request.
    /// </summary>
-   public class tlicenciasfuncionamientosolicitudcambiohorarioww : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class tlicenciasfuncionamientosolicitudcambiohorarioww : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Returns how many grid rows match the current dynamic and column filters, so the grid can

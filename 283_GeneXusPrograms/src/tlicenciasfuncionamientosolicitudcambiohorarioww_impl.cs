@@ -1,5 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Strings;
+using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs

@@ -1092,7 +1092,5 @@ namespace GeneXus.Programs {
       private string divLayoutmaintable_Internalname ;
       private string divHtml_bottomauxiliarcontrols_Internalname ;
       private string divGridtablewithpaginationbar_Internalname ;
-      private string cmbLicenciasFuncionamientoStatus_Title ;
-      private string cmbLicenciasFuncionamientoTipoPersona_Title ;
    }
 }

@@ -93,5 +93,17 @@ namespace Program.Tests
 			form["vACCIONES_0002"] = "2";
 			Assert.Contains("tlicenciasfuncionamientosolicitudcambiohorario.aspx?DLT,MT01,4,0", web.Post(Url, form, page).Html);
 		}
+
+		[Fact]
+		public void PagingBarNextShowsTheRequestsAfterTheFirstTen( )
+		{
+			for ( int i = 10; i < 20; i++ )
+				web.Sql("INSERT INTO TELICENCIASFUNCIONAMIENTOSOLCAMBIOHORARIO (CveFteMT, LicenciasFuncionamentoSolicitudCambioHorarioId, LicenciasFuncionamientoSolicitudCambioHorarioUsuario, LicenciasFuncionamientoId, LicenciasFuncionamientoSolicitudCambioHorarioObservaciones) VALUES ('MT01', @p0, 'EVA', 7001, 'OTRA')", i);
+			Page first = web.Get(Url);
+			Assert.Equal(10, Rows(first).Count);
+			var form = first.Form();
+			form["_GXUCEVENT"] = "GRIDPAGINATIONBAR.CHANGEPAGE;GRIDPAGINATIONBAR_Selectedpage=Next";
+			Assert.Equal(new[] { "18", "19" }, Rows(web.Post(Url, form, first)).Select(r => r[2]));
+		}
 	}
 }

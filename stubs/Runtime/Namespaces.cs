@@ -505,3 +505,4 @@ namespace Excel { internal static class NamespaceMarker { } }
 namespace exportheaders_xlsx { internal static class NamespaceMarker { } }
 namespace GxEv3Upgrade { internal static class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecializedControls { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.SOAP { internal static class NamespaceMarker { } }

@@ -506,3 +506,5 @@ namespace exportheaders_xlsx { internal static class NamespaceMarker { } }
 namespace GxEv3Upgrade { internal static class NamespaceMarker { } }
 namespace GeneXus.WebControls.SpecializedControls { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.SOAP { internal static class NamespaceMarker { } }
+namespace GeneXus.Application.Extensions { internal static class NamespaceMarker { } }
+namespace GeneXus.WebRemote { internal static class NamespaceMarker { } }

@@ -508,3 +508,6 @@ namespace GeneXus.WebControls.SpecializedControls { internal static class Namesp
 namespace GeneXus.Web.SOAP { internal static class NamespaceMarker { } }
 namespace GeneXus.Application.Extensions { internal static class NamespaceMarker { } }
 namespace GeneXus.WebRemote { internal static class NamespaceMarker { } }
+namespace GeneXus.XMLSchema { internal static class NamespaceMarker { } }
+namespace GxEncryptionDecryptionProvider { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.sessionmanager { internal static class NamespaceMarker { } }

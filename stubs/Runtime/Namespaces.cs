@@ -523,3 +523,9 @@ namespace GeneXus.Reflection { internal static class NamespaceMarker { } }
 namespace GeneXus.SecurityApi { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices.WSDL { internal static class NamespaceMarker { } }
 namespace ICSharpCode.SharpZipLib.Zip { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.SOAP { internal static class NamespaceMarker { } }
+namespace GeneXus.Application.Extensions { internal static class NamespaceMarker { } }
+namespace GeneXus.WebRemote { internal static class NamespaceMarker { } }
+namespace GeneXus.XMLSchema { internal static class NamespaceMarker { } }
+namespace GxEncryptionDecryptionProvider { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.sessionmanager { internal static class NamespaceMarker { } }

@@ -54,7 +54,7 @@ namespace GeneXus.Programs {
          new string[] {"LICENCIASFUNCIONAMIENTOSOLICITUDINCORUSODESC", "T9.[UsoDescripcion]"}
       };
 
-      private const string FromClause = " FROM [TELicenciasFuncionamientoSolicitudIncorporacion] T1" +
+      internal const string FromClause = " FROM [TELicenciasFuncionamientoSolicitudIncorporacion] T1" +
          " LEFT JOIN [XIPERSONAS] T2 ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[CvePersona] = T1.[LicenciasFuncionamientoSolicitudIncorporacionPersonaId]" +
          " LEFT JOIN [TETIPOSZONAS] T3 ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[TiposZonasId] = T1.[TiposZonasId]" +
          " LEFT JOIN [TEOFICINASFISCALES] T4 ON T4.[CveFteMT] = T1.[CveFteMT] AND T4.[OficinasFiscalesId] = T1.[OficinasFiscalesId]" +
@@ -78,7 +78,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>The WHERE clause of the constraints (see the provider's LOADCOLUMNOPTIONS) and the values it binds, in the order it names them.</summary>
-      protected static string conditional_where( Object[] dynConstraints ,
+      internal static string conditional_where( Object[] dynConstraints ,
                                                  List<Object> aValues )
       {
          string[] aText = (string[])dynConstraints[1];

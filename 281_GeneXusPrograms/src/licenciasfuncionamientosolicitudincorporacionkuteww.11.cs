@@ -22,7 +22,6 @@ using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.licenciasfuncionamientosolicitudincorporacion;
 namespace GeneXus.Programs
 {
 	public partial class licenciasfuncionamientosolicitudincorporacionkuteww : GXDataArea, System.Web.SessionState.IRequiresSessionState

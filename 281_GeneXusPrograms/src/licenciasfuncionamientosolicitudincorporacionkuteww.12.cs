@@ -1,4 +1,5 @@
 using GeneXus.Http.Server;
+using GeneXus.Http;
 using GeneXus.Mime;
 using System;
 using System.IO;

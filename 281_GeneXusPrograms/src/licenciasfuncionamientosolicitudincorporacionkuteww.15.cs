@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Http;
-using GeneXus.Http.Actions;
 using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.Resources;
@@ -142,10 +141,6 @@ namespace GeneXus.Programs {
       /// Operator of each filter row. It is sent to the client and to the combos as text formatted
       /// at width 4 with no decimals.
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV29DynamicFiltersOperator2 ;
-      private short AV41DynamicFiltersOperator3 ;
-      private short AV13OrderedBy ;
       private short AV76ManageFiltersExecutionStep ;
       private int subGrid_Rows;
       /// <summary>
@@ -200,25 +195,17 @@ namespace GeneXus.Programs {
       private string AV155TFTiposEstablecimientosDescripcion_Sel ;
       private string AV252Pgmname ;
       private string cmbavDynamicfiltersselector1_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
       private string cmbavDynamicfiltersselector2_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
       private string cmbavDynamicfiltersselector3_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
       /// <summary>
       /// Date column filters also come in value and _To pairs, passed side by side to the refresh.
       /// </summary>
-      private DateTime AV90TFSIncorporacionPermisoVigenciaDe ;
-      private DateTime AV91TFSIncorporacionPermisoVigenciaDe_To ;
-      private DateTime AV95TFSIncorporacionPermisoVigenciaHasta ;
-      private DateTime AV96TFSIncorporacionPermisoVigenciaHasta_To ;
       private DateTime AV106TFLicenciasFuncionamientoSolicitudIncorporacionFechaAlta ;
       private DateTime AV107TFLicenciasFuncionamientoSolicitudIncorporacionFechaAlta_To ;
       private DateTime AV111TFLicenciasFuncionamientoSolicitudIncorporacionFechaBaja ;
       private DateTime AV112TFLicenciasFuncionamientoSolicitudIncorporacionFechaBaja_To ;
       private DateTime AV116TFLicenciasFuncionamientoSolicitudIncorporacionFechaSuspencion ;
       private DateTime AV117TFLicenciasFuncionamientoSolicitudIncorporacionFechaSuspencion_To ;
-      private bool AV14OrderedDsc ;
       private bool AV27DynamicFiltersEnabled2 ;
       private bool AV39DynamicFiltersEnabled3 ;
       /// <summary>
@@ -232,7 +219,6 @@ namespace GeneXus.Programs {
       /// Set by a subroutine to make its caller stop. Every call site shown checks it right after
       /// the call and returns when it is set.
       /// </summary>
-      private bool returnInSub ;
       private string AV16DynamicFiltersSelector1 ;
       private string AV18LicenciasFuncionamientoSolicitudIncorporacionNombreComercial1 ;
       private string AV19LicenciasFuncionamientoSolicitudIncorporacionNombreCompleto1 ;
@@ -258,49 +244,18 @@ namespace GeneXus.Programs {
       /// under its own internal name after its CurrentValue is set.
       /// </summary>
       private GXCombobox cmbavDynamicfiltersselector1 ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
       private GXCombobox cmbavDynamicfiltersselector2 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
       private GXCombobox cmbavDynamicfiltersselector3 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
       /// <summary>
       /// Multi-value column filters are string collections and are passed whole to the refresh.
       /// </summary>
       private GxSimpleCollection<string> AV88TFLicenciasFuncionamientoSolicitudIncorporacionTipo_Sels ;
       private GxSimpleCollection<string> AV104TFLicenciasFuncionamientoSolicitudIncorporacionStatus_Sels ;
       private GxSimpleCollection<string> AV125TFLicenciasFuncionamientoSolicitudIncorporacionTipoPersona_Sels ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV74ManageFiltersData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV77CveFteMTTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV80LicenciasFuncionamientoSolicitudIncorporacionIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV83LicenciasFuncionamientoSolicitudIncorporacionUsuarioTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV86LicenciasFuncionamientoSolicitudIncorporacionTipoTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV89SIncorporacionPermisoVigenciaDeTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV94SIncorporacionPermisoVigenciaHastaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV99LicenciasFuncionamientoSolicitudIncorporacionLicenciasFuncionamientoIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV102LicenciasFuncionamientoSolicitudIncorporacionStatusTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV105LicenciasFuncionamientoSolicitudIncorporacionFechaAltaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV110LicenciasFuncionamientoSolicitudIncorporacionFechaBajaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV115LicenciasFuncionamientoSolicitudIncorporacionFechaSuspencionTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV120LicenciasFuncionamientoSolicitudIncorporacionPersonaIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV123LicenciasFuncionamientoSolicitudIncorporacionTipoPersonaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV126LicenciasFuncionamientoSolicitudIncorporacionRFCTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV129LicenciasFuncionamientoSolicitudIncorporacionCURPTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV132LicenciasFuncionamientoSolicitudIncorporacionNombreCompletoTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV135LicenciasFuncionamientoSolicitudIncorporacionNombreComercialTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV138TiposZonasIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV141TiposZonasDescripcionTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV144OficinasFiscalesIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV147OficinasFiscalesNombreTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV150TiposEstablecimientosIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV153TiposEstablecimientosDescripcionTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV156LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPaisTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV159LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoEntidadFederativaTitleFilterData ;
       /// <summary>
       /// Grid state. It is passed into the refresh and then sent whole to the browser right after
       /// it.
       /// </summary>
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV67ColumnsSelector ;
    }
 
 }

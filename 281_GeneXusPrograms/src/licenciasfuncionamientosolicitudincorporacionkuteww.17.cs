@@ -140,145 +140,14 @@ namespace GeneXus.Programs
          AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Values", cmbavDynamicfiltersoperator2.ToJavascriptSource(), true);
       }
 
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV29DynamicFiltersOperator2 ;
-      private short AV41DynamicFiltersOperator3 ;
-      private short AV13OrderedBy ;
-      private short AV76ManageFiltersExecutionStep ;
-      private int subGrid_Rows ;
-      private int AV121TFLicenciasFuncionamientoSolicitudIncorporacionPersonaId ;
-      private int AV122TFLicenciasFuncionamientoSolicitudIncorporacionPersonaId_To ;
-      private int AV139TFTiposZonasId ;
-      private int AV140TFTiposZonasId_To ;
-      private int AV145TFOficinasFiscalesId ;
-      private int AV146TFOficinasFiscalesId_To ;
-      private int AV151TFTiposEstablecimientosId ;
-      private int AV152TFTiposEstablecimientosId_To ;
-      private long AV81TFLicenciasFuncionamientoSolicitudIncorporacionId ;
-      private long AV82TFLicenciasFuncionamientoSolicitudIncorporacionId_To ;
-      private long AV100TFLicenciasFuncionamientoSolicitudIncorporacionLicenciasFuncionamientoId ;
-      private long AV101TFLicenciasFuncionamientoSolicitudIncorporacionLicenciasFuncionamientoId_To ;
-      private string AV20TiposZonasDescripcion1 ;
-      private string AV21OficinasFiscalesNombre1 ;
-      private string AV22TiposEstablecimientosDescripcion1 ;
-      private string AV23LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoColoniaNombre1 ;
-      private string AV24LicenciasFuncionamientoSolicitudIncorporacionGiroComercialDescripcion1 ;
-      private string AV25LicenciasFuncionamientoSolicitudIncorporacionCategoriasDescripcion1 ;
-      private string AV26LicenciasFuncionamientoSolicitudIncorUsoDesc1 ;
-      private string AV32TiposZonasDescripcion2 ;
-      private string AV33OficinasFiscalesNombre2 ;
-      private string AV34TiposEstablecimientosDescripcion2 ;
-      private string AV35LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoColoniaNombre2 ;
-      private string AV36LicenciasFuncionamientoSolicitudIncorporacionGiroComercialDescripcion2 ;
-      private string AV37LicenciasFuncionamientoSolicitudIncorporacionCategoriasDescripcion2 ;
-      private string AV38LicenciasFuncionamientoSolicitudIncorUsoDesc2 ;
-      private string AV44TiposZonasDescripcion3 ;
-      private string AV45OficinasFiscalesNombre3 ;
-      private string AV46TiposEstablecimientosDescripcion3 ;
-      private string AV47LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoColoniaNombre3 ;
-      private string AV48LicenciasFuncionamientoSolicitudIncorporacionGiroComercialDescripcion3 ;
-      private string AV49LicenciasFuncionamientoSolicitudIncorporacionCategoriasDescripcion3 ;
-      private string AV50LicenciasFuncionamientoSolicitudIncorUsoDesc3 ;
-      private string AV78TFCveFteMT ;
-      private string AV79TFCveFteMT_Sel ;
-      private string AV84TFLicenciasFuncionamientoSolicitudIncorporacionUsuario ;
-      private string AV85TFLicenciasFuncionamientoSolicitudIncorporacionUsuario_Sel ;
-      private string AV130TFLicenciasFuncionamientoSolicitudIncorporacionCURP ;
-      private string AV131TFLicenciasFuncionamientoSolicitudIncorporacionCURP_Sel ;
-      private string AV142TFTiposZonasDescripcion ;
-      private string AV143TFTiposZonasDescripcion_Sel ;
-      private string AV148TFOficinasFiscalesNombre ;
-      private string AV149TFOficinasFiscalesNombre_Sel ;
-      private string AV154TFTiposEstablecimientosDescripcion ;
-      private string AV155TFTiposEstablecimientosDescripcion_Sel ;
-      private string AV252Pgmname ;
-      private string cmbavDynamicfiltersselector1_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavDynamicfiltersselector2_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavDynamicfiltersselector3_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private DateTime AV90TFSIncorporacionPermisoVigenciaDe ;
-      private DateTime AV91TFSIncorporacionPermisoVigenciaDe_To ;
-      private DateTime AV95TFSIncorporacionPermisoVigenciaHasta ;
-      private DateTime AV96TFSIncorporacionPermisoVigenciaHasta_To ;
-      private DateTime AV106TFLicenciasFuncionamientoSolicitudIncorporacionFechaAlta ;
-      private DateTime AV107TFLicenciasFuncionamientoSolicitudIncorporacionFechaAlta_To ;
-      private DateTime AV111TFLicenciasFuncionamientoSolicitudIncorporacionFechaBaja ;
-      private DateTime AV112TFLicenciasFuncionamientoSolicitudIncorporacionFechaBaja_To ;
-      private DateTime AV116TFLicenciasFuncionamientoSolicitudIncorporacionFechaSuspencion ;
-      private DateTime AV117TFLicenciasFuncionamientoSolicitudIncorporacionFechaSuspencion_To ;
-      private bool AV14OrderedDsc ;
-      private bool AV27DynamicFiltersEnabled2 ;
-      private bool AV39DynamicFiltersEnabled3 ;
-      private bool AV52DynamicFiltersIgnoreFirst ;
       /// <summary>
       /// E41GF2 raises this before its subroutines and lowers it only on the path that reaches the
       /// grid refresh.
       /// </summary>
-      private bool AV51DynamicFiltersRemoving ;
       /// <summary>
       /// Subroutines set this to make the calling event stop. In the events shown, every subroutine
       /// call is followed by a check that returns when it is true.
       /// </summary>
-      private bool returnInSub ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV18LicenciasFuncionamientoSolicitudIncorporacionNombreComercial1 ;
-      private string AV19LicenciasFuncionamientoSolicitudIncorporacionNombreCompleto1 ;
-      private string AV28DynamicFiltersSelector2 ;
-      private string AV30LicenciasFuncionamientoSolicitudIncorporacionNombreComercial2 ;
-      private string AV31LicenciasFuncionamientoSolicitudIncorporacionNombreCompleto2 ;
-      private string AV40DynamicFiltersSelector3 ;
-      private string AV42LicenciasFuncionamientoSolicitudIncorporacionNombreComercial3 ;
-      private string AV43LicenciasFuncionamientoSolicitudIncorporacionNombreCompleto3 ;
-      private string AV162Grid_InternalName ;
-      private string AV127TFLicenciasFuncionamientoSolicitudIncorporacionRFC ;
-      private string AV128TFLicenciasFuncionamientoSolicitudIncorporacionRFC_Sel ;
-      private string AV133TFLicenciasFuncionamientoSolicitudIncorporacionNombreCompleto ;
-      private string AV134TFLicenciasFuncionamientoSolicitudIncorporacionNombreCompleto_Sel ;
-      private string AV136TFLicenciasFuncionamientoSolicitudIncorporacionNombreComercial ;
-      private string AV137TFLicenciasFuncionamientoSolicitudIncorporacionNombreComercial_Sel ;
-      private string AV157TFLicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPais ;
-      private string AV158TFLicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPais_Sel ;
-      private string AV160TFLicenciasFuncionamientoSolicitudIncorporacionEstablecimientoEntidadFederativa ;
-      private string AV161TFLicenciasFuncionamientoSolicitudIncorporacionEstablecimientoEntidadFederativa_Sel ;
-      private GXCombobox cmbavDynamicfiltersselector1 ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavDynamicfiltersselector2 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavDynamicfiltersselector3 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GxSimpleCollection<string> AV88TFLicenciasFuncionamientoSolicitudIncorporacionTipo_Sels ;
-      private GxSimpleCollection<string> AV104TFLicenciasFuncionamientoSolicitudIncorporacionStatus_Sels ;
-      private GxSimpleCollection<string> AV125TFLicenciasFuncionamientoSolicitudIncorporacionTipoPersona_Sels ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV74ManageFiltersData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV77CveFteMTTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV80LicenciasFuncionamientoSolicitudIncorporacionIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV83LicenciasFuncionamientoSolicitudIncorporacionUsuarioTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV86LicenciasFuncionamientoSolicitudIncorporacionTipoTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV89SIncorporacionPermisoVigenciaDeTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV94SIncorporacionPermisoVigenciaHastaTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV99LicenciasFuncionamientoSolicitudIncorporacionLicenciasFuncionamientoIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV102LicenciasFuncionamientoSolicitudIncorporacionStatusTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV105LicenciasFuncionamientoSolicitudIncorporacionFechaAltaTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV110LicenciasFuncionamientoSolicitudIncorporacionFechaBajaTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV115LicenciasFuncionamientoSolicitudIncorporacionFechaSuspencionTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV120LicenciasFuncionamientoSolicitudIncorporacionPersonaIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV123LicenciasFuncionamientoSolicitudIncorporacionTipoPersonaTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV126LicenciasFuncionamientoSolicitudIncorporacionRFCTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV129LicenciasFuncionamientoSolicitudIncorporacionCURPTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV132LicenciasFuncionamientoSolicitudIncorporacionNombreCompletoTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV135LicenciasFuncionamientoSolicitudIncorporacionNombreComercialTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV138TiposZonasIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV141TiposZonasDescripcionTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV144OficinasFiscalesIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV147OficinasFiscalesNombreTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV150TiposEstablecimientosIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV153TiposEstablecimientosDescripcionTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV156LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPaisTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV159LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoEntidadFederativaTitleFilterData ;
-      private wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private wwpbaseobjects.SdtWWPColumnsSelector AV67ColumnsSelector ;
    }
 
 }

@@ -13,7 +13,6 @@ using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using GeneXus.Programs;
-using GeneXus.Programs.wwdbaseobjects;
 namespace GeneXus.Programs {
    public partial class licenciasfuncionamientosolicitudincorporacionkuteww : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

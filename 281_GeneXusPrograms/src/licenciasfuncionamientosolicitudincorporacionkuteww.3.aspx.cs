@@ -19,20 +19,14 @@ using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class licenciasfuncionamientosolicitudincorporacionkuteww : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
-      short AV17DynamicFiltersOperator1 ;
-      short AV29DynamicFiltersOperator2 ;
-      short AV41DynamicFiltersOperator3 ;
       /// <summary>
       /// The current sort column code. The dropdown handlers shown set it to 12 for suspension date
       /// and 13 for the person column.
       /// </summary>
-      short AV13OrderedBy ;
       /// <summary>
       /// The "from" and "to" bounds of the person column filter. They are parsed from the
       /// dropdown's filter texts and sent back as 8-digit integers.
       /// </summary>
-      int AV121TFLicenciasFuncionamientoSolicitudIncorporacionPersonaId ;
-      int AV122TFLicenciasFuncionamientoSolicitudIncorporacionPersonaId_To ;
       /// <summary>
       /// The key of the option the user clicked: "&lt;#OrderASC#&gt;", "&lt;#OrderDSC#&gt;" or
       /// "&lt;#Filter#&gt;". Any other value leaves sort and filter unchanged.
@@ -47,62 +41,24 @@ namespace GeneXus.Programs {
       string Ddo_licenciasfuncionamientosolicitudincorporacionpersonaid_Sortedstatus ;
       string Ddo_licenciasfuncionamientosolicitudincorporacionfechasuspencion_Internalname ;
       string Ddo_licenciasfuncionamientosolicitudincorporacionpersonaid_Internalname ;
-      string cmbavDynamicfiltersoperator1_Internalname ;
-      string cmbavDynamicfiltersoperator2_Internalname ;
-      string cmbavDynamicfiltersoperator3_Internalname ;
       /// <summary>
       /// The "from" and "to" bounds of the suspension-date filter. They are parsed from the
       /// dropdown texts with date format code 2.
       /// </summary>
-      DateTime AV116TFLicenciasFuncionamientoSolicitudIncorporacionFechaSuspencion ;
-      DateTime AV117TFLicenciasFuncionamientoSolicitudIncorporacionFechaSuspencion_To ;
       /// <summary>
       /// True for a descending sort. It is always assigned together with AV13OrderedBy, so the two
       /// describe the same column.
       /// </summary>
-      bool AV14OrderedDsc ;
       /// <summary>
       /// Checked right after S202. When set, the calling handler returns before changing the order
       /// or sending any state.
       /// </summary>
-      bool returnInSub ;
       GXUserControl ucDdo_licenciasfuncionamientosolicitudincorporacionfechasuspencion ;
       GXUserControl ucDdo_licenciasfuncionamientosolicitudincorporacionpersonaid ;
-      GXCombobox cmbavDynamicfiltersoperator1 ;
-      GXCombobox cmbavDynamicfiltersoperator2 ;
-      GXCombobox cmbavDynamicfiltersoperator3 ;
       /// <summary>
       /// These collections are sent back in full on every dropdown option click. A new title-filter
       /// column needs its own send line in both handlers.
       /// </summary>
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV74ManageFiltersData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV77CveFteMTTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV80LicenciasFuncionamientoSolicitudIncorporacionIdTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV83LicenciasFuncionamientoSolicitudIncorporacionUsuarioTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV86LicenciasFuncionamientoSolicitudIncorporacionTipoTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV89SIncorporacionPermisoVigenciaDeTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV94SIncorporacionPermisoVigenciaHastaTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV99LicenciasFuncionamientoSolicitudIncorporacionLicenciasFuncionamientoIdTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV102LicenciasFuncionamientoSolicitudIncorporacionStatusTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV105LicenciasFuncionamientoSolicitudIncorporacionFechaAltaTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV110LicenciasFuncionamientoSolicitudIncorporacionFechaBajaTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV115LicenciasFuncionamientoSolicitudIncorporacionFechaSuspencionTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV120LicenciasFuncionamientoSolicitudIncorporacionPersonaIdTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV123LicenciasFuncionamientoSolicitudIncorporacionTipoPersonaTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV126LicenciasFuncionamientoSolicitudIncorporacionRFCTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV129LicenciasFuncionamientoSolicitudIncorporacionCURPTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV132LicenciasFuncionamientoSolicitudIncorporacionNombreCompletoTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV135LicenciasFuncionamientoSolicitudIncorporacionNombreComercialTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV138TiposZonasIdTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV141TiposZonasDescripcionTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV144OficinasFiscalesIdTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV147OficinasFiscalesNombreTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV150TiposEstablecimientosIdTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV153TiposEstablecimientosDescripcionTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV156LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPaisTitleFilterData ;
-      GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV159LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoEntidadFederativaTitleFilterData ;
-      SdtWWPGridState AV10GridState ;
-      SdtWWPColumnsSelector AV67ColumnsSelector ;
       /// <summary>
       /// Handles an option clicked in the suspension-date column's dropdown. A sort key switches
       /// the grid order to this column, a filter key stores the date range, and any other key

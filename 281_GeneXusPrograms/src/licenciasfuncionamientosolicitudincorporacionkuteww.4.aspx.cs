@@ -10,6 +10,7 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
+using GeneXus.Http;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Programs.wwpbaseobjects;
@@ -196,13 +197,9 @@ namespace GeneXus.Programs
       /// Operators of the three dynamic filter rows. They are shorts and are shown in the combos as
       /// trimmed number strings.
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV29DynamicFiltersOperator2 ;
-      private short AV41DynamicFiltersOperator3 ;
       /// <summary>
       /// Holds the ordering value set by the column handlers: 16 for personal ID, 17 for full name.
       /// </summary>
-      private short AV13OrderedBy ;
       /// <summary>
       /// Only "&lt;#OrderASC#&gt;", "&lt;#OrderDSC#&gt;" and "&lt;#Filter#&gt;" change state in
       /// E28GF2. Any other value leads only to the state re-send.
@@ -217,8 +214,6 @@ namespace GeneXus.Programs
       private string Ddo_licenciasfuncionamientosolicitudincorporacionnombrecompleto_Activeeventkey ;
       private string Ddo_licenciasfuncionamientosolicitudincorporacionnombrecompleto_Filteredtext_get ;
       private string Ddo_licenciasfuncionamientosolicitudincorporacionnombrecompleto_Selectedvalue_get ;
-      private string AV130TFLicenciasFuncionamientoSolicitudIncorporacionCURP ;
-      private string AV131TFLicenciasFuncionamientoSolicitudIncorporacionCURP_Sel ;
       /// <summary>
       /// After a sort through the handler this holds "ASC" or "DSC", and it is sent to the column
       /// control.
@@ -227,53 +222,15 @@ namespace GeneXus.Programs
       private string Ddo_licenciasfuncionamientosolicitudincorporacionnombrecompleto_Sortedstatus ;
       private string Ddo_licenciasfuncionamientosolicitudincorporacioncurp_Internalname ;
       private string Ddo_licenciasfuncionamientosolicitudincorporacionnombrecompleto_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
       /// <summary>
       /// True means descending. It is set from the same event-key test that produces the
       /// SortedStatus text.
       /// </summary>
-      private bool AV14OrderedDsc ;
       /// <summary>
       /// Set by subroutines such as S202 to make the calling handler return at once.
       /// </summary>
-      private bool returnInSub ;
-      private string AV133TFLicenciasFuncionamientoSolicitudIncorporacionNombreCompleto ;
-      private string AV134TFLicenciasFuncionamientoSolicitudIncorporacionNombreCompleto_Sel ;
       private GXUserControl ucDdo_licenciasfuncionamientosolicitudincorporacioncurp ;
       private GXUserControl ucDdo_licenciasfuncionamientosolicitudincorporacionnombrecompleto ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV74ManageFiltersData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV77CveFteMTTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV80LicenciasFuncionamientoSolicitudIncorporacionIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV83LicenciasFuncionamientoSolicitudIncorporacionUsuarioTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV86LicenciasFuncionamientoSolicitudIncorporacionTipoTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV89SIncorporacionPermisoVigenciaDeTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV94SIncorporacionPermisoVigenciaHastaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV99LicenciasFuncionamientoSolicitudIncorporacionLicenciasFuncionamientoIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV102LicenciasFuncionamientoSolicitudIncorporacionStatusTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV105LicenciasFuncionamientoSolicitudIncorporacionFechaAltaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV110LicenciasFuncionamientoSolicitudIncorporacionFechaBajaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV115LicenciasFuncionamientoSolicitudIncorporacionFechaSuspencionTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV120LicenciasFuncionamientoSolicitudIncorporacionPersonaIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV123LicenciasFuncionamientoSolicitudIncorporacionTipoPersonaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV126LicenciasFuncionamientoSolicitudIncorporacionRFCTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV129LicenciasFuncionamientoSolicitudIncorporacionCURPTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV132LicenciasFuncionamientoSolicitudIncorporacionNombreCompletoTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV135LicenciasFuncionamientoSolicitudIncorporacionNombreComercialTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV138TiposZonasIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV141TiposZonasDescripcionTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV144OficinasFiscalesIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV147OficinasFiscalesNombreTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV150TiposEstablecimientosIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV153TiposEstablecimientosDescripcionTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV156LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPaisTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV159LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoEntidadFederativaTitleFilterData ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV67ColumnsSelector ;
    }
 
 }

@@ -3,7 +3,6 @@ namespace GeneXus.Programs {
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using GeneXus.Web.Security;
-   using GeneXus.File;
    using GeneXus.XML;
    using System.Web;
 

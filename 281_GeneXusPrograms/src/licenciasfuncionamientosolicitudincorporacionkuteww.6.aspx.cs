@@ -190,25 +190,15 @@ namespace GeneXus.Programs {
       /// <summary>
       /// S202 may set this flag. The handlers return at once when it is true after that call.
       /// </summary>
-      private bool returnInSub ;
-      private string AV154TFTiposEstablecimientosDescripcion ;
-      private string AV155TFTiposEstablecimientosDescripcion_Sel ;
       private string Ddo_tiposestablecimientosdescripcion_Sortedstatus ;
       private string Ddo_licenciasfuncionamientosolicitudincorporacionestablecimientopais_Sortedstatus ;
-      private string AV157TFLicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPais ;
-      private string AV158TFLicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPais_Sel ;
       /// <summary>
       /// True means descending. The handlers here set it from the drop-down key, false only for
       /// "&lt;#OrderASC#&gt;".
       /// </summary>
-      private bool AV14OrderedDsc ;
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV29DynamicFiltersOperator2 ;
-      private short AV41DynamicFiltersOperator3 ;
       /// <summary>
       /// Holds the column order code. The handlers here write 23 or 24.
       /// </summary>
-      private short AV13OrderedBy ;
       /// <summary>
       /// Raw event key from the drop-down. Only "&lt;#OrderASC#&gt;", "&lt;#OrderDSC#&gt;" and
       /// "&lt;#Filter#&gt;" are acted on, and any other value only triggers the re-send.
@@ -231,42 +221,8 @@ namespace GeneXus.Programs {
       private string Ddo_licenciasfuncionamientosolicitudincorporacionestablecimientopais_Selectedvalue_get ;
       private string Ddo_tiposestablecimientosdescripcion_Internalname ;
       private string Ddo_licenciasfuncionamientosolicitudincorporacionestablecimientopais_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
       private GXUserControl ucDdo_tiposestablecimientosdescripcion ;
       private GXUserControl ucDdo_licenciasfuncionamientosolicitudincorporacionestablecimientopais ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV74ManageFiltersData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV77CveFteMTTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV80LicenciasFuncionamientoSolicitudIncorporacionIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV83LicenciasFuncionamientoSolicitudIncorporacionUsuarioTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV86LicenciasFuncionamientoSolicitudIncorporacionTipoTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV89SIncorporacionPermisoVigenciaDeTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV94SIncorporacionPermisoVigenciaHastaTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV99LicenciasFuncionamientoSolicitudIncorporacionLicenciasFuncionamientoIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV102LicenciasFuncionamientoSolicitudIncorporacionStatusTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV105LicenciasFuncionamientoSolicitudIncorporacionFechaAltaTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV110LicenciasFuncionamientoSolicitudIncorporacionFechaBajaTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV115LicenciasFuncionamientoSolicitudIncorporacionFechaSuspencionTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV120LicenciasFuncionamientoSolicitudIncorporacionPersonaIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV123LicenciasFuncionamientoSolicitudIncorporacionTipoPersonaTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV126LicenciasFuncionamientoSolicitudIncorporacionRFCTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV129LicenciasFuncionamientoSolicitudIncorporacionCURPTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV132LicenciasFuncionamientoSolicitudIncorporacionNombreCompletoTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV135LicenciasFuncionamientoSolicitudIncorporacionNombreComercialTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV138TiposZonasIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV141TiposZonasDescripcionTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV144OficinasFiscalesIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV147OficinasFiscalesNombreTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV150TiposEstablecimientosIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV153TiposEstablecimientosDescripcionTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV156LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPaisTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV159LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoEntidadFederativaTitleFilterData ;
-      private wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private wwpbaseobjects.SdtWWPColumnsSelector AV67ColumnsSelector ;
    }
 
 }

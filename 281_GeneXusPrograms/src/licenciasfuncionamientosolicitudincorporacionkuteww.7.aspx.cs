@@ -17,66 +17,24 @@ namespace GeneXus.Programs
 {
    public partial class licenciasfuncionamientosolicitudincorporacionkuteww : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
-      protected short AV17DynamicFiltersOperator1 ;
-      protected short AV29DynamicFiltersOperator2 ;
-      protected short AV41DynamicFiltersOperator3 ;
       protected int imgAdddynamicfilters1_Visible ;
       protected int imgRemovedynamicfilters1_Visible ;
-      protected int imgAdddynamicfilters2_Visible ;
-      protected int imgRemovedynamicfilters2_Visible ;
-      protected string AV20TiposZonasDescripcion1 ;
-      protected string AV21OficinasFiscalesNombre1 ;
-      protected string AV22TiposEstablecimientosDescripcion1 ;
-      protected string AV23LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoColoniaNombre1 ;
-      protected string AV24LicenciasFuncionamientoSolicitudIncorporacionGiroComercialDescripcion1 ;
-      protected string AV25LicenciasFuncionamientoSolicitudIncorporacionCategoriasDescripcion1 ;
-      protected string AV26LicenciasFuncionamientoSolicitudIncorUsoDesc1 ;
-      protected string AV32TiposZonasDescripcion2 ;
-      protected string AV33OficinasFiscalesNombre2 ;
-      protected string AV34TiposEstablecimientosDescripcion2 ;
-      protected string AV35LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoColoniaNombre2 ;
-      protected string AV36LicenciasFuncionamientoSolicitudIncorporacionGiroComercialDescripcion2 ;
-      protected string AV37LicenciasFuncionamientoSolicitudIncorporacionCategoriasDescripcion2 ;
-      protected string AV38LicenciasFuncionamientoSolicitudIncorUsoDesc2 ;
-      protected string AV44TiposZonasDescripcion3 ;
-      protected string AV45OficinasFiscalesNombre3 ;
-      protected string AV46TiposEstablecimientosDescripcion3 ;
-      protected string AV47LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoColoniaNombre3 ;
-      protected string AV48LicenciasFuncionamientoSolicitudIncorporacionGiroComercialDescripcion3 ;
-      protected string AV49LicenciasFuncionamientoSolicitudIncorporacionCategoriasDescripcion3 ;
-      protected string AV50LicenciasFuncionamientoSolicitudIncorUsoDesc3 ;
       protected string lblJsdynamicfilters_Internalname ;
       protected string lblJsdynamicfilters_Caption ;
       protected string tblTabledynamicfilters_Internalname ;
       protected string imgAdddynamicfilters1_Internalname ;
       protected string imgRemovedynamicfilters1_Internalname ;
-      protected string imgAdddynamicfilters2_Internalname ;
-      protected string imgRemovedynamicfilters2_Internalname ;
       /// <summary>
       /// Set to true by S232 when the state has a second entry; the same holds for the third-row
       /// flag below. S232 never sets either flag back to false.
       /// </summary>
-      protected bool AV27DynamicFiltersEnabled2 ;
-      protected bool AV39DynamicFiltersEnabled3 ;
       /// <summary>
       /// When set, S232 ends by clearing the filter script caption.
       /// </summary>
-      protected bool AV51DynamicFiltersRemoving ;
-      protected bool returnInSub ;
-      protected string AV16DynamicFiltersSelector1 ;
-      protected string AV18LicenciasFuncionamientoSolicitudIncorporacionNombreComercial1 ;
-      protected string AV19LicenciasFuncionamientoSolicitudIncorporacionNombreCompleto1 ;
-      protected string AV28DynamicFiltersSelector2 ;
-      protected string AV30LicenciasFuncionamientoSolicitudIncorporacionNombreComercial2 ;
-      protected string AV31LicenciasFuncionamientoSolicitudIncorporacionNombreCompleto2 ;
-      protected string AV40DynamicFiltersSelector3 ;
-      protected string AV42LicenciasFuncionamientoSolicitudIncorporacionNombreComercial3 ;
-      protected string AV43LicenciasFuncionamientoSolicitudIncorporacionNombreCompleto3 ;
       /// <summary>
       /// Saved grid state read by S232. Its dynamic filter collection holds one entry per filter
       /// row, in row order.
       /// </summary>
-      protected GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
       /// <summary>
       /// Reused for each row in turn, so after S232 it holds the last entry read.
       /// </summary>

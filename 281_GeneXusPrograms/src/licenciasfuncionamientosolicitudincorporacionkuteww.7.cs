@@ -3,9 +3,9 @@ using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Security;
 using GeneXus.Properties;
-using GeneXus.Reports.PDF;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
+using GeneXus.Http;
 using GeneXus.Data.ADO ;
 using System.Data.Common ;
 namespace GeneXus.Programs {

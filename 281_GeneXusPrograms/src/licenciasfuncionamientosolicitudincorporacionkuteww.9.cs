@@ -6,14 +6,10 @@ namespace GeneXus.Programs {
 		/// The three operator values are written back into their combo boxes at the end of both
 		/// handlers.
 		/// </summary>
-		short AV17DynamicFiltersOperator1 ;
-		short AV29DynamicFiltersOperator2 ;
-		short AV41DynamicFiltersOperator3 ;
 		/// <summary>
 		/// Column sort code. In this part the user column sets 4 and the type column sets 5.
 		/// AV14OrderedDsc holds the direction.
 		/// </summary>
-		short AV13OrderedBy ;
 		/// <summary>
 		/// Action chosen in the user column menu: "&lt;#OrderASC#&gt;", "&lt;#OrderDSC#&gt;" or
 		/// "&lt;#Filter#&gt;". Any other key changes neither sort nor filter, but the handler still
@@ -28,20 +24,13 @@ namespace GeneXus.Programs {
 		/// Free-text filter and single selected value for the user column. Both are copied from the
 		/// menu when a filter is applied.
 		/// </summary>
-		string AV84TFLicenciasFuncionamientoSolicitudIncorporacionUsuario ;
-		string AV85TFLicenciasFuncionamientoSolicitudIncorporacionUsuario_Sel ;
 		string Ddo_licenciasfuncionamientosolicitudincorporacionusuario_Sortedstatus ;
 		string Ddo_licenciasfuncionamientosolicitudincorporaciontipo_Sortedstatus ;
 		string Ddo_licenciasfuncionamientosolicitudincorporacionusuario_Internalname ;
 		string Ddo_licenciasfuncionamientosolicitudincorporaciontipo_Internalname ;
-		string cmbavDynamicfiltersoperator1_Internalname ;
-		string cmbavDynamicfiltersoperator2_Internalname ;
-		string cmbavDynamicfiltersoperator3_Internalname ;
-		bool AV14OrderedDsc ;
 		/// <summary>
 		/// Set by subroutines such as S202 so that the calling handler stops at once.
 		/// </summary>
-		bool returnInSub ;
 		/// <summary>
 		/// Text form of the type column's multi-select filter. It is parsed into
 		/// AV88TFLicenciasFuncionamientoSolicitudIncorporacionTipo_Sels, and only the parsed
@@ -50,38 +39,6 @@ namespace GeneXus.Programs {
 		string AV87TFLicenciasFuncionamientoSolicitudIncorporacionTipo_SelsJson ;
 		GeneXus.WebControls.GXUserControl ucDdo_licenciasfuncionamientosolicitudincorporacionusuario ;
 		GeneXus.WebControls.GXUserControl ucDdo_licenciasfuncionamientosolicitudincorporaciontipo ;
-		GeneXus.WebControls.GXCombobox cmbavDynamicfiltersoperator1 ;
-		GeneXus.WebControls.GXCombobox cmbavDynamicfiltersoperator2 ;
-		GeneXus.WebControls.GXCombobox cmbavDynamicfiltersoperator3 ;
-		GeneXus.Utils.GxSimpleCollection<string> AV88TFLicenciasFuncionamientoSolicitudIncorporacionTipo_Sels ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV74ManageFiltersData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV77CveFteMTTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV80LicenciasFuncionamientoSolicitudIncorporacionIdTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV83LicenciasFuncionamientoSolicitudIncorporacionUsuarioTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV86LicenciasFuncionamientoSolicitudIncorporacionTipoTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV89SIncorporacionPermisoVigenciaDeTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV94SIncorporacionPermisoVigenciaHastaTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV99LicenciasFuncionamientoSolicitudIncorporacionLicenciasFuncionamientoIdTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV102LicenciasFuncionamientoSolicitudIncorporacionStatusTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV105LicenciasFuncionamientoSolicitudIncorporacionFechaAltaTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV110LicenciasFuncionamientoSolicitudIncorporacionFechaBajaTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV115LicenciasFuncionamientoSolicitudIncorporacionFechaSuspencionTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV120LicenciasFuncionamientoSolicitudIncorporacionPersonaIdTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV123LicenciasFuncionamientoSolicitudIncorporacionTipoPersonaTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV126LicenciasFuncionamientoSolicitudIncorporacionRFCTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV129LicenciasFuncionamientoSolicitudIncorporacionCURPTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV132LicenciasFuncionamientoSolicitudIncorporacionNombreCompletoTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV135LicenciasFuncionamientoSolicitudIncorporacionNombreComercialTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV138TiposZonasIdTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV141TiposZonasDescripcionTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV144OficinasFiscalesIdTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV147OficinasFiscalesNombreTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV150TiposEstablecimientosIdTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV153TiposEstablecimientosDescripcionTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV156LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoPaisTitleFilterData ;
-		GeneXus.Utils.GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV159LicenciasFuncionamientoSolicitudIncorporacionEstablecimientoEntidadFederativaTitleFilterData ;
-		GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-		GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV67ColumnsSelector ;
 
 		/// <summary>
 		/// Handles the user column menu. A sort choice stores sort code 4 and a direction, then

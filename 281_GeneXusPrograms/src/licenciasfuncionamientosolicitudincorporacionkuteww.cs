@@ -14,7 +14,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
 using GeneXus.WebComponents;
-using GeneXus.Optimizer;
 using System.Web.SessionState;
 using System.Web;
 namespace GeneXus.Programs

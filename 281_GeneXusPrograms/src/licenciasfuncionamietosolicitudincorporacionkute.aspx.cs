@@ -5,21 +5,16 @@ namespace GeneXus.Programs {
    using GeneXus.Cache;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
-   using GeneXus.Date;
    using GeneXus.Metadata;
    using GeneXus.Procedure;
    using GeneXus.Reorg;
    using GeneXus.Search;
    using GeneXus.Utils;
    using GeneXus.Web;
+   using GeneXus.Http;
    using GeneXus.Web.Security;
    using GeneXus.WebControls;
    using GeneXus.Programs.wwpbaseobjects;
-   using GxEncryptionInternal=GxClasses.Security.Encryption;
-   using GxSearch=GeneXus.Data.Search;
-   using GxEncryption=GxClasses.Security.Encryption;
-   using GxAndroidUtils=Artech.Mobile.Android.Runtime.Utilities;
-   using GxContext = GeneXus.Utils.GxContext;
 
    public partial class licenciasfuncionamientosolicitudincorporacionkuteww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -294,6 +294,19 @@ namespace GeneXus.Application
 			values.Add(GeneXus.Utils.Json.Quote(prefix + name) + ":" + GeneXus.Utils.Json.Quote(value));
 		}
 
+		/// <summary>The forms that pages call directly, as a page's AssignAttri and AssignProp do: only an Ajax answer carries them.</summary>
+		public void ajax_rsp_assign_attri( string prefix, bool global, string name, string value )
+		{
+			if ( context.isAjaxRequest() )
+				ajax_rsp_assign_attri(prefix, name, value);
+		}
+
+		public void ajax_rsp_assign_prop( string prefix, bool global, string control, string property, string value, bool sendAjax )
+		{
+			if ( context.isAjaxRequest() )
+				ajax_rsp_assign_attri(prefix, control + "_" + property, value);
+		}
+
 		/// <summary>The grid row an Ajax answer would carry while it is drawn.</summary>
 		public object SendingGridRow { get; private set; }
 		public void ajax_sending_grid_row( object row ) { SendingGridRow = row; }

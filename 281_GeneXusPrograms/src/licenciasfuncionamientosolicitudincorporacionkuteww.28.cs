@@ -891,6 +891,10 @@ namespace GeneXus.Programs {
             GxWebStd.gx_combobox_ctrl1( context, cmbavAcciones, cmbavAcciones_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV167Acciones), 4, 0)), 1, cmbavAcciones_Jsonclick, 5, "", "int", "", 1, 1, 0, 0, 0, "px", 0, "px", "", "ConvertToDDO", "WWActionGroupColumn", "", "", "", true, "");
             if ( GridContainer.GetWrapped() == 1 )
             {
+               context.WriteHtmlText( "</td>") ;
+            }
+            if ( GridContainer.GetWrapped() == 1 )
+            {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"left\""+((edtCveFteMT_Visible==0) ? " style=\"display:none;\"" : "")+">") ;
             }
             ROClassString = "Attribute";

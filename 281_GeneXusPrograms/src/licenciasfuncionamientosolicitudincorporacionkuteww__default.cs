@@ -53,7 +53,6 @@ namespace GeneXus.Programs {
          List<Object> aValues = new List<Object>(FilterValues( dynConstraints));
          aValues.Add(nPagingFrom);
          aValues.Add(nPagingTo);
-         aValues.Add(nPagingTo);
          return aValues.ToArray() ;
       }
 
@@ -73,7 +72,7 @@ namespace GeneXus.Programs {
          sOrderString = sOrderString + "T1.[CveFteMT], T1.[LicenciasFuncionamientoSolicitudIncorporacionId]";
          string scmdbuf = SelectList + licenciasfuncionamientosolicitudincorporacionkutewwgetfilterdata__default.FromClause + sWhereString + " ORDER BY " + sOrderString;
          scmdbuf = scmdbuf + " OFFSET @GXPagingFrom2 ROWS FETCH NEXT CAST((SELECT CASE WHEN @GXPagingTo2 > 0 THEN @GXPagingTo2 ELSE 1e9 END) AS INTEGER) ROWS ONLY";
-         return new Object[] {scmdbuf, new short[aValues.Count+3]} ;
+         return new Object[] {scmdbuf, new short[aValues.Count+2]} ;
       }
 
       protected Object[] conditional_H00GF3( IGxContext context ,

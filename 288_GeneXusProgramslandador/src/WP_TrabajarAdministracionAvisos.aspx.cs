@@ -15,7 +15,6 @@ using GeneXus.Metadata;
 using Artech.Architecture.Common.Objects;
 using GeneXus.Programs;
 using GeneXus.WebControls;
-using wwpbaseobjects;
 using Artech.Architecture.Common.Collections;
 namespace GeneXus.Programs.landador
 {

@@ -13,13 +13,11 @@ using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus.XML;
 using GeneXus.Search;
-using GxClassesWrapper;
 using GeneXus.WebControls;
 using System.Web.UI;
 using GeneXus.HttpHandlerFactory;
 using GeneXus.Http.Client;
 using GeneXus.Security;
-using GeneXus.Programs.GxWebStd;
 namespace GeneXus.Programs.landador {
    public partial class wptrabajaradministracionavisos : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -17,7 +17,6 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Security.Smartcards;
 using GeneXus.Management;
 using GeneXus.Http;
 namespace GeneXus.Programs.landador {

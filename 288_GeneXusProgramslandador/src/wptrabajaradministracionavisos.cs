@@ -13,7 +13,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Deploy;
-using GeneXus.Buttons;
 using GeneXus.Programs;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Procedure;

@@ -297,6 +297,9 @@ namespace GeneXus.Http
 		/// <summary>Links are relative to the web root, where every object's URL lies.</summary>
 		protected string formatLink( string url ) => url;
 
+		/// <summary>A link with its parameters (already encoded), comma-separated after "?", as the pages' URLs take them.</summary>
+		protected string formatLink( string url, object[] parms ) => parms == null || parms.Length == 0 ? url : url + "?" + string.Join(",", System.Linq.Enumerable.Select(parms, p => Convert.ToString(p, System.Globalization.CultureInfo.InvariantCulture)));
+
 		protected void AddString( string s )
 		{
 			if ( outputEnabled )

@@ -17,8 +17,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using web;
-using web.wwpbaseobjects;
 namespace GeneXus.Programs.calque
 {
    public partial class asistentemultiplesautorizaciones : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -17,7 +17,6 @@ using GeneXus.Resources;
 using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Web.Grids;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Webspeed;

@@ -17,7 +17,6 @@ using System.Web.UI;
 using System.Diagnostics.CodeAnalysis;
 using GeneXus.Http.HttpClient;
 using GeneXus.Mime;
-using GeneXus.Programs.wwcommon;
 
 namespace GeneXus.Programs.calque
 {

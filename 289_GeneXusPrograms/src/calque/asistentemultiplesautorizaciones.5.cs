@@ -23,7 +23,6 @@ using GeneXus.Services;
 using GeneXus.Webservice;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Save;
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Data.SqlClient;

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Http.Client;
-using GeneXus.WebControls.SpecificImplementation;
 using GeneXus.Http;
 using GeneXus.Resources;
 using GeneXus.Procedure;

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Http;
 using GeneXus.Utils;
 namespace GeneXus.Programs.calque
 {
@@ -26,16 +27,6 @@ namespace GeneXus.Programs.calque
 		private long GRID_nFirstRecordOnPage ;
 		private long GRID_nCurrentRecord ;
 		private string AV110CveFteMT ;
-		private string AV121ControlTramiteOREstatus1 ;
-		private string AV127ControlTramiteOREstatus2 ;
-		private string AV133ControlTramiteOREstatus3 ;
-		private string AV75TFCveEntidadControl ;
-		private string AV89TFCatTramitesDUDescripcion ;
-		private string AV90TFCatTramitesDUDescripcion_Sel ;
-		private string AV92TFCatTramitesDUVarianteDescripcion ;
-		private string AV93TFCatTramitesDUVarianteDescripcion_Sel ;
-		private string AV177Pgmname ;
-		private string AV140CALQUE_AsistenteMultiplesAutorizacionesDS_1_Cveftemt ;
 		private string cmbavDynamicfiltersselector1_Internalname ;
 		private string cmbavDynamicfiltersoperator1_Internalname ;
 		private string cmbavControltramiteorestatus1_Internalname ;
@@ -45,32 +36,12 @@ namespace GeneXus.Programs.calque
 		private string cmbavDynamicfiltersselector3_Internalname ;
 		private string cmbavDynamicfiltersoperator3_Internalname ;
 		private string cmbavControltramiteorestatus3_Internalname ;
-		private string GXCCtl ;
-		private DateTime AV81TFControlTramiteORAltaFecha ;
-		private DateTime AV82TFControlTramiteORAltaFecha_To ;
 		private bool AV124DynamicFiltersEnabled2 ;
 		private bool AV130DynamicFiltersEnabled3 ;
 		private bool AV46OrderedDsc ;
 		private bool AV137DynamicFiltersIgnoreFirst ;
 		private bool AV136DynamicFiltersRemoving ;
 		private string AV111CveEntidadControl ;
-		private string AV119DynamicFiltersSelector1 ;
-		private string AV122ControlTramiteORPredioCveCatastral1 ;
-		private string AV123ControlTramiteORSolicitanteNombreCompleto1 ;
-		private string AV125DynamicFiltersSelector2 ;
-		private string AV128ControlTramiteORPredioCveCatastral2 ;
-		private string AV129ControlTramiteORSolicitanteNombreCompleto2 ;
-		private string AV131DynamicFiltersSelector3 ;
-		private string AV134ControlTramiteORPredioCveCatastral3 ;
-		private string AV135ControlTramiteORSolicitanteNombreCompleto3 ;
-		private string AV106Grid_InternalName ;
-		private string AV76TFCveEntidadControl_Sel ;
-		private string AV86TFControlTramiteORPredioCveCatastral ;
-		private string AV87TFControlTramiteORPredioCveCatastral_Sel ;
-		private string AV104TFControlTramiteORSolicitanteNombreCompleto ;
-		private string AV105TFControlTramiteORSolicitanteNombreCompleto_Sel ;
-		private string AV108TFCveEntidadControl_SelDsc ;
-		private string AV141CALQUE_AsistenteMultiplesAutorizacionesDS_2_Cveentidadcontrol ;
 		private GeneXus.WebControls.GXCombobox cmbavDynamicfiltersselector1 ;
 		private GeneXus.WebControls.GXCombobox cmbavDynamicfiltersoperator1 ;
 		private GeneXus.WebControls.GXCombobox cmbavControltramiteorestatus1 ;
@@ -84,11 +55,6 @@ namespace GeneXus.Programs.calque
 		/// These collections hold several chosen values for one column filter each, unlike the
 		/// single-value _Sel strings.
 		/// </summary>
-		private GeneXus.Utils.GxSimpleCollection<string> AV96TFControlTramiteOREstatus_Sels ;
-		private GeneXus.Utils.GxSimpleCollection<string> AV99TFControlTramiteORPagoEstatus_Sels ;
-		private GeneXus.Utils.GxSimpleCollection<string> AV102TFControlTramiteORAutorizacionDefinitivaSiNo_Sels ;
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV43GridState ;
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV63ColumnsSelector ;
 		private string sGXsfl_120_idx ;
 		/// <summary>
 		/// Grid refresh entry point. Formulas are reset before RFDQ2 loads the rows, and the footer

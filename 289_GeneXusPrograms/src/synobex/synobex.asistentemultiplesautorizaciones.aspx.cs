@@ -1,7 +1,7 @@
 using System;
 using GeneXus.Utils;
 
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class asistentemultiplesautorizaciones : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {
       /// <summary>
       /// Restores each saved column filter from AV43GridState onto its variable and its column

@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Security;
 using GeneXus;
-using GeneXus.Middleware;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
 using GeneXus.Utils;

@@ -66,7 +66,7 @@ namespace GeneXus.Programs.calque {
       public override void DispatchEvents( )
       {
          // Event dispatch is handed entirely to Process.
-         Process( ) ;
+         // The start's standaloneStartup has already run Process for this request's event.
       }
 
       public override bool HasEnterEvent( )

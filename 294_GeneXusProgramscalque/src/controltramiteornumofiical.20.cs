@@ -1,9 +1,7 @@
 using System.Web;
 using GeneXus.Common;
 using GeneXus.Mock;
-using GeneXus.Mock.Mocks;
 using GeneXus.Application;
-using GeneXus.Http.HttpMock;
 using GeneXus.Configuration;
 using GeneXus.Http;
 using GeneXus.Http.Server;

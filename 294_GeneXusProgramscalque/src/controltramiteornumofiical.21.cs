@@ -9,7 +9,6 @@ using System.Security;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Controls;
-using GeneXus.Controls.WebControls;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Http.Server;

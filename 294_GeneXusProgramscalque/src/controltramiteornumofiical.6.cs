@@ -5,7 +5,6 @@ using GeneXus.Webpanels;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.ADO;
-using GeneXus.Data.ADO.Transactional;
 using GeneXus.WebControls;
 using System.Web.UI;
 using System.Xml.Serialization;

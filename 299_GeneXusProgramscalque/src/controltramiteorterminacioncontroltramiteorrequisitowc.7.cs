@@ -1,0 +1,404 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Http.Server;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+using GeneXus.Programs.wwpbaseobjects;
+namespace GeneXus.Programs.calque
+{
+   /// <summary>
+   /// The cleanup, initialize and fields of the procedure's requisites grid that its pieces use and
+   /// none held or declared, typed from their uses (the cursor's buffers, the hidden fields'
+   /// formats, part 187's twin grid).
+   /// </summary>
+   public partial class controltramiteorterminacioncontroltramiteorrequisitowc : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   {
+      public override void cleanup( )
+      {
+         flushBuffer();
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections() ;
+         }
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         wcpOAV7CveFteMT = "";
+         wcpOAV8CveEntidadControl = "";
+         Gridpaginationbar_Selectedpage = "";
+         Ddo_requisitoid_Activeeventkey = "";
+         Ddo_requisitodescripcion_Activeeventkey = "";
+         Ddo_requisitoopcionid_Activeeventkey = "";
+         Ddo_controltramiteorrequisitoestatus_Activeeventkey = "";
+         Ddo_controltramiteorrequisitofecha_Activeeventkey = "";
+         Ddo_controltramiteorrequisitoobservaciones_Activeeventkey = "";
+         Ddo_requisitoid_Sortedstatus = "";
+         Ddo_requisitodescripcion_Sortedstatus = "";
+         Ddo_requisitoopcionid_Sortedstatus = "";
+         Ddo_controltramiteorrequisitoestatus_Sortedstatus = "";
+         Ddo_controltramiteorrequisitofecha_Sortedstatus = "";
+         Ddo_controltramiteorrequisitoobservaciones_Sortedstatus = "";
+         gxfirstwebparm = "";
+         gxfirstwebparm_bkp = "";
+         sPrefix = "";
+         AV24Grid_InternalName = "";
+         AV32Pgmname = "";
+         GXKey = "";
+         sDynURL = "";
+         FormProcess = "";
+         bodyStyle = "";
+         AV25DDO_TitleSettingsIcons = new GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsTitleSettingsIcons(context);
+         AV18RequisitoIdTitleFilterData = new GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item>( context, "Item", "");
+         AV19RequisitoDescripcionTitleFilterData = new GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item>( context, "Item", "");
+         AV20RequisitoOpcionIdTitleFilterData = new GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item>( context, "Item", "");
+         AV21ControlTramiteORRequisitoEstatusTitleFilterData = new GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item>( context, "Item", "");
+         AV22ControlTramiteORRequisitoFechaTitleFilterData = new GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item>( context, "Item", "");
+         AV23ControlTramiteORRequisitoObservacionesTitleFilterData = new GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item>( context, "Item", "");
+         GX_FocusControl = "";
+         ClassString = "";
+         StyleString = "";
+         GridContainer = new GXWebGrid( context);
+         sStyleString = "";
+         A7CveFteMT = "";
+         A217CveEntidadControl = "";
+         A403RequisitoId = "";
+         A405RequisitoDescripcion = "";
+         A539ControlTramiteORRequisitoEstatus = "";
+         A540ControlTramiteORRequisitoFecha = (DateTime)(DateTime.MinValue);
+         A541ControlTramiteORRequisitoObservaciones = "";
+         A729ControlTramiteORRequisitoArchivoNombre = "";
+         A731ControlTramiteORRequisitoArchivoExtension = "";
+         ucGridpaginationbar = new GXUserControl();
+         ucDdo_requisitoid = new GXUserControl();
+         ucDdo_requisitodescripcion = new GXUserControl();
+         ucDdo_requisitoopcionid = new GXUserControl();
+         ucDdo_controltramiteorrequisitoestatus = new GXUserControl();
+         ucDdo_controltramiteorrequisitofecha = new GXUserControl();
+         ucDdo_controltramiteorrequisitoobservaciones = new GXUserControl();
+         Form = new GXWebForm();
+         sXEvt = "";
+         sEvt = "";
+         EvtGridId = "";
+         EvtRowId = "";
+         sEvtType = "";
+         scmdbuf = "";
+         H00842_A7CveFteMT = new string[] {""} ;
+         H00842_A217CveEntidadControl = new string[] {""} ;
+         H00842_A528ControlTramiteORId = new int[1] ;
+         H00842_A538ControlTramiteORRequisitoId = new int[1] ;
+         H00842_A403RequisitoId = new string[] {""} ;
+         H00842_A405RequisitoDescripcion = new string[] {""} ;
+         H00842_A415RequisitoOpcionId = new short[1] ;
+         H00842_A539ControlTramiteORRequisitoEstatus = new string[] {""} ;
+         H00842_A540ControlTramiteORRequisitoFecha = new DateTime[] {DateTime.MinValue} ;
+         H00842_A541ControlTramiteORRequisitoObservaciones = new string[] {""} ;
+         H00842_A729ControlTramiteORRequisitoArchivoNombre = new string[] {""} ;
+         H00842_A731ControlTramiteORRequisitoArchivoExtension = new string[] {""} ;
+         H00843_AGRID_nRecordCount = new long[1] ;
+         GXt_SdtDVB_SDTDropDownOptionsTitleSettingsIcons1 = new GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsTitleSettingsIcons(context);
+         AV6WWPContext = new GeneXus.Programs.wwpbaseobjects.SdtWWPContext(context);
+         GridRow = new GXWebRow();
+         AV17Session = context.GetSession();
+         AV13GridState = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState(context);
+         AV11TrnContext = new GeneXus.Programs.wwpbaseobjects.SdtWWPTransactionContext(context);
+         AV10HTTPRequest = new GxHttpRequest(context);
+         AV12TrnContextAtt = new GeneXus.Programs.wwpbaseobjects.SdtWWPTransactionContext_Attribute(context);
+         BackMsgLst = new msglist();
+         LclMsgLst = new msglist();
+         GXCCtl = "";
+         pr_default = new DataStoreProvider(context, new controltramiteorterminacioncontroltramiteorrequisitowc__default(),
+            new Object[][] {
+                new Object[] {
+               H00842_A7CveFteMT, H00842_A217CveEntidadControl, H00842_A528ControlTramiteORId, H00842_A538ControlTramiteORRequisitoId, H00842_A403RequisitoId, H00842_A405RequisitoDescripcion, H00842_A415RequisitoOpcionId, H00842_A539ControlTramiteORRequisitoEstatus, H00842_A540ControlTramiteORRequisitoFecha, H00842_A541ControlTramiteORRequisitoObservaciones,
+               H00842_A729ControlTramiteORRequisitoArchivoNombre, H00842_A731ControlTramiteORRequisitoArchivoExtension
+               }
+               , new Object[] {
+               H00843_AGRID_nRecordCount
+               }
+            }
+         );
+         AV32Pgmname = "CALQUE.ControlTramiteORTerminacionControlTramiteORRequisitoWC";
+         context.Gx_err = 0;
+      }
+
+      private string[] H00842_A7CveFteMT ;
+      private string[] H00842_A217CveEntidadControl ;
+      private int[] H00842_A528ControlTramiteORId ;
+      private int[] H00842_A538ControlTramiteORRequisitoId ;
+      private string[] H00842_A403RequisitoId ;
+      private string[] H00842_A405RequisitoDescripcion ;
+      private short[] H00842_A415RequisitoOpcionId ;
+      private string[] H00842_A539ControlTramiteORRequisitoEstatus ;
+      private DateTime[] H00842_A540ControlTramiteORRequisitoFecha ;
+      private string[] H00842_A541ControlTramiteORRequisitoObservaciones ;
+      private string[] H00842_A729ControlTramiteORRequisitoArchivoNombre ;
+      private string[] H00842_A731ControlTramiteORRequisitoArchivoExtension ;
+      private long[] H00843_AGRID_nRecordCount ;
+      private IDataStoreProvider pr_default ;
+      private IGxDataStore dsDefault ;
+      private string A217CveEntidadControl ;
+      private int A528ControlTramiteORId ;
+      private string A7CveFteMT ;
+      private GxHttpRequest AV10HTTPRequest ;
+      private SdtWWPTransactionContext AV11TrnContext ;
+      private SdtWWPTransactionContext_Attribute AV12TrnContextAtt ;
+      private SdtWWPGridState AV13GridState ;
+      private short AV15OrderedBy ;
+      private bool AV16OrderedDsc ;
+      private IGxSession AV17Session ;
+      private string AV24Grid_InternalName ;
+      private SdtDVB_SDTDropDownOptionsTitleSettingsIcons AV25DDO_TitleSettingsIcons ;
+      private int AV27PageToGo ;
+      private long AV28GridCurrentPage ;
+      private long AV29GridPageCount ;
+      private string AV32Pgmname ;
+      private SdtWWPContext AV6WWPContext ;
+      private string AV7CveFteMT ;
+      private string AV8CveEntidadControl ;
+      private int AV9ControlTramiteORId ;
+      private msglist BackMsgLst ;
+      private string Ddo_controltramiteorrequisitoestatus_Activeeventkey ;
+      private string Ddo_controltramiteorrequisitoestatus_Caption ;
+      private string Ddo_controltramiteorrequisitoestatus_Cleanfilter ;
+      private string Ddo_controltramiteorrequisitoestatus_Cls ;
+      private string Ddo_controltramiteorrequisitoestatus_Dropdownoptionstype ;
+      private bool Ddo_controltramiteorrequisitoestatus_Includedatalist ;
+      private bool Ddo_controltramiteorrequisitoestatus_Includefilter ;
+      private bool Ddo_controltramiteorrequisitoestatus_Includesortasc ;
+      private bool Ddo_controltramiteorrequisitoestatus_Includesortdsc ;
+      private string Ddo_controltramiteorrequisitoestatus_Internalname ;
+      private string Ddo_controltramiteorrequisitoestatus_Searchbuttontext ;
+      private string Ddo_controltramiteorrequisitoestatus_Sortasc ;
+      private string Ddo_controltramiteorrequisitoestatus_Sortdsc ;
+      private string Ddo_controltramiteorrequisitoestatus_Sortedstatus ;
+      private string Ddo_controltramiteorrequisitoestatus_Titlecontrolidtoreplace ;
+      private string Ddo_controltramiteorrequisitoestatus_Tooltip ;
+      private string Ddo_controltramiteorrequisitofecha_Activeeventkey ;
+      private string Ddo_controltramiteorrequisitofecha_Caption ;
+      private string Ddo_controltramiteorrequisitofecha_Cleanfilter ;
+      private string Ddo_controltramiteorrequisitofecha_Cls ;
+      private string Ddo_controltramiteorrequisitofecha_Dropdownoptionstype ;
+      private bool Ddo_controltramiteorrequisitofecha_Includedatalist ;
+      private bool Ddo_controltramiteorrequisitofecha_Includefilter ;
+      private bool Ddo_controltramiteorrequisitofecha_Includesortasc ;
+      private bool Ddo_controltramiteorrequisitofecha_Includesortdsc ;
+      private string Ddo_controltramiteorrequisitofecha_Internalname ;
+      private string Ddo_controltramiteorrequisitofecha_Searchbuttontext ;
+      private string Ddo_controltramiteorrequisitofecha_Sortasc ;
+      private string Ddo_controltramiteorrequisitofecha_Sortdsc ;
+      private string Ddo_controltramiteorrequisitofecha_Sortedstatus ;
+      private string Ddo_controltramiteorrequisitofecha_Titlecontrolidtoreplace ;
+      private string Ddo_controltramiteorrequisitofecha_Tooltip ;
+      private string Ddo_controltramiteorrequisitoobservaciones_Activeeventkey ;
+      private string Ddo_controltramiteorrequisitoobservaciones_Caption ;
+      private string Ddo_controltramiteorrequisitoobservaciones_Cleanfilter ;
+      private string Ddo_controltramiteorrequisitoobservaciones_Cls ;
+      private string Ddo_controltramiteorrequisitoobservaciones_Dropdownoptionstype ;
+      private bool Ddo_controltramiteorrequisitoobservaciones_Includedatalist ;
+      private bool Ddo_controltramiteorrequisitoobservaciones_Includefilter ;
+      private bool Ddo_controltramiteorrequisitoobservaciones_Includesortasc ;
+      private bool Ddo_controltramiteorrequisitoobservaciones_Includesortdsc ;
+      private string Ddo_controltramiteorrequisitoobservaciones_Internalname ;
+      private string Ddo_controltramiteorrequisitoobservaciones_Searchbuttontext ;
+      private string Ddo_controltramiteorrequisitoobservaciones_Sortasc ;
+      private string Ddo_controltramiteorrequisitoobservaciones_Sortdsc ;
+      private string Ddo_controltramiteorrequisitoobservaciones_Sortedstatus ;
+      private string Ddo_controltramiteorrequisitoobservaciones_Titlecontrolidtoreplace ;
+      private string Ddo_controltramiteorrequisitoobservaciones_Tooltip ;
+      private string Ddo_requisitodescripcion_Activeeventkey ;
+      private string Ddo_requisitodescripcion_Caption ;
+      private string Ddo_requisitodescripcion_Cleanfilter ;
+      private string Ddo_requisitodescripcion_Cls ;
+      private string Ddo_requisitodescripcion_Dropdownoptionstype ;
+      private bool Ddo_requisitodescripcion_Includedatalist ;
+      private bool Ddo_requisitodescripcion_Includefilter ;
+      private bool Ddo_requisitodescripcion_Includesortasc ;
+      private bool Ddo_requisitodescripcion_Includesortdsc ;
+      private string Ddo_requisitodescripcion_Internalname ;
+      private string Ddo_requisitodescripcion_Searchbuttontext ;
+      private string Ddo_requisitodescripcion_Sortasc ;
+      private string Ddo_requisitodescripcion_Sortdsc ;
+      private string Ddo_requisitodescripcion_Sortedstatus ;
+      private string Ddo_requisitodescripcion_Titlecontrolidtoreplace ;
+      private string Ddo_requisitodescripcion_Tooltip ;
+      private string Ddo_requisitoid_Activeeventkey ;
+      private string Ddo_requisitoid_Caption ;
+      private string Ddo_requisitoid_Cleanfilter ;
+      private string Ddo_requisitoid_Cls ;
+      private string Ddo_requisitoid_Dropdownoptionstype ;
+      private bool Ddo_requisitoid_Includedatalist ;
+      private bool Ddo_requisitoid_Includefilter ;
+      private bool Ddo_requisitoid_Includesortasc ;
+      private bool Ddo_requisitoid_Includesortdsc ;
+      private string Ddo_requisitoid_Internalname ;
+      private string Ddo_requisitoid_Searchbuttontext ;
+      private string Ddo_requisitoid_Sortasc ;
+      private string Ddo_requisitoid_Sortdsc ;
+      private string Ddo_requisitoid_Sortedstatus ;
+      private string Ddo_requisitoid_Titlecontrolidtoreplace ;
+      private string Ddo_requisitoid_Tooltip ;
+      private string Ddo_requisitoopcionid_Activeeventkey ;
+      private string Ddo_requisitoopcionid_Caption ;
+      private string Ddo_requisitoopcionid_Cleanfilter ;
+      private string Ddo_requisitoopcionid_Cls ;
+      private string Ddo_requisitoopcionid_Dropdownoptionstype ;
+      private bool Ddo_requisitoopcionid_Includedatalist ;
+      private bool Ddo_requisitoopcionid_Includefilter ;
+      private bool Ddo_requisitoopcionid_Includesortasc ;
+      private bool Ddo_requisitoopcionid_Includesortdsc ;
+      private string Ddo_requisitoopcionid_Internalname ;
+      private string Ddo_requisitoopcionid_Searchbuttontext ;
+      private string Ddo_requisitoopcionid_Sortasc ;
+      private string Ddo_requisitoopcionid_Sortdsc ;
+      private string Ddo_requisitoopcionid_Sortedstatus ;
+      private string Ddo_requisitoopcionid_Titlecontrolidtoreplace ;
+      private string Ddo_requisitoopcionid_Tooltip ;
+      private string EvtGridId ;
+      private string EvtRowId ;
+      private GXWebForm Form ;
+      private long GRID_nCurrentRecord ;
+      private short GRID_nEOF ;
+      private long GRID_nFirstRecordOnPage ;
+      private long GRID_nRecordCount ;
+      private string GXCCtl ;
+      private int GXPagingFrom2 ;
+      private int GXPagingTo2 ;
+      private GXWebGrid GridContainer ;
+      private GXWebRow GridRow ;
+      private string Gridpaginationbar_Caption ;
+      private string Gridpaginationbar_Class ;
+      private string Gridpaginationbar_Emptygridcaption ;
+      private string Gridpaginationbar_Emptygridclass ;
+      private string Gridpaginationbar_Internalname ;
+      private string Gridpaginationbar_Next ;
+      private int Gridpaginationbar_Pagestoshow ;
+      private string Gridpaginationbar_Pagingbuttonsposition ;
+      private string Gridpaginationbar_Pagingcaptionposition ;
+      private string Gridpaginationbar_Previous ;
+      private string Gridpaginationbar_Rowsperpagecaption ;
+      private string Gridpaginationbar_Rowsperpageoptions ;
+      private int Gridpaginationbar_Rowsperpageselectedvalue ;
+      private bool Gridpaginationbar_Rowsperpageselector ;
+      private string Gridpaginationbar_Selectedpage ;
+      private bool Gridpaginationbar_Showfirst ;
+      private bool Gridpaginationbar_Showlast ;
+      private bool Gridpaginationbar_Shownext ;
+      private bool Gridpaginationbar_Showprevious ;
+      private short GxWebError ;
+      private msglist LclMsgLst ;
+      private bool bGXsfl_15_Refreshing =false  ;
+      private string cmbControlTramiteORRequisitoEstatus_Internalname ;
+      private string cmbControlTramiteORRequisitoEstatus_Jsonclick ;
+      private int cmbControlTramiteORRequisitoEstatus_Titleformat ;
+      private string divGridtablewithpaginationbar_Internalname ;
+      private string divLayoutmaintable_Internalname ;
+      private string edtControlTramiteORId_Internalname ;
+      private string edtControlTramiteORId_Jsonclick ;
+      private int edtControlTramiteORId_Visible ;
+      private string edtControlTramiteORRequisitoArchivoExtension_Internalname ;
+      private string edtControlTramiteORRequisitoArchivoExtension_Jsonclick ;
+      private string edtControlTramiteORRequisitoArchivoNombre_Internalname ;
+      private string edtControlTramiteORRequisitoArchivoNombre_Jsonclick ;
+      private string edtControlTramiteORRequisitoArchivo_Contenttype ;
+      private string edtControlTramiteORRequisitoArchivo_Filetype ;
+      private string edtControlTramiteORRequisitoArchivo_Internalname ;
+      private string edtControlTramiteORRequisitoArchivo_Jsonclick ;
+      private string edtControlTramiteORRequisitoArchivo_Parameters ;
+      private string edtControlTramiteORRequisitoFecha_Internalname ;
+      private string edtControlTramiteORRequisitoFecha_Jsonclick ;
+      private string edtControlTramiteORRequisitoFecha_Title ;
+      private int edtControlTramiteORRequisitoFecha_Titleformat ;
+      private string edtControlTramiteORRequisitoId_Internalname ;
+      private string edtControlTramiteORRequisitoId_Jsonclick ;
+      private string edtControlTramiteORRequisitoObservaciones_Internalname ;
+      private string edtControlTramiteORRequisitoObservaciones_Jsonclick ;
+      private string edtControlTramiteORRequisitoObservaciones_Title ;
+      private int edtControlTramiteORRequisitoObservaciones_Titleformat ;
+      private string edtCveEntidadControl_Internalname ;
+      private string edtCveEntidadControl_Jsonclick ;
+      private int edtCveEntidadControl_Visible ;
+      private string edtCveFteMT_Internalname ;
+      private string edtCveFteMT_Jsonclick ;
+      private int edtCveFteMT_Visible ;
+      private string edtRequisitoDescripcion_Internalname ;
+      private string edtRequisitoDescripcion_Jsonclick ;
+      private string edtRequisitoDescripcion_Title ;
+      private int edtRequisitoDescripcion_Titleformat ;
+      private string edtRequisitoId_Internalname ;
+      private string edtRequisitoId_Jsonclick ;
+      private string edtRequisitoId_Title ;
+      private int edtRequisitoId_Titleformat ;
+      private string edtRequisitoOpcionId_Internalname ;
+      private string edtRequisitoOpcionId_Jsonclick ;
+      private string edtRequisitoOpcionId_Title ;
+      private int edtRequisitoOpcionId_Titleformat ;
+      private bool gx_refresh_fired ;
+      private short gxcookieaux ;
+      private string gxfirstwebparm ;
+      private string gxfirstwebparm_bkp ;
+      private short nDonePA ;
+      private short nDoneStart ;
+      private short nDraw ;
+      private short nGXWrapped ;
+      private int nGXsfl_15_idx =1  ;
+      private short nGotPars ;
+      private int nRC_GXsfl_15 ;
+      private bool returnInSub ;
+      private string sEvt ;
+      private string sEvtType ;
+      private string sGXsfl_15_idx ="0001"  ;
+      private string sStyleString ;
+      private string sXEvt ;
+      private string scmdbuf ;
+      private short subGrid_Allowcollapsing ;
+      private short subGrid_Allowselection ;
+      private short subGrid_Backcolorstyle ;
+      private string subGrid_Class ;
+      private string subGrid_Header ;
+      private string subGrid_Internalname ;
+      private int subGrid_Rows ;
+      private short subGrid_Sortable ;
+      private GXUserControl ucDdo_controltramiteorrequisitoestatus ;
+      private GXUserControl ucDdo_controltramiteorrequisitofecha ;
+      private GXUserControl ucDdo_controltramiteorrequisitoobservaciones ;
+      private GXUserControl ucDdo_requisitodescripcion ;
+      private GXUserControl ucDdo_requisitoid ;
+      private GXUserControl ucDdo_requisitoopcionid ;
+      private GXUserControl ucGridpaginationbar ;
+      private short wbEnd ;
+      private bool wbErr ;
+      private bool wbLoad ;
+      private short wbStart ;
+      private string wcpOAV7CveFteMT ;
+      private string wcpOAV8CveEntidadControl ;
+      private int wcpOAV9ControlTramiteORId ;
+      private string A403RequisitoId ;
+      private string A405RequisitoDescripcion ;
+      private short A415RequisitoOpcionId ;
+      private int A538ControlTramiteORRequisitoId ;
+      private string A539ControlTramiteORRequisitoEstatus ;
+      private DateTime A540ControlTramiteORRequisitoFecha ;
+      private string A541ControlTramiteORRequisitoObservaciones ;
+      private string A729ControlTramiteORRequisitoArchivoNombre ;
+      private string A731ControlTramiteORRequisitoArchivoExtension ;
+      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV18RequisitoIdTitleFilterData ;
+      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV19RequisitoDescripcionTitleFilterData ;
+      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV20RequisitoOpcionIdTitleFilterData ;
+      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV21ControlTramiteORRequisitoEstatusTitleFilterData ;
+      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV22ControlTramiteORRequisitoFechaTitleFilterData ;
+      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV23ControlTramiteORRequisitoObservacionesTitleFilterData ;
+      private SdtDVB_SDTDropDownOptionsTitleSettingsIcons GXt_SdtDVB_SDTDropDownOptionsTitleSettingsIcons1 ;
+      private GXCombobox cmbControlTramiteORRequisitoEstatus ;
+
+
+//FIELDS
+   }
+}

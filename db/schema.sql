@@ -2987,3 +2987,5 @@ ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocume
 -- A member's document as obtenerdatosdocumento reads it for the requisite review page
 -- (landador.mitramitesolicitudrequisitorevision, part 259): issue date, stored file with its name
 -- and extension, and observations.
+-- Whether a procedure's signer signs the cash-desk pass (S), as part 238's registradocumentofirmantes reads it (part 298's printing assistant runs it).
+ALTER TABLE [CQCatTramitesDUFirmante] ADD COLUMN [CatTramitesDUFirmantePaseCaja] NCHAR(1);

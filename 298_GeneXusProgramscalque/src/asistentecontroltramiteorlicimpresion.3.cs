@@ -228,7 +228,7 @@ namespace GeneXus.Programs.calque {
          AV33ControlTramiteORDocumentoExpedicionFecha = DateTimeUtil.ServerDate( context, pr_default);
          AssignAttri("", false, "AV33ControlTramiteORDocumentoExpedicionFecha", context.localUtil.Format(AV33ControlTramiteORDocumentoExpedicionFecha, "99/99/9999"));
          GXt_char1 = AV34Usuario;
-         new GeneXus.Programs.calque.obtieneusuariosesion(context ).execute( out  GXt_char1) ;
+         new GeneXus.Programs.obtieneusuariosesion(context ).execute( out  GXt_char1) ;
          AV34Usuario = GXt_char1;
          AssignAttri("", false, "AV34Usuario", AV34Usuario);
          // The consecutivo is looked up per source, entity, trámite, variante and version. Those

@@ -517,3 +517,5 @@ namespace GeneXus.Loggers { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils.Helpers { internal static class NamespaceMarker { } }
 namespace GeneXus.Controls.WebPanel { internal static class NamespaceMarker { } }
 namespace GeneXus.Controls.WebGrid { internal static class NamespaceMarker { } }
+namespace GeneXus.ReportsDiagnostics { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.Common { internal static class NamespaceMarker { } }

@@ -2989,3 +2989,25 @@ ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocume
 -- and extension, and observations.
 -- Whether a procedure's signer signs the cash-desk pass (S), as part 238's registradocumentofirmantes reads it (part 298's printing assistant runs it).
 ALTER TABLE [CQCatTramitesDUFirmante] ADD COLUMN [CatTramitesDUFirmantePaseCaja] NCHAR(1);
+-- Part 293's import assistant (landador.importacioncattramites) names its tables as another
+-- database's schema has them (LANDADOR_...): views over the tables that hold them here (the
+-- sources, the entities, the imports); the imports' view takes the assistant's writes. The stored
+-- CSV file is kept as its path.
+ALTER TABLE [CQImportacionCatTramites] ADD COLUMN [ImportacionCatTramitesArchivo] NVARCHAR(1024);
+CREATE VIEW [LANDADOR_CatFteMT] AS SELECT [CveFteMT] FROM [XI000003];
+CREATE VIEW [LANDADOR_CatEntidadControl] AS SELECT [CveFteMT], [CveEntidadControl], [NombreEntidadControl] FROM [CIBPEntidadesUniversal];
+CREATE VIEW [LANDADOR_ImportacionCatTramites] AS SELECT [CveFteMT], [ImportacionCatTramitesId], [CveEntidadControl], [ImportacionCatTramitesNombre], [ImportacionCatTramitesExtension], [ImportacionCatTramitesArchivo] FROM [CQImportacionCatTramites];
+CREATE TRIGGER [LANDADOR_ImportacionCatTramitesIns] INSTEAD OF INSERT ON [LANDADOR_ImportacionCatTramites]
+BEGIN
+  INSERT INTO [CQImportacionCatTramites] ([CveFteMT], [ImportacionCatTramitesId], [CveEntidadControl], [ImportacionCatTramitesNombre], [ImportacionCatTramitesExtension], [ImportacionCatTramitesArchivo])
+  VALUES (NEW.[CveFteMT], NEW.[ImportacionCatTramitesId], NEW.[CveEntidadControl], NEW.[ImportacionCatTramitesNombre], NEW.[ImportacionCatTramitesExtension], NEW.[ImportacionCatTramitesArchivo]);
+END;
+CREATE TRIGGER [LANDADOR_ImportacionCatTramitesUpd] INSTEAD OF UPDATE ON [LANDADOR_ImportacionCatTramites]
+BEGIN
+  UPDATE [CQImportacionCatTramites] SET [CveEntidadControl] = NEW.[CveEntidadControl], [ImportacionCatTramitesNombre] = NEW.[ImportacionCatTramitesNombre], [ImportacionCatTramitesExtension] = NEW.[ImportacionCatTramitesExtension], [ImportacionCatTramitesArchivo] = NEW.[ImportacionCatTramitesArchivo]
+  WHERE [CveFteMT] = OLD.[CveFteMT] AND [ImportacionCatTramitesId] = OLD.[ImportacionCatTramitesId];
+END;
+CREATE TRIGGER [LANDADOR_ImportacionCatTramitesDel] INSTEAD OF DELETE ON [LANDADOR_ImportacionCatTramites]
+BEGIN
+  DELETE FROM [CQImportacionCatTramites] WHERE [CveFteMT] = OLD.[CveFteMT] AND [ImportacionCatTramitesId] = OLD.[ImportacionCatTramitesId];
+END;

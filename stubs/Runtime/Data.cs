@@ -81,6 +81,8 @@ namespace GeneXus.Data
 		static readonly Regex EmptyBinary = new Regex(@"CONVERT\s*\(\s*varbinary\s*\(\s*\d+\s*\)\s*,\s*''\s*\)", RegexOptions.IgnoreCase);
 		// A table named with its schema (FROM CALQUE.X, part 226): SQLite has no schemas, the table is X.
 		static readonly Regex SchemaName = new Regex(@"\b(FROM|JOIN|INTO|UPDATE)\s+CALQUE\.", RegexOptions.IgnoreCase);
+		// A row lock of another database's form (FOR UPDATE OF X, part 293's cursors): SQLite locks the whole file as it writes.
+		static readonly Regex ForUpdate = new Regex(@"\s+FOR\s+UPDATE(\s+OF\s+\w+)?", RegexOptions.IgnoreCase);
 
 		public static string ToSqlite( string sql )
 		{
@@ -91,6 +93,7 @@ namespace GeneXus.Data
 			sql = ConvertValue.Replace(sql, "CAST($2 AS $1)");
 			sql = EmptyBinary.Replace(sql, "X''");
 			sql = SchemaName.Replace(sql, "$1 ");
+			sql = ForUpdate.Replace(sql, "");
 			sql = ConcatAfterLiteral.Replace(sql, "$1 || ");
 			sql = ConcatBeforeLiteral.Replace(sql, " || $1");
 			sql = OffsetFetch.Replace(sql, " LIMIT $2 OFFSET $1");
@@ -232,6 +235,7 @@ namespace GeneXus.Data.NTier
 		void SetParameter( int id, object value );
 		void SetParameterDatetime( int id, DateTime value );
 		void setNull( int id, object dbtype );
+		void SetParameterBlob( int id, string value, bool inDB );
 	}
 
 	public interface IDataStoreHelper
@@ -413,6 +417,9 @@ namespace GeneXus.Data.NTier
 		}
 
 		public void SetParameterDatetime( int id, DateTime value ) => SetParameter(id, value);
+
+		/// <summary>A file column: its stored file's path (as the file controls keep it and getBLOBFile reads it back).</summary>
+		public void SetParameterBlob( int id, string value, bool inDB ) => SetParameter(id, value ?? "");
 
 		public void setNull( int id, object dbtype ) => cmd.Parameters.Add(new SqliteParameter(Name(id), DBNull.Value));
 	}

@@ -646,8 +646,17 @@ namespace GeneXus.Programs.landador {
                 stmt.SetParameter(1, (string)parms[0]);
                 return;
              case 3 :
-                stmt.SetParameter(1, (string)parms[0]);
-                stmt.SetParameter(2, (string)parms[1]);
+                // The callers pass the source, the entity's null flag and the entity; the
+                // statement takes the entity first, then the source.
+                if ( (bool)parms[1] )
+                {
+                   stmt.setNull( 1 , SqlDbType.Char );
+                }
+                else
+                {
+                   stmt.SetParameter(1, (string)parms[2]);
+                }
+                stmt.SetParameter(2, (string)parms[0]);
                 return;
              case 4 :
                 stmt.SetParameter(1, (int)parms[0]);
@@ -657,8 +666,17 @@ namespace GeneXus.Programs.landador {
                 stmt.SetParameter(1, (string)parms[0]);
                 return;
              case 6 :
-                stmt.SetParameter(1, (string)parms[0]);
-                stmt.SetParameter(2, (string)parms[1]);
+                // The callers pass the source, the entity's null flag and the entity; the
+                // statement takes the entity first, then the source.
+                if ( (bool)parms[1] )
+                {
+                   stmt.setNull( 1 , SqlDbType.Char );
+                }
+                else
+                {
+                   stmt.SetParameter(1, (string)parms[2]);
+                }
+                stmt.SetParameter(2, (string)parms[0]);
                 return;
              case 7 :
                 stmt.SetParameter(1, (int)parms[0]);
@@ -673,24 +691,22 @@ namespace GeneXus.Programs.landador {
                 stmt.SetParameter(2, (string)parms[1]);
                 return;
              case 10 :
+                // The insert's caller passes the id, the file, the extension, the name, the
+                // source, the entity's null flag and the entity; they bind in the statement's
+                // column order.
                 stmt.SetParameter(1, (int)parms[0]);
-                stmt.SetParameter(2, (string)parms[1]);
+                stmt.SetParameter(2, (string)parms[4]);
                 stmt.SetParameter(3, (string)parms[2]);
                 stmt.SetParameter(4, (string)parms[3]);
-                // For the insert, parms[4] is the null flag and parms[5] the value of
-                // CveEntidadControl. The flag takes its own slot, so the blob comes from parms[6]
-                // while it binds as parameter 6. Parameter 5 is bound in both branches, which
-                // keeps the statement at six positional parameters.
-                if ( (bool)parms[4] )
+                if ( (bool)parms[5] )
                 {
                    stmt.setNull( 5 , SqlDbType.Char );
                 }
                 else
                 {
-                   stmt.SetParameter(5, (string)parms[5]);
+                   stmt.SetParameter(5, (string)parms[6]);
                 }
-                // The blob is bound from the string held for ImportacionCatTramitesArchivo.
-                stmt.SetParameterBlob(6, (string)parms[6], false);
+                stmt.SetParameterBlob(6, (string)parms[1], false);
                 return;
              case 11 :
                 stmt.SetParameter(1, (string)parms[0]);
@@ -720,8 +736,17 @@ namespace GeneXus.Programs.landador {
                 stmt.SetParameter(2, (string)parms[1]);
                 return;
              case 14 :
-                stmt.SetParameter(1, (string)parms[0]);
-                stmt.SetParameter(2, (string)parms[1]);
+                // The callers pass the source, the entity's null flag and the entity; the
+                // statement takes the entity first, then the source.
+                if ( (bool)parms[1] )
+                {
+                   stmt.setNull( 1 , SqlDbType.Char );
+                }
+                else
+                {
+                   stmt.SetParameter(1, (string)parms[2]);
+                }
+                stmt.SetParameter(2, (string)parms[0]);
                 return;
              case 16 :
                 stmt.SetParameter(1, (string)parms[0]);

@@ -13,6 +13,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.Http;
 using GeneXus.Programs;
 namespace GeneXus.Programs.landador
 {

@@ -110,7 +110,7 @@ namespace GeneXus.Programs.landador
 				// The file is checked before any row is imported. The import below runs only when
 				// this check reports no errors, so a file the check rejected is never passed to
 				// the import.
-				new verificaarchivoimportaciontramites(context ).execute(  A7CveFteMT,  A1482ImportacionCatTramitesId,  A1483ImportacionCatTramitesArchivo, out  AV16IsError, out  AV17SDTErrorCatTramites) ;
+				new averificaarchivoimportaciontramites(context ).execute(  A7CveFteMT,  A1482ImportacionCatTramitesId,  A1483ImportacionCatTramitesArchivo, out  AV16IsError, out  AV17SDTErrorCatTramites) ;
 				if ( AV16IsError )
 				{
 					GX_msglist.addItem("Numero de Errores en archivo csv: "+StringUtil.Str( (decimal)(AV17SDTErrorCatTramites.Count), 9, 0));
@@ -124,7 +124,7 @@ namespace GeneXus.Programs.landador
 				{
 					// The three values are passed by reference, so they are sent back to the
 					// client afterwards in case the import changed them.
-					new importartramitescsv(context ).execute( ref  A7CveFteMT, ref  A1482ImportacionCatTramitesId, ref  A1483ImportacionCatTramitesArchivo) ;
+					new aimportartramitescsv(context ).execute( ref  A7CveFteMT, ref  A1482ImportacionCatTramitesId, ref  A1483ImportacionCatTramitesArchivo) ;
 					AssignAttri("", false, "A7CveFteMT", A7CveFteMT);
 					AssignAttri("", false, "A1482ImportacionCatTramitesId", StringUtil.LTrimStr( (decimal)(A1482ImportacionCatTramitesId), 8, 0));
 					AssignAttri("", false, "A1483ImportacionCatTramitesArchivo", A1483ImportacionCatTramitesArchivo);

@@ -530,3 +530,5 @@ namespace GeneXus.XMLSchema { internal static class NamespaceMarker { } }
 namespace GxEncryptionDecryptionProvider { internal static class NamespaceMarker { } }
 namespace GeneXus.Core.genexus.sessionmanager { internal static class NamespaceMarker { } }
 namespace GeneXus.WebControls.HTMLControls.Ext { internal static class NamespaceMarker { } }
+namespace GeneXus.ReportsDiagnostics { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.Common { internal static class NamespaceMarker { } }

@@ -523,3 +523,4 @@ namespace GeneXus.Reflection { internal static class NamespaceMarker { } }
 namespace GeneXus.SecurityApi { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices.WSDL { internal static class NamespaceMarker { } }
 namespace ICSharpCode.SharpZipLib.Zip { internal static class NamespaceMarker { } }
+namespace GeneXus.DataSource { internal static class NamespaceMarker { } }

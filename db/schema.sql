@@ -2987,3 +2987,12 @@ ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocume
 -- A member's document as obtenerdatosdocumento reads it for the requisite review page
 -- (landador.mitramitesolicitudrequisitorevision, part 259): issue date, stored file with its name
 -- and extension, and observations.
+-- Part 304: the notification types (part 493's transaction landador.tiponotificacion) whose name the
+-- notifications component landador.cusuarionotificacionwc shows and filters by.
+CREATE TABLE [KUTIPONOTIFICACION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TipoNotificacionId] INT NOT NULL,
+  [TipoNotificacionNombre] NCHAR(40),
+  [TipoNotificacionDescripcion] NCHAR(40),
+  PRIMARY KEY ([CveFteMT], [TipoNotificacionId])
+);

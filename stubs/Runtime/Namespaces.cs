@@ -524,3 +524,4 @@ namespace GeneXus.SecurityApi { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices.WSDL { internal static class NamespaceMarker { } }
 namespace ICSharpCode.SharpZipLib.Zip { internal static class NamespaceMarker { } }
 namespace GeneXus.DataSource { internal static class NamespaceMarker { } }
+namespace GeneXus.Mail.MIMEFormat { internal static class NamespaceMarker { } }

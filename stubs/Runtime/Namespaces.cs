@@ -525,3 +525,6 @@ namespace GeneXus.WebServices.WSDL { internal static class NamespaceMarker { } }
 namespace ICSharpCode.SharpZipLib.Zip { internal static class NamespaceMarker { } }
 namespace GeneXus.DataSource { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail.MIMEFormat { internal static class NamespaceMarker { } }
+namespace GeneXus.Resources.ThemeManager { internal static class NamespaceMarker { } }
+namespace GeneXus.XBase.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.XtendedWorkers { internal static class NamespaceMarker { } }

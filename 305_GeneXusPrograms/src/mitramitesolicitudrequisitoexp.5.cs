@@ -733,6 +733,8 @@ namespace GeneXus.Programs
          cmbMiTramiteSolicitudRequisitoEstatus.Enabled = 0;
          edtMiTramiteSolicitudRequisitoAnexoFecha_Enabled = 0;
          edtMiTramiteSolicitudRequisitoObservaciones_Enabled = 0;
+         chkMiTramiteSolicitudRequisitoIsObligatorio.Enabled = 0;
+         edtMiTramiteSolicitudRequisitoDosArchivo_Enabled = 0;
       }
 
       protected void set_caption( )

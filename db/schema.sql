@@ -3011,3 +3011,12 @@ CREATE TRIGGER [LANDADOR_ImportacionCatTramitesDel] INSTEAD OF DELETE ON [LANDAD
 BEGIN
   DELETE FROM [CQImportacionCatTramites] WHERE [CveFteMT] = OLD.[CveFteMT] AND [ImportacionCatTramitesId] = OLD.[ImportacionCatTramitesId];
 END;
+-- Part 304: the notification types (part 493's transaction landador.tiponotificacion) whose name the
+-- notifications component landador.cusuarionotificacionwc shows and filters by.
+CREATE TABLE [KUTIPONOTIFICACION] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [TipoNotificacionId] INT NOT NULL,
+  [TipoNotificacionNombre] NCHAR(40),
+  [TipoNotificacionDescripcion] NCHAR(40),
+  PRIMARY KEY ([CveFteMT], [TipoNotificacionId])
+);

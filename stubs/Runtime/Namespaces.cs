@@ -532,3 +532,8 @@ namespace GeneXus.Core.genexus.sessionmanager { internal static class NamespaceM
 namespace GeneXus.WebControls.HTMLControls.Ext { internal static class NamespaceMarker { } }
 namespace GeneXus.ReportsDiagnostics { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Common { internal static class NamespaceMarker { } }
+namespace GeneXus.DataSource { internal static class NamespaceMarker { } }
+namespace GeneXus.Mail.MIMEFormat { internal static class NamespaceMarker { } }
+namespace GeneXus.Resources.ThemeManager { internal static class NamespaceMarker { } }
+namespace GeneXus.XBase.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.XtendedWorkers { internal static class NamespaceMarker { } }

@@ -2987,3 +2987,6 @@ ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocume
 -- A member's document as obtenerdatosdocumento reads it for the requisite review page
 -- (landador.mitramitesolicitudrequisitorevision, part 259): issue date, stored file with its name
 -- and extension, and observations.
+-- The revenue sources of a procedure's variant by year (calque.fteingresotramiteduww, part 314): the right's and the sanction's revenue source.
+ALTER TABLE [CQFteIngresoTramiteDU] ADD COLUMN [FteIngresoTramiteDUDerechoId] DECIMAL(10,0);
+ALTER TABLE [CQFteIngresoTramiteDU] ADD COLUMN [FteIngresoTramiteDUSancionId] DECIMAL(10,0);

@@ -1,3 +1,5 @@
+using GeneXus.Utils;
+using GeneXus.Http;
 namespace GeneXus.Programs.calque {
    public partial class fteingresotramiteduww : GeneXus.Http.GXDataArea,
                                         System.Web.SessionState.IRequiresSessionState

@@ -529,3 +529,4 @@ namespace GeneXus.WebRemote { internal static class NamespaceMarker { } }
 namespace GeneXus.XMLSchema { internal static class NamespaceMarker { } }
 namespace GxEncryptionDecryptionProvider { internal static class NamespaceMarker { } }
 namespace GeneXus.Core.genexus.sessionmanager { internal static class NamespaceMarker { } }
+namespace GeneXus.XML.Cursor { internal static class NamespaceMarker { } }

@@ -2990,3 +2990,5 @@ ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocume
 -- The revenue sources of a procedure's variant by year (calque.fteingresotramiteduww, part 314): the right's and the sanction's revenue source.
 ALTER TABLE [CQFteIngresoTramiteDU] ADD COLUMN [FteIngresoTramiteDUDerechoId] DECIMAL(10,0);
 ALTER TABLE [CQFteIngresoTramiteDU] ADD COLUMN [FteIngresoTramiteDUSancionId] DECIMAL(10,0);
+-- The variant version's requirements (calque.cattramitevarianteversion, part 313): whether the requirement's observations are mandatory.
+ALTER TABLE [CQCatTramiteVarianteVersionRequisitos] ADD COLUMN [CatTramiteVarianteVersionObservacionesIsObligatorio] BIT;

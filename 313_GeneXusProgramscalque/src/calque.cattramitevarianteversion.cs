@@ -17,6 +17,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
+using GeneXus.Programs.landador;
 namespace GeneXus.Programs.calque
 {
    public partial class cattramitevarianteversion : GXDataArea

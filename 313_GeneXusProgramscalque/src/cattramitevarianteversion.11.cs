@@ -13,6 +13,7 @@ using System;
 using System.Data.SqlClient;
 using System.Web.UI;
 using System.Xml.Serialization;
+using GeneXus.Programs.landador;
 namespace GeneXus.Programs.calque
 {
 	public partial class cattramitevarianteversion : GXDataArea , System.Web.SessionState.IRequiresSessionState

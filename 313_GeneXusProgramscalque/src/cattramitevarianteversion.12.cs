@@ -13,42 +13,24 @@ using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server.HandlersProxy;
 using GeneXus.Reorg;
 using GeneXus.Reports;
 using GeneXus.Diagnostics;
-using GxEncryptionWrapper;
 using GeneXus.Configuration;
 using GeneXus.XML;
 using GeneXus.Mail;
-using GeneXus.NotificationCenter;
-using GeneXus.Threading;
-using GeneXus.Data.Anonymization;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using GeneXus.Security;
-using GeneXus.Encryption.DataProtection;
-using GeneXus.Diagnostics.Replay;
-using GeneXus.Diagnostics.Replay.Model;
 using GeneXus.Resources;
 using GeneXus.Serialization;
 using GeneXus.Mime;
-using GeneXus.Mime.Header;
-using GeneXus.Mime.Multipart;
-using Amazon;
-using Amazon.Internal;
-using Amazon.SecurityToken.Model;
-using Amazon.KeyManagementService.Model;
-using Amazon.SecretsManager.Model;
-using Amazon.SimpleNotificationService.Model;
-using Amazon.CertificateManager.Model;
-using Amazon.SimpleEmailV2.Model;
 using Jayrock.Json;
-using Amazon.DynamoDBv2.Model;
-using Renci.SshNet;
 using GeneXus.Data.NTier.SqlServer;
 
+using GeneXus.Programs.landador;
+using GeneXus.Utils;
 namespace GeneXus.Programs.calque {
    public partial class cattramitevarianteversion : GXDataArea, IRequiresSessionState
    {

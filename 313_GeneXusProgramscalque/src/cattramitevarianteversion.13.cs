@@ -348,7 +348,7 @@ namespace GeneXus.Programs.calque {
          // Gets the highest participant number already used in this version. standaloneModal13187
          // derives the next key from it.
          GXt_int2 = A699CatTramiteVarianteVersionUltimoParticipante;
-         new calque.obtieneultimaparticipanteversion(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A460CatTramitesDUVarianteID,  A472CatTramitesDUVarianteVersionId, out  GXt_int2) ;
+         new obtieneultimaparticipanteversion(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A460CatTramitesDUVarianteID,  A472CatTramitesDUVarianteVersionId, out  GXt_int2) ;
          A699CatTramiteVarianteVersionUltimoParticipante = (int)(GXt_int2);
          AssignAttri("", false, "A699CatTramiteVarianteVersionUltimoParticipante", StringUtil.LTrimStr( (decimal)(A699CatTramiteVarianteVersionUltimoParticipante), 8, 0));
       }

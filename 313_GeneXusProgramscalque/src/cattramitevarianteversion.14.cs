@@ -1,5 +1,4 @@
 using GeneXus.Data;
-using GeneXus.Data.SmartCacheProvider;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Search;

@@ -12,6 +12,7 @@ using GeneXus.Programs;
 using GeneXus.Http.Server;
 using GeneXus.Programs.wwpbaseobjects;
 using GXWebControl = GeneXus.WebControls.GXWebControl;
+using GeneXus.Programs.landador;
 namespace GeneXus.Programs.calque
 {
    public partial class cattramitevarianteversion : GXDataArea, System.Web.SessionState.IRequiresSessionState

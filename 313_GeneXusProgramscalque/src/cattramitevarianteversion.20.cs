@@ -20,6 +20,7 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Notifications;
 using GeneXus.Programs;
+using GeneXus.Programs.landador;
 namespace GeneXus.Programs.calque {
    public partial class cattramitevarianteversion : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -15,17 +15,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Webpanels;
    using System.Data.SqlTypes;
    using GeneXus.Programs;
-   using GeneXus.Programs.tipoobraparticipacion;
-   using GeneXus.Programs.catvariantetiponiveles;
-   using GeneXus.Programs.catpais;
-   using GeneXus.Programs.catestado;
-   using GeneXus.Programs.catorganismos;
-   using GeneXus.Programs.cattipomedio;
-   using GeneXus.Programs.notificacion;
-   using GeneXus.Programs.cattipoversion;
-   using GeneXus.Programs.cattramitesducarac;
-   using GeneXus.Programs.tramiteinternetrequisito;
-   using GeneXus.Programs.cattramitesduvesversiones;
 
    public partial class cattramitevarianteversion : GXDataArea, IRequiresSessionState
    {

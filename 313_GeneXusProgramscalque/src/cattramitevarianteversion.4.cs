@@ -4,7 +4,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Specific.Forms;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;

@@ -14,11 +14,11 @@ using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Storage.ADO;
 using GeneXus.Search;
 using System.Web.SessionState;
 using System.Xml.XPath;
 using GeneXus.Programs;
+using GeneXus.Programs.landador;
 namespace GeneXus.Programs.calque {
    public partial class cattramitevarianteversion : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -12,12 +12,11 @@ using GeneXus.Utils;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
+using GeneXus.Programs.landador;
 namespace GeneXus.Programs.calque {
 	public partial class cattramitevarianteversion : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		#region Class data members
-		private int edtCatTramitesDUVarVersionPorcentaje_Visible ;
-		private string edtCatTramitesDUVarVersionPorcentaje_Internalname ;
 		#endregion
 
 		#region Regular Methods

@@ -19,6 +19,9 @@ namespace GeneXus.Application
 	/// </summary>
 	public abstract partial class IGxContext
 	{
+		/// <summary>The context a page hands its master page (part 313): the same request's context.</summary>
+		public IGxContext copy( ) => this;
+
 		private readonly Dictionary<string, IGxDataStore> dataStores = new Dictionary<string, IGxDataStore>();
 		private string theme = "";
 		private readonly StringBuilder ajaxValues = new StringBuilder();

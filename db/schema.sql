@@ -2987,3 +2987,16 @@ ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocume
 -- A member's document as obtenerdatosdocumento reads it for the requisite review page
 -- (landador.mitramitesolicitudrequisitorevision, part 259): issue date, stored file with its name
 -- and extension, and observations.
+
+-- Part 308: the events of an inspector (CQDUInspector), listed by calque.duinspectorduinspectorhisteventowc.
+CREATE TABLE [CQDUInspectorHistEvento] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [DUInspectorId] INT NOT NULL,
+  [DUInspectorHistEventoId] INT NOT NULL,
+  [DUInspectorHistEventoFecha] DATETIME,
+  [DUInspectorHistEventoHora] NCHAR(8),
+  [DUInspectorHistEventoUsuario] NCHAR(8),
+  [DUInspectorHistEventoEstatus] NCHAR(2),
+  [DUInspectorHistEventoObservaciones] NVARCHAR(300),
+  PRIMARY KEY ([CveFteMT], [DUInspectorId], [DUInspectorHistEventoId])
+);

@@ -12,6 +12,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.Http;
 using GeneXus.Http.Server;
 
 namespace GeneXus.Programs.calque

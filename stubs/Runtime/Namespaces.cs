@@ -523,3 +523,10 @@ namespace GeneXus.Reflection { internal static class NamespaceMarker { } }
 namespace GeneXus.SecurityApi { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices.WSDL { internal static class NamespaceMarker { } }
 namespace ICSharpCode.SharpZipLib.Zip { internal static class NamespaceMarker { } }
+namespace GxClassesWrapper { internal static class NamespaceMarker { } }
+namespace GeneXus.Workers { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.Details { internal static class NamespaceMarker { } }
+namespace GxClassesWeb { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Forms { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.ExceptionHandling { internal static class NamespaceMarker { } }
+namespace GxClassesWeb.Help { internal static class NamespaceMarker { } }

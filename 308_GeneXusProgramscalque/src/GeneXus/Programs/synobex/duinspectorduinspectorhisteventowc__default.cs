@@ -18,7 +18,7 @@ using GeneXus.Management;
 using GeneXus.Data;
 using GeneXus.Messaging.Common;
 using GeneXus.Notifications;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    /// <summary>
    /// Data access for the event-history list: cursor 0 returns one page of rows and cursor 1 counts
    /// all rows that match the same filters. Both are scoped to one CveFteMT and DUInspectorId pair.

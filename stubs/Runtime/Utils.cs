@@ -18,6 +18,7 @@ namespace GeneXus.Utils
 		/// <summary>The parts of the text between the separators.</summary>
 		public static string[] Split( string text, string separator ) => (text ?? "").Split(new[] { separator }, StringSplitOptions.None);
 		public static int Len( string s ) => s == null ? 0 : s.Length;
+		public static int StrLen( string s ) => Len( s);
 		public static string Trim( string s ) => (s ?? "").Trim(' ');
 		public static string RTrim( string s ) => (s ?? "").TrimEnd(' ');
 		/// <summary>A text made safe to stand inside HTML (an Ajax answer's SDT as XML, part 138).</summary>

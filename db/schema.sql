@@ -3025,3 +3025,16 @@ ALTER TABLE [CQFteIngresoTramiteDU] ADD COLUMN [FteIngresoTramiteDUDerechoId] DE
 ALTER TABLE [CQFteIngresoTramiteDU] ADD COLUMN [FteIngresoTramiteDUSancionId] DECIMAL(10,0);
 -- The variant version's requirements (calque.cattramitevarianteversion, part 313): whether the requirement's observations are mandatory.
 ALTER TABLE [CQCatTramiteVarianteVersionRequisitos] ADD COLUMN [CatTramiteVarianteVersionObservacionesIsObligatorio] BIT;
+
+-- Part 308: the events of an inspector (CQDUInspector), listed by calque.duinspectorduinspectorhisteventowc.
+CREATE TABLE [CQDUInspectorHistEvento] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [DUInspectorId] INT NOT NULL,
+  [DUInspectorHistEventoId] INT NOT NULL,
+  [DUInspectorHistEventoFecha] DATETIME,
+  [DUInspectorHistEventoHora] NCHAR(8),
+  [DUInspectorHistEventoUsuario] NCHAR(8),
+  [DUInspectorHistEventoEstatus] NCHAR(2),
+  [DUInspectorHistEventoObservaciones] NVARCHAR(300),
+  PRIMARY KEY ([CveFteMT], [DUInspectorId], [DUInspectorHistEventoId])
+);

@@ -538,3 +538,10 @@ namespace GeneXus.Resources.ThemeManager { internal static class NamespaceMarker
 namespace GeneXus.XBase.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.XtendedWorkers { internal static class NamespaceMarker { } }
 namespace GeneXus.XML.Cursor { internal static class NamespaceMarker { } }
+namespace GxClassesWrapper { internal static class NamespaceMarker { } }
+namespace GeneXus.Workers { internal static class NamespaceMarker { } }
+namespace GeneXus.Web.Details { internal static class NamespaceMarker { } }
+namespace GxClassesWeb { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Forms { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.ExceptionHandling { internal static class NamespaceMarker { } }
+namespace GxClassesWeb.Help { internal static class NamespaceMarker { } }

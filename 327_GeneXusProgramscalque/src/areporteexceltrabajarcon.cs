@@ -8,7 +8,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.Types;
+
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
@@ -747,7 +747,7 @@ namespace GeneXus.Programs.calque {
    /// This helper defines cursor P00OE2 and copies each fetched row into the buffers registered in
    /// initialize.
    /// </summary>
-   public class areporteexceltrabajarcon__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class areporteexceltrabajarcon__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
@@ -775,7 +775,7 @@ namespace GeneXus.Programs.calque {
          // CatTramitesFisOpCuenta, so a parameter of 0 returns no rows. NOLOCK reads without
          // shared locks, so rows being changed can appear in their uncommitted state.
          def= new CursorDef[] {
-             new CursorDef("P00OE2", "SELECT T2.[ControlTramiteORSolicitantePersonaId], T1.[ControlTramiteORPredioId], T1.[CatTramitesDUId], T1.[CatTramitesDUVarianteID], T1.[ControlTramiteORPantallaId] AS ControlTramiteORPantallaId, T5.[CatTramitesDUVarianteDescripcion], T4.[CatTramitesFisDescripcion] AS CatTramitesDUDescripcion, T3.[ControlTramiteORSolicitanteNombreCompleto], T1.[ControlTramiteORDocumentoEstatus], T1.[ControlTramiteORDocumentoExpedicionFecha], T1.[ControlTramiteORDocumentoFolio], T1.[ControlTramiteORPagoEstatus], T1.[ControlTramiteOREstatus], T1.[ControlTramiteORPredioCveCatastral], T1.[ControlTramiteORAltaFecha], T1.[ControlTramiteORId], T1.[CveEntidadControl], T1.[CveFteMT] FROM ((([ControlTramiteOR] T1 WITH (NOLOCK) INNER JOIN [ControlTramiteORSolicitante] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[ControlTramiteORId] = T1.[ControlTramiteORId] AND T2.[CveEntidadControl] = T1.[CveEntidadControl]) INNER JOIN [Solicitante] T3 WITH (NOLOCK) ON T3.[SolicitanteId] = T2.[ControlTramiteORSolicitantePersonaId]) LEFT JOIN [CatTramitesFis] T4 WITH (NOLOCK) ON T4.[CatTramitesDUId] = T1.[CatTramitesDUId]) LEFT JOIN [CatTramitesDUVariante] T5 WITH (NOLOCK) ON T5.[CatTramitesDUVarianteID] = T1.[CatTramitesDUVarianteID] WHERE (T1.[ControlTramiteORPantallaId] <> 0) AND (T1.[ControlTramiteORPantallaId] = @AV25IdPantallaNumerico) AND (T4.[CatTramitesFisOpCuenta] = @AV25IdPantallaNumerico) ORDER BY T1.[ControlTramiteORPantallaId], T2.[ControlTramiteORSolicitanteTipoSolicitanteId], T1.[CatTramitesDUId], T1.[CatTramitesDUVarianteID] DESC ",true, GxErrorMask.GX_NOMASK + GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00OE2,0,0,true,false )
+             new CursorDef("P00OE2", "SELECT T2.[ControlTramiteORSolicitantePersonaId], T1.[ControlTramiteORPredioId], T1.[CatTramitesDUId], T1.[CatTramitesDUVarianteID], T1.[ControlTramiteORPantallaId] AS ControlTramiteORPantallaId, T5.[CatTramitesDUVarianteDescripcion], T4.[CatTramitesFisDescripcion] AS CatTramitesDUDescripcion, T3.[ControlTramiteORSolicitanteNombreCompleto], T1.[ControlTramiteORDocumentoEstatus], T1.[ControlTramiteORDocumentoExpedicionFecha], T1.[ControlTramiteORDocumentoFolio], T1.[ControlTramiteORPagoEstatus], T1.[ControlTramiteOREstatus], T1.[ControlTramiteORPredioCveCatastral], T1.[ControlTramiteORAltaFecha], T1.[ControlTramiteORId], T1.[CveEntidadControl], T1.[CveFteMT] FROM ((([ControlTramiteOR] T1 WITH (NOLOCK) INNER JOIN [ControlTramiteORSolicitante] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[ControlTramiteORId] = T1.[ControlTramiteORId] AND T2.[CveEntidadControl] = T1.[CveEntidadControl]) INNER JOIN [Solicitante] T3 WITH (NOLOCK) ON T3.[SolicitanteId] = T2.[ControlTramiteORSolicitantePersonaId]) LEFT JOIN [CatTramitesFis] T4 WITH (NOLOCK) ON T4.[CatTramitesDUId] = T1.[CatTramitesDUId]) LEFT JOIN [CatTramitesDUVariante] T5 WITH (NOLOCK) ON T5.[CatTramitesDUVarianteID] = T1.[CatTramitesDUVarianteID] WHERE (T1.[ControlTramiteORPantallaId] <> 0) AND (T1.[ControlTramiteORPantallaId] = @AV25IdPantallaNumerico) AND (T4.[CatTramitesFisOpCuenta] = @AV25IdPantallaNumerico) ORDER BY T1.[ControlTramiteORPantallaId], T2.[ControlTramiteORSolicitanteTipoSolicitanteId], T1.[CatTramitesDUId], T1.[CatTramitesDUVarianteID] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00OE2,0,0,true,false )
             };
       }
    }

@@ -2987,3 +2987,24 @@ ALTER TABLE [KUMITRAMITESOLICITUDDOCUMENTO] ADD COLUMN [MiTramiteSolicitudDocume
 -- A member's document as obtenerdatosdocumento reads it for the requisite review page
 -- (landador.mitramitesolicitudrequisitorevision, part 259): issue date, stored file with its name
 -- and extension, and observations.
+-- The detailed procedures sheet of one screen (calque.areporteexceltrabajarcon, part 327): its cursor reads
+-- the procedure's cadastral key, its applicant rows with their type, the applicant's full name, and the
+-- fiscal procedures catalogue with its description and screen (OpCuenta).
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPredioCveCatastral] NVARCHAR(50);
+CREATE TABLE [ControlTramiteORSolicitante] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(10) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteORSolicitantePersonaId] INT NOT NULL,
+  [ControlTramiteORSolicitanteTipoSolicitanteId] SMALLINT,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORSolicitantePersonaId])
+);
+CREATE TABLE [Solicitante] (
+  [SolicitanteId] INT NOT NULL PRIMARY KEY,
+  [ControlTramiteORSolicitanteNombreCompleto] NVARCHAR(300)
+);
+CREATE TABLE [CatTramitesFis] (
+  [CatTramitesDUId] INT NOT NULL PRIMARY KEY,
+  [CatTramitesFisDescripcion] NVARCHAR(210),
+  [CatTramitesFisOpCuenta] INT
+);

@@ -305,11 +305,12 @@ namespace GeneXus.Data.NTier
 			var cmd = context.GetDataStore("Default").Connection.CreateCommand();
 			string sql = def.Statement;
 			Object[] defs = def.Parameters ?? new Object[0];
-			if ( dynamic.ContainsKey(cursor) )
+			// A cursor whose helper builds no text for it (a fixed statement given dynParam) runs as written.
+			Object[] stmt = dynamic.ContainsKey(cursor) ? ((DataStoreHelperBase)helper).getDynamicStatement(cursor, context, dynamic[cursor]) : null;
+			if ( stmt != null )
 			{
 				// The helper builds the text and says which parameters it leaves out; those come
 				// first in what setParameters reads, ahead of the values.
-				Object[] stmt = ((DataStoreHelperBase)helper).getDynamicStatement(cursor, context, dynamic[cursor]);
 				sql = (string)stmt[0];
 				var mask = (short[])stmt[1];
 				var all = new Object[mask.Length + parms.Length];

@@ -3038,3 +3038,24 @@ CREATE TABLE [CQDUInspectorHistEvento] (
   [DUInspectorHistEventoObservaciones] NVARCHAR(300),
   PRIMARY KEY ([CveFteMT], [DUInspectorId], [DUInspectorHistEventoId])
 );
+-- The detailed procedures sheet of one screen (calque.areporteexceltrabajarcon, part 327): its cursor reads
+-- the procedure's cadastral key, its applicant rows with their type, the applicant's full name, and the
+-- fiscal procedures catalogue with its description and screen (OpCuenta).
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORPredioCveCatastral] NVARCHAR(50);
+CREATE TABLE [ControlTramiteORSolicitante] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CveEntidadControl] NVARCHAR(10) NOT NULL,
+  [ControlTramiteORId] INT NOT NULL,
+  [ControlTramiteORSolicitantePersonaId] INT NOT NULL,
+  [ControlTramiteORSolicitanteTipoSolicitanteId] SMALLINT,
+  PRIMARY KEY ([CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORSolicitantePersonaId])
+);
+CREATE TABLE [Solicitante] (
+  [SolicitanteId] INT NOT NULL PRIMARY KEY,
+  [ControlTramiteORSolicitanteNombreCompleto] NVARCHAR(300)
+);
+CREATE TABLE [CatTramitesFis] (
+  [CatTramitesDUId] INT NOT NULL PRIMARY KEY,
+  [CatTramitesFisDescripcion] NVARCHAR(210),
+  [CatTramitesFisOpCuenta] INT
+);

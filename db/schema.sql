@@ -3020,3 +3020,9 @@ CREATE TABLE [KUTIPONOTIFICACION] (
   [TipoNotificacionDescripcion] NCHAR(40),
   PRIMARY KEY ([CveFteMT], [TipoNotificacionId])
 );
+
+-- Discounts by income source: the columns the transaction licenciasfuentesingresosdescuentos reads and writes.
+ALTER TABLE [TELICENCIASFUENTESINGRESOSDESCUENTOS] ADD COLUMN [LicenciasFuentesIngresosDescuentosCveFteIng] DECIMAL(10,0);
+ALTER TABLE [TELICENCIASFUENTESINGRESOSDESCUENTOS] ADD COLUMN [LicenciasFuentesIngresosDescuentosAplicaRango] NCHAR(1);
+ALTER TABLE [TELICENCIASFUENTESINGRESOSDESCUENTOS] ADD COLUMN [LicenciasFuentesIngresosDescuentosRangoInicial] SMALLINT;
+ALTER TABLE [TELICENCIASFUENTESINGRESOSDESCUENTOS] ADD COLUMN [LicenciasFuentesIngresosDescuentosRangoFinal] SMALLINT;

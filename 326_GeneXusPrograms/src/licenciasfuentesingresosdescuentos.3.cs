@@ -7,7 +7,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Messaging;
-using GeneXus.Object;
+using GeneXus.Objects;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 

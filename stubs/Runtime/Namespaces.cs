@@ -537,3 +537,4 @@ namespace GeneXus.Mail.MIMEFormat { internal static class NamespaceMarker { } }
 namespace GeneXus.Resources.ThemeManager { internal static class NamespaceMarker { } }
 namespace GeneXus.XBase.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.XtendedWorkers { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Database { internal static class NamespaceMarker { } }

@@ -3059,3 +3059,9 @@ CREATE TABLE [CatTramitesFis] (
   [CatTramitesFisDescripcion] NVARCHAR(210),
   [CatTramitesFisOpCuenta] INT
 );
+
+-- Discounts by income source: the columns the transaction licenciasfuentesingresosdescuentos reads and writes.
+ALTER TABLE [TELICENCIASFUENTESINGRESOSDESCUENTOS] ADD COLUMN [LicenciasFuentesIngresosDescuentosCveFteIng] DECIMAL(10,0);
+ALTER TABLE [TELICENCIASFUENTESINGRESOSDESCUENTOS] ADD COLUMN [LicenciasFuentesIngresosDescuentosAplicaRango] NCHAR(1);
+ALTER TABLE [TELICENCIASFUENTESINGRESOSDESCUENTOS] ADD COLUMN [LicenciasFuentesIngresosDescuentosRangoInicial] SMALLINT;
+ALTER TABLE [TELICENCIASFUENTESINGRESOSDESCUENTOS] ADD COLUMN [LicenciasFuentesIngresosDescuentosRangoFinal] SMALLINT;

@@ -545,3 +545,4 @@ namespace GxClassesWeb { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Forms { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.ExceptionHandling { internal static class NamespaceMarker { } }
 namespace GxClassesWeb.Help { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Database { internal static class NamespaceMarker { } }

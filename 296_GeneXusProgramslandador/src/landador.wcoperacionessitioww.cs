@@ -23,9 +23,7 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Programs;
-using Document;
 using Model;
-using wwpbaseobjects;
 namespace GeneXus.Programs.landador {
 	public partial class wcoperacionessitioww : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{

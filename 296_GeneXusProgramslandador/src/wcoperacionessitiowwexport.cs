@@ -1103,7 +1103,7 @@ namespace GeneXus.Programs.landador {
       private string aP0_Filename ;
       private string aP1_ErrorMessage ;
       private IGxSession AV35Session ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private IGxDataStore dsDefault ;
       private GxSimpleCollection<string> AV55TFOperacionSitioEstatus_Sels ;
       private GxSimpleCollection<string> AV91Landador_wcoperacionessitiowwds_19_tfoperacionsitioestatus_sels ;
       private GeneXus.Data.NTier.IDataStoreProvider pr_default ;

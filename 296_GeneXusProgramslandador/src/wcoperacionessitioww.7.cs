@@ -1005,7 +1005,6 @@ namespace GeneXus.Programs.landador
          wb_cellX62( edtOperacionSitioCP_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2200OperacionSitioCP), 6, 0, ".", "")), 0);
          wb_cellX62( edtNombreMunicipio_Internalname, A57NombreMunicipio, 0);
          wb_cellX62( edtNombreLocalidad_Internalname, A48NombreLocalidad, 0);
-         context.WriteHtmlText( "</tr>") ;
          GridContainer.AddRow(GridRow);
          nGXsfl_131_idx = (int)(nGXsfl_131_idx+1);
          sGXsfl_131_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_131_idx), 4, 0), 4, "0");

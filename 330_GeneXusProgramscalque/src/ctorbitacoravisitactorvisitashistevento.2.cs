@@ -8,7 +8,6 @@ using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.wwHttpHandler;
 using GeneXus.Management;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Utils;
+using GeneXus.Data.NTier;
 using GxClasses.Data;
 using System.Data;
 using GeneXus.Application;

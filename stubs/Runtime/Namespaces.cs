@@ -538,3 +538,6 @@ namespace GeneXus.Resources.ThemeManager { internal static class NamespaceMarker
 namespace GeneXus.XBase.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.XtendedWorkers { internal static class NamespaceMarker { } }
 namespace GeneXus.XML.Cursor { internal static class NamespaceMarker { } }
+namespace GeneXus.Defaults { internal static class NamespaceMarker { } }
+namespace GxClasses.Data { internal static class NamespaceMarker { } }
+namespace GxClasses.Core { internal static class NamespaceMarker { } }

@@ -3025,3 +3025,9 @@ ALTER TABLE [CQFteIngresoTramiteDU] ADD COLUMN [FteIngresoTramiteDUDerechoId] DE
 ALTER TABLE [CQFteIngresoTramiteDU] ADD COLUMN [FteIngresoTramiteDUSancionId] DECIMAL(10,0);
 -- The variant version's requirements (calque.cattramitevarianteversion, part 313): whether the requirement's observations are mandatory.
 ALTER TABLE [CQCatTramiteVarianteVersionRequisitos] ADD COLUMN [CatTramiteVarianteVersionObservacionesIsObligatorio] BIT;
+-- The bond cancellations of a procedure (calque.controltramiteorcancelacionfianzacwcgetfilterdata, part 363): address, lot, bond number, issue date and concept.
+ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionDireccion] NVARCHAR(60);
+ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionLote] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionNumFianza] BIGINT;
+ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionExpedicionFecha] DATE;
+ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionConcepto] NVARCHAR(60);

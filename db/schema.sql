@@ -3065,3 +3065,9 @@ ALTER TABLE [TELICENCIASFUENTESINGRESOSDESCUENTOS] ADD COLUMN [LicenciasFuentesI
 ALTER TABLE [TELICENCIASFUENTESINGRESOSDESCUENTOS] ADD COLUMN [LicenciasFuentesIngresosDescuentosAplicaRango] NCHAR(1);
 ALTER TABLE [TELICENCIASFUENTESINGRESOSDESCUENTOS] ADD COLUMN [LicenciasFuentesIngresosDescuentosRangoInicial] SMALLINT;
 ALTER TABLE [TELICENCIASFUENTESINGRESOSDESCUENTOS] ADD COLUMN [LicenciasFuentesIngresosDescuentosRangoFinal] SMALLINT;
+-- The bond cancellations of a procedure (calque.controltramiteorcancelacionfianzacwcgetfilterdata, part 363): address, lot, bond number, issue date and concept.
+ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionDireccion] NVARCHAR(60);
+ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionLote] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionNumFianza] BIGINT;
+ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionExpedicionFecha] DATE;
+ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionConcepto] NVARCHAR(60);

@@ -546,3 +546,6 @@ namespace GeneXus.Data.Forms { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.ExceptionHandling { internal static class NamespaceMarker { } }
 namespace GxClassesWeb.Help { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Database { internal static class NamespaceMarker { } }
+namespace GeneXus.Defaults { internal static class NamespaceMarker { } }
+namespace GxClasses.Data { internal static class NamespaceMarker { } }
+namespace GxClasses.Core { internal static class NamespaceMarker { } }

@@ -3071,3 +3071,9 @@ ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelac
 ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionNumFianza] BIGINT;
 ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionExpedicionFecha] DATE;
 ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionConcepto] NVARCHAR(60);
+-- Part 347: the obligation columns that landador.crearmiobligacion inserts.
+ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionFolioId] DECIMAL(16,0);
+ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionCveCatastral] NVARCHAR(25);
+ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionDomicilio] NVARCHAR(120);
+ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionEstablecimientoNombre] NCHAR(40);
+ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionAltaFecha] DATETIME;

@@ -6,7 +6,8 @@ using Xunit;
 
 namespace Program.Tests
 {
-	/// <summary>Part 347: landador.crearmiobligacion, which registers a user's obligation (no built page calls it).</summary>
+	/// <summary>Part 347: landador.crearmiobligacion, which registers a user's obligation (no built page calls it), and the
+	/// cursor class of landador.obtenerdatossolicitudrenovacionlicenciafuncionamiento (the licence a renewal request renews).</summary>
 	public class Part347Tests : IClassFixture<WebFixture>
 	{
 		private readonly WebFixture web;
@@ -47,6 +48,25 @@ namespace Program.Tests
 			web.Run(Create, "none", 2);
 			Assert.Equal("1234|1234|AP|JUAN PEREZ|PEGJ800101AB1|HIDALGO Y JUAREZ|ABARROTES LUPITA",
 				(string)Scalar("SELECT TRIM(MiObligacionFolio) || '|' || MiObligacionNumPadron || '|' || MiObligacionEstatus || '|' || MiObligacionPropietarioNombre || '|' || MiObligacionPropietarioRFC || '|' || MiObligacionDomicilio || '|' || TRIM(MiObligacionEstablecimientoNombre) FROM KUMIOBLIGACION WHERE CUsuarioId = 5 AND TipoObligacionId = 2 AND MiObligacionId = 4"));
+		}
+
+		private static void Renewal( )
+		{
+			var args = (object[])AppDomain.CurrentDomain.GetData("args");
+			new obtenerdatossolicitudrenovacionlicenciafuncionamiento(new GxContext()).execute("MT01", (long)args[0], out SdtSDTLicenciasFuncionamientoSolicitudRenovacion r);
+			AppDomain.CurrentDomain.SetData("licence", r.gxTpr_Licenciasfuncionamientoid);
+		}
+
+		[Fact]
+		public void RenewalRequestGivesTheLicenceItRenewsAndNoneWhenMissing( )
+		{
+			web.Sql("DELETE FROM TELICENCIASFUNCIONAMIENTOSOLICITUDRENOVACION; DELETE FROM XILOCALIDADES; DELETE FROM XICOLONIAS");
+			web.Sql("UPDATE TELICENCIASFUNCIONAMIENTO SET LicenciasFuncionamientoEstablecimientoPais = '1', LicenciasFuncionamientoEstablecimientoEntidadFederativa = '2', LicenciasFuncionamientoEstablecimientoRegion = '3', LicenciasFuncionamientoEstablecimientoDistrito = '4', LicenciasFuncionamientoEstablecimientoMunicipio = '5', LicenciasFuncionamientoEstablecimientoLocalidad = '6', LicenciasFuncionamientoEstablecimientoColonia = '7'");
+			web.Sql("INSERT INTO XILOCALIDADES (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad) VALUES ('1', '2', '3', '4', '5', '6')");
+			web.Sql("INSERT INTO XICOLONIAS (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, CveColonia) VALUES ('1', '2', '3', '4', '5', '6', '7')");
+			web.Sql("INSERT INTO TELICENCIASFUNCIONAMIENTOSOLICITUDRENOVACION (CveFteMT, LicenciasFuncionamientoSolicitudRenovacionId, LicenciasFuncionamientoId) VALUES ('MT01', 90, 1234)");
+			Assert.Equal(1234L, (long)web.Run(Renewal, "licence", 90L));
+			Assert.Equal(0L, (long)web.Run(Renewal, "licence", 91L));
 		}
 
 		[Fact]

@@ -3071,3 +3071,12 @@ ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelac
 ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionNumFianza] BIGINT;
 ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionExpedicionFecha] DATE;
 ALTER TABLE [CQControlTramiteORCancelacion] ADD COLUMN [ControlTramiteORCancelacionConcepto] NVARCHAR(60);
+
+-- Part 358: the land-use details that the prompt calque.catusosuelodudetalleprompt lists (id, approved
+-- and prohibited uses), as its control properties name them.
+CREATE TABLE [CQCatUsoSueloDUDetalle] (
+  [CatUsoSueloDUDetalleId] INT NOT NULL,
+  [CatUsoSueloDUDetalleAprobado] NVARCHAR NOT NULL,
+  [CatUsoSueloDUDetalleProhibidos] NVARCHAR NOT NULL,
+  PRIMARY KEY ([CatUsoSueloDUDetalleId])
+);

@@ -3080,3 +3080,13 @@ CREATE TABLE [CQCatUsoSueloDUDetalle] (
   [CatUsoSueloDUDetalleProhibidos] NVARCHAR NOT NULL,
   PRIMARY KEY ([CatUsoSueloDUDetalleId])
 );
+
+-- Part 348: the captchas that the prompt landador.ccaptchaprompt lists (number, code, image's name and
+-- image), as the captcha's fields (SdtCCaptcha) name them.
+CREATE TABLE [CCaptcha] (
+  [CCaptchaId] SMALLINT NOT NULL,
+  [CCaptchaCodigo] NVARCHAR(20) NOT NULL,
+  [CCaptchaNombreImagen] NVARCHAR(100) NOT NULL,
+  [CCaptchaImagen] BLOB,
+  PRIMARY KEY ([CCaptchaId])
+);

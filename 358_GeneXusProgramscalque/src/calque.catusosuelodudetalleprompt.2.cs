@@ -374,7 +374,7 @@ namespace GeneXus.Programs.calque {
 
       public override string GetPgmdesc( )
       {
-         return "Selecciona Catálogo de Tipos Generales de Documentos" ;
+         return "Selecciona Detalle" ;
       }
 
       /// <summary>The page: the dynamic filters with the search button, the grid of land-use details and the pagination bar.</summary>

@@ -3077,3 +3077,22 @@ ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionCveCatastral] NVARCHAR(25);
 ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionDomicilio] NVARCHAR(120);
 ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionEstablecimientoNombre] NCHAR(40);
 ALTER TABLE [KUMIOBLIGACION] ADD COLUMN [MiObligacionAltaFecha] DATETIME;
+
+-- Part 358: the land-use details that the prompt calque.catusosuelodudetalleprompt lists (id, approved
+-- and prohibited uses), as its control properties name them.
+CREATE TABLE [CQCatUsoSueloDUDetalle] (
+  [CatUsoSueloDUDetalleId] INT NOT NULL,
+  [CatUsoSueloDUDetalleAprobado] NVARCHAR NOT NULL,
+  [CatUsoSueloDUDetalleProhibidos] NVARCHAR NOT NULL,
+  PRIMARY KEY ([CatUsoSueloDUDetalleId])
+);
+
+-- Part 348: the captchas that the prompt landador.ccaptchaprompt lists (number, code, image's name and
+-- image), as the captcha's fields (SdtCCaptcha) name them.
+CREATE TABLE [CCaptcha] (
+  [CCaptchaId] SMALLINT NOT NULL,
+  [CCaptchaCodigo] NVARCHAR(20) NOT NULL,
+  [CCaptchaNombreImagen] NVARCHAR(100) NOT NULL,
+  [CCaptchaImagen] BLOB,
+  PRIMARY KEY ([CCaptchaId])
+);

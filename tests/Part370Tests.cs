@@ -40,6 +40,7 @@ namespace Program.Tests
 			Assert.Equal("F-001,F-002", Folios(page));
 			Assert.Contains("VENTANILLA UNO", page.Html);
 			Assert.Contains("ANA PEREZ LOPEZ", page.Html);
+			Assert.Contains(">Asignada<", page.Html);
 			Dictionary<string, string> form = page.Form();
 			form["_EventName"] = "ERFR.";
 			form["vDYNAMICFILTERSSELECTOR1"] = "TRAMITECITACATTRAMITESDUDESCRIPCION";

@@ -663,11 +663,12 @@ namespace GeneXus.Programs.landador
 			AddEstatusItems( cmbTramiteCitaEstatus);
 		}
 
+		/// <summary>The appointment's statuses as the appointments list (part 368) names them.</summary>
 		private static void AddEstatusItems( GXCombobox cmb )
 		{
-			cmb.addItem("A", "Agendada", 0);
-			cmb.addItem("D", "Atendida", 0);
-			cmb.addItem("C", "Cancelada", 0);
+			cmb.addItem("D", "Disponible", 0);
+			cmb.addItem("A", "Asignada", 0);
+			cmb.addItem("T", "Atendida", 0);
 		}
 
 		private void init_filter_controls( GXCombobox cmbSelector ,

@@ -10,7 +10,6 @@ using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
-using GeneXus.Totem;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
 using GeneXus.Http.Client;

@@ -9,7 +9,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.SpecificImplementation;
 namespace GeneXus.Programs.calque {
    /// <summary>
    /// Data-store helper for the export's single cursor, index 0. It holds the parameter list,

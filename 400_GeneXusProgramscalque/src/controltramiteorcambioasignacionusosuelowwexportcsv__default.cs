@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using GeneXus.Definitions;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;

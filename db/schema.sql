@@ -3096,3 +3096,4 @@ CREATE TABLE [CCaptcha] (
   [CCaptchaImagen] BLOB,
   PRIMARY KEY ([CCaptchaId])
 );
+CREATE VIEW [ControlTramiteORParticipacion] AS SELECT * FROM [CQControlTramiteORParticipacion];

@@ -1160,7 +1160,7 @@ namespace GeneXus.Programs.calque {
    /// Supplies the SQL, parameter definitions and row mapping for the five cursors, numbered 0 to
    /// 4. The numbers must match those used by the routines of the procedure.
    /// </summary>
-   public class controltramiteorconstanciaviabilidadparticipaciongetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class controltramiteorconstanciaviabilidadparticipaciongetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Builds one SELECT on ControlTramiteORParticipacion. The scope clause is always included,

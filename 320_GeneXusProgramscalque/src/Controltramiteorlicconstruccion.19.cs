@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Singletons;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Programs.calque;

@@ -23,7 +23,7 @@ namespace GeneXus.Programs.calque {
          GXt_decimal4 = A733ControlTramiteORNivelPUImporte;
          new obtienepreciounitarioimporte(context ).execute( A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId, out  GXt_decimal4) ;
          A733ControlTramiteORNivelPUImporte = GXt_decimal4;
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          // Formatted with up to 11 digits, 4 of them decimals, "." as the decimal point and no
          // grouping. For example, 1234.5 becomes "1234.5000".
@@ -44,7 +44,7 @@ namespace GeneXus.Programs.calque {
          new obtenernumeronivel(context ).execute( A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_int1) ;
          A559ControlTramiteORContadorNivel = GXt_int1;
          AssignAttri("", false, "A559ControlTramiteORContadorNivel", StringUtil.LTrimStr( (decimal)(A559ControlTramiteORContadorNivel), 8, 0));
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A559ControlTramiteORContadorNivel), 8, 0, ".", "")))+"\"");
          AddString( "]") ;
@@ -63,7 +63,7 @@ namespace GeneXus.Programs.calque {
             A559ControlTramiteORContadorNivel = (int)(O559ControlTramiteORContadorNivel+1);
             AssignAttri("", false, "A559ControlTramiteORContadorNivel", StringUtil.LTrimStr( (decimal)(A559ControlTramiteORContadorNivel), 8, 0));
          }
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A559ControlTramiteORContadorNivel), 8, 0, ".", "")))+"\"");
          AddString( "]") ;
@@ -82,7 +82,7 @@ namespace GeneXus.Programs.calque {
          new obtenerultimoparticipacion(context ).execute( A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_int1) ;
          A567ControlTramiteORContadorParticipacion = GXt_int1;
          AssignAttri("", false, "A567ControlTramiteORContadorParticipacion", StringUtil.LTrimStr( (decimal)(A567ControlTramiteORContadorParticipacion), 8, 0));
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A567ControlTramiteORContadorParticipacion), 8, 0, ".", "")))+"\"");
          AddString( "]") ;
@@ -100,7 +100,7 @@ namespace GeneXus.Programs.calque {
             A567ControlTramiteORContadorParticipacion = (int)(O567ControlTramiteORContadorParticipacion+1);
             AssignAttri("", false, "A567ControlTramiteORContadorParticipacion", StringUtil.LTrimStr( (decimal)(A567ControlTramiteORContadorParticipacion), 8, 0));
          }
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A567ControlTramiteORContadorParticipacion), 8, 0, ".", "")))+"\"");
          AddString( "]") ;
@@ -128,7 +128,7 @@ namespace GeneXus.Programs.calque {
          // The completeness flag is copied from the temporary only after the call has returned.
          A2185ControlTramiteORRequisitoIsCompleto = GXt_boolean6;
          AssignAttri("", false, "A2185ControlTramiteORRequisitoIsCompleto", A2185ControlTramiteORRequisitoIsCompleto);
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.BoolToStr( A2185ControlTramiteORRequisitoIsCompleto))+"\"");
          AddString( "]") ;
@@ -148,7 +148,7 @@ namespace GeneXus.Programs.calque {
          // This decides whether the cadastral key must be captured for this procedure type,
          // variant and version.
          AssignAttri("", false, "AV35IsObligatoria", AV35IsObligatoria);
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.BoolToStr( AV35IsObligatoria))+"\"");
          AddString( "]") ;
@@ -166,7 +166,7 @@ namespace GeneXus.Programs.calque {
          // A property id of zero means no property matched the cadastral key, so it is flagged as
          // null rather than stored as id 0.
          n549ControlTramiteORPredioId = (bool)(((0==A549ControlTramiteORPredioId) ? true : false));
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A549ControlTramiteORPredioId), 16, 0, ".", "")))+"\"");
          AddString( "]") ;
@@ -194,7 +194,7 @@ namespace GeneXus.Programs.calque {
             AssignAttri("", false, "AV36IsAdeudo", AV36IsAdeudo);
             n549ControlTramiteORPredioId = (bool)(((0==A549ControlTramiteORPredioId) ? true : false));
          }
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          // The response holds three values in this order: key, property id and debt flag. The
          // client side reads them by position.
@@ -212,7 +212,7 @@ namespace GeneXus.Programs.calque {
       {
          /* GeneXus formulas. */
          new obtienepreciounitarioimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId, out  A733ControlTramiteORNivelPUImporte) ;
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A733ControlTramiteORNivelPUImporte, 11, 4, ".", "")))+"\"");
          AddString( "]") ;
@@ -230,7 +230,7 @@ namespace GeneXus.Programs.calque {
       {
          /* GeneXus formulas. */
          new calculaderechosduimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId,  A555ControlTramiteORNivelM2,  A733ControlTramiteORNivelPUImporte, out  A734ControlTramiteORNivelSubTotalImporte) ;
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          // The subtotal allows 16 digits with 4 decimals, wider than the unit price's 11, so
          // products of area and price fit.
@@ -250,7 +250,7 @@ namespace GeneXus.Programs.calque {
       {
          /* GeneXus formulas. */
          new calculaderechosduimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId,  A555ControlTramiteORNivelM2,  A733ControlTramiteORNivelPUImporte, out  A734ControlTramiteORNivelSubTotalImporte) ;
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A734ControlTramiteORNivelSubTotalImporte, 16, 4, ".", "")))+"\"");
          AddString( "]") ;
@@ -279,7 +279,7 @@ namespace GeneXus.Programs.calque {
          GxWebStd.gx_hidden_field( context, "gxhash_vCONTROLTRAMITEORID", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV26ControlTramiteORId), "ZZZZZZZ9"), context));
          AssignProp("", false, edtControlTramiteORRequisitoArchivo_Internalname, "URL", context.PathToRelativeUrl( A728ControlTramiteORRequisitoArchivo), !bGXsfl_308_Refreshing);
          AssignAttri("", false, "AV37IsCompleto", AV37IsCompleto);
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          // Seven values are returned in the order the procedure takes its arguments, with the
          // completeness flag last. The client maps them by position.
@@ -292,7 +292,7 @@ namespace GeneXus.Programs.calque {
 
       protected void gxnrGridlevel_nivel_newrow( )
       {
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          // New grid rows are always built in insert mode, so the counters above advance for each
          // row.
          Gx_mode = "INS";
@@ -324,7 +324,7 @@ namespace GeneXus.Programs.calque {
 
       protected void gxnrGridlevel_controltramiteorparticipacion_newrow( )
       {
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          // Same row-building loop as the level grid, applied to the participation grid.
          Gx_mode = "INS";
          AssignAttri("", false, "Gx_mode", Gx_mode);
@@ -348,7 +348,7 @@ namespace GeneXus.Programs.calque {
 
       protected void gxnrGridlevel_controltramiteorrequisito_newrow( )
       {
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          // Same loop for the requirement grid. Its refresh flag also controls how the annex link
          // is updated in the requirement callbacks.
          Gx_mode = "INS";
@@ -373,7 +373,7 @@ namespace GeneXus.Programs.calque {
 
       protected void gxnrGridlevel_controltramiteoranexo_newrow( )
       {
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          // Same loop for the annex grid, using its own index, row count and container.
          Gx_mode = "INS";
          AssignAttri("", false, "Gx_mode", Gx_mode);

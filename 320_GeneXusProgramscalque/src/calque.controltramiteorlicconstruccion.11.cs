@@ -15,7 +15,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Programs;
-using GeneXus.Http.Models;
 using GeneXus.WebControls;
 using GeneXus.Mail;
 using GeneXus.Diagnostics;

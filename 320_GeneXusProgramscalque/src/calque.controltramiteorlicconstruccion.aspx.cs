@@ -15,7 +15,6 @@ using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Security;
 using GeneXus.Services;
-using GeneXus.Site;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.XML;
@@ -283,7 +282,7 @@ namespace GeneXus.Programs.calque {
          AssignAttri("", false, "A2479PermiteModConstruccion", A2479PermiteModConstruccion);
          // Headers are set before any body text is written. The body is a single quoted value
          // inside [[ ]], for example [["true"]].
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[")  ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.BoolToStr( A2479PermiteModConstruccion))+"\"") ;
          AddString( "]");
@@ -305,7 +304,7 @@ namespace GeneXus.Programs.calque {
          new obtenerpredicolonianombre(context ).execute(  A7CveFteMT, A549ControlTramiteORPredioId, out  GXt_char5) ;
          A786ControlTramiteORPredioColoniaNombreFormula = GXt_char5;
          AssignAttri("", false, "A786ControlTramiteORPredioColoniaNombreFormula", A786ControlTramiteORPredioColoniaNombreFormula);
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[")  ;
          // The name is right-trimmed before escaping, so trailing padding of a fixed-length value
          // is not sent.
@@ -330,7 +329,7 @@ namespace GeneXus.Programs.calque {
          A738ControlTramiteORSupConstruidaEComunM2 = GXt_decimal4;
          // Areas are sent with 2 decimals and up to 16 digits, so 1234.5 becomes "1234.50".
          AssignAttri("", false, "A738ControlTramiteORSupConstruidaEComunM2", StringUtil.LTrimStr( A738ControlTramiteORSupConstruidaEComunM2, 16, 2));
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[")  ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A738ControlTramiteORSupConstruidaEComunM2, 16, 2, ".", "")))+"\"") ;
          AddString( "]");
@@ -350,7 +349,7 @@ namespace GeneXus.Programs.calque {
          new obtenerm2construcciontipo(context ).execute(  A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, "CP", out  GXt_decimal4) ;
          A737ControlTramiteORSupConstruidaEPrivativaM2 = GXt_decimal4;
          AssignAttri("", false, "A737ControlTramiteORSupConstruidaEPrivativaM2", StringUtil.LTrimStr( A737ControlTramiteORSupConstruidaEPrivativaM2, 16, 2));
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[")  ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A737ControlTramiteORSupConstruidaEPrivativaM2, 16, 2, ".", "")))+"\"") ;
          AddString( "]");
@@ -370,7 +369,7 @@ namespace GeneXus.Programs.calque {
          new obtenerm2construcciontipo(context ).execute(  A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, "HC", out  GXt_decimal4) ;
          A736ControlTramiteORSupConstruidaComunM2 = GXt_decimal4;
          AssignAttri("", false, "A736ControlTramiteORSupConstruidaComunM2", StringUtil.LTrimStr( A736ControlTramiteORSupConstruidaComunM2, 16, 2));
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[")  ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A736ControlTramiteORSupConstruidaComunM2, 16, 2, ".", "")))+"\"") ;
          AddString( "]");
@@ -390,7 +389,7 @@ namespace GeneXus.Programs.calque {
          new obtenerm2construcciontipo(context ).execute(  A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, "HP", out  GXt_decimal4) ;
          A735ControlTramiteORSupConstruidaPrivativaM2 = GXt_decimal4;
          AssignAttri("", false, "A735ControlTramiteORSupConstruidaPrivativaM2", StringUtil.LTrimStr( A735ControlTramiteORSupConstruidaPrivativaM2, 16, 2));
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[")  ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A735ControlTramiteORSupConstruidaPrivativaM2, 16, 2, ".", "")))+"\"") ;
          AddString( "]");
@@ -414,7 +413,7 @@ namespace GeneXus.Programs.calque {
          new calculasancionesduimporte(context ).execute(  A7CveFteMT, A459CatTramitesDUId, A460CatTramitesDUVarianteID, A472CatTramitesDUVarianteVersionId, A557ControlTramiteORSumaM2, out  GXt_decimal4) ;
          A620ControlTramiteORSancionesImporte = GXt_decimal4;
          AssignAttri("", false, "A620ControlTramiteORSancionesImporte", StringUtil.LTrimStr( A620ControlTramiteORSancionesImporte, 16, 2));
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[")  ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A620ControlTramiteORSancionesImporte, 16, 2, ".", "")))+"\"") ;
          AddString( "]");
@@ -435,7 +434,7 @@ namespace GeneXus.Programs.calque {
          A567ControlTramiteORContadorParticipacion = GXt_int1;
          // The counter is sent as an integer of up to 8 digits with no decimals, so 7 becomes "7".
          AssignAttri("", false, "A567ControlTramiteORContadorParticipacion", StringUtil.LTrimStr( (decimal)(A567ControlTramiteORContadorParticipacion), 8, 0));
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[")  ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A567ControlTramiteORContadorParticipacion), 8, 0, ".", "")))+"\"") ;
          AddString( "]");
@@ -455,7 +454,7 @@ namespace GeneXus.Programs.calque {
          new obtenernumeronivel(context ).execute(  A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, out  GXt_int1) ;
          A559ControlTramiteORContadorNivel = GXt_int1;
          AssignAttri("", false, "A559ControlTramiteORContadorNivel", StringUtil.LTrimStr( (decimal)(A559ControlTramiteORContadorNivel), 8, 0));
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[")  ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A559ControlTramiteORContadorNivel), 8, 0, ".", "")))+"\"") ;
          AddString( "]");
@@ -478,7 +477,7 @@ namespace GeneXus.Programs.calque {
          new obtenerprediocvepersonsa(context ).execute(  A7CveFteMT, A549ControlTramiteORPredioId, out  GXt_int1) ;
          A558ControlTramiteORPredioCvePersonaFromula = GXt_int1;
          AssignAttri("", false, "A558ControlTramiteORPredioCvePersonaFromula", StringUtil.LTrimStr( (decimal)(A558ControlTramiteORPredioCvePersonaFromula), 8, 0));
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[")  ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A558ControlTramiteORPredioCvePersonaFromula), 8, 0, ".", "")))+"\"") ;
          AddString( "]");
@@ -506,7 +505,7 @@ namespace GeneXus.Programs.calque {
          AssignAttri("", false, "A472CatTramitesDUVarianteVersionId", StringUtil.LTrimStr( (decimal)(A472CatTramitesDUVarianteVersionId), 3, 0));
          AV39IsModificaConstruccion = GXt_boolean6;
          AssignAttri("", false, "AV39IsModificaConstruccion", AV39IsModificaConstruccion);
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[")  ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.BoolToStr( AV39IsModificaConstruccion))+"\"") ;
          AddString( "]");
@@ -528,7 +527,7 @@ namespace GeneXus.Programs.calque {
          new calculasancionesduimporte(context ).execute(  A7CveFteMT, A459CatTramitesDUId, A460CatTramitesDUVarianteID, A472CatTramitesDUVarianteVersionId, A557ControlTramiteORSumaM2, out  GXt_decimal4) ;
          A620ControlTramiteORSancionesImporte = GXt_decimal4;
          AssignAttri("", false, "A620ControlTramiteORSancionesImporte", StringUtil.LTrimStr( A620ControlTramiteORSancionesImporte, 16, 2));
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[")  ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A620ControlTramiteORSancionesImporte, 16, 2, ".", "")))+"\"") ;
          AddString( "]");
@@ -554,7 +553,7 @@ namespace GeneXus.Programs.calque {
          // The subtotal is only returned in the response body. Unlike the other handlers, it is
          // not pushed to the client with AssignAttri.
          A734ControlTramiteORNivelSubTotalImporte = GXt_decimal4;
-         GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+         GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[")  ;
          // The subtotal is formatted with 4 decimals, unlike the 2 used for other amounts, so 10.5
          // becomes "10.5000".

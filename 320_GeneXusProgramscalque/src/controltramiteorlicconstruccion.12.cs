@@ -6,8 +6,6 @@ using GeneXus.Application;
 using GeneXus.Artech;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Payments;
-using GeneXus.PaymentsErrors;
 using GeneXus.Drawing;
 using GeneXus.Http;
 using GeneXus.Mail;

@@ -30,7 +30,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Services;
    using GeneXus.Apis;
    using GeneXus.Metadata;
-   using GeneXus.Programs.localutil;
    public partial class controltramiteorlicconstruccion : GXDataArea ,
                                                    System.Web.SessionState.IRequiresSessionState
    {

@@ -24,9 +24,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebCtrlProps;
-using GeneXus.WebSpecificProps;
-using GxEncryptionKey = GeneXus.Encryption.GxEncryptionKey;
 namespace GeneXus.Programs.calque {
 	public partial class controltramiteorlicconstruccion : GXDataArea , System.Web.SessionState.IRequiresSessionState{
 		/// <summary>

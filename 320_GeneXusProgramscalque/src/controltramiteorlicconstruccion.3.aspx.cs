@@ -14,7 +14,6 @@ using System.Web;
 using GeneXus.Data.ADO;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Deploy.AzureCloud.Utils;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Configuration;
@@ -249,7 +248,7 @@ namespace GeneXus.Programs.calque {
       /// Script sources are registered in a fixed order. The shared Bootstrap script comes before
       /// each panel or confirm-panel renderer that follows it.
       /// </summary>
-      protected override void include_jscripts( )
+      protected void include_jscripts( )
       {
          context.AddJavascriptSource("messages." + "spa" + ".js", "?"+GetCacheInvalidationToken( ), false, true);
          context.AddJavascriptSource("gxdec.js", "?"+context.GetBuildNumber( 144151), false, true);

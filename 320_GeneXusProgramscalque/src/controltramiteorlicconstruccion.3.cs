@@ -12,9 +12,6 @@ namespace GeneXus.Programs.calque {
 	{
 		private short GxWebError ;
 		private short initialized ;
-		private int AV26ControlTramiteORId ;
-		private string AV7CveFteMT ;
-		private string Gx_mode ;
 		private string dynCveEntidadControl_Internalname ;
 		private string A534ControlTramiteORSolicitaPropietarioSiNo ;
 		private string cmbControlTramiteORSolicitaPropietarioSiNo_Internalname ;
@@ -30,28 +27,17 @@ namespace GeneXus.Programs.calque {
 		private string cmbControlTramiteORPredioStatus_Internalname ;
 		private bool A849ControlTramiteORSolicitanteComprador ;
 		private bool n849ControlTramiteORSolicitanteComprador ;
-		private string A217CveEntidadControl ;
-		private string AV25CveEntidadControl ;
-		private GXCombobox dynCveEntidadControl ;
 		private GXCombobox cmbControlTramiteORSolicitaPropietarioSiNo ;
 		private GXCheckbox chkControlTramiteORSolicitanteComprador ;
 		private GXCombobox cmbControlTramiteORGestorPropietarioSiNo ;
-		private GXCheckbox chkControlTramiteORAnexoSiNo ;
-		private GXCombobox dynNivelEdificacionId ;
 		private GXCombobox cmbControlTramiteORNivelUso ;
-		private GXCombobox dynCatUnidadesId ;
-		private GXCombobox dynControlTramiteORNivelVarianteId ;
 		private GXCombobox cmbControlTramiteORNivelIsSumaM2 ;
 		private GXCombobox cmbControlTramiteORNivelPagoEstatus ;
-		private GXCombobox dynRequisitosId ;
-		private GXCombobox dynRequisitoOpcionId ;
-		private GXCombobox cmbControlTramiteORRequisitoEstatus ;
 		private GXCombobox cmbTipoObraParticipacionEsDROSiNo ;
 		private GXCombobox cmbControlTramiteORGestorTipoPersona ;
 		private GXCombobox cmbControlTramiteORSolicitanteTipoPersona ;
 		private GXCombobox cmbControlTramiteORPropietarioTipoPersona ;
 		private GXCombobox cmbControlTramiteORPredioStatus ;
-		private IGxDataStore dsDefault ;
 		/// <summary>
 		/// Each grid keeps a numeric row index and a four-digit zero-padded string of it, both
 		/// starting at row 1 (1 gives "0001"). They must change together.
@@ -64,12 +50,8 @@ namespace GeneXus.Programs.calque {
 		private string sGXsfl_326_idx="0001" ;
 		private string sGXsfl_326_fel_idx="0001" ;
 		private bool bGXsfl_326_Refreshing=false ;
-		private int nGXsfl_308_idx=1 ;
-		private string sGXsfl_308_idx="0001" ;
 		private string sGXsfl_308_fel_idx="0001" ;
 		private bool bGXsfl_308_Refreshing=false ;
-		private int nGXsfl_255_idx=1 ;
-		private string sGXsfl_255_idx="0001" ;
 		private string sGXsfl_255_fel_idx="0001" ;
 		private bool bGXsfl_255_Refreshing=false ;
 

@@ -7,34 +7,11 @@ namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorlicconstruccion : GXDataArea
 	{
-        short nRcdDeleted_182 ;
-        short nRcdExists_182 ;
-        short nIsMod_182 ;
-        short A415RequisitoOpcionId ;
-        int nRC_GXsfl_308 ;
-        int A538ControlTramiteORRequisitoId ;
-        int edtControlTramiteORRequisitoId_Enabled ;
-        string A403RequisitosId ;
-        int edtRequisitosDescripcion_Enabled ;
-        string A539ControlTramiteORRequisitoEstatus ;
-        DateTime A540ControlTramiteORRequisitoFecha ;
-        int edtControlTramiteORRequisitoFecha_Enabled ;
-        int edtControlTramiteORRequisitoObservaciones_Enabled ;
-        int edtControlTramiteORRequisitoArchivo_Enabled ;
-        int edtControlTramiteORRequisitoArchivoNombre_Enabled ;
-        int edtControlTramiteORRequisitoArchivoExtension_Enabled ;
         int fRowAdded ;
-        short AnyError ;
-        int A567ControlTramiteORContadorParticipacion ;
-        int A559ControlTramiteORContadorNivel ;
         int B567ControlTramiteORContadorParticipacion ;
         int B559ControlTramiteORContadorNivel ;
-        decimal A557ControlTramiteORSumaM2 ;
-        decimal A613ControlTramiteORDerechosImporte ;
         decimal B613ControlTramiteORDerechosImporte ;
         decimal B557ControlTramiteORSumaM2 ;
-        string Gx_mode ;
-        string GX_FocusControl ;
         short nKeyPressed ;
         string sStyleString ;
         int subGridlevel_controltramiteorrequisito_Selectedindex ;
@@ -45,35 +22,12 @@ namespace GeneXus.Programs.calque
         short subGridlevel_controltramiteorrequisito_Allowhovering ;
         short subGridlevel_controltramiteorrequisito_Allowcollapsing ;
         short subGridlevel_controltramiteorrequisito_Collapsed ;
-        string edtControlTramiteORRequisitoArchivo_Internalname ;
         string subGridlevel_controltramiteorrequisito_Header ;
-        string A405RequisitosDescripcion ;
-        string A541ControlTramiteORRequisitoObservaciones ;
-        string A728ControlTramiteORRequisitoArchivo ;
-        string A729ControlTramiteORRequisitoArchivoNombre ;
-        string A731ControlTramiteORRequisitoArchivoExtension ;
         string sMode182 ;
-        bool n557ControlTramiteORSumaM2 ;
         short nBlankRcdCount182 ;
-        short RcdFound182 ;
         short nBlankRcdUsr182 ;
-        bool bGXsfl_308_Refreshing=false;
-        int nGXsfl_308_idx=1 ;
-        string sGXsfl_308_idx="0001";
         GXWebGrid Gridlevel_controltramiteorrequisitoContainer;
         GXWebColumn Gridlevel_controltramiteorrequisitoColumn;
-        GXCombobox dynRequisitosId ;
-        string edtControlTramiteORRequisitoId_Internalname ;
-        string dynRequisitosId_Internalname ;
-        string edtRequisitosDescripcion_Internalname ;
-        GXCombobox dynRequisitoOpcionId ;
-        string dynRequisitoOpcionId_Internalname ;
-        GXCombobox cmbControlTramiteORRequisitoEstatus ;
-        string cmbControlTramiteORRequisitoEstatus_Internalname ;
-        string edtControlTramiteORRequisitoFecha_Internalname ;
-        string edtControlTramiteORRequisitoObservaciones_Internalname ;
-        string edtControlTramiteORRequisitoArchivoNombre_Internalname ;
-        string edtControlTramiteORRequisitoArchivoExtension_Internalname ;
         /// <summary>
         /// Builds the requisite grid for the current application. It sets the grid-level properties
         /// and registers the columns, then fills rows from storage or from the posted form

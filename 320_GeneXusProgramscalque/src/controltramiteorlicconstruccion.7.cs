@@ -38,27 +38,15 @@ namespace GeneXus.Programs.calque
       /// Only Load1A186 sets this, and only to 1 when the cursor returns a row. This method never
       /// clears it, so after a lookup with no row it keeps whatever value it held before.
       /// </summary>
-      private short RcdFound186 ;
       private int A459CatTramitesDUId ;
-      private int A528ControlTramiteORId ;
       private int A520ControlTramiteORSolicitantePersonaId ;
       private int A524ControlTramiteORGestorPersonaId ;
       private int A506ControlTramiteORPropietarioPersonaId ;
       private int A1070ControlTramiteORPantallaId ;
       private int A565ControlTramiteORPredioCodigoPostal ;
       private int A780ControlTramiteORPredioLote ;
-      private long A549ControlTramiteORPredioId ;
-      private decimal A557ControlTramiteORSumaM2 ;
-      private decimal A1621ControlTramiteORSolicitudTotalImporte ;
       private decimal A781ControlTramiteORPredioTotalTerreno ;
       private decimal A2498ControlTramiteORIsSumaM2 ;
-      private string A7CveFteMT ;
-      private string A534ControlTramiteORSolicitaPropietarioSiNo ;
-      private string A764ControlTramiteORGestorPropietarioSiNo ;
-      private string A526ControlTramiteORGestorTipoPersona ;
-      private string A522ControlTramiteORSolicitanteTipoPersona ;
-      private string A547ControlTramiteORPropietarioTipoPersona ;
-      private string A551ControlTramiteORPredioStatus ;
       private string A461CatTramitesDUDescripcion ;
       private string A470CatTramitesDUVarianteDescripcion ;
       private string A881ControlTramiteORPropietarioCorreoElectronico ;
@@ -96,16 +84,11 @@ namespace GeneXus.Programs.calque
       /// same step as the value, so a changed value never carries a flag left over from an earlier
       /// record.
       /// </summary>
-      private bool n549ControlTramiteORPredioId ;
-      private bool n557ControlTramiteORSumaM2 ;
       private bool n524ControlTramiteORGestorPersonaId ;
-      private bool A849ControlTramiteORSolicitanteComprador ;
-      private bool n849ControlTramiteORSolicitanteComprador ;
       private bool n906ControlTramiteORTramiteMultiple ;
       private bool n665ControlTramiteORDocumentoExpedicionFecha ;
       private bool n666ControlTramiteORDocumentoVigenciaFecha ;
       private bool n1070ControlTramiteORPantallaId ;
-      private bool n1621ControlTramiteORSolicitudTotalImporte ;
       private bool n1495ControlTramiteORPredioReferencias ;
       private bool n1493ControlTramiteORPredioManzanaCUP ;
       private bool n1494ControlTramiteORPredioLoteCUP ;
@@ -115,7 +98,6 @@ namespace GeneXus.Programs.calque
       private bool n901ControlTramiteORAmparaCveCatastral ;
       private string A901ControlTramiteORAmparaCveCatastral ;
       private string A667ControlTramiteORCancelaObservaciones ;
-      private string A217CveEntidadControl ;
       private string A550ControlTramiteORPredioCveCatastral ;
       private string A507ControlTramiteORPropietarioNombreCompleto ;
       private string A546ControlTramiteORPropietarioRFC ;
@@ -140,7 +122,6 @@ namespace GeneXus.Programs.calque
       /// Data store that runs the numbered cursors; Load1A186 runs cursor 28 on it and closes that
       /// cursor again.
       /// </summary>
-      private IDataStoreProvider pr_default ;
       /// <summary>
       /// Output buffers for cursor T001A36, read after cursor 28 runs. Only index 0 is used, so a
       /// lookup can surface at most one row even if the key were to match more than one. Bool

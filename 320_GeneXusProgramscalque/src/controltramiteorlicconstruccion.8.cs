@@ -1,6 +1,5 @@
 using GeneXus;
 using System;
-using static GeneXus.Programs.genexussecurity.SecurityAPIObject;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Mime;
@@ -15,23 +14,12 @@ namespace GeneXus.Programs.calque {
    /// Web transaction form for the construction licence record. IRequiresSessionState gives it read
    /// and write access to ASP.NET session state.
    /// </summary>
-   public class controltramiteorlicconstruccion : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteorlicconstruccion : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      private short A460CatTramitesDUVarianteID ;
-      private short A472CatTramitesDUVarianteVersionId ;
       /// <summary>
       /// O-prefixed fields hold values as they were when loaded, and n-prefixed flags mark whether
       /// the matching attribute is null.
       /// </summary>
-      private int O567ControlTramiteORContadorParticipacion ;
-      private int O559ControlTramiteORContadorNivel ;
-      private int A459CatTramitesDUId ;
-      private int A528ControlTramiteORId ;
-      private int A520ControlTramiteORSolicitantePersonaId ;
-      private int A524ControlTramiteORGestorPersonaId ;
-      private int A506ControlTramiteORPropietarioPersonaId ;
-      private int A559ControlTramiteORContadorNivel ;
-      private int A567ControlTramiteORContadorParticipacion ;
       private int edtControlTramiteORGestorEmail_Visible ;
       private int edtControlTramiteORGestorOficinaPhone_Visible ;
       private int edtControlTramiteORGestorMovilPhone_Visible ;
@@ -43,55 +31,23 @@ namespace GeneXus.Programs.calque {
       private int AV19Insert_ControlTramiteORGestorPersonaId ;
       private int AV17Insert_ControlTramiteORPropietarioPersonaId ;
       private int GXt_int1 ;
-      private long A549ControlTramiteORPredioId ;
       private long AV40PredioId ;
-      private decimal O613ControlTramiteORDerechosImporte ;
-      private decimal O557ControlTramiteORSumaM2 ;
-      private decimal A557ControlTramiteORSumaM2 ;
       private decimal A735ControlTramiteORSupConstruidaPrivativaM2 ;
       private decimal A737ControlTramiteORSupConstruidaEPrivativaM2 ;
       private decimal A736ControlTramiteORSupConstruidaComunM2 ;
       private decimal A738ControlTramiteORSupConstruidaEComunM2 ;
-      private decimal A613ControlTramiteORDerechosImporte ;
-      private decimal A620ControlTramiteORSancionesImporte ;
-      private decimal A621ControlTramiteORTotalImporte ;
       private decimal GXt_decimal4 ;
-      private string A7CveFteMT ;
-      private string Gx_mode ;
-      private string A534ControlTramiteORSolicitaPropietarioSiNo ;
-      private string A764ControlTramiteORGestorPropietarioSiNo ;
       private string A786ControlTramiteORPredioColoniaNombreFormula ;
-      private string A881ControlTramiteORPropietarioCorreoElectronico ;
-      private string A883ControlTramiteORPropietarioTelefono ;
-      private string A544ControlTramiteORSolicitanteMovilPhone ;
       private string edtControlTramiteORGestorEmail_Internalname ;
       private string edtControlTramiteORGestorOficinaPhone_Internalname ;
       private string edtControlTramiteORGestorMovilPhone_Internalname ;
-      private string A724ControlTramiteORGestorMovilPhone ;
       private string edtControlTramiteORGestorAddress_Internalname ;
       private string divPredioconstrucciones_Internalname ;
       private string bttBtncancelarregistro_Internalname ;
-      private string A531ControlTramiteORPagoEstatus ;
-      private string A562ControlTramiteORPredioCalle ;
-      private string A564ControlTramiteORPredioNumInt ;
       private string GXt_char5 ;
-      private bool n557ControlTramiteORSumaM2 ;
-      private bool n524ControlTramiteORGestorPersonaId ;
       private bool A2479PermiteModConstruccion ;
       private bool AV39IsModificaConstruccion ;
-      private bool GXt_boolean6 ;
-      private string A217CveEntidadControl ;
-      private string AV21PredioCveCatastral ;
-      private string A550ControlTramiteORPredioCveCatastral ;
       private string A552ControlTramiteORPredioUbicacion ;
-      private string A813ControlTramiteORPropietarioDireccion ;
-      private string A542ControlTramiteORSolicitanteEmail ;
-      private string A545ControlTramiteORSolicitanteAddress ;
-      private string A722ControlTramiteORGestorEmail ;
-      private string A725ControlTramiteORGestorAddress ;
-      private string A563ControlTramiteORPredioNumExt ;
-      private string A1493ControlTramiteORPredioManzanaCUP ;
-      private string A1494ControlTramiteORPredioLoteCUP ;
 
       /// <summary>
       /// Runs when a record is loaded. It recomputes every derived value and pushes each one to the

@@ -14,7 +14,6 @@ using GeneXus.Management;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
-using GeneXus.Web.Mvc;
 using GeneXus.Web.Security;
 using System;
 namespace GeneXus.Programs.calque

@@ -88,7 +88,7 @@ namespace GeneXus.Programs.calque {
 			A560ControlTramiteORPredioColoniaId = T001A37_A560ControlTramiteORPredioColoniaId[0];
 			 // The headers are set before any AddString call, because the response body starts
 			 // with the first AddString.
-			 GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+			 GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[");
 			// Numbers are rendered with NToC(value, length, decimals) and then left-trimmed to
 			// drop the padding. For example, a land total of 1234.5 with 16,4 becomes "1234.5000",
@@ -130,7 +130,7 @@ namespace GeneXus.Programs.calque {
 			AssignAttri("", false, "A461CatTramitesDUDescripcion", A461CatTramitesDUDescripcion);
 			A466CatTramitesDUFundamentoJuridico = T001A38_A466CatTramitesDUFundamentoJuridico[0];
 			n466CatTramitesDUFundamentoJuridico = T001A38_n466CatTramitesDUFundamentoJuridico[0];
-			 GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+			 GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[");
 			AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A461CatTramitesDUDescripcion))+"\",\""+GXUtil.EncodeJSConstant( A466CatTramitesDUFundamentoJuridico)+"\"");
 			AddString( "]");
@@ -158,7 +158,7 @@ namespace GeneXus.Programs.calque {
 			}
 			A470CatTramitesDUVarianteDescripcion = T001A39_A470CatTramitesDUVarianteDescripcion[0];
 			AssignAttri("", false, "A470CatTramitesDUVarianteDescripcion", A470CatTramitesDUVarianteDescripcion);
-			 GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+			 GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[");
 			AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A470CatTramitesDUVarianteDescripcion))+"\"");
 			AddString( "]");
@@ -187,7 +187,7 @@ namespace GeneXus.Programs.calque {
 			}
 			A473CatTramitesDUVarVersionVigIniFecha = T001A40_A473CatTramitesDUVarVersionVigIniFecha[0];
 			A474CatTramitesDUVarVersionVigFinFecha = T001A40_A474CatTramitesDUVarVersionVigFinFecha[0];
-			 GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+			 GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[");
 			// Both validity dates use the "99/99/9999" picture. The client therefore receives two
 			// fixed-width date strings in that order: start first, end second.
@@ -217,7 +217,7 @@ namespace GeneXus.Programs.calque {
 				GX_FocusControl = edtCveFteMT_Internalname;
 				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 			}
-			 GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+			 GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[");
 			AddString( "]");
 			if ( (pr_default.getStatus(33) == 101) )
@@ -249,7 +249,7 @@ namespace GeneXus.Programs.calque {
 				n2498ControlTramiteORIsSumaM2 = false;
 				AssignAttri("", false, "A2498ControlTramiteORIsSumaM2", StringUtil.LTrimStr( A2498ControlTramiteORIsSumaM2, 16, 2));
 			}
-			 GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+			 GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[");
 			AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A2498ControlTramiteORIsSumaM2, 16, 2, ".", "")))+"\"");
 			AddString( "]");
@@ -282,7 +282,7 @@ namespace GeneXus.Programs.calque {
 				n557ControlTramiteORSumaM2 = false;
 				AssignAttri("", false, "A557ControlTramiteORSumaM2", StringUtil.LTrimStr( A557ControlTramiteORSumaM2, 16, 2));
 			}
-			 GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+			 GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[");
 			AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A557ControlTramiteORSumaM2, 16, 2, ".", "")))+"\"");
 			AddString( "]");
@@ -320,7 +320,7 @@ namespace GeneXus.Programs.calque {
 			A850ControlTramiteORSolicitanteCorreoElectronico = T001A47_A850ControlTramiteORSolicitanteCorreoElectronico[0];
 			A851ControlTramiteORSolicitanteTelefono = T001A47_A851ControlTramiteORSolicitanteTelefono[0];
 			A852ControlTramiteORSolicitanteDireccion = T001A47_A852ControlTramiteORSolicitanteDireccion[0];
-			 GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+			 GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[");
 			AddString( "\""+GXUtil.EncodeJSConstant( A521ControlTramiteORSolicitanteNombreCompleto)+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A522ControlTramiteORSolicitanteTipoPersona))+"\",\""+GXUtil.EncodeJSConstant( A523ControlTramiteORSolicitanteRFC)+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A850ControlTramiteORSolicitanteCorreoElectronico))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A851ControlTramiteORSolicitanteTelefono))+"\",\""+GXUtil.EncodeJSConstant( A852ControlTramiteORSolicitanteDireccion)+"\"");
 			AddString( "]");
@@ -359,7 +359,7 @@ namespace GeneXus.Programs.calque {
 			A853ControlTramiteORGestorCorreoElectronico = T001A48_A853ControlTramiteORGestorCorreoElectronico[0];
 			A854ControlTramiteORGestorTelefono = T001A48_A854ControlTramiteORGestorTelefono[0];
 			A856ControlTramiteORGestorDireccion = T001A48_A856ControlTramiteORGestorDireccion[0];
-			 GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+			 GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[");
 			AddString( "\""+GXUtil.EncodeJSConstant( A525ControlTramiteORGestorNombreCompleto)+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A526ControlTramiteORGestorTipoPersona))+"\",\""+GXUtil.EncodeJSConstant( A527ControlTramiteORGestorRFC)+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A853ControlTramiteORGestorCorreoElectronico))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A854ControlTramiteORGestorTelefono))+"\",\""+GXUtil.EncodeJSConstant( A856ControlTramiteORGestorDireccion)+"\"");
 			AddString( "]");
@@ -400,7 +400,7 @@ namespace GeneXus.Programs.calque {
 			AssignAttri("", false, "A883ControlTramiteORPropietarioTelefono", A883ControlTramiteORPropietarioTelefono);
 			A813ControlTramiteORPropietarioDireccion = T001A49_A813ControlTramiteORPropietarioDireccion[0];
 			AssignAttri("", false, "A813ControlTramiteORPropietarioDireccion", A813ControlTramiteORPropietarioDireccion);
-			 GeneXus.Programs.GxWebStd.set_html_headers( context, 0, "", "");
+			 GeneXus.Http.GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[");
 			AddString( "\""+GXUtil.EncodeJSConstant( A507ControlTramiteORPropietarioNombreCompleto)+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A547ControlTramiteORPropietarioTipoPersona))+"\",\""+GXUtil.EncodeJSConstant( A546ControlTramiteORPropietarioRFC)+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A881ControlTramiteORPropietarioCorreoElectronico))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A883ControlTramiteORPropietarioTelefono))+"\",\""+GXUtil.EncodeJSConstant( A813ControlTramiteORPropietarioDireccion)+"\"");
 			AddString( "]");

@@ -14,10 +14,9 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Data;
 using GxEncryptionKey;
-using GeneXus.Http.GxParameterCollection;
 using GeneXus.Http.Model;
 using GeneXus.Http.Server;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorlicconstruccion : GXDataArea, IRequiresSessionState
    {
       #region Insert

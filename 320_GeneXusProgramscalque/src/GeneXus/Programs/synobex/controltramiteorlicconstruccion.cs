@@ -1,4 +1,4 @@
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using System;
@@ -27,19 +27,19 @@ namespace GeneXus.Programs.synobex {
       protected void E161A2( )
       {
          /* Start Routine */
-         new GeneXus.Programs.synobex.obtenerdatosctortul(context ).execute(  AV7CveFteMT,  AV25CveEntidadControl,  AV26ControlTramiteORId, out  AV38SDTCTORTulum) ;
+         new GeneXus.Programs.calque.obtenerdatosctortul(context ).execute(  AV7CveFteMT,  AV25CveEntidadControl,  AV26ControlTramiteORId, out  AV38SDTCTORTorvenia) ;
          // The catalogue ids are copied into locals because a ref argument cannot be a property.
          // The three ids must stay in this order (tramite, variante, version) to match the
          // callee's parameters.
-         GXt_int1 = AV38SDTCTORTulum.gxTpr_Cattramitesduid;
-         GXt_int2 = AV38SDTCTORTulum.gxTpr_Cattramitesduvarianteid;
-         GXt_int3 = AV38SDTCTORTulum.gxTpr_Cattramitesduvarianteversionid;
-         new GeneXus.Programs.synobex.verificamodificacionconstruccion(context ).execute( ref  AV7CveFteMT, ref  GXt_int1, ref  GXt_int2, ref  GXt_int3, out  AV39IsModificaConstruccion) ;
+         GXt_int1 = AV38SDTCTORTorvenia.gxTpr_Cattramitesduid;
+         GXt_int2 = AV38SDTCTORTorvenia.gxTpr_Cattramitesduvarianteid;
+         GXt_int3 = AV38SDTCTORTorvenia.gxTpr_Cattramitesduvarianteversionid;
+         new GeneXus.Programs.calque.verificamodificacionconstruccion(context ).execute( ref  AV7CveFteMT, ref  GXt_int1, ref  GXt_int2, ref  GXt_int3, out  AV39IsModificaConstruccion) ;
          // The values are written back because the callee takes them by ref and may change them.
          // If these copies were dropped, the snapshot would keep the ids from before the check.
-         AV38SDTCTORTulum.gxTpr_Cattramitesduid = GXt_int1;
-         AV38SDTCTORTulum.gxTpr_Cattramitesduvarianteid = GXt_int2;
-         AV38SDTCTORTulum.gxTpr_Cattramitesduvarianteversionid = GXt_int3;
+         AV38SDTCTORTorvenia.gxTpr_Cattramitesduid = GXt_int1;
+         AV38SDTCTORTorvenia.gxTpr_Cattramitesduvarianteid = GXt_int2;
+         AV38SDTCTORTorvenia.gxTpr_Cattramitesduvarianteversionid = GXt_int3;
          AssignAttri("", false, "AV7CveFteMT", AV7CveFteMT);
          // The signed token is computed over the right-trimmed, "@!"-formatted key. Any change to
          // that formatting must also be made wherever the posted key is checked against this hash.
@@ -169,7 +169,7 @@ namespace GeneXus.Programs.synobex {
          {
             // The record's own keys (A…) are passed here, not the AV parameters, so the check uses
             // the row just saved.
-            new GeneXus.Programs.synobex.obteneristodosrequisitospresentados(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, ref  AV22IsTodosRequisitosPresentados) ;
+            new GeneXus.Programs.calque.obteneristodosrequisitospresentados(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, ref  AV22IsTodosRequisitosPresentados) ;
             AssignAttri("", false, "AV22IsTodosRequisitosPresentados", AV22IsTodosRequisitosPresentados);
             // The flag is re-signed after each recalculation, so that a tampered value posted back
             // fails the hash check.
@@ -224,7 +224,7 @@ namespace GeneXus.Programs.synobex {
       protected void S132( )
       {
          /* 'DENEGARREGISTRO' Routine */
-         new GeneXus.Programs.synobex.cancelaciondirectaregistrotramite(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId) ;
+         new GeneXus.Programs.calque.cancelaciondirectaregistrotramite(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId) ;
       }
 
       /// <summary>

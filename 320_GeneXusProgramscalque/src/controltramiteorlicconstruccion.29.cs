@@ -198,6 +198,9 @@ namespace GeneXus.Programs.calque {
       private int imgprompt_524_Visible ;
       private int imgprompt_7_Visible ;
       private int lblLinkconstrucciones_Visible ;
+      private int subGridlevel_controltramiteorparticipacion_Allbackcolor ;
+      private int subGridlevel_controltramiteorparticipacion_Backcolor ;
+      private int subGridlevel_controltramiteorparticipacion_Backstyle ;
       private int nRC_GXsfl_288 ;
       private int nRC_GXsfl_326 ;
       private int subGridlevel_controltramiteoranexo_Allbackcolor ;

@@ -3096,3 +3096,9 @@ CREATE TABLE [CCaptcha] (
   [CCaptchaImagen] BLOB,
   PRIMARY KEY ([CCaptchaId])
 );
+
+-- Part 320 (the construction licence, calque.controltramiteorlicconstruccion): a level's mark that its
+-- area counts in the sum, and an annex's description and yes/no mark.
+ALTER TABLE [CQControlTramiteORNivel] ADD COLUMN [ControlTramiteORNivelIsSumaM2] BIT;
+ALTER TABLE [CQControlTramiteORAnexo] ADD COLUMN [ControlTramiteORAnexoDescripcion] NVARCHAR(1024);
+ALTER TABLE [CQControlTramiteORAnexo] ADD COLUMN [ControlTramiteORAnexoSiNo] BIT;

@@ -3096,3 +3096,13 @@ CREATE TABLE [CCaptcha] (
   [CCaptchaImagen] BLOB,
   PRIMARY KEY ([CCaptchaId])
 );
+
+-- Part 321 (through part 483's verificaantescontroltramiteorparametros): the catalog names its
+-- checks read, served by the tables that hold them; a requisite's validity dates.
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoVigInicialFecha] DATETIME;
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoVigFinalFecha] DATETIME;
+CREATE VIEW [CatTramites] AS SELECT * FROM [CQCatTramitesDU];
+CREATE VIEW [CatEntidadControl] AS SELECT [CveFteMT], [CveEntidadControl], [NombreEntidadControl] FROM [CIBPEntidadesUniversal];
+CREATE VIEW [CatTramitesDUVarianteVersion] AS SELECT * FROM [CQCatTramitesDUVarianteVersion];
+CREATE VIEW [CatTramitesDUVarianteVRtrms] AS SELECT V.*, V.[RequisitoId] AS [RequisitosId], R.[RequisitoVigInicialFecha], R.[RequisitoVigFinalFecha] FROM [CQCatTramiteVarianteVersionRequisitos] V LEFT JOIN [CQRequisito] R ON R.[CveFteMT] = V.[CveFteMT] AND R.[RequisitosId] = V.[RequisitoId];
+CREATE VIEW [CatTramiteVarianteParticipa] AS SELECT * FROM [CQCatTramiteVarianteParticipacion];

@@ -482,7 +482,7 @@ namespace GeneXus.Programs.calque {
       private GeneXus.Programs.wwpbaseobjects.SdtWWPContext AV10WWPContext ;
    }
 
-   public class verificaantescontroltramiteorparametros__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class verificaantescontroltramiteorparametros__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Returns one ForEachCursor per definition, in the same order as def.

@@ -10,8 +10,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.WebControls;
-using GeneXus.HTTP;
-using GeneXus.HTTP.Client;
 using GeneXus.Security;
 using GeneXus.Services;
 using System;

@@ -17,73 +17,24 @@ namespace GeneXus.Programs.calque
 {
    public partial class cattramitevarianteversioncontroltramiteorwc : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      private short AV9CatTramitesDUVarianteID ;
-      private short AV10CatTramitesDUVarianteVersionId ;
-      private short AV20DynamicFiltersOperator1 ;
-      private short AV27DynamicFiltersOperator2 ;
-      private short AV34DynamicFiltersOperator3 ;
-      private short AV17OrderedBy ;
-      private int AV8CatTramitesDUId ;
       /// <summary>
       /// This is the grid's page size. It is restored from and saved to the grid state as text.
       /// </summary>
-      private int subGrid_Rows ;
-      private int imgAdddynamicfilters1_Visible ;
-      private int imgRemovedynamicfilters1_Visible ;
-      private int imgAdddynamicfilters2_Visible ;
-      private int imgRemovedynamicfilters2_Visible ;
-      private string AV7CveFteMT ;
-      private string sPrefix ;
-      private string AV21ControlTramiteORDescripcion1 ;
-      private string AV28ControlTramiteORDescripcion2 ;
-      private string AV35ControlTramiteORDescripcion3 ;
       /// <summary>
       /// The program name prefixes the session and storage key "GridState", so each screen keeps
       /// its own grid state.
       /// </summary>
-      private string AV80Pgmname ;
-      private string lblJsdynamicfilters_Internalname ;
-      private string lblJsdynamicfilters_Caption ;
-      private string tblTabledynamicfilters_Internalname ;
-      private string imgAdddynamicfilters1_Internalname ;
-      private string imgRemovedynamicfilters1_Internalname ;
-      private string imgAdddynamicfilters2_Internalname ;
-      private string imgRemovedynamicfilters2_Internalname ;
-      private bool AV25DynamicFiltersEnabled2 ;
-      private bool AV32DynamicFiltersEnabled3 ;
-      private bool AV18OrderedDsc ;
       /// <summary>
       /// When true, the save routine leaves row 1 out of the saved filter list.
       /// </summary>
-      private bool AV40DynamicFiltersIgnoreFirst ;
       /// <summary>
       /// When true, the save routine keeps empty rows and the load routine clears the show-rows
       /// script.
       /// </summary>
-      private bool AV39DynamicFiltersRemoving ;
       /// <summary>
       /// This flag is set by subroutines to end the calling routine early. Every call site checks
       /// it right after the call.
       /// </summary>
-      private bool returnInSub ;
-      private string AV19DynamicFiltersSelector1 ;
-      private string AV22ControlTramiteORPropietarioNombreCompleto1 ;
-      private string AV23ControlTramiteORSolicitanteNombreCompleto1 ;
-      private string AV24ControlTramiteORGestorNombreCompleto1 ;
-      private string AV26DynamicFiltersSelector2 ;
-      private string AV29ControlTramiteORPropietarioNombreCompleto2 ;
-      private string AV30ControlTramiteORSolicitanteNombreCompleto2 ;
-      private string AV31ControlTramiteORGestorNombreCompleto2 ;
-      private string AV33DynamicFiltersSelector3 ;
-      private string AV36ControlTramiteORPropietarioNombreCompleto3 ;
-      private string AV37ControlTramiteORSolicitanteNombreCompleto3 ;
-      private string AV38ControlTramiteORGestorNombreCompleto3 ;
-      private IGxSession AV41Session ;
-      private GxHttpRequest AV11HTTPRequest ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPTransactionContext AV12TrnContext ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPTransactionContext_Attribute AV13TrnContextAtt ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV14GridState ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter AV16GridStateDynamicFilter ;
 
       protected void S162( )
       {

@@ -178,128 +178,18 @@ namespace GeneXus.Programs.calque {
       /// <summary>
       /// Ordering column index. The start routine replaces any value below 1 with 1.
       /// </summary>
-      private short AV17OrderedBy ;
       /// <summary>
       /// Rows per page. The start routine sets it to 10 and then copies it into the GRID_Rows
       /// hidden field and the pagination bar.
       /// </summary>
-      private int subGrid_Rows ;
-      private int Gridpaginationbar_Rowsperpageselectedvalue ;
-      private int edtCveFteMT_Visible ;
-      private int edtCatTramitesDUId_Visible ;
-      private int edtCatTramitesDUVarianteID_Visible ;
-      private int edtCatTramitesDUVarianteVersionId_Visible ;
       /// <summary>
       /// Prefix added to every hidden field and property name this component sends, keeping the
       /// names of separate instances of the component on one page apart.
       /// </summary>
-      private string sPrefix ;
-      private string Ddo_cveentidadcontrol_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorid_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteordescripcion_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorestatus_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorpagoestatus_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorresolutivoestatus_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteordocumentoestatus_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorpropietariopersonaid_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorpropietarionombrecompleto_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorpropietariotipopersona_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorpropietariorfc_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorsolicitapropietariosino_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorsolicitantepersonaid_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorsolicitantenombrecompleto_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorsolicitantetipopersona_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorsolicitanterfc_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorsolicitanteemail_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorsolicitanteoficinaphone_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorsolicitantemovilphone_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorsolicitanteaddress_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorgestorpersonaid_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorgestornombrecompleto_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorgestortipopersona_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteorgestorrfc_Titlecontrolidtoreplace ;
-      private string Ddo_controltramiteoraltafecha_Titlecontrolidtoreplace ;
-      private string subGrid_Internalname ;
-      private string Gridpaginationbar_Internalname ;
-      private string lblJsdynamicfilters_Internalname ;
-      private string lblJsdynamicfilters_Caption ;
-      private string Ddo_cveentidadcontrol_Internalname ;
-      private string Ddo_controltramiteorid_Internalname ;
-      private string Ddo_controltramiteordescripcion_Internalname ;
-      private string Ddo_controltramiteorestatus_Internalname ;
-      private string Ddo_controltramiteorpagoestatus_Internalname ;
-      private string Ddo_controltramiteorresolutivoestatus_Internalname ;
-      private string Ddo_controltramiteordocumentoestatus_Internalname ;
-      private string Ddo_controltramiteorpropietariopersonaid_Internalname ;
-      private string Ddo_controltramiteorpropietarionombrecompleto_Internalname ;
-      private string Ddo_controltramiteorpropietariotipopersona_Internalname ;
-      private string Ddo_controltramiteorpropietariorfc_Internalname ;
-      private string Ddo_controltramiteorsolicitapropietariosino_Internalname ;
-      private string Ddo_controltramiteorsolicitantepersonaid_Internalname ;
-      private string Ddo_controltramiteorsolicitantenombrecompleto_Internalname ;
-      private string Ddo_controltramiteorsolicitantetipopersona_Internalname ;
-      private string Ddo_controltramiteorsolicitanterfc_Internalname ;
-      private string Ddo_controltramiteorsolicitanteemail_Internalname ;
-      private string Ddo_controltramiteorsolicitanteoficinaphone_Internalname ;
-      private string Ddo_controltramiteorsolicitantemovilphone_Internalname ;
-      private string Ddo_controltramiteorsolicitanteaddress_Internalname ;
-      private string Ddo_controltramiteorgestorpersonaid_Internalname ;
-      private string Ddo_controltramiteorgestornombrecompleto_Internalname ;
-      private string Ddo_controltramiteorgestortipopersona_Internalname ;
-      private string Ddo_controltramiteorgestorrfc_Internalname ;
-      private string Ddo_controltramiteoraltafecha_Internalname ;
-      private string edtCveFteMT_Internalname ;
-      private string edtCatTramitesDUId_Internalname ;
-      private string edtCatTramitesDUVarianteID_Internalname ;
-      private string edtCatTramitesDUVarianteVersionId_Internalname ;
-      private string imgAdddynamicfilters1_Jsonclick ;
-      private string tblTabledynamicfilters_Internalname ;
-      private string imgAdddynamicfilters1_Internalname ;
-      private string imgRemovedynamicfilters1_Jsonclick ;
-      private string imgRemovedynamicfilters1_Internalname ;
-      private string imgAdddynamicfilters2_Jsonclick ;
-      private string imgAdddynamicfilters2_Internalname ;
-      private string imgRemovedynamicfilters2_Jsonclick ;
-      private string imgRemovedynamicfilters2_Internalname ;
-      private string imgRemovedynamicfilters3_Jsonclick ;
-      private string imgRemovedynamicfilters3_Internalname ;
       /// <summary>
       /// Set by a subroutine to tell its caller to stop. The start routine checks it after every
       /// subroutine call.
       /// </summary>
-      private bool returnInSub ;
-      private string AV19DynamicFiltersSelector1 ;
-      private string AV26DynamicFiltersSelector2 ;
-      private string AV33DynamicFiltersSelector3 ;
-      private string AV70Grid_InternalName ;
-      private GXUserControl ucGridpaginationbar ;
-      private GXUserControl ucDdo_cveentidadcontrol ;
-      private GXUserControl ucDdo_controltramiteorid ;
-      private GXUserControl ucDdo_controltramiteordescripcion ;
-      private GXUserControl ucDdo_controltramiteorestatus ;
-      private GXUserControl ucDdo_controltramiteorpagoestatus ;
-      private GXUserControl ucDdo_controltramiteorresolutivoestatus ;
-      private GXUserControl ucDdo_controltramiteordocumentoestatus ;
-      private GXUserControl ucDdo_controltramiteorpropietariopersonaid ;
-      private GXUserControl ucDdo_controltramiteorpropietarionombrecompleto ;
-      private GXUserControl ucDdo_controltramiteorpropietariotipopersona ;
-      private GXUserControl ucDdo_controltramiteorpropietariorfc ;
-      private GXUserControl ucDdo_controltramiteorsolicitapropietariosino ;
-      private GXUserControl ucDdo_controltramiteorsolicitantepersonaid ;
-      private GXUserControl ucDdo_controltramiteorsolicitantenombrecompleto ;
-      private GXUserControl ucDdo_controltramiteorsolicitantetipopersona ;
-      private GXUserControl ucDdo_controltramiteorsolicitanterfc ;
-      private GXUserControl ucDdo_controltramiteorsolicitanteemail ;
-      private GXUserControl ucDdo_controltramiteorsolicitanteoficinaphone ;
-      private GXUserControl ucDdo_controltramiteorsolicitantemovilphone ;
-      private GXUserControl ucDdo_controltramiteorsolicitanteaddress ;
-      private GXUserControl ucDdo_controltramiteorgestorpersonaid ;
-      private GXUserControl ucDdo_controltramiteorgestornombrecompleto ;
-      private GXUserControl ucDdo_controltramiteorgestortipopersona ;
-      private GXUserControl ucDdo_controltramiteorgestorrfc ;
-      private GXUserControl ucDdo_controltramiteoraltafecha ;
-      private GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsTitleSettingsIcons AV71DDO_TitleSettingsIcons ;
-      private GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsTitleSettingsIcons GXt_SdtDVB_SDTDropDownOptionsTitleSettingsIcons1 ;
    }
 
 }

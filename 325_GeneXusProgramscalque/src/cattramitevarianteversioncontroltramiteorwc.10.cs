@@ -11,109 +11,31 @@ namespace GeneXus.Programs.calque {
       /// pushes the fields it changes back to the client with AssignAttri or AssignProp, scoped by
       /// sPrefix.
       /// </summary>
-      private short AV9CatTramitesDUVarianteID ;
-      private short AV10CatTramitesDUVarianteVersionId ;
       /// <summary>
       /// Operators are held as shorts, but the combos carry them as text. Every handler converts
       /// them with Str(value, 4, 0) and then Trim, so a value of 2 becomes "   2" and then "2".
       /// </summary>
-      private short AV20DynamicFiltersOperator1 ;
-      private short AV27DynamicFiltersOperator2 ;
-      private short AV34DynamicFiltersOperator3 ;
-      private short AV44ManageFiltersExecutionStep ;
-      private short AV17OrderedBy ;
-      private int AV8CatTramitesDUId ;
-      private int subGrid_Rows ;
       /// <summary>
       /// Visibility is an int used as 0 (hidden) or 1 (shown). It reaches the client as text
       /// through LTrimStr with width 5, so 0 is sent as "0".
       /// </summary>
-      private int imgAdddynamicfilters2_Visible ;
-      private int imgRemovedynamicfilters2_Visible ;
-      private string AV7CveFteMT ;
-      private string sPrefix ;
-      private string AV21ControlTramiteORDescripcion1 ;
-      private string AV28ControlTramiteORDescripcion2 ;
-      private string AV35ControlTramiteORDescripcion3 ;
-      private string AV80Pgmname ;
-      private string A7CveFteMT ;
-      private string cmbavDynamicfiltersselector1_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavDynamicfiltersselector2_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavDynamicfiltersselector3_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string imgAdddynamicfilters2_Internalname ;
-      private string imgRemovedynamicfilters2_Internalname ;
       /// <summary>
       /// These flags mark whether filter rows 2 and 3 are in use. Both are passed to every grid
       /// refresh.
       /// </summary>
-      private bool AV25DynamicFiltersEnabled2 ;
-      private bool AV32DynamicFiltersEnabled3 ;
-      private bool AV18OrderedDsc ;
       /// <summary>
       /// IgnoreFirst and Removing are true only while E394E2 runs its three subroutines. Both are
       /// false again before that handler refreshes the grid.
       /// </summary>
-      private bool AV40DynamicFiltersIgnoreFirst ;
-      private bool AV39DynamicFiltersRemoving ;
       /// <summary>
       /// Checked after every subroutine call. When it is set, the handler returns at once and skips
       /// all of its remaining steps, including the refresh and the client updates.
       /// </summary>
-      private bool returnInSub ;
-      private string AV19DynamicFiltersSelector1 ;
-      private string AV22ControlTramiteORPropietarioNombreCompleto1 ;
-      private string AV23ControlTramiteORSolicitanteNombreCompleto1 ;
-      private string AV24ControlTramiteORGestorNombreCompleto1 ;
-      private string AV26DynamicFiltersSelector2 ;
-      private string AV29ControlTramiteORPropietarioNombreCompleto2 ;
-      private string AV30ControlTramiteORSolicitanteNombreCompleto2 ;
-      private string AV31ControlTramiteORGestorNombreCompleto2 ;
-      private string AV33DynamicFiltersSelector3 ;
-      private string AV36ControlTramiteORPropietarioNombreCompleto3 ;
-      private string AV37ControlTramiteORSolicitanteNombreCompleto3 ;
-      private string AV38ControlTramiteORGestorNombreCompleto3 ;
-      private string AV70Grid_InternalName ;
-      private GXCombobox cmbavDynamicfiltersselector1 ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavDynamicfiltersselector2 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavDynamicfiltersselector3 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
       /// <summary>
       /// The manage-filters list and the per-column title filter collections are resent to the
       /// client after each refresh. This way the client always holds the collections as the server
       /// has them after that refresh.
       /// </summary>
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV42ManageFiltersData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV45CveEntidadControlTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV46ControlTramiteORIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV47ControlTramiteORDescripcionTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV48ControlTramiteOREstatusTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV49ControlTramiteORPagoEstatusTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV50ControlTramiteORResolutivoEstatusTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV51ControlTramiteORDocumentoEstatusTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV52ControlTramiteORPropietarioPersonaIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV53ControlTramiteORPropietarioNombreCompletoTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV54ControlTramiteORPropietarioTipoPersonaTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV55ControlTramiteORPropietarioRFCTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV56ControlTramiteORSolicitaPropietarioSiNoTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV57ControlTramiteORSolicitantePersonaIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV58ControlTramiteORSolicitanteNombreCompletoTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV59ControlTramiteORSolicitanteTipoPersonaTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV60ControlTramiteORSolicitanteRFCTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV61ControlTramiteORSolicitanteEmailTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV62ControlTramiteORSolicitanteOficinaPhoneTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV63ControlTramiteORSolicitanteMovilPhoneTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV64ControlTramiteORSolicitanteAddressTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV65ControlTramiteORGestorPersonaIdTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV66ControlTramiteORGestorNombreCompletoTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV67ControlTramiteORGestorTipoPersonaTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV68ControlTramiteORGestorRFCTitleFilterData ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV69ControlTramiteORAltaFechaTitleFilterData ;
-      private wwpbaseobjects.SdtWWPGridState AV14GridState ;
 
       /// <summary>
       /// Handles removal of dynamic filter rows. It raises the two flags, runs three subroutines,

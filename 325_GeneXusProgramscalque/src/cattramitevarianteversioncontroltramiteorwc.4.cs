@@ -1,4 +1,5 @@
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs.calque {
    public partial class cattramitevarianteversioncontroltramiteorwc : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

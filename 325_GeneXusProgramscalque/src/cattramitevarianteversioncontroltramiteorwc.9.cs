@@ -10,194 +10,106 @@ namespace GeneXus.Programs.calque
 {
 	public partial class cattramitevarianteversioncontroltramiteorwc : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
-		private short AV9CatTramitesDUVarianteID;
 
-		private short AV10CatTramitesDUVarianteVersionId;
 
-		private short AV20DynamicFiltersOperator1;
 
-		private short AV27DynamicFiltersOperator2;
 
-		private short AV34DynamicFiltersOperator3;
 
-		private short AV44ManageFiltersExecutionStep;
 
 		/// <summary>
 		/// Sort code and direction work as a pair; E384E2 sets both together.
 		/// </summary>
-		private short AV17OrderedBy;
 
-		private short wbStart;
 
-		private int AV8CatTramitesDUId;
 
-		private int subGrid_Rows;
 
-		private int A528ControlTramiteORId;
 
 		/// <summary>
 		/// Visibility flags use 0 for hidden and 1 for shown, and are sent to the client as text.
 		/// </summary>
-		private int imgAdddynamicfilters1_Visible;
 
-		private int imgRemovedynamicfilters1_Visible;
 
 		/// <summary>
 		/// Incremented once for each row E504E2 emits.
 		/// </summary>
-		private long GRID_nCurrentRecord;
 
-		private string AV7CveFteMT;
 
-		private string Ddo_controltramiteoraltafecha_Activeeventkey;
 
-		private string sPrefix;
 
-		private string AV21ControlTramiteORDescripcion1;
 
-		private string AV28ControlTramiteORDescripcion2;
 
-		private string AV35ControlTramiteORDescripcion3;
 
-		private string AV80Pgmname;
 
-		private string A7CveFteMT;
 
-		private string edtavUpdate_Internalname;
 
-		private string edtavDelete_Internalname;
 
-		private string Ddo_controltramiteoraltafecha_Sortedstatus;
 
-		private string AV76Update;
 
-		private string edtavUpdate_Link;
 
-		private string AV77Delete;
 
-		private string edtavDelete_Link;
 
-		private string edtControlTramiteORDescripcion_Link;
 
-		private string Ddo_controltramiteoraltafecha_Internalname;
 
-		private string cmbavDynamicfiltersoperator1_Internalname;
 
-		private string cmbavDynamicfiltersoperator2_Internalname;
 
-		private string cmbavDynamicfiltersoperator3_Internalname;
 
-		private string imgAdddynamicfilters1_Internalname;
 
-		private string imgRemovedynamicfilters1_Internalname;
 
-		private bool AV25DynamicFiltersEnabled2;
 
-		private bool AV32DynamicFiltersEnabled3;
 
-		private bool AV18OrderedDsc;
 
-		private bool AV40DynamicFiltersIgnoreFirst;
 
-		private bool AV39DynamicFiltersRemoving;
 
 		/// <summary>
 		/// Set by a subroutine to tell the calling event to stop; the caller checks it right after
 		/// the call.
 		/// </summary>
-		private bool returnInSub;
 
-		private string AV19DynamicFiltersSelector1;
 
-		private string AV22ControlTramiteORPropietarioNombreCompleto1;
 
-		private string AV23ControlTramiteORSolicitanteNombreCompleto1;
 
-		private string AV24ControlTramiteORGestorNombreCompleto1;
 
-		private string AV26DynamicFiltersSelector2;
 
-		private string AV29ControlTramiteORPropietarioNombreCompleto2;
 
-		private string AV30ControlTramiteORSolicitanteNombreCompleto2;
 
-		private string AV31ControlTramiteORGestorNombreCompleto2;
 
-		private string AV33DynamicFiltersSelector3;
 
-		private string AV36ControlTramiteORPropietarioNombreCompleto3;
 
-		private string AV37ControlTramiteORSolicitanteNombreCompleto3;
 
-		private string AV38ControlTramiteORGestorNombreCompleto3;
 
-		private string AV70Grid_InternalName;
 
-		private string A217CveEntidadControl;
 
-		private GeneXus.WebControls.GXWebRow GridRow;
 
-		private GeneXus.WebControls.GXUserControl ucDdo_controltramiteoraltafecha;
 
-		private GeneXus.WebControls.GXCombobox cmbavDynamicfiltersoperator1;
 
-		private GeneXus.WebControls.GXCombobox cmbavDynamicfiltersoperator2;
 
-		private GeneXus.WebControls.GXCombobox cmbavDynamicfiltersoperator3;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV42ManageFiltersData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV45CveEntidadControlTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV46ControlTramiteORIdTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV47ControlTramiteORDescripcionTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV48ControlTramiteOREstatusTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV49ControlTramiteORPagoEstatusTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV50ControlTramiteORResolutivoEstatusTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV51ControlTramiteORDocumentoEstatusTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV52ControlTramiteORPropietarioPersonaIdTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV53ControlTramiteORPropietarioNombreCompletoTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV54ControlTramiteORPropietarioTipoPersonaTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV55ControlTramiteORPropietarioRFCTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV56ControlTramiteORSolicitaPropietarioSiNoTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV57ControlTramiteORSolicitantePersonaIdTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV58ControlTramiteORSolicitanteNombreCompletoTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV59ControlTramiteORSolicitanteTipoPersonaTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV60ControlTramiteORSolicitanteRFCTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV61ControlTramiteORSolicitanteEmailTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV62ControlTramiteORSolicitanteOficinaPhoneTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV63ControlTramiteORSolicitanteMovilPhoneTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV64ControlTramiteORSolicitanteAddressTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV65ControlTramiteORGestorPersonaIdTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV66ControlTramiteORGestorNombreCompletoTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV67ControlTramiteORGestorTipoPersonaTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV68ControlTramiteORGestorRFCTitleFilterData;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV69ControlTramiteORAltaFechaTitleFilterData;
 
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV14GridState;
 
 		/// <summary>
 		/// While true, E504E2 does not push rows one by one with DoAjaxLoad.

@@ -549,3 +549,6 @@ namespace GeneXus.Data.Database { internal static class NamespaceMarker { } }
 namespace GeneXus.Defaults { internal static class NamespaceMarker { } }
 namespace GxClasses.Data { internal static class NamespaceMarker { } }
 namespace GxClasses.Core { internal static class NamespaceMarker { } }
+namespace GeneXus.Webpages { internal static class NamespaceMarker { } }
+namespace GeneXus.Validation { internal static class NamespaceMarker { } }
+namespace GxEntity { internal static class NamespaceMarker { } }

@@ -13,7 +13,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Mail;
 using GeneXus.Resources;
 
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
     public partial class cattramitevarianteversioncontroltramiteorwc : GXWebComponent, System.Web.SessionState.IRequiresSessionState
     {

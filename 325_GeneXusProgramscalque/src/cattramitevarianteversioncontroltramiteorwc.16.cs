@@ -682,8 +682,8 @@ namespace GeneXus.Programs.calque
             {
                context.WriteHtmlText( "<tr "+" class=\"GridWithPaginationBar GridWithBorderColor WorkWith\""+" gxrow=\""+sGXsfl_133_idx+"\">") ;
             }
-            sendcell_1332( edtavUpdate_Internalname, StringUtil.RTrim( AV76Update), edtavUpdate_Link);
-            sendcell_1332( edtavDelete_Internalname, StringUtil.RTrim( AV77Delete), edtavDelete_Link);
+            sendcell_1332( edtavUpdate_Internalname, StringUtil.RTrim( AV76Update), edtavUpdate_Link, 1);
+            sendcell_1332( edtavDelete_Internalname, StringUtil.RTrim( AV77Delete), edtavDelete_Link, 1);
             sendcell_1332( edtCveEntidadControl_Internalname, A217CveEntidadControl, "");
             sendcell_1332( edtControlTramiteORId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A528ControlTramiteORId), 8, 0, ".", "")), "");
             sendcell_1332( edtControlTramiteORDescripcion_Internalname, StringUtil.RTrim( A529ControlTramiteORDescripcion), edtControlTramiteORDescripcion_Link);
@@ -721,11 +721,20 @@ namespace GeneXus.Programs.calque
                                   string sValue ,
                                   string sLink )
       {
+         sendcell_1332( sCtrlName, sValue, sLink, 0);
+      }
+
+      /// <summary>The same, with the column's format (1: the value is markup, as the row's icons are).</summary>
+      private void sendcell_1332( string sCtrlName ,
+                                  string sValue ,
+                                  string sLink ,
+                                  short nFormat )
+      {
          if ( GridContainer.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\" align=\"left\">") ;
          }
-         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)sCtrlName,sValue,"","","'"+sPrefix+"',false,''",sLink,"","","","",(short)0,"Attribute","","Attribute","WWColumn","",(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)200,(short)0,(short)0,(short)133,(short)1,(short)-1,(short)-1,(bool)true,"","left",(bool)true,""});
+         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)sCtrlName,sValue,"","","'"+sPrefix+"',false,''",sLink,"","","","",(short)0,"Attribute","","Attribute","WWColumn","",(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)200,(short)0,nFormat,(short)133,(short)1,(short)-1,(short)-1,(bool)true,"","left",(bool)true,""});
       }
 
       /// <summary>One status cell of the current row: its combo, read-only, shows the status by its caption.</summary>

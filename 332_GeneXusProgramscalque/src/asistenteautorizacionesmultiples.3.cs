@@ -10,8 +10,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Line;
-using GeneXus.Line.CommonUtil;
 using GeneXus.Mail;
 using GeneXus.Mail.Core;
 using GeneXus.Metadata;
@@ -19,15 +17,8 @@ using GeneXus.Procedure;
 using GeneXus.Security;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Programs.procesofichapredial;
-using GeneXus.Programs.autorizacionesmultiples;
-using GeneXus.Programs.autorizacionesmultiplesextw;
 using GeneXus.Programs.calque;
-using GeneXus.Programs.calqueextwcontroltramiteinstance;
-using GeneXus.Programs.soporte;
-using GeneXus.Programs.soporteextw;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.wwpbaseobjectsextw;
 
 namespace GeneXus.Programs.calque {
    public partial class asistenteautorizacionesmultiples : GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -5,14 +5,9 @@ namespace GeneXus.Programs.calque {
    using System.Xml.Serialization;
    using GeneXus.Data;
    using GeneXus.Application;
-   using GeneXus.Runtime;
-   using GeneXus.Http.GxWebRequest;
-   using GeneXus.Http.GxWebResponse;
    using GeneXus.Http.Services;
    using GeneXus.Security;
    using GeneXus.Secure;
-   using GeneXus.Onpremises;
-   using GeneXus.PDF;
    using GeneXus.Processes;
    using GeneXus.WebControls;
    using GeneXus.Programs;

@@ -452,6 +452,8 @@ namespace GeneXus.Utils
 	{
 		/// <summary>The i-th value (from 1) as text.</summary>
 		public string GetString( int i ) => Item(i)?.ToString() ?? "";
+		/// <summary>The i-th value (from 1) as the number it holds.</summary>
+		public T GetNumeric( int i ) => Item(i);
 	}
 
 	/// <summary>What a transaction tells about its content; these transactions give none.</summary>

@@ -72,6 +72,13 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void RecordTitleOrdersDescending( )
+		{
+			Page page = Post(web.Get(Url), "_EventName", "EDDO_CONTROLTRAMITEORID.ONOPTIONCLICKED.", "DDO_CONTROLTRAMITEORID_Activeeventkey", "<#OrderDSC#>");
+			Assert.Equal(new[] { "12", "11" }, Rows(page).Select(r => r[3]).ToArray());
+		}
+
+		[Fact]
 		public void ConfirmarAuthorizesTheSelectedProcedure( )
 		{
 			Page selected = Post(web.Get(Url), "vSELECTED_0002", "true", "_EventName", "EVSELECTED.CLICK.0002");

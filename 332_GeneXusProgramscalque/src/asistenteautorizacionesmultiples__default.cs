@@ -1,7 +1,7 @@
 // Cursor class of calque.asistenteautorizacionesmultiples (part 332), in no part: written from the
 // page's buffers (initialize), its dynParam/execute calls (the count in .2.cs, the selected rows'
 // read in .aspx__6_.cs) and part 289's twin list (calque.asistentemultiplesautorizaciones__default,
-// same tables, joins, column filters and orders). H00E82 pages the released (LB) procedures of the
+// same tables, joins and column filters; the orders numbered as this page's title events number them). H00E82 pages the released (LB) procedures of the
 // source, entity and procedure type; H00E83 counts them; H00E84 reads one procedure by its key;
 // H00E85/H00E86 list the entities for the entity column.
 using System;
@@ -328,9 +328,13 @@ namespace GeneXus.Programs.calque {
             GXv_int1[30] = 1;
          }
          scmdbuf += sWhereString.ToString();
-         if ( AV16OrderedBy == 1 )
+         if ( ( AV16OrderedBy == 1 ) && ! AV17OrderedDsc )
          {
             scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[ControlTramiteORId]";
+         }
+         else if ( ( AV16OrderedBy == 1 ) && ( AV17OrderedDsc ) )
+         {
+            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[ControlTramiteORId] DESC";
          }
          else if ( ( AV16OrderedBy == 2 ) && ! AV17OrderedDsc )
          {
@@ -342,73 +346,65 @@ namespace GeneXus.Programs.calque {
          }
          else if ( ( AV16OrderedBy == 3 ) && ! AV17OrderedDsc )
          {
-            scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T1.[ControlTramiteORId]";
+            scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T1.[ControlTramiteORAltaFecha]";
          }
          else if ( ( AV16OrderedBy == 3 ) && ( AV17OrderedDsc ) )
          {
-            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T1.[ControlTramiteORId] DESC";
+            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T1.[ControlTramiteORAltaFecha] DESC";
          }
          else if ( ( AV16OrderedBy == 4 ) && ! AV17OrderedDsc )
          {
-            scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T1.[ControlTramiteORAltaFecha]";
+            scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T3.[PredioCveCatastral]";
          }
          else if ( ( AV16OrderedBy == 4 ) && ( AV17OrderedDsc ) )
          {
-            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T1.[ControlTramiteORAltaFecha] DESC";
+            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T3.[PredioCveCatastral] DESC";
          }
          else if ( ( AV16OrderedBy == 5 ) && ! AV17OrderedDsc )
          {
-            scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T3.[PredioCveCatastral]";
+            scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T4.[CatTramitesDUDescripcion]";
          }
          else if ( ( AV16OrderedBy == 5 ) && ( AV17OrderedDsc ) )
          {
-            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T3.[PredioCveCatastral] DESC";
+            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T4.[CatTramitesDUDescripcion] DESC";
          }
          else if ( ( AV16OrderedBy == 6 ) && ! AV17OrderedDsc )
          {
-            scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T4.[CatTramitesDUDescripcion]";
+            scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T5.[CatTramitesDUVarianteDescripcion]";
          }
          else if ( ( AV16OrderedBy == 6 ) && ( AV17OrderedDsc ) )
          {
-            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T4.[CatTramitesDUDescripcion] DESC";
+            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T5.[CatTramitesDUVarianteDescripcion] DESC";
          }
          else if ( ( AV16OrderedBy == 7 ) && ! AV17OrderedDsc )
          {
-            scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T5.[CatTramitesDUVarianteDescripcion]";
+            scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T1.[ControlTramiteOREstatus]";
          }
          else if ( ( AV16OrderedBy == 7 ) && ( AV17OrderedDsc ) )
          {
-            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T5.[CatTramitesDUVarianteDescripcion] DESC";
+            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T1.[ControlTramiteOREstatus] DESC";
          }
          else if ( ( AV16OrderedBy == 8 ) && ! AV17OrderedDsc )
          {
-            scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T1.[ControlTramiteOREstatus]";
+            scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T1.[ControlTramiteORPagoEstatus]";
          }
          else if ( ( AV16OrderedBy == 8 ) && ( AV17OrderedDsc ) )
          {
-            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T1.[ControlTramiteOREstatus] DESC";
+            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T1.[ControlTramiteORPagoEstatus] DESC";
          }
          else if ( ( AV16OrderedBy == 9 ) && ! AV17OrderedDsc )
          {
-            scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T1.[ControlTramiteORPagoEstatus]";
+            scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T1.[ControlTramiteORAutorizacionDefinitivaSiNo]";
          }
          else if ( ( AV16OrderedBy == 9 ) && ( AV17OrderedDsc ) )
          {
-            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T1.[ControlTramiteORPagoEstatus] DESC";
+            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T1.[ControlTramiteORAutorizacionDefinitivaSiNo] DESC";
          }
          else if ( ( AV16OrderedBy == 10 ) && ! AV17OrderedDsc )
          {
-            scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T1.[ControlTramiteORAutorizacionDefinitivaSiNo]";
-         }
-         else if ( ( AV16OrderedBy == 10 ) && ( AV17OrderedDsc ) )
-         {
-            scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T1.[ControlTramiteORAutorizacionDefinitivaSiNo] DESC";
-         }
-         else if ( ( AV16OrderedBy == 11 ) && ! AV17OrderedDsc )
-         {
             scmdbuf += " ORDER BY T1.[CveFteMT], T1.[CveEntidadControl], T1.[CatTramitesDUId], T2.[NombreCompletoPersona]";
          }
-         else if ( ( AV16OrderedBy == 11 ) && ( AV17OrderedDsc ) )
+         else if ( ( AV16OrderedBy == 10 ) && ( AV17OrderedDsc ) )
          {
             scmdbuf += " ORDER BY T1.[CveFteMT] DESC, T1.[CveEntidadControl] DESC, T1.[CatTramitesDUId] DESC, T2.[NombreCompletoPersona] DESC";
          }

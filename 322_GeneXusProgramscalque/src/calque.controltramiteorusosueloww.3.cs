@@ -38,7 +38,6 @@ namespace GeneXus.Programs.calque {
       private short AV31DynamicFiltersOperator3 ;
       private short AV227DynamicFiltersOperator4 ;
       private short AV243DynamicFiltersOperator5 ;
-      private short AV13OrderedBy ;
       private short AV61ManageFiltersExecutionStep ;
       /// <summary>
       /// Copies of the filter values read by the grid's data source. They are filled in
@@ -68,7 +67,6 @@ namespace GeneXus.Programs.calque {
       /// page size and adds 1.
       /// </summary>
       private long GRID_nFirstRecordOnPage ;
-      private string AV189ControlTramiteOREstatus1 ;
       private string AV201ControlTramiteORPagoEstatus1 ;
       private string AV207ControlTramiteORDocumentoEstatus1 ;
       private string AV208CatTramitesDUDescripcion1 ;
@@ -164,7 +162,6 @@ namespace GeneXus.Programs.calque {
       private DateTime AV330Calque_controltramiteorusosuelowwds_71_controltramiteoraltafecha_to5 ;
       private DateTime AV333Calque_controltramiteorusosuelowwds_74_controltramiteordocumentoexpedicionfecha5 ;
       private DateTime AV334Calque_controltramiteorusosuelowwds_75_controltramiteordocumentoexpedicionfecha_to5 ;
-      private bool AV14OrderedDsc ;
       /// <summary>
       /// Row 1 has no enabled flag. Only rows 2 to 5 can be switched by these.
       /// </summary>
@@ -178,7 +175,6 @@ namespace GeneXus.Programs.calque {
       private bool AV291Calque_controltramiteorusosuelowwds_32_dynamicfiltersenabled3 ;
       private bool AV307Calque_controltramiteorusosuelowwds_48_dynamicfiltersenabled4 ;
       private bool AV323Calque_controltramiteorusosuelowwds_64_dynamicfiltersenabled5 ;
-      private string AV16DynamicFiltersSelector1 ;
       private string AV190ControlTramiteORPredioCveCatastral1 ;
       private string AV18ControlTramiteORDocumentoFolio1 ;
       private string AV20ControlTramiteORSolicitanteNombreCompleto1 ;

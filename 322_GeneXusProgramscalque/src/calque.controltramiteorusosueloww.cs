@@ -339,34 +339,10 @@ namespace GeneXus.Programs.calque {
       }
 
       /// <summary>
-      /// The operator of each of the five rows is kept as a short, which is why the operator steps
-      /// convert to and from text.
-      /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV24DynamicFiltersOperator2 ;
-      private short AV31DynamicFiltersOperator3 ;
-      private short AV227DynamicFiltersOperator4 ;
-      private short AV243DynamicFiltersOperator5 ;
-      /// <summary>
       /// These hold the general, payment and document status for each row as strings, checked
       /// against their combos.
       /// </summary>
       private string AV189ControlTramiteOREstatus1 ;
-      private string AV201ControlTramiteORPagoEstatus1 ;
-      private string AV207ControlTramiteORDocumentoEstatus1 ;
-      private string AV191ControlTramiteOREstatus2 ;
-      private string AV209ControlTramiteORPagoEstatus2 ;
-      private string AV215ControlTramiteORDocumentoEstatus2 ;
-      private string AV193ControlTramiteOREstatus3 ;
-      private string AV217ControlTramiteORPagoEstatus3 ;
-      private string AV223ControlTramiteORDocumentoEstatus3 ;
-      private string AV228ControlTramiteOREstatus4 ;
-      private string AV229ControlTramiteORPagoEstatus4 ;
-      private string AV237ControlTramiteORDocumentoEstatus4 ;
-      private string AV244ControlTramiteOREstatus5 ;
-      private string AV245ControlTramiteORPagoEstatus5 ;
-      private string AV253ControlTramiteORDocumentoEstatus5 ;
-      private string AV339Pgmname ;
       /// <summary>
       /// These are the client-side control names that AssignProp uses to reach each combo.
       /// </summary>
@@ -399,10 +375,6 @@ namespace GeneXus.Programs.calque {
       /// These hold the selector chosen in each of the five rows.
       /// </summary>
       private string AV16DynamicFiltersSelector1 ;
-      private string AV23DynamicFiltersSelector2 ;
-      private string AV30DynamicFiltersSelector3 ;
-      private string AV226DynamicFiltersSelector4 ;
-      private string AV242DynamicFiltersSelector5 ;
       /// <summary>
       /// There are five combos per row across five rows. Each row's combos pair one to one with the
       /// variables above.

@@ -17,169 +17,20 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.XML ;
 using GeneXus.Web.Security;
-using code = GeneXus.Programs.calque.controltramiteorusosueloww_services ;
 namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorusosueloww : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
-		/// Operators for filter rows 1 to 5, held as shorts and shown in the operator dropdowns as
-		/// trimmed text.
-		/// </summary>
-		private short AV17DynamicFiltersOperator1 ;
-		private short AV24DynamicFiltersOperator2 ;
-		private short AV31DynamicFiltersOperator3 ;
-		private short AV227DynamicFiltersOperator4 ;
-		private short AV243DynamicFiltersOperator5 ;
-		private short AV13OrderedBy ;
-		private short AV61ManageFiltersExecutionStep ;
-		/// <summary>
-		/// Page size, passed first to gxgrGrid_refresh.
-		/// </summary>
-		private int subGrid_Rows ;
-		private int AV202ControlTramiteORId1 ;
-		private int AV210ControlTramiteORId2 ;
-		private int AV218ControlTramiteORId3 ;
-		private int AV230ControlTramiteORId4 ;
-		private int AV246ControlTramiteORId5 ;
-		private string AV189ControlTramiteOREstatus1 ;
-		private string AV201ControlTramiteORPagoEstatus1 ;
-		private string AV207ControlTramiteORDocumentoEstatus1 ;
-		private string AV208CatTramitesDUDescripcion1 ;
-		private string AV195CatTramitesDUVarianteDescripcion1 ;
-		private string AV191ControlTramiteOREstatus2 ;
-		private string AV209ControlTramiteORPagoEstatus2 ;
-		private string AV215ControlTramiteORDocumentoEstatus2 ;
-		private string AV216CatTramitesDUDescripcion2 ;
-		private string AV196CatTramitesDUVarianteDescripcion2 ;
-		private string AV193ControlTramiteOREstatus3 ;
-		private string AV217ControlTramiteORPagoEstatus3 ;
-		private string AV223ControlTramiteORDocumentoEstatus3 ;
-		private string AV224CatTramitesDUDescripcion3 ;
-		private string AV197CatTramitesDUVarianteDescripcion3 ;
-		private string AV228ControlTramiteOREstatus4 ;
-		private string AV229ControlTramiteORPagoEstatus4 ;
-		private string AV237ControlTramiteORDocumentoEstatus4 ;
-		private string AV239CatTramitesDUDescripcion4 ;
-		private string AV240CatTramitesDUVarianteDescripcion4 ;
-		private string AV244ControlTramiteOREstatus5 ;
-		private string AV245ControlTramiteORPagoEstatus5 ;
-		private string AV253ControlTramiteORDocumentoEstatus5 ;
-		private string AV255CatTramitesDUDescripcion5 ;
-		private string AV256CatTramitesDUVarianteDescripcion5 ;
-		private string AV339Pgmname ;
-		private string cmbavDynamicfiltersselector1_Internalname ;
-		private string cmbavDynamicfiltersoperator1_Internalname ;
-		private string cmbavControltramiteorestatus1_Internalname ;
-		private string cmbavControltramiteorpagoestatus1_Internalname ;
-		private string cmbavControltramiteordocumentoestatus1_Internalname ;
-		private string cmbavDynamicfiltersselector2_Internalname ;
-		private string cmbavDynamicfiltersoperator2_Internalname ;
-		private string cmbavControltramiteorestatus2_Internalname ;
-		private string cmbavControltramiteorpagoestatus2_Internalname ;
-		private string cmbavControltramiteordocumentoestatus2_Internalname ;
-		private string cmbavDynamicfiltersselector3_Internalname ;
-		private string cmbavDynamicfiltersoperator3_Internalname ;
-		private string cmbavControltramiteorestatus3_Internalname ;
-		private string cmbavControltramiteorpagoestatus3_Internalname ;
-		private string cmbavControltramiteordocumentoestatus3_Internalname ;
-		private string cmbavDynamicfiltersselector4_Internalname ;
-		private string cmbavDynamicfiltersoperator4_Internalname ;
-		private string cmbavControltramiteorestatus4_Internalname ;
-		private string cmbavControltramiteorpagoestatus4_Internalname ;
-		private string cmbavControltramiteordocumentoestatus4_Internalname ;
-		private string cmbavDynamicfiltersselector5_Internalname ;
-		private string cmbavDynamicfiltersoperator5_Internalname ;
-		private string cmbavControltramiteorestatus5_Internalname ;
-		private string cmbavControltramiteorpagoestatus5_Internalname ;
-		private string cmbavControltramiteordocumentoestatus5_Internalname ;
-		/// <summary>
-		/// Each row keeps a from date and a _To date for AltaFecha and for
-		/// DocumentoExpedicionFecha; both ends are passed to the refresh.
-		/// </summary>
-		private DateTime AV203ControlTramiteORAltaFecha1 ;
-		private DateTime AV204ControlTramiteORAltaFecha_To1 ;
-		private DateTime AV205ControlTramiteORDocumentoExpedicionFecha1 ;
-		private DateTime AV206ControlTramiteORDocumentoExpedicionFecha_To1 ;
-		private DateTime AV211ControlTramiteORAltaFecha2 ;
-		private DateTime AV212ControlTramiteORAltaFecha_To2 ;
-		private DateTime AV213ControlTramiteORDocumentoExpedicionFecha2 ;
-		private DateTime AV214ControlTramiteORDocumentoExpedicionFecha_To2 ;
-		private DateTime AV219ControlTramiteORAltaFecha3 ;
-		private DateTime AV220ControlTramiteORAltaFecha_To3 ;
-		private DateTime AV221ControlTramiteORDocumentoExpedicionFecha3 ;
-		private DateTime AV222ControlTramiteORDocumentoExpedicionFecha_To3 ;
-		private DateTime AV231ControlTramiteORAltaFecha4 ;
-		private DateTime AV232ControlTramiteORAltaFecha_To4 ;
-		private DateTime AV235ControlTramiteORDocumentoExpedicionFecha4 ;
-		private DateTime AV236ControlTramiteORDocumentoExpedicionFecha_To4 ;
-		private DateTime AV247ControlTramiteORAltaFecha5 ;
-		private DateTime AV248ControlTramiteORAltaFecha_To5 ;
-		private DateTime AV251ControlTramiteORDocumentoExpedicionFecha5 ;
-		private DateTime AV252ControlTramiteORDocumentoExpedicionFecha_To5 ;
-		/// <summary>
 		/// Enabled flags exist only for rows 2 to 5; row 1 has none among these fields.
 		/// </summary>
 		private bool AV14OrderedDsc ;
-		private bool AV22DynamicFiltersEnabled2 ;
-		private bool AV29DynamicFiltersEnabled3 ;
-		private bool AV225DynamicFiltersEnabled4 ;
-		private bool AV241DynamicFiltersEnabled5 ;
-		private bool AV37DynamicFiltersIgnoreFirst ;
-		private bool AV36DynamicFiltersRemoving ;
 		/// <summary>
 		/// Checked after every subroutine call in these events; when true the event returns at once
 		/// and skips all later steps.
 		/// </summary>
 		private bool returnInSub ;
-		private string AV16DynamicFiltersSelector1 ;
-		private string AV190ControlTramiteORPredioCveCatastral1 ;
-		private string AV18ControlTramiteORDocumentoFolio1 ;
-		private string AV20ControlTramiteORSolicitanteNombreCompleto1 ;
-		private string AV23DynamicFiltersSelector2 ;
-		private string AV192ControlTramiteORPredioCveCatastral2 ;
-		private string AV25ControlTramiteORDocumentoFolio2 ;
-		private string AV27ControlTramiteORSolicitanteNombreCompleto2 ;
-		private string AV30DynamicFiltersSelector3 ;
-		private string AV194ControlTramiteORPredioCveCatastral3 ;
-		private string AV32ControlTramiteORDocumentoFolio3 ;
-		private string AV34ControlTramiteORSolicitanteNombreCompleto3 ;
-		private string AV226DynamicFiltersSelector4 ;
-		private string AV233ControlTramiteORPredioCveCatastral4 ;
-		private string AV234ControlTramiteORDocumentoFolio4 ;
-		private string AV238ControlTramiteORSolicitanteNombreCompleto4 ;
-		private string AV242DynamicFiltersSelector5 ;
-		private string AV249ControlTramiteORPredioCveCatastral5 ;
-		private string AV250ControlTramiteORDocumentoFolio5 ;
-		private string AV254ControlTramiteORSolicitanteNombreCompleto5 ;
-		private GXCombobox cmbavDynamicfiltersselector1 ;
-		private GXCombobox cmbavDynamicfiltersoperator1 ;
-		private GXCombobox cmbavControltramiteorestatus1 ;
-		private GXCombobox cmbavControltramiteorpagoestatus1 ;
-		private GXCombobox cmbavControltramiteordocumentoestatus1 ;
-		private GXCombobox cmbavDynamicfiltersselector2 ;
-		private GXCombobox cmbavDynamicfiltersoperator2 ;
-		private GXCombobox cmbavControltramiteorestatus2 ;
-		private GXCombobox cmbavControltramiteorpagoestatus2 ;
-		private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-		private GXCombobox cmbavDynamicfiltersselector3 ;
-		private GXCombobox cmbavDynamicfiltersoperator3 ;
-		private GXCombobox cmbavControltramiteorestatus3 ;
-		private GXCombobox cmbavControltramiteorpagoestatus3 ;
-		private GXCombobox cmbavControltramiteordocumentoestatus3 ;
-		private GXCombobox cmbavDynamicfiltersselector4 ;
-		private GXCombobox cmbavDynamicfiltersoperator4 ;
-		private GXCombobox cmbavControltramiteorestatus4 ;
-		private GXCombobox cmbavControltramiteorpagoestatus4 ;
-		private GXCombobox cmbavControltramiteordocumentoestatus4 ;
-		private GXCombobox cmbavDynamicfiltersselector5 ;
-		private GXCombobox cmbavDynamicfiltersoperator5 ;
-		private GXCombobox cmbavControltramiteorestatus5 ;
-		private GXCombobox cmbavControltramiteorpagoestatus5 ;
-		private GXCombobox cmbavControltramiteordocumentoestatus5 ;
 		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV59ManageFiltersData ;
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV52ColumnsSelector ;
 		/// <summary>
 		/// Event that removes filter row 4. It flags a removal in progress, disables row 4 and runs
 		/// S212, S222 and S232. It then refreshes the grid with every filter, ordering and state

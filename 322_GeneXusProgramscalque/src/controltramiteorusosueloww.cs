@@ -310,7 +310,7 @@ namespace GeneXus.Programs.calque
             GRID_nEOF = (short)(((pr_default.getStatus(0) == 101) ? 1 : 0));
             // The end-of-data flag goes to the client as a one-digit hidden field, "0" or "1", for
             // the paging bar to use.
-            GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nEOF", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nEOF), 1, 0, ".", "")));
+            GxWebStd.gx_hidden_field( context, "GRID_nEOF", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nEOF), 1, 0, ".", "")));
             // The cursor is closed once rows are loaded, on both the page-full and end-of-data
             // exits, before the grid's closing markup is written.
             pr_default.close(0);

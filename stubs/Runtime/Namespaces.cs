@@ -549,3 +549,13 @@ namespace GeneXus.Data.Database { internal static class NamespaceMarker { } }
 namespace GeneXus.Defaults { internal static class NamespaceMarker { } }
 namespace GxClasses.Data { internal static class NamespaceMarker { } }
 namespace GxClasses.Core { internal static class NamespaceMarker { } }
+namespace GeneXus.Save { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.PhysicalDataStoreUtilities { internal static class NamespaceMarker { } }
+namespace GeneXus.Stats { internal static class NamespaceMarker { } }
+namespace GeneXus.Onvio.Utils { internal static class NamespaceMarker { } }
+namespace GeneXus.WebPanel { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Application { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Request { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.Cookie { internal static class NamespaceMarker { } }
+namespace GeneXus.Controls.WebDateTimeWidgets { internal static class NamespaceMarker { } }
+namespace GeneXus.Controls.BootstrapDateTimePickerRender { internal static class NamespaceMarker { } }

@@ -19,7 +19,7 @@ using GeneXus.WebControls;
 using GeneXus.HttpHandlerFactory;
 using GeneXus.Http;
 
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorusosueloww : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

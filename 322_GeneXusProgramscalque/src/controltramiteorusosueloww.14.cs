@@ -103,8 +103,8 @@ namespace GeneXus.Programs.calque {
                            else if ( StringUtil.StrCmp(sEvt, "'REMOVEDYNAMICFILTERS1'") == 0 )
                            {
                               // Names written in single quotes are part of the posted text, quotes
-                              // included. "'DOEXPORT'" matches its branch, while a bare "DOEXPORT"
-                              // would fall through unmatched.
+                              // included. "'EXPORTREPORT'" matches its branch, while a bare
+                              // "EXPORTREPORT" would fall through unmatched.
                               context.wbHandled = 1;
                               dynload_actions( ) ;
                               E168Y2 ();
@@ -133,7 +133,13 @@ namespace GeneXus.Programs.calque {
                               dynload_actions( ) ;
                               E208Y2 ();
                            }
-                           else if ( StringUtil.StrCmp(sEvt, "'DOEXPORT'") == 0 )
+                           else if ( StringUtil.StrCmp(sEvt, "'TRABAJARCON'") == 0 )
+                           {
+                              context.wbHandled = 1;
+                              dynload_actions( ) ;
+                              E218Y2 ();
+                           }
+                           else if ( StringUtil.StrCmp(sEvt, "'EXPORTREPORT'") == 0 )
                            {
                               context.wbHandled = 1;
                               dynload_actions( ) ;
@@ -1037,7 +1043,7 @@ namespace GeneXus.Programs.calque {
 
       public override string GetPgmdesc( )
       {
-         return " Trabajar con Dictámenes de Uso de Suelo" ;
+         return " Trabajar con Certificado de Uso de Suelo" ;
       }
 
       protected void PA8Y2( )
@@ -1056,7 +1062,7 @@ namespace GeneXus.Programs.calque {
          wbLoad = false;
          wbEnd = 0;
          wbStart = 0;
-         Form.Meta.addItem("description", " Trabajar con Dictámenes de Uso de Suelo", 0) ;
+         Form.Meta.addItem("description", " Trabajar con Certificado de Uso de Suelo", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;
          context.wbHandled = 0;
@@ -1236,7 +1242,8 @@ namespace GeneXus.Programs.calque {
             GxWebStd.gx_div_start( context, divTableheader_Internalname, 1, 0, "px", 0, "px", "TableHeader", "left", "top", "", "", "div");
             GxWebStd.gx_table_start( context, tblTableactions_Internalname, tblTableactions_Internalname, "", "TableActions", 0, "", "", 0, 0, "", "", "", 0);
             context.WriteHtmlText( "<tr><td>") ;
-            context.WriteHtmlText( "<button type=\"submit\" id=\""+bttBtnexport_Internalname+"\" name=\"_EventName\" value=\"E'DOEXPORT'.\" class=\"ButtonExcel\">"+HttpUtility.HtmlEncode( "Exportar")+"</button>") ;
+            context.WriteHtmlText( "<button type=\"submit\" id=\""+bttBtnexportexcel_Internalname+"\" name=\"_EventName\" value=\"E'TRABAJARCON'.\" class=\"ButtonExcel\">"+HttpUtility.HtmlEncode( "Trabajar con")+"</button>") ;
+            context.WriteHtmlText( "<button type=\"submit\" id=\""+bttBtnexport_Internalname+"\" name=\"_EventName\" value=\"E'EXPORTREPORT'.\" class=\"ButtonExcel\">"+HttpUtility.HtmlEncode( "Exportar")+"</button>") ;
             context.WriteHtmlText( "<button type=\"button\" id=\""+bttBtneditcolumns_Internalname+"\" class=\"ColumnsSelector\">"+HttpUtility.HtmlEncode( "Selecciona columnas")+"</button>") ;
             ucDdo_gridcolumnsselector.SetProperty("Caption", Ddo_gridcolumnsselector_Caption);
             ucDdo_gridcolumnsselector.SetProperty("Tooltip", Ddo_gridcolumnsselector_Tooltip);
@@ -1700,7 +1707,7 @@ namespace GeneXus.Programs.calque {
          if (returnInSub) return;
          Grid_titlescategories_Gridinternalname = subGrid_Internalname;
          ucGrid_titlescategories.SendProperty(context, "", false, Grid_titlescategories_Internalname, "GridInternalName", Grid_titlescategories_Gridinternalname);
-         Form.Caption = " Trabajar con Dictámenes de Uso de Suelo";
+         Form.Caption = " Trabajar con Certificado de Uso de Suelo";
          AssignProp("", false, "FORM", "Caption", Form.Caption, true);
          /* Execute user subroutine: 'LOADGRIDSTATE' */
          S182 ();

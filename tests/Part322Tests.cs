@@ -90,5 +90,22 @@ namespace Program.Tests
 				File.Delete(file);
 			}
 		}
+
+		[Fact]
+		public void CancelActionAsksAndYesCancelsThatRequest( )
+		{
+			Page page = web.Get(Url);
+			var form = Form(page);
+			form["_EventName"] = "EVACCIONES.CLICK.0001";
+			form["vACCIONES_0001"] = "3";
+			Page asked = web.Post(Url, form, page);
+			Assert.Contains("DVELOP_CONFIRMPANEL_CANCELARContainer", asked.Html);
+			Assert.Equal("1", asked.Field("vCONTROLTRAMITEORID_SELECTED"));
+			var yes = Form(asked);
+			yes["_GXUCEVENT"] = "DVELOP_CONFIRMPANEL_CANCELAR.CLOSE;DVELOP_CONFIRMPANEL_CANCELAR_Result=Yes";
+			Page cancelled = web.Post(Url, yes, asked);
+			Assert.Equal(new[] { "1", "Cancelado" }, new[] { Rows(cancelled)[0][3], Rows(cancelled)[0][6] });
+			Assert.Equal("Autorizado", Rows(cancelled)[1][6]);
+		}
 	}
 }

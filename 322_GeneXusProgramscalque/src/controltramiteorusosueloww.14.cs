@@ -1732,7 +1732,7 @@ namespace GeneXus.Programs.calque {
          AssignProp("", false, edtavIdpantallanumerico_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavIdpantallanumerico_Visible), 5, 0), true);
          edtavTrabajarconnombre_Visible = 0;
          AssignProp("", false, edtavTrabajarconnombre_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavTrabajarconnombre_Visible), 5, 0), true);
-         AV179IdPantallaNumerico = 20;
+         AV179IdPantallaNumerico = 5;
          AssignAttri("", false, "AV179IdPantallaNumerico", StringUtil.LTrimStr( (decimal)(AV179IdPantallaNumerico), 4, 0));
          AV257TrabajarConNombre = Form.Caption;
          AssignAttri("", false, "AV257TrabajarConNombre", AV257TrabajarConNombre);

@@ -3,7 +3,6 @@ namespace GeneXus.Programs.calque {
    using System.Web.SessionState;
    using GeneXus.Db;
    using GeneXus.Utils;
-   using GeneXus.SOAPHelper;
    using GeneXus.Http;
    
    public partial class ctorlicconstrucciontortevio : GXDataArea, IRequiresSessionState

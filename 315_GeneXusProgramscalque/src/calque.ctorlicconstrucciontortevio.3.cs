@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Reorg;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.Http.GXRestParameters;
 using GeneXus.WebControls;
 using System.Web.SessionState;
 using System.Web.UI.WebControls;

@@ -20,7 +20,7 @@ namespace GeneXus.Programs.calque
 	/// The page is the data area of a master page and reads session state. It lays out one
 	/// request's status, payment, resolution, document and party fields.
 	/// </summary>
-	public class ctorlicconstrucciontortevio : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class ctorlicconstrucciontortevio : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		private short GxWebError ;
 		private short initialized ;

@@ -302,8 +302,6 @@ namespace GeneXus.Programs.calque {
       /// The grid index starts at 1, and its text form is the four-digit "0001" used as the
       /// control-name suffix.
       /// </summary>
-      protected int nGXsfl_643_idx=1;
-      protected string sGXsfl_643_idx="0001";
       protected short Z415RequisitoOpcionId ;
       protected short nRcdDeleted_182 ;
       protected short nRcdExists_182 ;
@@ -357,8 +355,6 @@ namespace GeneXus.Programs.calque {
       protected string A541ControlTramiteORRequisitoObservaciones ;
       protected string A217CveEntidadControl ;
       protected string A728ControlTramiteORRequisitoArchivo ;
-      protected GXCombobox dynRequisitosId ;
-      protected GXCombobox cmbControlTramiteORRequisitoEstatus ;
       protected IDataStoreProvider pr_default ;
       protected string[] T004H70_A7CveFteMT ;
       protected string[] T004H70_A217CveEntidadControl ;

@@ -8,7 +8,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.Webpanel;
 namespace GeneXus.Programs.calque {
    public partial class ctorlicconstrucciontortevio : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
@@ -607,7 +606,6 @@ namespace GeneXus.Programs.calque {
       private short A460CatTramitesDUVarianteID ;
       private short A472CatTramitesDUVarianteVersionId ;
       private short A732ControlTramiteORNivelVarianteId ;
-      private short AnyError ;
       private short RcdFound183 ;
       private short Gx_BScreen ;
       private short GX_JID ;
@@ -616,42 +614,26 @@ namespace GeneXus.Programs.calque {
       private int Z554ControlTramiteORNivelId ;
       private int Z455NivelEdificacionId ;
       private int Z911CatUnidadesId ;
-      private int A528ControlTramiteORId ;
-      private int A459CatTramitesDUId ;
       private int A455NivelEdificacionId ;
       private int A911CatUnidadesId ;
       private int A554ControlTramiteORNivelId ;
       private int edtControlTramiteORNivelId_Enabled ;
-      private decimal O613ControlTramiteORDerechosImporte ;
-      private decimal O557ControlTramiteORSumaM2 ;
       private decimal Z555ControlTramiteORNivelM2 ;
       private decimal O734ControlTramiteORNivelSubTotalImporte ;
       private decimal O555ControlTramiteORNivelM2 ;
-      private decimal A557ControlTramiteORSumaM2 ;
       private decimal A555ControlTramiteORNivelM2 ;
       private decimal A733ControlTramiteORNivelPUImporte ;
-      private decimal A613ControlTramiteORDerechosImporte ;
-      private decimal A620ControlTramiteORSancionesImporte ;
-      private decimal A621ControlTramiteORTotalImporte ;
       private decimal A734ControlTramiteORNivelSubTotalImporte ;
       private decimal GXt_decimal3 ;
       private string Z7CveFteMT ;
-      private string A7CveFteMT ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
       private string sMode183 ;
       private string edtControlTramiteORNivelId_Internalname ;
       private string dynNivelEdificacionId_Internalname ;
       private string dynCatUnidadesId_Internalname ;
-      private string GXCCtl ;
-      private bool n557ControlTramiteORSumaM2 ;
       private bool n911CatUnidadesId ;
       private string A556ControlTramiteORNivelDescripcion ;
       private string Z556ControlTramiteORNivelDescripcion ;
       private string Z217CveEntidadControl ;
-      private string A217CveEntidadControl ;
-      private IGxDataStore dsDefault ;
-      private IDataStoreProvider pr_default ;
       private decimal[] T004H71_A555ControlTramiteORNivelM2 ;
       private short[] T004H71_A732ControlTramiteORNivelVarianteId ;
       private string[] T004H71_A556ControlTramiteORNivelDescripcion ;
@@ -669,8 +651,6 @@ namespace GeneXus.Programs.calque {
       private short[] T004H12_A732ControlTramiteORNivelVarianteId ;
       private int[] T004H12_A455NivelEdificacionId ;
       private int[] T004H12_A911CatUnidadesId ;
-      private string sGXsfl_604_idx="" ;
-      private bool bGXsfl_604_Refreshing=false ;
    }
 
 }

@@ -8,7 +8,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Save;
 using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.Utils;

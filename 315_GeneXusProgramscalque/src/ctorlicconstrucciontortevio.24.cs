@@ -8,80 +8,38 @@ namespace GeneXus.Programs.calque {
    /// Data-entry page with three grids (604, 618, 643). Implementing IRequiresSessionState gives it
    /// read and write access to the ASP.NET session.
    /// </summary>
-   public class ctorlicconstrucciontortevio : GXDataArea, System.Web.SessionState.IRequiresSessionState {
+   public partial class ctorlicconstrucciontortevio : GXDataArea, System.Web.SessionState.IRequiresSessionState {
       /// <summary>
       /// Z fields hold the values posted back in the per-row "Z" hidden fields, kept apart from the
       /// A fields read from the edit controls.
       /// </summary>
-      private short Z415RequisitoOpcionId ;
-      private short nRcdDeleted_182 ;
-      private short nRcdExists_182 ;
-      private short nIsMod_182 ;
-      private short A415RequisitoOpcionId ;
-      private short AnyError ;
       private int nRC_GXsfl_604 ;
       private int nRC_GXsfl_618 ;
-      private int nRC_GXsfl_643 ;
-      private int Z538ControlTramiteORRequisitoId ;
-      private int edtControlTramiteORNivelId_Enabled ;
       private int edtControlTramiteORParticipacionId_Enabled ;
-      private int A538ControlTramiteORRequisitoId ;
-      private int edtControlTramiteORRequisitoId_Enabled ;
-      private int edtRequisitoOpcionId_Enabled ;
-      private int edtControlTramiteORRequisitoFecha_Enabled ;
-      private int edtControlTramiteORRequisitoObservaciones_Enabled ;
-      private int edtControlTramiteORRequisitoArchivo_Enabled ;
       private int defedtControlTramiteORRequisitoId_Enabled ;
       private int defedtControlTramiteORParticipacionId_Enabled ;
       private int defedtControlTramiteORNivelId_Enabled ;
       /// <summary>
       /// ConfirmValues4H0 moves the posted "T" totals to the "O" names.
       /// </summary>
-      private decimal O734ControlTramiteORNivelSubTotalImporte ;
-      private decimal O555ControlTramiteORNivelM2 ;
       private decimal T734ControlTramiteORNivelSubTotalImporte ;
       private decimal T555ControlTramiteORNivelM2 ;
-      private string Z539ControlTramiteORRequisitoEstatus ;
-      private string Z403RequisitosId ;
-      private string A403RequisitosId ;
       private string GXKey ;
-      private string GX_FocusControl ;
-      private string A539ControlTramiteORRequisitoEstatus ;
-      private string edtControlTramiteORRequisitoId_Internalname ;
-      private string dynRequisitosId_Internalname ;
-      private string edtRequisitoOpcionId_Internalname ;
-      private string cmbControlTramiteORRequisitoEstatus_Internalname ;
-      private string edtControlTramiteORRequisitoFecha_Internalname ;
-      private string edtControlTramiteORRequisitoObservaciones_Internalname ;
-      private string edtControlTramiteORRequisitoArchivo_Internalname ;
       private string A731ControlTramiteORRequisitoArchivoExtension ;
       private string A729ControlTramiteORRequisitoArchivoNombre ;
-      private string GXCCtl ;
       private string edtControlTramiteORRequisitoArchivo_Filetype ;
       private string edtControlTramiteORRequisitoArchivo_Filename ;
       private string GXCCtlgxBlob ;
       private string sDynURL ;
       private string FormProcess ;
       private string bodyStyle ;
-      private DateTime Z540ControlTramiteORRequisitoFecha ;
-      private DateTime A540ControlTramiteORRequisitoFecha ;
       private bool toggleJsOutput ;
       private bool wbErr ;
-      private string A541ControlTramiteORRequisitoObservaciones ;
-      private string A728ControlTramiteORRequisitoArchivo ;
-      private GXCombobox dynRequisitosId ;
-      private GXCombobox cmbControlTramiteORRequisitoEstatus ;
       private GXWebForm Form ;
       /// <summary>
       /// The row indexes of all three grids start at 1 with the matching text "0001". Each number
       /// and its padded text are always updated together.
       /// </summary>
-      private int nGXsfl_604_idx=1 ;
-      private int nGXsfl_618_idx=1 ;
-      private int nGXsfl_643_idx=1 ;
-      private string sGXsfl_604_idx="0001" ;
-      private string sGXsfl_618_idx="0001" ;
-      private string sGXsfl_643_idx="0001" ;
       /// <summary>
       /// Reads one row of grid 643 from the post. The index is advanced before use, so the caller
       /// must leave nGXsfl_643_idx on the previous row: from 2 this reads row "0003". A bad value

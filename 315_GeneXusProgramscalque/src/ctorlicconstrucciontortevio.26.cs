@@ -15,7 +15,6 @@ using GeneXus.XML;
 using System.Web;
 using System.Xml.Serialization;
 using System.Linq;
-using DalroVik.Security;
 using GeneXus.Metadata;
 namespace GeneXus.Programs.calque {
 	public partial class ctorlicconstrucciontortevio : GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -267,11 +267,6 @@ namespace GeneXus.Programs.calque {
          Process();
       }
 
-      private short nRcdDeleted_182 ;
-      private short nRcdExists_182 ;
-      private short nIsMod_182 ;
-      private short A415RequisitoOpcionId ;
-      private short AnyError ;
       private short nKeyPressed ;
       private short subGridctorlicconstrucciontortevio_controltramiteorrequisito_Backcolorstyle ;
       private short subGridctorlicconstrucciontortevio_controltramiteorrequisito_Allowselection ;
@@ -279,50 +274,20 @@ namespace GeneXus.Programs.calque {
       private short subGridctorlicconstrucciontortevio_controltramiteorrequisito_Allowcollapsing ;
       private short subGridctorlicconstrucciontortevio_controltramiteorrequisito_Collapsed ;
       private short nBlankRcdCount182 ;
-      private short RcdFound182 ;
       private short nBlankRcdUsr182 ;
       /// <summary>
       /// This bounds how many posted rows are re-read. At 0, no posted row is read back.
       /// </summary>
-      private int nRC_GXsfl_643 ;
       private int fRowAdded ;
-      private int A538ControlTramiteORRequisitoId ;
-      private int edtControlTramiteORRequisitoId_Enabled ;
-      private int edtRequisitoOpcionId_Enabled ;
-      private int edtControlTramiteORRequisitoFecha_Enabled ;
-      private int edtControlTramiteORRequisitoObservaciones_Enabled ;
-      private int edtControlTramiteORRequisitoArchivo_Enabled ;
       private int subGridctorlicconstrucciontortevio_controltramiteorrequisito_Selectedindex ;
       private int subGridctorlicconstrucciontortevio_controltramiteorrequisito_Selectioncolor ;
       private int subGridctorlicconstrucciontortevio_controltramiteorrequisito_Hoveringcolor ;
-      private decimal A557ControlTramiteORSumaM2 ;
-      private decimal A613ControlTramiteORDerechosImporte ;
       private decimal B613ControlTramiteORDerechosImporte ;
       private decimal B557ControlTramiteORSumaM2 ;
-      private string A403RequisitosId ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
       private string sStyleString ;
       private string subGridctorlicconstrucciontortevio_controltramiteorrequisito_Header ;
-      private string A539ControlTramiteORRequisitoEstatus ;
       private string sMode182 ;
-      private string edtControlTramiteORRequisitoId_Internalname ;
-      private string dynRequisitosId_Internalname ;
-      private string edtRequisitoOpcionId_Internalname ;
-      private string cmbControlTramiteORRequisitoEstatus_Internalname ;
-      private string edtControlTramiteORRequisitoFecha_Internalname ;
-      private string edtControlTramiteORRequisitoObservaciones_Internalname ;
-      private string edtControlTramiteORRequisitoArchivo_Internalname ;
-      private DateTime A540ControlTramiteORRequisitoFecha ;
-      private bool n557ControlTramiteORSumaM2 ;
-      private string A541ControlTramiteORRequisitoObservaciones ;
-      private string A728ControlTramiteORRequisitoArchivo ;
       private GXWebGrid Gridctorlicconstrucciontortevio_controltramiteorrequisitoContainer ;
       private GXWebColumn Gridctorlicconstrucciontortevio_controltramiteorrequisitoColumn ;
-      private GXCombobox dynRequisitosId ;
-      private GXCombobox cmbControlTramiteORRequisitoEstatus ;
-      private int nGXsfl_643_idx=1 ;
-      private string sGXsfl_643_idx="0001" ;
-      private bool bGXsfl_643_Refreshing=false ;
    }
 }

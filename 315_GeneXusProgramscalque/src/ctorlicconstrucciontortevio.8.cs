@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Catalog;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Http;

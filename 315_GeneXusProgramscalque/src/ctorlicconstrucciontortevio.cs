@@ -34,7 +34,6 @@ namespace GeneXus.Programs.calque {
 		/// </summary>
 		private short Z460CatTramitesDUVarianteID ;
 		private short Z472CatTramitesDUVarianteVersionId ;
-		private short Z732ControlTramiteORNivelVarianteId ;
 		/// <summary>
 		/// The number groups 183, 51 and 182 each declare the same set of per-row fields:
 		/// nRcdDeleted, nRcdExists, nIsMod, nBlankRcdCount, RcdFound, nBlankRcdUsr, nIsDirty and
@@ -43,25 +42,11 @@ namespace GeneXus.Programs.calque {
 		/// </summary>
 		private short nRcdDeleted_183 ;
 		private short nRcdExists_183 ;
-		private short nIsMod_183 ;
 		private short nRcdDeleted_51 ;
 		private short nRcdExists_51 ;
 		private short nIsMod_51 ;
-		private short Z415RequisitoOpcionId ;
-		private short nRcdDeleted_182 ;
-		private short nRcdExists_182 ;
-		private short nIsMod_182 ;
-		private short GxWebError ;
-		private short A460CatTramitesDUVarianteID ;
-		private short A472CatTramitesDUVarianteVersionId ;
-		private short A732ControlTramiteORNivelVarianteId ;
-		private short A415RequisitoOpcionId ;
 		private short gxcookieaux ;
 		private short IsConfirmed ;
-		private short IsModified ;
-		private short AnyError ;
-		private short nKeyPressed ;
-		private short initialized ;
 		private short subGridctorlicconstrucciontortevio_nivel_Backcolorstyle ;
 		private short subGridctorlicconstrucciontortevio_nivel_Allowselection ;
 		private short subGridctorlicconstrucciontortevio_nivel_Allowhovering ;
@@ -72,7 +57,6 @@ namespace GeneXus.Programs.calque {
 		/// counters needs a cast. Past the top it wraps: (short)(32767 + 1) is -32768.
 		/// </summary>
 		private short nBlankRcdCount183 ;
-		private short RcdFound183 ;
 		private short nBlankRcdUsr183 ;
 		private short subGridctorlicconstrucciontortevio_controltramiteorparticipacion_Backcolorstyle ;
 		private short subGridctorlicconstrucciontortevio_controltramiteorparticipacion_Allowselection ;
@@ -82,23 +66,11 @@ namespace GeneXus.Programs.calque {
 		private short nBlankRcdCount51 ;
 		private short RcdFound51 ;
 		private short nBlankRcdUsr51 ;
-		private short subGridctorlicconstrucciontortevio_controltramiteorrequisito_Backcolorstyle ;
-		private short subGridctorlicconstrucciontortevio_controltramiteorrequisito_Allowselection ;
-		private short subGridctorlicconstrucciontortevio_controltramiteorrequisito_Allowhovering ;
-		private short subGridctorlicconstrucciontortevio_controltramiteorrequisito_Allowcollapsing ;
-		private short subGridctorlicconstrucciontortevio_controltramiteorrequisito_Collapsed ;
-		private short nBlankRcdCount182 ;
-		private short RcdFound182 ;
-		private short nBlankRcdUsr182 ;
-		private short Gx_BScreen ;
-		private short GX_JID ;
 		/// <summary>
 		/// Group 186 declares only RcdFound, nIsDirty and sMode. It has none of the deleted,
 		/// exists, modified or blank-row counters the three grid groups carry.
 		/// </summary>
-		private short RcdFound186 ;
 		private short nIsDirty_186 ;
-		private short nIsDirty_183 ;
 		private short nIsDirty_51 ;
 		private short nIsDirty_182 ;
 		private short subGridctorlicconstrucciontortevio_nivel_Backstyle ;
@@ -112,35 +84,22 @@ namespace GeneXus.Programs.calque {
 		/// the same column and keep the same type. Copying a wider value into a narrower one needs
 		/// an explicit cast, which wraps in an unchecked context: (short)40000 is -25536.
 		/// </summary>
-		private int Z528ControlTramiteORId ;
 		private int Z894ControlTramiteORPredioEditaCodigoPostal ;
 		private int Z1070ControlTramiteORPantallaId ;
 		private int Z506ControlTramiteORPropietarioPersonaId ;
 		private int Z520ControlTramiteORSolicitantePersonaId ;
 		private int Z524ControlTramiteORGestorPersonaId ;
 		private int Z459CatTramitesDUId ;
-		private int nRC_GXsfl_604 ;
-		private int nRC_GXsfl_618 ;
-		private int nRC_GXsfl_643 ;
-		private int Z554ControlTramiteORNivelId ;
-		private int Z455NivelEdificacionId ;
-		private int Z911CatUnidadesId ;
 		private int Z566ControlTramiteORParticipacionId ;
 		private int Z422TipoObraParticipacionId ;
 		private int Z424CatDirectoresROID ;
-		private int Z538ControlTramiteORRequisitoId ;
-		private int A528ControlTramiteORId ;
-		private int A459CatTramitesDUId ;
 		private int A424CatDirectoresROID ;
 		private int A506ControlTramiteORPropietarioPersonaId ;
 		private int A520ControlTramiteORSolicitantePersonaId ;
 		private int A524ControlTramiteORGestorPersonaId ;
-		private int A455NivelEdificacionId ;
-		private int A911CatUnidadesId ;
 		private int A422TipoObraParticipacionId ;
 		private int A438ProfesionesId ;
 		private int A435CatDirectoresROPersonaID ;
-		private int trnEnded ;
 		private int bttBtn_first_Visible ;
 		private int bttBtn_previous_Visible ;
 		private int bttBtn_next_Visible ;
@@ -257,8 +216,6 @@ namespace GeneXus.Programs.calque {
 		private int bttBtn_cancel_Visible ;
 		private int bttBtn_delete_Visible ;
 		private int bttBtn_delete_Enabled ;
-		private int A554ControlTramiteORNivelId ;
-		private int edtControlTramiteORNivelId_Enabled ;
 		private int edtControlTramiteORNivelM2_Enabled ;
 		private int edtControlTramiteORNivelVarianteId_Enabled ;
 		private int edtControlTramiteORNivelDescripcion_Enabled ;
@@ -267,9 +224,7 @@ namespace GeneXus.Programs.calque {
 		private int subGridctorlicconstrucciontortevio_nivel_Selectedindex ;
 		private int subGridctorlicconstrucciontortevio_nivel_Selectioncolor ;
 		private int subGridctorlicconstrucciontortevio_nivel_Hoveringcolor ;
-		private int fRowAdded ;
 		private int A566ControlTramiteORParticipacionId ;
-		private int edtControlTramiteORParticipacionId_Enabled ;
 		private int edtTipoObraParticipacionId_Enabled ;
 		private int edtTipoObraParticipacionDescripcion_Enabled ;
 		private int edtCatDirectoresROID_Enabled ;
@@ -290,15 +245,6 @@ namespace GeneXus.Programs.calque {
 		private int subGridctorlicconstrucciontortevio_controltramiteorparticipacion_Selectedindex ;
 		private int subGridctorlicconstrucciontortevio_controltramiteorparticipacion_Selectioncolor ;
 		private int subGridctorlicconstrucciontortevio_controltramiteorparticipacion_Hoveringcolor ;
-		private int A538ControlTramiteORRequisitoId ;
-		private int edtControlTramiteORRequisitoId_Enabled ;
-		private int edtRequisitoOpcionId_Enabled ;
-		private int edtControlTramiteORRequisitoFecha_Enabled ;
-		private int edtControlTramiteORRequisitoObservaciones_Enabled ;
-		private int edtControlTramiteORRequisitoArchivo_Enabled ;
-		private int subGridctorlicconstrucciontortevio_controltramiteorrequisito_Selectedindex ;
-		private int subGridctorlicconstrucciontortevio_controltramiteorrequisito_Selectioncolor ;
-		private int subGridctorlicconstrucciontortevio_controltramiteorrequisito_Hoveringcolor ;
 		private int Z565ControlTramiteORPredioCodigoPostal ;
 		private int Z438ProfesionesId ;
 		private int Z435CatDirectoresROPersonaID ;
@@ -308,9 +254,6 @@ namespace GeneXus.Programs.calque {
 		private int subGridctorlicconstrucciontortevio_controltramiteorparticipacion_Allbackcolor ;
 		private int subGridctorlicconstrucciontortevio_controltramiteorrequisito_Backcolor ;
 		private int subGridctorlicconstrucciontortevio_controltramiteorrequisito_Allbackcolor ;
-		private int defedtControlTramiteORRequisitoId_Enabled ;
-		private int defedtControlTramiteORParticipacionId_Enabled ;
-		private int defedtControlTramiteORNivelId_Enabled ;
 		private int idxLst ;
 		private int gxdynajaxindex ;
 		private int Z558ControlTramiteORPredioCvePersonaFromula ;
@@ -356,14 +299,6 @@ namespace GeneXus.Programs.calque {
 		/// or ZO copies next to their A, Z and ZZ fields. Captured fields such as height or
 		/// construction area have only A, Z and ZZ.
 		/// </summary>
-		private decimal O613ControlTramiteORDerechosImporte ;
-		private decimal O557ControlTramiteORSumaM2 ;
-		private decimal Z555ControlTramiteORNivelM2 ;
-		private decimal O734ControlTramiteORNivelSubTotalImporte ;
-		private decimal O555ControlTramiteORNivelM2 ;
-		private decimal A557ControlTramiteORSumaM2 ;
-		private decimal A555ControlTramiteORNivelM2 ;
-		private decimal A733ControlTramiteORNivelPUImporte ;
 		private decimal A781ControlTramiteORPredioTotalTerreno ;
 		private decimal A879ControlTramiteORAlturaMetros ;
 		private decimal A1370ControlTramiteORConstruccionM2 ;
@@ -373,20 +308,6 @@ namespace GeneXus.Programs.calque {
 		private decimal A736ControlTramiteORSupConstruidaComunM2 ;
 		private decimal A737ControlTramiteORSupConstruidaEPrivativaM2 ;
 		private decimal A738ControlTramiteORSupConstruidaEComunM2 ;
-		private decimal A613ControlTramiteORDerechosImporte ;
-		private decimal A620ControlTramiteORSancionesImporte ;
-		private decimal A621ControlTramiteORTotalImporte ;
-		private decimal A734ControlTramiteORNivelSubTotalImporte ;
-		private decimal B613ControlTramiteORDerechosImporte ;
-		private decimal B557ControlTramiteORSumaM2 ;
-		private decimal s613ControlTramiteORDerechosImporte ;
-		private decimal s557ControlTramiteORSumaM2 ;
-		private decimal s621ControlTramiteORTotalImporte ;
-		private decimal O621ControlTramiteORTotalImporte ;
-		private decimal s620ControlTramiteORSancionesImporte ;
-		private decimal O620ControlTramiteORSancionesImporte ;
-		private decimal T734ControlTramiteORNivelSubTotalImporte ;
-		private decimal T555ControlTramiteORNivelM2 ;
 		private decimal Z557ControlTramiteORSumaM2 ;
 		private decimal Z781ControlTramiteORPredioTotalTerreno ;
 		private decimal Z620ControlTramiteORSancionesImporte ;
@@ -411,7 +332,6 @@ namespace GeneXus.Programs.calque {
 		private decimal ZZ621ControlTramiteORTotalImporte ;
 		private decimal ZO613ControlTramiteORDerechosImporte ;
 		private decimal ZO557ControlTramiteORSumaM2 ;
-		private decimal GXt_decimal3 ;
 		private decimal Z733ControlTramiteORNivelPUImporte ;
 		private decimal Z734ControlTramiteORNivelSubTotalImporte ;
 		/// <summary>
@@ -420,7 +340,6 @@ namespace GeneXus.Programs.calque {
 		/// NullReferenceException.
 		/// </summary>
 		private string sPrefix ;
-		private string Z7CveFteMT ;
 		private string Z529ControlTramiteORDescripcion ;
 		private string Z530ControlTramiteOREstatus ;
 		private string Z531ControlTramiteORPagoEstatus ;
@@ -443,54 +362,12 @@ namespace GeneXus.Programs.calque {
 		private string Z1362ControlTramiteORTipoGuarnicion ;
 		private string Z1363ControlTramiteORTipoPavimentos ;
 		private string Z1364ControlTramiteORDestinoObra ;
-		private string Z539ControlTramiteORRequisitoEstatus ;
-		private string Z403RequisitosId ;
 		private string scmdbuf ;
 		private string gxfirstwebparm ;
 		private string gxfirstwebparm_bkp ;
-		private string A7CveFteMT ;
-		private string A403RequisitosId ;
-		private string Gx_mode ;
-		private string GXKey ;
 		private string PreviousTooltip ;
 		private string PreviousCaption ;
-		private string GX_FocusControl ;
 		private string edtCveFteMT_Internalname ;
-		private string dynCatTramitesDUId_Internalname ;
-		private string A530ControlTramiteOREstatus ;
-		private string cmbControlTramiteOREstatus_Internalname ;
-		private string A531ControlTramiteORPagoEstatus ;
-		private string cmbControlTramiteORPagoEstatus_Internalname ;
-		private string A906ControlTramiteORTramiteMultiple ;
-		private string cmbControlTramiteORTramiteMultiple_Internalname ;
-		private string A532ControlTramiteORResolutivoEstatus ;
-		private string cmbControlTramiteORResolutivoEstatus_Internalname ;
-		private string A533ControlTramiteORDocumentoEstatus ;
-		private string cmbControlTramiteORDocumentoEstatus_Internalname ;
-		private string A760ControlTramiteORDROEstatus ;
-		private string cmbControlTramiteORDROEstatus_Internalname ;
-		private string A551ControlTramiteORPredioStatus ;
-		private string cmbControlTramiteORPredioStatus_Internalname ;
-		private string A547ControlTramiteORPropietarioTipoPersona ;
-		private string cmbControlTramiteORPropietarioTipoPersona_Internalname ;
-		private string A534ControlTramiteORSolicitaPropietarioSiNo ;
-		private string cmbControlTramiteORSolicitaPropietarioSiNo_Internalname ;
-		private string A522ControlTramiteORSolicitanteTipoPersona ;
-		private string cmbControlTramiteORSolicitanteTipoPersona_Internalname ;
-		private string A764ControlTramiteORGestorPropietarioSiNo ;
-		private string cmbControlTramiteORGestorPropietarioSiNo_Internalname ;
-		private string A526ControlTramiteORGestorTipoPersona ;
-		private string cmbControlTramiteORGestorTipoPersona_Internalname ;
-		private string A1359ControlTramiteORObraAvance ;
-		private string cmbControlTramiteORObraAvance_Internalname ;
-		private string A1360ControlTramiteORAguasTipoDescarga ;
-		private string cmbControlTramiteORAguasTipoDescarga_Internalname ;
-		private string A1361ControlTramiteORGasTipoSuministro ;
-		private string cmbControlTramiteORGasTipoSuministro_Internalname ;
-		private string A1362ControlTramiteORTipoGuarnicion ;
-		private string cmbControlTramiteORTipoGuarnicion_Internalname ;
-		private string A1363ControlTramiteORTipoPavimentos ;
-		private string cmbControlTramiteORTipoPavimentos_Internalname ;
 		private string divTablemain_Internalname ;
 		private string lblTitle_Internalname ;
 		private string lblTitle_Jsonclick ;
@@ -744,16 +621,11 @@ namespace GeneXus.Programs.calque {
 		private string bttBtn_delete_Internalname ;
 		private string bttBtn_delete_Jsonclick ;
 		private string subGridctorlicconstrucciontortevio_nivel_Header ;
-		private string sMode183 ;
-		private string edtControlTramiteORNivelId_Internalname ;
-		private string dynNivelEdificacionId_Internalname ;
 		private string edtControlTramiteORNivelM2_Internalname ;
-		private string dynCatUnidadesId_Internalname ;
 		private string edtControlTramiteORNivelVarianteId_Internalname ;
 		private string edtControlTramiteORNivelDescripcion_Internalname ;
 		private string edtControlTramiteORNivelPUImporte_Internalname ;
 		private string edtControlTramiteORNivelSubTotalImporte_Internalname ;
-		private string sStyleString ;
 		private string subGridctorlicconstrucciontortevio_controltramiteorparticipacion_Header ;
 		private string A423TipoObraParticipacionDescripcion ;
 		private string A457TipoObraParticipacionEsDROSiNo ;
@@ -780,19 +652,7 @@ namespace GeneXus.Programs.calque {
 		private string edtControlTramiteORDROApellidoPaterno_Internalname ;
 		private string edtControlTramiteORDROApellidoMaterno_Internalname ;
 		private string edtControlTramiteORDROCedula_Internalname ;
-		private string subGridctorlicconstrucciontortevio_controltramiteorrequisito_Header ;
-		private string A539ControlTramiteORRequisitoEstatus ;
-		private string sMode182 ;
-		private string edtControlTramiteORRequisitoId_Internalname ;
-		private string dynRequisitosId_Internalname ;
-		private string edtRequisitoOpcionId_Internalname ;
-		private string cmbControlTramiteORRequisitoEstatus_Internalname ;
-		private string edtControlTramiteORRequisitoFecha_Internalname ;
-		private string edtControlTramiteORRequisitoObservaciones_Internalname ;
-		private string edtControlTramiteORRequisitoArchivo_Internalname ;
 		private string A461CatTramitesDUDescripcion ;
-		private string A731ControlTramiteORRequisitoArchivoExtension ;
-		private string A729ControlTramiteORRequisitoArchivoNombre ;
 		private string A405RequisitosDescripcion ;
 		private string sEvt ;
 		private string EvtGridId ;
@@ -800,7 +660,6 @@ namespace GeneXus.Programs.calque {
 		private string sEvtType ;
 		private string endTrnMsgTxt ;
 		private string endTrnMsgCod ;
-		private string GXCCtl ;
 		private string Z461CatTramitesDUDescripcion ;
 		private string Z470CatTramitesDUVarianteDescripcion ;
 		private string Z551ControlTramiteORPredioStatus ;
@@ -817,7 +676,6 @@ namespace GeneXus.Programs.calque {
 		private string Z526ControlTramiteORGestorTipoPersona ;
 		private string Z853ControlTramiteORGestorCorreoElectronico ;
 		private string Z854ControlTramiteORGestorTelefono ;
-		private string sMode186 ;
 		private string Z423TipoObraParticipacionDescripcion ;
 		private string Z457TipoObraParticipacionEsDROSiNo ;
 		private string Z426CatDirectoresROEmail ;
@@ -826,8 +684,6 @@ namespace GeneXus.Programs.calque {
 		private string Z731ControlTramiteORRequisitoArchivoExtension ;
 		private string Z729ControlTramiteORRequisitoArchivoNombre ;
 		private string Z405RequisitosDescripcion ;
-		private string edtControlTramiteORRequisitoArchivo_Filetype ;
-		private string edtControlTramiteORRequisitoArchivo_Filename ;
 		private string subGridctorlicconstrucciontortevio_nivel_Class ;
 		private string subGridctorlicconstrucciontortevio_nivel_Linesclass ;
 		private string ROClassString ;
@@ -871,10 +727,6 @@ namespace GeneXus.Programs.calque {
 		private string edtControlTramiteORRequisitoArchivo_Contenttype ;
 		private string edtControlTramiteORRequisitoArchivo_Parameters ;
 		private string edtControlTramiteORRequisitoArchivo_Jsonclick ;
-		private string GXCCtlgxBlob ;
-		private string sDynURL ;
-		private string FormProcess ;
-		private string bodyStyle ;
 		/// <summary>
 		/// Only the two SiNo combos for applicant-is-owner and agent-is-owner have an i copy. No
 		/// other combo value carries one.
@@ -944,7 +796,6 @@ namespace GeneXus.Programs.calque {
 		private DateTime Z666ControlTramiteORDocumentoVigenciaFecha ;
 		private DateTime Z1366ControlTramiteORDictamenFecha ;
 		private DateTime Z1368ControlTramiteORRevisionFecha ;
-		private DateTime Z540ControlTramiteORRequisitoFecha ;
 		private DateTime A473CatTramitesDUVarVersionVigIniFecha ;
 		private DateTime A474CatTramitesDUVarVersionVigFinFecha ;
 		private DateTime A535ControlTramiteORAltaFecha ;
@@ -953,7 +804,6 @@ namespace GeneXus.Programs.calque {
 		private DateTime A666ControlTramiteORDocumentoVigenciaFecha ;
 		private DateTime A1366ControlTramiteORDictamenFecha ;
 		private DateTime A1368ControlTramiteORRevisionFecha ;
-		private DateTime A540ControlTramiteORRequisitoFecha ;
 		private DateTime Z473CatTramitesDUVarVersionVigIniFecha ;
 		private DateTime Z474CatTramitesDUVarVersionVigFinFecha ;
 		private DateTime ZZ535ControlTramiteORAltaFecha ;
@@ -978,27 +828,15 @@ namespace GeneXus.Programs.calque {
 		private bool n897ControlTramiteORPredioEditaMunicipio ;
 		private bool n898ControlTramiteORPredioEditaLocalidad ;
 		private bool n549ControlTramiteORPredioId ;
-		private bool n557ControlTramiteORSumaM2 ;
 		/// <summary>
 		/// Only the agent person id has a null flag among the three person links. Owner and
 		/// applicant ids have none in any field or buffer.
 		/// </summary>
 		private bool n524ControlTramiteORGestorPersonaId ;
-		private bool n911CatUnidadesId ;
-		private bool toggleJsOutput ;
-		private bool wbErr ;
-		private bool n906ControlTramiteORTramiteMultiple ;
 		/// <summary>
 		/// Read together with n849. A849 false alone does not tell a stored false from a missing
 		/// value.
 		/// </summary>
-		private bool A849ControlTramiteORSolicitanteComprador ;
-		private bool n849ControlTramiteORSolicitanteComprador ;
-		private bool n1359ControlTramiteORObraAvance ;
-		private bool n1360ControlTramiteORAguasTipoDescarga ;
-		private bool n1361ControlTramiteORGasTipoSuministro ;
-		private bool n1362ControlTramiteORTipoGuarnicion ;
-		private bool n1363ControlTramiteORTipoPavimentos ;
 		private bool n891ControlTramiteORPredioEditaCalle ;
 		private bool n892ControlTramiteORPredioEditaNumExt ;
 		private bool n893ControlTramiteORPredioEditaNumInt ;
@@ -1034,17 +872,13 @@ namespace GeneXus.Programs.calque {
 		private string A901ControlTramiteORAmparaCveCatastral ;
 		private string A537ControlTramiteORObservaciones ;
 		private string A667ControlTramiteORCancelaObservaciones ;
-		private string A556ControlTramiteORNivelDescripcion ;
-		private string A541ControlTramiteORRequisitoObservaciones ;
 		private string Z901ControlTramiteORAmparaCveCatastral ;
 		private string Z537ControlTramiteORObservaciones ;
 		private string Z667ControlTramiteORCancelaObservaciones ;
-		private string Z556ControlTramiteORNivelDescripcion ;
 		private string Z541ControlTramiteORRequisitoObservaciones ;
 		private string ZZ901ControlTramiteORAmparaCveCatastral ;
 		private string ZZ537ControlTramiteORObservaciones ;
 		private string ZZ667ControlTramiteORCancelaObservaciones ;
-		private string Z217CveEntidadControl ;
 		private string Z664ControlTramiteORDocumentoFolio ;
 		private string Z891ControlTramiteORPredioEditaCalle ;
 		private string Z892ControlTramiteORPredioEditaNumExt ;
@@ -1067,7 +901,6 @@ namespace GeneXus.Programs.calque {
 		private string Z1525ControlTramiteORParticipacionClave ;
 		private string A897ControlTramiteORPredioEditaMunicipio ;
 		private string A898ControlTramiteORPredioEditaLocalidad ;
-		private string A217CveEntidadControl ;
 		private string A664ControlTramiteORDocumentoFolio ;
 		private string A466CatTramitesDUFundamentoJuridico ;
 		private string A550ControlTramiteORPredioCveCatastral ;
@@ -1180,51 +1013,22 @@ namespace GeneXus.Programs.calque {
 		/// The requirement file is held as a string. Its name and extension travel as the separate
 		/// strings 729 and 731 in the requirement buffers.
 		/// </summary>
-		private string A728ControlTramiteORRequisitoArchivo ;
 		private string Z728ControlTramiteORRequisitoArchivo ;
 		private GxStringCollection gxdynajaxctrlcodr ;
 		private GxStringCollection gxdynajaxctrldescr ;
 		private GxFile gxblobfileaux ;
 		private GXWebGrid Gridctorlicconstrucciontortevio_nivelContainer ;
 		private GXWebGrid Gridctorlicconstrucciontortevio_controltramiteorparticipacionContainer ;
-		private GXWebGrid Gridctorlicconstrucciontortevio_controltramiteorrequisitoContainer ;
 		private GXWebRow Gridctorlicconstrucciontortevio_nivelRow ;
 		private GXWebRow Gridctorlicconstrucciontortevio_controltramiteorparticipacionRow ;
 		private GXWebRow Gridctorlicconstrucciontortevio_controltramiteorrequisitoRow ;
 		private GXWebColumn Gridctorlicconstrucciontortevio_nivelColumn ;
 		private GXWebColumn Gridctorlicconstrucciontortevio_controltramiteorparticipacionColumn ;
-		private GXWebColumn Gridctorlicconstrucciontortevio_controltramiteorrequisitoColumn ;
-		private IGxDataStore dsDefault ;
-		private GXCombobox dynCatTramitesDUId ;
-		private GXCombobox cmbControlTramiteOREstatus ;
-		private GXCombobox cmbControlTramiteORPagoEstatus ;
-		private GXCombobox cmbControlTramiteORTramiteMultiple ;
-		private GXCombobox cmbControlTramiteORResolutivoEstatus ;
-		private GXCombobox cmbControlTramiteORDocumentoEstatus ;
-		private GXCombobox cmbControlTramiteORDROEstatus ;
-		private GXCombobox cmbControlTramiteORPredioStatus ;
-		private GXCombobox cmbControlTramiteORPropietarioTipoPersona ;
-		private GXCombobox cmbControlTramiteORSolicitaPropietarioSiNo ;
-		private GXCombobox cmbControlTramiteORSolicitanteTipoPersona ;
-		private GXCheckbox chkControlTramiteORSolicitanteComprador ;
-		private GXCombobox cmbControlTramiteORGestorPropietarioSiNo ;
-		private GXCombobox cmbControlTramiteORGestorTipoPersona ;
-		private GXCombobox cmbControlTramiteORObraAvance ;
-		private GXCombobox cmbControlTramiteORAguasTipoDescarga ;
-		private GXCombobox cmbControlTramiteORGasTipoSuministro ;
-		private GXCombobox cmbControlTramiteORTipoGuarnicion ;
-		private GXCombobox cmbControlTramiteORTipoPavimentos ;
-		private GXCombobox dynNivelEdificacionId ;
-		private GXCombobox dynCatUnidadesId ;
-		private GXCombobox cmbTipoObraParticipacionEsDROSiNo ;
-		private GXCombobox dynRequisitosId ;
-		private GXCombobox cmbControlTramiteORRequisitoEstatus ;
 		/// <summary>
 		/// Declared without an initializer, as are dsDefault, every buffer array, grid, combo box
 		/// and Form here. Each stays null until assigned, and any use before that throws
 		/// NullReferenceException.
 		/// </summary>
-		private IDataStoreProvider pr_default ;
 		/// <summary>
 		/// Widest read buffer in the class. It returns every column of T004H16 and T004H17 in one
 		/// row. It also returns the owner, applicant, agent, property, catalogue and area-sum
@@ -1796,9 +1600,6 @@ namespace GeneXus.Programs.calque {
 		private int[] T004H68_A634ControlTramiteORExpedienteid ;
 		private string[] T004H69_A7CveFteMT ;
 		private int[] T004H69_A587SPagoDUId ;
-		private string[] T004H70_A7CveFteMT ;
-		private string[] T004H70_A217CveEntidadControl ;
-		private int[] T004H70_A528ControlTramiteORId ;
 		/// <summary>
 		/// Level row buffer. It carries area, variant, description, building-level id and unit id.
 		/// It returns no 733 or 734 column. The same holds for T004H12, T004H13 and T004H108, so
@@ -1807,17 +1608,11 @@ namespace GeneXus.Programs.calque {
 		private string[] T004H71_A217CveEntidadControl ;
 		private int[] T004H71_A528ControlTramiteORId ;
 		private int[] T004H71_A554ControlTramiteORNivelId ;
-		private decimal[] T004H71_A555ControlTramiteORNivelM2 ;
-		private short[] T004H71_A732ControlTramiteORNivelVarianteId ;
-		private string[] T004H71_A556ControlTramiteORNivelDescripcion ;
 		private string[] T004H71_A7CveFteMT ;
-		private int[] T004H71_A455NivelEdificacionId ;
 		/// <summary>
 		/// In level rows the unit id has a null flag and the building-level id has none. A level
 		/// can therefore come back with no unit, but it always has a building-level id.
 		/// </summary>
-		private int[] T004H71_A911CatUnidadesId ;
-		private bool[] T004H71_n911CatUnidadesId ;
 		private string[] T004H14_A7CveFteMT ;
 		private string[] T004H15_A7CveFteMT ;
 		private string[] T004H72_A7CveFteMT ;
@@ -1828,26 +1623,15 @@ namespace GeneXus.Programs.calque {
 		private int[] T004H74_A554ControlTramiteORNivelId ;
 		private string[] T004H13_A217CveEntidadControl ;
 		private int[] T004H13_A528ControlTramiteORId ;
-		private int[] T004H13_A554ControlTramiteORNivelId ;
-		private decimal[] T004H13_A555ControlTramiteORNivelM2 ;
-		private short[] T004H13_A732ControlTramiteORNivelVarianteId ;
-		private string[] T004H13_A556ControlTramiteORNivelDescripcion ;
 		private string[] T004H13_A7CveFteMT ;
-		private int[] T004H13_A455NivelEdificacionId ;
-		private int[] T004H13_A911CatUnidadesId ;
-		private bool[] T004H13_n911CatUnidadesId ;
 		/// <summary>
 		/// Same column list and types as T004H13, in the same order. Keep the two in step.
 		/// </summary>
 		private string[] T004H12_A217CveEntidadControl ;
 		private int[] T004H12_A528ControlTramiteORId ;
 		private int[] T004H12_A554ControlTramiteORNivelId ;
-		private decimal[] T004H12_A555ControlTramiteORNivelM2 ;
-		private short[] T004H12_A732ControlTramiteORNivelVarianteId ;
 		private string[] T004H12_A556ControlTramiteORNivelDescripcion ;
 		private string[] T004H12_A7CveFteMT ;
-		private int[] T004H12_A455NivelEdificacionId ;
-		private int[] T004H12_A911CatUnidadesId ;
 		private bool[] T004H12_n911CatUnidadesId ;
 		/// <summary>
 		/// Returns only the three header columns plus the level id 554. T004H74 has the same shape,
@@ -2083,7 +1867,6 @@ namespace GeneXus.Programs.calque {
 		private string[] T004H109_A7CveFteMT ;
 		private string[] T004H110_A7CveFteMT ;
 		private string[] T004H111_A7CveFteMT ;
-		private GXWebForm Form ;
 	}
 
 }

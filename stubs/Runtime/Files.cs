@@ -46,6 +46,9 @@ namespace GeneXus.Application
 			string name = nameOrType ?? "";
 			return MimeMapping.GetMimeMapping(name.Contains(".") ? name : "file." + name);
 		}
+
+		/// <summary>The content type of the response being written.</summary>
+		public string GetContentType( ) => HttpContext?.Response.ContentType ?? "";
 	}
 }
 

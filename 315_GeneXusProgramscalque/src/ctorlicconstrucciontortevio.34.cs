@@ -1,10 +1,12 @@
 // Members of calque.ctorlicconstrucciontortevio (the building-licence transaction: a procedure with
 // its building levels, grid 604, its participants, grid 618, and its requirements, grid 643) that
-// its pieces call and no piece holds, taken from part 048's sibling transaction of the same family
-// (controltramiteorautorizacioncondominio, whose header, level and requirement levels 186, 183 and
-// 182 are this page's) under this page's names: the event dispatch of the posted form, the standard
-// buttons (Enter, Get, Delete, First, Previous, Next, Last, Select), the buttons in display mode, the
-// confirmation caption, the form's markup, the levels' grid drawing and the requirements' grid row.
+// its pieces call and no piece holds, taken under this page's names from its siblings of the same
+// family: from part 048's controltramiteorautorizacioncondominio (whose header, level and requirement
+// levels 186, 183 and 182 are this page's) the event dispatch of the posted form, the end of a
+// transaction, the buttons Get, First, Previous, Next, Last and Select, the buttons in display mode,
+// the confirmation caption, the form's markup (its attributes that this page has) and the
+// requirements' grid row; from part 050's ctorsuspencionobra (levels 186, 183 and 51, as here) the
+// Enter and Delete buttons and the levels' grid drawing. Lines naming what this page lacks are left out.
 using System;
 using System.Web;
 using GeneXus.Application;
@@ -498,7 +500,7 @@ namespace GeneXus.Programs.calque {
 
       /// <summary>
       /// The form: the procedure's keys and attributes (read-only where the page disabled them),
-      /// its condominium units, building levels and requirements as tables whose rows the gxdraw_
+      /// its building levels, participants and requirements as tables whose rows the gxdraw_
       /// routines add, and the standard buttons, each posting its event.
       /// </summary>
       protected void DrawControls( )
@@ -603,24 +605,40 @@ namespace GeneXus.Programs.calque {
          wb_attribute4H186( edtControlTramiteORTotalImporte_Internalname, "Total Importe", StringUtil.LTrim( StringUtil.NToC( A621ControlTramiteORTotalImporte, 16, 2, ".", "")), 1, edtControlTramiteORTotalImporte_Enabled, 16);
          context.WriteHtmlText( "<h3>Niveles</h3>") ;
          context.WriteHtmlText( "<table id=\""+subGridctorlicconstrucciontortevio_nivel_Internalname+"\" class=\"Grid\"><tr>") ;
-         context.WriteHtmlText( "<th>Nivel</th>") ;
          context.WriteHtmlText( "<th>Id</th>") ;
-         context.WriteHtmlText( "<th>Nivel Edificación</th>") ;
-         context.WriteHtmlText( "<th>Uso</th>") ;
-         context.WriteHtmlText( "<th>Sup. habitacional</th>") ;
-         context.WriteHtmlText( "<th>Sup. comercial</th>") ;
+         context.WriteHtmlText( "<th>Nivel de edificación</th>") ;
          context.WriteHtmlText( "<th>M2</th>") ;
-         context.WriteHtmlText( "<th>Unidades</th>") ;
-         context.WriteHtmlText( "<th>Descripción</th>") ;
+         context.WriteHtmlText( "<th>Unidad</th>") ;
          context.WriteHtmlText( "<th>Variante</th>") ;
-         context.WriteHtmlText( "<th>Precio unitario manual</th>") ;
-         context.WriteHtmlText( "<th>Estatus de pago</th>") ;
+         context.WriteHtmlText( "<th>Descripción</th>") ;
          context.WriteHtmlText( "<th>Precio unitario</th>") ;
          context.WriteHtmlText( "<th>Subtotal</th>") ;
-         context.WriteHtmlText( "<th>Subtotal manual</th>") ;
-         context.WriteHtmlText( "<th>Uso (descripción)</th>") ;
          context.WriteHtmlText( "</tr>") ;
          gxdraw_Gridctorlicconstrucciontortevio_nivel( ) ;
+         context.WriteHtmlText( "</table>") ;
+         context.WriteHtmlText( "<h3>Participantes</h3>") ;
+         context.WriteHtmlText( "<table id=\""+subGridctorlicconstrucciontortevio_controltramiteorparticipacion_Internalname+"\" class=\"Grid\"><tr>") ;
+         context.WriteHtmlText( "<th>Id</th>") ;
+         context.WriteHtmlText( "<th>Tipo</th>") ;
+         context.WriteHtmlText( "<th>Participación</th>") ;
+         context.WriteHtmlText( "<th>Es DRO</th>") ;
+         context.WriteHtmlText( "<th>Director</th>") ;
+         context.WriteHtmlText( "<th>Nombre del director</th>") ;
+         context.WriteHtmlText( "<th>Correo</th>") ;
+         context.WriteHtmlText( "<th>Teléfono</th>") ;
+         context.WriteHtmlText( "<th>Profesión</th>") ;
+         context.WriteHtmlText( "<th>Dirección</th>") ;
+         context.WriteHtmlText( "<th>Nombre</th>") ;
+         context.WriteHtmlText( "<th>Apellido paterno</th>") ;
+         context.WriteHtmlText( "<th>Apellido materno</th>") ;
+         context.WriteHtmlText( "<th>Cédula profesional</th>") ;
+         context.WriteHtmlText( "<th>Clave</th>") ;
+         context.WriteHtmlText( "<th>DRO</th>") ;
+         context.WriteHtmlText( "<th>Apellido paterno del DRO</th>") ;
+         context.WriteHtmlText( "<th>Apellido materno del DRO</th>") ;
+         context.WriteHtmlText( "<th>Cédula del DRO</th>") ;
+         context.WriteHtmlText( "</tr>") ;
+         gxdraw_Gridctorlicconstrucciontortevio_controltramiteorparticipacion( ) ;
          context.WriteHtmlText( "</table>") ;
          context.WriteHtmlText( "<h3>Requisitos</h3>") ;
          context.WriteHtmlText( "<table id=\""+subGridctorlicconstrucciontortevio_controltramiteorrequisito_Internalname+"\" class=\"Grid\"><tr>") ;

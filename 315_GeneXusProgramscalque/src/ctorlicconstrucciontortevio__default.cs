@@ -135,7 +135,6 @@ namespace GeneXus.Programs.calque {
        {
           Object[] prmT004H2 ;
           prmT004H2 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
@@ -143,7 +142,6 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H3 ;
           prmT004H3 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
@@ -151,20 +149,17 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H4 ;
           prmT004H4 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@RequisitosId",SqlDbType.NVarChar,40,0}
           } ;
           Object[] prmT004H5 ;
           prmT004H5 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@RequisitosId",SqlDbType.NVarChar,40,0} ,
           new Object[] {"@RequisitoOpcionId",SqlDbType.SmallInt,4,0}
           } ;
           Object[] prmT004H6 ;
           prmT004H6 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
@@ -172,7 +167,6 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H7 ;
           prmT004H7 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
@@ -180,31 +174,26 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H8 ;
           prmT004H8 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@TipoObraParticipacionId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H9 ;
           prmT004H9 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatDirectoresROID",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H10 ;
           prmT004H10 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@ProfesionesId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H11 ;
           prmT004H11 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatDirectoresROPersonaID",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H12 ;
           prmT004H12 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
@@ -212,7 +201,6 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H13 ;
           prmT004H13 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
@@ -220,70 +208,59 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H14 ;
           prmT004H14 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@NivelEdificacionId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H15 ;
           prmT004H15 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatUnidadesId",SqlDbType.Int,8,0,true}
           } ;
           Object[] prmT004H16 ;
           prmT004H16 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H17 ;
           prmT004H17 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H18 ;
           prmT004H18 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@ControlTramiteORPropietarioPersonaId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H19 ;
           prmT004H19 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@ControlTramiteORSolicitantePersonaId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H20 ;
           prmT004H20 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@ControlTramiteORGestorPersonaId",SqlDbType.Int,8,0,true}
           } ;
           Object[] prmT004H21 ;
           prmT004H21 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@ControlTramiteORPredioId",SqlDbType.Decimal,16,0,true}
           } ;
           Object[] prmT004H22 ;
           prmT004H22 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatTramitesDUId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H23 ;
           prmT004H23 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatTramitesDUId",SqlDbType.Int,8,0} ,
           new Object[] {"@CatTramitesDUVarianteID",SqlDbType.SmallInt,4,0}
           } ;
           Object[] prmT004H24 ;
           prmT004H24 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatTramitesDUId",SqlDbType.Int,8,0} ,
           new Object[] {"@CatTramitesDUVarianteID",SqlDbType.SmallInt,4,0} ,
@@ -291,64 +268,54 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H25 ;
           prmT004H25 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0}
           } ;
           Object[] prmT004H27 ;
           prmT004H27 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H29 ;
           prmT004H29 = new Object[] {
-
+          new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
-          new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
-          new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
+          new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0}
           } ;
           Object[] prmT004H30 ;
           prmT004H30 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@ControlTramiteORPropietarioPersonaId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H31 ;
           prmT004H31 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@ControlTramiteORSolicitantePersonaId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H32 ;
           prmT004H32 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@ControlTramiteORGestorPersonaId",SqlDbType.Int,8,0,true}
           } ;
           Object[] prmT004H33 ;
           prmT004H33 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@ControlTramiteORPredioId",SqlDbType.Decimal,16,0,true}
           } ;
           Object[] prmT004H34 ;
           prmT004H34 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatTramitesDUId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H35 ;
           prmT004H35 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatTramitesDUId",SqlDbType.Int,8,0} ,
           new Object[] {"@CatTramitesDUVarianteID",SqlDbType.SmallInt,4,0}
           } ;
           Object[] prmT004H36 ;
           prmT004H36 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatTramitesDUId",SqlDbType.Int,8,0} ,
           new Object[] {"@CatTramitesDUVarianteID",SqlDbType.SmallInt,4,0} ,
@@ -356,34 +323,29 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H37 ;
           prmT004H37 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0}
           } ;
           Object[] prmT004H39 ;
           prmT004H39 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H40 ;
           prmT004H40 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H41 ;
           prmT004H41 = new Object[] {
-
             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
             new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
             new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,10,0}
           } ;
           Object[] prmT004H42 ;
           prmT004H42 = new Object[] {
-
             new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
             new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
             new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,10,0}
@@ -522,34 +484,29 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H45 ;
           prmT004H45 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H47 ;
           prmT004H47 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H48 ;
           prmT004H48 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatTramitesDUId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H49 ;
           prmT004H49 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatTramitesDUId",SqlDbType.Int,8,0} ,
           new Object[] {"@CatTramitesDUVarianteID",SqlDbType.SmallInt,4,0}
           } ;
           Object[] prmT004H50 ;
           prmT004H50 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatTramitesDUId",SqlDbType.Int,8,0} ,
           new Object[] {"@CatTramitesDUVarianteID",SqlDbType.SmallInt,4,0} ,
@@ -557,129 +514,110 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H51 ;
           prmT004H51 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@ControlTramiteORPredioId",SqlDbType.Decimal,16,0,true}
           } ;
           Object[] prmT004H52 ;
           prmT004H52 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@ControlTramiteORPropietarioPersonaId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H53 ;
           prmT004H53 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@ControlTramiteORSolicitantePersonaId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H54 ;
           prmT004H54 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@ControlTramiteORGestorPersonaId",SqlDbType.Int,8,0,true}
           } ;
           Object[] prmT004H55 ;
           prmT004H55 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H56 ;
           prmT004H56 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H57 ;
           prmT004H57 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H58 ;
           prmT004H58 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H59 ;
           prmT004H59 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H60 ;
           prmT004H60 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H61 ;
           prmT004H61 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H62 ;
           prmT004H62 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H63 ;
           prmT004H63 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H64 ;
           prmT004H64 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H65 ;
           prmT004H65 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H66 ;
           prmT004H66 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H67 ;
           prmT004H67 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H68 ;
           prmT004H68 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H69 ;
           prmT004H69 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
@@ -689,7 +627,6 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H71 ;
           prmT004H71 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
@@ -697,19 +634,16 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H72 ;
           prmT004H72 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@NivelEdificacionId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H73 ;
           prmT004H73 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatUnidadesId",SqlDbType.Int,8,0,true}
           } ;
           Object[] prmT004H74 ;
           prmT004H74 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
@@ -717,7 +651,6 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H75 ;
           prmT004H75 = new Object[] {
-
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
           new Object[] {"@ControlTramiteORNivelId",SqlDbType.Int,8,0} ,
@@ -730,7 +663,6 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H76 ;
           prmT004H76 = new Object[] {
-
           new Object[] {"@ControlTramiteORNivelM2",SqlDbType.Decimal,16,4} ,
           new Object[] {"@ControlTramiteORNivelVarianteId",SqlDbType.SmallInt,4,0} ,
           new Object[] {"@ControlTramiteORNivelDescripcion",SqlDbType.NVarChar,100,0} ,
@@ -743,7 +675,6 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H77 ;
           prmT004H77 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
@@ -751,14 +682,12 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H78 ;
           prmT004H78 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H79 ;
           prmT004H79 = new Object[] {
-
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
           new Object[] {"@ControlTramiteORParticipacionId",SqlDbType.Int,8,0} ,
@@ -766,31 +695,26 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H80 ;
           prmT004H80 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@TipoObraParticipacionId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H81 ;
           prmT004H81 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatDirectoresROID",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H82 ;
           prmT004H82 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@ProfesionesId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H83 ;
           prmT004H83 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatDirectoresROPersonaID",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H84 ;
           prmT004H84 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
@@ -798,7 +722,6 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H85 ;
           prmT004H85 = new Object[] {
-
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
           new Object[] {"@ControlTramiteORParticipacionId",SqlDbType.Int,8,0} ,
@@ -813,7 +736,6 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H86 ;
           prmT004H86 = new Object[] {
-
           new Object[] {"@ControlTramiteORParticipacionNombre",SqlDbType.NVarChar,100,0,true} ,
           new Object[] {"@ControlTramiteORParticipacionApellidoPaterno",SqlDbType.NVarChar,100,0,true} ,
           new Object[] {"@ControlTramiteORParticipacionApellidoMaterno",SqlDbType.NVarChar,100,0,true} ,
@@ -828,7 +750,6 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H87 ;
           prmT004H87 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
@@ -836,38 +757,32 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H88 ;
           prmT004H88 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@TipoObraParticipacionId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H89 ;
           prmT004H89 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatDirectoresROID",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H90 ;
           prmT004H90 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@ProfesionesId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H91 ;
           prmT004H91 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatDirectoresROPersonaID",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H92 ;
           prmT004H92 = new Object[] {
-
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,100,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0}
           } ;
           Object[] prmT004H93 ;
           prmT004H93 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
@@ -875,20 +790,17 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H94 ;
           prmT004H94 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@RequisitosId",SqlDbType.NVarChar,40,0}
           } ;
           Object[] prmT004H95 ;
           prmT004H95 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@RequisitosId",SqlDbType.NVarChar,40,0} ,
           new Object[] {"@RequisitoOpcionId",SqlDbType.SmallInt,4,0}
           } ;
           Object[] prmT004H96 ;
           prmT004H96 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
@@ -896,7 +808,6 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H97 ;
           prmT004H97 = new Object[] {
-
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
           new Object[] {"@ControlTramiteORRequisitoId",SqlDbType.Int,8,0} ,
@@ -912,7 +823,6 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H98 ;
           prmT004H98 = new Object[] {
-
           new Object[] {"@ControlTramiteORRequisitoEstatus",SqlDbType.NVarChar,40,0} ,
           new Object[] {"@ControlTramiteORRequisitoFecha",SqlDbType.DateTime,8,0} ,
           new Object[] {"@ControlTramiteORRequisitoObservaciones",SqlDbType.NVarChar,40,0} ,
@@ -927,7 +837,6 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H99 ;
           prmT004H99 = new Object[] {
-
           new Object[] {"@ControlTramiteORRequisitoArchivo",SqlDbType.NVarChar,40,0} ,
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0} ,
@@ -936,7 +845,6 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H100 ;
           prmT004H100 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0} ,
@@ -944,65 +852,54 @@ namespace GeneXus.Programs.calque {
           } ;
           Object[] prmT004H101 ;
           prmT004H101 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@RequisitosId",SqlDbType.NVarChar,40,0}
           } ;
           Object[] prmT004H102 ;
           prmT004H102 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H103 ;
           prmT004H103 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0}
           } ;
           Object[] prmT004H104 ;
           prmT004H104 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0}
           } ;
           Object[] prmT004H105 ;
           prmT004H105 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0}
           } ;
           Object[] prmT004H106 ;
           prmT004H106 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0}
           } ;
           Object[] prmT004H107 ;
           prmT004H107 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0}
           } ;
           Object[] prmT004H108 ;
           prmT004H108 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CveEntidadControl",SqlDbType.NVarChar,40,0} ,
           new Object[] {"@ControlTramiteORId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H109 ;
           prmT004H109 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@NivelEdificacionId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H110 ;
           prmT004H110 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@CatUnidadesId",SqlDbType.Int,8,0}
           } ;
           Object[] prmT004H111 ;
           prmT004H111 = new Object[] {
-
           new Object[] {"@CveFteMT",SqlDbType.NChar,10,0} ,
           new Object[] {"@RequisitosId",SqlDbType.NVarChar,40,0} ,
           new Object[] {"@RequisitoOpcionId",SqlDbType.SmallInt,4,0}
@@ -1105,9 +1002,9 @@ namespace GeneXus.Programs.calque {
              ,new CursorDef("T004H100", "DELETE FROM [CQControlTramiteORRequisito]  WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl AND [ControlTramiteORId] = @ControlTramiteORId AND [ControlTramiteORRequisitoId] = @ControlTramiteORRequisitoId", GxErrorMask.GX_NOMASK,prmT004H100)
              ,new CursorDef("T004H101", "SELECT [RequisitosDescripcion] FROM [CQRequisito] WHERE [CveFteMT] = @CveFteMT AND [RequisitosId] = @RequisitosId ",true, GxErrorMask.GX_NOMASK, false, this,prmT004H101,1, GxCacheFrequency.OFF,true,false )
              ,new CursorDef("T004H102", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORRequisitoId] FROM [CQControlTramiteORRequisito] WHERE [CveFteMT] = @CveFteMT and [CveEntidadControl] = @CveEntidadControl and [ControlTramiteORId] = @ControlTramiteORId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORRequisitoId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT004H102,1, GxCacheFrequency.OFF,true,false )
-             ,new CursorDef("T004H103", "SELECT [CveFteMT], [CatTramitesDUId], [CatTramitesDUDescripcion] FROM [CQCatTramitesDU] WHERE [CveFteMT] = @CveFteMT ORDER BY [CatTramitesDUDescripcion] ",true, GxErrorMask.GX_NOMASK, false, this,prmT004H103,1, GxCacheFrequency.OFF,true,false )
-             ,new CursorDef("T004H104", "SELECT [CveFteMT], [NivelEdificacionId], [NivelEdificacionDescripcion] FROM [CQNivelEdificacion] WHERE [CveFteMT] = @CveFteMT ORDER BY [NivelEdificacionDescripcion] ",true, GxErrorMask.GX_NOMASK, false, this,prmT004H104,1, GxCacheFrequency.OFF,true,false )
-             ,new CursorDef("T004H105", "SELECT [CveFteMT], [CatUnidadesId], [CatUnidadesAbreviatura] FROM [CQCatUnidades] WHERE [CveFteMT] = @CveFteMT ORDER BY [CatUnidadesAbreviatura] ",true, GxErrorMask.GX_NOMASK, false, this,prmT004H105,1, GxCacheFrequency.OFF,true,false )
+             ,new CursorDef("T004H103", "SELECT [CveFteMT], [CatTramitesDUId], [CatTramitesDUDescripcion] FROM [CQCatTramitesDU] WHERE [CveFteMT] = @CveFteMT ORDER BY [CatTramitesDUDescripcion] ",true, GxErrorMask.GX_NOMASK, false, this,prmT004H103,100, GxCacheFrequency.OFF,true,false )
+             ,new CursorDef("T004H104", "SELECT [CveFteMT], [NivelEdificacionId], [NivelEdificacionDescripcion] FROM [CQNivelEdificacion] WHERE [CveFteMT] = @CveFteMT ORDER BY [NivelEdificacionDescripcion] ",true, GxErrorMask.GX_NOMASK, false, this,prmT004H104,100, GxCacheFrequency.OFF,true,false )
+             ,new CursorDef("T004H105", "SELECT [CveFteMT], [CatUnidadesId], [CatUnidadesAbreviatura] FROM [CQCatUnidades] WHERE [CveFteMT] = @CveFteMT ORDER BY [CatUnidadesAbreviatura] ",true, GxErrorMask.GX_NOMASK, false, this,prmT004H105,100, GxCacheFrequency.OFF,true,false )
              ,new CursorDef("T004H106", "SELECT [CveFteMT], [RequisitosId], [RequisitosDescripcion] FROM [CQRequisito] WHERE [CveFteMT] = @CveFteMT ORDER BY [RequisitosDescripcion] ",true, GxErrorMask.GX_NOMASK, false, this,prmT004H106,1, GxCacheFrequency.OFF,true,false )
              ,new CursorDef("T004H107", "SELECT [CveFteMT] FROM [CIBPEntidadesUniversal] WHERE [CveFteMT] = @CveFteMT AND [CveEntidadControl] = @CveEntidadControl ",true, GxErrorMask.GX_NOMASK, false, this,prmT004H107,1, GxCacheFrequency.OFF,true,false )
              ,new CursorDef("T004H108", "SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId], [ControlTramiteORNivelM2], [ControlTramiteORNivelVarianteId] FROM [CQControlTramiteORNivel] WHERE [CveFteMT] = @CveFteMT and [CveEntidadControl] = @CveEntidadControl and [ControlTramiteORId] = @ControlTramiteORId ORDER BY [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT004H108,1, GxCacheFrequency.OFF,true,false )
@@ -2015,9 +1912,8 @@ namespace GeneXus.Programs.calque {
              case 97 :
                 ((string[]) buf[0])[0] = rslt.getString(1, 10);
                 ((int[]) buf[1])[0] = rslt.getInt(2);
-                ((bool[]) buf[2])[0] = rslt.wasNull(2);
-                ((string[]) buf[3])[0] = rslt.getVarchar(3);
-                ((bool[]) buf[4])[0] = rslt.wasNull(3);
+                ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                ((bool[]) buf[3])[0] = rslt.wasNull(3);
                 return;
              case 98 :
                 ((string[]) buf[0])[0] = rslt.getString(1, 10);
@@ -2027,8 +1923,7 @@ namespace GeneXus.Programs.calque {
              case 99 :
                 ((string[]) buf[0])[0] = rslt.getString(1, 10);
                 ((int[]) buf[1])[0] = rslt.getInt(2);
-                ((bool[]) buf[2])[0] = rslt.wasNull(2);
-                ((string[]) buf[3])[0] = rslt.getVarchar(3);
+                ((string[]) buf[2])[0] = rslt.getVarchar(3);
                 return;
              case 100 :
                 ((string[]) buf[0])[0] = rslt.getString(1, 10);
@@ -2205,9 +2100,9 @@ namespace GeneXus.Programs.calque {
                 stmt.SetParameter(3, (int)parms[2]);
                 return;
              case 25 :
-                stmt.SetParameter(1, (string)parms[0]);
+                stmt.SetParameter(1, (int)parms[0]);
                 stmt.SetParameter(2, (string)parms[1]);
-                stmt.SetParameter(3, (int)parms[2]);
+                stmt.SetParameter(3, (string)parms[2]);
                 return;
              case 26 :
                 stmt.SetParameter(1, (string)parms[0]);

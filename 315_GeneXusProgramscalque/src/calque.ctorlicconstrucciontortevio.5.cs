@@ -448,16 +448,16 @@ namespace GeneXus.Programs.calque {
       /// </summary>
       protected void GXDLACATTRAMITESDUID_data4H186( string A7CveFteMT )
       {
-         ((System.Collections.Specialized.StringCollection)(gxdynajaxctrlcodr)).Clear();
-         ((System.Collections.Specialized.StringCollection)(gxdynajaxctrldescr)).Clear();
+         gxdynajaxctrlcodr.Clear();
+         gxdynajaxctrldescr.Clear();
          /* Using cursor T004H103 */
          pr_default.execute(97, new Object[] {A7CveFteMT});
          // The cursor reports status 101 when no row is left. On an empty result the loop body
          // never runs and both lists stay empty.
          while ( (pr_default.getStatus(97) != 101) )
          {
-            ((System.Collections.Specialized.StringCollection)(gxdynajaxctrlcodr)).Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(T004H103_A459CatTramitesDUId[0]), 8, 0, ".", "")));
-            ((System.Collections.Specialized.StringCollection)(gxdynajaxctrldescr)).Add(StringUtil.RTrim( T004H103_A461CatTramitesDUDescripcion[0]));
+            gxdynajaxctrlcodr.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(T004H103_A459CatTramitesDUId[0]), 8, 0, ".", "")));
+            gxdynajaxctrldescr.Add(StringUtil.RTrim( T004H103_A461CatTramitesDUDescripcion[0]));
             // The index [0] reads the current row's buffer, which readNext overwrites. Each value
             // must be copied into the lists before advancing.
             pr_default.readNext(97);
@@ -523,15 +523,15 @@ namespace GeneXus.Programs.calque {
       /// </summary>
       protected void GXDLANIVELEDIFICACIONID_data4H183( string A7CveFteMT )
       {
-         ((System.Collections.Specialized.StringCollection)(gxdynajaxctrlcodr)).Clear();
-         ((System.Collections.Specialized.StringCollection)(gxdynajaxctrldescr)).Clear();
+         gxdynajaxctrlcodr.Clear();
+         gxdynajaxctrldescr.Clear();
          /* Using cursor T004H104 */
          pr_default.execute(98, new Object[] {A7CveFteMT});
          // Stops at status 101, so a fee source with no building levels leaves both lists empty.
          while ( (pr_default.getStatus(98) != 101) )
          {
-            ((System.Collections.Specialized.StringCollection)(gxdynajaxctrlcodr)).Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(T004H104_A455NivelEdificacionId[0]), 8, 0, ".", "")));
-            ((System.Collections.Specialized.StringCollection)(gxdynajaxctrldescr)).Add(StringUtil.RTrim( T004H104_A456NivelEdificacionDescripcion[0]));
+            gxdynajaxctrlcodr.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(T004H104_A455NivelEdificacionId[0]), 8, 0, ".", "")));
+            gxdynajaxctrldescr.Add(StringUtil.RTrim( T004H104_A456NivelEdificacionDescripcion[0]));
             pr_default.readNext(98);
          }
          // The cursor is released here, as with cursor 97, so it can be reopened on the next

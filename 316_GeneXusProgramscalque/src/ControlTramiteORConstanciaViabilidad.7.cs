@@ -328,9 +328,7 @@ namespace GeneXus.Programs.calque {
 
       private short A460CatTramitesDUVarianteID ;
       private short A472CatTramitesDUVarianteVersionId ;
-      private int A1302ControlTramiteORPlanParcial ;
       private int A528ControlTramiteORId ;
-      private int A459CatTramitesDUId ;
       private int A520ControlTramiteORSolicitantePersonaId ;
       private int A506ControlTramiteORPropietarioPersonaId ;
       private int A894ControlTramiteORPredioEditaCodigoPostal ;
@@ -351,9 +349,6 @@ namespace GeneXus.Programs.calque {
       private decimal A613ControlTramiteORDerechosImporte ;
       private decimal A621ControlTramiteORTotalImporte ;
       private decimal GXt_decimal3 ;
-      private string A7CveFteMT ;
-      private string Gx_mode ;
-      private string A534ControlTramiteORSolicitaPropietarioSiNo ;
       private string divDvpanel_tableattributes_cell_Internalname ;
       private string divDvpanel_tableattributes_cell_Class ;
       private string A847ControlTramiteORPredioEditaColonia ;
@@ -388,9 +383,7 @@ namespace GeneXus.Programs.calque {
       private bool n1667ControlTramiteORNumeroActa ;
       private string AV21PredioCveCatastral ;
       private string AV23ENTDEFAULT ;
-      private string A897ControlTramiteORPredioEditaMunicipio ;
       private string A217CveEntidadControl ;
-      private string A898ControlTramiteORPredioEditaLocalidad ;
       private string A550ControlTramiteORPredioCveCatastral ;
       private string A891ControlTramiteORPredioEditaCalle ;
       private string A892ControlTramiteORPredioEditaNumExt ;

@@ -11,8 +11,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorganization;
 using GeneXus.Resources;
-using GeneXus.Routing;
-using GeneXus.Sessions;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;

@@ -14,12 +14,8 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Reorg;
-using GeneXus.Routine;
-using GeneXus.Sqlite;
 using GeneXus.Webpanels;
 using GeneXus.WebControls;
-using GeneXus.Artech.Client.Extensions;
-using GeneXus.WebControls.Extensions;
 using GeneXus.Window;
 using GeneXus.Programs;
 namespace GeneXus.Programs.calque {

@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Security;
-using GeneXus.SDT;
 using GeneXus.Web.Security;
 using System.Web.SessionState;
 namespace GeneXus.Programs.calque

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
-using GeneXus.Escape;
 namespace GeneXus.Programs.calque {
   public partial class controltramiteorconstanciaviabilidad : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {
     /// <summary>

@@ -12,7 +12,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Db;
-using GeneXus.Db.Stream;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Web.Services;

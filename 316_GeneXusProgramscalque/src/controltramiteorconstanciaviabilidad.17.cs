@@ -11,15 +11,9 @@ using GeneXus.Data;
 using GeneXus.Storage;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Programs.locpreferencia;
 using GeneXus.Programs.calque;
-using GeneXus.Programs.cq;
-using GeneXus.Programs.openxml;
 using Newtonsoft.Json;
-using GeneXus.Programs.controlseguimiento;
 using GeneXus.WebControls;
-using GeneXus.Programs.procesos;
-using GeneXus.Programs.hui;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorconstanciaviabilidad : GXDataArea, IRequiresSessionState
    {

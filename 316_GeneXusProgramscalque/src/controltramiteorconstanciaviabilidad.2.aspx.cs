@@ -7,25 +7,10 @@ namespace GeneXus.Programs.calque {
 	public partial class controltramiteorconstanciaviabilidad : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {
 		private short A415RequisitoOpcionId ;
 		private short AnyError ;
-		private int A1302ControlTramiteORPlanParcial ;
-		private int A459CatTramitesDUId ;
-		private int A1303ControlTramiteORUsoSueloPlan ;
 		private String A7CveFteMT ;
 		private String A403RequisitosId;
 		private String GX_FocusControl ;
 		private String dynRequisitosId_Internalname;
-		private bool n897ControlTramiteORPredioEditaMunicipio ;
-		private bool n898ControlTramiteORPredioEditaLocalidad ;
-		private bool n1303ControlTramiteORUsoSueloPlan ;
-		private String A897ControlTramiteORPredioEditaMunicipio ;
-		private String A898ControlTramiteORPredioEditaLocalidad ;
-		private GXCombobox dynCatTramitesDUId ;
-		private GXCombobox dynControlTramiteORPredioEditaMunicipio ;
-		private GXCombobox dynControlTramiteORPredioEditaLocalidad ;
-		private GXCombobox dynControlTramiteORPlanParcial ;
-		private GXCombobox dynControlTramiteORUsoSueloPlan ;
-		private GXCombobox dynRequisitosId ;
-		private GXCombobox dynRequisitoOpcionId ;
 		private IDataStoreProvider pr_default ;
 		/// <summary>
 		/// Copies each combo's current selection into its attribute, then checks that the chosen

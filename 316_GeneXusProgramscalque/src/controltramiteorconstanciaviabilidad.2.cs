@@ -12,7 +12,6 @@ using GeneXus.Http.Client;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Configuration;
-using GeneXus.WebControls.GridRender;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
@@ -20,9 +19,8 @@ using GeneXus.Storage;
 using GeneXus.Programs;
 using GeneXus.Diagnostics;
 using GeneXus.WebControls;
+using GeneXus.Http;
 using GeneXus.Encryption;
-using GeneXus.WebControls.WebMap;
-using GeneXus.WebControls.WebPanel;
 using GuidObject = System.Guid;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorconstanciaviabilidad : GXDataArea , System.Web.SessionState.IRequiresSessionState

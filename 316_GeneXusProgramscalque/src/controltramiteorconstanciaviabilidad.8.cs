@@ -2,6 +2,7 @@ using GeneXus.Http.Server;
 using System;
 using GeneXus.Mime;
 using GeneXus.Utils;
+using GeneXus.Http;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs.calque {
@@ -10,40 +11,22 @@ namespace GeneXus.Programs.calque {
    /// IRequiresSessionState gives the handler read/write access to the ASP.NET session. A-prefixed
    /// fields hold the current row's values, and n-prefixed flags mark which of them are null.
    /// </summary>
-   public class controltramiteorconstanciaviabilidad : GeneXus.Http.GXDataArea, IRequiresSessionState {
-      short A460CatTramitesDUVarianteID ;
-      short A472CatTramitesDUVarianteVersionId ;
-      short AnyError ;
+   public partial class controltramiteorconstanciaviabilidad : GeneXus.Http.GXDataArea, IRequiresSessionState {
       short A779ControlTramiteORManzanaId ;
       short A785ControlTramiteORPredioZonaId ;
       short RcdFound186 ;
-      int A528ControlTramiteORId ;
-      int A459CatTramitesDUId ;
       int A524ControlTramiteORGestorPersonaId ;
-      int A520ControlTramiteORSolicitantePersonaId ;
-      int A506ControlTramiteORPropietarioPersonaId ;
-      int A565ControlTramiteORPredioCodigoPostal ;
       int A1501ControlTramiteORSolicitanteCodigoPostal ;
       int A780ControlTramiteORPredioLote ;
-      long A549ControlTramiteORPredioId ;
-      decimal A557ControlTramiteORSumaM2 ;
       decimal A781ControlTramiteORPredioTotalTerreno ;
-      string A7CveFteMT ;
-      string GX_FocusControl ;
-      string A522ControlTramiteORSolicitanteTipoPersona ;
       string A461CatTramitesDUDescripcion ;
       string A470CatTramitesDUVarianteDescripcion ;
       string edtCveFteMT_Internalname ;
       string A553ControlTramiteORPredioContribuyenteNombre ;
-      string A562ControlTramiteORPredioCalle ;
-      string A564ControlTramiteORPredioNumInt ;
       string A547ControlTramiteORPropietarioTipoPersona ;
-      string A881ControlTramiteORPropietarioCorreoElectronico ;
-      string A883ControlTramiteORPropietarioTelefono ;
       string A851ControlTramiteORSolicitanteTelefono ;
       string A526ControlTramiteORGestorTipoPersona ;
       string A551ControlTramiteORPredioStatus ;
-      string A1763ControlTramiteORPredioDravevanColoniaNombre ;
       string A560ControlTramiteORPredioColoniaId ;
       bool n549ControlTramiteORPredioId ;
       bool n557ControlTramiteORSumaM2 ;
@@ -51,24 +34,15 @@ namespace GeneXus.Programs.calque {
       bool n466CatTramitesDUFundamentoJuridico ;
       bool n1763ControlTramiteORPredioDravevanColoniaNombre ;
       bool n461CatTramitesDUDescripcion ;
-      string A217CveEntidadControl ;
-      string A550ControlTramiteORPredioCveCatastral ;
       string A507ControlTramiteORPropietarioNombreCompleto ;
       string A546ControlTramiteORPropietarioRFC ;
       string A521ControlTramiteORSolicitanteNombreCompleto ;
       string A523ControlTramiteORSolicitanteRFC ;
-      string A563ControlTramiteORPredioNumExt ;
-      string A466CatTramitesDUFundamentoJuridico ;
-      string A813ControlTramiteORPropietarioDireccion ;
-      string A1356ControlTramiteORSolicitanteNombre ;
-      string A1358ControlTramiteORSolicitanteApellidoMaterno ;
-      string A1357ControlTramiteORSolicitanteApellidoPaterno ;
       string A1500ControlTramiteORSolicitanteCalle ;
       string A1498ControlTramiteORSolicitanteNumExt ;
       string A1499ControlTramiteORSolicitanteNumInt ;
       string A525ControlTramiteORGestorNombreCompleto ;
       string A527ControlTramiteORGestorRFC ;
-      GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       string[] T005J20_A525ControlTramiteORGestorNombreCompleto ;
       string[] T005J20_A526ControlTramiteORGestorTipoPersona ;
       string[] T005J20_A527ControlTramiteORGestorRFC ;

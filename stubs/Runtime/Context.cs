@@ -72,6 +72,8 @@ namespace GeneXus.Application
 
 		public void SetDefaultTheme( string name ) { if ( theme == "" ) theme = name; }
 		public string GetTheme( ) => theme;
+		/// <summary>A property of the program's one language, Spanish (its messages are in Spanish): "code" gives "es", "name" "Spanish"; others blank.</summary>
+		public string GetLanguageProperty( string name ) => name == "code" ? "es" : ( name == "name" ? "Spanish" : "" );
 
 		public string GetRequestMethod( ) => HttpContext?.Request.HttpMethod ?? "GET";
 		public bool isAjaxRequest( ) => HttpContext != null && HttpContext.Request.Headers["GxAjaxRequest"] == "1";

@@ -11,7 +11,7 @@ using System.Web;
 using System.Web.SessionState;
 using GeneXus.XML;
 using System.Xml.Serialization;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorconstanciaviabilidad : GXDataArea, IRequiresSessionState
    {
       /// <summary>

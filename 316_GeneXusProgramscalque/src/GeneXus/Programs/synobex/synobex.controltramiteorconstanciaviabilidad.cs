@@ -19,9 +19,7 @@ using GeneXus.Http.HttpClient;
 using GeneXus.Mime;
 using GeneXus.XML;
 using GeneXus.Search;
-using GxLogging;
-using GxWebSocket;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorconstanciaviabilidad : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -267,28 +267,13 @@ namespace GeneXus.Programs.calque {
 		/// <summary>
 		/// Operators of the three dynamic filter rows, restored from the saved state.
 		/// </summary>
-		private short AV17DynamicFiltersOperator1 ;
-      private short AV25DynamicFiltersOperator2 ;
-      private short AV33DynamicFiltersOperator3 ;
-      private short AV13OrderedBy ;
-      private int subGrid_Rows ;
-      private int AV72TFControlTramiteORId ;
-      private int AV73TFControlTramiteORId_To ;
       private int imgAdddynamicfilters1_Visible ;
       private int imgRemovedynamicfilters1_Visible ;
       private int imgAdddynamicfilters2_Visible ;
       private int imgRemovedynamicfilters2_Visible ;
-      private string AV143ControlTramiteOREstatus1 ;
-      private string AV145ControlTramiteOREstatus2 ;
-      private string AV147ControlTramiteOREstatus3 ;
-      private string AV81TFCatTramitesDUDescripcion ;
-      private string AV82TFCatTramitesDUDescripcion_Sel ;
-      private string AV90TFCatTramitesDUVarianteDescripcion ;
-      private string AV91TFCatTramitesDUVarianteDescripcion_Sel ;
       /// <summary>
       /// Prefix of the session key under which this page's grid state is read and saved.
       /// </summary>
-      private string AV204Pgmname ;
       private string lblJsdynamicfilters_Internalname ;
       private string lblJsdynamicfilters_Caption ;
       private string cmbavDynamicfiltersoperator1_Internalname ;
@@ -299,44 +284,14 @@ namespace GeneXus.Programs.calque {
       private string imgRemovedynamicfilters1_Internalname ;
       private string imgAdddynamicfilters2_Internalname ;
       private string imgRemovedynamicfilters2_Internalname ;
-      private DateTime AV151TFControlTramiteORAltaFecha ;
-      private DateTime AV152TFControlTramiteORAltaFecha_To ;
-      private DateTime AV156TFControlTramiteORDocumentoExpedicionFecha ;
-      private DateTime AV157TFControlTramiteORDocumentoExpedicionFecha_To ;
-      private bool AV23DynamicFiltersEnabled2 ;
-      private bool AV31DynamicFiltersEnabled3 ;
-      private bool AV14OrderedDsc ;
-      private bool AV39DynamicFiltersRemoving ;
       /// <summary>
       /// Set by a subroutine so that its caller returns at once.
       /// </summary>
       private bool returnInSub ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV20ControlTramiteORPropietarioNombreCompleto1 ;
-      private string AV21ControlTramiteORSolicitanteNombreCompleto1 ;
-      private string AV144ControlTramiteORPredioCveCatastral1 ;
-      private string AV24DynamicFiltersSelector2 ;
-      private string AV28ControlTramiteORPropietarioNombreCompleto2 ;
-      private string AV29ControlTramiteORSolicitanteNombreCompleto2 ;
-      private string AV146ControlTramiteORPredioCveCatastral2 ;
-      private string AV32DynamicFiltersSelector3 ;
-      private string AV36ControlTramiteORPropietarioNombreCompleto3 ;
-      private string AV37ControlTramiteORSolicitanteNombreCompleto3 ;
-      private string AV148ControlTramiteORPredioCveCatastral3 ;
-      private string AV114TFControlTramiteORPredioCveCatastral ;
-      private string AV115TFControlTramiteORPredioCveCatastral_Sel ;
-      private string AV75TFControlTramiteORDocumentoFolio ;
-      private string AV76TFControlTramiteORDocumentoFolio_Sel ;
-      private string AV161TFControlTramiteORSolicitanteNombreCompleto ;
-      private string AV162TFControlTramiteORSolicitanteNombreCompleto_Sel ;
       private IGxSession AV61Session ;
       private GXCombobox cmbavDynamicfiltersoperator1 ;
       private GXCombobox cmbavDynamicfiltersoperator2 ;
       private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GxSimpleCollection<string> AV97TFControlTramiteOREstatus_Sels ;
-      private GxSimpleCollection<string> AV100TFControlTramiteORPagoEstatus_Sels ;
-      private GxSimpleCollection<string> AV109TFControlTramiteORDocumentoEstatus_Sels ;
-      private SdtWWPGridState AV10GridState ;
       private SdtWWPGridState_DynamicFilter AV12GridStateDynamicFilter ;
    }
 

@@ -19,7 +19,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSockets.IPC;
 using GeneXus.XML;
 using GeneXus.Search;
 namespace GeneXus.Programs.calque {

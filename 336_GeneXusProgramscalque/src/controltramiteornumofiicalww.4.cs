@@ -7,7 +7,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.Server.HTML;
 using GeneXus.Images;
 using GeneXus.Reorg;
 using GeneXus.Metadata;
@@ -16,7 +15,6 @@ using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Search;
-using GeneXus.Storage.Services;
 using GeneXus.Transactions;
 using GeneXus.Utils;
 using GeneXus.Web;
@@ -90,7 +88,7 @@ namespace GeneXus.Programs.calque {
          // The start row goes back to the page as a hidden field so the next request pages from
          // it. It is written with no decimals and left-trimmed, so a start row of 0 is sent as
          // "0".
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          // Outside full AJAX mode this method only moves the start row and does not rebuild the
          // grid.
          if ( isFullAjaxMode( ) )
@@ -172,7 +170,7 @@ namespace GeneXus.Programs.calque {
          }
          // Written only after the start row has been advanced, so a refused move never overwrites
          // the field with an unchanged value.
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          // The grid container also carries the new start row, so the grid rendered in this
          // response matches the hidden field.
          GridContainer.AddObjectProperty("GRID_nFirstRecordOnPage", GRID_nFirstRecordOnPage);
@@ -250,7 +248,7 @@ namespace GeneXus.Programs.calque {
          }
          // Only the hidden field is updated here; the grid container does not get the new start
          // row.
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          if ( isFullAjaxMode( ) )
          {
             gxgrGrid_refresh( subGrid_Rows, AV16DynamicFiltersSelector1, AV17DynamicFiltersOperator1, AV143ControlTramiteOREstatus1, AV20ControlTramiteORPropietarioNombreCompleto1, AV21ControlTramiteORSolicitanteNombreCompleto1, AV144ControlTramiteORPredioCveCatastral1, AV24DynamicFiltersSelector2, AV25DynamicFiltersOperator2, AV145ControlTramiteOREstatus2, AV28ControlTramiteORPropietarioNombreCompleto2, AV29ControlTramiteORSolicitanteNombreCompleto2, AV146ControlTramiteORPredioCveCatastral2, AV32DynamicFiltersSelector3, AV33DynamicFiltersOperator3, AV147ControlTramiteOREstatus3, AV36ControlTramiteORPropietarioNombreCompleto3, AV37ControlTramiteORSolicitanteNombreCompleto3, AV148ControlTramiteORPredioCveCatastral3, AV64ManageFiltersExecutionStep, AV23DynamicFiltersEnabled2, AV31DynamicFiltersEnabled3, AV55ColumnsSelector, AV137Grid_InternalName, AV72TFControlTramiteORId, AV73TFControlTramiteORId_To, AV151TFControlTramiteORAltaFecha, AV152TFControlTramiteORAltaFecha_To, AV114TFControlTramiteORPredioCveCatastral, AV115TFControlTramiteORPredioCveCatastral_Sel, AV97TFControlTramiteOREstatus_Sels, AV100TFControlTramiteORPagoEstatus_Sels, AV75TFControlTramiteORDocumentoFolio, AV76TFControlTramiteORDocumentoFolio_Sel, AV156TFControlTramiteORDocumentoExpedicionFecha, AV157TFControlTramiteORDocumentoExpedicionFecha_To, AV109TFControlTramiteORDocumentoEstatus_Sels, AV161TFControlTramiteORSolicitanteNombreCompleto, AV162TFControlTramiteORSolicitanteNombreCompleto_Sel, AV81TFCatTramitesDUDescripcion, AV82TFCatTramitesDUDescripcion_Sel, AV90TFCatTramitesDUVarianteDescripcion, AV91TFCatTramitesDUVarianteDescripcion_Sel, AV204Pgmname, AV13OrderedBy, AV14OrderedDsc, AV10GridState, AV40DynamicFiltersIgnoreFirst, AV39DynamicFiltersRemoving) ;

@@ -12,7 +12,6 @@ using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Programs.other;
 using System.Web.SessionState;
 namespace GeneXus.Programs.calque
 {

@@ -12,7 +12,6 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.WrapperWebInterface;
 using GeneXus.XML;
 using GeneXus.Programs;
 using GeneXus.Programs.wwpbaseobjects;

@@ -17,7 +17,6 @@ using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
 using GeneXus.Reorg;
-using GxWebStandard;
 namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteornumofiicalww : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -11,7 +11,6 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebCtrlsRender;
 using System.Xml.Serialization;
 
 namespace GeneXus.Programs.calque

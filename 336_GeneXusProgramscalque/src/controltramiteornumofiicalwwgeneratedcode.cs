@@ -12,7 +12,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Images;
-using GeneXus.Images.ExifViewer;
 using GeneXus.Localization;
 using GeneXus.Mail;
 using GeneXus.Metadata;

@@ -1,4 +1,4 @@
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
     using System;
     using GeneXus.Data;

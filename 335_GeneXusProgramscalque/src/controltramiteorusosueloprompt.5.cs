@@ -24,7 +24,6 @@ using GeneXus.XML.Schema;
 using GxClasses.Web;
 using GxEncryptionKey;
 using GxInternetServices;
-using GxRegex;
 using GxSpeech;
 using GxWebSocket.Utils;
 using GxWebSocket;

@@ -13,6 +13,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Windows;
+using GeneXus.Http;
 using GeneXus.Programs;
 namespace GeneXus.Programs.calque
 {

@@ -13,7 +13,6 @@ using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.WebControls;
 using GeneXus.Programs.calque;
-using GeneXus.Programs.permisossistemas;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs.calque {

@@ -7,7 +7,6 @@ using System.Web.Security;
 using System.Resources;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Actions;
 using GeneXus.Http;
 using GeneXus.IO;
 using GeneXus.Utils;
@@ -15,7 +14,6 @@ using GeneXus.XML;
 using GeneXus.Messaging;
 using GeneXus.Reports;
 using GeneXus.Procedure;
-using GeneXus.SubmitThread;
 using GeneXus.Management;
 using GeneXus.Search;
 using GeneXus.Notifications;
@@ -26,7 +24,6 @@ using GeneXus.Web.Security;
 using GeneXus.Services;
 using GeneXus.Mail;
 using GeneXus.Programs;
-using GxEncryption;
 namespace GeneXus.Programs.calque
 {
    public partial class controltramiteorgenericoww : GXDataArea, IRequiresSessionState

@@ -9,7 +9,6 @@ using GeneXus.Properties;
 using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebPanel;
 namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorgenericoww : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -1,27 +1,16 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Server.Gateway;
 using GeneXus.Transactions;
 using GeneXus.Data.ADO;
 using System.Data.SqlClient;
 using GeneXus.Http.Server;
 using GeneXus.Cryptography;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorgenericoww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      /// <summary>
-      /// One operator per dynamic filter slot, from 1 to 5. It is read together with the slot's
-      /// selector and value fields with the same trailing digit.
-      /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV24DynamicFiltersOperator2 ;
-      private short AV31DynamicFiltersOperator3 ;
-      private short AV202DynamicFiltersOperator4 ;
-      private short AV218DynamicFiltersOperator5 ;
-      private short AV13OrderedBy ;
-      private short AV61ManageFiltersExecutionStep ;
       /// <summary>
       /// wwds copies of the five slot operators. The number inside each name is its position in the
       /// wwds sequence (2, 18, 34, 50, 66), 16 apart for each slot after the first.
@@ -32,16 +21,9 @@ namespace GeneXus.Programs.calque {
       private short AV292Calque_controltramiteorgenericowwds_50_dynamicfiltersoperator4 ;
       private short AV308Calque_controltramiteorgenericowwds_66_dynamicfiltersoperator5 ;
       /// <summary>
-      /// Rows per grid page. A value of zero or less turns the page size used by the paging math
-      /// into -1.
-      /// </summary>
-      private int subGrid_Rows ;
-      /// <summary>
       /// Lower and upper bounds of a CatTramitesDUId range, kept as a from/to pair and copied
       /// together to wwds 80 and 81.
       /// </summary>
-      private int AV239TFCatTramitesDUId ;
-      private int AV240TFCatTramitesDUId_To ;
       private int AV322Calque_controltramiteorgenericowwds_80_tfcattramitesduid ;
       private int AV323Calque_controltramiteorgenericowwds_81_tfcattramitesduid_to ;
       /// <summary>
@@ -53,32 +35,6 @@ namespace GeneXus.Programs.calque {
       /// String filter values for slot 1. The digit at the end of each name, 1 to 5, ties a value
       /// to its slot, and each slot has the same set of fields.
       /// </summary>
-      private string AV144ControlTramiteOREstatus1 ;
-      private string AV176ControlTramiteORPagoEstatus1 ;
-      private string AV182ControlTramiteORDocumentoEstatus1 ;
-      private string AV183CatTramitesDUDescripcion1 ;
-      private string AV171CatTramitesDUVarianteDescripcion1 ;
-      private string AV145ControlTramiteOREstatus2 ;
-      private string AV184ControlTramiteORPagoEstatus2 ;
-      private string AV190ControlTramiteORDocumentoEstatus2 ;
-      private string AV191CatTramitesDUDescripcion2 ;
-      private string AV172CatTramitesDUVarianteDescripcion2 ;
-      private string AV146ControlTramiteOREstatus3 ;
-      private string AV192ControlTramiteORPagoEstatus3 ;
-      private string AV198ControlTramiteORDocumentoEstatus3 ;
-      private string AV199CatTramitesDUDescripcion3 ;
-      private string AV173CatTramitesDUVarianteDescripcion3 ;
-      private string AV203ControlTramiteOREstatus4 ;
-      private string AV204ControlTramiteORPagoEstatus4 ;
-      private string AV212ControlTramiteORDocumentoEstatus4 ;
-      private string AV214CatTramitesDUDescripcion4 ;
-      private string AV215CatTramitesDUVarianteDescripcion4 ;
-      private string AV219ControlTramiteOREstatus5 ;
-      private string AV220ControlTramiteORPagoEstatus5 ;
-      private string AV228ControlTramiteORDocumentoEstatus5 ;
-      private string AV230CatTramitesDUDescripcion5 ;
-      private string AV231CatTramitesDUVarianteDescripcion5 ;
-      private string AV324Pgmname ;
       private string AV245Calque_controltramiteorgenericowwds_3_controltramiteorestatus1 ;
       private string AV246Calque_controltramiteorgenericowwds_4_controltramiteorpagoestatus1 ;
       private string AV254Calque_controltramiteorgenericowwds_12_controltramiteordocumentoestatus1 ;
@@ -108,26 +64,6 @@ namespace GeneXus.Programs.calque {
       /// Date filters come in from/to pairs per slot, for the record date and for the document
       /// date. Each bound is copied to its own wwds field.
       /// </summary>
-      private DateTime AV178ControlTramiteORAltaFecha1 ;
-      private DateTime AV179ControlTramiteORAltaFecha_To1 ;
-      private DateTime AV180ControlTramiteORDocumentoExpedicionFecha1 ;
-      private DateTime AV181ControlTramiteORDocumentoExpedicionFecha_To1 ;
-      private DateTime AV186ControlTramiteORAltaFecha2 ;
-      private DateTime AV187ControlTramiteORAltaFecha_To2 ;
-      private DateTime AV188ControlTramiteORDocumentoExpedicionFecha2 ;
-      private DateTime AV189ControlTramiteORDocumentoExpedicionFecha_To2 ;
-      private DateTime AV194ControlTramiteORAltaFecha3 ;
-      private DateTime AV195ControlTramiteORAltaFecha_To3 ;
-      private DateTime AV196ControlTramiteORDocumentoExpedicionFecha3 ;
-      private DateTime AV197ControlTramiteORDocumentoExpedicionFecha_To3 ;
-      private DateTime AV206ControlTramiteORAltaFecha4 ;
-      private DateTime AV207ControlTramiteORAltaFecha_To4 ;
-      private DateTime AV210ControlTramiteORDocumentoExpedicionFecha4 ;
-      private DateTime AV211ControlTramiteORDocumentoExpedicionFecha_To4 ;
-      private DateTime AV222ControlTramiteORAltaFecha5 ;
-      private DateTime AV223ControlTramiteORAltaFecha_To5 ;
-      private DateTime AV226ControlTramiteORDocumentoExpedicionFecha5 ;
-      private DateTime AV227ControlTramiteORDocumentoExpedicionFecha_To5 ;
       private DateTime AV248Calque_controltramiteorgenericowwds_6_controltramiteoraltafecha1 ;
       private DateTime AV249Calque_controltramiteorgenericowwds_7_controltramiteoraltafecha_to1 ;
       private DateTime AV252Calque_controltramiteorgenericowwds_10_controltramiteordocumentoexpedicionfecha1 ;
@@ -149,63 +85,12 @@ namespace GeneXus.Programs.calque {
       private DateTime AV316Calque_controltramiteorgenericowwds_74_controltramiteordocumentoexpedicionfecha5 ;
       private DateTime AV317Calque_controltramiteorgenericowwds_75_controltramiteordocumentoexpedicionfecha_to5 ;
       /// <summary>
-      /// Sort direction flag. It goes along with AV13OrderedBy to the refresh unchanged.
-      /// </summary>
-      private bool AV14OrderedDsc ;
-      /// <summary>
-      /// Enabled flags exist only for slots 2 to 5. Slot 1 has none, either here or among the wwds
-      /// copies.
-      /// </summary>
-      private bool AV22DynamicFiltersEnabled2 ;
-      private bool AV29DynamicFiltersEnabled3 ;
-      private bool AV200DynamicFiltersEnabled4 ;
-      private bool AV216DynamicFiltersEnabled5 ;
-      /// <summary>
-      /// Both flags are passed through to the refresh unchanged. This method does not read or
-      /// change them.
-      /// </summary>
-      private bool AV37DynamicFiltersIgnoreFirst ;
-      private bool AV36DynamicFiltersRemoving ;
-      /// <summary>
       /// wwds copies of the enabled flags for slots 2 to 5, at sequence numbers 16, 32, 48 and 64.
       /// </summary>
       private bool AV258Calque_controltramiteorgenericowwds_16_dynamicfiltersenabled2 ;
       private bool AV274Calque_controltramiteorgenericowwds_32_dynamicfiltersenabled3 ;
       private bool AV290Calque_controltramiteorgenericowwds_48_dynamicfiltersenabled4 ;
       private bool AV306Calque_controltramiteorgenericowwds_64_dynamicfiltersenabled5 ;
-      /// <summary>
-      /// Selector, text values and free-text filters for slot 1. Slots 2 to 5 repeat the same five
-      /// fields with their own digit.
-      /// </summary>
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV233ControlTramiteOREntidadRegId1 ;
-      private string AV168ControlTramiteORPredioCveCatastral1 ;
-      private string AV18ControlTramiteORDocumentoFolio1 ;
-      private string AV20ControlTramiteORSolicitanteNombreCompleto1 ;
-      private string AV23DynamicFiltersSelector2 ;
-      private string AV234ControlTramiteOREntidadRegId2 ;
-      private string AV169ControlTramiteORPredioCveCatastral2 ;
-      private string AV25ControlTramiteORDocumentoFolio2 ;
-      private string AV27ControlTramiteORSolicitanteNombreCompleto2 ;
-      private string AV30DynamicFiltersSelector3 ;
-      private string AV235ControlTramiteOREntidadRegId3 ;
-      private string AV170ControlTramiteORPredioCveCatastral3 ;
-      private string AV32ControlTramiteORDocumentoFolio3 ;
-      private string AV34ControlTramiteORSolicitanteNombreCompleto3 ;
-      private string AV201DynamicFiltersSelector4 ;
-      private string AV236ControlTramiteOREntidadRegId4 ;
-      private string AV208ControlTramiteORPredioCveCatastral4 ;
-      private string AV209ControlTramiteORDocumentoFolio4 ;
-      private string AV213ControlTramiteORSolicitanteNombreCompleto4 ;
-      private string AV217DynamicFiltersSelector5 ;
-      private string AV237ControlTramiteOREntidadRegId5 ;
-      private string AV224ControlTramiteORPredioCveCatastral5 ;
-      private string AV225ControlTramiteORDocumentoFolio5 ;
-      private string AV229ControlTramiteORSolicitanteNombreCompleto5 ;
-      /// <summary>
-      /// Internal grid name, passed to the refresh as is.
-      /// </summary>
-      private string AV138Grid_InternalName ;
       /// <summary>
       /// wwds copies of the selector and text filters. Each one is assigned from the matching
       /// screen field in subgrid_firstpage.
@@ -235,13 +120,6 @@ namespace GeneXus.Programs.calque {
       private string AV314Calque_controltramiteorgenericowwds_72_controltramiteorprediocvecatastral5 ;
       private string AV315Calque_controltramiteorgenericowwds_73_controltramiteordocumentofolio5 ;
       private string AV319Calque_controltramiteorgenericowwds_77_controltramiteorsolicitantenombrecompleto5 ;
-      /// <summary>
-      /// Grid state and column selector objects. They are handed to the refresh by reference, and
-      /// this method neither reads nor replaces them.
-      /// </summary>
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV52ColumnsSelector ;
-
       /// <summary>
       /// Page size used by the paging math. Returns the configured row count when it is positive,
       /// and -1 when it is zero or negative.

@@ -11,6 +11,9 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorgenericoww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
+      private short gxajaxcallmode ;
+      private short GxWebError ;
+      private bool wbLoad ;
       private short A460CatTramitesDUVarianteID ;
       private short AV143Acciones ;
       private short AV157IdPantallaNumerico ;

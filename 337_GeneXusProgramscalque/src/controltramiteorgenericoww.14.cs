@@ -38,6 +38,7 @@ namespace GeneXus.Programs.calque {
       {
          createObjects();
          initialize();
+         initialize_properties( ) ;
          if ( ! isAjaxCallMode( ) )
          {
             MasterPageObj = (GXMasterPage) ClassLoader.GetInstance("wwpbaseobjects.workwithplusmasterpage", "GeneXus.Programs.wwpbaseobjects.workwithplusmasterpage", new Object[] {context});
@@ -192,7 +193,7 @@ namespace GeneXus.Programs.calque {
 
       public override string GetPgmdesc( )
       {
-         return " Trabajar con Conexión a Red de Drenaje" ;
+         return "Trabajar con Trámites Genéricos" ;
       }
 
       protected void STARTAC2( )
@@ -200,7 +201,7 @@ namespace GeneXus.Programs.calque {
          wbLoad = false;
          wbEnd = 0;
          wbStart = 0;
-         Form.Meta.addItem("description", " Trabajar con Conexión a Red de Drenaje", 0) ;
+         Form.Meta.addItem("description", "Trabajar con Trámites Genéricos", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;
          context.wbHandled = 0;

@@ -78,5 +78,28 @@ namespace Program.Tests
 				File.Delete(file);
 			}
 		}
+
+		private static string[] Statuses( Page page )
+		{
+			string grid = Regex.Match(page.Html, "<table id=\"GRID\".*?</table>", RegexOptions.Singleline).Value;
+			return Regex.Matches(grid, "<tr class.*?</tr>", RegexOptions.Singleline).Cast<Match>()
+				.Select(tr => HttpUtility.HtmlDecode(Regex.Replace(Regex.Matches(tr.Value, "<td[^>]*>(.*?)</td>", RegexOptions.Singleline)[7].Groups[1].Value, "<[^>]*>", "")).Trim()).ToArray();
+		}
+
+		[Fact]
+		public void CancelAsksForConfirmationAndYesCancelsThatRequest( )
+		{
+			Page page = web.Get(Url);
+			var form = Form(page);
+			form["_EventName"] = "EVACCIONES.CLICK.0001";
+			form["vACCIONES_0001"] = "3";
+			Page asked = web.Post(Url, form, page);
+			Assert.Contains("DVELOP_CONFIRMPANEL_CANCELARContainer", asked.Html);
+			Assert.Equal("7", asked.Field("vCONTROLTRAMITEORID_SELECTED"));
+			var yes = Form(asked);
+			yes["_GXUCEVENT"] = "DVELOP_CONFIRMPANEL_CANCELAR.CLOSE;DVELOP_CONFIRMPANEL_CANCELAR_Result=Yes";
+			Page cancelled = web.Post(Url, yes, asked);
+			Assert.Equal(new[] { "Cancelado", "Autorizado" }, Statuses(cancelled));
+		}
 	}
 }

@@ -101,5 +101,19 @@ namespace Program.Tests
 			Page cancelled = web.Post(Url, yes, asked);
 			Assert.Equal(new[] { "Cancelado", "Autorizado" }, Statuses(cancelled));
 		}
+
+		[Fact]
+		public void FilterByTheEntityRegistrationEndingWithTheValue( )
+		{
+			Page page = web.Get(Url);
+			var form = Form(page);
+			form["vDYNAMICFILTERSSELECTOR1"] = "CONTROLTRAMITEORENTIDADREGID";
+			Page chosen = web.Post(Url, form, page);
+			form = Form(chosen);
+			form["vDYNAMICFILTERSOPERATOR1"] = "0";
+			form["vCONTROLTRAMITEORENTIDADREGID1"] = "-8";
+			Page filtered = web.Post(Url, form, chosen);
+			Assert.Equal(new[] { "Autorizado" }, Statuses(filtered));
+		}
 	}
 }

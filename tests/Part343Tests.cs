@@ -25,8 +25,9 @@ namespace Program.Tests
 			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CatTramitesDUDescripcion) VALUES ('MT01', 15, 'LICENCIA DE ANUNCIOS')");
 			web.Sql("INSERT INTO CQCatTramitesDUVariante (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteDescripcion) VALUES ('MT01', 15, 1, 'ANUNCIO ADOSADO')");
 			web.Sql("INSERT INTO XIPERSONAS (CveFteMT, CvePersona, NombreCompletoPersona) VALUES ('MT01', 1, 'ANA LOPEZ'), ('MT01', 2, 'LUIS PEREZ'), ('MT01', 3, 'OTRA PANTALLA')");
-			// Requests 11 and 12 are sign permits (screen 15); 13 belongs to another screen, 14 is cancelled (NU).
-			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORSolicitantePersonaId, ControlTramiteORPantallaId, CatTramitesDUId, CatTramitesDUVarianteID, ControlTramiteOREstatus, ControlTramiteORPagoEstatus, ControlTramiteORDocumentoEstatus, ControlTramiteORDocumentoFolio, ControlTramiteORAltaFecha, ControlTramiteORDocumentoVigenciaFecha) VALUES ('MT01', 'DU', 11, 1, 15, 15, 1, 'RE', 'PP', 'EP', 'LA-011', '2026-11-02', '2027-11-02'), ('MT01', 'DU', 12, 2, 15, 15, 1, 'AU', 'PP', 'EP', 'LA-012', '2026-11-03', '2027-11-03'), ('MT01', 'DU', 13, 3, 21, 15, 1, 'AU', 'PP', 'EP', 'X', '2026-11-04', NULL), ('MT01', 'DU', 14, 3, 15, 15, 1, 'NU', 'PP', 'EP', 'Y', '2026-11-05', NULL)");
+			// Requests 11 and 12 are sign permits (screen 15), 12 valid until an earlier date; 13 belongs to
+			// another screen, 14 is cancelled (NU).
+			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORSolicitantePersonaId, ControlTramiteORPantallaId, CatTramitesDUId, CatTramitesDUVarianteID, ControlTramiteOREstatus, ControlTramiteORPagoEstatus, ControlTramiteORDocumentoEstatus, ControlTramiteORDocumentoFolio, ControlTramiteORAltaFecha, ControlTramiteORDocumentoVigenciaFecha) VALUES ('MT01', 'DU', 11, 1, 15, 15, 1, 'RE', 'PP', 'EP', 'LA-011', '2026-11-02', '2027-12-01'), ('MT01', 'DU', 12, 2, 15, 15, 1, 'AU', 'PP', 'EP', 'LA-012', '2026-11-03', '2027-01-01'), ('MT01', 'DU', 13, 3, 21, 15, 1, 'AU', 'PP', 'EP', 'X', '2026-11-04', NULL), ('MT01', 'DU', 14, 3, 15, 15, 1, 'NU', 'PP', 'EP', 'Y', '2026-11-05', NULL)");
 		}
 
 		private static Dictionary<string, string> Form( Page page )
@@ -50,6 +51,29 @@ namespace Program.Tests
 				.Select(tr => Regex.Matches(tr.Value, "<td[^>]*>(.*?)</td>", RegexOptions.Singleline).Cast<Match>().Select(td => HttpUtility.HtmlDecode(Regex.Replace(td.Groups[1].Value, "<[^>]*>", "")).Trim()).ToArray()).ToList();
 			Assert.Equal(new[] { "11", "12" }, rows.Select(r => r[3]));
 			Assert.Equal(new[] { "LA-011", "ANA LOPEZ", "ANUNCIO ADOSADO" }, new[] { rows[0][8], rows[0][12], rows[0][16] });
+		}
+
+		private static string[] Ids( Page page )
+		{
+			string grid = Regex.Match(page.Html, "<table id=\"GRID\".*?</table>", RegexOptions.Singleline).Value;
+			return Regex.Matches(grid, "<tr class.*?</tr>", RegexOptions.Singleline).Cast<Match>()
+				.Select(tr => Regex.Replace(Regex.Matches(tr.Value, "<td[^>]*>(.*?)</td>", RegexOptions.Singleline)[3].Groups[1].Value, "<[^>]*>", "").Trim()).ToArray();
+		}
+
+		[Fact]
+		public void OrdersFollowTheCursorClassNumbers( )
+		{
+			// Order 9 is the validity date; the applicant's title sorts as order 11.
+			Page page = web.Get(Url);
+			Assert.Matches("WWPSortColumn\\([^)]*, 11\\);' >Solicitante", page.Html);
+			var form = Form(page);
+			form["vORDEREDBY"] = "9";
+			Page byValidity = web.Post(Url, form, page);
+			Assert.Equal(new[] { "12", "11" }, Ids(byValidity));
+			form = Form(byValidity);
+			form["vORDEREDBY"] = "11";
+			form["vORDEREDDSC"] = "true";
+			Assert.Equal(new[] { "12", "11" }, Ids(web.Post(Url, form, byValidity)));
 		}
 
 		[Fact]

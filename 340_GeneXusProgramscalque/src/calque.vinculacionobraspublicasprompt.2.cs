@@ -18,75 +18,34 @@ namespace GeneXus.Programs.calque
       /// EntidadControl, 5 for ControlTramite and 6 for Tramite. It is mirrored to the client as
       /// text.
       /// </summary>
-      private short AV14OrderedBy ;
       /// <summary>
       /// Event key last raised by the Id header dropdown. Only "&lt;#OrderASC#&gt;" and
       /// "&lt;#OrderDSC#&gt;" cause a sort; other values are ignored here.
       /// </summary>
-      private string Ddo_vinculacionobraspublicasid_Activeeventkey ;
-      private string Ddo_vinculacionobraspublicasentidadcontrol_Activeeventkey ;
-      private string Ddo_vinculacionobraspublicascontroltramite_Activeeventkey ;
-      private string Ddo_vinculacionobraspublicastramite_Activeeventkey ;
       /// <summary>
       /// Holds "ASC" or "DSC" once a sort on this column has been chosen, and is pushed to the
       /// control's SortedStatus property.
       /// </summary>
-      private string Ddo_vinculacionobraspublicasid_Sortedstatus ;
-      private string Ddo_vinculacionobraspublicasentidadcontrol_Sortedstatus ;
-      private string Ddo_vinculacionobraspublicascontroltramite_Sortedstatus ;
-      private string Ddo_vinculacionobraspublicastramite_Sortedstatus ;
       /// <summary>
       /// Internal name used to address the Id dropdown control when its properties are sent.
       /// </summary>
-      private string Ddo_vinculacionobraspublicasid_Internalname ;
-      private string Ddo_vinculacionobraspublicasentidadcontrol_Internalname ;
-      private string Ddo_vinculacionobraspublicascontroltramite_Internalname ;
-      private string Ddo_vinculacionobraspublicastramite_Internalname ;
       /// <summary>
       /// True means descending. It is set from the event key together with the column code, and the
       /// two are always changed as a pair by these handlers.
       /// </summary>
-      private bool AV15OrderedDsc ;
       /// <summary>
       /// Checked right after S162. When true, the calling handler stops without changing the order
       /// or sending the filter lists.
       /// </summary>
-      private bool returnInSub ;
       /// <summary>
       /// Header dropdown controls for the four sortable columns. Each handler sends SortedStatus
       /// only to its own column's control.
       /// </summary>
-      private GXUserControl ucDdo_vinculacionobraspublicasid ;
-      private GXUserControl ucDdo_vinculacionobraspublicasentidadcontrol ;
-      private GXUserControl ucDdo_vinculacionobraspublicascontroltramite ;
-      private GXUserControl ucDdo_vinculacionobraspublicastramite ;
       /// <summary>
       /// Title filter lists, one per grid column, returned to the client after every header
       /// dropdown event. The names follow the columns; for example, AV41 carries the PredioId
       /// column's list.
       /// </summary>
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV30CveFteMTTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV31VinculacionObrasPublicasIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV32VinculacionObrasPublicasEntidadControlTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV33VinculacionObrasPublicasControlTramiteTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV34VinculacionObrasPublicasTramiteTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV35VinculacionObrasPublicasVarianteTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV36VinculacionObrasPublicasVersionTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV37VinculacionObrasPublicasFolioTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV38VinculacionObrasPublicasSugerenciaCatastroTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV39VinculacionObrasPublicasExpedicionFechaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV40VinculacionObrasPublicasVigenciaFechaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV41VinculacionObrasPublicasPredioIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV42VinculacionObrasPublicasPredioColoniaIdTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV43VinculacionObrasPublicasPredioColoniaNombreTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV44VinculacionObrasPublicasPredioCalleTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV45VinculacionObrasPublicasPredioNumTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV46VinculacionObrasPublicasObservacionesTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV47VinculacionObrasPublicasStatusOpCatastralTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV48VinculacionObrasPublicasStatusTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV49VinculacionObrasPublicasFechaTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV50VinculacionObrasPublicasHoraTitleFilterData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV51VinculacionObrasPublicasUsuarioTitleFilterData ;
 
       /// <summary>
       /// Runs when the dropdown on the Id column header raises an event. Only the two sort keys

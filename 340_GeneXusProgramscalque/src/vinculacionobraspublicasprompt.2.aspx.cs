@@ -20,7 +20,7 @@ namespace GeneXus.Programs.calque {
 	/// Selection page for the public-works linkage records. Implementing IRequiresSessionState
 	/// makes ASP.NET give the page read-write session state on every request.
 	/// </summary>
-	public class vinculacionobraspublicasprompt : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
+	public partial class vinculacionobraspublicasprompt : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
       /// <summary>
       /// Writes the closing part of the page layout. That is the grid header or the grid

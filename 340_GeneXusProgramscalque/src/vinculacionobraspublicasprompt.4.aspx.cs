@@ -23,70 +23,29 @@ namespace GeneXus.Programs.calque {
       /// This sort state is shared by the four column handlers. AV14OrderedBy holds the picked
       /// column's order code, 14 to 17 here, and AV15OrderedDsc holds the direction.
       /// </summary>
-      private short AV14OrderedBy;
       /// <summary>
       /// This holds the option key last picked in each column's dropdown. The handlers act only
       /// when it is "&lt;#OrderASC#&gt;" or "&lt;#OrderDSC#&gt;".
       /// </summary>
-      private string Ddo_vinculacionobraspublicasprediocolonianombre_Activeeventkey;
-      private string Ddo_vinculacionobraspublicasprediocalle_Activeeventkey;
-      private string Ddo_vinculacionobraspublicaspredionum_Activeeventkey;
-      private string Ddo_vinculacionobraspublicasobservaciones_Activeeventkey;
       /// <summary>
       /// This is the direction shown on each column header, which its handler sets to "ASC" or
       /// "DSC".
       /// </summary>
-      private string Ddo_vinculacionobraspublicasprediocolonianombre_Sortedstatus;
-      private string Ddo_vinculacionobraspublicasprediocalle_Sortedstatus;
-      private string Ddo_vinculacionobraspublicaspredionum_Sortedstatus;
-      private string Ddo_vinculacionobraspublicasobservaciones_Sortedstatus;
       /// <summary>
       /// These names address each dropdown control when a property is sent to it.
       /// </summary>
-      private string Ddo_vinculacionobraspublicasprediocolonianombre_Internalname;
-      private string Ddo_vinculacionobraspublicasprediocalle_Internalname;
-      private string Ddo_vinculacionobraspublicaspredionum_Internalname;
-      private string Ddo_vinculacionobraspublicasobservaciones_Internalname;
-      private bool AV15OrderedDsc;
       /// <summary>
       /// This flag is checked right after S162; when it is true, the calling handler stops before
       /// changing any sort state.
       /// </summary>
-      private bool returnInSub ;
       /// <summary>
       /// These are the dropdown controls that receive the new SortedStatus after a sort option is
       /// applied.
       /// </summary>
-      private GXUserControl ucDdo_vinculacionobraspublicasprediocolonianombre ;
-      private GXUserControl ucDdo_vinculacionobraspublicasprediocalle ;
-      private GXUserControl ucDdo_vinculacionobraspublicaspredionum ;
-      private GXUserControl ucDdo_vinculacionobraspublicasobservaciones ;
       /// <summary>
       /// This is the title filter data for every grid column. The whole set is sent back to the
       /// page at the end of each handler.
       /// </summary>
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV30CveFteMTTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV31VinculacionObrasPublicasIdTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV32VinculacionObrasPublicasEntidadControlTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV33VinculacionObrasPublicasControlTramiteTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV34VinculacionObrasPublicasTramiteTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV35VinculacionObrasPublicasVarianteTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV36VinculacionObrasPublicasVersionTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV37VinculacionObrasPublicasFolioTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV38VinculacionObrasPublicasSugerenciaCatastroTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV39VinculacionObrasPublicasExpedicionFechaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV40VinculacionObrasPublicasVigenciaFechaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV41VinculacionObrasPublicasPredioIdTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV42VinculacionObrasPublicasPredioColoniaIdTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV43VinculacionObrasPublicasPredioColoniaNombreTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV44VinculacionObrasPublicasPredioCalleTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV45VinculacionObrasPublicasPredioNumTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV46VinculacionObrasPublicasObservacionesTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV47VinculacionObrasPublicasStatusOpCatastralTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV48VinculacionObrasPublicasStatusTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV49VinculacionObrasPublicasFechaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV50VinculacionObrasPublicasHoraTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV51VinculacionObrasPublicasUsuarioTitleFilterData ;
 
       /// <summary>
       /// Handles an option click in the colony-name column's dropdown and applies the chosen sort

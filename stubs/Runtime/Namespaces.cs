@@ -552,3 +552,8 @@ namespace GxClasses.Core { internal static class NamespaceMarker { } }
 namespace GeneXus.Webpages { internal static class NamespaceMarker { } }
 namespace GeneXus.Validation { internal static class NamespaceMarker { } }
 namespace GxEntity { internal static class NamespaceMarker { } }
+namespace GeneXus.Madnet { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.ADO.EncryptedControlValues { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.extwscondiciones { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.lasv_grupousuario { internal static class NamespaceMarker { } }
+namespace Microsoft.VisualBasic.Devices { internal static class NamespaceMarker { } }

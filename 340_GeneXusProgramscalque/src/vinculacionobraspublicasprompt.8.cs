@@ -790,7 +790,7 @@ namespace GeneXus.Programs.calque {
       /// nothing): the three dynamic filter rows (rows 2 and 3 while enabled) with their add and
       /// remove buttons, the search and the clean filters link, then the pieces' grid header
       /// (wb_table1_12_7E2e), the rows, and the pieces' closing of the grid with the pagination bar
-      /// and the column menus; the order and the rows shown travel in hidden fields.
+      /// and the column menus; the order travels in hidden fields.
       /// </summary>
       protected void WB7E0( )
       {
@@ -816,11 +816,9 @@ namespace GeneXus.Programs.calque {
          RF7E2( ) ;
          wbEnd = 93;
          wb_table1_12_7E2e( false) ;
-         /* The order and the filter rows shown travel in hidden fields: the page has no controls for them */
+         /* The order travels in hidden fields: the page has no controls for it (the filter rows shown are among the closing hidden values) */
          GxWebStd.gx_hidden_field( context, "vORDEREDBY", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV14OrderedBy), 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "vORDEREDDSC", StringUtil.BoolToStr( AV15OrderedDsc));
-         GxWebStd.gx_hidden_field( context, "vDYNAMICFILTERSENABLED2", StringUtil.BoolToStr( AV19DynamicFiltersEnabled2));
-         GxWebStd.gx_hidden_field( context, "vDYNAMICFILTERSENABLED3", StringUtil.BoolToStr( AV23DynamicFiltersEnabled3));
          wbLoad = true;
       }
 

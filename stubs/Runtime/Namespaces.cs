@@ -578,3 +578,8 @@ namespace GxWebSocket.Utils { internal static class NamespaceMarker { } }
 namespace PlanetSoftware.WebSocket { internal static class NamespaceMarker { } }
 namespace SecurityAPICommons.Commons { internal static class NamespaceMarker { } }
 namespace gxdomain { internal static class NamespaceMarker { } }
+namespace GeneXus.Madnet { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.ADO.EncryptedControlValues { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.extwscondiciones { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.lasv_grupousuario { internal static class NamespaceMarker { } }
+namespace Microsoft.VisualBasic.Devices { internal static class NamespaceMarker { } }

@@ -3113,3 +3113,13 @@ CREATE VIEW [CatEntidadControl] AS SELECT [CveFteMT], [CveEntidadControl], [Nomb
 CREATE VIEW [CatTramitesDUVarianteVersion] AS SELECT * FROM [CQCatTramitesDUVarianteVersion];
 CREATE VIEW [CatTramitesDUVarianteVRtrms] AS SELECT V.*, V.[RequisitoId] AS [RequisitosId], R.[RequisitoVigInicialFecha], R.[RequisitoVigFinalFecha] FROM [CQCatTramiteVarianteVersionRequisitos] V LEFT JOIN [CQRequisito] R ON R.[CveFteMT] = V.[CveFteMT] AND R.[RequisitosId] = V.[RequisitoId];
 CREATE VIEW [CatTramiteVarianteParticipa] AS SELECT * FROM [CQCatTramiteVarianteParticipacion];
+-- A property's request (part 341's solicitud), its columns as the component's cursors name them.
+ALTER TABLE [AL28SOLICITUD] ADD COLUMN [SolicitudTipoSolicitud] NCHAR(3);
+ALTER TABLE [AL28SOLICITUD] ADD COLUMN [SolicitudNumeroSol] INT;
+ALTER TABLE [AL28SOLICITUD] ADD COLUMN [SolicitudEstadoSolicitud] NCHAR(1);
+ALTER TABLE [AL28SOLICITUD] ADD COLUMN [SolicitudFechaCreacion] DATETIME;
+ALTER TABLE [AL28SOLICITUD] ADD COLUMN [SolicitudAltepUsuario] NCHAR(8);
+ALTER TABLE [AL28SOLICITUD] ADD COLUMN [SolicitudAltepFecha] DATETIME;
+ALTER TABLE [AL28SOLICITUD] ADD COLUMN [SolicitudAltepHora] NCHAR(8);
+ALTER TABLE [AL28SOLICITUD] ADD COLUMN [SolicitudAltepConcepto] NCHAR(40);
+ALTER TABLE [AL28SOLICITUD] ADD COLUMN [SolicitudAltepObservaciones] NVARCHAR(300);

@@ -11,7 +11,6 @@ using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GxEv3Up14_MeetrikaVs3;
 using GeneXus.Programs;
 using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs.calque {
@@ -285,247 +284,33 @@ namespace GeneXus.Programs.calque {
          edtavPrediocvecatastral_Enabled = 0;
       }
 
-      private short nGotPars ;
-      private short GxWebError ;
       private short AnyError ;
-      private int idxLst ;
-      private int edtavPrediocvecatastral_Enabled ;
 
-      private string wcpOA7CveFteMT ;
-      private string wcpOA217CveEntidadControl ;
-      private string gxfirstwebparm ;
-      private string gxfirstwebparm_bkp ;
-      private string sPrefix ;
-      private string AV14Pgmname ;
-      private string sDynURL ;
-      private string FormProcess ;
-      private string bodyStyle ;
-      private string GXKey ;
-      private string GX_FocusControl ;
-      private string ClassString ;
-      private string StyleString ;
-      private string A461CatTramitesDUDescripcion ;
-      private string A470CatTramitesDUVarianteDescripcion ;
-      private string A529ControlTramiteORDescripcion ;
-      private string A1364ControlTramiteORDestinoObra ;
-      private string lblTransactiondetail_label4_Jsonclick ;
-      private string A1360ControlTramiteORAguasTipoDescarga ;
-      private string A1361ControlTramiteORGasTipoSuministro ;
-      private string A1362ControlTramiteORTipoGuarnicion ;
-      private string A1363ControlTramiteORTipoPavimentos ;
-      private string lblTransactiondetail_label5_Jsonclick ;
-      private string A1365ControlTramiteORDictamenUsoComercial ;
-      private string A1367ControlTramiteORRevisionNumero ;
-      private string A1369ControlTramiteORAlineamiento ;
-      private string lblTextblockprediocvecatastral_Jsonclick ;
-      private string A550ControlTramiteORPredioCveCatastral ;
-      private string A891ControlTramiteORPredioEditaCalle ;
-      private string A892ControlTramiteORPredioEditaNumExt ;
-      private string A893ControlTramiteORPredioEditaNumInt ;
-      private string A847ControlTramiteORPredioEditaColonia ;
-      private string A897ControlTramiteORPredioEditaMunicipio ;
-      private string A1258ControlTramiteORPredioNombreMunicipio ;
-      private string A898ControlTramiteORPredioEditaLocalidad ;
-      private string A1259ControlTramiteORPredioNombreLocalidad ;
-      private string A507ControlTramiteORPropietarioNombreCompleto ;
-      private string A546ControlTramiteORPropietarioRFC ;
-      private string A534ControlTramiteORSolicitaPropietarioSiNo ;
-      private string A1356ControlTramiteORSolicitanteNombre ;
-      private string A1357ControlTramiteORSolicitanteApellidoPaterno ;
-      private string A1358ControlTramiteORSolicitanteApellidoMaterno ;
-      private string A878ControlTramiteORDensidad ;
-      private string A786ControlTramiteORPredioColoniaNombreFormula ;
-      private string A560ControlTramiteORPredioColoniaId ;
-      private string A777ControlTramiteORPredioMunicipioId ;
-      private string A778ControlTramiteORPredioLocalidadId ;
-      private string sXEvt ;
-      private string sEvt ;
-      private string EvtGridId ;
-      private string EvtRowId ;
-      private string sEvtType ;
-      private string gxwrpcisep ;
-      private string scmdbuf ;
-      private string GXt_char1 ;
-      private string AV11PredioCveCatastral ;
-      private string sStyleString ;
-      private string TempTags ;
-      private string sImgUrl ;
-      private string lblTransactiondetail_label3_Jsonclick ;
-      private string lblTransactiondetail_label_Jsonclick ;
-      private string lblTransactiondetail_label2_Jsonclick ;
-      private string sCtrlA7CveFteMT ;
-      private string sCtrlA217CveEntidadControl ;
-      private string sCtrlA528ControlTramiteORId ;
       /// <summary>
       /// These three dates start at DateTime.MinValue and stay there until a record is loaded.
       /// </summary>
-      private DateTime A1366ControlTramiteORDictamenFecha ;
-      private DateTime A1368ControlTramiteORRevisionFecha ;
-      private DateTime A535ControlTramiteORAltaFecha ;
       /// <summary>
       /// One null flag per nullable column, named after the matching n buffer. A flag that is true
       /// means the value beside it holds a default, not stored data.
       /// </summary>
-      private bool entryPointCalled ;
       private bool n5CveMunicipio ;
       private bool n3CveEntidadFederativa ;
-      private bool n549ControlTramiteORPredioId ;
       private bool n6CveLocalidad ;
       private bool n48NombreLocalidad ;
-      private bool n897ControlTramiteORPredioEditaMunicipio ;
-      private bool n894ControlTramiteORPredioEditaCodigoPostal ;
-      private bool n847ControlTramiteORPredioEditaColonia ;
-      private bool n893ControlTramiteORPredioEditaNumInt ;
-      private bool n892ControlTramiteORPredioEditaNumExt ;
-      private bool n891ControlTramiteORPredioEditaCalle ;
-      private bool n1369ControlTramiteORAlineamiento ;
-      private bool n1368ControlTramiteORRevisionFecha ;
-      private bool n1366ControlTramiteORDictamenFecha ;
-      private bool n1367ControlTramiteORRevisionNumero ;
-      private bool n1365ControlTramiteORDictamenUsoComercial ;
-      private bool n849ControlTramiteORSolicitanteComprador ;
-      private bool n804ControlTramiteORTermTramiteId ;
-      private bool n1371ControlTramiteORTotalConstruccionM ;
-      private bool n898ControlTramiteORPredioEditaLocalidad ;
-      private bool n461CatTramitesDUDescripcion ;
-      private bool n879ControlTramiteORAlturaMetros ;
-      private bool n878ControlTramiteORDensidad ;
-      private bool n1370ControlTramiteORConstruccionM2 ;
-      private bool n1363ControlTramiteORTipoPavimentos ;
-      private bool n1362ControlTramiteORTipoGuarnicion ;
-      private bool n1361ControlTramiteORGasTipoSuministro ;
-      private bool n1360ControlTramiteORAguasTipoDescarga ;
-      private bool n1364ControlTramiteORDestinoObra ;
-      private bool n1359ControlTramiteORObraAvance ;
-      private GxStringCollection gxdynajaxctrlcodr ;
-      private GxStringCollection gxdynajaxctrldescr ;
-      private GxWebStd gx ;
-      private GXWebForm Form ;
-      private IGxSession AV9Session ;
-      private IDataStoreProvider pr_default ;
       /// <summary>
       /// Buffers for the first cursor. Their order is set by the first inner array passed to the
       /// provider in initialize, not by the order of these declarations.
       /// </summary>
-      private string[] H00LX2_A2CvePais ;
-      private string[] H00LX2_A13CveRegion ;
-      private string[] H00LX2_A4CveDistrito ;
-      private string[] H00LX2_A5CveMunicipio ;
-      private bool[] H00LX2_n5CveMunicipio ;
-      private string[] H00LX2_A57NombreMunicipio ;
-      private string[] H00LX2_A3CveEntidadFederativa ;
-      private bool[] H00LX2_n3CveEntidadFederativa ;
       /// <summary>
       /// Buffers for the second cursor. They combine the property's location keys with municipality
       /// and locality codes and names. Each nullable column has its n flag declared right after it.
       /// </summary>
-      private string[] H00LX3_A2CvePais ;
-      private string[] H00LX3_A774ControlTramiteORPredioEntidadFederativaId ;
-      private string[] H00LX3_A775ControlTramiteORPredioRegionId ;
-      private string[] H00LX3_A4CveDistrito ;
-      private string[] H00LX3_A777ControlTramiteORPredioMunicipioId ;
-      private string[] H00LX3_A778ControlTramiteORPredioLocalidadId ;
-      private long[] H00LX3_A549ControlTramiteORPredioId ;
-      private bool[] H00LX3_n549ControlTramiteORPredioId ;
-      private int[] H00LX3_A506ControlTramiteORPropietarioPersonaId ;
-      private string[] H00LX3_A7CveFteMT ;
-      private string[] H00LX3_A217CveEntidadControl ;
-      private int[] H00LX3_A528ControlTramiteORId ;
-      private string[] H00LX3_A6CveLocalidad ;
-      private bool[] H00LX3_n6CveLocalidad ;
-      private string[] H00LX3_A48NombreLocalidad ;
-      private bool[] H00LX3_n48NombreLocalidad ;
-      private string[] H00LX3_A3CveEntidadFederativa ;
-      private bool[] H00LX3_n3CveEntidadFederativa ;
-      private string[] H00LX3_A5CveMunicipio ;
-      private bool[] H00LX3_n5CveMunicipio ;
-      private string[] H00LX3_A897ControlTramiteORPredioEditaMunicipio ;
-      private bool[] H00LX3_n897ControlTramiteORPredioEditaMunicipio ;
       /// <summary>
       /// Buffers for the third cursor, which carries the case record shown in this section. That
       /// covers procedure and variant descriptions, works data, review and dictamen dates, owner
       /// and applicant, and the property's cadastral key and address. The third inner array in
       /// initialize fixes their column order.
       /// </summary>
-      private string[] H00LX4_A217CveEntidadControl ;
-      private int[] H00LX4_A528ControlTramiteORId ;
-      private string[] H00LX4_A563ControlTramiteORPredioNumExt ;
-      private string[] H00LX4_A564ControlTramiteORPredioNumInt ;
-      private string[] H00LX4_A778ControlTramiteORPredioLocalidadId ;
-      private string[] H00LX4_A777ControlTramiteORPredioMunicipioId ;
-      private string[] H00LX4_A560ControlTramiteORPredioColoniaId ;
-      private int[] H00LX4_A565ControlTramiteORPredioCodigoPostal ;
-      private string[] H00LX4_A562ControlTramiteORPredioCalle ;
-      private bool[] H00LX4_A849ControlTramiteORSolicitanteComprador ;
-      private bool[] H00LX4_n849ControlTramiteORSolicitanteComprador ;
-      private string[] H00LX4_A664ControlTramiteORDocumentoFolio ;
-      private int[] H00LX4_A804ControlTramiteORTermTramiteId ;
-      private bool[] H00LX4_n804ControlTramiteORTermTramiteId ;
-      private decimal[] H00LX4_A1371ControlTramiteORTotalConstruccionM ;
-      private bool[] H00LX4_n1371ControlTramiteORTotalConstruccionM ;
-      private decimal[] H00LX4_A879ControlTramiteORAlturaMetros ;
-      private bool[] H00LX4_n879ControlTramiteORAlturaMetros ;
-      private string[] H00LX4_A878ControlTramiteORDensidad ;
-      private bool[] H00LX4_n878ControlTramiteORDensidad ;
-      private decimal[] H00LX4_A1370ControlTramiteORConstruccionM2 ;
-      private bool[] H00LX4_n1370ControlTramiteORConstruccionM2 ;
-      private string[] H00LX4_A1358ControlTramiteORSolicitanteApellidoMaterno ;
-      private string[] H00LX4_A1357ControlTramiteORSolicitanteApellidoPaterno ;
-      private string[] H00LX4_A1356ControlTramiteORSolicitanteNombre ;
-      private int[] H00LX4_A520ControlTramiteORSolicitantePersonaId ;
-      private string[] H00LX4_A534ControlTramiteORSolicitaPropietarioSiNo ;
-      private string[] H00LX4_A546ControlTramiteORPropietarioRFC ;
-      private string[] H00LX4_A507ControlTramiteORPropietarioNombreCompleto ;
-      private int[] H00LX4_A506ControlTramiteORPropietarioPersonaId ;
-      private int[] H00LX4_A894ControlTramiteORPredioEditaCodigoPostal ;
-      private bool[] H00LX4_n894ControlTramiteORPredioEditaCodigoPostal ;
-      private string[] H00LX4_A847ControlTramiteORPredioEditaColonia ;
-      private bool[] H00LX4_n847ControlTramiteORPredioEditaColonia ;
-      private string[] H00LX4_A893ControlTramiteORPredioEditaNumInt ;
-      private bool[] H00LX4_n893ControlTramiteORPredioEditaNumInt ;
-      private string[] H00LX4_A892ControlTramiteORPredioEditaNumExt ;
-      private bool[] H00LX4_n892ControlTramiteORPredioEditaNumExt ;
-      private string[] H00LX4_A891ControlTramiteORPredioEditaCalle ;
-      private bool[] H00LX4_n891ControlTramiteORPredioEditaCalle ;
-      private string[] H00LX4_A550ControlTramiteORPredioCveCatastral ;
-      private string[] H00LX4_A1369ControlTramiteORAlineamiento ;
-      private bool[] H00LX4_n1369ControlTramiteORAlineamiento ;
-      private DateTime[] H00LX4_A535ControlTramiteORAltaFecha ;
-      private DateTime[] H00LX4_A1368ControlTramiteORRevisionFecha ;
-      private bool[] H00LX4_n1368ControlTramiteORRevisionFecha ;
-      private string[] H00LX4_A1367ControlTramiteORRevisionNumero ;
-      private bool[] H00LX4_n1367ControlTramiteORRevisionNumero ;
-      private DateTime[] H00LX4_A1366ControlTramiteORDictamenFecha ;
-      private bool[] H00LX4_n1366ControlTramiteORDictamenFecha ;
-      private string[] H00LX4_A1365ControlTramiteORDictamenUsoComercial ;
-      private bool[] H00LX4_n1365ControlTramiteORDictamenUsoComercial ;
-      private string[] H00LX4_A1363ControlTramiteORTipoPavimentos ;
-      private bool[] H00LX4_n1363ControlTramiteORTipoPavimentos ;
-      private string[] H00LX4_A1362ControlTramiteORTipoGuarnicion ;
-      private bool[] H00LX4_n1362ControlTramiteORTipoGuarnicion ;
-      private string[] H00LX4_A1361ControlTramiteORGasTipoSuministro ;
-      private bool[] H00LX4_n1361ControlTramiteORGasTipoSuministro ;
-      private string[] H00LX4_A1360ControlTramiteORAguasTipoDescarga ;
-      private bool[] H00LX4_n1360ControlTramiteORAguasTipoDescarga ;
-      private string[] H00LX4_A1364ControlTramiteORDestinoObra ;
-      private bool[] H00LX4_n1364ControlTramiteORDestinoObra ;
-      private string[] H00LX4_A1359ControlTramiteORObraAvance ;
-      private bool[] H00LX4_n1359ControlTramiteORObraAvance ;
-      private string[] H00LX4_A529ControlTramiteORDescripcion ;
-      private short[] H00LX4_A472CatTramitesDUVarianteVersionId ;
-      private string[] H00LX4_A470CatTramitesDUVarianteDescripcion ;
-      private short[] H00LX4_A460CatTramitesDUVarianteID ;
-      private string[] H00LX4_A461CatTramitesDUDescripcion ;
-      private bool[] H00LX4_n461CatTramitesDUDescripcion ;
-      private int[] H00LX4_A459CatTramitesDUId ;
-      private string[] H00LX4_A7CveFteMT ;
-      private string[] H00LX4_A898ControlTramiteORPredioEditaLocalidad ;
-      private bool[] H00LX4_n898ControlTramiteORPredioEditaLocalidad ;
-      private string[] H00LX4_A897ControlTramiteORPredioEditaMunicipio ;
-      private bool[] H00LX4_n897ControlTramiteORPredioEditaMunicipio ;
-      private long[] H00LX4_A549ControlTramiteORPredioId ;
-      private bool[] H00LX4_n549ControlTramiteORPredioId ;
-      private string Z898ControlTramiteORPredioEditaLocalidad ;
       private GXWebRow Grid1Row ;
       private GXWebRow Grid2Row ;
       private GXWebRow Grid1RowTemplate ;
@@ -534,11 +319,6 @@ namespace GeneXus.Programs.calque {
       private GXWebColumn Grid2Column ;
       private GXWebGrid Grid2Container ;
       private GXWebGrid Grid1Container ;
-      private SdtWWPContext AV6WWPContext ;
-      private SdtWWPTransactionContext AV7TrnContext ;
-      private msglist BackMsgLst ;
-      private msglist LclMsgLst ;
-      private GxHttpRequest AV10HTTPRequest ;
    }
 
 }

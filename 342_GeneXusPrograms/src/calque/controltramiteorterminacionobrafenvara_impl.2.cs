@@ -14,7 +14,6 @@ using System.Web.UI;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
 using GeneXus.XML;
-using GxEncryptionKey = GeneXus.Encryption.PasswordEncryptionKey;
 namespace GeneXus.Programs.calque
 {
    public partial class controltramiteorterminacionobrafenvara : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -1,4 +1,4 @@
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    using GeneXus.Reorg;
    using GeneXus.Procedure;
    using GeneXus.Web;

@@ -13,7 +13,7 @@ using GeneXus.WebControls;
 using GeneXus.Http.Client;
 using System.Web.UI.WebControls;
 
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorterminacionobrafenvara : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{

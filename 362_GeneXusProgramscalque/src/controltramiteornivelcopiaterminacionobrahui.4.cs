@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Controls;
 using GeneXus.Http;
 using GeneXus.Metadata;
-using GeneXus.Index;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Reorg;

@@ -18,7 +18,7 @@ namespace GeneXus.Programs.calque
    /// own. IRequiresSessionState is the ASP.NET marker interface that gives each request read and
    /// write access to the session, including the postbacks raised by the events registered below.
    /// </summary>
-   public class controltramiteornivelcopiaterminacionobrahui : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteornivelcopiaterminacionobrahui : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// This registers every event the browser can raise on this component. For each event it

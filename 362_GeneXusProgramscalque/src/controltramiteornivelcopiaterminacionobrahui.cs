@@ -4,7 +4,6 @@ using System.Web;
 using GeneXus.Data;
 using com.genexus;
 using GeneXus.Mime;
-using com.genexus.util;
 using System.Web.SessionState;
 using GeneXus.Http;
 using GeneXus.Http.Client;

@@ -229,7 +229,7 @@ namespace GeneXus.Programs.calque
 			return count ;
 		}
 
-		/// <summary>The Refresh event, then one page of the boundaries: each row through the Load event, which draws it.</summary>
+		/// <summary>The Refresh event, then one page of the copied levels: each row through the Load event, which draws it.</summary>
 		protected void RFM42( )
 		{
 			context.Gx_err = 0;

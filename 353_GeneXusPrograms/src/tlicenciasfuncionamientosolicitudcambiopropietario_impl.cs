@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Utils;
 using GeneXus.Application;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

@@ -3113,3 +3113,18 @@ CREATE VIEW [CatEntidadControl] AS SELECT [CveFteMT], [CveEntidadControl], [Nomb
 CREATE VIEW [CatTramitesDUVarianteVersion] AS SELECT * FROM [CQCatTramitesDUVarianteVersion];
 CREATE VIEW [CatTramitesDUVarianteVRtrms] AS SELECT V.*, V.[RequisitoId] AS [RequisitosId], R.[RequisitoVigInicialFecha], R.[RequisitoVigFinalFecha] FROM [CQCatTramiteVarianteVersionRequisitos] V LEFT JOIN [CQRequisito] R ON R.[CveFteMT] = V.[CveFteMT] AND R.[RequisitosId] = V.[RequisitoId];
 CREATE VIEW [CatTramiteVarianteParticipa] AS SELECT * FROM [CQCatTramiteVarianteParticipacion];
+
+-- Charge data of a procedure version (part 357's transaction landador.cattramitedatocobro).
+CREATE TABLE [CQCatTramiteDatoCobro] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatTramitesDUVarianteVersionId] SMALLINT NOT NULL,
+  [CatTramiteDatoCobroId] INT NOT NULL,
+  [CatTramiteDatoCobroAltaFecha] DATETIME,
+  [CatTramiteDatoCobroDatoCalculo] NCHAR(2),
+  [CatTramiteDatoCobroNumUMAS] DECIMAL(11,4),
+  [CatTramiteDatoCobroMontoFijo] DECIMAL(11,4),
+  [FteIngresoDerechosCobroId] DECIMAL(10,0),
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CatTramiteDatoCobroId])
+);

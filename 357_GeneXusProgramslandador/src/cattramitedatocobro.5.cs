@@ -204,122 +204,18 @@ namespace GeneXus.Programs.landador {
          AV17Pgmname = "LANDADOR.CatTramiteDatoCobro";
       }
 
-      protected String sPrefix ;
-      protected String wcpOGx_mode ;
-      protected String wcpOAV7CveFteMT ;
-      protected String Z7CveFteMT ;
-      protected String Z2098CatTramiteDatoCobroDatoCalculo ;
-      protected String scmdbuf ;
-      protected String gxfirstwebparm ;
-      protected String gxfirstwebparm_bkp ;
-      protected String A7CveFteMT ;
-      protected String GXKey ;
-      protected String PreviousTooltip ;
-      protected String PreviousCaption ;
-      protected String GX_FocusControl ;
-      protected String A2098CatTramiteDatoCobroDatoCalculo ;
-      protected String ClassString ;
-      protected String StyleString ;
-      protected String TempTags ;
-      protected String sImgUrl ;
-      protected String A2095FteIngresoDerechosCobroDescripcion ;
-      protected String bttBtntrn_enter_Jsonclick ;
-      protected String bttBtntrn_cancel_Jsonclick ;
-      protected String AV17Pgmname ;
-      protected String Dvpanel_tableattributes_Objectcall ;
-      protected String Dvpanel_tableattributes_Class ;
-      protected String Dvpanel_tableattributes_Height ;
-      protected String hsh ;
-      protected String sMode216 ;
-      protected String sEvt ;
-      protected String EvtGridId ;
-      protected String EvtRowId ;
-      protected String sEvtType ;
-      protected String endTrnMsgTxt ;
-      protected String endTrnMsgCod ;
-      protected String Z2095FteIngresoDerechosCobroDescripcion ;
-      protected String sDynURL ;
-      protected String FormProcess ;
-      protected String bodyStyle ;
-      protected DateTime Z2097CatTramiteDatoCobroAltaFecha ;
-      protected DateTime A2097CatTramiteDatoCobroAltaFecha ;
-      protected IGxSession AV14WebSession ;
-      protected GXProperties forbiddenHiddens ;
-      protected GXUserControl ucDvpanel_tableattributes ;
       /// <summary>
       /// Runs every database statement of this page. It is created once in initialize and bound to
       /// the T buffers declared below.
       /// </summary>
-      protected IDataStoreProvider pr_default ;
-      protected String[] T00724_A2095FteIngresoDerechosCobroDescripcion ;
-      protected int[] T00726_A2096CatTramiteDatoCobroId ;
-      protected DateTime[] T00726_A2097CatTramiteDatoCobroAltaFecha ;
-      protected String[] T00726_A2098CatTramiteDatoCobroDatoCalculo ;
       /// <summary>
       /// The number of measure units and the fixed amount are decimal, so fee values keep exact
       /// decimal digits instead of binary floating-point approximations.
       /// </summary>
-      protected Decimal[] T00726_A2099CatTramiteDatoCobroNumUMAS ;
-      protected Decimal[] T00726_A2100CatTramiteDatoCobroMontoFijo ;
-      protected String[] T00726_A2095FteIngresoDerechosCobroDescripcion ;
-      protected String[] T00726_A7CveFteMT ;
       /// <summary>
       /// The buffer element type sets the width each column is read into. The revenue source id is
       /// long, the procedure id int, and variant and version short.
       /// </summary>
-      protected long[] T00726_A2094FteIngresoDerechosCobroId ;
-      protected int[] T00726_A459CatTramitesDUId ;
-      protected short[] T00726_A460CatTramitesDUVarianteID ;
-      protected short[] T00726_A472CatTramitesDUVarianteVersionId ;
-      protected String[] T00725_A7CveFteMT ;
-      protected String[] T00727_A2095FteIngresoDerechosCobroDescripcion ;
-      protected String[] T00728_A7CveFteMT ;
-      protected String[] T00729_A7CveFteMT ;
-      protected int[] T00729_A459CatTramitesDUId ;
-      protected short[] T00729_A460CatTramitesDUVarianteID ;
-      protected short[] T00729_A472CatTramitesDUVarianteVersionId ;
-      protected int[] T00729_A2096CatTramiteDatoCobroId ;
-      protected int[] T00723_A2096CatTramiteDatoCobroId ;
-      protected DateTime[] T00723_A2097CatTramiteDatoCobroAltaFecha ;
-      protected String[] T00723_A2098CatTramiteDatoCobroDatoCalculo ;
-      protected Decimal[] T00723_A2099CatTramiteDatoCobroNumUMAS ;
-      protected Decimal[] T00723_A2100CatTramiteDatoCobroMontoFijo ;
-      protected String[] T00723_A7CveFteMT ;
-      protected long[] T00723_A2094FteIngresoDerechosCobroId ;
-      protected int[] T00723_A459CatTramitesDUId ;
-      protected short[] T00723_A460CatTramitesDUVarianteID ;
-      protected short[] T00723_A472CatTramitesDUVarianteVersionId ;
-      protected String[] T007210_A7CveFteMT ;
-      protected int[] T007210_A459CatTramitesDUId ;
-      protected short[] T007210_A460CatTramitesDUVarianteID ;
-      protected short[] T007210_A472CatTramitesDUVarianteVersionId ;
-      protected int[] T007210_A2096CatTramiteDatoCobroId ;
-      protected String[] T007211_A7CveFteMT ;
-      protected int[] T007211_A459CatTramitesDUId ;
-      protected short[] T007211_A460CatTramitesDUVarianteID ;
-      protected short[] T007211_A472CatTramitesDUVarianteVersionId ;
-      protected int[] T007211_A2096CatTramiteDatoCobroId ;
-      protected int[] T00722_A2096CatTramiteDatoCobroId ;
-      protected DateTime[] T00722_A2097CatTramiteDatoCobroAltaFecha ;
-      protected String[] T00722_A2098CatTramiteDatoCobroDatoCalculo ;
-      protected Decimal[] T00722_A2099CatTramiteDatoCobroNumUMAS ;
-      protected Decimal[] T00722_A2100CatTramiteDatoCobroMontoFijo ;
-      protected String[] T00722_A7CveFteMT ;
-      protected long[] T00722_A2094FteIngresoDerechosCobroId ;
-      protected int[] T00722_A459CatTramitesDUId ;
-      protected short[] T00722_A460CatTramitesDUVarianteID ;
-      protected short[] T00722_A472CatTramitesDUVarianteVersionId ;
-      protected String[] T007215_A2095FteIngresoDerechosCobroDescripcion ;
-      protected String[] T007216_A7CveFteMT ;
-      protected int[] T007216_A459CatTramitesDUId ;
-      protected short[] T007216_A460CatTramitesDUVarianteID ;
-      protected short[] T007216_A472CatTramitesDUVarianteVersionId ;
-      protected int[] T007216_A2096CatTramiteDatoCobroId ;
-      protected String[] T007217_A7CveFteMT ;
-      protected GXWebForm Form ;
-      protected SdtWWPContext AV12WWPContext ;
-      protected SdtWWPTransactionContext AV13TrnContext ;
-      protected SdtWWPTransactionContext_Attribute AV16TrnContextAtt ;
    }
 
 }

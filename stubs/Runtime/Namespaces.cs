@@ -563,3 +563,4 @@ namespace GeneXus.Http.Cookie { internal static class NamespaceMarker { } }
 namespace GeneXus.Controls.WebDateTimeWidgets { internal static class NamespaceMarker { } }
 namespace GeneXus.Controls.BootstrapDateTimePickerRender { internal static class NamespaceMarker { } }
 namespace GeneXus.Report { internal static class NamespaceMarker { } }
+namespace GeneXus.Msg { internal static class NamespaceMarker { } }

@@ -2,7 +2,9 @@
 // CatTramiteDatosCobroId of the field in CQCatTramiteDatosCobro (1 for the first). Written from its
 // caller, the charge-data transaction landador.cattramitedatoscobro (part 249), which gives it to a new
 // datum as its key in insert mode, and from its sibling calque.obtieneultimotramiteautorizacion; no
-// part of the program held it.
+// part of the program held it. Its four-argument form, for a version's own charge datum, is the number
+// one past the highest CatTramiteDatoCobroId of the version in CQCatTramiteDatoCobro (1 for the first),
+// written from its other caller, part 357's landador.cattramitedatocobro, in the same way.
 using System;
 using System.Data;
 using GeneXus.Application;
@@ -45,6 +47,28 @@ namespace GeneXus.Programs.landador {
 			aP5_CatTramiteDatosCobroId=this.AV13CatTramiteDatosCobroId;
 		}
 
+		public void execute( string aP0_CveFteMT ,
+		                     int aP1_CatTramitesDUId ,
+		                     short aP2_CatTramitesDUVarianteID ,
+		                     short aP3_CatTramitesDUVarianteVersionId ,
+		                     out int aP4_CatTramiteDatoCobroId )
+		{
+			this.AV8CveFteMT = aP0_CveFteMT;
+			this.AV9CatTramitesDUId = aP1_CatTramitesDUId;
+			this.AV10CatTramitesDUVarianteID = aP2_CatTramitesDUVarianteID;
+			this.AV11CatTramitesDUVarianteVersionId = aP3_CatTramitesDUVarianteVersionId;
+			initialize();
+			/* Using cursor P00DC3 */
+			pr_default.execute(1, new Object[] {AV8CveFteMT, AV9CatTramitesDUId, AV10CatTramitesDUVarianteID, AV11CatTramitesDUVarianteVersionId});
+			aP4_CatTramiteDatoCobroId = 1;
+			if ( (pr_default.getStatus(1) != 101) )
+			{
+				aP4_CatTramiteDatoCobroId = (int)(P00DC3_A2096CatTramiteDatoCobroId[0]+1);
+			}
+			pr_default.close(1);
+			cleanup();
+		}
+
 		void executePrivate( )
 		{
 			/* Using cursor P00DC2 */
@@ -70,10 +94,14 @@ namespace GeneXus.Programs.landador {
 		public override void initialize( )
 		{
 			P00DC2_A2101CatTramiteDatosCobroId = new int[1] ;
+			P00DC3_A2096CatTramiteDatoCobroId = new int[1] ;
 			pr_default = new DataStoreProvider(context, new obtieneultimotramitedatocobro__default(),
 				new Object[][] {
 					new Object[] {
 					P00DC2_A2101CatTramiteDatosCobroId
+					}
+					, new Object[] {
+					P00DC3_A2096CatTramiteDatoCobroId
 					}
 				}
 			);
@@ -87,6 +115,7 @@ namespace GeneXus.Programs.landador {
 		private string AV8CveFteMT ;
 		private IDataStoreProvider pr_default ;
 		private int[] P00DC2_A2101CatTramiteDatosCobroId ;
+		private int[] P00DC3_A2096CatTramiteDatoCobroId ;
 	}
 
 	public class obtieneultimotramitedatocobro__default : DataStoreHelperBase, IDataStoreHelper
@@ -95,7 +124,8 @@ namespace GeneXus.Programs.landador {
 		{
 			cursorDefinitions();
 			return new Cursor[] {
-				new ForEachCursor(def[0])
+				new ForEachCursor(def[0]),
+				new ForEachCursor(def[1])
 			};
 		}
 
@@ -112,8 +142,16 @@ namespace GeneXus.Programs.landador {
 				new Object[] {"@AV11CatTramitesDUVarianteVersionId",SqlDbType.SmallInt,3,0} ,
 				new Object[] {"@AV12CamposTramiteId",SqlDbType.Int,8,0}
 				};
+				Object[] prmP00DC3;
+				prmP00DC3 = new Object[] {
+				new Object[] {"@AV8CveFteMT",SqlDbType.NChar,10,0} ,
+				new Object[] {"@AV9CatTramitesDUId",SqlDbType.Int,8,0} ,
+				new Object[] {"@AV10CatTramitesDUVarianteID",SqlDbType.SmallInt,3,0} ,
+				new Object[] {"@AV11CatTramitesDUVarianteVersionId",SqlDbType.SmallInt,3,0}
+				};
 				def= new CursorDef[] {
 					new CursorDef("P00DC2", "SELECT TOP 1 [CatTramiteDatosCobroId] FROM [CQCatTramiteDatosCobro] WHERE [CveFteMT] = @AV8CveFteMT AND [CatTramitesDUId] = @AV9CatTramitesDUId AND [CatTramitesDUVarianteID] = @AV10CatTramitesDUVarianteID AND [CatTramitesDUVarianteVersionId] = @AV11CatTramitesDUVarianteVersionId AND [CamposTramiteId] = @AV12CamposTramiteId ORDER BY [CatTramiteDatosCobroId] DESC", false, GxErrorMask.GX_NOMASK, false, this,prmP00DC2,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P00DC3", "SELECT TOP 1 [CatTramiteDatoCobroId] FROM [CQCatTramiteDatoCobro] WHERE [CveFteMT] = @AV8CveFteMT AND [CatTramitesDUId] = @AV9CatTramitesDUId AND [CatTramitesDUVarianteID] = @AV10CatTramitesDUVarianteID AND [CatTramitesDUVarianteVersionId] = @AV11CatTramitesDUVarianteVersionId ORDER BY [CatTramiteDatoCobroId] DESC", false, GxErrorMask.GX_NOMASK, false, this,prmP00DC3,1, GxCacheFrequency.OFF ,false,true )
 				};
 			}
 		}
@@ -125,6 +163,7 @@ namespace GeneXus.Programs.landador {
 			switch ( cursor )
 			{
 				case 0 :
+				case 1 :
 					((int[]) buf[0])[0] = rslt.getInt(1);
 					return;
 			}
@@ -142,6 +181,12 @@ namespace GeneXus.Programs.landador {
 					stmt.SetParameter(3, (short)parms[2]);
 					stmt.SetParameter(4, (short)parms[3]);
 					stmt.SetParameter(5, (int)parms[4]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
 					return;
 			}
 		}

@@ -3123,3 +3123,18 @@ ALTER TABLE [AL28SOLICITUD] ADD COLUMN [SolicitudAltepFecha] DATETIME;
 ALTER TABLE [AL28SOLICITUD] ADD COLUMN [SolicitudAltepHora] NCHAR(8);
 ALTER TABLE [AL28SOLICITUD] ADD COLUMN [SolicitudAltepConcepto] NCHAR(40);
 ALTER TABLE [AL28SOLICITUD] ADD COLUMN [SolicitudAltepObservaciones] NVARCHAR(300);
+
+-- Charge data of a procedure version (part 357's transaction landador.cattramitedatocobro).
+CREATE TABLE [CQCatTramiteDatoCobro] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [CatTramitesDUId] INT NOT NULL,
+  [CatTramitesDUVarianteID] SMALLINT NOT NULL,
+  [CatTramitesDUVarianteVersionId] SMALLINT NOT NULL,
+  [CatTramiteDatoCobroId] INT NOT NULL,
+  [CatTramiteDatoCobroAltaFecha] DATETIME,
+  [CatTramiteDatoCobroDatoCalculo] NCHAR(2),
+  [CatTramiteDatoCobroNumUMAS] DECIMAL(11,4),
+  [CatTramiteDatoCobroMontoFijo] DECIMAL(11,4),
+  [FteIngresoDerechosCobroId] DECIMAL(10,0),
+  PRIMARY KEY ([CveFteMT], [CatTramitesDUId], [CatTramitesDUVarianteID], [CatTramitesDUVarianteVersionId], [CatTramiteDatoCobroId])
+);

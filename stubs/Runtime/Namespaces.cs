@@ -583,3 +583,5 @@ namespace GeneXus.Data.NTier.ADO.EncryptedControlValues { internal static class 
 namespace GeneXus.Programs.extwscondiciones { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.lasv_grupousuario { internal static class NamespaceMarker { } }
 namespace Microsoft.VisualBasic.Devices { internal static class NamespaceMarker { } }
+namespace GeneXus.Report { internal static class NamespaceMarker { } }
+namespace GeneXus.Msg { internal static class NamespaceMarker { } }

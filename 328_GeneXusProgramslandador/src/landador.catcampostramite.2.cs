@@ -30,7 +30,7 @@ namespace GeneXus.Programs.landador
 		{
 			nKeyPressed = 1;
 			GetKey74212( ) ;
-			if ( ! ( IsIns( ) ) )
+			if ( IsIns( ) )
 			{
 				GX_FocusControl = edtCamposTramiteEtiqueta_Internalname;
 				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);

@@ -299,7 +299,7 @@ namespace GeneXus.Programs.calque {
    /// <summary>
    /// Data-access helper holding the four read-only cursors used by the page.
    /// </summary>
-   public class asistentecontroltramiteortermimprimir__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class asistentecontroltramiteortermimprimir__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
@@ -367,7 +367,7 @@ namespace GeneXus.Programs.calque {
     /// <summary>
     /// Copies the current row of the given cursor into the buffers registered for it in initialize.
     /// </summary>
-    public override void getResults( int cursor ,
+    public void getResults( int cursor ,
                                     IFieldGetter rslt ,
                                     Object[] buf )
     {

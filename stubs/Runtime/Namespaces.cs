@@ -578,3 +578,6 @@ namespace GxWebSocket.Utils { internal static class NamespaceMarker { } }
 namespace PlanetSoftware.WebSocket { internal static class NamespaceMarker { } }
 namespace SecurityAPICommons.Commons { internal static class NamespaceMarker { } }
 namespace gxdomain { internal static class NamespaceMarker { } }
+namespace GeneXus.Results { internal static class NamespaceMarker { } }
+namespace GeneXus.WP { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.wwpbaseobjects.SoapParameters { internal static class NamespaceMarker { } }

@@ -253,7 +253,7 @@ namespace GeneXus.Programs.calque
          AV34AutorizacionFecha = DateTimeUtil.ServerDate( context, pr_default);
          AssignAttri("", false, "AV34AutorizacionFecha", context.localUtil.Format(AV34AutorizacionFecha, "99/99/9999"));
          /* Using cursor H00B26 */
-         pr_default.execute(3, new Object[] {AV38CveFteMT, AV44CatTramitesDUIdT, AV45CatTramitesDUVarianteIDT});
+         pr_default.execute(3, new Object[] {AV38CveFteMT, AV44CatTramitesDUIdT, AV45CatTramitesDUVarianteIDT, A472CatTramitesDUVarianteVersionId});
          // Every matching version row overwrites AV29CatTramitesDUVarianteVersionId, so the last
          // row read wins. If no row matches, AV29 keeps its previous value. The validity dates are
          // read but not used here.

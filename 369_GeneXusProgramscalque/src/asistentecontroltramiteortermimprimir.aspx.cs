@@ -343,9 +343,9 @@ namespace GeneXus.Programs.calque
 			gxdyncontrolsrefreshing = false;
 			if (!context.WillRedirect() && context.nUserReturn != 1)
 			{
-				// The record is looked up by its three keys: the source key, the entity key and
+				// The record is looked up by its three keys (its levels from the first on): the source key, the entity key and
 				// the procedure id.
-				pr_default.execute(1, new Object[] {A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId});
+				pr_default.execute(1, new Object[] {A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId, 0});
 				// E14B22 loads the fields only when the cursor status is not 101. Otherwise the
 				// form renders with whatever values it already holds.
 				if (pr_default.getStatus(1) != 101)

@@ -23,12 +23,15 @@ namespace GeneXus.Programs.calque {
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (string)parms[1]);
                   stmt.SetParameter(3, (int)parms[2]);
+                  stmt.SetParameter(4, (int)parms[3]);
                   return;
                case 3 :
-                  // H00B26 is given (source, procedure, variant) while its ParDef list names
-                  // (procedure, variant, version): the procedure and variant bind by their names.
+                  // H00B26 is given (source, procedure, variant, version); its ParDef list names
+                  // (procedure, variant, version, source).
                   stmt.SetParameter(1, (int)parms[1]);
                   stmt.SetParameter(2, (short)parms[2]);
+                  stmt.SetParameter(3, (short)parms[3]);
+                  stmt.SetParameter(4, (string)parms[0]);
                   return;
          }
       }

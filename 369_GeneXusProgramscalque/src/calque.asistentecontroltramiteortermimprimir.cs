@@ -351,7 +351,8 @@ namespace GeneXus.Programs.calque {
           prmH00B26 = new Object[] {
           new ParDef("@CatTramitesDUId",GXType.Int32,8,0) ,
           new ParDef("@CatTramitesDUVarianteID",GXType.Int16,4,0) ,
-          new ParDef("@CatTramitesDUVarianteVersionId",GXType.Int16,4,0)
+          new ParDef("@CatTramitesDUVarianteVersionId",GXType.Int16,4,0) ,
+          new ParDef("@CveFteMT",GXType.NChar,10,0)
           };
           // All reads use WITH (NOLOCK), so they can return rows from transactions that have not
           // yet committed or that are later rolled back.

@@ -62,7 +62,7 @@ namespace GeneXus.Programs.calque {
          context.WriteHtmlText( "<fieldset id=\""+grpUnnamedgroup4_Internalname+"\"><legend>Autorización</legend>") ;
          wb_attributeB22( edtavAutorizacionusuario_Internalname, "Usuario", AV33AutorizacionUsuario, edtavAutorizacionusuario_Enabled, 1, 40);
          wb_attributeB22( edtavAutorizacionfecha_Internalname, "Fecha", context.localUtil.Format(AV34AutorizacionFecha, "99/99/9999"), edtavAutorizacionfecha_Enabled, 1, 10);
-         wb_attributeB22( edtavControltramiteorclavecriptografica_Internalname, "Clave criptográfica", AV53ControlTramiteORClaveCriptografica, edtavControltramiteorclavecriptografica_Enabled, 1, 254);
+         wb_attributeB22( edtavControltramiteorclavecriptografica_Internalname, "Clave criptográfica", AV53ControlTramiteORClaveCriptografica, edtavControltramiteorclavecriptografica_Enabled, edtavControltramiteorclavecriptografica_Visible, 254);
          GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group", "left", "top", "", "", "div");
          GxWebStd.gx_label_element( context, edtavObservacionesterminacion_Internalname, "Observaciones", "col-sm-3 AttributeLabel", 1, true, "");
          context.WriteHtmlText( "<textarea id=\""+edtavObservacionesterminacion_Internalname+"\" name=\""+edtavObservacionesterminacion_Internalname+"\" rows=\"4\" cols=\"80\" class=\"Attribute\""+((edtavObservacionesterminacion_Enabled==0) ? " disabled" : "")+">"+HttpUtility.HtmlEncode( AV31ObservacionesTerminacion)+"</textarea>") ;
@@ -80,7 +80,7 @@ namespace GeneXus.Programs.calque {
          wbLoad = true;
       }
 
-      /// <summary>One variable: its label and its field, read-only where disabled.</summary>
+      /// <summary>One variable: its label and its field, read-only where disabled; a hidden one is left out.</summary>
       protected void wb_attributeB22( string sCtrlName ,
                                       string sCaption ,
                                       string sValue ,
@@ -88,6 +88,10 @@ namespace GeneXus.Programs.calque {
                                       int nVisible ,
                                       int nLength )
       {
+         if ( nVisible == 0 )
+         {
+            return  ;
+         }
          GxWebStd.gx_div_start( context, "", nVisible, 0, "px", 0, "px", "form-group", "left", "top", "", "", "div");
          GxWebStd.gx_label_element( context, sCtrlName, sCaption, "col-sm-3 AttributeLabel", 1, nVisible != 0, "");
          GxWebStd.gx_single_line_edit( context, sCtrlName, sValue, sValue, "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", nVisible, nEnabled, 0, "text", "", 0, "px", 1, "row", nLength, 0, 0, 0, 0, -1, -1, true, "", "left", true, "", "");

@@ -66,6 +66,18 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void EnterAsksForConfirmationFirst( )
+		{
+			Page page = Open();
+			Dictionary<string, string> form = page.Form();
+			form["vOBSERVACIONESTERMINACION"] = "Obra terminada conforme a la licencia";
+			form["_EventName"] = "EENTER.";
+			Page asked = web.Post(Url, form, page);
+			Assert.Contains("DVELOP_CONFIRMPANEL_ENTERContainer", asked.Html);
+			Assert.Equal("FIR", Scalar("SELECT TRIM(ControlTramiteOREstatus) FROM CQControlTramiteOR WHERE ControlTramiteORId = 9"));
+		}
+
+		[Fact]
 		public void ConfirmedEnterPrintsTheCompletion( )
 		{
 			Confirm("Obra terminada conforme a la licencia");

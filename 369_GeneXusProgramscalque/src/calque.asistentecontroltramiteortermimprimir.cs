@@ -299,7 +299,7 @@ namespace GeneXus.Programs.calque {
    /// <summary>
    /// Data-access helper holding the four read-only cursors used by the page.
    /// </summary>
-   public class asistentecontroltramiteortermimprimir__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class asistentecontroltramiteortermimprimir__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
@@ -351,7 +351,8 @@ namespace GeneXus.Programs.calque {
           prmH00B26 = new Object[] {
           new ParDef("@CatTramitesDUId",GXType.Int32,8,0) ,
           new ParDef("@CatTramitesDUVarianteID",GXType.Int16,4,0) ,
-          new ParDef("@CatTramitesDUVarianteVersionId",GXType.Int16,4,0)
+          new ParDef("@CatTramitesDUVarianteVersionId",GXType.Int16,4,0) ,
+          new ParDef("@CveFteMT",GXType.NChar,10,0)
           };
           // All reads use WITH (NOLOCK), so they can return rows from transactions that have not
           // yet committed or that are later rolled back.
@@ -367,7 +368,7 @@ namespace GeneXus.Programs.calque {
     /// <summary>
     /// Copies the current row of the given cursor into the buffers registered for it in initialize.
     /// </summary>
-    public override void getResults( int cursor ,
+    public void getResults( int cursor ,
                                     IFieldGetter rslt ,
                                     Object[] buf )
     {

@@ -585,3 +585,6 @@ namespace GeneXus.Programs.lasv_grupousuario { internal static class NamespaceMa
 namespace Microsoft.VisualBasic.Devices { internal static class NamespaceMarker { } }
 namespace GeneXus.Report { internal static class NamespaceMarker { } }
 namespace GeneXus.Msg { internal static class NamespaceMarker { } }
+namespace GeneXus.Results { internal static class NamespaceMarker { } }
+namespace GeneXus.WP { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.wwpbaseobjects.SoapParameters { internal static class NamespaceMarker { } }

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using GeneXus.ReorgSupport;
 using GeneXus.Application;
 using GeneXus.Controller;
-using GeneXus.Crypto;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Products.IISC.Procedure;

@@ -42,15 +42,10 @@ namespace GeneXus.Programs.calque {
 		private short nRcdDeleted_175 ;
 		private short nRcdExists_175 ;
 		private short nIsMod_175 ;
-		private short GxWebError ;
-		private short A468CatTramitesDUUltimaVariante ;
-		private short Gx_BScreen ;
-		private short gxcookieaux ;
 		private short IsConfirmed ;
 		private short IsModified ;
 		private short AnyError ;
 		private short nKeyPressed ;
-		private short initialized ;
 		private short subGridlevel_variante_Backcolorstyle ;
 		private short A460CatTramitesDUVarianteID ;
 		private short subGridlevel_variante_Allowselection ;
@@ -84,17 +79,13 @@ namespace GeneXus.Programs.calque {
 		private int Z762CatTramitesDUPantallaID ;
 		private int Z927CategoriaTramiteId ;
 		private int O762CatTramitesDUPantallaID ;
-		private int nRC_GXsfl_68 ;
 		/// <summary>
 		/// N927CategoriaTramiteId and AV17Insert_CategoriaTramiteId are int, like A927 and Z927.
 		/// The nullability of the category key is carried separately by n927CategoriaTramiteId, not
 		/// by the int itself.
 		/// </summary>
 		private int N927CategoriaTramiteId ;
-		private int AV8CatTramitesDUId ;
-		private int A927CategoriaTramiteId ;
 		private int trnEnded ;
-		private int A762CatTramitesDUPantallaID ;
 		private int edtCatTramitesDUCodigo_Enabled ;
 		private int edtCatTramitesDUDescripcion_Enabled ;
 		private int edtCatTramitesDUDescripcionExtendida_Enabled ;
@@ -179,21 +170,8 @@ namespace GeneXus.Programs.calque {
 		private string O759CatTramitesDUVarianteObligatorioDRO ;
 		private string O1108CatTramitesDUVarianteConConstancia ;
 		private string scmdbuf ;
-		private string gxfirstwebparm ;
-		private string gxfirstwebparm_bkp ;
-		private string A7CveFteMT ;
-		private string Gx_mode ;
-		private string AV7CveFteMT ;
-		private string GXKey ;
 		private string PreviousTooltip ;
 		private string PreviousCaption ;
-		private string GX_FocusControl ;
-		private string dynCveEntidadControl_Internalname ;
-		private string A467CatTramitesDUStatus ;
-		private string cmbCatTramitesDUStatus_Internalname ;
-		private string A1480CatTramitesDUNivelAutorizacion ;
-		private string cmbCatTramitesDUNivelAutorizacion_Internalname ;
-		private string cmbCatTramitesDUPantallaID_Internalname ;
 		private string divLayoutmaintable_Internalname ;
 		private string divTablemain_Internalname ;
 		private string ClassString ;
@@ -309,18 +287,11 @@ namespace GeneXus.Programs.calque {
 		/// to its null flag n1033CatTramitesDUIsDisponiblePC.
 		/// </summary>
 		private bool Z1033CatTramitesDUIsDisponiblePC ;
-		private bool entryPointCalled ;
 		/// <summary>
 		/// Each n-prefixed bool sits beside the value field with the same number, for example n927
 		/// with A927CategoriaTramiteId. Assign both together, since the flag is stored apart from
 		/// the value.
 		/// </summary>
-		private bool n927CategoriaTramiteId ;
-		private bool n468CatTramitesDUUltimaVariante ;
-		private bool toggleJsOutput ;
-		private bool wbErr ;
-		private bool n1480CatTramitesDUNivelAutorizacion ;
-		private bool n762CatTramitesDUPantallaID ;
 		private bool Dvpanel_tableattributes_Autowidth ;
 		private bool Dvpanel_tableattributes_Autoheight ;
 		private bool Dvpanel_tableattributes_Collapsible ;
@@ -359,7 +330,6 @@ namespace GeneXus.Programs.calque {
 		private string O217CveEntidadControl ;
 		private string O466CatTramitesDUFundamentoJuridico ;
 		private string N217CveEntidadControl ;
-		private string A217CveEntidadControl ;
 		private string A466CatTramitesDUFundamentoJuridico ;
 		private string B217CveEntidadControl ;
 		private string B466CatTramitesDUFundamentoJuridico ;
@@ -583,7 +553,6 @@ namespace GeneXus.Programs.calque {
 		private string[] T001235_A489NombreEntidadControl ;
 		private string[] T001236_A7CveFteMT ;
 		private string[] T001237_A941CategoriaTramiteNombre ;
-		private GXWebForm Form ;
 		/// <summary>
 		/// The three WWP context objects (general, transaction and transaction attribute) are held
 		/// as separate fields. An attribute entry is kept in AV13TrnContextAtt apart from
@@ -597,13 +566,6 @@ namespace GeneXus.Programs.calque {
 		/// screen, and the two variant flags. Their internal and click names are kept in the
 		/// matching _Internalname and _Jsonclick strings.
 		/// </summary>
-		private GXCombobox dynCveEntidadControl ;
-		private GXCombobox cmbCatTramitesDUStatus ;
-		private GXCombobox cmbCatTramitesDUNivelAutorizacion ;
-		private GXCombobox cmbCatTramitesDUPantallaID ;
-		private GXCombobox cmbCatTramitesDUVarianteObligatorioDRO ;
-		private GXCombobox cmbCatTramitesDUVarianteConConstancia ;
-		private IGxDataStore dsDefault ;
 	}
 
 

@@ -585,3 +585,8 @@ namespace GeneXus.Programs.lasv_grupousuario { internal static class NamespaceMa
 namespace Microsoft.VisualBasic.Devices { internal static class NamespaceMarker { } }
 namespace GeneXus.Report { internal static class NamespaceMarker { } }
 namespace GeneXus.Msg { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.server { internal static class NamespaceMarker { } }
+namespace GeneXus.Images.SVG { internal static class NamespaceMarker { } }
+namespace GeneXus.Route { internal static class NamespaceMarker { } }
+namespace GeneXus.ReorgSupport { internal static class NamespaceMarker { } }
+namespace GeneXus.Products.IISC.Procedure { internal static class NamespaceMarker { } }

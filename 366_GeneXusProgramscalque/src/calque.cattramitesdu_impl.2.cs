@@ -185,7 +185,7 @@ namespace GeneXus.Programs.calque {
 			gxdynajaxindex = 1;
 			while ( ( gxdynajaxindex <= gxdynajaxctrlcodr.Count ) )
 			{
-				AddString( gxwrpcisep + "{\"c\":\"" + GXutil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex))) + "\",\"d\":\"" + GXutil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex))) + "\"" + "}");
+				AddString( gxwrpcisep + "{\"c\":\"" + GXUtil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex))) + "\",\"d\":\"" + GXUtil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex))) + "\"" + "}");
 				gxdynajaxindex = (int)(gxdynajaxindex+1);
 				gxwrpcisep = ",";
 			}
@@ -249,7 +249,7 @@ namespace GeneXus.Programs.calque {
 			AddString( "[[") ;
 			// The identifier is written as an 8-digit integer with no decimals and no grouping.
 			// For example, 42 is returned as [["42"],101].
-			AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A459CatTramitesDUId), 8, 0, ".", ""))) + "\"") ;
+			AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A459CatTramitesDUId), 8, 0, ".", ""))) + "\"") ;
 			AddString( "]");
 			AddString( "," );
 			AddString( "101") ;
@@ -271,7 +271,7 @@ namespace GeneXus.Programs.calque {
 			}
 			GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[") ;
-			AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A459CatTramitesDUId), 8, 0, ".", ""))) + "\"") ;
+			AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A459CatTramitesDUId), 8, 0, ".", ""))) + "\"") ;
 			AddString( "]");
 			AddString( "," );
 			AddString( "101") ;

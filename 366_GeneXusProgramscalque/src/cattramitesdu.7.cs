@@ -8,7 +8,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Web;
+using GeneXus.WebControls;
 namespace GeneXus.Programs.calque {
    public partial class cattramitesdu : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
@@ -314,6 +314,68 @@ namespace GeneXus.Programs.calque {
          GxWebStd.gx_hidden_field( context, "nRC_GXsfl_68", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_68_idx-1), 8, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "vCVEFTEMT", StringUtil.RTrim( AV7CveFteMT));
          GxWebStd.gx_hidden_field( context, "vCATTRAMITESDUID", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8CatTramitesDUId), 8, 0, ".", "")));
+      }
+         protected void DrawControls( )
+      {
+         GxWebStd.gx_div_start( context, divLayoutmaintable_Internalname, 1, 0, "px", 0, "px", "Section", "left", "top", "", "", "div");
+         GxWebStd.gx_div_start( context, divTablemain_Internalname, 1, 0, "px", 0, "px", "TableMainTransaction", "left", "top", "", "", "div");
+         GxWebStd.gx_div_start( context, Dvpanel_tableattributes_Internalname, 1, 0, "px", 0, "px", Dvpanel_tableattributes_Cls, "left", "top", "", "", "div");
+         context.WriteHtmlText( "<h3>"+System.Web.HttpUtility.HtmlEncode( Dvpanel_tableattributes_Title)+"</h3>") ;
+         wb_combo12174( dynCveEntidadControl, dynCveEntidadControl_Internalname, "Entidad de Control", StringUtil.RTrim( A217CveEntidadControl), 1);
+         wb_edit12174( edtCatTramitesDUCodigo_Internalname, "Código", A462CatTramitesDUCodigo, 1, edtCatTramitesDUCodigo_Enabled);
+         wb_edit12174( edtCatTramitesDUDescripcion_Internalname, "Descripción", StringUtil.RTrim( A461CatTramitesDUDescripcion), 1, edtCatTramitesDUDescripcion_Enabled);
+         wb_edit12174( edtCatTramitesDUDescripcionExtendida_Internalname, "Descripción Extendida", A463CatTramitesDUDescripcionExtendida, 1, edtCatTramitesDUDescripcionExtendida_Enabled);
+         wb_edit12174( edtCatTramitesDUFundamentoJuridico_Internalname, "Fundamento Jurídico", A466CatTramitesDUFundamentoJuridico, 1, edtCatTramitesDUFundamentoJuridico_Enabled);
+         wb_edit12174( edtCatTramitesDUSugerenciaCatastro_Internalname, "Sugerencia Catastro", A707CatTramitesDUSugerenciaCatastro, 1, edtCatTramitesDUSugerenciaCatastro_Enabled);
+         wb_edit12174( edtCatTramitesDUObservaciones_Internalname, "Observaciones", A818CatTramitesDUObservaciones, 1, edtCatTramitesDUObservaciones_Enabled);
+         wb_combo12174( cmbCatTramitesDUStatus, cmbCatTramitesDUStatus_Internalname, "Estatus", StringUtil.RTrim( A467CatTramitesDUStatus), 1);
+         wb_combo12174( cmbCatTramitesDUNivelAutorizacion, cmbCatTramitesDUNivelAutorizacion_Internalname, "Nivel de Autorización", StringUtil.RTrim( A1480CatTramitesDUNivelAutorizacion), 1);
+         wb_combo12174( cmbCatTramitesDUPantallaID, cmbCatTramitesDUPantallaID_Internalname, "Pantalla", StringUtil.Trim( StringUtil.Str( (decimal)(A762CatTramitesDUPantallaID), 8, 0)), 1);
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, divTableleaflevel_variante_Internalname, 1, 0, "px", 0, "px", "Table", "left", "top", "", "", "div");
+         context.WriteHtmlText( "<h2>Variantes</h2>") ;
+         context.WriteHtmlText( "<table id=\""+subGridlevel_variante_Internalname+"\"><tr><th>Variante</th><th>Descripción</th><th>Obligatorio DRO</th><th>Con Constancia</th></tr>") ;
+         gxdraw_Gridlevel_variante( ) ;
+         context.WriteHtmlText( "</table>") ;
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         if ( bttBtntrn_enter_Visible != 0 )
+         {
+            context.WriteHtmlText( "<button type=\"submit\" id=\""+bttBtntrn_enter_Internalname+"\" name=\"_EventName\" value=\"EENTER.\" class=\"Button\">Confirmar</button>") ;
+         }
+         context.WriteHtmlText( "<button type=\"submit\" id=\""+bttBtntrn_cancel_Internalname+"\" name=\"_EventName\" value=\"ECANCEL.\" class=\"Button\">Cancelar</button>") ;
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_start( context, divHtml_bottomauxiliarcontrols_Internalname, 1, 0, "px", 0, "px", "Section", "left", "top", "", "", "div");
+         wb_edit12174( edtCveFteMT_Internalname, "Fuente", StringUtil.RTrim( A7CveFteMT), 0, 0);
+         wb_edit12174( edtCatTramitesDUId_Internalname, "Id", StringUtil.LTrimStr( (decimal)(A459CatTramitesDUId), 8, 0), 0, 0);
+         wb_edit12174( edtCatTramitesDUUltimaVariante_Internalname, "Última Variante", StringUtil.LTrimStr( (decimal)(A468CatTramitesDUUltimaVariante), 3, 0), 0, 0);
+         wb_edit12174( edtCatTramitesDUIsDisponiblePC_Internalname, "¿Disponible en Portal Ciudadano?", StringUtil.BoolToStr( A1033CatTramitesDUIsDisponiblePC), 0, 0);
+         wb_edit12174( edtCategoriaTramiteId_Internalname, "Categoría", StringUtil.LTrimStr( (decimal)(A927CategoriaTramiteId), 8, 0), 0, 0);
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+      }
+
+      protected void wb_edit12174( string sName ,
+                                   string sLabel ,
+                                   string sValue ,
+                                   int nVisible ,
+                                   int nEnabled )
+      {
+         GxWebStd.gx_div_start( context, "", nVisible, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, sName, sLabel, "col-sm-3 AttributeLabel", nVisible, true, "");
+         GxWebStd.gx_single_line_edit( context, sName, sValue, sValue, "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", nVisible, nEnabled, 0, "text", "", 0, "px", 1, "row", 0, 0, 0, 0, 0, 0, 0, true, "", "left", true, "", "HLP_CALQUE\\CatTramitesDU.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
+      }
+
+      protected void wb_combo12174( GXCombobox oCombo ,
+                                    string sName ,
+                                    string sLabel ,
+                                    string sValue ,
+                                    int nVisible )
+      {
+         GxWebStd.gx_div_start( context, "", nVisible, 0, "px", 0, "px", "form-group gx-form-group", "left", "top", "", "", "div");
+         GxWebStd.gx_label_element( context, sName, sLabel, "col-sm-3 AttributeLabel", nVisible, true, "");
+         GxWebStd.gx_combobox_ctrl1( context, oCombo, sName, sValue, 1, "", 0, "'"+""+"'"+",false,"+"'"+""+"'", "char", "", nVisible, oCombo.Enabled, 1, 0, 0, "px", 0, "px", "", "Attribute", "", "", "", "", true, "HLP_CALQUE\\CatTramitesDU.htm");
+         GxWebStd.gx_div_end( context, "left", "top", "div");
       }
    }
 }

@@ -315,7 +315,75 @@ namespace GeneXus.Programs.calque {
          GxWebStd.gx_hidden_field( context, "vCVEFTEMT", StringUtil.RTrim( AV7CveFteMT));
          GxWebStd.gx_hidden_field( context, "vCATTRAMITESDUID", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8CatTramitesDUId), 8, 0, ".", "")));
       }
-         protected void DrawControls( )
+         public override short ExecuteStartEvent( )
+      {
+         standaloneStartup( ) ;
+         gxajaxcallmode = (short)(isAjaxCallMode( ) ? 1 : 0);
+         return gxajaxcallmode ;
+      }
+
+      public override void RenderHtmlOpenForm( )
+      {
+         context.WriteHtmlText( "<title>"+System.Web.HttpUtility.HtmlEncode( Form.Caption)+"</title>") ;
+         context.WriteHtmlText( "</head>\n<body>\n") ;
+         context.WriteHtmlText( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" enctype=\"multipart/form-data\" action=\""+System.Web.HttpUtility.HtmlAttributeEncode( GetSelfLink( ))+"\">") ;
+         GxWebStd.gx_hidden_field( context, "_EventName", "");
+         GxWebStd.gx_hidden_field( context, "_EventGridId", "");
+         GxWebStd.gx_hidden_field( context, "_EventRowId", "");
+      }
+
+      public override void RenderHtmlCloseForm( )
+      {
+         SendCloseFormHiddens( ) ;
+         GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
+         SendAjaxEncryptionKey();
+         SendSecurityToken(sPrefix);
+         SendComponentObjects();
+         SendServerCommands();
+         SendState();
+         context.WriteHtmlTextNl( "</form>") ;
+      }
+
+      public override void RenderHtmlContent( )
+      {
+         context.WriteHtmlText( "<div") ;
+         GxWebStd.ClassAttribute( context, "gx-ct-body"+" "+(string.IsNullOrEmpty(StringUtil.RTrim(Form.Class)) ? "form-horizontal Form" : Form.Class)+"-fx");
+         context.WriteHtmlText( ">") ;
+         Draw();
+         context.WriteHtmlText( "</div>") ;
+      }
+
+      public override void DispatchEvents( )
+      {
+         /* The request's event was run by standaloneStartup's Process. */
+      }
+
+      public override bool HasEnterEvent( )
+      {
+         return true ;
+      }
+
+      public override GeneXus.Http.GXWebForm GetForm( )
+      {
+         return Form ;
+      }
+
+      public override string GetSelfLink( )
+      {
+         return formatLink("calque.cattramitesdu.aspx") + "?" + UrlEncode(StringUtil.RTrim(Gx_mode)) + "," + UrlEncode(StringUtil.RTrim(AV7CveFteMT)) + "," + UrlEncode("" +AV8CatTramitesDUId);
+      }
+
+      public override string GetPgmname( )
+      {
+         return "CALQUE.CatTramitesDU" ;
+      }
+
+      public override string GetPgmdesc( )
+      {
+         return "Catálogo de Trámites - Variantes" ;
+      }
+
+      protected void DrawControls( )
       {
          GxWebStd.gx_div_start( context, divLayoutmaintable_Internalname, 1, 0, "px", 0, "px", "Section", "left", "top", "", "", "div");
          GxWebStd.gx_div_start( context, divTablemain_Internalname, 1, 0, "px", 0, "px", "TableMainTransaction", "left", "top", "", "", "div");

@@ -588,3 +588,8 @@ namespace GeneXus.Msg { internal static class NamespaceMarker { } }
 namespace GeneXus.Results { internal static class NamespaceMarker { } }
 namespace GeneXus.WP { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.wwpbaseobjects.SoapParameters { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.genexus.server { internal static class NamespaceMarker { } }
+namespace GeneXus.Images.SVG { internal static class NamespaceMarker { } }
+namespace GeneXus.Route { internal static class NamespaceMarker { } }
+namespace GeneXus.ReorgSupport { internal static class NamespaceMarker { } }
+namespace GeneXus.Products.IISC.Procedure { internal static class NamespaceMarker { } }

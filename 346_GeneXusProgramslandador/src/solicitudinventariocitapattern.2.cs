@@ -5,7 +5,6 @@ namespace GeneXus.Programs.landador {
    using GeneXus.Utils;
    using GeneXus.WebControls;
    using GeneXus.Metadata;
-   using GeneXus.Visualization;
    using GeneXus.XML;
    using GeneXus.Search;
    using GeneXus.Encryption;

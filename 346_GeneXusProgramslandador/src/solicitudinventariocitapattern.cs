@@ -24,7 +24,6 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Deploy.AzureCloud.Utils;
 using GeneXus.Programs;
 using GeneXus.Programs.landador;
 namespace GeneXus.Programs.landador {

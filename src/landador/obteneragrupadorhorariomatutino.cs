@@ -56,6 +56,18 @@ namespace GeneXus.Programs.landador
 			aP3_FinalHora=this.AV9FinalHora;
 		}
 
+		// The form with whole hours, as part 346's landador.solicitudinventariocitapattern keeps them.
+		public void execute( string aP0_CveFteMT ,
+		                     long aP1_AgrupadorTramiteCitaId ,
+		                     out short aP2_IniciaHora ,
+		                     out short aP3_FinalHora )
+		{
+			decimal GXt_IniciaHora, GXt_FinalHora;
+			execute( aP0_CveFteMT, aP1_AgrupadorTramiteCitaId, out GXt_IniciaHora, out GXt_FinalHora);
+			aP2_IniciaHora = (short)(GXt_IniciaHora);
+			aP3_FinalHora = (short)(GXt_FinalHora);
+		}
+
 		private void executePrivate( )
 		{
 			/* Using cursor P00AH2 */

@@ -1,5 +1,5 @@
 // Members of part 346's landador.solicitudinventariocitapattern that its pieces call and none holds:
-// its request step (Process), transaction start (INITTRN), standalone values, standard buttons,
+// its constructors, execute and webExecute, its request step (Process), transaction start (INITTRN), standalone values, standard buttons,
 // confirmation, Start event (E116P2), old values (ZM6P193), the save's steps and After Trn, caption
 // and controls' drawing, written after part 089's twin (landador.solicitudinventariocita).
 using System;
@@ -10,6 +10,8 @@ using GeneXus.WebControls;
 using System.Web;
 using GeneXus.Encryption;
 using GeneXus.Programs.wwpbaseobjects;
+using GeneXus.Data.NTier;
+using GeneXus.Metadata;
 namespace GeneXus.Programs.landador {
    public partial class solicitudinventariocitapattern : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
@@ -58,6 +60,101 @@ namespace GeneXus.Programs.landador {
                context.wbHandled = 1;
             }
          }
+      }
+
+      /// <summary>
+      /// Top-level entry: builds its own context and data stores and renders as the main object.
+      /// </summary>
+      public solicitudinventariocitapattern( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         dsDefault = @context.GetDataStore("Default");
+         IsMain = true ;
+         context.SetDefaultTheme("WorkWithPlusTheme");
+      }
+
+      /// <summary>
+      /// Nested use: shares the caller's context and data stores and does not act as the main
+      /// object.
+      /// </summary>
+      public solicitudinventariocitapattern( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false ;
+         dsDefault = context.GetDataStore("Default") ;
+      }
+
+      public void release( )
+      {
+      }
+
+      /// <summary>
+      /// The mode, the CveFteMT key and the request id are stored before the page runs, in the same
+      /// order a direct URL entry reads them.
+      /// </summary>
+      public void execute( string aP0_Gx_mode ,
+                           string aP1_CveFteMT ,
+                           long aP2_SolicitudInventarioCitaId )
+      {
+         this.Gx_mode = aP0_Gx_mode;
+         this.AV7CveFteMT = aP1_CveFteMT;
+         this.AV13SolicitudInventarioCitaId = aP2_SolicitudInventarioCitaId;
+         executePrivate();
+      }
+
+      private void executePrivate( )
+      {
+         isStatic = false;
+         webExecute();
+      }
+
+      public override void webExecute( )
+      {
+         // Controls and state are created only on the first run of this instance.
+         if ( initialized == 0 )
+         {
+            createObjects();
+            initialize();
+         }
+         INITENV();
+         INITTRN();
+         // The master page renders only for full or event requests; the AJAX branches in INITTRN
+         // have already written their answer and returned.
+         if ( ( GxWebError == 0 ) && ! isAjaxCallMode( ) )
+         {
+            MasterPageObj = (GXMasterPage) ClassLoader.GetInstance("wwpbaseobjects.workwithplusmasterpagekute", "GeneXus.Programs.wwpbaseobjects.workwithplusmasterpagekute", new Object[] {new GxContext( context.handle, context.DataStores, context.HttpContext )} );
+            MasterPageObj.setDataArea(this,false);
+            ValidateSpaRequest();
+            ((GXHttpHandler)MasterPageObj).webExecute();
+            if ( ( GxWebError == 0 ) && context.isAjaxRequest( ) )
+            {
+               enableOutput();
+               if ( ! context.isAjaxRequest( ) )
+               {
+                  context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
+               }
+               // An AJAX request gets either the JSON response or a redirect, never both.
+               if ( ! context.WillRedirect( ) )
+               {
+                  AddString( context.getJSONResponse( )) ;
+               }
+               else
+               {
+                  if ( context.isAjaxRequest( ) )
+                  {
+                     // Output is turned off before the redirect so no partial content goes out
+                     // with it.
+                     disableOutput();
+                  }
+                  RenderHtmlHeaders( ) ;
+                  context.Redirect( context.wjLoc );
+                  context.DispatchAjaxCommands( );
+               }
+            }
+         }
+         // Always reached, including after a validation error.
+         cleanup();
       }
 
       protected void INITTRN( )

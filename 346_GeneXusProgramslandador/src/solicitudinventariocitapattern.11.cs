@@ -820,6 +820,24 @@ namespace GeneXus.Programs.landador {
       {
          GxWebStd.gx_checkbox_ctrl( context, sCtrlName, StringUtil.BoolToStr( bValue), "", sCaption, 1, chkCtrl.Enabled, "true", "", "", "Attribute", "", "");
       }
+      protected override void createObjects( )
+      {
+         dynSolicitudInventarioCitaAgrupadorId = new GXCombobox();
+         cmbSolicitudInventarioCitaTipoCalendario = new GXCombobox();
+         dynSolicitudInventarioCitaCveTIpoCalendario = new GXCombobox();
+         chkSolicitudInventarioCitaAtencionDia01 = new GXCheckbox();
+         chkSolicitudInventarioCitaAtencionDia02 = new GXCheckbox();
+         chkSolicitudInventarioCitaAtencionDia03 = new GXCheckbox();
+         chkSolicitudInventarioCitaAtencionDia04 = new GXCheckbox();
+         chkSolicitudInventarioCitaAtencionDia05 = new GXCheckbox();
+         chkSolicitudInventarioCitaAtencionDia06 = new GXCheckbox();
+         chkSolicitudInventarioCitaAtencionDia07 = new GXCheckbox();
+         cmbSolicitudInventarioCitaIniciaHora = new GXCombobox();
+         cmbSolicitudInventarioCitaFinalHora = new GXCombobox();
+         cmbSolicitudInventarioCitaDosInicialHora = new GXCombobox();
+         cmbSolicitudInventarioCitaDosFinalHora = new GXCombobox();
+      }
+
       protected void OnDeleteControls6P193( )
       {
          standaloneModal( ) ;

@@ -1,6 +1,6 @@
 // Members of part 346's landador.solicitudinventariocitapattern that its pieces call and none holds:
 // its constructors, execute and webExecute, its request step (Process), transaction start (INITTRN), standalone values, standard buttons,
-// confirmation, Start event (E116P2), old values (ZM6P193), the save's steps and After Trn, caption
+// confirmation, hidden-value hash, Start event (E116P2), old values (ZM6P193), the save's steps and After Trn, caption
 // and controls' drawing, written after part 089's twin (landador.solicitudinventariocita).
 using System;
 using GeneXus.Application;
@@ -820,6 +820,21 @@ namespace GeneXus.Programs.landador {
       {
          GxWebStd.gx_checkbox_ctrl( context, sCtrlName, StringUtil.BoolToStr( bValue), "", sCaption, 1, chkCtrl.Enabled, "true", "", "", "Attribute", "", "");
       }
+      /// <summary>The hash of the values that the form keeps hidden and the post must bring back unchanged, as the post checks it.</summary>
+      protected override void send_integrity_footer_hashes( )
+      {
+         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( )) ;
+         forbiddenHiddens = new GXProperties();
+         forbiddenHiddens.Add("hshsalt", "hsh" + "SolicitudInventarioCitaPattern");
+         forbiddenHiddens.Add("SolicitudInventarioCitaCveTIpoCalendario", StringUtil.RTrim( context.localUtil.Format(A2023SolicitudInventarioCitaCveTIpoCalendario, "@!")));
+         forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format(Gx_mode, "@!")));
+         forbiddenHiddens.Add("SolicitudInventarioCitaestatus", StringUtil.RTrim( context.localUtil.Format(A1814SolicitudInventarioCitaestatus, "")));
+         forbiddenHiddens.Add("SolicitudInventarioCitaAplicaUsuario", StringUtil.RTrim( context.localUtil.Format(A1830SolicitudInventarioCitaAplicaUsuario, "@!")));
+         forbiddenHiddens.Add("SolicitudInventarioCitaAplicaFecha", context.localUtil.Format(A1831SolicitudInventarioCitaAplicaFecha, "99/99/9999"));
+         forbiddenHiddens.Add("SolicitudInventarioCitaAplicaHora", StringUtil.RTrim( context.localUtil.Format(A1832SolicitudInventarioCitaAplicaHora, "")));
+         GxWebStd.gx_hidden_field( context, "hsh", GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
+      }
+
       protected override void createObjects( )
       {
          dynSolicitudInventarioCitaAgrupadorId = new GXCombobox();

@@ -549,7 +549,7 @@ namespace GeneXus.Programs.landador {
 
       protected void ZM6P193( short GX_JID )
       {
-         if ( ( GX_JID == 59 ) || ( GX_JID == 0 ) )
+         if ( ( GX_JID == 51 ) || ( GX_JID == 0 ) )
          {
             // For an existing record, old values come from the first row of cursor T006P3. For a
             // new one they equal the current values, so nothing counts as changed.
@@ -606,7 +606,7 @@ namespace GeneXus.Programs.landador {
          }
          // The -59 case also copies the key, CveFteMT, the calendar description, and the grouping
          // name and maximum files. Cases 59 and 0 skip these.
-         if ( GX_JID == -59 )
+         if ( GX_JID == -51 )
          {
             Z1789SolicitudInventarioCitaId = A1789SolicitudInventarioCitaId;
             Z1814SolicitudInventarioCitaestatus = A1814SolicitudInventarioCitaestatus;

@@ -49,6 +49,8 @@ namespace Program.Tests
 		{
 			Page page = web.Get(Url, SignedIn());
 			var form = page.Form();
+			foreach ( string day in new[] { "02", "03", "04", "05", "06" } )
+				form["SOLICITUDINVENTARIOCITAATENCIONDIA" + day] = "true";
 			form["SOLICITUDINVENTARIOCITANUMEJECUTIVOS"] = "2";
 			form["SOLICITUDINVENTARIOCITAFINALHORA"] = "11";
 			form["_EventName"] = "EENTER.";

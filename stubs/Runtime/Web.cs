@@ -330,7 +330,15 @@ namespace GeneXus.Http
 	{
 		private bool urlCreated;
 
+		/// <summary>Opened by its URL the component owns its context: it releases its data stores
+		/// when it has answered (a refused delete left the database locked).</summary>
 		public override void ProcessRequest( HttpContext httpContext )
+		{
+			try { Answer(httpContext); }
+			finally { context.CloseConnections(); }
+		}
+
+		private void Answer( HttpContext httpContext )
 		{
 			context.HttpContext = httpContext;
 			string first = Parms().Length > 0 ? Parms()[0] : "";

@@ -12,7 +12,6 @@ using GeneXus;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Http.Description;
 using GeneXus.Globalization;
 using GeneXus.Utils;
 using GeneXus.Programs;

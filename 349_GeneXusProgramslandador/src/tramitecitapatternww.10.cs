@@ -1,9 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Db;
-using GeneXus.Db.Interface;
 using GeneXus.Http;
-using GxClasses.Util;
-using GeneXus.Win.Forms;
 using GeneXus.Expressions;
 using GeneXus.XML;
 using GeneXus.XML.Schema;

@@ -9,7 +9,6 @@ using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Weiji;
 using GeneXus.XML;
 using System.Data.SqlTypes;
 using GeneXus.WebControls;

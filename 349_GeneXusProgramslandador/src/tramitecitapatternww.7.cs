@@ -16,7 +16,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
-using GeneXus.Mail.Repository;
 using GeneXus.Metadata;
 using GeneXus.Notifications;
 using GeneXus.Printer;

@@ -22,19 +22,6 @@ using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Programs;
 using GeneXus.WebControls;
 using GeneXus.Programs.landador;
-using GeneXus.Programs.usuariogeneralobjects;
-using GeneXus.Programs.analytics;
-using GeneXus.Programs.combosobjects;
-using GeneXus.Programs.validationobjects;
-using GeneXus.Programs.notifications;
-using GeneXus.Programs.delineaciondeespaciopublico;
-using GeneXus.Programs.security;
-using GeneXus.Programs.tramites;
-using GeneXus.Programs.catalogosobjects;
-using GeneXus.Programs.localizacion;
-using GeneXus.Programs.dbdesignsystem;
-using GeneXus.Programs.distributedtransactions;
-using ExcelDAO;
 using System.Data.SqlTypes;
 namespace GeneXus.Programs.landador {
 	public partial class tramitecitapatternww : GXDataArea, IRequiresSessionState

@@ -18,9 +18,7 @@ using GeneXus.Http.Server;
 using GeneXus.Mail;
 using System.Xml.Xsl;
 using GeneXus.XML;
-using GxWebSimple;
 using GeneXus.Json;
-using GeneXus.XKB;
 namespace GeneXus.Programs.landador {
 	public partial class tramitecitapatternww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -1,0 +1,142 @@
+// The cursor class of the appointments' list (landador.tramitecitapatternww), in no part: H00U82
+// (a page of rows) and H00U83 (their count). Written from the page's calls (its dynParam and
+// execute lists, the buffers initialize() hands the data store) on part 349's export cursor
+// class, whose statement P00WA2 takes the same filters in the same order: its conditions and
+// ordering and its binding are taken from there, the row statement names the list's columns in
+// its buffers' order (with the registered user's names from KUCUSUARIO) and pages as part 277's
+// list does.
+using System;
+using System.Data;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Utils;
+namespace GeneXus.Programs.landador {
+   public class tramitecitapatternww__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      private const string sExportSelect = "SELECT T1.[CveFteMT], T1.[TramiteCitaCatTramitesDUId] AS TramiteCitaCatTramitesDUId, T1.[TramiteCitaEstatus], T1.[TramiteCitaAgrupadorCitaId] AS TramiteCitaAgrupadorCitaId, T1.[TramiteCitaCUsuarioEditApellidoMaterno], T1.[TramiteCitaCUsuarioEditApellidoPaterno], T1.[TramiteCitaCUsuarioEditNombre], T1.[TramiteCitaCUsuarioEditEmail], T1.[TramiteCitaInicialHora], T2.[CatTramitesDUDescripcion] AS TramiteCitaCatTramitesDUDescripcion, T1.[TramiteCitaFolio], T3.[AgrupadorTramiteCitaNombre] AS TramiteCitaAgrupadorCitaNombre, T1.[TramiteCitaFecha], T1.[TramiteCitaId] FROM (([KUTRAMITECITA] T1 LEFT JOIN [CQCatTramitesDU] T2 ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[CatTramitesDUId] = T1.[TramiteCitaCatTramitesDUId]) INNER JOIN [KUAGRUPADORTRAMITECITA] T3 ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[AgrupadorTramiteCitaId] = T1.[TramiteCitaAgrupadorCitaId])";
+      private const string sRowsSelect = "SELECT T1.[TramiteCitaCatTramitesDUId] AS TramiteCitaCatTramitesDUId, T1.[TramiteCitaCUsuarioId] AS TramiteCitaCUsuarioId, T1.[TramiteCitaCUsuarioEditCelular], T1.[TramiteCitaCUsuarioEditTelefono], T1.[TramiteCitaIsUsuarioRegistrado], T4.[CUsuarioPersonaApellidoMaterno] AS TramiteCitaCUsuarioApellidoMaterno, T4.[CUsuarioPersonaApellidoPaterno] AS TramiteCitaCUsuarioApellidoPaterno, T4.[CUsuarioPersonaNombre] AS TramiteCitaCUsuarioNombre, T1.[TramiteCitaCUsuarioEditApellidoMaterno], T1.[TramiteCitaCUsuarioEditApellidoPaterno], T1.[TramiteCitaCUsuarioEditNombre], T1.[TramiteCitaCUsuarioEditEmail], T1.[CveFteMT], T2.[CatTramitesDUDescripcion] AS TramiteCitaCatTramitesDUDescripcion, T1.[TramiteCitaEstatus], T3.[AgrupadorTramiteCitaNombre] AS TramiteCitaAgrupadorCitaNombre, T1.[TramiteCitaAgrupadorCitaId] AS TramiteCitaAgrupadorCitaId, T1.[TramiteCitaFolio], T1.[TramiteCitaInicialHora], T1.[TramiteCitaFecha], T1.[TramiteCitaId] FROM ((([KUTRAMITECITA] T1 LEFT JOIN [CQCatTramitesDU] T2 ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[CatTramitesDUId] = T1.[TramiteCitaCatTramitesDUId]) INNER JOIN [KUAGRUPADORTRAMITECITA] T3 ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[AgrupadorTramiteCitaId] = T1.[TramiteCitaAgrupadorCitaId]) LEFT JOIN [KUCUSUARIO] T4 ON T4.[CUsuarioId] = T1.[TramiteCitaCUsuarioId])";
+      private const string sCountSelect = "SELECT COUNT(*) FROM (([KUTRAMITECITA] T1 LEFT JOIN [CQCatTramitesDU] T2 ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[CatTramitesDUId] = T1.[TramiteCitaCatTramitesDUId]) INNER JOIN [KUAGRUPADORTRAMITECITA] T3 ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[AgrupadorTramiteCitaId] = T1.[TramiteCitaAgrupadorCitaId])";
+      private readonly tramitecitapatternwwexport__default filters = new tramitecitapatternwwexport__default();
+
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+         ,new ForEachCursor(def[1])
+       };
+      }
+
+      private static CursorDef[] def ;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmH00U82 = new Object[] {
+            new Object[] {"@GXPagingFrom2",SqlDbType.Int,9,0} ,
+            new Object[] {"@GXPagingTo2",SqlDbType.Int,9,0} ,
+            new Object[] {"@GXPagingTo2",SqlDbType.Int,9,0}
+            };
+            Object[] prmH00U83 = new Object[] {
+            };
+            def= new CursorDef[] {
+                new CursorDef("H00U82", "scmdbuf",false, GxErrorMask.GX_NOMASK, false, this,prmH00U82,11, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("H00U83", "scmdbuf",true, GxErrorMask.GX_NOMASK, false, this,prmH00U83,1, GxCacheFrequency.OFF ,true,false )
+            };
+         }
+      }
+
+      public override Object [] getDynamicStatement( int cursor ,
+                                                     IGxContext context ,
+                                                     Object [] dynConstraints )
+      {
+         Object[] GXv_Object1 = filters.getDynamicStatement(0, context, dynConstraints);
+         string scmdbuf = (string)GXv_Object1[0];
+         if ( cursor == 0 )
+         {
+            scmdbuf = sRowsSelect + scmdbuf.Substring(sExportSelect.Length);
+            scmdbuf = scmdbuf + " OFFSET @GXPagingFrom2 ROWS FETCH NEXT CAST((SELECT CASE WHEN @GXPagingTo2 > 0 THEN @GXPagingTo2 ELSE 1e9 END) AS INTEGER) ROWS ONLY";
+         }
+         else
+         {
+            scmdbuf = sCountSelect + scmdbuf.Substring(sExportSelect.Length);
+            int nOrder = scmdbuf.IndexOf(" ORDER BY ");
+            if ( nOrder >= 0 )
+            {
+               scmdbuf = scmdbuf.Substring(0, nOrder);
+            }
+         }
+         GXv_Object1[0] = scmdbuf;
+         return GXv_Object1 ;
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((long[]) buf[2])[0] = rslt.getLong(2);
+                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
+                  ((string[]) buf[4])[0] = rslt.getString(3, 20);
+                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
+                  ((string[]) buf[6])[0] = rslt.getString(4, 20);
+                  ((bool[]) buf[7])[0] = rslt.wasNull(4);
+                  ((bool[]) buf[8])[0] = rslt.getBool(5);
+                  ((string[]) buf[9])[0] = rslt.getVarchar(6);
+                  ((string[]) buf[10])[0] = rslt.getVarchar(7);
+                  ((string[]) buf[11])[0] = rslt.getVarchar(8);
+                  ((string[]) buf[12])[0] = rslt.getString(9, 60);
+                  ((bool[]) buf[13])[0] = rslt.wasNull(9);
+                  ((string[]) buf[14])[0] = rslt.getString(10, 60);
+                  ((bool[]) buf[15])[0] = rslt.wasNull(10);
+                  ((string[]) buf[16])[0] = rslt.getString(11, 60);
+                  ((bool[]) buf[17])[0] = rslt.wasNull(11);
+                  ((string[]) buf[18])[0] = rslt.getVarchar(12);
+                  ((string[]) buf[19])[0] = rslt.getString(13, 10);
+                  ((string[]) buf[20])[0] = rslt.getString(14, 210);
+                  ((bool[]) buf[21])[0] = rslt.wasNull(14);
+                  ((string[]) buf[22])[0] = rslt.getString(15, 1);
+                  ((string[]) buf[23])[0] = rslt.getString(16, 60);
+                  ((long[]) buf[24])[0] = rslt.getLong(17);
+                  ((string[]) buf[25])[0] = rslt.getString(18, 60);
+                  ((string[]) buf[26])[0] = rslt.getString(19, 8);
+                  ((DateTime[]) buf[27])[0] = rslt.getGXDate(20);
+                  ((int[]) buf[28])[0] = rslt.getInt(21);
+                  return;
+               case 1 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  return;
+         }
+      }
+
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         filters.setParameters(0, stmt, parms);
+         if ( cursor == 0 )
+         {
+            short sIdx = 0;
+            for ( int i = 0 ; i < 50 ; i++ )
+            {
+               if ( (short)parms[i] == 0 )
+               {
+                  sIdx = (short)(sIdx+1);
+               }
+            }
+            stmt.SetParameter(sIdx+1, (int)parms[100]);
+            stmt.SetParameter(sIdx+2, (int)parms[101]);
+            stmt.SetParameter(sIdx+3, (int)parms[102]);
+         }
+      }
+
+   }
+
+}

@@ -63,6 +63,7 @@ namespace GeneXus.Programs.landador {
          cmbavDynamicfiltersoperator3 = new GXCombobox();
          cmbavAcciones = new GXCombobox();
          cmbTramiteCitaEstatus = new GXCombobox();
+         chkTramiteCitaIsUsuarioRegistrado = new GXCheckbox();
       }
 
       public override void webExecute( )
@@ -70,7 +71,6 @@ namespace GeneXus.Programs.landador {
          createObjects();
          initialize();
          initialize_properties( ) ;
-         init_default_properties( ) ;
          init_web_controls( ) ;
          if ( ! isAjaxCallMode( ) )
          {

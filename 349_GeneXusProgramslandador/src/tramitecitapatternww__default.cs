@@ -36,11 +36,111 @@ namespace GeneXus.Programs.landador {
          if ( def == null )
          {
             Object[] prmH00U82 = new Object[] {
+            new Object[] {"@AV100Landador_tramitecitapatternwwds_3_tramitecitafecha1",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@lV101Landador_tramitecitapatternwwds_4_tramitecitaagrupadorcitanombre1",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV102Landador_tramitecitapatternwwds_5_tramitecitafolio1",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV103Landador_tramitecitapatternwwds_6_tramitecitacattramitesdudescripcion1",SqlDbType.NChar,210,0} ,
+            new Object[] {"@lV103Landador_tramitecitapatternwwds_6_tramitecitacattramitesdudescripcion1",SqlDbType.NChar,210,0} ,
+            new Object[] {"@lV104Landador_tramitecitapatternwwds_7_tramitecitainicialhora1",SqlDbType.NChar,8,0} ,
+            new Object[] {"@lV105Landador_tramitecitapatternwwds_8_tramitecitacusuarioeditemail1",SqlDbType.NVarChar,100,0} ,
+            new Object[] {"@lV106Landador_tramitecitapatternwwds_9_tramitecitacusuarioeditnombre1",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV107Landador_tramitecitapatternwwds_10_tramitecitacusuarioeditapellidopaterno1",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV108Landador_tramitecitapatternwwds_11_tramitecitacusuarioeditapellidomaterno1",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV112Landador_tramitecitapatternwwds_15_tramitecitafecha2",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@lV113Landador_tramitecitapatternwwds_16_tramitecitaagrupadorcitanombre2",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV114Landador_tramitecitapatternwwds_17_tramitecitafolio2",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV115Landador_tramitecitapatternwwds_18_tramitecitacattramitesdudescripcion2",SqlDbType.NChar,210,0} ,
+            new Object[] {"@lV115Landador_tramitecitapatternwwds_18_tramitecitacattramitesdudescripcion2",SqlDbType.NChar,210,0} ,
+            new Object[] {"@lV116Landador_tramitecitapatternwwds_19_tramitecitainicialhora2",SqlDbType.NChar,8,0} ,
+            new Object[] {"@lV117Landador_tramitecitapatternwwds_20_tramitecitacusuarioeditemail2",SqlDbType.NVarChar,100,0} ,
+            new Object[] {"@lV118Landador_tramitecitapatternwwds_21_tramitecitacusuarioeditnombre2",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV119Landador_tramitecitapatternwwds_22_tramitecitacusuarioeditapellidopaterno2",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV120Landador_tramitecitapatternwwds_23_tramitecitacusuarioeditapellidomaterno2",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV124Landador_tramitecitapatternwwds_27_tramitecitafecha3",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@lV125Landador_tramitecitapatternwwds_28_tramitecitaagrupadorcitanombre3",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV126Landador_tramitecitapatternwwds_29_tramitecitafolio3",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV127Landador_tramitecitapatternwwds_30_tramitecitacattramitesdudescripcion3",SqlDbType.NChar,210,0} ,
+            new Object[] {"@lV127Landador_tramitecitapatternwwds_30_tramitecitacattramitesdudescripcion3",SqlDbType.NChar,210,0} ,
+            new Object[] {"@lV128Landador_tramitecitapatternwwds_31_tramitecitainicialhora3",SqlDbType.NChar,8,0} ,
+            new Object[] {"@lV129Landador_tramitecitapatternwwds_32_tramitecitacusuarioeditemail3",SqlDbType.NVarChar,100,0} ,
+            new Object[] {"@lV130Landador_tramitecitapatternwwds_33_tramitecitacusuarioeditnombre3",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV131Landador_tramitecitapatternwwds_34_tramitecitacusuarioeditapellidopaterno3",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV132Landador_tramitecitapatternwwds_35_tramitecitacusuarioeditapellidomaterno3",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV133Landador_tramitecitapatternwwds_36_tftramitecitafecha",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV134Landador_tramitecitapatternwwds_37_tftramitecitafecha_to",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@lV135Landador_tramitecitapatternwwds_38_tftramitecitainicialhora",SqlDbType.NChar,8,0} ,
+            new Object[] {"@AV136Landador_tramitecitapatternwwds_39_tftramitecitainicialhora_sel",SqlDbType.NChar,8,0} ,
+            new Object[] {"@lV137Landador_tramitecitapatternwwds_40_tftramitecitafolio",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV138Landador_tramitecitapatternwwds_41_tftramitecitafolio_sel",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV139Landador_tramitecitapatternwwds_42_tftramitecitaagrupadorcitaid",SqlDbType.Decimal,16,0} ,
+            new Object[] {"@AV140Landador_tramitecitapatternwwds_43_tftramitecitaagrupadorcitaid_to",SqlDbType.Decimal,16,0} ,
+            new Object[] {"@lV141Landador_tramitecitapatternwwds_44_tftramitecitaagrupadorcitanombre",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV142Landador_tramitecitapatternwwds_45_tftramitecitaagrupadorcitanombre_sel",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV144Landador_tramitecitapatternwwds_47_tftramitecitacattramitesdudescripcion",SqlDbType.NChar,210,0} ,
+            new Object[] {"@AV145Landador_tramitecitapatternwwds_48_tftramitecitacattramitesdudescripcion_sel",SqlDbType.NChar,210,0} ,
+            new Object[] {"@lV146Landador_tramitecitapatternwwds_49_tftramitecitacusuarioeditemail",SqlDbType.NVarChar,100,0} ,
+            new Object[] {"@AV147Landador_tramitecitapatternwwds_50_tftramitecitacusuarioeditemail_sel",SqlDbType.NVarChar,100,0} ,
+            new Object[] {"@lV148Landador_tramitecitapatternwwds_51_tftramitecitacusuarioeditnombre",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV149Landador_tramitecitapatternwwds_52_tftramitecitacusuarioeditnombre_sel",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV150Landador_tramitecitapatternwwds_53_tftramitecitacusuarioeditapellidopaterno",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV151Landador_tramitecitapatternwwds_54_tftramitecitacusuarioeditapellidopaterno_sel",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV152Landador_tramitecitapatternwwds_55_tftramitecitacusuarioeditapellidomaterno",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV153Landador_tramitecitapatternwwds_56_tftramitecitacusuarioeditapellidomaterno_sel",SqlDbType.NChar,60,0} ,
             new Object[] {"@GXPagingFrom2",SqlDbType.Int,9,0} ,
             new Object[] {"@GXPagingTo2",SqlDbType.Int,9,0} ,
             new Object[] {"@GXPagingTo2",SqlDbType.Int,9,0}
             };
             Object[] prmH00U83 = new Object[] {
+            new Object[] {"@AV100Landador_tramitecitapatternwwds_3_tramitecitafecha1",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@lV101Landador_tramitecitapatternwwds_4_tramitecitaagrupadorcitanombre1",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV102Landador_tramitecitapatternwwds_5_tramitecitafolio1",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV103Landador_tramitecitapatternwwds_6_tramitecitacattramitesdudescripcion1",SqlDbType.NChar,210,0} ,
+            new Object[] {"@lV103Landador_tramitecitapatternwwds_6_tramitecitacattramitesdudescripcion1",SqlDbType.NChar,210,0} ,
+            new Object[] {"@lV104Landador_tramitecitapatternwwds_7_tramitecitainicialhora1",SqlDbType.NChar,8,0} ,
+            new Object[] {"@lV105Landador_tramitecitapatternwwds_8_tramitecitacusuarioeditemail1",SqlDbType.NVarChar,100,0} ,
+            new Object[] {"@lV106Landador_tramitecitapatternwwds_9_tramitecitacusuarioeditnombre1",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV107Landador_tramitecitapatternwwds_10_tramitecitacusuarioeditapellidopaterno1",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV108Landador_tramitecitapatternwwds_11_tramitecitacusuarioeditapellidomaterno1",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV112Landador_tramitecitapatternwwds_15_tramitecitafecha2",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@lV113Landador_tramitecitapatternwwds_16_tramitecitaagrupadorcitanombre2",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV114Landador_tramitecitapatternwwds_17_tramitecitafolio2",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV115Landador_tramitecitapatternwwds_18_tramitecitacattramitesdudescripcion2",SqlDbType.NChar,210,0} ,
+            new Object[] {"@lV115Landador_tramitecitapatternwwds_18_tramitecitacattramitesdudescripcion2",SqlDbType.NChar,210,0} ,
+            new Object[] {"@lV116Landador_tramitecitapatternwwds_19_tramitecitainicialhora2",SqlDbType.NChar,8,0} ,
+            new Object[] {"@lV117Landador_tramitecitapatternwwds_20_tramitecitacusuarioeditemail2",SqlDbType.NVarChar,100,0} ,
+            new Object[] {"@lV118Landador_tramitecitapatternwwds_21_tramitecitacusuarioeditnombre2",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV119Landador_tramitecitapatternwwds_22_tramitecitacusuarioeditapellidopaterno2",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV120Landador_tramitecitapatternwwds_23_tramitecitacusuarioeditapellidomaterno2",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV124Landador_tramitecitapatternwwds_27_tramitecitafecha3",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@lV125Landador_tramitecitapatternwwds_28_tramitecitaagrupadorcitanombre3",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV126Landador_tramitecitapatternwwds_29_tramitecitafolio3",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV127Landador_tramitecitapatternwwds_30_tramitecitacattramitesdudescripcion3",SqlDbType.NChar,210,0} ,
+            new Object[] {"@lV127Landador_tramitecitapatternwwds_30_tramitecitacattramitesdudescripcion3",SqlDbType.NChar,210,0} ,
+            new Object[] {"@lV128Landador_tramitecitapatternwwds_31_tramitecitainicialhora3",SqlDbType.NChar,8,0} ,
+            new Object[] {"@lV129Landador_tramitecitapatternwwds_32_tramitecitacusuarioeditemail3",SqlDbType.NVarChar,100,0} ,
+            new Object[] {"@lV130Landador_tramitecitapatternwwds_33_tramitecitacusuarioeditnombre3",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV131Landador_tramitecitapatternwwds_34_tramitecitacusuarioeditapellidopaterno3",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV132Landador_tramitecitapatternwwds_35_tramitecitacusuarioeditapellidomaterno3",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV133Landador_tramitecitapatternwwds_36_tftramitecitafecha",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV134Landador_tramitecitapatternwwds_37_tftramitecitafecha_to",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@lV135Landador_tramitecitapatternwwds_38_tftramitecitainicialhora",SqlDbType.NChar,8,0} ,
+            new Object[] {"@AV136Landador_tramitecitapatternwwds_39_tftramitecitainicialhora_sel",SqlDbType.NChar,8,0} ,
+            new Object[] {"@lV137Landador_tramitecitapatternwwds_40_tftramitecitafolio",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV138Landador_tramitecitapatternwwds_41_tftramitecitafolio_sel",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV139Landador_tramitecitapatternwwds_42_tftramitecitaagrupadorcitaid",SqlDbType.Decimal,16,0} ,
+            new Object[] {"@AV140Landador_tramitecitapatternwwds_43_tftramitecitaagrupadorcitaid_to",SqlDbType.Decimal,16,0} ,
+            new Object[] {"@lV141Landador_tramitecitapatternwwds_44_tftramitecitaagrupadorcitanombre",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV142Landador_tramitecitapatternwwds_45_tftramitecitaagrupadorcitanombre_sel",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV144Landador_tramitecitapatternwwds_47_tftramitecitacattramitesdudescripcion",SqlDbType.NChar,210,0} ,
+            new Object[] {"@AV145Landador_tramitecitapatternwwds_48_tftramitecitacattramitesdudescripcion_sel",SqlDbType.NChar,210,0} ,
+            new Object[] {"@lV146Landador_tramitecitapatternwwds_49_tftramitecitacusuarioeditemail",SqlDbType.NVarChar,100,0} ,
+            new Object[] {"@AV147Landador_tramitecitapatternwwds_50_tftramitecitacusuarioeditemail_sel",SqlDbType.NVarChar,100,0} ,
+            new Object[] {"@lV148Landador_tramitecitapatternwwds_51_tftramitecitacusuarioeditnombre",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV149Landador_tramitecitapatternwwds_52_tftramitecitacusuarioeditnombre_sel",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV150Landador_tramitecitapatternwwds_53_tftramitecitacusuarioeditapellidopaterno",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV151Landador_tramitecitapatternwwds_54_tftramitecitacusuarioeditapellidopaterno_sel",SqlDbType.NChar,60,0} ,
+            new Object[] {"@lV152Landador_tramitecitapatternwwds_55_tftramitecitacusuarioeditapellidomaterno",SqlDbType.NChar,60,0} ,
+            new Object[] {"@AV153Landador_tramitecitapatternwwds_56_tftramitecitacusuarioeditapellidomaterno_sel",SqlDbType.NChar,60,0}
             };
             def= new CursorDef[] {
                 new CursorDef("H00U82", "scmdbuf",false, GxErrorMask.GX_NOMASK, false, this,prmH00U82,11, GxCacheFrequency.OFF ,true,false )
@@ -59,6 +159,9 @@ namespace GeneXus.Programs.landador {
          {
             scmdbuf = sRowsSelect + scmdbuf.Substring(sExportSelect.Length);
             scmdbuf = scmdbuf + " OFFSET @GXPagingFrom2 ROWS FETCH NEXT CAST((SELECT CASE WHEN @GXPagingTo2 > 0 THEN @GXPagingTo2 ELSE 1e9 END) AS INTEGER) ROWS ONLY";
+            short[] GXv_int2 = new short[53];
+            Array.Copy((short[])GXv_Object1[1], GXv_int2, 50);
+            GXv_Object1[1] = GXv_int2;
          }
          else
          {
@@ -120,21 +223,27 @@ namespace GeneXus.Programs.landador {
                                  IFieldSetter stmt ,
                                  Object[] parms )
       {
-         filters.setParameters(0, stmt, parms);
-         if ( cursor == 0 )
+         if ( cursor == 1 )
          {
-            short sIdx = 0;
-            for ( int i = 0 ; i < 50 ; i++ )
-            {
-               if ( (short)parms[i] == 0 )
-               {
-                  sIdx = (short)(sIdx+1);
-               }
-            }
-            stmt.SetParameter(sIdx+1, (int)parms[100]);
-            stmt.SetParameter(sIdx+2, (int)parms[101]);
-            stmt.SetParameter(sIdx+3, (int)parms[102]);
+            filters.setParameters(0, stmt, parms);
+            return;
          }
+         // The row cursor's flags and values carry the paging's three after the filters' fifty.
+         Object[] GXv_Object3 = new Object[100];
+         Array.Copy(parms, 0, GXv_Object3, 0, 50);
+         Array.Copy(parms, 53, GXv_Object3, 50, 50);
+         filters.setParameters(0, stmt, GXv_Object3);
+         short sIdx = 0;
+         for ( int i = 0 ; i < 50 ; i++ )
+         {
+            if ( (short)parms[i] == 0 )
+            {
+               sIdx = (short)(sIdx+1);
+            }
+         }
+         stmt.SetParameter(sIdx+1, (int)parms[103]);
+         stmt.SetParameter(sIdx+2, (int)parms[104]);
+         stmt.SetParameter(sIdx+3, (int)parms[105]);
       }
 
    }

@@ -46,6 +46,18 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void TheDateFilterPostedListsThatDaysAppointments( )
+		{
+			Page page = web.Get(Url);
+			var form = page.Form();
+			form["vTRAMITECITAFECHA1"] = "05/01/2020";
+			form["_EventName"] = "E'DOACTIONACTUALIZARPANTALLA'.";
+			Page filtered = web.Post(Url, form, page);
+			Assert.Equal(new[] { "CITA-OLD" }, Folios(filtered));
+			Assert.Contains("Vencida", filtered.Html);
+		}
+
+		[Fact]
 		public void ExportWritesTheAppointmentsOfTheListsDate( )
 		{
 			Page page = web.Get(Url);

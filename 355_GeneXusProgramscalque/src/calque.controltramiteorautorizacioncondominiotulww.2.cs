@@ -1,5 +1,6 @@
 using System.Resources;
 using GeneXus.Utils;
+using GeneXus.Http;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorautorizacioncondominiotulww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

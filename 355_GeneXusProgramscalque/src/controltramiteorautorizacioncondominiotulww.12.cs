@@ -14,10 +14,6 @@ using GeneXus.Procedure;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Search ;
-using GXA0249_Android;
-using GXA0253_Android;
-using GXA0252_Android;
-using GXA0254_Android;
 using GeneXus.Programs.arel;
 using GeneXus.Programs.calque;
 namespace GeneXus.Programs.calque {

@@ -9,6 +9,7 @@ using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
+using GeneXus.Http;
 using System;
 using System.Web;
 using GeneXus.Programs.wwpbaseobjects;

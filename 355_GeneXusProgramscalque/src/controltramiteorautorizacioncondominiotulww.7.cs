@@ -133,7 +133,7 @@ namespace GeneXus.Programs.calque {
          // The offset is written as a whole-number string of up to 15 digits with no leading
          // spaces, such as 20 giving "20". The page then carries the new offset in its hidden
          // fields.
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          // The grid is reloaded here only in full Ajax mode. In any other mode this method only
          // records the new offset and the hashes.
          if ( isFullAjaxMode( ) )

@@ -22,39 +22,14 @@ namespace GeneXus.Programs.calque {
    public partial class controltramiteorautorizacioncondominiotulww : GXDataArea,
                                                               System.Web.SessionState.IRequiresSessionState
    {
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV25DynamicFiltersOperator2 ;
-      private short AV33DynamicFiltersOperator3 ;
-      private short AV170DynamicFiltersOperator4 ;
-      private short AV187DynamicFiltersOperator5 ;
-      private short AV13OrderedBy ;
-      private short AV204IdPantallaNumerico ;
-      private int subGrid_Rows ;
       private int A528ControlTramiteORId ;
-      private string AV292Pgmname ;
       private string A7CveFteMT ;
       private string tblTabledynamicfilters_Internalname ;
-      private bool AV14OrderedDsc ;
-      private bool AV23DynamicFiltersEnabled2 ;
-      private bool AV31DynamicFiltersEnabled3 ;
-      private bool AV168DynamicFiltersEnabled4 ;
-      private bool AV185DynamicFiltersEnabled5 ;
       private bool returnInSub ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV132ControlTramiteORNumeroExpediente1 ;
-      private string AV24DynamicFiltersSelector2 ;
-      private string AV144ControlTramiteORNumeroExpediente2 ;
-      private string AV32DynamicFiltersSelector3 ;
-      private string AV156ControlTramiteORNumeroExpediente3 ;
-      private string AV169DynamicFiltersSelector4 ;
-      private string AV171ControlTramiteORNumeroExpediente4 ;
-      private string AV186DynamicFiltersSelector5 ;
-      private string AV188ControlTramiteORNumeroExpediente5 ;
       private string A217CveEntidadControl ;
       private IGxSession AV47Session ;
       private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV48ManageFiltersData ;
       private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> GXt_objcol_SdtDVB_SDTDropDownOptionsData_Item4 ;
-      private SdtWWPGridState AV10GridState ;
       protected void S222( )
       {
          /* 'CLEANFILTERS' Routine */

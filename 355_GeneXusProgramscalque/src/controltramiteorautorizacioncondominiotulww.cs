@@ -312,7 +312,7 @@ namespace GeneXus.Programs.calque {
       /// Integrity hashes are sent first, then RFVS2 runs, and footer hashes go out only in full
       /// Ajax mode.
       /// </summary>
-      public override void Refresh( )
+      public void Refresh( )
       {
          // Keep this ahead of RFVS2. The footer hashes below are the only other hash output in
          // this method, and they are limited to full Ajax mode.

@@ -593,3 +593,10 @@ namespace GeneXus.Images.SVG { internal static class NamespaceMarker { } }
 namespace GeneXus.Route { internal static class NamespaceMarker { } }
 namespace GeneXus.ReorgSupport { internal static class NamespaceMarker { } }
 namespace GeneXus.Products.IISC.Procedure { internal static class NamespaceMarker { } }
+namespace GeneXus.Connection { internal static class NamespaceMarker { } }
+namespace GeneXus.NetSecurity { internal static class NamespaceMarker { } }
+namespace GeneXus.Core.Notifications { internal static class NamespaceMarker { } }
+namespace GeneXus.SOAPTransport { internal static class NamespaceMarker { } }
+namespace GeneXus.XtendedUtils { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.arel { internal static class NamespaceMarker { } }
+namespace GeneXus.Programs.wwpbaseobjects.workwithfilters { internal static class NamespaceMarker { } }

@@ -23,7 +23,7 @@ using System.Web.Security;
 using System.Net.Mime;
 using GeneXus.SOAPTransport;
 using GeneXus.Programs.wwpbaseobjects;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorautorizacioncondominiotulww : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       protected void E12VS2( )

@@ -21,3 +21,9 @@ namespace GeneXus.Programs {
 		}
 	}
 }
+namespace GeneXus.Programs.calque {
+	// The same domain under the name that part 485's request export calls.
+	public class gxdomainpagoestatus : GeneXus.Programs.gxdomainpagoestatus
+	{
+	}
+}

@@ -600,3 +600,6 @@ namespace GeneXus.SOAPTransport { internal static class NamespaceMarker { } }
 namespace GeneXus.XtendedUtils { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.arel { internal static class NamespaceMarker { } }
 namespace GeneXus.Programs.wwpbaseobjects.workwithfilters { internal static class NamespaceMarker { } }
+namespace GeneXus.XML.Cryptography { internal static class NamespaceMarker { } }
+namespace MetaData { internal static class NamespaceMarker { } }
+namespace MetaData.Handlers { internal static class NamespaceMarker { } }

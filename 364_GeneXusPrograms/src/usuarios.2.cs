@@ -778,9 +778,6 @@ namespace GeneXus.Programs {
       protected void getEqualNoModal( )
       {
          GetKey0101( ) ;
-         if ( RcdFound1 == 0 )
-         {
-         }
          getByPrimaryKey( ) ;
       }
 

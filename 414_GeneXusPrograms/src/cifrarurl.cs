@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
@@ -803,7 +804,7 @@ namespace GeneXus.Programs
 		private GxHttpRequest AV32ServerHostName ;
 	}
 
-	public class cifrarurl__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class cifrarurl__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
 		{

@@ -10,6 +10,12 @@ using GeneXus.Application;
 
 namespace GeneXus.Procedure
 {
+	// The mark of a procedure that the web may call by its URL (part 435's procedures carry it).
+	[AttributeUsage(AttributeTargets.Class)]
+	public class GxDirectVisibleWebAttribute : Attribute
+	{
+	}
+
 	public partial class GXProcedure
 	{
 		public IGxContext context;

@@ -585,6 +585,10 @@ namespace GeneXus.Http.Server
 
 		public string Method => context.HttpContext?.Request.HttpMethod ?? "GET";
 
+		public string ServerHost => context.HttpContext?.Request.Url.Host ?? "";
+
+		public int ServerPort => context.HttpContext?.Request.Url.Port ?? 80;
+
 		public string QueryString
 		{
 			get

@@ -5,7 +5,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Deploy.AzureCloudNative.Cache;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Procedure;

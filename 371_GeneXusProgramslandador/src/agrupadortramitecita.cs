@@ -10,9 +10,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Metadata;
-using GeneXus.Data.NTier.ADO.MSSQL;
-using GeneXus.Application.Serialization;
-using GeneXus.Data.NTier.ADO.MSSQL.SQLClauses;
 using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs.landador {
 	public partial class agrupadortramitecita : GXDataArea, System.Web.SessionState.IRequiresSessionState
@@ -502,7 +499,7 @@ namespace GeneXus.Programs.landador {
       private GeneXus.Http.IGxSession AV11WebSession ;
       private GeneXus.Utils.GXProperties forbiddenHiddens ;
       private GeneXus.WebControls.GXUserControl ucDvpanel_tableattributes ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private IGxDataStore dsDefault ;
       private GeneXus.WebControls.GXCombobox cmbAgrupadorTramiteCitaMaxNumeroExpedientes ;
       private GeneXus.WebControls.GXCheckbox chkAgrupadorTramiteCitaAtencionDia01 ;
       private GeneXus.WebControls.GXCheckbox chkAgrupadorTramiteCitaAtencionDia02 ;

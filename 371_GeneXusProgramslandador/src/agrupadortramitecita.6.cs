@@ -629,7 +629,7 @@ namespace GeneXus.Programs.landador {
                                     string sCaption ,
                                     bool bValue )
       {
-         GxWebStd.gx_checkbox_ctrl( context, sCtrlName, StringUtil.BoolToStr( bValue), "", sCaption, 1, chkCtrl.Enabled, "true", "", "", "Attribute", "", "");
+         GxWebStd.gx_checkbox_ctrl( context, sCtrlName, StringUtil.BoolToStr( bValue), sCaption, "", 1, chkCtrl.Enabled, "true", "", "", "Attribute", "", "");
       }
 
       /// <summary>A button that posts the form with its event.</summary>

@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.DataStoreUtilities;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
@@ -20,8 +19,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Programs.calque;
-using GX.Data;
-using GX;
 namespace GeneXus.Programs.calque {
 	public partial class controltramiteorreqfianzacondominiotulww : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

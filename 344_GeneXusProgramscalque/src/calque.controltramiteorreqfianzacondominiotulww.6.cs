@@ -23,102 +23,13 @@ namespace GeneXus.Programs.calque {
       /// Filters are laid out as five numbered rows. Each row has a selector, an operator and three
       /// status values, and the number suffix pairs each variable with its combo below.
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV34DynamicFiltersOperator2 ;
-      private short AV51DynamicFiltersOperator3 ;
-      private short AV68DynamicFiltersOperator4 ;
-      private short AV85DynamicFiltersOperator5 ;
-      private short AV13OrderedBy ;
-      private short AV111ManageFiltersExecutionStep ;
-      private short AV117Acciones ;
-      private string Ddo_managefilters_Activeeventkey ;
-      private string AV19ControlTramiteOREstatus1 ;
-      private string AV20ControlTramiteORPagoEstatus1 ;
-      private string AV28ControlTramiteORDocumentoEstatus1 ;
-      private string AV36ControlTramiteOREstatus2 ;
-      private string AV37ControlTramiteORPagoEstatus2 ;
-      private string AV45ControlTramiteORDocumentoEstatus2 ;
-      private string AV53ControlTramiteOREstatus3 ;
-      private string AV54ControlTramiteORPagoEstatus3 ;
-      private string AV62ControlTramiteORDocumentoEstatus3 ;
-      private string AV70ControlTramiteOREstatus4 ;
-      private string AV71ControlTramiteORPagoEstatus4 ;
-      private string AV79ControlTramiteORDocumentoEstatus4 ;
-      private string AV87ControlTramiteOREstatus5 ;
-      private string AV88ControlTramiteORPagoEstatus5 ;
-      private string AV96ControlTramiteORDocumentoEstatus5 ;
-      private string AV207Pgmname ;
-      private string cmbavAcciones_Internalname ;
-      private string cmbavDynamicfiltersselector1_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavControltramiteorestatus1_Internalname ;
-      private string cmbavControltramiteorpagoestatus1_Internalname ;
-      private string cmbavControltramiteordocumentoestatus1_Internalname ;
-      private string cmbavDynamicfiltersselector2_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavControltramiteorestatus2_Internalname ;
-      private string cmbavControltramiteorpagoestatus2_Internalname ;
-      private string cmbavControltramiteordocumentoestatus2_Internalname ;
-      private string cmbavDynamicfiltersselector3_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavControltramiteorestatus3_Internalname ;
-      private string cmbavControltramiteorpagoestatus3_Internalname ;
-      private string cmbavControltramiteordocumentoestatus3_Internalname ;
-      private string cmbavDynamicfiltersselector4_Internalname ;
-      private string cmbavDynamicfiltersoperator4_Internalname ;
-      private string cmbavControltramiteorestatus4_Internalname ;
-      private string cmbavControltramiteorpagoestatus4_Internalname ;
-      private string cmbavControltramiteordocumentoestatus4_Internalname ;
-      private string cmbavDynamicfiltersselector5_Internalname ;
-      private string cmbavDynamicfiltersoperator5_Internalname ;
-      private string cmbavControltramiteorestatus5_Internalname ;
-      private string cmbavControltramiteorpagoestatus5_Internalname ;
-      private string cmbavControltramiteordocumentoestatus5_Internalname ;
-      private string GXt_char3 ;
-      private bool AV14OrderedDsc ;
       /// <summary>
       /// Set by a subroutine to end the current event. Each caller checks it right after the call
       /// and returns at once.
       /// </summary>
-      private bool returnInSub ;
-      private string AV110ManageFiltersXml ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV33DynamicFiltersSelector2 ;
-      private string AV50DynamicFiltersSelector3 ;
-      private string AV67DynamicFiltersSelector4 ;
-      private string AV84DynamicFiltersSelector5 ;
-      private GXCombobox cmbavDynamicfiltersselector1 ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavControltramiteorestatus1 ;
-      private GXCombobox cmbavControltramiteorpagoestatus1 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus1 ;
-      private GXCombobox cmbavDynamicfiltersselector2 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavControltramiteorestatus2 ;
-      private GXCombobox cmbavControltramiteorpagoestatus2 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-      private GXCombobox cmbavDynamicfiltersselector3 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavControltramiteorestatus3 ;
-      private GXCombobox cmbavControltramiteorpagoestatus3 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus3 ;
-      private GXCombobox cmbavDynamicfiltersselector4 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavControltramiteorestatus4 ;
-      private GXCombobox cmbavControltramiteorpagoestatus4 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus4 ;
-      private GXCombobox cmbavDynamicfiltersselector5 ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
-      private GXCombobox cmbavControltramiteorestatus5 ;
-      private GXCombobox cmbavControltramiteorpagoestatus5 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus5 ;
       /// <summary>
       /// Holds the chosen row action, 1 to 11, or 0 when nothing is selected.
       /// </summary>
-      private GXCombobox cmbavAcciones ;
-      private GXBaseCollection<wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV109ManageFiltersData ;
-      private wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private wwpbaseobjects.SdtWWPColumnsSelector AV106ColumnsSelector ;
       /// <summary>
       /// Handles a pick in the manage-filters dropdown. The event keys "&lt;#Clean#&gt;",
       /// "&lt;#Save#&gt;" and "&lt;#Manage#&gt;" are reserved, and any other key is treated as the

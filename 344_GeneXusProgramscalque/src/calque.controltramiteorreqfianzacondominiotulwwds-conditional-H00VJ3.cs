@@ -7,7 +7,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Reorg;
-   using GeneXus.Date;
    using GeneXus.Utils;
    public partial class controltramiteorreqfianzacondominiotulww__default : DataStoreHelperBase, IDataStoreHelper
    {

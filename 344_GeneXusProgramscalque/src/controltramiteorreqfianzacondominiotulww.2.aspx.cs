@@ -21,6 +21,7 @@ using GeneXus.Reorg;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
+using GeneXus.Http;
 using GeneXus.XML;
 using Model;
 using System.Data.SqlClient;

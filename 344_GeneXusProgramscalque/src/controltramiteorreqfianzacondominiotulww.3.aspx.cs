@@ -19,10 +19,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Storage;
    using GeneXus.Utils;
    using GeneXus.Web.Security;
-   using GeneXus.Web.SoapHttpClient;
-   using GeneXus.Web.SoapProtocol;
-   using GeneXus.Web.SoapParameters;
-   using GeneXus.Web.SoapMessages;
 
    public partial class controltramiteorreqfianzacondominiotulww : GXDataArea,
                                                                    System.Web.SessionState.IRequiresSessionState

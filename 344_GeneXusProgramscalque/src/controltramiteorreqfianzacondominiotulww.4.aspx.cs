@@ -9,6 +9,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorreqfianzacondominiotulww : GeneXus.Http.GXDataArea ,
@@ -133,7 +134,7 @@ namespace GeneXus.Programs.calque {
          // Writes the new offset to the page as a left-trimmed whole number, up to 15 digits with
          // no decimals. For example, 20 is written as "20". This comes after the decrement so the
          // next request starts from the page just reached.
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          // The grid is reloaded here only in full Ajax mode. In any other mode this method changes
          // the offset and the hidden field but does not refresh the grid itself.
          if ( isFullAjaxMode( ) )

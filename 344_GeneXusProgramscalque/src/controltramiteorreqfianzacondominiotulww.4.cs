@@ -5,12 +5,7 @@ namespace GeneXus.Programs.calque {
    using System.Web.UI;
    using System.Xml.Serialization;
    using GeneXus.Programs.genexussecurity;
-   using GeneXus.Programs.eventos;
-   using GeneXus.Programs.tramites;
-   using GeneXus.Programs.configuracion;
-   using GeneXus.Programs.controlprocesosejecucion;
    using GeneXus.Programs.calque;
-   using GeneXus.Programs.calques;
    using GeneXus.Http.Client;
    using GeneXus.Http;
    using GeneXus.Http.Server;
@@ -24,7 +19,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.XML;
    using GeneXus.Configuration;
    using GeneXus.Procedure;
-   using GxEvents;
    using Artech.Security;
 
 

@@ -19,8 +19,6 @@ using GeneXus.Resources;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
-using GeneXus.Storage.GXAzureBlobStorageProvider;
-using GeneXus.Storage.GXService;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;

@@ -14,7 +14,6 @@ using System.Web.SessionState;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;
 using Artech.Data;
-using Artech.Data.Diagnostics;
 using Artech.Security;
 using GeneXus.Programs;
 using Artech.Security;

@@ -15,7 +15,6 @@ using System.Web;
 using System.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Programs;
-using com.genexus.diagnostics.core;
 using GeneXus.Printer;
 namespace GeneXus.Programs.calque
 {

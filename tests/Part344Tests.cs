@@ -85,6 +85,17 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void RowActionsFollowTheRequestsStatus( )
+		{
+			Page page = web.Get(Url, SignedIn());
+			Func<string, string[]> actions = row => Regex.Matches(Regex.Match(page.Html, "<select name=\"vACCIONES_" + row + "\".*?</select>", RegexOptions.Singleline).Value, "<option value=\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+			// 21 is under review with payment pending: edit, cancel, inspection and release for payment.
+			Assert.Equal(new[] { "0", "1", "2", "3", "6", "7" }, actions("0001"));
+			// 22 is authorized with a folio and payment pending: the cashier pass and the delivery, no cancel.
+			Assert.Equal(new[] { "0", "1", "8", "11" }, actions("0002"));
+		}
+
+		[Fact]
 		public void CancelActionCancelsThePostedRequest( )
 		{
 			Page page = web.Get(Url, SignedIn());

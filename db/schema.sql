@@ -3145,3 +3145,5 @@ CREATE VIEW [CALQUE_ControlTramiteOr] AS SELECT O.*, C.[CatTramitesDUCodigo], PP
 CREATE VIEW [CALQUE_ControlTramiteOrNivel] AS SELECT * FROM [CQControlTramiteORNivel];
 CREATE VIEW [CALQUE_ControlTramiteOrNivelM2] AS SELECT [CveFteMT], [CveEntidadControl], [ControlTramiteORId], [ControlTramiteORNivelId] FROM [CQControlTramiteORNivel];
 CREATE VIEW [CALQUE_CatTramitesDUVarianteVersion] AS SELECT * FROM [CQCatTramitesDUVarianteVersion];
+-- Part 372 (calque.lineamientosdu): a guideline's registration date.
+ALTER TABLE [CQLineamientosDU] ADD COLUMN [LineamientosDUAltaFecha] DATETIME;

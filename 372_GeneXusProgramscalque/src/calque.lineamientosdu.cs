@@ -9,7 +9,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebControls.SecurityCheck;
 using GeneXus.Metadata;
 using GeneXus.Programs.wwpbaseobjects;
 using System;

@@ -12,7 +12,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using System.Web.SessionState;
 using System.Web.Caching;
-using WorkWithPlus.security;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs.calque
 {
@@ -173,7 +172,7 @@ namespace GeneXus.Programs.calque
 			{
 				GXt_int1 = A1291LineamientosDUUltimoDetalle;
 				new obtenernumerolineamiento(context ).execute(  A7CveFteMT,  A1285LineamientosDUId, out  GXt_int1) ;
-				A1291LineamientosDUUltimoDetalle = GXt_int1;
+				A1291LineamientosDUUltimoDetalle = (int)(GXt_int1);
 				AssignAttri("", false, "A1291LineamientosDUUltimoDetalle", StringUtil.LTrimStr( (decimal)(A1291LineamientosDUUltimoDetalle), 8, 0));
 				O1291LineamientosDUUltimoDetalle = A1291LineamientosDUUltimoDetalle;
 				AssignAttri("", false, "A1291LineamientosDUUltimoDetalle", StringUtil.LTrimStr( (decimal)(A1291LineamientosDUUltimoDetalle), 8, 0));
@@ -206,7 +205,7 @@ namespace GeneXus.Programs.calque
 		{
 			GXt_int1 = A1291LineamientosDUUltimoDetalle;
 			new obtenernumerolineamiento(context ).execute(  A7CveFteMT,  A1285LineamientosDUId, out  GXt_int1) ;
-			A1291LineamientosDUUltimoDetalle = GXt_int1;
+			A1291LineamientosDUUltimoDetalle = (int)(GXt_int1);
 			AssignAttri("", false, "A1291LineamientosDUUltimoDetalle", StringUtil.LTrimStr( (decimal)(A1291LineamientosDUUltimoDetalle), 8, 0));
 			O1291LineamientosDUUltimoDetalle = A1291LineamientosDUUltimoDetalle;
 			AssignAttri("", false, "A1291LineamientosDUUltimoDetalle", StringUtil.LTrimStr( (decimal)(A1291LineamientosDUUltimoDetalle), 8, 0));
@@ -235,7 +234,7 @@ namespace GeneXus.Programs.calque
 			nIsDirty_136 = 1;
 			GXt_int1 = A1291LineamientosDUUltimoDetalle;
 			new obtenernumerolineamiento(context ).execute(  A7CveFteMT,  A1285LineamientosDUId, out  GXt_int1) ;
-			A1291LineamientosDUUltimoDetalle = GXt_int1;
+			A1291LineamientosDUUltimoDetalle = (int)(GXt_int1);
 			AssignAttri("", false, "A1291LineamientosDUUltimoDetalle", StringUtil.LTrimStr( (decimal)(A1291LineamientosDUUltimoDetalle), 8, 0));
 			// Only "PR" and "PL" are accepted, so an empty type fails this check.
 			if ( ! ( ( StringUtil.StrCmp(A1286LineamientosDUTipoLineamiento, "PR") == 0 ) || ( StringUtil.StrCmp(A1286LineamientosDUTipoLineamiento, "PL") == 0 ) ) )

@@ -68,9 +68,8 @@ namespace GeneXus.Programs.calque
 				GX_FocusControl = cmbLineamientosDUDetallePuesto_Internalname;
 				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 			}
-			// The status must be one of four codes. A blank status is rejected as well, even
-			// though the column is saved with a separate null flag.
-			if ( ! ( ( StringUtil.StrCmp(A1305LineamientosDUDetalleEstatus, "AC") == 0 ) || ( StringUtil.StrCmp(A1305LineamientosDUDetalleEstatus, "IH") == 0 ) || ( StringUtil.StrCmp(A1305LineamientosDUDetalleEstatus, "BA") == 0 ) || ( StringUtil.StrCmp(A1305LineamientosDUDetalleEstatus, "SU") == 0 ) ) || String.IsNullOrEmpty(StringUtil.RTrim( A1305LineamientosDUDetalleEstatus)) )
+			// The status must be one of four codes or blank (the combo's "(Ninguno)", saved as null).
+			if ( ! ( ( StringUtil.StrCmp(A1305LineamientosDUDetalleEstatus, "AC") == 0 ) || ( StringUtil.StrCmp(A1305LineamientosDUDetalleEstatus, "IH") == 0 ) || ( StringUtil.StrCmp(A1305LineamientosDUDetalleEstatus, "BA") == 0 ) || ( StringUtil.StrCmp(A1305LineamientosDUDetalleEstatus, "SU") == 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( A1305LineamientosDUDetalleEstatus)) ) )
 			{
 				GXCCtl = "LINEAMIENTOSDUDETALLEESTATUS_" + sGXsfl_34_idx;
 				GX_msglist.addItem("Campo Estatus fuera de rango", "OutOfRange", 1, GXCCtl);

@@ -4,7 +4,10 @@
 // CatLineamientosDUNumeroLineamiento and numbers each new detail row one past it (its
 // AfterConfirm3M135: the row's id is the number's old value plus one). No part holds the
 // procedure: written here from its calls, its name and the transaction's numbering, in the form
-// of obtieneultimovarianteparticipacion.
+// of obtieneultimovarianteparticipacion. Part 372's page calque.lineamientosdu calls it in another
+// form, with a long result (its GXt_int1), for its own guidelines: that form reads the last
+// LineamientosDUDetalleId of the guideline in CQLineamientosDUDetalle (its UltimoDetalle, which
+// its new detail rows follow in the same way).
 using System;
 using System.Data;
 using GeneXus.Application;
@@ -41,6 +44,25 @@ namespace GeneXus.Programs.calque {
 			aP2_CatLineamientosDUNumeroLineamiento=this.AV10CatLineamientosDUNumeroLineamiento;
 		}
 
+		public void execute( string aP0_CveFteMT ,
+		                     int aP1_CatLineamientosDUId ,
+		                     out long aP2_LineamientosDUUltimoDetalle )
+		{
+			this.AV8CveFteMT = aP0_CveFteMT;
+			this.AV9CatLineamientosDUId = aP1_CatLineamientosDUId;
+			this.AV10CatLineamientosDUNumeroLineamiento = 0 ;
+			initialize();
+			/* Using cursor P00NL3 */
+			pr_default.execute(1, new Object[] {AV8CveFteMT, AV9CatLineamientosDUId});
+			if ( (pr_default.getStatus(1) != 101) )
+			{
+				AV10CatLineamientosDUNumeroLineamiento = P00NL3_A1288LineamientosDUDetalleId[0];
+			}
+			pr_default.close(1);
+			cleanup();
+			aP2_LineamientosDUUltimoDetalle=this.AV10CatLineamientosDUNumeroLineamiento;
+		}
+
 		void executePrivate( )
 		{
 			/* Using cursor P00NL2 */
@@ -66,10 +88,14 @@ namespace GeneXus.Programs.calque {
 		public override void initialize( )
 		{
 			P00NL2_A1272CatLineamientosDUDetalleId = new int[1] ;
+			P00NL3_A1288LineamientosDUDetalleId = new int[1] ;
 			pr_default = new DataStoreProvider(context, new obtenernumerolineamiento__default(),
 				new Object[][] {
 					new Object[] {
 					P00NL2_A1272CatLineamientosDUDetalleId
+					}
+					, new Object[] {
+					P00NL3_A1288LineamientosDUDetalleId
 					}
 				}
 			);
@@ -80,6 +106,7 @@ namespace GeneXus.Programs.calque {
 		private string AV8CveFteMT ;
 		private IDataStoreProvider pr_default ;
 		private int[] P00NL2_A1272CatLineamientosDUDetalleId ;
+		private int[] P00NL3_A1288LineamientosDUDetalleId ;
 	}
 
 	public class obtenernumerolineamiento__default : DataStoreHelperBase, IDataStoreHelper
@@ -89,6 +116,7 @@ namespace GeneXus.Programs.calque {
 			cursorDefinitions();
 			return new Cursor[] {
 				new ForEachCursor(def[0])
+				,new ForEachCursor(def[1])
 			};
 		}
 
@@ -104,6 +132,7 @@ namespace GeneXus.Programs.calque {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P00NL2", "SELECT TOP 1 [CatLineamientosDUDetalleId] FROM [CQCatLineamientosDUCatLineamientosDUDetalle] WHERE [CveFteMT] = @AV8CveFteMT AND [CatLineamientosDUId] = @AV9CatLineamientosDUId ORDER BY [CatLineamientosDUDetalleId] DESC", false, GxErrorMask.GX_NOMASK, false, this,prmP00NL2,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P00NL3", "SELECT TOP 1 [LineamientosDUDetalleId] FROM [CQLineamientosDUDetalle] WHERE [CveFteMT] = @AV8CveFteMT AND [LineamientosDUId] = @AV9CatLineamientosDUId ORDER BY [LineamientosDUDetalleId] DESC", false, GxErrorMask.GX_NOMASK, false, this,prmP00NL2,1, GxCacheFrequency.OFF ,false,true )
 				};
 			}
 		}
@@ -115,6 +144,7 @@ namespace GeneXus.Programs.calque {
 			switch ( cursor )
 			{
 				case 0 :
+				case 1 :
 					((int[]) buf[0])[0] = rslt.getInt(1);
 					return;
 			}
@@ -127,6 +157,7 @@ namespace GeneXus.Programs.calque {
 			switch ( cursor )
 			{
 				case 0 :
+				case 1 :
 					stmt.SetParameter(1, (string)parms[0]);
 					stmt.SetParameter(2, (int)parms[1]);
 					return;

@@ -3,7 +3,10 @@
 // transaction calque.catlineamientosdu asks for it on insert with the guideline's source (its rule
 // GX6ASACATLINEAMIENTOSDUID and AfterConfirm). No part holds the procedure: written here from its
 // calls, its name and its sibling obtieneultimovarianteparticipacion (the same numbering of
-// another catalogue of the same transactions).
+// another catalogue of the same transactions). Part 372's page calque.lineamientosdu asks for it in
+// the same form for its guidelines in CQLineamientosDU (its rule GX7ASALINEAMIENTOSDUID and
+// AfterConfirm3O136): the number is one past the highest id of the source in either table, so it
+// is free in both.
 using System;
 using System.Data;
 using GeneXus.Application;
@@ -48,6 +51,13 @@ namespace GeneXus.Programs.calque {
 				AV9CatLineamientosDUId = (int)(P00LD2_A1269CatLineamientosDUId[0]+1);
 			}
 			pr_default.close(0);
+			/* Using cursor P00LD3 */
+			pr_default.execute(1, new Object[] {AV8CveFteMT});
+			if ( (pr_default.getStatus(1) != 101) && ( P00LD3_A1285LineamientosDUId[0] >= AV9CatLineamientosDUId ) )
+			{
+				AV9CatLineamientosDUId = (int)(P00LD3_A1285LineamientosDUId[0]+1);
+			}
+			pr_default.close(1);
 			cleanup();
 		}
 
@@ -63,10 +73,14 @@ namespace GeneXus.Programs.calque {
 		public override void initialize( )
 		{
 			P00LD2_A1269CatLineamientosDUId = new int[1] ;
+			P00LD3_A1285LineamientosDUId = new int[1] ;
 			pr_default = new DataStoreProvider(context, new obtieneultimolineamiento__default(),
 				new Object[][] {
 					new Object[] {
 					P00LD2_A1269CatLineamientosDUId
+					}
+					, new Object[] {
+					P00LD3_A1285LineamientosDUId
 					}
 				}
 			);
@@ -76,6 +90,7 @@ namespace GeneXus.Programs.calque {
 		private string AV8CveFteMT ;
 		private IDataStoreProvider pr_default ;
 		private int[] P00LD2_A1269CatLineamientosDUId ;
+		private int[] P00LD3_A1285LineamientosDUId ;
 	}
 
 	public class obtieneultimolineamiento__default : DataStoreHelperBase, IDataStoreHelper
@@ -85,6 +100,7 @@ namespace GeneXus.Programs.calque {
 			cursorDefinitions();
 			return new Cursor[] {
 				new ForEachCursor(def[0])
+				,new ForEachCursor(def[1])
 			};
 		}
 
@@ -99,6 +115,7 @@ namespace GeneXus.Programs.calque {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P00LD2", "SELECT TOP 1 [CatLineamientosDUId] FROM [CQCatLineamientosDU] WHERE [CveFteMT] = @AV8CveFteMT ORDER BY [CatLineamientosDUId] DESC", false, GxErrorMask.GX_NOMASK, false, this,prmP00LD2,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P00LD3", "SELECT TOP 1 [LineamientosDUId] FROM [CQLineamientosDU] WHERE [CveFteMT] = @AV8CveFteMT ORDER BY [LineamientosDUId] DESC", false, GxErrorMask.GX_NOMASK, false, this,prmP00LD2,1, GxCacheFrequency.OFF ,false,true )
 				};
 			}
 		}
@@ -110,6 +127,7 @@ namespace GeneXus.Programs.calque {
 			switch ( cursor )
 			{
 				case 0 :
+				case 1 :
 					((int[]) buf[0])[0] = rslt.getInt(1);
 					return;
 			}
@@ -122,6 +140,7 @@ namespace GeneXus.Programs.calque {
 			switch ( cursor )
 			{
 				case 0 :
+				case 1 :
 					stmt.SetParameter(1, (string)parms[0]);
 					return;
 			}

@@ -3168,3 +3168,5 @@ ALTER TABLE [XI000063] ADD COLUMN [ObsUsr] NVARCHAR(2000);
 ALTER TABLE [XI000063] ADD COLUMN [HorasSesionUsuario] SMALLINT;
 ALTER TABLE [XI000063] ADD COLUMN [Control1Usuario] NCHAR(20);
 ALTER TABLE [XI000063] ADD COLUMN [Control2Usuario] NCHAR(20);
+-- Part 372 (calque.lineamientosdu): a guideline's registration date.
+ALTER TABLE [CQLineamientosDU] ADD COLUMN [LineamientosDUAltaFecha] DATETIME;

@@ -11,7 +11,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus.Export;
-   using GeneXus.Db.Automation;
    using GeneXus.Printer;
    using GeneXus.XML;
    using GeneXus.Metadata;

@@ -15,7 +15,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Xml;
-using GeneXus.XMLTransform;
 using GeneXus.Base;
 using System.Web.SessionState;
 using GeneXus.Data.ADO;
@@ -243,7 +242,7 @@ namespace GeneXus.Programs.calque
 
 		protected void S332( )
 		{
-			new imprimevistapreviacriptoformadravevan(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  A1070ControlTramiteORPantallaId) ;
+			new imprimevistapreviacriptoformadravevan(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  (short)(A1070ControlTramiteORPantallaId)) ;
 		}
 
 		protected void S342( )

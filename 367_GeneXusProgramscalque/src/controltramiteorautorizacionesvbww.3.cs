@@ -9,7 +9,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Printing;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.XML;

@@ -19,13 +19,10 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using Object = System.Object;
 using GeneXus.Http.Server;
-using GeneXus.HTTP.Client;
 using GeneXus.Resources;
 using GeneXus.Mime;
 using System.Web;
-using GeneXus.HTTP;
 using GeneXus.Http.Client;
-using GeneXus.Security.Cryptography;
 using GeneXus.Procedure;
 using GeneXus.Messages;
 namespace GeneXus.Programs.calque

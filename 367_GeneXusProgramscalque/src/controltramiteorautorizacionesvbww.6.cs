@@ -11,7 +11,6 @@ using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Programs.expedientes;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorautorizacionesvbww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -21,12 +21,9 @@ using GeneXus.XML;
 using GeneXus.Search;
 using log4net;
 using Artech.Security;
-using GeneXus.Data.ExtensionMethods;
 using GeneXus.Mail;
 using GeneXus.SOAP;
 using GeneXus.SOAP.Messages;
-using GeneXus.Win.Components;
-using GeneXus.Data.Encripted;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorautorizacionesvbww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
@@ -287,7 +284,7 @@ namespace GeneXus.Programs.calque {
          // The offset goes into a hidden form field as a whole number with up to 15 digits, no
          // decimals and "." as separator. It is left-trimmed so the field holds only the digits,
          // for example "20".
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          // The grid is reloaded here only in full Ajax mode. Otherwise this method just records
          // the new offset.
          if ( isFullAjaxMode( ) )

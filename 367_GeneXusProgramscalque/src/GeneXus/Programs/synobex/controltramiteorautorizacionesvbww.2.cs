@@ -11,7 +11,7 @@ using GeneXus.Data.ADO;
 using GeneXus.Search;
 using System.Web.Services;
 using System.Web;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorautorizacionesvbww : GXDataArea
    {
       /// <summary>

@@ -8,7 +8,7 @@ using GeneXus.XML;
 using GeneXus.Data;
 using GeneXus.Storage;
 using System.Web.Security;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorautorizacionesvbww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void E17Q02( )

@@ -88,6 +88,26 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void FilterRowsNarrowTogether( )
+		{
+			Page page = web.Get(Url, SignedIn());
+			var form = Form(page);
+			form["vDYNAMICFILTERSSELECTOR1"] = "CONTROLTRAMITEORSOLICITANTENOMBRECOMPLETO";
+			form["vDYNAMICFILTERSOPERATOR1"] = "0";
+			form["vCONTROLTRAMITEORSOLICITANTENOMBRECOMPLETO1"] = "RUIZ";
+			form["_EventName"] = "ERFR.";
+			Page byName = web.Post(Url, form, page);
+			Assert.Equal(new[] { "23", "22" }, Regex.Matches(byName.Html, "span_CONTROLTRAMITEORID_\\d+\">(\\d+)").Cast<Match>().Select(m => m.Groups[1].Value));
+			form = Form(byName);
+			form["vDYNAMICFILTERSENABLED2"] = "true";
+			form["vDYNAMICFILTERSSELECTOR2"] = "CONTROLTRAMITEORID";
+			form["vCONTROLTRAMITEORID2"] = "22";
+			form["_EventName"] = "ERFR.";
+			Page both = web.Post(Url, form, byName);
+			Assert.Equal(new[] { "22" }, Regex.Matches(both.Html, "span_CONTROLTRAMITEORID_\\d+\">(\\d+)").Cast<Match>().Select(m => m.Groups[1].Value));
+		}
+
+		[Fact]
 		public void RowActionsFollowTheStepUsersAndTheSketch( )
 		{
 			Page page = web.Get(Url, SignedIn());

@@ -17,13 +17,11 @@ using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.WebControls;
 using GeneXus.Data;
-using GeneXus.Data.SqlServerDataStore;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Razor;
 using GeneXus.Programs;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.wwpbase;
 namespace GeneXus.Programs.landador {
    public partial class tramitecitaww : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -1,7 +1,6 @@
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GENyExcelReader;
 using GeneXus.Application;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Procedure;

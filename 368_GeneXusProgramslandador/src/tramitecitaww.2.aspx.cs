@@ -14,7 +14,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebSockets.Oauth;
 using GeneXus.Xml;
 using System;
 using System.Data.SqlTypes;

@@ -11,7 +11,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Randomizer;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;

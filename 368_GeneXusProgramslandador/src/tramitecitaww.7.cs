@@ -11,7 +11,6 @@ using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Controls.ThemeClassDef;
 using GeneXus.Http.Client;
 using GeneXus.Configuration;
 using GeneXus.Utils;

@@ -67,6 +67,20 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void TheRowsViewActionPostedOpensTheAppointmentsView( )
+		{
+			Page page = web.Get(Url);
+			var form = page.Form();
+			Assert.Equal("1", form["TRAMITECITAID_0001"]);
+			form["vACCIONES_0001"] = "1";
+			form["_EventRowId"] = "0001";
+			form["_EventName"] = "EVACCIONES.CLICK.";
+			Page view = web.Post(Url, form, page);
+			Assert.Equal(302, view.Status);
+			Assert.Matches("landador\\.tramitecitaview\\.aspx\\?MT01,368,[0-9]+,1,", view.Html);
+		}
+
+		[Fact]
 		public void ExportWritesTheAppointmentsOfTheListsDate( )
 		{
 			Page page = web.Get(Url);

@@ -5,8 +5,9 @@
 // filter rows 2 and 3 (S132, S142, in the form of the pieces' row 1 routine S122), their reset
 // (S222) and their load from the grid state (S232). Written in the form of part 349's twin list
 // (landador.tramitecitapatternww, tramitecitapatternww.13.cs) on the fields and calls of this
-// list's pieces. The manage-filters and columns selector's menus are not drawn; the row actions'
-// pages (tramitecitaview, wpasistente*) are in no part.
+// list's pieces, and the row actions' click (E31PW2) with the row's key posted beside its actions.
+// The manage-filters and columns selector's menus are not drawn; the row actions' pages
+// (tramitecitaview, tramitecita, wpasistente*) are in no part.
 using System;
 using System.Web;
 using GeneXus.Application;
@@ -174,6 +175,16 @@ namespace GeneXus.Programs.landador {
                {
                   E29PW2 ();
                }
+               else if ( StringUtil.StrCmp(sEvt, "VACCIONES.CLICK") == 0 )
+               {
+                  /* The row's action and key, posted under the row's suffix (_EventRowId). */
+                  AV96Acciones = (short)(context.localUtil.CToN( cgiGet( "vACCIONES_"+EvtRowId), ".", ","));
+                  A7CveFteMT = cgiGet( "CVEFTEMT_"+EvtRowId);
+                  A1787TramiteCitaAgrupadorCitaId = (long)(context.localUtil.CToN( cgiGet( "TRAMITECITAAGRUPADORCITAID_"+EvtRowId), ".", ","));
+                  A1788TramiteCitaFecha = context.localUtil.CToD( cgiGet( "TRAMITECITAFECHA_"+EvtRowId), 2);
+                  A1791TramiteCitaId = (int)(context.localUtil.CToN( cgiGet( "TRAMITECITAID_"+EvtRowId), ".", ","));
+                  E31PW2 ();
+               }
                else if ( StringUtil.StrCmp(sEvt, "'ADDDYNAMICFILTERS1'") == 0 )
                {
                   E30PW2 ();
@@ -322,6 +333,7 @@ namespace GeneXus.Programs.landador {
             WBTitle( edtTramiteCitaCUsuarioEditApellidoPaterno_Visible, Ddo_tramitecitacusuarioeditapellidopaterno_Internalname, "Apellido Paterno", Ddo_tramitecitacusuarioeditapellidopaterno_Sortedstatus) ;
             WBTitle( edtTramiteCitaCUsuarioEditApellidoMaterno_Visible, Ddo_tramitecitacusuarioeditapellidomaterno_Internalname, "Apellido Materno", Ddo_tramitecitacusuarioeditapellidomaterno_Sortedstatus) ;
             context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<input type=\"hidden\" name=\"_EventRowId\" value=\"\"/>") ;
          }
          if ( wbEnd == 181 )
          {
@@ -442,6 +454,11 @@ namespace GeneXus.Programs.landador {
          GridRow = GXWebRow.GetNew(context,GridContainer);
          context.WriteHtmlText( "<tr class=\""+HttpUtility.HtmlAttributeEncode( subGrid_Linesclass)+"\"><td>") ;
          GxWebStd.gx_combobox_ctrl1( context, cmbavAcciones, cmbavAcciones_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV96Acciones), 4, 0)), 1, "", 0, "", "int", "", 1, 1, 0, 0, 0, "px", 0, "px", "", "ConvertToDDO", "", "", "", "", true, "");
+         GxWebStd.gx_hidden_field( context, "CVEFTEMT_"+sGXsfl_181_idx, StringUtil.RTrim( A7CveFteMT));
+         GxWebStd.gx_hidden_field( context, "TRAMITECITAAGRUPADORCITAID_"+sGXsfl_181_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1787TramiteCitaAgrupadorCitaId), 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "TRAMITECITAFECHA_"+sGXsfl_181_idx, context.localUtil.Format(A1788TramiteCitaFecha, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "TRAMITECITAID_"+sGXsfl_181_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1791TramiteCitaId), 6, 0, ".", "")));
+         context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\"EVACCIONES.CLICK.\" onclick=\"this.form['_EventRowId'].value='"+sGXsfl_181_idx+"'\">&gt;</button>") ;
          context.WriteHtmlText( "</td>") ;
          WBCell( edtavTramitecitafechawithtags_Visible, AV127TramiteCitaFechaWithTags, "right", false) ;
          WBCell( edtTramiteCitaInicialHora_Visible, StringUtil.RTrim( A1840TramiteCitaInicialHora), "left", true) ;
@@ -625,6 +642,40 @@ namespace GeneXus.Programs.landador {
          }
          send_integrity_footer_hashes( ) ;
          return (int)(0) ;
+      }
+
+      /// <summary>
+      /// Acciones_Click: the row's chosen action (1 view, 2 attention assistant, 3 assignment in the
+      /// appointment's form, 4 cancellation assistant, as its Grid.Load (E37PW2) offers them) runs its
+      /// routine; the choice goes back to 0. Written from the routines it dispatches to and part 349's
+      /// twin handler.
+      /// </summary>
+      protected void E31PW2( )
+      {
+         /* Acciones_Click Routine */
+         returnInSub = false;
+         if ( AV96Acciones == 1 )
+         {
+            S262 ();
+            if (returnInSub) return;
+         }
+         else if ( AV96Acciones == 2 )
+         {
+            S272 ();
+            if (returnInSub) return;
+         }
+         else if ( AV96Acciones == 3 )
+         {
+            S282 ();
+            if (returnInSub) return;
+         }
+         else if ( AV96Acciones == 4 )
+         {
+            S292 ();
+            if (returnInSub) return;
+         }
+         AV96Acciones = 0;
+         AssignAttri("", false, cmbavAcciones_Internalname, StringUtil.LTrimStr( (decimal)(AV96Acciones), 4, 0));
       }
 
       /// <summary>'LOADSAVEDFILTERS': the saved filter sets of this list, for the manage-filters menu.</summary>

@@ -6,8 +6,9 @@
 // (S222) and their load from the grid state (S232). Written in the form of part 349's twin list
 // (landador.tramitecitapatternww, tramitecitapatternww.13.cs) on the fields and calls of this
 // list's pieces, and the row actions' click (E31PW2) with the row's key posted beside its actions.
-// The manage-filters and columns selector's menus are not drawn; the row actions' pages
-// (tramitecitaview, tramitecita, wpasistente*) are in no part.
+// The manage-filters and columns selector's menus are not drawn; of the row actions' pages the
+// view (tramitecitaview) and the assistants (wpasistente*) are in no part, the assignment opens
+// part 216's transaction landador.tramitecita.
 using System;
 using System.Web;
 using GeneXus.Application;

@@ -603,3 +603,6 @@ namespace GeneXus.Programs.wwpbaseobjects.workwithfilters { internal static clas
 namespace GeneXus.XML.Cryptography { internal static class NamespaceMarker { } }
 namespace MetaData { internal static class NamespaceMarker { } }
 namespace MetaData.Handlers { internal static class NamespaceMarker { } }
+namespace GeneXus.Routing { internal static class NamespaceMarker { } }
+// Part 378's page names this class in a `using static` line and calls none of its members.
+namespace GeneXus.WebControls.SuperControls.css_class_preference_provider { public static class css_class_preference_provider_class { } }

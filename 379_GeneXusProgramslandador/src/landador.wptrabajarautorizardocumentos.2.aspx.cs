@@ -16,62 +16,6 @@ namespace GeneXus.Programs.landador
 {
    public partial class wptrabajarautorizardocumentos : GXDataArea, IRequiresSessionState
    {
-      private short AV13OrderedBy ;
-      private int subGrid_Rows ;
-      private int A926TipoGralDocumentoId ;
-      private int edtavMidocumentofolio3_Visible ;
-      private int edtavTipograldocumentonombre3_Visible ;
-      private int AV112GXV1 ;
-      private long A925CUsuarioId ;
-      private string AV81MiDocumentoEstatus1 ;
-      private string AV82MiDocumentoEstatus2 ;
-      private string AV83MiDocumentoEstatus3 ;
-      private string AV57TFMiDocumentoFolio ;
-      private string AV58TFMiDocumentoFolio_Sel ;
-      private string AV63TFTipoGralDocumentoNombre ;
-      private string AV64TFTipoGralDocumentoNombre_Sel ;
-      private string AV111Pgmname ;
-      private string Ddo_midocumentofolio_Filteredtext_set ;
-      private string Ddo_midocumentofolio_Selectedvalue_set ;
-      private string Ddo_midocumentoestatus_Selectedvalue_set ;
-      private string Ddo_tipograldocumentonombre_Filteredtext_set ;
-      private string Ddo_tipograldocumentonombre_Selectedvalue_set ;
-      private string Ddo_midocumentovencimientofecha_Filteredtext_set ;
-      private string Ddo_midocumentovencimientofecha_Filteredtextto_set ;
-      private string A7CveFteMT ;
-      private string Ddo_midocumentofolio_Internalname ;
-      private string Ddo_midocumentoestatus_Internalname ;
-      private string Ddo_tipograldocumentonombre_Internalname ;
-      private string Ddo_midocumentovencimientofecha_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavMidocumentoestatus3_Internalname ;
-      private string edtavMidocumentofolio3_Internalname ;
-      private string edtavTipograldocumentonombre3_Internalname ;
-      private string tblTabledynamicfilters_Internalname ;
-      private DateTime AV69TFMiDocumentoVencimientoFecha ;
-      private DateTime AV70TFMiDocumentoVencimientoFecha_To ;
-      private bool AV14OrderedDsc ;
-      private bool AV20DynamicFiltersEnabled2 ;
-      private bool AV25DynamicFiltersEnabled3 ;
-      private bool returnInSub ;
-      private string AV66TFMiDocumentoEstatus_SelsJson ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV21DynamicFiltersSelector2 ;
-      private string AV26DynamicFiltersSelector3 ;
-      private IGxSession AV52Session ;
-      private GXUserControl ucDdo_midocumentofolio ;
-      private GXUserControl ucDdo_midocumentoestatus ;
-      private GXUserControl ucDdo_tipograldocumentonombre ;
-      private GXUserControl ucDdo_midocumentovencimientofecha ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavMidocumentoestatus3 ;
-      private GxSimpleCollection<string> AV67TFMiDocumentoEstatus_Sels ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV53ManageFiltersData ;
-      private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> GXt_objcol_SdtDVB_SDTDropDownOptionsData_Item3 ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue AV11GridStateFilterValue ;
-      private SdtSDTUsuarioLandadorAtributos AV84SDTUsuarioLandadorAtributos ;
-
       /// <summary>
       /// Row 3 of the dynamic filters is shown here. Every row-3 control is hidden first, and then
       /// only the ones for the selected field are shown, so switching fields never leaves the

@@ -12,6 +12,7 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Data.Types;
 using GeneXus.WebControls;
 using GeneXus.Procedure;

@@ -3,6 +3,7 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Procedure;

@@ -603,3 +603,4 @@ namespace GeneXus.Programs.wwpbaseobjects.workwithfilters { internal static clas
 namespace GeneXus.XML.Cryptography { internal static class NamespaceMarker { } }
 namespace MetaData { internal static class NamespaceMarker { } }
 namespace MetaData.Handlers { internal static class NamespaceMarker { } }
+namespace GeneXus.Mail.Assembler { internal static class NamespaceMarker { } }

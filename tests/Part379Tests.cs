@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using OfficeOpenXml;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -67,6 +70,32 @@ namespace Program.Tests
 			Page refused = Validate("JUAN");
 			Assert.Equal(200, refused.Status);
 			Assert.Contains("no tiene permiso para validar documentos", refused.Html);
+		}
+
+		[Fact]
+		public void ExportWritesTheRowsOfTheFilterPosted( )
+		{
+			Page first = web.Get(Url, SignedIn("PEDRO"));
+			Dictionary<string, string> form = first.Form();
+			form["_EventName"] = "E'DOEXPORT'.";
+			form["vMIDOCUMENTOESTATUS1"] = "AP";
+			Page export = web.Post(Url, form, first);
+			Assert.Equal(302, export.Status);
+			string file = Directory.GetFiles(web.Root, "WPTrabajarAutorizarDocumentosExport-*.xlsx").Single();
+			try
+			{
+				using ( var package = new ExcelPackage(new FileInfo(file)) )
+				{
+					ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+					Assert.Equal(2, sheet.Dimension.End.Row);
+					Assert.Equal(new[] { "Folio (Referencia)", "Correo Electrónico", "Estatus", "Tipo de Documento", "Fecha de Vencimiento" }, Enumerable.Range(1, 5).Select(c => sheet.Cells[1, c].Text).ToArray());
+					Assert.Equal(new[] { "CFE-88", "luis@correo.mx", "Autorizado", "COMPROBANTE", "01/02/2027" }, Enumerable.Range(1, 5).Select(c => sheet.Cells[2, c].Text.Trim()).ToArray());
+				}
+			}
+			finally
+			{
+				File.Delete(file);
+			}
 		}
 
 		private Page Validate( string user )

@@ -267,6 +267,11 @@ namespace GeneXus.Programs.landador
 					context.wbHandled = 1;
 					E14DM2 (4, Ddo_midocumentovencimientofecha_Activeeventkey);
 				}
+				else if ( StringUtil.StrCmp(sEvt, "'DOEXPORT'") == 0 )
+				{
+					context.wbHandled = 1;
+					E17DM2 ();
+				}
 				else if ( StringUtil.StrCmp(sEvt, "'ADDDYNAMICFILTERS1'") == 0 )
 				{
 					context.wbHandled = 1;
@@ -332,6 +337,24 @@ namespace GeneXus.Programs.landador
 				S172 ();
 				if (returnInSub) return;
 				subgrid_firstpage( ) ;
+			}
+		}
+
+		/// <summary>The export button: the grid state saved, then the spreadsheet of the list's rows, to which the browser is sent (or the export's message).</summary>
+		protected void E17DM2( )
+		{
+			/* 'DoExport' Routine */
+			S182 ();
+			if (returnInSub) return;
+			new wptrabajarautorizardocumentosexport(context ).execute( out  AV32ExcelFilename, out  AV33ErrorMessage) ;
+			if ( StringUtil.StrCmp(AV32ExcelFilename, "") != 0 )
+			{
+				CallWebObject(formatLink(AV32ExcelFilename) );
+				context.wjLocDisableFrm = 0;
+			}
+			else
+			{
+				GX_msglist.addItem(AV33ErrorMessage);
 			}
 		}
 
@@ -1011,6 +1034,7 @@ namespace GeneXus.Programs.landador
 				wb_dynamicfilterDM2( 2, (AV20DynamicFiltersEnabled2 ? 1 : 0), cmbavDynamicfiltersselector2, AV21DynamicFiltersSelector2, cmbavDynamicfiltersoperator2, AV22DynamicFiltersOperator2, cmbavMidocumentoestatus2, AV82MiDocumentoEstatus2, edtavMidocumentofolio2_Internalname, AV23MiDocumentoFolio2, edtavMidocumentofolio2_Visible, edtavTipograldocumentonombre2_Internalname, AV24TipoGralDocumentoNombre2, edtavTipograldocumentonombre2_Visible, AV20DynamicFiltersEnabled2 && ! AV25DynamicFiltersEnabled3);
 				wb_dynamicfilterDM2( 3, (AV20DynamicFiltersEnabled2 && AV25DynamicFiltersEnabled3 ? 1 : 0), cmbavDynamicfiltersselector3, AV26DynamicFiltersSelector3, cmbavDynamicfiltersoperator3, AV27DynamicFiltersOperator3, cmbavMidocumentoestatus3, AV83MiDocumentoEstatus3, edtavMidocumentofolio3_Internalname, AV28MiDocumentoFolio3, edtavMidocumentofolio3_Visible, edtavTipograldocumentonombre3_Internalname, AV29TipoGralDocumentoNombre3, edtavTipograldocumentonombre3_Visible, false);
 				context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\"ERFR.\" class=\"ButtonSearch\">Buscar</button>") ;
+				context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\"E'DOEXPORT'.\" class=\"ButtonExcel\">Exportar</button>") ;
 				GxWebStd.gx_div_end( context, "left", "top", "div");
 				GridContainer.SetWrapped(nGXWrapped);
 				context.WriteHtmlText( "<table id=\""+subGrid_Internalname+"ContainerTbl\" class=\""+HttpUtility.HtmlAttributeEncode( subGrid_Class)+"\"><tr>") ;

@@ -606,3 +606,4 @@ namespace MetaData.Handlers { internal static class NamespaceMarker { } }
 namespace GeneXus.Routing { internal static class NamespaceMarker { } }
 // Part 378's page names this class in a `using static` line and calls none of its members.
 namespace GeneXus.WebControls.SuperControls.css_class_preference_provider { public static class css_class_preference_provider_class { } }
+namespace GeneXus.Mail.Assembler { internal static class NamespaceMarker { } }

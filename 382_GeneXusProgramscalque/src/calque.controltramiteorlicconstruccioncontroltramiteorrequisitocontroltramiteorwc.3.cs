@@ -24,8 +24,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Http.Model;
 using GeneXus.Mail;
-using GeneXus.Mail.MessageConverter;
-using GeneXus.Deploy.AzureFunctions.HttpHandler;
 using GeneXus.Diagnostics;
 using GeneXus.WebControls;
 using GeneXus.Html;

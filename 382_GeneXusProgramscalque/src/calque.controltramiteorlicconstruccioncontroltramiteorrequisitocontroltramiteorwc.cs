@@ -15,11 +15,8 @@ using GeneXus.Security;
 using GeneXus.Http;
 using System.Web;
 using GeneXus.Programs;
-using GeneXus.Programs.DVelop;
 using System.Data.SqlClient;
-using GeneXus.Programs.configuracion;
 using GeneXus.Programs.calque;
-using GeneXus.Programs.designsystem;
 namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorlicconstruccioncontroltramiteorrequisitocontroltramiteorwc : GXWebComponent, System.Web.SessionState.IRequiresSessionState

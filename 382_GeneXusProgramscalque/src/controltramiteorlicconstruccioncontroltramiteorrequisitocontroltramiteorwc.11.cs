@@ -1,6 +1,5 @@
 using System;
 using System.Drawing.Printing;
-using System.Messaging;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Resources;
 using System.Xml.Serialization;

@@ -22,7 +22,7 @@ namespace GeneXus.Programs.calque
 	/// The IRequiresSessionState marker makes ASP.NET give each request read-write access to
 	/// session state.
 	/// </summary>
-	public class controltramiteorlicconstruccioncontroltramiteorrequisitocontroltramiteorwc : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class controltramiteorlicconstruccioncontroltramiteorrequisitocontroltramiteorwc : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Returning true opts this component into handling Ajax events, so it can answer

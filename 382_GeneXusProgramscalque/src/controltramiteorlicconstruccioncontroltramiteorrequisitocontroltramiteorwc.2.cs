@@ -16,9 +16,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Web.ServiceInvoke;
 using GeneXus.WebControls;
-using Artech.Genexus.Common.Objects;
 using GxClasses.Web;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorlicconstruccioncontroltramiteorrequisitocontroltramiteorwc : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -16,7 +16,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Images;
 using GeneXus.Mail;
-using GeneXus.Menus;
 using GeneXus.Metadata;
 using GeneXus.Notifications;
 using GeneXus.Procedure;

@@ -16,8 +16,6 @@ using GeneXus.Web.Notifications;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Webservices;
-using GeneXus.Webservices.Common;
-using GeneXus.Webservices.Server;
 using GeneXus.WebSockets;
 using GeneXus.Caching;
 using System.Web.SessionState;

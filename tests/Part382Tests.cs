@@ -66,5 +66,15 @@ namespace Program.Tests
 			Assert.Equal(200, ordered.Status);
 			Assert.Equal(3, Column(ordered, "CONTROLTRAMITEORDESCRIPCION").Split(',').Length);
 		}
+
+		[Fact]
+		public void APostWhoseKeyAttributesDoNotMatchTheirHashIsRefused( )
+		{
+			Page page = web.Get(Url);
+			Dictionary<string, string> form = page.Form();
+			form["_EventName"] = "ERFR.";
+			form["CONTROLTRAMITEORID"] = "12";
+			Assert.Equal(403, web.Post(Url, form, page).Status);
+		}
 	}
 }

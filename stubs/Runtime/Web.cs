@@ -157,7 +157,7 @@ namespace GeneXus.Http
 		protected string DecryptAjaxCall( string value ) => value;
 
 		/// <summary>A request marked as Ajax is valid only when it came as one.</summary>
-		protected bool IsValidAjaxCall( bool insideAjaxCall ) => !insideAjaxCall || context.isAjaxRequest();
+		protected bool IsValidAjaxCall( bool showError ) => !showError || context.isAjaxRequest();
 
 		protected void setAjaxCallMode( ) { ajaxCallMode = true; }
 		protected void setAjaxEventMode( ) { ajaxEventMode = true; }
@@ -509,7 +509,7 @@ namespace GeneXus.Http
 			context.WriteHtmlText("<table id=\"" + Enc(id) + "\"" + (className != "" ? " class=\"" + Enc(className) + "\"" : "") + ">");
 		}
 
-		public static void gx_label_element( IGxContext context, string forControl, string caption, string className, int captionPosition, bool visible, string style )
+		public static void gx_label_element( IGxContext context, string forControl, string caption, string className, int captionPosition, bool visible, string style = "" )
 		{
 			context.WriteHtmlText("<label for=\"" + Enc(forControl) + "\" class=\"" + Enc(className) + "\"" + (visible ? "" : " style=\"display:none\"") + ">" + HttpUtility.HtmlEncode(caption) + "</label>");
 		}

@@ -13,7 +13,6 @@ using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using System.Web.Http.Filters;
 using GeneXus.Programs.calque;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorlicconstrucciontulww : GXDataArea, System.Web.SessionState.IRequiresSessionState

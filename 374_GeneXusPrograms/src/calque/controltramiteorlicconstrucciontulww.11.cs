@@ -7,25 +7,16 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.WebSocket;
 using GeneXus.Images;
 using GeneXus.Mail;
 using GeneXus.Management;
 using GeneXus.Messaging;
 using GeneXus.Programs;
-using GeneXus.Security.Cryptography;
-using GeneXus.Security.OAuth;
-using GeneXus.Security.Web.ACL;
-using GeneXus.Security.Web.ACL.Web.Authentication;
-using GeneXus.Security.Web.ACL.Web.Authorization;
-using GeneXus.Security.Web.ACL.Web.SAML;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Search;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
-using GeneXus.WebNotify;
-using GeneXus.Turnkey;
 using GeneXus.Messaging.Common;
 using GeneXus.Themes;
 using GeneXus.Utils;
@@ -46,7 +37,7 @@ namespace GeneXus.Programs.calque
    /// Grid listing page with up to five stacked dynamic filter rows. Implementing
    /// IRequiresSessionState gives the page read/write access to ASP.NET session state.
    /// </summary>
-   public class controltramiteorlicconstrucciontulww : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteorlicconstrucciontulww : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Runs the remove-filter sequence. It raises the removing flag, disables row 5, runs three
@@ -179,196 +170,6 @@ namespace GeneXus.Programs.calque
          AssignProp("", false, cmbavDynamicfiltersoperator5_Internalname, "Values", cmbavDynamicfiltersoperator5.ToJavascriptSource(), true);
       }
 
-      /// <summary>
-      /// Operators are held as short and rendered at width 4 whenever they are sent to a combo.
-      /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV25DynamicFiltersOperator2 ;
-      private short AV33DynamicFiltersOperator3 ;
-      private short AV218DynamicFiltersOperator4 ;
-      private short AV235DynamicFiltersOperator5 ;
-      private short AV13OrderedBy ;
-      private short AV64ManageFiltersExecutionStep ;
-      /// <summary>
-      /// Passed as the first argument to the grid refresh.
-      /// </summary>
-      private int subGrid_Rows ;
-      private int AV18ControlTramiteORId1 ;
-      private int AV26ControlTramiteORId2 ;
-      private int AV34ControlTramiteORId3 ;
-      private int AV222ControlTramiteORId4 ;
-      private int AV239ControlTramiteORId5 ;
-      private string AV146ControlTramiteOREstatus1 ;
-      private string AV194ControlTramiteORPagoEstatus1 ;
-      private string AV199ControlTramiteORDocumentoEstatus1 ;
-      private string AV200CatTramitesDUDescripcion1 ;
-      private string AV149CatTramitesDUVarianteDescripcion1 ;
-      private string AV252ControlTramiteORDROEstatus1 ;
-      private string AV150ControlTramiteOREstatus2 ;
-      private string AV201ControlTramiteORPagoEstatus2 ;
-      private string AV206ControlTramiteORDocumentoEstatus2 ;
-      private string AV207CatTramitesDUDescripcion2 ;
-      private string AV153CatTramitesDUVarianteDescripcion2 ;
-      private string AV255ControlTramiteORDROEstatus2 ;
-      private string AV154ControlTramiteOREstatus3 ;
-      private string AV209ControlTramiteORPagoEstatus3 ;
-      private string AV214ControlTramiteORDocumentoEstatus3 ;
-      private string AV215CatTramitesDUDescripcion3 ;
-      private string AV157CatTramitesDUVarianteDescripcion3 ;
-      private string AV258ControlTramiteORDROEstatus3 ;
-      private string AV220ControlTramiteOREstatus4 ;
-      private string AV221ControlTramiteORPagoEstatus4 ;
-      private string AV229ControlTramiteORDocumentoEstatus4 ;
-      private string AV231CatTramitesDUDescripcion4 ;
-      private string AV232CatTramitesDUVarianteDescripcion4 ;
-      private string AV262ControlTramiteORDROEstatus4 ;
-      private string AV237ControlTramiteOREstatus5 ;
-      private string AV238ControlTramiteORPagoEstatus5 ;
-      private string AV246ControlTramiteORDocumentoEstatus5 ;
-      private string AV248CatTramitesDUDescripcion5 ;
-      private string AV249CatTramitesDUVarianteDescripcion5 ;
-      private string AV266ControlTramiteORDROEstatus5 ;
-      private string AV368Pgmname ;
-      private string cmbavDynamicfiltersselector1_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavControltramiteorestatus1_Internalname ;
-      private string cmbavControltramiteorpagoestatus1_Internalname ;
-      private string cmbavControltramiteordocumentoestatus1_Internalname ;
-      private string cmbavControltramiteordroestatus1_Internalname ;
-      private string cmbavDynamicfiltersselector2_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavControltramiteorestatus2_Internalname ;
-      private string cmbavControltramiteorpagoestatus2_Internalname ;
-      private string cmbavControltramiteordocumentoestatus2_Internalname ;
-      private string cmbavControltramiteordroestatus2_Internalname ;
-      private string cmbavDynamicfiltersselector3_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavControltramiteorestatus3_Internalname ;
-      private string cmbavControltramiteorpagoestatus3_Internalname ;
-      private string cmbavControltramiteordocumentoestatus3_Internalname ;
-      private string cmbavControltramiteordroestatus3_Internalname ;
-      private string cmbavDynamicfiltersselector4_Internalname ;
-      private string cmbavDynamicfiltersoperator4_Internalname ;
-      private string cmbavControltramiteorestatus4_Internalname ;
-      private string cmbavControltramiteorpagoestatus4_Internalname ;
-      private string cmbavControltramiteordocumentoestatus4_Internalname ;
-      private string cmbavControltramiteordroestatus4_Internalname ;
-      private string cmbavDynamicfiltersselector5_Internalname ;
-      private string cmbavDynamicfiltersoperator5_Internalname ;
-      private string cmbavControltramiteorestatus5_Internalname ;
-      private string cmbavControltramiteorpagoestatus5_Internalname ;
-      private string cmbavControltramiteordocumentoestatus5_Internalname ;
-      private string cmbavControltramiteordroestatus5_Internalname ;
-      /// <summary>
-      /// Each date criterion keeps a pair of fields, the plain one and its _To partner. Both go to
-      /// the refresh side by side.
-      /// </summary>
-      private DateTime AV195ControlTramiteORAltaFecha1 ;
-      private DateTime AV196ControlTramiteORAltaFecha_To1 ;
-      private DateTime AV197ControlTramiteORDocumentoExpedicionFecha1 ;
-      private DateTime AV198ControlTramiteORDocumentoExpedicionFecha_To1 ;
-      private DateTime AV250ControlTramiteORDocumentoVigenciaFecha1 ;
-      private DateTime AV251ControlTramiteORDocumentoVigenciaFecha_To1 ;
-      private DateTime AV202ControlTramiteORAltaFecha2 ;
-      private DateTime AV203ControlTramiteORAltaFecha_To2 ;
-      private DateTime AV204ControlTramiteORDocumentoExpedicionFecha2 ;
-      private DateTime AV205ControlTramiteORDocumentoExpedicionFecha_To2 ;
-      private DateTime AV253ControlTramiteORDocumentoVigenciaFecha2 ;
-      private DateTime AV254ControlTramiteORDocumentoVigenciaFecha_To2 ;
-      private DateTime AV210ControlTramiteORAltaFecha3 ;
-      private DateTime AV211ControlTramiteORAltaFecha_To3 ;
-      private DateTime AV212ControlTramiteORDocumentoExpedicionFecha3 ;
-      private DateTime AV213ControlTramiteORDocumentoExpedicionFecha_To3 ;
-      private DateTime AV256ControlTramiteORDocumentoVigenciaFecha3 ;
-      private DateTime AV257ControlTramiteORDocumentoVigenciaFecha_To3 ;
-      private DateTime AV223ControlTramiteORAltaFecha4 ;
-      private DateTime AV224ControlTramiteORAltaFecha_To4 ;
-      private DateTime AV227ControlTramiteORDocumentoExpedicionFecha4 ;
-      private DateTime AV228ControlTramiteORDocumentoExpedicionFecha_To4 ;
-      private DateTime AV259ControlTramiteORDocumentoVigenciaFecha4 ;
-      private DateTime AV260ControlTramiteORDocumentoVigenciaFecha_To4 ;
-      private DateTime AV240ControlTramiteORAltaFecha5 ;
-      private DateTime AV241ControlTramiteORAltaFecha_To5 ;
-      private DateTime AV244ControlTramiteORDocumentoExpedicionFecha5 ;
-      private DateTime AV245ControlTramiteORDocumentoExpedicionFecha_To5 ;
-      private DateTime AV263ControlTramiteORDocumentoVigenciaFecha5 ;
-      private DateTime AV264ControlTramiteORDocumentoVigenciaFecha_To5 ;
-      private bool AV14OrderedDsc ;
-      /// <summary>
-      /// Only rows 2 to 5 carry an enabled flag; row 1 has none in this class.
-      /// </summary>
-      private bool AV23DynamicFiltersEnabled2 ;
-      private bool AV31DynamicFiltersEnabled3 ;
-      private bool AV216DynamicFiltersEnabled4 ;
-      private bool AV233DynamicFiltersEnabled5 ;
-      private bool AV40DynamicFiltersIgnoreFirst ;
-      private bool AV39DynamicFiltersRemoving ;
-      /// <summary>
-      /// Checked right after each subroutine call; when it is true, the calling handler returns at
-      /// once.
-      /// </summary>
-      private bool returnInSub ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV189ControlTramiteORNumeroExpediente1 ;
-      private string AV147ControlTramiteORPredioCveCatastral1 ;
-      private string AV148ControlTramiteORDocumentoFolio1 ;
-      private string AV20ControlTramiteORPropietarioNombreCompleto1 ;
-      private string AV24DynamicFiltersSelector2 ;
-      private string AV190ControlTramiteORNumeroExpediente2 ;
-      private string AV151ControlTramiteORPredioCveCatastral2 ;
-      private string AV152ControlTramiteORDocumentoFolio2 ;
-      private string AV28ControlTramiteORPropietarioNombreCompleto2 ;
-      private string AV32DynamicFiltersSelector3 ;
-      private string AV208ControlTramiteORNumeroExpediente3 ;
-      private string AV155ControlTramiteORPredioCveCatastral3 ;
-      private string AV156ControlTramiteORDocumentoFolio3 ;
-      private string AV36ControlTramiteORPropietarioNombreCompleto3 ;
-      private string AV217DynamicFiltersSelector4 ;
-      private string AV219ControlTramiteORNumeroExpediente4 ;
-      private string AV225ControlTramiteORPredioCveCatastral4 ;
-      private string AV226ControlTramiteORDocumentoFolio4 ;
-      private string AV261ControlTramiteORPropietarioNombreCompleto4 ;
-      private string AV234DynamicFiltersSelector5 ;
-      private string AV236ControlTramiteORNumeroExpediente5 ;
-      private string AV242ControlTramiteORPredioCveCatastral5 ;
-      private string AV243ControlTramiteORDocumentoFolio5 ;
-      private string AV265ControlTramiteORPropietarioNombreCompleto5 ;
-      private GXCombobox cmbavDynamicfiltersselector1 ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavControltramiteorestatus1 ;
-      private GXCombobox cmbavControltramiteorpagoestatus1 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus1 ;
-      private GXCombobox cmbavControltramiteordroestatus1 ;
-      private GXCombobox cmbavDynamicfiltersselector2 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavControltramiteorestatus2 ;
-      private GXCombobox cmbavControltramiteorpagoestatus2 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-      private GXCombobox cmbavControltramiteordroestatus2 ;
-      private GXCombobox cmbavDynamicfiltersselector3 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavControltramiteorestatus3 ;
-      private GXCombobox cmbavControltramiteorpagoestatus3 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus3 ;
-      private GXCombobox cmbavControltramiteordroestatus3 ;
-      private GXCombobox cmbavDynamicfiltersselector4 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavControltramiteorestatus4 ;
-      private GXCombobox cmbavControltramiteorpagoestatus4 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus4 ;
-      private GXCombobox cmbavControltramiteordroestatus4 ;
-      private GXCombobox cmbavDynamicfiltersselector5 ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
-      private GXCombobox cmbavControltramiteorestatus5 ;
-      private GXCombobox cmbavControltramiteorpagoestatus5 ;
-      private GXCombobox cmbavControltramiteordocumentoestatus5 ;
-      private GXCombobox cmbavControltramiteordroestatus5 ;
-      /// <summary>
-      /// Dropdown option items, sent to the client as a whole collection.
-      /// </summary>
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV62ManageFiltersData ;
-      private SdtWWPGridState AV10GridState ;
-      private SdtWWPColumnsSelector AV55ColumnsSelector ;
    }
 
 }

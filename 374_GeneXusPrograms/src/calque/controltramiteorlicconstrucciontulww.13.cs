@@ -15,84 +15,9 @@ namespace GeneXus.Programs.calque
 	/// Web Forms page for the construction-licence tracking list. IRequiresSessionState gives the
 	/// page read and write access to the ASP.NET session.
 	/// </summary>
-	public class controltramiteorlicconstrucciontulww : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class controltramiteorlicconstrucciontulww : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
-		/// <summary>
-		/// Visibility flags hold 0 for hidden and 1 for visible, the values S122 assigns.
-		/// </summary>
-		private int edtavControltramiteornumeroexpediente1_Visible;
 
-		private int edtavControltramiteorid1_Visible;
-
-		private int tblTablemergeddynamicfilterscontroltramiteoraltafecha1_Visible;
-
-		private int edtavControltramiteorprediocvecatastral1_Visible;
-
-		private int edtavControltramiteordocumentofolio1_Visible;
-
-		private int tblTablemergeddynamicfilterscontroltramiteordocumentoexpedicionfecha1_Visible;
-
-		private int tblTablemergeddynamicfilterscontroltramiteordocumentovigenciafecha1_Visible;
-
-		private int edtavControltramiteorpropietarionombrecompleto1_Visible;
-
-		private int edtavCattramitesdudescripcion1_Visible;
-
-		private int edtavCattramitesduvariantedescripcion1_Visible;
-
-		/// <summary>
-		/// Internal names identify the controls when their properties are assigned to the page, so
-		/// each must match the control it names.
-		/// </summary>
-		private string cmbavDynamicfiltersoperator1_Internalname;
-
-		private string cmbavControltramiteorestatus1_Internalname;
-
-		private string cmbavControltramiteorpagoestatus1_Internalname;
-
-		private string cmbavControltramiteordocumentoestatus1_Internalname;
-
-		private string cmbavControltramiteordroestatus1_Internalname;
-
-		private string edtavControltramiteornumeroexpediente1_Internalname;
-
-		private string edtavControltramiteorid1_Internalname;
-
-		private string edtavControltramiteorprediocvecatastral1_Internalname;
-
-		private string edtavControltramiteordocumentofolio1_Internalname;
-
-		private string edtavControltramiteorpropietarionombrecompleto1_Internalname;
-
-		private string edtavCattramitesdudescripcion1_Internalname;
-
-		private string edtavCattramitesduvariantedescripcion1_Internalname;
-
-		private string tblTablemergeddynamicfilterscontroltramiteoraltafecha1_Internalname;
-
-		private string tblTablemergeddynamicfilterscontroltramiteordocumentoexpedicionfecha1_Internalname;
-
-		private string tblTablemergeddynamicfilterscontroltramiteordocumentovigenciafecha1_Internalname;
-
-		/// <summary>
-		/// Key of the chosen filter type, compared in S122 against upper-case constants such as
-		/// "CONTROLTRAMITEORID".
-		/// </summary>
-		private string AV16DynamicFiltersSelector1;
-
-		/// <summary>
-		/// Shared operator selector for the first dynamic filter. Only text, ID, folio, description
-		/// and date filters make it visible.
-		/// </summary>
-		private GXCombobox cmbavDynamicfiltersoperator1;
-
-		private GXCombobox cmbavControltramiteorestatus1;
-
-		private GXCombobox cmbavControltramiteorpagoestatus1;
-
-		private GXCombobox cmbavControltramiteordocumentoestatus1;
-
-		private GXCombobox cmbavControltramiteordroestatus1;
 
 		/// <summary>
 		/// Makes exactly one filter input visible, the one matching AV16DynamicFiltersSelector1,

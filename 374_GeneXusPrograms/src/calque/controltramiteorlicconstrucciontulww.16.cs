@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Controls.WebErrorHandler;
 using GeneXus.Controls;
 using GeneXus.Utils;
 using GeneXus.Events;

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;

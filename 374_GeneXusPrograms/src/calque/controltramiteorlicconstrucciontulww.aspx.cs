@@ -23,7 +23,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Web;
    using GeneXus.WebControls;
    using GeneXus.WebServices;
-   using GeneXus.Winforms;
 
    public partial class controltramiteorlicconstrucciontulww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -12,7 +12,6 @@ using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Midpoint.Ioc;
 using GeneXus.Mime;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Reorg;
@@ -21,7 +20,6 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.Writer;
 namespace GeneXus.Programs.calque
 {
    public partial class controltramiteorlicconstrucciontulww : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -1,6 +1,5 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO.MSSQL;
 using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Http.Client;
@@ -16,7 +15,7 @@ using GeneXus.Security;
 using GeneXus.IO;
 using System.Xml.Serialization;
 
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
    public partial class controltramiteorlicconstrucciontulww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -9,7 +9,7 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Programs;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorlicconstrucciontulww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void S192( )

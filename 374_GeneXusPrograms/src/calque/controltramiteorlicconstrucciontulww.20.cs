@@ -260,13 +260,12 @@ namespace GeneXus.Programs.calque {
 				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORDocumentoExpedicionFecha_Internalname,context.localUtil.Format(A665ControlTramiteORDocumentoExpedicionFecha, "99/99/9999"),context.localUtil.Format( A665ControlTramiteORDocumentoExpedicionFecha, "99/99/9999"),"","'',false,''","","","","",edtControlTramiteORDocumentoExpedicionFecha_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn","",(int)(edtControlTramiteORDocumentoExpedicionFecha_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)0,true,"Fecha","right",false,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
-					context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"display:none;\">") ;
+					context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+(edtControlTramiteORDocumentoVigenciaFecha_Visible==0 ? "display:none;" : "")+"\">") ;
 				}
 				/* Subfile cell */
 				ROClassString = "Attribute";
-				// The expiry date column is always hidden, because its visibility is passed as a
-				// literal 0 rather than a flag.
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORDocumentoVigenciaFecha_Internalname,context.localUtil.Format(A666ControlTramiteORDocumentoVigenciaFecha, "99/99/9999"),context.localUtil.Format( A666ControlTramiteORDocumentoVigenciaFecha, "99/99/9999"),"","'',false,''","","","","",edtControlTramiteORDocumentoVigenciaFecha_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn","",(short)0,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)0,true,"Fecha","right",false,""});
+				// The validity date shows as the columns selector sets it (this list has it as a column).
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORDocumentoVigenciaFecha_Internalname,context.localUtil.Format(A666ControlTramiteORDocumentoVigenciaFecha, "99/99/9999"),context.localUtil.Format( A666ControlTramiteORDocumentoVigenciaFecha, "99/99/9999"),"","'',false,''","","","","",edtControlTramiteORDocumentoVigenciaFecha_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn","",(int)(edtControlTramiteORDocumentoVigenciaFecha_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)0,true,"Fecha","right",false,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(cmbControlTramiteORDocumentoEstatus.Visible==0 ? "display:none;" : "")+"\">") ;
@@ -334,6 +333,14 @@ namespace GeneXus.Programs.calque {
 				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCatTramitesDUVarianteDescripcion_Internalname,StringUtil.RTrim( A470CatTramitesDUVarianteDescripcion),"","","'',false,''","","","","",edtCatTramitesDUVarianteDescripcion_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(int)(edtCatTramitesDUVarianteDescripcion_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)210,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)-1,true,"CALQUE\\DescripcionTramite210","left",true,""});
 				// This runs once for each emitted row, after all of its cells are set and before
 				// the row is added to the container.
+				if ( GridContainer.GetWrapped() == 1 )
+				{
+					context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(cmbControlTramiteORDROEstatus.Visible==0 ? "display:none;" : "")+"\">") ;
+				}
+				/* The DRO status (P pending, C complete), last, as this list's columns selector has it. */
+				GridRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbControlTramiteORDROEstatus,(string)cmbControlTramiteORDROEstatus_Internalname,StringUtil.RTrim( A760ControlTramiteORDROEstatus),(short)1,(string)cmbControlTramiteORDROEstatus_Jsonclick,(short)0,"'',false,''","char","",(int)(cmbControlTramiteORDROEstatus.Visible),(short)0,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute","WWColumn hidden-xs","","","",true});
+				cmbControlTramiteORDROEstatus.CurrentValue = StringUtil.RTrim( A760ControlTramiteORDROEstatus);
+				AssignProp("", false, cmbControlTramiteORDROEstatus_Internalname, "Values", (string)(cmbControlTramiteORDROEstatus.ToJavascriptSource()), !bGXsfl_473_Refreshing);
 				send_integrity_lvl_hashesAL2( ) ;
 				GridContainer.AddRow(GridRow);
 				// On the last page, once the index would pass the page size, it wraps back to 1.

@@ -17,7 +17,6 @@ namespace GeneXus.Programs.calque {
       public override void initialize( )
       {
          Form = new GXWebForm();
-         AV205TrabajarConNombre = "";
          sGXsfl_473_idx = "";
          AV43ColumnsSelectorXML = "";
          AV63ManageFiltersXml = "";
@@ -824,11 +823,7 @@ namespace GeneXus.Programs.calque {
          context.Gx_err = 0;
       }
 
-      private string AV205TrabajarConNombre ;
       private bool bGXsfl_473_Refreshing ;
-      private string edtavTrabajarconnombre_Internalname = "vTRABAJARCONNOMBRE" ;
-      private string edtavTrabajarconnombre_Jsonclick = "" ;
-      private int edtavTrabajarconnombre_Visible = 1 ;
    }
 
 }

@@ -99,7 +99,7 @@ namespace GeneXus.Programs.calque {
 				}
 				// Focus and blur hooks are attached only when the combo is both enabled and
 				// visible. Otherwise a single space is used in their place.
-				TempTags = " " + ((((cmbavAcciones.Enabled!=0)&&(cmbavAcciones.Visible!=0)) ) ? " onfocus=\"gx.evt.onfocus(this, 403,'',false,'"+sGXsfl_473_idx+"',402)\"" : " ");
+				TempTags = " " + ((((cmbavAcciones.Enabled!=0)&&(cmbavAcciones.Visible!=0)) ) ? " onfocus=\"gx.evt.onfocus(this, 474,'',false,'"+sGXsfl_473_idx+"',473)\"" : " ");
 				if ( ( cmbavAcciones.ItemCount == 0 ) && isAjaxCallMode( ) )
 				{
 					// Each row's combo gets a name suffixed with the padded index, for example
@@ -114,7 +114,7 @@ namespace GeneXus.Programs.calque {
 					}
 				}
 				/* ComboBox */
-				GridRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavAcciones,(string)cmbavAcciones_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(AV145Acciones), 4, 0)),(short)1,(string)cmbavAcciones_Jsonclick,(short)5,"'',false,'EVACCIONES.CLICK."+sGXsfl_473_idx+"'","int","",(short)-1,(short)1,(short)0,(short)0,(short)0,"px",(short)0,"px","","ConvertToDDO","WWActionGroupColumn","",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((((cmbavAcciones.Enabled!=0)&&(cmbavAcciones.Visible!=0)) ) ? " onblur=\";gx.evt.onblur(this,403);\"" : " "),"","",true});
+				GridRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavAcciones,(string)cmbavAcciones_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(AV145Acciones), 4, 0)),(short)1,(string)cmbavAcciones_Jsonclick,(short)5,"'',false,'EVACCIONES.CLICK."+sGXsfl_473_idx+"'","int","",(short)-1,(short)1,(short)0,(short)0,(short)0,"px",(short)0,"px","","ConvertToDDO","WWActionGroupColumn","",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((((cmbavAcciones.Enabled!=0)&&(cmbavAcciones.Visible!=0)) ) ? " onblur=\";gx.evt.onblur(this,474);\"" : " "),"","",true});
 				// CurrentValue uses the same 4-digit, trimmed text form of AV145Acciones that was
 				// passed to AddColumnProperties above.
 				cmbavAcciones.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV145Acciones), 4, 0));
@@ -129,14 +129,14 @@ namespace GeneXus.Programs.calque {
 				}
 				/* Subfile cell */
 				ROClassString = "Attribute";
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCveFteMT_Internalname,StringUtil.RTrim( A7CveFteMT),StringUtil.RTrim( context.localUtil.Format( A7CveFteMT, "@!")),"","'',false,''","","","","",edtCveFteMT_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(short)0,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)-1,true,"FuentesDatos","left",true,""});
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCveFteMT_Internalname,StringUtil.RTrim( A7CveFteMT),StringUtil.RTrim( context.localUtil.Format( A7CveFteMT, "@!")),"","'',false,''","","","","",edtCveFteMT_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(short)0,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)473,(short)1,(short)-1,(short)-1,true,"FuentesDatos","left",true,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\"display:none;\">") ;
 				}
 				/* Subfile cell */
 				ROClassString = "Attribute";
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCveEntidadControl_Internalname,(string)A217CveEntidadControl,"","","'',false,''","","","","",edtCveEntidadControl_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(short)0,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)-1,true,"EntidadUniversal","left",true,""});
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCveEntidadControl_Internalname,(string)A217CveEntidadControl,"","","'',false,''","","","","",edtCveEntidadControl_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(short)0,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)473,(short)1,(short)-1,(short)-1,true,"EntidadUniversal","left",true,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+(edtControlTramiteORId_Visible==0 ? "display:none;" : "")+"\">") ;
@@ -145,14 +145,14 @@ namespace GeneXus.Programs.calque {
 				ROClassString = "Attribute";
 				// The value is sent left-trimmed and the display uses the "ZZZZZZZ9" picture. An
 				// id of 42 is sent as "42" and displayed as "      42", padded to 8 characters.
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A528ControlTramiteORId), 8, 0, ".", "")),context.localUtil.Format( (decimal)(A528ControlTramiteORId), "ZZZZZZZ9"),"","'',false,''","","","","",edtControlTramiteORId_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn","",(int)(edtControlTramiteORId_Visible),(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)0,true,"CALQUE\\IdAutonumerico","right",false,""});
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A528ControlTramiteORId), 8, 0, ".", "")),context.localUtil.Format( (decimal)(A528ControlTramiteORId), "ZZZZZZZ9"),"","'',false,''","","","","",edtControlTramiteORId_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn","",(int)(edtControlTramiteORId_Visible),(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)473,(short)1,(short)-1,(short)0,true,"CALQUE\\IdAutonumerico","right",false,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(edtControlTramiteORNumeroExpediente_Visible==0 ? "display:none;" : "")+"\">") ;
 				}
 				/* Subfile cell */
 				ROClassString = "Attribute";
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORNumeroExpediente_Internalname,(string)A1706ControlTramiteORNumeroExpediente,"","","'',false,''","","","","",edtControlTramiteORNumeroExpediente_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn","",(int)(edtControlTramiteORNumeroExpediente_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)60,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)-1,true,"CALQUE\\Expediente","left",true,""});
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORNumeroExpediente_Internalname,(string)A1706ControlTramiteORNumeroExpediente,"","","'',false,''","","","","",edtControlTramiteORNumeroExpediente_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn","",(int)(edtControlTramiteORNumeroExpediente_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)60,(short)0,(short)0,(short)473,(short)1,(short)-1,(short)-1,true,"CALQUE\\Expediente","left",true,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+(edtControlTramiteORAltaFecha_Visible==0 ? "display:none;" : "")+"\">") ;
@@ -160,25 +160,25 @@ namespace GeneXus.Programs.calque {
 				/* Subfile cell */
 				ROClassString = "Attribute";
 				// The value and the display text both use the same "99/99/9999" picture.
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORAltaFecha_Internalname,context.localUtil.Format(A535ControlTramiteORAltaFecha, "99/99/9999"),context.localUtil.Format( A535ControlTramiteORAltaFecha, "99/99/9999"),"","'',false,''","","","","",edtControlTramiteORAltaFecha_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn","",(int)(edtControlTramiteORAltaFecha_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)0,true,"Fecha","right",false,""});
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORAltaFecha_Internalname,context.localUtil.Format(A535ControlTramiteORAltaFecha, "99/99/9999"),context.localUtil.Format( A535ControlTramiteORAltaFecha, "99/99/9999"),"","'',false,''","","","","",edtControlTramiteORAltaFecha_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn","",(int)(edtControlTramiteORAltaFecha_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)473,(short)1,(short)-1,(short)0,true,"Fecha","right",false,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(edtavControltramiteorprediocvecatastralwithtags_Visible==0 ? "display:none;" : "")+"\">") ;
 				}
 				/* Single line edit */
-				TempTags = " " + ((((edtavControltramiteorprediocvecatastralwithtags_Enabled!=0)&&(edtavControltramiteorprediocvecatastralwithtags_Visible!=0)) ) ? " onfocus=\"gx.evt.onfocus(this, 409,'',false,'"+sGXsfl_473_idx+"',402)\"" : " ");
+				TempTags = " " + ((((edtavControltramiteorprediocvecatastralwithtags_Enabled!=0)&&(edtavControltramiteorprediocvecatastralwithtags_Visible!=0)) ) ? " onfocus=\"gx.evt.onfocus(this, 409,'',false,'"+sGXsfl_473_idx+"',473)\"" : " ");
 				ROClassString = "Attribute";
 				// The visible cadastral-key column shows the variable AV202, and its focus and
 				// blur hooks depend on both its enabled and visible flags. The attribute A550
 				// travels in the hidden cell below.
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavControltramiteorprediocvecatastralwithtags_Internalname,(string)AV184ControlTramiteORPredioCveCatastralWithTags,"",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((((edtavControltramiteorprediocvecatastralwithtags_Enabled!=0)&&(edtavControltramiteorprediocvecatastralwithtags_Visible!=0)) ) ? " onblur=\";gx.evt.onblur(this,409);\"" : " "),"'',false,''","","","","",edtavControltramiteorprediocvecatastralwithtags_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(int)(edtavControltramiteorprediocvecatastralwithtags_Visible),(int)(edtavControltramiteorprediocvecatastralwithtags_Enabled),(short)0,"text","",(short)0,"px",(short)17,"px",(short)100,(short)0,(short)1,(short)402,(short)1,(short)-1,(short)-1,true,"","left",true,""});
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavControltramiteorprediocvecatastralwithtags_Internalname,(string)AV184ControlTramiteORPredioCveCatastralWithTags,"",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((((edtavControltramiteorprediocvecatastralwithtags_Enabled!=0)&&(edtavControltramiteorprediocvecatastralwithtags_Visible!=0)) ) ? " onblur=\";gx.evt.onblur(this,409);\"" : " "),"'',false,''","","","","",edtavControltramiteorprediocvecatastralwithtags_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(int)(edtavControltramiteorprediocvecatastralwithtags_Visible),(int)(edtavControltramiteorprediocvecatastralwithtags_Enabled),(short)0,"text","",(short)0,"px",(short)17,"px",(short)100,(short)0,(short)1,(short)473,(short)1,(short)-1,(short)-1,true,"","left",true,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\"display:none;\">") ;
 				}
 				/* Subfile cell */
 				ROClassString = "Attribute";
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORPredioCveCatastral_Internalname,(string)A550ControlTramiteORPredioCveCatastral,"","","'',false,''","","","","",edtControlTramiteORPredioCveCatastral_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(short)0,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)25,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)-1,true,"CveCatastral","left",true,""});
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORPredioCveCatastral_Internalname,(string)A550ControlTramiteORPredioCveCatastral,"","","'',false,''","","","","",edtControlTramiteORPredioCveCatastral_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(short)0,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)25,(short)0,(short)0,(short)473,(short)1,(short)-1,(short)-1,true,"CveCatastral","left",true,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(cmbControlTramiteOREstatus.Visible==0 ? "display:none;" : "")+"\">") ;
@@ -250,14 +250,14 @@ namespace GeneXus.Programs.calque {
 				}
 				/* Subfile cell */
 				ROClassString = "Attribute";
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORDocumentoFolio_Internalname,(string)A664ControlTramiteORDocumentoFolio,"","","'',false,''","","","","",edtControlTramiteORDocumentoFolio_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(int)(edtControlTramiteORDocumentoFolio_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)126,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)-1,true,"CALQUE\\ControlTramiteFolio","left",true,""});
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORDocumentoFolio_Internalname,(string)A664ControlTramiteORDocumentoFolio,"","","'',false,''","","","","",edtControlTramiteORDocumentoFolio_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(int)(edtControlTramiteORDocumentoFolio_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)126,(short)0,(short)0,(short)473,(short)1,(short)-1,(short)-1,true,"CALQUE\\ControlTramiteFolio","left",true,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+(edtControlTramiteORDocumentoExpedicionFecha_Visible==0 ? "display:none;" : "")+"\">") ;
 				}
 				/* Subfile cell */
 				ROClassString = "Attribute";
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORDocumentoExpedicionFecha_Internalname,context.localUtil.Format(A665ControlTramiteORDocumentoExpedicionFecha, "99/99/9999"),context.localUtil.Format( A665ControlTramiteORDocumentoExpedicionFecha, "99/99/9999"),"","'',false,''","","","","",edtControlTramiteORDocumentoExpedicionFecha_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn","",(int)(edtControlTramiteORDocumentoExpedicionFecha_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)0,true,"Fecha","right",false,""});
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORDocumentoExpedicionFecha_Internalname,context.localUtil.Format(A665ControlTramiteORDocumentoExpedicionFecha, "99/99/9999"),context.localUtil.Format( A665ControlTramiteORDocumentoExpedicionFecha, "99/99/9999"),"","'',false,''","","","","",edtControlTramiteORDocumentoExpedicionFecha_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn","",(int)(edtControlTramiteORDocumentoExpedicionFecha_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)473,(short)1,(short)-1,(short)0,true,"Fecha","right",false,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+(edtControlTramiteORDocumentoVigenciaFecha_Visible==0 ? "display:none;" : "")+"\">") ;
@@ -265,7 +265,7 @@ namespace GeneXus.Programs.calque {
 				/* Subfile cell */
 				ROClassString = "Attribute";
 				// The validity date shows as the columns selector sets it (this list has it as a column).
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORDocumentoVigenciaFecha_Internalname,context.localUtil.Format(A666ControlTramiteORDocumentoVigenciaFecha, "99/99/9999"),context.localUtil.Format( A666ControlTramiteORDocumentoVigenciaFecha, "99/99/9999"),"","'',false,''","","","","",edtControlTramiteORDocumentoVigenciaFecha_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn","",(int)(edtControlTramiteORDocumentoVigenciaFecha_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)0,true,"Fecha","right",false,""});
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORDocumentoVigenciaFecha_Internalname,context.localUtil.Format(A666ControlTramiteORDocumentoVigenciaFecha, "99/99/9999"),context.localUtil.Format( A666ControlTramiteORDocumentoVigenciaFecha, "99/99/9999"),"","'',false,''","","","","",edtControlTramiteORDocumentoVigenciaFecha_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn","",(int)(edtControlTramiteORDocumentoVigenciaFecha_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)473,(short)1,(short)-1,(short)0,true,"Fecha","right",false,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(cmbControlTramiteORDocumentoEstatus.Visible==0 ? "display:none;" : "")+"\">") ;
@@ -298,7 +298,7 @@ namespace GeneXus.Programs.calque {
 				ROClassString = "Attribute";
 				// Only the display text goes through the "@!" picture, which shows it in upper
 				// case. The value sent is the attribute as stored.
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORPropietarioNombreCompleto_Internalname,(string)A507ControlTramiteORPropietarioNombreCompleto,StringUtil.RTrim( context.localUtil.Format( A507ControlTramiteORPropietarioNombreCompleto, "@!")),"","'',false,''","","","","",edtControlTramiteORPropietarioNombreCompleto_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn","",(int)(edtControlTramiteORPropietarioNombreCompleto_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)100,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)-1,true,"RazonesSociales","left",true,""});
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtControlTramiteORPropietarioNombreCompleto_Internalname,(string)A507ControlTramiteORPropietarioNombreCompleto,StringUtil.RTrim( context.localUtil.Format( A507ControlTramiteORPropietarioNombreCompleto, "@!")),"","'',false,''","","","","",edtControlTramiteORPropietarioNombreCompleto_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn","",(int)(edtControlTramiteORPropietarioNombreCompleto_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)100,(short)0,(short)0,(short)473,(short)1,(short)-1,(short)-1,true,"RazonesSociales","left",true,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"display:none;\">") ;
@@ -307,14 +307,14 @@ namespace GeneXus.Programs.calque {
 				ROClassString = "Attribute";
 				// The procedure-type id is always hidden. It is formatted the same way as the
 				// record id, with 8 digits and the "ZZZZZZZ9" picture.
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCatTramitesDUId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A459CatTramitesDUId), 8, 0, ".", "")),context.localUtil.Format( (decimal)(A459CatTramitesDUId), "ZZZZZZZ9"),"","'',false,''","","","","",edtCatTramitesDUId_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)0,true,"CALQUE\\IdAutonumerico","right",false,""});
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCatTramitesDUId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A459CatTramitesDUId), 8, 0, ".", "")),context.localUtil.Format( (decimal)(A459CatTramitesDUId), "ZZZZZZZ9"),"","'',false,''","","","","",edtCatTramitesDUId_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)473,(short)1,(short)-1,(short)0,true,"CALQUE\\IdAutonumerico","right",false,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(edtCatTramitesDUDescripcion_Visible==0 ? "display:none;" : "")+"\">") ;
 				}
 				/* Subfile cell */
 				ROClassString = "Attribute";
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCatTramitesDUDescripcion_Internalname,StringUtil.RTrim( A461CatTramitesDUDescripcion),"","","'',false,''","","","","",edtCatTramitesDUDescripcion_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(int)(edtCatTramitesDUDescripcion_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)210,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)-1,true,"CALQUE\\DescripcionTramite210","left",true,""});
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCatTramitesDUDescripcion_Internalname,StringUtil.RTrim( A461CatTramitesDUDescripcion),"","","'',false,''","","","","",edtCatTramitesDUDescripcion_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(int)(edtCatTramitesDUDescripcion_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)210,(short)0,(short)0,(short)473,(short)1,(short)-1,(short)-1,true,"CALQUE\\DescripcionTramite210","left",true,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"display:none;\">") ;
@@ -323,14 +323,14 @@ namespace GeneXus.Programs.calque {
 				ROClassString = "Attribute";
 				// The variant id uses 3 digits. A value of 7 is sent as "7" and displayed as "  7"
 				// through "ZZ9".
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCatTramitesDUVarianteID_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A460CatTramitesDUVarianteID), 3, 0, ".", "")),context.localUtil.Format( (decimal)(A460CatTramitesDUVarianteID), "ZZ9"),"","'',false,''","","","","",edtCatTramitesDUVarianteID_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)3,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)0,true,"CALQUE\\ClaveNumericaCorta","right",false,""});
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCatTramitesDUVarianteID_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A460CatTramitesDUVarianteID), 3, 0, ".", "")),context.localUtil.Format( (decimal)(A460CatTramitesDUVarianteID), "ZZ9"),"","'',false,''","","","","",edtCatTramitesDUVarianteID_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)3,(short)0,(short)0,(short)473,(short)1,(short)-1,(short)0,true,"CALQUE\\ClaveNumericaCorta","right",false,""});
 				if ( GridContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(edtCatTramitesDUVarianteDescripcion_Visible==0 ? "display:none;" : "")+"\">") ;
 				}
 				/* Subfile cell */
 				ROClassString = "Attribute";
-				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCatTramitesDUVarianteDescripcion_Internalname,StringUtil.RTrim( A470CatTramitesDUVarianteDescripcion),"","","'',false,''","","","","",edtCatTramitesDUVarianteDescripcion_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(int)(edtCatTramitesDUVarianteDescripcion_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)210,(short)0,(short)0,(short)402,(short)1,(short)-1,(short)-1,true,"CALQUE\\DescripcionTramite210","left",true,""});
+				GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCatTramitesDUVarianteDescripcion_Internalname,StringUtil.RTrim( A470CatTramitesDUVarianteDescripcion),"","","'',false,''","","","","",edtCatTramitesDUVarianteDescripcion_Jsonclick,(short)0,"Attribute","",ROClassString,"WWColumn hidden-xs","",(int)(edtCatTramitesDUVarianteDescripcion_Visible),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)210,(short)0,(short)0,(short)473,(short)1,(short)-1,(short)-1,true,"CALQUE\\DescripcionTramite210","left",true,""});
 				// This runs once for each emitted row, after all of its cells are set and before
 				// the row is added to the container.
 				if ( GridContainer.GetWrapped() == 1 )

@@ -851,7 +851,7 @@ namespace GeneXus.Programs.calque {
             /*  Grid Control  */
             StartGridControl473( ) ;
          }
-         if ( wbEnd == 402 )
+         if ( wbEnd == 473 )
          {
             wbEnd = 0;
             nRC_GXsfl_473 = (int)(nGXsfl_473_idx-1);
@@ -893,7 +893,6 @@ namespace GeneXus.Programs.calque {
             /* Auxiliary fields: the screen, the list's name and the order, kept on the form. */
             GxWebStd.gx_div_start( context, divHtml_bottomauxiliarcontrols_Internalname, 1, 0, "px", 0, "px", "Section", "left", "top", "", "", "div");
             GxWebStd.gx_single_line_edit( context, edtavIdpantallanumerico_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV158IdPantallaNumerico), 4, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV158IdPantallaNumerico), "ZZZ9")), "", "", "", "", "", "", edtavIdpantallanumerico_Jsonclick, 0, "Attribute", "", "", "", "", edtavIdpantallanumerico_Visible, 1, 0, "text", "1", 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "");
-            GxWebStd.gx_single_line_edit( context, edtavTrabajarconnombre_Internalname, AV205TrabajarConNombre, StringUtil.RTrim( context.localUtil.Format( AV205TrabajarConNombre, "")), "", "", "", "", "", "", edtavTrabajarconnombre_Jsonclick, 0, "Attribute", "", "", "", "", edtavTrabajarconnombre_Visible, 1, 0, "text", "", 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "");
             GxWebStd.gx_single_line_edit( context, edtavOrderedby_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV13OrderedBy), 4, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV13OrderedBy), "ZZZ9")), "", "", "", "", "", "", edtavOrderedby_Jsonclick, 0, "Attribute", "", "", "", "", edtavOrderedby_Visible, 1, 0, "text", "1", 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "");
             if ( edtavOrdereddsc_Visible == 0 )
             {
@@ -945,8 +944,8 @@ namespace GeneXus.Programs.calque {
       /// <summary>
       /// Start: ten rows a page; on the first visit the saved filters; each filter row at its
       /// first attribute; the title, the grid state of the session (order, filters, page), the
-      /// order by default, the columns selector's settings and the page's screen (33, the
-      /// condominium authorization) and name, which the print procedures take.
+      /// order by default, the columns selector's settings and the page's screen (1, the
+      /// construction licence: its cursors keep screen 1's rows), which the print procedures take.
       /// </summary>
       protected void E30AL2( )
       {
@@ -1011,12 +1010,8 @@ namespace GeneXus.Programs.calque {
          ucGridpaginationbar.SendProperty(context, "", false, Gridpaginationbar_Internalname, "RowsPerPageSelectedValue", StringUtil.LTrimStr( (decimal)(Gridpaginationbar_Rowsperpageselectedvalue), 9, 0));
          edtavIdpantallanumerico_Visible = 0;
          AssignProp("", false, edtavIdpantallanumerico_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavIdpantallanumerico_Visible), 5, 0), true);
-         edtavTrabajarconnombre_Visible = 0;
-         AssignProp("", false, edtavTrabajarconnombre_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavTrabajarconnombre_Visible), 5, 0), true);
-         AV158IdPantallaNumerico = 33;
+         AV158IdPantallaNumerico = 1;
          AssignAttri("", false, "AV158IdPantallaNumerico", StringUtil.LTrimStr( (decimal)(AV158IdPantallaNumerico), 4, 0));
-         AV205TrabajarConNombre = Form.Caption;
-         AssignAttri("", false, "AV205TrabajarConNombre", AV205TrabajarConNombre);
       }
 
    }

@@ -117,5 +117,24 @@ namespace Program.Tests
 				}
 			}
 		}
+		[Fact]
+		public void UnblockedCashierPassOpensTheRecordsPaymentStatement( )
+		{
+			int year = DateTime.Now.Year;
+			web.Sql("DELETE FROM CQSPagoDU; DELETE FROM COQFTEINGRESOS");
+			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORPropietarioPersonaId, ControlTramiteORPantallaId, CatTramitesDUId, CatTramitesDUVarianteID, ControlTramiteOREstatus, ControlTramiteORPagoEstatus, ControlTramiteORDocumentoEstatus, ControlTramiteORAltaFecha, ControlTramiteORNumeroExpediente) VALUES ('OPERGOB', 'DU', 24, 1, 1, 10, 1, 'RD', 'PP', 'EP', '2026-11-05', 'EXP-024')");
+			web.Sql("INSERT INTO XIPERSONAS (CveFteMT, CvePersona, NombreCompletoPersona) VALUES ('OPERGOB', 1, 'ANA LOPEZ')");
+			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CatTramitesDUDescripcion) VALUES ('OPERGOB', 10, 'LICENCIA DE CONSTRUCCION')");
+			web.Sql("INSERT INTO CQCatTramitesDUVariante (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteDescripcion, CveEjeMT, FteIngresoTramiteDUDerechoId) VALUES ('OPERGOB', 10, 1, 'OBRA NUEVA', @p0, 4101)", year);
+			web.Sql("INSERT INTO COQFTEINGRESOS (CveFteMT, CveFteIng, DesFteIng) VALUES ('OPERGOB', 4101, 'LICENCIA DE CONSTRUCCION DERECHOS')");
+			web.Sql("INSERT INTO CQSPagoDU (CveFteMT, SPagoDUId, SpagoDUEntidadControl, SpagoDUControlTramiteORId, SPagoDUEstatus) VALUES ('OPERGOB', 30, 'DU', 24, 'N')");
+			Page page = web.Get(Url, new Page { Cookies = { ["MT_User"] = "PEDRO", ["MT_Fuente"] = "OPERGOB", ["MT_Ejercicio"] = year.ToString() } });
+			Assert.Contains("<span id=\"span_CONTROLTRAMITEORNUMEROEXPEDIENTE_0003\">EXP-024</span>", page.Html);
+			var form = Form(page);
+			form["_EventName"] = "EVACCIONES.CLICK.0003";
+			form["vACCIONES_0003"] = "10";
+			Page pass = web.Post(Url, form, page);
+			Assert.Contains("href=\"aestadocuentapredialpasecq.aspx?OPERGOB," + year + ",30\" target=\"_blank\"", pass.Html);
+		}
 	}
 }

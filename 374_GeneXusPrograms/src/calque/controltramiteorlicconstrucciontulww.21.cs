@@ -494,6 +494,10 @@ namespace GeneXus.Programs.calque {
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA1", context.localUtil.Format(AV197ControlTramiteORDocumentoExpedicionFecha1, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_TO1", context.localUtil.Format(AV198ControlTramiteORDocumentoExpedicionFecha_To1, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOESTATUS1", StringUtil.RTrim( AV199ControlTramiteORDocumentoEstatus1));
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORNUMEROEXPEDIENTE1", AV189ControlTramiteORNumeroExpediente1);
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOVIGENCIAFECHA1", context.localUtil.Format(AV250ControlTramiteORDocumentoVigenciaFecha1, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOVIGENCIAFECHA_TO1", context.localUtil.Format(AV251ControlTramiteORDocumentoVigenciaFecha_To1, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDROESTATUS1", StringUtil.RTrim( AV252ControlTramiteORDROEstatus1));
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORPROPIETARIONOMBRECOMPLETO1", AV20ControlTramiteORPropietarioNombreCompleto1);
          GxWebStd.gx_hidden_field( context, "GXH_vCATTRAMITESDUDESCRIPCION1", StringUtil.RTrim( AV200CatTramitesDUDescripcion1));
          GxWebStd.gx_hidden_field( context, "GXH_vCATTRAMITESDUVARIANTEDESCRIPCION1", StringUtil.RTrim( AV149CatTramitesDUVarianteDescripcion1));
@@ -509,6 +513,10 @@ namespace GeneXus.Programs.calque {
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA2", context.localUtil.Format(AV204ControlTramiteORDocumentoExpedicionFecha2, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_TO2", context.localUtil.Format(AV205ControlTramiteORDocumentoExpedicionFecha_To2, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOESTATUS2", StringUtil.RTrim( AV206ControlTramiteORDocumentoEstatus2));
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORNUMEROEXPEDIENTE2", AV190ControlTramiteORNumeroExpediente2);
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOVIGENCIAFECHA2", context.localUtil.Format(AV253ControlTramiteORDocumentoVigenciaFecha2, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOVIGENCIAFECHA_TO2", context.localUtil.Format(AV254ControlTramiteORDocumentoVigenciaFecha_To2, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDROESTATUS2", StringUtil.RTrim( AV255ControlTramiteORDROEstatus2));
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORPROPIETARIONOMBRECOMPLETO2", AV28ControlTramiteORPropietarioNombreCompleto2);
          GxWebStd.gx_hidden_field( context, "GXH_vCATTRAMITESDUDESCRIPCION2", StringUtil.RTrim( AV207CatTramitesDUDescripcion2));
          GxWebStd.gx_hidden_field( context, "GXH_vCATTRAMITESDUVARIANTEDESCRIPCION2", StringUtil.RTrim( AV153CatTramitesDUVarianteDescripcion2));
@@ -524,6 +532,10 @@ namespace GeneXus.Programs.calque {
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA3", context.localUtil.Format(AV212ControlTramiteORDocumentoExpedicionFecha3, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_TO3", context.localUtil.Format(AV213ControlTramiteORDocumentoExpedicionFecha_To3, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOESTATUS3", StringUtil.RTrim( AV214ControlTramiteORDocumentoEstatus3));
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORNUMEROEXPEDIENTE3", AV208ControlTramiteORNumeroExpediente3);
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOVIGENCIAFECHA3", context.localUtil.Format(AV256ControlTramiteORDocumentoVigenciaFecha3, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOVIGENCIAFECHA_TO3", context.localUtil.Format(AV257ControlTramiteORDocumentoVigenciaFecha_To3, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDROESTATUS3", StringUtil.RTrim( AV258ControlTramiteORDROEstatus3));
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORPROPIETARIONOMBRECOMPLETO3", AV36ControlTramiteORPropietarioNombreCompleto3);
          GxWebStd.gx_hidden_field( context, "GXH_vCATTRAMITESDUDESCRIPCION3", StringUtil.RTrim( AV215CatTramitesDUDescripcion3));
          GxWebStd.gx_hidden_field( context, "GXH_vCATTRAMITESDUVARIANTEDESCRIPCION3", StringUtil.RTrim( AV157CatTramitesDUVarianteDescripcion3));
@@ -539,6 +551,10 @@ namespace GeneXus.Programs.calque {
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA4", context.localUtil.Format(AV227ControlTramiteORDocumentoExpedicionFecha4, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_TO4", context.localUtil.Format(AV228ControlTramiteORDocumentoExpedicionFecha_To4, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOESTATUS4", StringUtil.RTrim( AV229ControlTramiteORDocumentoEstatus4));
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORNUMEROEXPEDIENTE4", AV219ControlTramiteORNumeroExpediente4);
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOVIGENCIAFECHA4", context.localUtil.Format(AV259ControlTramiteORDocumentoVigenciaFecha4, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOVIGENCIAFECHA_TO4", context.localUtil.Format(AV260ControlTramiteORDocumentoVigenciaFecha_To4, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDROESTATUS4", StringUtil.RTrim( AV262ControlTramiteORDROEstatus4));
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORPROPIETARIONOMBRECOMPLETO4", AV261ControlTramiteORPropietarioNombreCompleto4);
          GxWebStd.gx_hidden_field( context, "GXH_vCATTRAMITESDUDESCRIPCION4", StringUtil.RTrim( AV231CatTramitesDUDescripcion4));
          GxWebStd.gx_hidden_field( context, "GXH_vCATTRAMITESDUVARIANTEDESCRIPCION4", StringUtil.RTrim( AV232CatTramitesDUVarianteDescripcion4));
@@ -554,6 +570,10 @@ namespace GeneXus.Programs.calque {
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA5", context.localUtil.Format(AV244ControlTramiteORDocumentoExpedicionFecha5, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOEXPEDICIONFECHA_TO5", context.localUtil.Format(AV245ControlTramiteORDocumentoExpedicionFecha_To5, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOESTATUS5", StringUtil.RTrim( AV246ControlTramiteORDocumentoEstatus5));
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORNUMEROEXPEDIENTE5", AV236ControlTramiteORNumeroExpediente5);
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOVIGENCIAFECHA5", context.localUtil.Format(AV263ControlTramiteORDocumentoVigenciaFecha5, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDOCUMENTOVIGENCIAFECHA_TO5", context.localUtil.Format(AV264ControlTramiteORDocumentoVigenciaFecha_To5, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORDROESTATUS5", StringUtil.RTrim( AV266ControlTramiteORDROEstatus5));
          GxWebStd.gx_hidden_field( context, "GXH_vCONTROLTRAMITEORPROPIETARIONOMBRECOMPLETO5", AV265ControlTramiteORPropietarioNombreCompleto5);
          GxWebStd.gx_hidden_field( context, "GXH_vCATTRAMITESDUDESCRIPCION5", StringUtil.RTrim( AV248CatTramitesDUDescripcion5));
          GxWebStd.gx_hidden_field( context, "GXH_vCATTRAMITESDUVARIANTEDESCRIPCION5", StringUtil.RTrim( AV249CatTramitesDUVarianteDescripcion5));

@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Web;
+using GeneXus.Application;
+using GeneXus.Programs.calque;
 using Mono.Data.Sqlite;
 using OfficeOpenXml;
 using Xunit;
@@ -135,6 +137,27 @@ namespace Program.Tests
 			form["vACCIONES_0003"] = "10";
 			Page pass = web.Post(Url, form, page);
 			Assert.Contains("href=\"aestadocuentapredialpasecq.aspx?OPERGOB," + year + ",30\" target=\"_blank\"", pass.Html);
+		}
+		[Fact]
+		public void DirectCancellationOfAScreenOneRequestOpensThisListWhereTheTulancingoFlagIsOn( )
+		{
+			web.Sql("DELETE FROM XI000005; DELETE FROM XIMODULOREFERENCIA");
+			web.Sql("UPDATE CQCatTramitesDU SET CveEntidadControl = 'DU', CatTramitesDUPantallaID = 1");
+			web.Sql("INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValTLaPref, ValNumPref, ValOpcPref) VALUES ('MT01', @p0, 'CALQUE', 'ACTSISTULU', '', '', 0, 'S')", DateTime.Today.Year);
+			string location = (string)web.Run(Cancel, "result");
+			Assert.Equal(Url, location);
+			Assert.Contains("<span id=\"span_CONTROLTRAMITEORESTATUS_0001\">Cancelado</span>", web.Get(location, SignedIn()).Html);
+		}
+
+		private static void Cancel( )
+		{
+			var context = new GxContext();
+			var request = new HttpRequest("", "http://127.0.0.1/", "");
+			request.Cookies.Add(new HttpCookie("MT_User", "PEDRO"));
+			request.Cookies.Add(new HttpCookie("MT_Fuente", "MT01"));
+			context.HttpContext = new HttpContext(request, new HttpResponse(new StringWriter()));
+			new cancelaciondirectaregistrotramite(context).execute("MT01", "DU", 21);
+			AppDomain.CurrentDomain.SetData("result", context.wjLoc);
 		}
 	}
 }

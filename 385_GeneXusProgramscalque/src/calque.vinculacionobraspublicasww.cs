@@ -7,7 +7,6 @@ using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using com.genexus.distributed;
 using GeneXus.Mail;
 using GeneXus.Programs;
 namespace GeneXus.Programs.calque {

@@ -14,7 +14,7 @@ namespace GeneXus.Programs
    /// filters and saved filter sets. IRequiresSessionState makes ASP.NET give it read and write
    /// access to the session.
    /// </summary>
-   public class personasprompttsolicitudwc : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class personasprompttsolicitudwc : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Sort event of the SolicitudTipoIngreso column header. The order changes only when the

@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Http;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
    public partial class personasprompttsolicitudwc : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -50,5 +50,28 @@ namespace Program.Tests
 			form["_GXUCEVENT"] = "DDO_SOLICITUDID.ONOPTIONCLICKED;DDO_SOLICITUDID_Activeeventkey=<#OrderASC#>";
 			Assert.Equal("BODA EN SALON,ADEUDO PREDIAL", Descriptions(web.Post(Url, form, page)));
 		}
+
+		[Fact]
+		public void TwoFilterRowsNarrowTogetherAndRemovingTheFirstKeepsTheSecond( )
+		{
+			Page page = web.Get(Url);
+			Dictionary<string, string> form = page.Form();
+			form["_EventName"] = "ERFR.";
+			form["vDYNAMICFILTERSENABLED2"] = "true";
+			form["vDYNAMICFILTERSSELECTOR1"] = "SOLICITUDDESCRIPCION";
+			form["vDYNAMICFILTERSOPERATOR1"] = "1";
+			form["vSOLICITUDDESCRIPCION1"] = "E";
+			form["vDYNAMICFILTERSSELECTOR2"] = "TRAMITENOMBRE";
+			form["vDYNAMICFILTERSOPERATOR2"] = "0";
+			form["vTRAMITENOMBRE2"] = "PERMISO";
+			Page filtered = web.Post(Url, form, page);
+			Assert.Equal("ADEUDO PREDIAL", Descriptions(filtered));
+			form = filtered.Form();
+			form["_EventName"] = "E'REMOVEDYNAMICFILTERS1'.";
+			Page removed = web.Post(Url, form, filtered);
+			Assert.Equal("ADEUDO PREDIAL", Descriptions(removed));
+			Assert.Contains("value=\"PERMISO\"", removed.Html);
+			Assert.DoesNotContain("id=\"vDYNAMICFILTERSSELECTOR2\"", removed.Html);
+		}
 	}
 }

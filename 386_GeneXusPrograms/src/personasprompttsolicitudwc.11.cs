@@ -169,6 +169,12 @@ namespace GeneXus.Programs
       protected void WS2K2( )
       {
          START2K2( ) ;
+         if ( ! GetJustCreated( ) && ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) )
+         {
+            /* The filter rows' flags, which the page's script sends with each event: read back from their hidden fields. */
+            AV21DynamicFiltersEnabled2 = StringUtil.StrToBool( cgiGet( sPrefix+"vDYNAMICFILTERSENABLED2"));
+            AV26DynamicFiltersEnabled3 = StringUtil.StrToBool( cgiGet( sPrefix+"vDYNAMICFILTERSENABLED3"));
+         }
          EVT2K2( ) ;
       }
 

@@ -16,7 +16,7 @@ using Mono.Data.Sqlite;
 namespace GeneXus.Data
 {
 	[Flags]
-	public enum GxErrorMask { GX_NOMASK = 0, GX_MASKNOTFOUND = 1, GX_MASKDUPKEY = 2, GX_MASKLOOPLOCK = 4, GX_MASKOBJEXIST = 8, GX_MASKFOREIGNKEY = 16, GX_MASKFORWONLY = 32, GX_MASKEXPFOR = 64, GX_MASKBREAK = 128, GX_MASKREUSEOUTSTATEMENT = 256 }
+	public enum GxErrorMask { GX_NOMASK = 0, GX_MASKNOTFOUND = 1, GX_MASKDUPKEY = 2, GX_MASKLOOPLOCK = 4, GX_MASKOBJEXIST = 8, GX_MASKFOREIGNKEY = 16, GX_MASKFORWONLY = 32, GX_MASKEXPFOR = 64, GX_MASKBREAK = 128, GX_MASKREUSEOUTSTATEMENT = 256, GX_ROLLBACKSAVEPOINT = 512 }
 
 	public enum GxCacheFrequency { OFF = 0, TIME_TO_TIME = 1, HARDLY_EVER = 2, ALMOST_NEVER = 3 }
 
@@ -110,6 +110,8 @@ namespace GeneXus.Data.NTier
 	public interface IGxDataStore
 	{
 		SqliteConnection Connection { get; }
+		/// <summary>The store's database as a reorganization's commands name it (see Reorg.cs).</summary>
+		GxConnection Db { get; }
 		SmartCacheProvider SmartCacheProvider { get; }
 		void Close( );
 		SqliteTransaction Transaction { get; }
@@ -139,7 +141,15 @@ namespace GeneXus.Data.NTier
 			return Path.GetFullPath(path);
 		}
 
-		public SqliteConnection Connection
+		/// <summary>The store's database as the reorganization connects to it (see Reorg.cs).</summary>
+		public GxConnection Connection => Db;
+
+		private GxConnection db;
+		public GxConnection Db => db ?? (db = new GxConnection(this));
+
+		SqliteConnection IGxDataStore.Connection => SqliteConnection;
+
+		public SqliteConnection SqliteConnection
 		{
 			get
 			{
@@ -175,7 +185,7 @@ namespace GeneXus.Data.NTier
 			get
 			{
 				if ( transaction == null )
-					transaction = Connection.BeginTransaction();
+					transaction = SqliteConnection.BeginTransaction();
 				return transaction;
 			}
 		}

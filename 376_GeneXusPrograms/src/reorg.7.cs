@@ -10,17 +10,9 @@ namespace GeneXus.Programs {
    /// drops a constraint of that name, ignoring any failure of the drop, then tries the ADD once
    /// more. Only the second ADD can pass an exception to the caller.
    /// </summary>
-   public class reorg : GXReorganization {
-      /// <summary>
-      /// Every command is built on dsDefault.Db, so this has to be assigned before any RI method
-      /// runs.
-      /// </summary>
-      protected GeneXus.Data.IGxDataStore dsDefault ;
-      /// <summary>
-      /// Holds only the statement currently running. Each step replaces it, so no step depends on
-      /// what an earlier one left here.
-      /// </summary>
-      protected GeneXus.Data.ADO.GxCommand RGZ ;
+   public partial class reorg : GXReorganization {
+      // dsDefault (every command is built on dsDefault.Db, so it is assigned before any RI method
+      // runs) and RGZ (only the statement currently running) are declared in reorg.cs.
       /// <summary>
       /// Links CQSProrrogaDU to CQControlTramiteOR. Columns pair by position, not by name:
       /// SProrrogaDUEntidadControl goes to CveEntidadControl, and SProrrogaDUControlTramiteORId

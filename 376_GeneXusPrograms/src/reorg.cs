@@ -14,7 +14,7 @@ namespace GeneXus.Programs
    /// Brings the database up to the current schema. It creates the SQL Server database when
    /// missing, optionally grants default web users access, then rebuilds the tables it owns.
    /// </summary>
-   public class reorg : GXReorganization
+   public partial class reorg : GXReorganization
    {
       /// <summary>
       /// Used when the reorganization runs on its own. It builds its own context, loads the data

@@ -19,12 +19,12 @@ namespace Program.Tests
 		public Part376Tests( WebFixture web )
 		{
 			this.web = web;
-			// Each test starts from the program's database made from the schema.
-			string repo = AppDomain.CurrentDomain.BaseDirectory;
-			while ( !File.Exists(Path.Combine(repo, "db", "schema.sql")) )
-				repo = Path.GetDirectoryName(repo.TrimEnd(Path.DirectorySeparatorChar));
-			File.WriteAllBytes(web.Database, new byte[0]);
-			web.Sql(File.ReadAllText(Path.Combine(repo, "db", "schema.sql")));
+			// Each test starts from the program's database as the fixture made it from the schema.
+			string made = web.Database + ".schema";
+			if ( !File.Exists(made) )
+				File.Copy(web.Database, made);
+			else
+				File.Copy(made, web.Database, true);
 		}
 
 		[Fact]

@@ -15,7 +15,6 @@ using GeneXus.WebControls;
 using GeneXus.WebComponents;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Http.HttpUtils;
 
 namespace GeneXus.Programs.landador
 {

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Controls;
-using GeneXus.Controls.WebControls;
 using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Http.Client;

@@ -21,7 +21,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using Artech.FeatureManagement;
 namespace GeneXus.Programs.landador
 {
    public partial class cattramitevarianteversion : GXDataArea, IRequiresSessionState
@@ -205,7 +204,7 @@ namespace GeneXus.Programs.landador
             // Each item is serialized as {"c":code,"d":description}, with both values escaped for
             // a JS string literal. The separator becomes "," after the first item, so every later
             // item is comma-prefixed.
-            AddString( gxwrpcisep + "{\"c\":\"" + GXutil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex)) + "\""+",\"d\":\"" + GXutil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex)) + "\"" + "}") ;
+            AddString( gxwrpcisep + "{\"c\":\"" + GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex)) + "\""+",\"d\":\"" + GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex)) + "\"" + "}") ;
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
@@ -273,7 +272,7 @@ namespace GeneXus.Programs.landador
          gxdynajaxindex = 1;
          while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
-            AddString( gxwrpcisep + "{\"c\":\"" + GXutil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex)) + "\""+",\"d\":\"" + GXutil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex)) + "\"" + "}") ;
+            AddString( gxwrpcisep + "{\"c\":\"" + GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex)) + "\""+",\"d\":\"" + GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex)) + "\"" + "}") ;
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
@@ -346,7 +345,7 @@ namespace GeneXus.Programs.landador
          AssignAttri("", false, "A699CatTramiteVarianteVersionUltimoParticipante", StringUtil.LTrimStr( (decimal)(A699CatTramiteVarianteVersionUltimoParticipante), 6, 0));
          GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
-         AddString( "\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A699CatTramiteVarianteVersionUltimoParticipante), 6, 0, ".", "")))+"\"") ;
+         AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A699CatTramiteVarianteVersionUltimoParticipante), 6, 0, ".", "")))+"\"") ;
          AddString( "]") ;
          AddString( "]") ;
          return  ;

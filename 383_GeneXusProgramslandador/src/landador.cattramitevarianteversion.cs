@@ -13,7 +13,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Programs.landador.BusinessObjects;
 using System.Web.Security;
 namespace GeneXus.Programs.landador{
    public partial class cattramitevarianteversion : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -537,10 +537,10 @@ namespace GeneXus.Programs.landador {
       {
       }
 
-      /// <summary>The version's snapshot: 16 (or 0) takes the stored columns read by cursor 7, -16 every column.</summary>
+      /// <summary>The version's snapshot: 14 (or 0) takes the stored columns read by cursor 7, -14 every column.</summary>
       protected void ZM3143( short GX_JID )
       {
-         if ( ( GX_JID == 16 ) || ( GX_JID == 0 ) )
+         if ( ( GX_JID == 14 ) || ( GX_JID == 0 ) )
          {
             if ( ! IsIns( ) )
             {
@@ -577,7 +577,7 @@ namespace GeneXus.Programs.landador {
                Z799CatTramitesDUVarVersionTpoFirmaCriptoforma = A799CatTramitesDUVarVersionTpoFirmaCriptoforma;
             }
          }
-         if ( GX_JID == -16 )
+         if ( GX_JID == -14 )
          {
             Z7CveFteMT = A7CveFteMT;
             Z459CatTramitesDUId = A459CatTramitesDUId;

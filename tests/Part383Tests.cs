@@ -61,6 +61,15 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void EnterAddsAParticipantRowAndRefusesAnUnknownParticipationType( )
+		{
+			Press(Shown(), "EENTER.", new Dictionary<string, string> { { "CATTRAMITESDUVARVERSIONPARTICIPANTEID_0002", "2" }, { "TIPOOBRAPARTICIPACIONID_0002", "9" }, { "nIsMod_59_0002", "1" } });
+			Assert.Equal("0", Text("SELECT COUNT(*) FROM CQCatTramitesDUVarVersionParticipante WHERE CatTramitesDUVarVersionParticipanteId = 2"));
+			Press(Shown(), "EENTER.", new Dictionary<string, string> { { "CATTRAMITESDUVARVERSIONPARTICIPANTEID_0002", "2" }, { "TIPOOBRAPARTICIPACIONID_0002", "7" }, { "nIsMod_59_0002", "1" } });
+			Assert.Equal("7", Text("SELECT TipoObraParticipacionId FROM CQCatTramitesDUVarVersionParticipante WHERE CatTramitesDUVarVersionParticipanteId = 2"));
+		}
+
+		[Fact]
 		public void EnterInsertsANewVersion( )
 		{
 			// A key that no version holds opens the form for a new one; the procedure's list is

@@ -850,7 +850,7 @@ namespace GeneXus.Programs.landador {
          wb_attribute310( edtCatTramiteVarianteVersionUltimoParticipante_Internalname, "Último participante", StringUtil.LTrim( StringUtil.NToC( (decimal)(A699CatTramiteVarianteVersionUltimoParticipante), 6, 0, ".", "")), edtCatTramiteVarianteVersionUltimoParticipante_Enabled);
          wb_combo310( cmbCatTramitesDUVarVersionEstatus, cmbCatTramitesDUVarVersionEstatus_Internalname, "Estatus", StringUtil.RTrim( A721CatTramitesDUVarVersionEstatus));
          wb_combo310( cmbCatTramitesDUVarVersionTpoFirmaCriptoforma, cmbCatTramitesDUVarVersionTpoFirmaCriptoforma_Internalname, "Tipo de firma", StringUtil.RTrim( A799CatTramitesDUVarVersionTpoFirmaCriptoforma));
-         context.WriteHtmlText( "<table id=\""+subGridcattramitevarianteversion_cattramitesduvarversionrequisitos_Internalname+"\" class=\"Grid\"><tr><th>Id</th><th>Requisito</th><th>Descripción</th><th>Tipo</th><th>Observaciones</th><th>Tantos</th></tr>") ;
+         context.WriteHtmlText( "<table id=\""+subGridcattramitevarianteversion_cattramitesduvarversionrequisitos_Internalname+"\" class=\"Grid\"><tr><th>Id</th><th>Requisito</th><th>Tipo</th><th>Observaciones</th><th>Tantos</th></tr>") ;
          gxdraw_Gridcattramitevarianteversion_cattramitesduvarversionrequisitos( ) ;
          context.WriteHtmlText( "</table>") ;
          context.WriteHtmlText( "<table id=\""+subGridcattramitevarianteversion_cattramitesduvarversionparticipante_Internalname+"\" class=\"Grid\"><tr><th>Id</th><th>Tipo de participación</th><th>Descripción</th><th>Es DRO</th></tr>") ;

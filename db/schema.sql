@@ -3170,3 +3170,19 @@ ALTER TABLE [XI000063] ADD COLUMN [Control1Usuario] NCHAR(20);
 ALTER TABLE [XI000063] ADD COLUMN [Control2Usuario] NCHAR(20);
 -- Part 372 (calque.lineamientosdu): a guideline's registration date.
 ALTER TABLE [CQLineamientosDU] ADD COLUMN [LineamientosDUAltaFecha] DATETIME;
+-- Part 391: the obligation's requisites transaction (landador.miobligacionrequisitos): the
+-- requisite, its status's remarks and date, its compliance option, the own-document mark and
+-- document, and the two attached files with their types and names.
+ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [RequisitosId] NCHAR(15);
+ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosObservaciones] NVARCHAR(2048);
+ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosAnexoFecha] DATETIME;
+ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosIsObligatorio] BIT;
+ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosOpcionCumplimiento] NVARCHAR(200);
+ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosIsMiDocumento] BIT;
+ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosDocumentoId] INT;
+ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosArchivo] NVARCHAR(1024);
+ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosArchivoDos] NVARCHAR(1024);
+ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosArchivoExtension] NCHAR(20);
+ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosArchivoDosExtension] NCHAR(20);
+ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosArchivoNombre] NCHAR(40);
+ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosArchivoDosNombre] NCHAR(40);

@@ -3170,3 +3170,18 @@ ALTER TABLE [XI000063] ADD COLUMN [Control1Usuario] NCHAR(20);
 ALTER TABLE [XI000063] ADD COLUMN [Control2Usuario] NCHAR(20);
 -- Part 372 (calque.lineamientosdu): a guideline's registration date.
 ALTER TABLE [CQLineamientosDU] ADD COLUMN [LineamientosDUAltaFecha] DATETIME;
+-- Part 388 (calque.duinspectorww and its export): the inspectors, typed as their cursors' parameters (CQDUInspectores' twin columns).
+CREATE TABLE [CQDUInspector] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [DUInspectorId] INT NOT NULL,
+  [DUInspectorEstatus] NCHAR(2),
+  [DUInspectorAltaFecha] DATETIME,
+  [DUInspectorAltaUsuario] NCHAR(8),
+  [DUInspectorCveIdentificacion] DECIMAL(10,0),
+  [DUInspectorTurno] NCHAR(1),
+  [DUInspectorZona] NCHAR(60),
+  [DUInspectorVigInicialFecha] DATETIME,
+  [DUInspectorVigFinalFecha] DATETIME,
+  [DUInspectorEmisionFecha] DATETIME,
+  PRIMARY KEY ([CveFteMT], [DUInspectorId])
+);

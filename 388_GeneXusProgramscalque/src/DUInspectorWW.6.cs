@@ -8,7 +8,6 @@ using GeneXus.Http.Server;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.GXProvider;
 using GeneXus.Storage;
 using GeneXus.WebControls;
 namespace GeneXus.Programs.calque {

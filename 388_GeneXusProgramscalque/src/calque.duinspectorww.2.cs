@@ -7,8 +7,6 @@
     using System.Runtime.Caching;
     using System.Web.SessionState;
     using System.Web.UI;
-    using GxEncryptionKey = GeneXus.Encryption.GxEncryption;
-    using GxRestService = GeneXus.Http.GxRestService;
     using GeneXus.Utils;
     using GeneXus.Http.Client;
     using GeneXus.Configuration;

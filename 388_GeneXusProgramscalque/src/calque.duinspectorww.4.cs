@@ -6,7 +6,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Controls;
 using GeneXus.Http.Server;
-using GeneXus.Controls.SpecialTypes;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Storage;

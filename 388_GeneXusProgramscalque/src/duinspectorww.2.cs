@@ -7,7 +7,6 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using tgConnectionManager;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -17,7 +16,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Utils;
-using GeneXus.Perl2GxUtils;
 using GeneXus.WebControls;
 using GeneXus.Programs.calque;
 namespace GeneXus.Programs.calque

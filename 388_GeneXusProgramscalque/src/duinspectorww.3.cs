@@ -1,4 +1,5 @@
 using GeneXus.Http.Server;
+using GeneXus.Http;
 using GeneXus.Application;
 using System.Collections.Concurrent;
 using GeneXus.Application;

@@ -1,5 +1,5 @@
 using System;
-using GeneXus.Applications;
+using GeneXus.Http;
 using GeneXus.Controls;
 using GeneXus.Encryption;
 using GeneXus.Forms;

@@ -8,7 +8,6 @@ using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Www;
 using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs.calque
 {

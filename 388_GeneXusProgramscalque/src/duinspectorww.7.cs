@@ -16,7 +16,6 @@ using GeneXus.Security;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.XMLSerialize;
-using GeneXus.Deploy.AzureFunctions.HttpHandler;
 namespace GeneXus.Programs.calque {
 	public partial class duinspectorww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {
 		/// <summary>

@@ -9,11 +9,9 @@ namespace GeneXus.Programs.calque {
 	using GeneXus.XML;
 	using GeneXus.Search;
 	using GeneXus.Encryption;
-	using GxWebSearch;
 	using GeneXus.Http;
 	using GeneXus.Procedure;
 	using GeneXus.Programs.wwpbaseobjects;
-	using GeneXus.Programs.rwdpdclientobjects;
 	using GxClassesWrapper;
 	using System.Web.SessionState;
 

@@ -81,6 +81,32 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void AddedFilterRowNarrowsByPeriodAndOperators( )
+		{
+			Page page = web.Get(Url, SignedIn());
+			var form = Form(page);
+			form["_EventName"] = "E'ADDDYNAMICFILTERS1'.";
+			Page added = web.Post(Url, form, page);
+			Assert.Contains("<tr id=\"TABLEDYNAMICFILTERS_ROW2\">", added.Html);
+			// Row 2 on the registration period (from 04/11/2026 to 30/11/2026) leaves the second inspector.
+			form = Form(added);
+			form["vDYNAMICFILTERSSELECTOR2"] = "DUINSPECTORALTAFECHA";
+			form["vDUINSPECTORALTAFECHA2"] = "04/11/2026";
+			form["vDUINSPECTORALTAFECHA_TO2"] = "30/11/2026";
+			form["_EventName"] = "ERFR.";
+			Page byPeriod = web.Post(Url, form, added);
+			Assert.Equal(new[] { "2", "" }, new[] { "0001", "0002" }.Select(r => Cell(byPeriod, "DUINSPECTORID", r)));
+			// Row 1 on the employee number with operator 1 ("<") leaves the first one.
+			form = Form(page);
+			form["vDYNAMICFILTERSSELECTOR1"] = "DUINSPECTORCVEIDENTIFICACION";
+			form["vDYNAMICFILTERSOPERATOR1"] = "1";
+			form["vDUINSPECTORCVEIDENTIFICACION1"] = "1002";
+			form["_EventName"] = "ERFR.";
+			Page lower = web.Post(Url, form, page);
+			Assert.Equal(new[] { "1", "" }, new[] { "0001", "0002" }.Select(r => Cell(lower, "DUINSPECTORID", r)));
+		}
+
+		[Fact]
 		public void ExportWritesTheListedRows( )
 		{
 			Page page = web.Get(Url, SignedIn());

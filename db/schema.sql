@@ -3186,3 +3186,18 @@ ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosArchivoE
 ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosArchivoDosExtension] NCHAR(20);
 ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosArchivoNombre] NCHAR(40);
 ALTER TABLE [KUMIOBLIGACIONREQUISITO] ADD COLUMN [MiObligacionRequisitosArchivoDosNombre] NCHAR(40);
+-- Part 388 (calque.duinspectorww and its export): the inspectors, typed as their cursors' parameters (CQDUInspectores' twin columns).
+CREATE TABLE [CQDUInspector] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [DUInspectorId] INT NOT NULL,
+  [DUInspectorEstatus] NCHAR(2),
+  [DUInspectorAltaFecha] DATETIME,
+  [DUInspectorAltaUsuario] NCHAR(8),
+  [DUInspectorCveIdentificacion] DECIMAL(10,0),
+  [DUInspectorTurno] NCHAR(1),
+  [DUInspectorZona] NCHAR(60),
+  [DUInspectorVigInicialFecha] DATETIME,
+  [DUInspectorVigFinalFecha] DATETIME,
+  [DUInspectorEmisionFecha] DATETIME,
+  PRIMARY KEY ([CveFteMT], [DUInspectorId])
+);

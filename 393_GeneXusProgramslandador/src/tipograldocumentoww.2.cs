@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Application;
-using GeneXus.Sdt;
 using GeneXus.Http;
 
 namespace GeneXus.Programs.landador {

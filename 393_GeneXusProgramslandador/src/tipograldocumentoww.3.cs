@@ -15,8 +15,6 @@ using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Programs;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.WebControls.SignalR;
-using GeneXus.Http.ServerSentEvents;
 namespace GeneXus.Programs.landador {
    public partial class tipograldocumentoww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

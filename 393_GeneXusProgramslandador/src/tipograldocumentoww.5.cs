@@ -1,3 +1,7 @@
+// The general document types' list's markup (title, generate button, confirmation, order and
+// filter fields, grid with its rows and paging bar, column titles' menus), its event dispatch, its
+// start with its posted values, its page of rows and count (H00DF2/H00DF3), paging and control
+// names: members that its pieces call and none holds, written after part 301's twin list.
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data.NTier;

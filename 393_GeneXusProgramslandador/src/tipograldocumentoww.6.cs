@@ -1,3 +1,7 @@
+// The general document types' list's events (paging bar, column titles' order and filters, columns
+// selector, the confirmation's Close, Start, Refresh, Grid.Load) and its grid-state routines
+// (S112 load, S122 save, S132 titles' order state, S142 columns selector): members that its pieces
+// call and none holds, written after part 301's twin list.
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data.NTier;

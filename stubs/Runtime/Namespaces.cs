@@ -82,6 +82,7 @@ namespace GeneXus.DataAccess { internal static class NamespaceMarker { } }
 namespace GeneXus.Db { internal static class NamespaceMarker { } }
 namespace GeneXus.Db.Handlers { internal static class NamespaceMarker { } }
 namespace GeneXus.Db.Query { internal static class NamespaceMarker { } }
+namespace GeneXus.Db.DynamicSql { internal static class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal static class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureFunctions { internal static class NamespaceMarker { } }
 namespace GeneXus.Deploy.AzureFunctions.HandlerSetup { internal static class NamespaceMarker { } }

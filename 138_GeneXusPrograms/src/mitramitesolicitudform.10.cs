@@ -265,7 +265,7 @@ namespace GeneXus.Programs.landador {
             GXt_int2 = A1192MiTramiteSolicitudCamposVerificaError;
             // All arguments are passed by ref, so the helper may also change the description,
             // type, length, required flag and user type.
-            new verificadatocampocomplementario(context ).execute( ref  A1184MiTramiteSolicitudCamposDescripcion, ref  A1185MiTramiteSolicitudCamposTipoDato, ref  A1210MiTramiteSolicitudCamposNumeroCaracteres, ref  A1186MiTramiteSolicitudCamposIsObligatorio, ref  A1209MiTramiteSolicitudCamposTipoUsuario, ref  GXt_int2) ;
+            new GeneXus.Programs.verificadatocampocomplementario(context ).execute( ref  A1184MiTramiteSolicitudCamposDescripcion, ref  A1185MiTramiteSolicitudCamposTipoDato, ref  A1210MiTramiteSolicitudCamposNumeroCaracteres, ref  A1186MiTramiteSolicitudCamposIsObligatorio, ref  A1209MiTramiteSolicitudCamposTipoUsuario, ref  GXt_int2) ;
             // A length of zero is stored as null. For example, 0 sets the null flag, while 12
             // clears it.
             n1210MiTramiteSolicitudCamposNumeroCaracteres = (bool)(((A1210MiTramiteSolicitudCamposNumeroCaracteres==0) ? true : false));

@@ -341,7 +341,7 @@ namespace GeneXus.Programs.landador {
 			GXt_int2 = A1232MiTramiteSolicitudCamposSeleccionVerificaError;
 			// All arguments go by ref. The check's result comes back through GXt_int2 and then
 			// replaces the stored error value.
-			new verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  GXt_int2) ;
+			new GeneXus.Programs.verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  GXt_int2) ;
 			A1232MiTramiteSolicitudCamposSeleccionVerificaError = GXt_int2;
 			AssignAttri("", false, "A1232MiTramiteSolicitudCamposSeleccionVerificaError", StringUtil.LTrimStr( (decimal)(A1232MiTramiteSolicitudCamposSeleccionVerificaError), 4, 0));
 			GxWebStd.set_html_headers( context, 0, "", "") ;
@@ -367,7 +367,7 @@ namespace GeneXus.Programs.landador {
 			GXt_int2 = A1192MiTramiteSolicitudCamposVerificaError;
 			// Every argument is passed by ref, so the callee may change these parameter values
 			// before the null flags below are derived from them.
-			new verificadatocampocomplementario(context ).execute( ref  A1184MiTramiteSolicitudCamposDescripcion, ref  A1185MiTramiteSolicitudCamposTipoDato, ref  A1210MiTramiteSolicitudCamposNumeroCaracteres, ref  A1186MiTramiteSolicitudCamposIsObligatorio, ref  A1209MiTramiteSolicitudCamposTipoUsuario, ref  GXt_int2) ;
+			new GeneXus.Programs.verificadatocampocomplementario(context ).execute( ref  A1184MiTramiteSolicitudCamposDescripcion, ref  A1185MiTramiteSolicitudCamposTipoDato, ref  A1210MiTramiteSolicitudCamposNumeroCaracteres, ref  A1186MiTramiteSolicitudCamposIsObligatorio, ref  A1209MiTramiteSolicitudCamposTipoUsuario, ref  GXt_int2) ;
 			// The null flags follow the values after the ref call. A character count of 0 counts
 			// as null, and so does a user type that is blank after RTrim, e.g. "   ".
 			n1210MiTramiteSolicitudCamposNumeroCaracteres = ((0==A1210MiTramiteSolicitudCamposNumeroCaracteres) ? true : false);

@@ -17,7 +17,7 @@ namespace GeneXus.Programs.landador {
                                   string A1221MiTramiteSolicitudCamposSeleccionTipoUsuario ,
                                   short A1232MiTramiteSolicitudCamposSeleccionVerificaError )
       {
-         new verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  A1232MiTramiteSolicitudCamposSeleccionVerificaError) ;
+         new GeneXus.Programs.verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  A1232MiTramiteSolicitudCamposSeleccionVerificaError) ;
          AssignAttri("", false, "A1232MiTramiteSolicitudCamposSeleccionVerificaError", StringUtil.LTrimStr( (decimal)(A1232MiTramiteSolicitudCamposSeleccionVerificaError), 4, 0));
          // Headers are set before any AddString, because the body is written straight after.
          GxWebStd.set_html_headers( context, 0, "", "");
@@ -45,7 +45,7 @@ namespace GeneXus.Programs.landador {
                                  string A1209MiTramiteSolicitudCamposTipoUsuario ,
                                  short A1192MiTramiteSolicitudCamposVerificaError )
       {
-         new verificadatocampocomplementario(context ).execute( ref  A1184MiTramiteSolicitudCamposDescripcion, ref  A1185MiTramiteSolicitudCamposTipoDato, ref  A1210MiTramiteSolicitudCamposNumeroCaracteres, ref  A1186MiTramiteSolicitudCamposIsObligatorio, ref  A1209MiTramiteSolicitudCamposTipoUsuario, ref  A1192MiTramiteSolicitudCamposVerificaError) ;
+         new GeneXus.Programs.verificadatocampocomplementario(context ).execute( ref  A1184MiTramiteSolicitudCamposDescripcion, ref  A1185MiTramiteSolicitudCamposTipoDato, ref  A1210MiTramiteSolicitudCamposNumeroCaracteres, ref  A1186MiTramiteSolicitudCamposIsObligatorio, ref  A1209MiTramiteSolicitudCamposTipoUsuario, ref  A1192MiTramiteSolicitudCamposVerificaError) ;
          // A character count of 0 is treated as null. For example, 0 sets the null flag and 12
          // clears it.
          n1210MiTramiteSolicitudCamposNumeroCaracteres = (bool)((A1210MiTramiteSolicitudCamposNumeroCaracteres==0) ? true : false);
@@ -272,7 +272,7 @@ namespace GeneXus.Programs.landador {
          cmbMiTramiteSolicitudCamposSeleccionTipoUsuario.CurrentValue = A1221MiTramiteSolicitudCamposSeleccionTipoUsuario;
          A1220MiTramiteSolicitudCamposSeleccionDatoId = (int)(NumberUtil.Val( dynMiTramiteSolicitudCamposSeleccionDatoId.CurrentValue, "."));
          GXt_int2 = A1232MiTramiteSolicitudCamposSeleccionVerificaError;
-         new verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  GXt_int2) ;
+         new GeneXus.Programs.verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  GXt_int2) ;
          // The combo is refreshed after each call, since the procedure may have rewritten the user
          // type.
          cmbMiTramiteSolicitudCamposSeleccionTipoUsuario.CurrentValue = A1221MiTramiteSolicitudCamposSeleccionTipoUsuario;
@@ -280,7 +280,7 @@ namespace GeneXus.Programs.landador {
          // Both calls pass their inputs by ref, so this second run works on whatever values the
          // first run left behind. Its error code is written straight into the attribute, replacing
          // the one copied from GXt_int2.
-         new verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  A1232MiTramiteSolicitudCamposSeleccionVerificaError) ;
+         new GeneXus.Programs.verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  A1232MiTramiteSolicitudCamposSeleccionVerificaError) ;
          cmbMiTramiteSolicitudCamposSeleccionTipoUsuario.CurrentValue = A1221MiTramiteSolicitudCamposSeleccionTipoUsuario;
          // Only error code 1 raises a message and blocks the save. Any other non-zero code
          // returned by the check passes through here with no message and no error flag.

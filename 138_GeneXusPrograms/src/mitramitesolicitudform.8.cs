@@ -170,7 +170,7 @@ namespace GeneXus.Programs.landador {
 			GXt_int2 = A1232MiTramiteSolicitudCamposSeleccionVerificaError;
 			// All four arguments are passed by ref. The procedure may therefore rewrite DatoId,
 			// IsOblgatorio and TipoUsuario as well as the error flag.
-			new verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  GXt_int2) ;
+			new GeneXus.Programs.verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  GXt_int2) ;
 			A1232MiTramiteSolicitudCamposSeleccionVerificaError = GXt_int2;
 			AssignAttri("", false, "A1232MiTramiteSolicitudCamposSeleccionVerificaError", StringUtil.LTrimStr( (decimal)(A1232MiTramiteSolicitudCamposSeleccionVerificaError), 4, 0));
 		}
@@ -187,12 +187,12 @@ namespace GeneXus.Programs.landador {
 			GXAMITRAMITESOLICITUDCAMPOSSELECCIONDATOID_html27100(A5CveFteMT, AV51CatTramitesDUId, AV50CatTramitesDUVarianteId, AV49CatTramitesDUVarianteVersionId, A1218MiTramiteSolicitudCamposSeleccionId);
 			nIsDirty_100 = 1;
 			GXt_int2 = A1232MiTramiteSolicitudCamposSeleccionVerificaError;
-			new verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  GXt_int2) ;
+			new GeneXus.Programs.verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  GXt_int2) ;
 			A1232MiTramiteSolicitudCamposSeleccionVerificaError = GXt_int2;
 			AssignAttri("", false, "A1232MiTramiteSolicitudCamposSeleccionVerificaError", StringUtil.LTrimStr( (decimal)(A1232MiTramiteSolicitudCamposSeleccionVerificaError), 4, 0));
 			// This second call writes straight into A1232, and the test below uses whatever value
 			// it leaves.
-			new verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  A1232MiTramiteSolicitudCamposSeleccionVerificaError) ;
+			new GeneXus.Programs.verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  A1232MiTramiteSolicitudCamposSeleccionVerificaError) ;
 			AssignAttri("", false, "A1232MiTramiteSolicitudCamposSeleccionVerificaError", StringUtil.LTrimStr( (decimal)(A1232MiTramiteSolicitudCamposSeleccionVerificaError), 4, 0));
 			// A value of 1 means a required value is missing. The message is attached to this grid
 			// row's control through the row index, and focus moves to the row's dynamic combo.

@@ -163,7 +163,7 @@ namespace GeneXus.Programs.landador
 			{
 				GXAMITRAMITESOLICITUDCAMPOSSELECCIONDATOID_html27100( A5CveFteMT, AV51CatTramitesDUId, AV50CatTramitesDUVarianteId, AV49CatTramitesDUVarianteVersionId, A1218MiTramiteSolicitudCamposSeleccionId) ;
 				GXt_int2 = A1232MiTramiteSolicitudCamposSeleccionVerificaError;
-				new verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  GXt_int2) ;
+				new GeneXus.Programs.verificadatocamposeleccion(context ).execute( ref  A1220MiTramiteSolicitudCamposSeleccionDatoId, ref  A1223MiTramiteSolicitudCamposSeleccionIsOblgatorio, ref  A1221MiTramiteSolicitudCamposSeleccionTipoUsuario, ref  GXt_int2) ;
 				A1232MiTramiteSolicitudCamposSeleccionVerificaError = GXt_int2;
 				// The code is sent as an integer of up to 4 digits with no decimals.
 				AssignAttri("", false, "A1232MiTramiteSolicitudCamposSeleccionVerificaError", StringUtil.LTrimStr( (decimal)(A1232MiTramiteSolicitudCamposSeleccionVerificaError), 4, 0));
@@ -396,7 +396,7 @@ namespace GeneXus.Programs.landador
 			// because it gets both values by ref. A character limit of 0 counts as null, and so
 			// does a TipoUsuario that is blank after trimming trailing spaces, e.g. "  ".
 			GXt_int2 = A1192MiTramiteSolicitudCamposVerificaError;
-			new verificadatocampocomplementario(context ).execute( ref  A1184MiTramiteSolicitudCamposDescripcion, ref  A1185MiTramiteSolicitudCamposTipoDato, ref  A1210MiTramiteSolicitudCamposNumeroCaracteres, ref  A1186MiTramiteSolicitudCamposIsObligatorio, ref  A1209MiTramiteSolicitudCamposTipoUsuario, ref  GXt_int2) ;
+			new GeneXus.Programs.verificadatocampocomplementario(context ).execute( ref  A1184MiTramiteSolicitudCamposDescripcion, ref  A1185MiTramiteSolicitudCamposTipoDato, ref  A1210MiTramiteSolicitudCamposNumeroCaracteres, ref  A1186MiTramiteSolicitudCamposIsObligatorio, ref  A1209MiTramiteSolicitudCamposTipoUsuario, ref  GXt_int2) ;
 			n1210MiTramiteSolicitudCamposNumeroCaracteres = (bool)((A1210MiTramiteSolicitudCamposNumeroCaracteres==0) ? true : false);
 			n1209MiTramiteSolicitudCamposTipoUsuario = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( A1209MiTramiteSolicitudCamposTipoUsuario)) ? true : false));
 			A1192MiTramiteSolicitudCamposVerificaError = GXt_int2;
@@ -411,7 +411,7 @@ namespace GeneXus.Programs.landador
 			standaloneModal2797( ) ;
 			nIsDirty_97 = 1;
 			GXt_int2 = A1192MiTramiteSolicitudCamposVerificaError;
-			new verificadatocampocomplementario(context ).execute( ref  A1184MiTramiteSolicitudCamposDescripcion, ref  A1185MiTramiteSolicitudCamposTipoDato, ref  A1210MiTramiteSolicitudCamposNumeroCaracteres, ref  A1186MiTramiteSolicitudCamposIsObligatorio, ref  A1209MiTramiteSolicitudCamposTipoUsuario, ref  GXt_int2) ;
+			new GeneXus.Programs.verificadatocampocomplementario(context ).execute( ref  A1184MiTramiteSolicitudCamposDescripcion, ref  A1185MiTramiteSolicitudCamposTipoDato, ref  A1210MiTramiteSolicitudCamposNumeroCaracteres, ref  A1186MiTramiteSolicitudCamposIsObligatorio, ref  A1209MiTramiteSolicitudCamposTipoUsuario, ref  GXt_int2) ;
 			n1210MiTramiteSolicitudCamposNumeroCaracteres = (bool)((A1210MiTramiteSolicitudCamposNumeroCaracteres==0) ? true : false);
 			n1209MiTramiteSolicitudCamposTipoUsuario = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( A1209MiTramiteSolicitudCamposTipoUsuario)) ? true : false));
 			A1192MiTramiteSolicitudCamposVerificaError = GXt_int2;
@@ -435,7 +435,7 @@ namespace GeneXus.Programs.landador
 				GX_FocusControl = edtMiTramiteSolicitudCamposDescripcion_Internalname;
 				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 			}
-			new verificadatocampocomplementario(context ).execute( ref  A1184MiTramiteSolicitudCamposDescripcion, ref  A1185MiTramiteSolicitudCamposTipoDato, ref  A1210MiTramiteSolicitudCamposNumeroCaracteres, ref  A1186MiTramiteSolicitudCamposIsObligatorio, ref  A1209MiTramiteSolicitudCamposTipoUsuario, ref  A1192MiTramiteSolicitudCamposVerificaError) ;
+			new GeneXus.Programs.verificadatocampocomplementario(context ).execute( ref  A1184MiTramiteSolicitudCamposDescripcion, ref  A1185MiTramiteSolicitudCamposTipoDato, ref  A1210MiTramiteSolicitudCamposNumeroCaracteres, ref  A1186MiTramiteSolicitudCamposIsObligatorio, ref  A1209MiTramiteSolicitudCamposTipoUsuario, ref  A1192MiTramiteSolicitudCamposVerificaError) ;
 			n1210MiTramiteSolicitudCamposNumeroCaracteres = (bool)((A1210MiTramiteSolicitudCamposNumeroCaracteres==0) ? true : false);
 			n1209MiTramiteSolicitudCamposTipoUsuario = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( A1209MiTramiteSolicitudCamposTipoUsuario)) ? true : false));
 		}

@@ -9,7 +9,7 @@ namespace GeneXus.Programs.calque {
 	/// Query helper for the inspectors list. The SQL text is put together on each call from the
 	/// filter values, not held as one fixed statement.
 	/// </summary>
-	public class duinspectoresww__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class duinspectoresww__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 		/// <summary>
 		/// Builds the paged SELECT and returns a two-element array. Element 0 is the SQL text.

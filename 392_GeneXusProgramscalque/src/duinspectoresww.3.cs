@@ -66,7 +66,7 @@ namespace GeneXus.Programs.calque {
          GRID_nFirstRecordOnPage = 0;
          // The offset is written as a plain integer string: at most 15 digits, no decimals, "." as
          // separator and leading padding trimmed. For example, 0 is sent as "0" and 30 as "30".
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          // The grid is reloaded here only in full Ajax mode. Otherwise this method only changes
          // the stored offset and the integrity hashes.
          if ( isFullAjaxMode( ) )
@@ -168,7 +168,7 @@ namespace GeneXus.Programs.calque {
             // there is nowhere to move to.
             return 2 ;
          }
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          // Only the next-page move also puts the offset on the grid container object. The
          // first-page and previous-page moves set the hidden field alone.
          GridContainer.AddObjectProperty("GRID_nFirstRecordOnPage", GRID_nFirstRecordOnPage);
@@ -253,7 +253,7 @@ namespace GeneXus.Programs.calque {
          }
          // Written before the refresh, so the new offset is in the response even when the grid is
          // not reloaded.
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          if ( isFullAjaxMode( ) )
          {
             gxgrGrid_refresh( subGrid_Rows, AV16DynamicFiltersSelector1, AV17DynamicFiltersOperator1, AV18DUInspectoresEstatus1, AV19DUInspectoresId1, AV20DUInspectoresAltaFecha1, AV21DUInspectoresAltaFecha_To1, AV22DUInspectoresUsuarioId1, AV23DUInspectoresUsuarioNombre1, AV24DUInspectoresCveIdentificacion1, AV25DUInspectoresTurno1, AV26DUInspectoresZona1, AV27DUInspectoresVigInicialFecha1, AV28DUInspectoresVigInicialFecha_To1, AV29DUInspectoresVigFinalFecha1, AV30DUInspectoresVigFinalFecha_To1, AV31DUInspectoresCveDispositivo1, AV33DynamicFiltersSelector2, AV34DynamicFiltersOperator2, AV35DUInspectoresEstatus2, AV36DUInspectoresId2, AV37DUInspectoresAltaFecha2, AV38DUInspectoresAltaFecha_To2, AV39DUInspectoresUsuarioId2, AV40DUInspectoresUsuarioNombre2, AV41DUInspectoresCveIdentificacion2, AV42DUInspectoresTurno2, AV43DUInspectoresZona2, AV44DUInspectoresVigInicialFecha2, AV45DUInspectoresVigInicialFecha_To2, AV46DUInspectoresVigFinalFecha2, AV47DUInspectoresVigFinalFecha_To2, AV48DUInspectoresCveDispositivo2, AV50DynamicFiltersSelector3, AV51DynamicFiltersOperator3, AV52DUInspectoresEstatus3, AV53DUInspectoresId3, AV54DUInspectoresAltaFecha3, AV55DUInspectoresAltaFecha_To3, AV56DUInspectoresUsuarioId3, AV57DUInspectoresUsuarioNombre3, AV58DUInspectoresCveIdentificacion3, AV59DUInspectoresTurno3, AV60DUInspectoresZona3, AV61DUInspectoresVigInicialFecha3, AV62DUInspectoresVigInicialFecha_To3, AV63DUInspectoresVigFinalFecha3, AV64DUInspectoresVigFinalFecha_To3, AV65DUInspectoresCveDispositivo3, AV13OrderedBy, AV14OrderedDsc, AV91ManageFiltersExecutionStep, AV32DynamicFiltersEnabled2, AV49DynamicFiltersEnabled3, AV82ColumnsSelector, AV190Pgmname, AV10GridState, AV67DynamicFiltersIgnoreFirst, AV66DynamicFiltersRemoving) ;

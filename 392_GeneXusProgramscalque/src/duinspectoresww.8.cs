@@ -21,8 +21,6 @@ using GeneXus.Web.Security;
 using GeneXus.Web.Controls;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Web.Grids;
-using GeneXus.WebControls.ExcelInterop;
 namespace GeneXus.Programs.calque {
    public partial class duinspectoresww : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -2,7 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class duinspectoresww : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       protected void E12TU2( )

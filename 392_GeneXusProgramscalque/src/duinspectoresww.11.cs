@@ -572,6 +572,11 @@ namespace GeneXus.Programs.calque {
       private short wbEnd ;
       private bool wbErr ;
       private short wbStart ;
+      private short nDonePA ;
+      private short gxajaxcallmode ;
+      private short GxWebError ;
+      private bool wbLoad ;
+      private short subGrid_Islastpage ;
       private int A1984DUInspectoresId ;
       private long A1989DUInspectoresCveIdentificacion ;
       private bool bGXsfl_271_Refreshing=false ;

@@ -60,6 +60,22 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void ASecondFilterRowAddedNarrowsTogetherWithTheFirst( )
+		{
+			Page page = web.Get(Url);
+			var form = page.Form();
+			form["_EventName"] = "E'ADDDYNAMICFILTERS1'.";
+			Page added = web.Post(Url, form, page);
+			Assert.Equal("true", added.Field("vDYNAMICFILTERSENABLED2"));
+			form = added.Form();
+			form["vDUINSPECTORESESTATUS1"] = "AC";
+			form["vDYNAMICFILTERSSELECTOR2"] = "DUINSPECTORESTURNO";
+			form["vDUINSPECTORESTURNO2"] = "D";
+			Page both = web.Post(Url, form, added);
+			Assert.Equal(new[] { "ARUIZ", null }, new[] { 1, 2 }.Select(r => Cell(both, "DUINSPECTORESUSUARIOID", r)));
+		}
+
+		[Fact]
 		public void TheOrderPostedSortsTheRows( )
 		{
 			Page page = web.Get(Url);

@@ -3201,3 +3201,16 @@ CREATE TABLE [CQDUInspector] (
   [DUInspectorEmisionFecha] DATETIME,
   PRIMARY KEY ([CveFteMT], [DUInspectorId])
 );
+-- Part 396: the presentation format's requisite options component
+-- (calque.formatospresentacionrequisitoopcionrequisitoswc): an option's format and digital vault
+-- mark, and the requisite's key, explanation, legal basis, registration and compliance columns
+-- that its cursor H00242 reads (typed from its buffers).
+ALTER TABLE [CQRequisitoOpcion] ADD COLUMN [FormatosPresentacionId] NCHAR(15);
+ALTER TABLE [CQRequisitoOpcion] ADD COLUMN [RequisitoOpcionDocBovedaDigitalSiNo] NCHAR(1);
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoClave] NCHAR(10);
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoExplicacion] NVARCHAR(500);
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoFundamento] NVARCHAR(500);
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoAltaFecha] DATETIME;
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoAltaUsuario] NCHAR(8);
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoOpcionesCumplimientoSiNo] NCHAR(1);
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoUltimaOpcion] SMALLINT;

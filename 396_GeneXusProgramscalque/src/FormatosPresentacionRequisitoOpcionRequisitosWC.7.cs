@@ -17,7 +17,6 @@ using GeneXus.Programs;
 using GeneXus.WebControls;
 using GeneXus.Metadata;
 using GeneXus.Mime;
-using GxBusinessRules;
 namespace GeneXus.Programs.calque {
     public partial class formatospresentacionrequisitoopcionrequisitoswc : GXWebComponent, System.Web.SessionState.IRequiresSessionState {
         /// <summary>

@@ -7,7 +7,6 @@ using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorganization;
-using GeneXus.Theme;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Webservice;

@@ -19,7 +19,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Encryption;
 using GeneXus.Programs;
-using GeneXus.Deploy.AzureFunctions.HttpHandler;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using System.Xml.Serialization;

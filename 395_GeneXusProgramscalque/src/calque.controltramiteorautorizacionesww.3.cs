@@ -349,7 +349,7 @@ namespace GeneXus.Programs.calque {
       /// The order is fixed: integrity hashes go out first, then RF6H2 runs, and footer hashes
       /// follow only in full asynchronous mode.
       /// </summary>
-      public override void Refresh( )
+      public void Refresh( )
       {
          send_integrity_hashes( ) ;
          RF6H2( ) ;

@@ -12,7 +12,6 @@ using Artech.Security;
 using System.Web.UI;
 using GeneXus.Data.ADO;
 using System.Data.Common;
-using GxEncryption;
 using System.Web;
 using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs.calque {
@@ -23,206 +22,30 @@ namespace GeneXus.Programs.calque {
       /// marked 1 to 6 by the suffix. The number in the AV prefix does not follow slot order, so
       /// match fields by suffix and name, never by prefix number.
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV23DynamicFiltersOperator2 ;
-      private short AV29DynamicFiltersOperator3 ;
-      private short AV179DynamicFiltersOperator4 ;
-      private short AV193DynamicFiltersOperator5 ;
-      private short AV225DynamicFiltersOperator6 ;
-      private short AV13OrderedBy ;
-      private short AV58ManageFiltersExecutionStep ;
       /// <summary>
       /// The Calque_controltramiteorautorizacioneswwds_N_ fields mirror the screen filters one to
       /// one, with N running from 1 to 83 in a fixed order. subgrid_gotopage overwrites all of them
       /// from the screen values every time it runs.
       /// </summary>
-      private short AV240Calque_controltramiteorautorizacioneswwds_2_dynamicfiltersoperator1 ;
-      private short AV253Calque_controltramiteorautorizacioneswwds_15_dynamicfiltersoperator2 ;
-      private short AV266Calque_controltramiteorautorizacioneswwds_28_dynamicfiltersoperator3 ;
-      private short AV279Calque_controltramiteorautorizacioneswwds_41_dynamicfiltersoperator4 ;
-      private short AV292Calque_controltramiteorautorizacioneswwds_54_dynamicfiltersoperator5 ;
-      private short AV305Calque_controltramiteorautorizacioneswwds_67_dynamicfiltersoperator6 ;
       /// <summary>
       /// This is passed as the first argument to the grid refresh. The page offset is computed from
       /// subGrid_fnc_Recordsperpage, not from this field.
       /// </summary>
-      private int subGrid_Rows ;
-      private int AV161ControlTramiteORId1 ;
-      private int AV167ControlTramiteORId2 ;
-      private int AV173ControlTramiteORId3 ;
-      private int AV183ControlTramiteORId4 ;
-      private int AV197ControlTramiteORId5 ;
-      private int AV229ControlTramiteORId6 ;
-      private int AV244Calque_controltramiteorautorizacioneswwds_6_controltramiteorid1 ;
-      private int AV257Calque_controltramiteorautorizacioneswwds_19_controltramiteorid2 ;
-      private int AV270Calque_controltramiteorautorizacioneswwds_32_controltramiteorid3 ;
-      private int AV283Calque_controltramiteorautorizacioneswwds_45_controltramiteorid4 ;
-      private int AV296Calque_controltramiteorautorizacioneswwds_58_controltramiteorid5 ;
-      private int AV309Calque_controltramiteorautorizacioneswwds_71_controltramiteorid6 ;
       /// <summary>
       /// Zero-based index of the first row on the current grid page. subgrid_gotopage sets it and
       /// publishes it as a hidden field.
       /// </summary>
-      private long GRID_nFirstRecordOnPage ;
-      private string AV96ControlTramiteOREstatus1 ;
-      private string AV159ControlTramiteORPagoEstatus1 ;
-      private string AV152CatTramitesDUDescripcion1 ;
-      private string AV155CatTramitesDUVarianteDescripcion1 ;
-      private string AV97ControlTramiteOREstatus2 ;
-      private string AV165ControlTramiteORPagoEstatus2 ;
-      private string AV153CatTramitesDUDescripcion2 ;
-      private string AV156CatTramitesDUVarianteDescripcion2 ;
-      private string AV98ControlTramiteOREstatus3 ;
-      private string AV171ControlTramiteORPagoEstatus3 ;
-      private string AV154CatTramitesDUDescripcion3 ;
-      private string AV157CatTramitesDUVarianteDescripcion3 ;
-      private string AV180ControlTramiteOREstatus4 ;
-      private string AV181ControlTramiteORPagoEstatus4 ;
-      private string AV188CatTramitesDUDescripcion4 ;
-      private string AV189CatTramitesDUVarianteDescripcion4 ;
-      private string AV194ControlTramiteOREstatus5 ;
-      private string AV195ControlTramiteORPagoEstatus5 ;
-      private string AV202CatTramitesDUDescripcion5 ;
-      private string AV203CatTramitesDUVarianteDescripcion5 ;
-      private string AV226ControlTramiteOREstatus6 ;
-      private string AV227ControlTramiteORPagoEstatus6 ;
-      private string AV234CatTramitesDUDescripcion6 ;
-      private string AV235CatTramitesDUVarianteDescripcion6 ;
-      private string AV322Pgmname ;
-      private string AV241Calque_controltramiteorautorizacioneswwds_3_controltramiteorestatus1 ;
-      private string AV242Calque_controltramiteorautorizacioneswwds_4_controltramiteorpagoestatus1 ;
-      private string AV248Calque_controltramiteorautorizacioneswwds_10_cattramitesdudescripcion1 ;
-      private string AV249Calque_controltramiteorautorizacioneswwds_11_cattramitesduvariantedescripcion1 ;
-      private string AV254Calque_controltramiteorautorizacioneswwds_16_controltramiteorestatus2 ;
-      private string AV255Calque_controltramiteorautorizacioneswwds_17_controltramiteorpagoestatus2 ;
-      private string AV261Calque_controltramiteorautorizacioneswwds_23_cattramitesdudescripcion2 ;
-      private string AV262Calque_controltramiteorautorizacioneswwds_24_cattramitesduvariantedescripcion2 ;
-      private string AV267Calque_controltramiteorautorizacioneswwds_29_controltramiteorestatus3 ;
-      private string AV268Calque_controltramiteorautorizacioneswwds_30_controltramiteorpagoestatus3 ;
-      private string AV274Calque_controltramiteorautorizacioneswwds_36_cattramitesdudescripcion3 ;
-      private string AV275Calque_controltramiteorautorizacioneswwds_37_cattramitesduvariantedescripcion3 ;
-      private string AV280Calque_controltramiteorautorizacioneswwds_42_controltramiteorestatus4 ;
-      private string AV281Calque_controltramiteorautorizacioneswwds_43_controltramiteorpagoestatus4 ;
-      private string AV287Calque_controltramiteorautorizacioneswwds_49_cattramitesdudescripcion4 ;
-      private string AV288Calque_controltramiteorautorizacioneswwds_50_cattramitesduvariantedescripcion4 ;
-      private string AV293Calque_controltramiteorautorizacioneswwds_55_controltramiteorestatus5 ;
-      private string AV294Calque_controltramiteorautorizacioneswwds_56_controltramiteorpagoestatus5 ;
-      private string AV300Calque_controltramiteorautorizacioneswwds_62_cattramitesdudescripcion5 ;
-      private string AV301Calque_controltramiteorautorizacioneswwds_63_cattramitesduvariantedescripcion5 ;
-      private string AV306Calque_controltramiteorautorizacioneswwds_68_controltramiteorestatus6 ;
-      private string AV307Calque_controltramiteorautorizacioneswwds_69_controltramiteorpagoestatus6 ;
-      private string AV313Calque_controltramiteorautorizacioneswwds_75_cattramitesdudescripcion6 ;
-      private string AV314Calque_controltramiteorautorizacioneswwds_76_cattramitesduvariantedescripcion6 ;
       /// <summary>
       /// Each AltaFecha and AltaFecha_To pair is the lower and upper bound of one slot's creation
       /// date range. Both are always copied and passed together.
       /// </summary>
-      private DateTime AV162ControlTramiteORAltaFecha1 ;
-      private DateTime AV163ControlTramiteORAltaFecha_To1 ;
-      private DateTime AV168ControlTramiteORAltaFecha2 ;
-      private DateTime AV169ControlTramiteORAltaFecha_To2 ;
-      private DateTime AV174ControlTramiteORAltaFecha3 ;
-      private DateTime AV175ControlTramiteORAltaFecha_To3 ;
-      private DateTime AV184ControlTramiteORAltaFecha4 ;
-      private DateTime AV185ControlTramiteORAltaFecha_To4 ;
-      private DateTime AV198ControlTramiteORAltaFecha5 ;
-      private DateTime AV199ControlTramiteORAltaFecha_To5 ;
-      private DateTime AV231ControlTramiteORAltaFecha6 ;
-      private DateTime AV232ControlTramiteORAltaFecha_To6 ;
-      private DateTime AV121TFControlTramiteORAltaFecha ;
-      private DateTime AV122TFControlTramiteORAltaFecha_To ;
-      private DateTime AV246Calque_controltramiteorautorizacioneswwds_8_controltramiteoraltafecha1 ;
-      private DateTime AV247Calque_controltramiteorautorizacioneswwds_9_controltramiteoraltafecha_to1 ;
-      private DateTime AV259Calque_controltramiteorautorizacioneswwds_21_controltramiteoraltafecha2 ;
-      private DateTime AV260Calque_controltramiteorautorizacioneswwds_22_controltramiteoraltafecha_to2 ;
-      private DateTime AV272Calque_controltramiteorautorizacioneswwds_34_controltramiteoraltafecha3 ;
-      private DateTime AV273Calque_controltramiteorautorizacioneswwds_35_controltramiteoraltafecha_to3 ;
-      private DateTime AV285Calque_controltramiteorautorizacioneswwds_47_controltramiteoraltafecha4 ;
-      private DateTime AV286Calque_controltramiteorautorizacioneswwds_48_controltramiteoraltafecha_to4 ;
-      private DateTime AV298Calque_controltramiteorautorizacioneswwds_60_controltramiteoraltafecha5 ;
-      private DateTime AV299Calque_controltramiteorautorizacioneswwds_61_controltramiteoraltafecha_to5 ;
-      private DateTime AV311Calque_controltramiteorautorizacioneswwds_73_controltramiteoraltafecha6 ;
-      private DateTime AV312Calque_controltramiteorautorizacioneswwds_74_controltramiteoraltafecha_to6 ;
-      private DateTime AV316Calque_controltramiteorautorizacioneswwds_78_tfcontroltramiteoraltafecha ;
-      private DateTime AV317Calque_controltramiteorautorizacioneswwds_79_tfcontroltramiteoraltafecha_to ;
-      private bool AV14OrderedDsc ;
       /// <summary>
       /// Only slots 2 to 6 have an enabled flag. Slot 1 has none here, and its values are copied
       /// and passed in every case.
       /// </summary>
-      private bool AV21DynamicFiltersEnabled2 ;
-      private bool AV27DynamicFiltersEnabled3 ;
-      private bool AV177DynamicFiltersEnabled4 ;
-      private bool AV191DynamicFiltersEnabled5 ;
-      private bool AV223DynamicFiltersEnabled6 ;
       /// <summary>
       /// This is passed as the last argument to the grid refresh, right after the grid state.
       /// </summary>
-      private bool AV34DynamicFiltersIgnoreFirst ;
-      private bool AV251Calque_controltramiteorautorizacioneswwds_13_dynamicfiltersenabled2 ;
-      private bool AV264Calque_controltramiteorautorizacioneswwds_26_dynamicfiltersenabled3 ;
-      private bool AV277Calque_controltramiteorautorizacioneswwds_39_dynamicfiltersenabled4 ;
-      private bool AV290Calque_controltramiteorautorizacioneswwds_52_dynamicfiltersenabled5 ;
-      private bool AV303Calque_controltramiteorautorizacioneswwds_65_dynamicfiltersenabled6 ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV160CveEntidadControl1 ;
-      private string AV128ControlTramiteORPredioCveCatastral1 ;
-      private string AV18ControlTramiteORSolicitanteNombreCompleto1 ;
-      private string AV22DynamicFiltersSelector2 ;
-      private string AV166CveEntidadControl2 ;
-      private string AV129ControlTramiteORPredioCveCatastral2 ;
-      private string AV24ControlTramiteORSolicitanteNombreCompleto2 ;
-      private string AV28DynamicFiltersSelector3 ;
-      private string AV172CveEntidadControl3 ;
-      private string AV130ControlTramiteORPredioCveCatastral3 ;
-      private string AV30ControlTramiteORSolicitanteNombreCompleto3 ;
-      private string AV178DynamicFiltersSelector4 ;
-      private string AV182CveEntidadControl4 ;
-      private string AV186ControlTramiteORPredioCveCatastral4 ;
-      private string AV187ControlTramiteORSolicitanteNombreCompleto4 ;
-      private string AV192DynamicFiltersSelector5 ;
-      private string AV196CveEntidadControl5 ;
-      private string AV200ControlTramiteORPredioCveCatastral5 ;
-      private string AV201ControlTramiteORSolicitanteNombreCompleto5 ;
-      private string AV224DynamicFiltersSelector6 ;
-      private string AV228CveEntidadControl6 ;
-      private string AV230ControlTramiteORPredioCveCatastral6 ;
-      private string AV233ControlTramiteORSolicitanteNombreCompleto6 ;
-      private string AV89Grid_InternalName ;
-      private string AV118TFControlTramiteORPredioCveCatastral ;
-      private string AV119TFControlTramiteORPredioCveCatastral_Sel ;
-      private string AV75TFControlTramiteORSolicitanteNombreCompleto ;
-      private string AV76TFControlTramiteORSolicitanteNombreCompleto_Sel ;
-      private string AV239Calque_controltramiteorautorizacioneswwds_1_dynamicfiltersselector1 ;
-      private string AV243Calque_controltramiteorautorizacioneswwds_5_cveentidadcontrol1 ;
-      private string AV245Calque_controltramiteorautorizacioneswwds_7_controltramiteorprediocvecatastral1 ;
-      private string AV250Calque_controltramiteorautorizacioneswwds_12_controltramiteorsolicitantenombrecompleto1 ;
-      private string AV252Calque_controltramiteorautorizacioneswwds_14_dynamicfiltersselector2 ;
-      private string AV256Calque_controltramiteorautorizacioneswwds_18_cveentidadcontrol2 ;
-      private string AV258Calque_controltramiteorautorizacioneswwds_20_controltramiteorprediocvecatastral2 ;
-      private string AV263Calque_controltramiteorautorizacioneswwds_25_controltramiteorsolicitantenombrecompleto2 ;
-      private string AV265Calque_controltramiteorautorizacioneswwds_27_dynamicfiltersselector3 ;
-      private string AV269Calque_controltramiteorautorizacioneswwds_31_cveentidadcontrol3 ;
-      private string AV271Calque_controltramiteorautorizacioneswwds_33_controltramiteorprediocvecatastral3 ;
-      private string AV276Calque_controltramiteorautorizacioneswwds_38_controltramiteorsolicitantenombrecompleto3 ;
-      private string AV278Calque_controltramiteorautorizacioneswwds_40_dynamicfiltersselector4 ;
-      private string AV282Calque_controltramiteorautorizacioneswwds_44_cveentidadcontrol4 ;
-      private string AV284Calque_controltramiteorautorizacioneswwds_46_controltramiteorprediocvecatastral4 ;
-      private string AV289Calque_controltramiteorautorizacioneswwds_51_controltramiteorsolicitantenombrecompleto4 ;
-      private string AV291Calque_controltramiteorautorizacioneswwds_53_dynamicfiltersselector5 ;
-      private string AV295Calque_controltramiteorautorizacioneswwds_57_cveentidadcontrol5 ;
-      private string AV297Calque_controltramiteorautorizacioneswwds_59_controltramiteorprediocvecatastral5 ;
-      private string AV302Calque_controltramiteorautorizacioneswwds_64_controltramiteorsolicitantenombrecompleto5 ;
-      private string AV304Calque_controltramiteorautorizacioneswwds_66_dynamicfiltersselector6 ;
-      private string AV308Calque_controltramiteorautorizacioneswwds_70_cveentidadcontrol6 ;
-      private string AV310Calque_controltramiteorautorizacioneswwds_72_controltramiteorprediocvecatastral6 ;
-      private string AV315Calque_controltramiteorautorizacioneswwds_77_controltramiteorsolicitantenombrecompleto6 ;
-      private string AV319Calque_controltramiteorautorizacioneswwds_81_tfcontroltramiteorprediocvecatastral_sel ;
-      private string AV318Calque_controltramiteorautorizacioneswwds_80_tfcontroltramiteorprediocvecatastral ;
-      private string AV321Calque_controltramiteorautorizacioneswwds_83_tfcontroltramiteorsolicitantenombrecompleto_sel ;
-      private string AV320Calque_controltramiteorautorizacioneswwds_82_tfcontroltramiteorsolicitantenombrecompleto ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV49ColumnsSelector ;
       /// <summary>
       /// Moves the grid to page nPageNo, counting from 1, and refreshes it when in full AJAX mode.
       /// Zero or a negative number selects the first page. The method returns 0 on every path.

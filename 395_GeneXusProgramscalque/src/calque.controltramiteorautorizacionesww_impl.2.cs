@@ -16,7 +16,7 @@ namespace GeneXus.Programs.calque {
 	/// <summary>
 	/// datastore default
 	/// </summary>
-	public class controltramiteorautorizacionesww__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class controltramiteorautorizacionesww__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 		public CursorDef[] getCursorDefinitions( )
 		{

@@ -9,7 +9,6 @@ using System;
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Http.Server;
-using GeneXus.Utils.Synchronization;
 using GeneXus.Metadata;
 using GeneXus.Encryption;
 using GeneXus.WebControls;

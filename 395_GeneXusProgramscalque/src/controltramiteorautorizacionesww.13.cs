@@ -15,7 +15,6 @@ using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server.WorkerRequest;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorautorizacionesww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
@@ -24,56 +23,14 @@ namespace GeneXus.Programs.calque {
       /// for shown. Combo boxes keep theirs in their own Visible property instead. Both kinds are
       /// written by S152 and S162.
       /// </summary>
-      private int edtavControltramiteorid4_Visible ;
-      private int edtavControltramiteorprediocvecatastral4_Visible ;
-      private int tblTablemergeddynamicfilterscontroltramiteoraltafecha4_Visible ;
-      private int edtavCattramitesdudescripcion4_Visible ;
-      private int edtavCattramitesduvariantedescripcion4_Visible ;
-      private int edtavControltramiteorsolicitantenombrecompleto4_Visible ;
-      private int edtavControltramiteorid5_Visible ;
-      private int edtavControltramiteorprediocvecatastral5_Visible ;
-      private int tblTablemergeddynamicfilterscontroltramiteoraltafecha5_Visible ;
-      private int edtavCattramitesdudescripcion5_Visible ;
-      private int edtavCattramitesduvariantedescripcion5_Visible ;
-      private int edtavControltramiteorsolicitantenombrecompleto5_Visible ;
       /// <summary>
       /// Names passed to AssignProp so each visibility change reaches the matching rendered
       /// control.
       /// </summary>
-      private string cmbavDynamicfiltersoperator4_Internalname ;
-      private string cmbavControltramiteorestatus4_Internalname ;
-      private string cmbavControltramiteorpagoestatus4_Internalname ;
-      private string dynavCveentidadcontrol4_Internalname ;
-      private string cmbavDynamicfiltersoperator5_Internalname ;
-      private string cmbavControltramiteorestatus5_Internalname ;
-      private string cmbavControltramiteorpagoestatus5_Internalname ;
-      private string dynavCveentidadcontrol5_Internalname ;
-      private string edtavControltramiteorid4_Internalname ;
-      private string edtavControltramiteorprediocvecatastral4_Internalname ;
-      private string edtavCattramitesdudescripcion4_Internalname ;
-      private string edtavCattramitesduvariantedescripcion4_Internalname ;
-      private string edtavControltramiteorsolicitantenombrecompleto4_Internalname ;
-      private string edtavControltramiteorid5_Internalname ;
-      private string edtavControltramiteorprediocvecatastral5_Internalname ;
-      private string edtavCattramitesdudescripcion5_Internalname ;
-      private string edtavCattramitesduvariantedescripcion5_Internalname ;
-      private string edtavControltramiteorsolicitantenombrecompleto5_Internalname ;
-      private string tblTablemergeddynamicfilterscontroltramiteoraltafecha4_Internalname ;
-      private string tblTablemergeddynamicfilterscontroltramiteoraltafecha5_Internalname ;
       /// <summary>
       /// Field chosen for filter rows 4 and 5. S152 and S162 compare it against fixed uppercase
       /// names, and any other value leaves the row hidden.
       /// </summary>
-      private string AV178DynamicFiltersSelector4 ;
-      private string AV192DynamicFiltersSelector5 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavControltramiteorestatus4 ;
-      private GXCombobox cmbavControltramiteorpagoestatus4 ;
-      private GXCombobox dynavCveentidadcontrol4 ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
-      private GXCombobox cmbavControltramiteorestatus5 ;
-      private GXCombobox cmbavControltramiteorpagoestatus5 ;
-      private GXCombobox dynavCveentidadcontrol5 ;
 
       /// <summary>
       /// Sets which controls of dynamic filter row 4 are visible, based on the field chosen in

@@ -1,7 +1,6 @@
 using System.Web.UI;
 
 using GeneXus.Application;
-using GeneXus.Controls.SilverCompat;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Encryption;
@@ -19,7 +18,6 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.Web.Httphandler;
 using GeneXus.Programs.calque;
 using GeneXus.Programs.general;
 using GeneXus.Programs.wwpbaseobjects;

@@ -17,7 +17,6 @@ using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Reorg;
 using GeneXus.Reports;
-using GeneXus.Reports.PDF;
 using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Security;

@@ -5,6 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Web;
 using GeneXus.Application;
 using GeneXus.Html;

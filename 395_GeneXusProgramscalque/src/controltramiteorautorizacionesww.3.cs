@@ -19,209 +19,33 @@ namespace GeneXus.Programs.calque
       /// interface gives the page read and write access to session state. The grid state and the
       /// column selector are kept in these object fields.
       /// </summary>
-      GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState;
       /// <summary>
       /// Each of the six filter rows has a selector, an operator, and value fields for status,
       /// payment status, entity, id, cadastral key, date range, procedure type and variant, and
       /// applicant name. The row number is the last character of each name.
       /// </summary>
-      short AV17DynamicFiltersOperator1 ;
-      short AV23DynamicFiltersOperator2 ;
-      short AV29DynamicFiltersOperator3 ;
-      short AV179DynamicFiltersOperator4 ;
-      short AV193DynamicFiltersOperator5 ;
-      short AV225DynamicFiltersOperator6 ;
-      short AV13OrderedBy ;
-      short AV58ManageFiltersExecutionStep ;
       /// <summary>
       /// The fields named Calque_controltramiteorautorizacioneswwds_N_ are snapshots of the
       /// matching filter values. They are filled only in subgrid_firstpage.
       /// </summary>
-      short AV240Calque_controltramiteorautorizacioneswwds_2_dynamicfiltersoperator1 ;
-      short AV253Calque_controltramiteorautorizacioneswwds_15_dynamicfiltersoperator2 ;
-      short AV266Calque_controltramiteorautorizacioneswwds_28_dynamicfiltersoperator3 ;
-      short AV279Calque_controltramiteorautorizacioneswwds_41_dynamicfiltersoperator4 ;
-      short AV292Calque_controltramiteorautorizacioneswwds_54_dynamicfiltersoperator5 ;
-      short AV305Calque_controltramiteorautorizacioneswwds_67_dynamicfiltersoperator6 ;
       /// <summary>
       /// This is the rows-per-page value. It is read by subGrid_fnc_Recordsperpage, and any value
       /// of zero or less is turned into -1 there.
       /// </summary>
-      int subGrid_Rows ;
-      int AV161ControlTramiteORId1 ;
-      int AV167ControlTramiteORId2 ;
-      int AV173ControlTramiteORId3 ;
-      int AV183ControlTramiteORId4 ;
-      int AV197ControlTramiteORId5 ;
-      int AV229ControlTramiteORId6 ;
-      int AV244Calque_controltramiteorautorizacioneswwds_6_controltramiteorid1 ;
-      int AV257Calque_controltramiteorautorizacioneswwds_19_controltramiteorid2 ;
-      int AV270Calque_controltramiteorautorizacioneswwds_32_controltramiteorid3 ;
-      int AV283Calque_controltramiteorautorizacioneswwds_45_controltramiteorid4 ;
-      int AV296Calque_controltramiteorautorizacioneswwds_58_controltramiteorid5 ;
-      int AV309Calque_controltramiteorautorizacioneswwds_71_controltramiteorid6 ;
       /// <summary>
       /// This is the zero-based index of the first record on the current page. It is a long, and
       /// the page calculation converts it to decimal before dividing.
       /// </summary>
-      long GRID_nFirstRecordOnPage ;
-      string AV96ControlTramiteOREstatus1 ;
-      string AV159ControlTramiteORPagoEstatus1 ;
-      string AV152CatTramitesDUDescripcion1 ;
-      string AV155CatTramitesDUVarianteDescripcion1 ;
-      string AV97ControlTramiteOREstatus2 ;
-      string AV165ControlTramiteORPagoEstatus2 ;
-      string AV153CatTramitesDUDescripcion2 ;
-      string AV156CatTramitesDUVarianteDescripcion2 ;
-      string AV98ControlTramiteOREstatus3 ;
-      string AV171ControlTramiteORPagoEstatus3 ;
-      string AV154CatTramitesDUDescripcion3 ;
-      string AV157CatTramitesDUVarianteDescripcion3 ;
-      string AV180ControlTramiteOREstatus4 ;
-      string AV181ControlTramiteORPagoEstatus4 ;
-      string AV188CatTramitesDUDescripcion4 ;
-      string AV189CatTramitesDUVarianteDescripcion4 ;
-      string AV194ControlTramiteOREstatus5 ;
-      string AV195ControlTramiteORPagoEstatus5 ;
-      string AV202CatTramitesDUDescripcion5 ;
-      string AV203CatTramitesDUVarianteDescripcion5 ;
-      string AV226ControlTramiteOREstatus6 ;
-      string AV227ControlTramiteORPagoEstatus6 ;
-      string AV234CatTramitesDUDescripcion6 ;
-      string AV235CatTramitesDUVarianteDescripcion6 ;
-      string AV322Pgmname ;
-      string AV241Calque_controltramiteorautorizacioneswwds_3_controltramiteorestatus1 ;
-      string AV242Calque_controltramiteorautorizacioneswwds_4_controltramiteorpagoestatus1 ;
-      string AV248Calque_controltramiteorautorizacioneswwds_10_cattramitesdudescripcion1 ;
-      string AV249Calque_controltramiteorautorizacioneswwds_11_cattramitesduvariantedescripcion1 ;
-      string AV254Calque_controltramiteorautorizacioneswwds_16_controltramiteorestatus2 ;
-      string AV255Calque_controltramiteorautorizacioneswwds_17_controltramiteorpagoestatus2 ;
-      string AV261Calque_controltramiteorautorizacioneswwds_23_cattramitesdudescripcion2 ;
-      string AV262Calque_controltramiteorautorizacioneswwds_24_cattramitesduvariantedescripcion2 ;
-      string AV267Calque_controltramiteorautorizacioneswwds_29_controltramiteorestatus3 ;
-      string AV268Calque_controltramiteorautorizacioneswwds_30_controltramiteorpagoestatus3 ;
-      string AV274Calque_controltramiteorautorizacioneswwds_36_cattramitesdudescripcion3 ;
-      string AV275Calque_controltramiteorautorizacioneswwds_37_cattramitesduvariantedescripcion3 ;
-      string AV280Calque_controltramiteorautorizacioneswwds_42_controltramiteorestatus4 ;
-      string AV281Calque_controltramiteorautorizacioneswwds_43_controltramiteorpagoestatus4 ;
-      string AV287Calque_controltramiteorautorizacioneswwds_49_cattramitesdudescripcion4 ;
-      string AV288Calque_controltramiteorautorizacioneswwds_50_cattramitesduvariantedescripcion4 ;
-      string AV293Calque_controltramiteorautorizacioneswwds_55_controltramiteorestatus5 ;
-      string AV294Calque_controltramiteorautorizacioneswwds_56_controltramiteorpagoestatus5 ;
-      string AV300Calque_controltramiteorautorizacioneswwds_62_cattramitesdudescripcion5 ;
-      string AV301Calque_controltramiteorautorizacioneswwds_63_cattramitesduvariantedescripcion5 ;
-      string AV306Calque_controltramiteorautorizacioneswwds_68_controltramiteorestatus6 ;
-      string AV307Calque_controltramiteorautorizacioneswwds_69_controltramiteorpagoestatus6 ;
-      string AV313Calque_controltramiteorautorizacioneswwds_75_cattramitesdudescripcion6 ;
-      string AV314Calque_controltramiteorautorizacioneswwds_76_cattramitesduvariantedescripcion6 ;
-      DateTime AV162ControlTramiteORAltaFecha1 ;
-      DateTime AV163ControlTramiteORAltaFecha_To1 ;
-      DateTime AV168ControlTramiteORAltaFecha2 ;
-      DateTime AV169ControlTramiteORAltaFecha_To2 ;
-      DateTime AV174ControlTramiteORAltaFecha3 ;
-      DateTime AV175ControlTramiteORAltaFecha_To3 ;
-      DateTime AV184ControlTramiteORAltaFecha4 ;
-      DateTime AV185ControlTramiteORAltaFecha_To4 ;
-      DateTime AV198ControlTramiteORAltaFecha5 ;
-      DateTime AV199ControlTramiteORAltaFecha_To5 ;
-      DateTime AV231ControlTramiteORAltaFecha6 ;
-      DateTime AV232ControlTramiteORAltaFecha_To6 ;
       /// <summary>
       /// These two fields form the date range of the registration-date column filter. They are
       /// separate from the date ranges of the six filter rows.
       /// </summary>
-      DateTime AV121TFControlTramiteORAltaFecha ;
-      DateTime AV122TFControlTramiteORAltaFecha_To ;
-      DateTime AV246Calque_controltramiteorautorizacioneswwds_8_controltramiteoraltafecha1 ;
-      DateTime AV247Calque_controltramiteorautorizacioneswwds_9_controltramiteoraltafecha_to1 ;
-      DateTime AV259Calque_controltramiteorautorizacioneswwds_21_controltramiteoraltafecha2 ;
-      DateTime AV260Calque_controltramiteorautorizacioneswwds_22_controltramiteoraltafecha_to2 ;
-      DateTime AV272Calque_controltramiteorautorizacioneswwds_34_controltramiteoraltafecha3 ;
-      DateTime AV273Calque_controltramiteorautorizacioneswwds_35_controltramiteoraltafecha_to3 ;
-      DateTime AV285Calque_controltramiteorautorizacioneswwds_47_controltramiteoraltafecha4 ;
-      DateTime AV286Calque_controltramiteorautorizacioneswwds_48_controltramiteoraltafecha_to4 ;
-      DateTime AV298Calque_controltramiteorautorizacioneswwds_60_controltramiteoraltafecha5 ;
-      DateTime AV299Calque_controltramiteorautorizacioneswwds_61_controltramiteoraltafecha_to5 ;
-      DateTime AV311Calque_controltramiteorautorizacioneswwds_73_controltramiteoraltafecha6 ;
-      DateTime AV312Calque_controltramiteorautorizacioneswwds_74_controltramiteoraltafecha_to6 ;
-      DateTime AV316Calque_controltramiteorautorizacioneswwds_78_tfcontroltramiteoraltafecha ;
-      DateTime AV317Calque_controltramiteorautorizacioneswwds_79_tfcontroltramiteoraltafecha_to ;
-      bool AV14OrderedDsc ;
       /// <summary>
       /// The enabled flags exist only for rows 2 to 6. Row 1 has no flag of its own.
       /// </summary>
-      bool AV21DynamicFiltersEnabled2 ;
-      bool AV27DynamicFiltersEnabled3 ;
-      bool AV177DynamicFiltersEnabled4 ;
-      bool AV191DynamicFiltersEnabled5 ;
-      bool AV223DynamicFiltersEnabled6 ;
       /// <summary>
       /// This flag is passed through to the grid refresh together with the grid state.
       /// </summary>
-      bool AV34DynamicFiltersIgnoreFirst ;
-      bool AV251Calque_controltramiteorautorizacioneswwds_13_dynamicfiltersenabled2 ;
-      bool AV264Calque_controltramiteorautorizacioneswwds_26_dynamicfiltersenabled3 ;
-      bool AV277Calque_controltramiteorautorizacioneswwds_39_dynamicfiltersenabled4 ;
-      bool AV290Calque_controltramiteorautorizacioneswwds_52_dynamicfiltersenabled5 ;
-      bool AV303Calque_controltramiteorautorizacioneswwds_65_dynamicfiltersenabled6 ;
-      string AV16DynamicFiltersSelector1 ;
-      string AV160CveEntidadControl1 ;
-      string AV128ControlTramiteORPredioCveCatastral1 ;
-      string AV18ControlTramiteORSolicitanteNombreCompleto1 ;
-      string AV22DynamicFiltersSelector2 ;
-      string AV166CveEntidadControl2 ;
-      string AV129ControlTramiteORPredioCveCatastral2 ;
-      string AV24ControlTramiteORSolicitanteNombreCompleto2 ;
-      string AV28DynamicFiltersSelector3 ;
-      string AV172CveEntidadControl3 ;
-      string AV130ControlTramiteORPredioCveCatastral3 ;
-      string AV30ControlTramiteORSolicitanteNombreCompleto3 ;
-      string AV178DynamicFiltersSelector4 ;
-      string AV182CveEntidadControl4 ;
-      string AV186ControlTramiteORPredioCveCatastral4 ;
-      string AV187ControlTramiteORSolicitanteNombreCompleto4 ;
-      string AV192DynamicFiltersSelector5 ;
-      string AV196CveEntidadControl5 ;
-      string AV200ControlTramiteORPredioCveCatastral5 ;
-      string AV201ControlTramiteORSolicitanteNombreCompleto5 ;
-      string AV224DynamicFiltersSelector6 ;
-      string AV228CveEntidadControl6 ;
-      string AV230ControlTramiteORPredioCveCatastral6 ;
-      string AV233ControlTramiteORSolicitanteNombreCompleto6 ;
-      string AV89Grid_InternalName ;
-      string AV118TFControlTramiteORPredioCveCatastral ;
-      string AV119TFControlTramiteORPredioCveCatastral_Sel ;
-      string AV75TFControlTramiteORSolicitanteNombreCompleto ;
-      string AV76TFControlTramiteORSolicitanteNombreCompleto_Sel ;
-      string AV239Calque_controltramiteorautorizacioneswwds_1_dynamicfiltersselector1 ;
-      string AV243Calque_controltramiteorautorizacioneswwds_5_cveentidadcontrol1 ;
-      string AV245Calque_controltramiteorautorizacioneswwds_7_controltramiteorprediocvecatastral1 ;
-      string AV250Calque_controltramiteorautorizacioneswwds_12_controltramiteorsolicitantenombrecompleto1 ;
-      string AV252Calque_controltramiteorautorizacioneswwds_14_dynamicfiltersselector2 ;
-      string AV256Calque_controltramiteorautorizacioneswwds_18_cveentidadcontrol2 ;
-      string AV258Calque_controltramiteorautorizacioneswwds_20_controltramiteorprediocvecatastral2 ;
-      string AV263Calque_controltramiteorautorizacioneswwds_25_controltramiteorsolicitantenombrecompleto2 ;
-      string AV265Calque_controltramiteorautorizacioneswwds_27_dynamicfiltersselector3 ;
-      string AV269Calque_controltramiteorautorizacioneswwds_31_cveentidadcontrol3 ;
-      string AV271Calque_controltramiteorautorizacioneswwds_33_controltramiteorprediocvecatastral3 ;
-      string AV276Calque_controltramiteorautorizacioneswwds_38_controltramiteorsolicitantenombrecompleto3 ;
-      string AV278Calque_controltramiteorautorizacioneswwds_40_dynamicfiltersselector4 ;
-      string AV282Calque_controltramiteorautorizacioneswwds_44_cveentidadcontrol4 ;
-      string AV284Calque_controltramiteorautorizacioneswwds_46_controltramiteorprediocvecatastral4 ;
-      string AV289Calque_controltramiteorautorizacioneswwds_51_controltramiteorsolicitantenombrecompleto4 ;
-      string AV291Calque_controltramiteorautorizacioneswwds_53_dynamicfiltersselector5 ;
-      string AV295Calque_controltramiteorautorizacioneswwds_57_cveentidadcontrol5 ;
-      string AV297Calque_controltramiteorautorizacioneswwds_59_controltramiteorprediocvecatastral5 ;
-      string AV302Calque_controltramiteorautorizacioneswwds_64_controltramiteorsolicitantenombrecompleto5 ;
-      string AV304Calque_controltramiteorautorizacioneswwds_66_dynamicfiltersselector6 ;
-      string AV308Calque_controltramiteorautorizacioneswwds_70_cveentidadcontrol6 ;
-      string AV310Calque_controltramiteorautorizacioneswwds_72_controltramiteorprediocvecatastral6 ;
-      string AV315Calque_controltramiteorautorizacioneswwds_77_controltramiteorsolicitantenombrecompleto6 ;
-      string AV319Calque_controltramiteorautorizacioneswwds_81_tfcontroltramiteorprediocvecatastral_sel ;
-      string AV318Calque_controltramiteorautorizacioneswwds_80_tfcontroltramiteorprediocvecatastral ;
-      string AV321Calque_controltramiteorautorizacioneswwds_83_tfcontroltramiteorsolicitantenombrecompleto_sel ;
-      string AV320Calque_controltramiteorautorizacioneswwds_82_tfcontroltramiteorsolicitantenombrecompleto ;
-      GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV49ColumnsSelector ;
       /// <summary>
       /// Page size for the grid. Any positive row count is returned as is. Zero or a negative count
       /// returns -1, so callers always get a nonzero divisor and can tell "no page size set" apart

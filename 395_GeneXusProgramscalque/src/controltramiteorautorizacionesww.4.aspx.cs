@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.GXClientSideRedirection;
 using GeneXus.Programs;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Search;

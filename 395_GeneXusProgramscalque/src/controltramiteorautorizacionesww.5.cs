@@ -9,8 +9,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.ISAM;
-using GeneXus.Menu;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Printer;
@@ -20,6 +18,7 @@ using GeneXus.Resources;
 using GeneXus.Server;
 using GeneXus.Storage;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs.calque {

@@ -1,7 +1,6 @@
 using GeneXus.Configuration;
 using GeneXus.Http;
 using GeneXus.Programs;
-using GeneXus.Programs.Utils;
 using GeneXus.Utils;
 using System;
 using System.Web.UI;

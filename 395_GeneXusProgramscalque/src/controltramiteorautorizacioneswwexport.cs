@@ -411,7 +411,7 @@ namespace GeneXus.Programs.calque {
       private string aP0_Filename ;
       private string aP1_ErrorMessage ;
       private IGxSession AV36Session ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private IGxDataStore dsDefault ;
       private GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       /// <summary>
       /// One P005Q2 array per fetched column, matched to the A fields by number. n-prefixed arrays

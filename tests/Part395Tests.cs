@@ -148,6 +148,10 @@ namespace Program.Tests
 		{
 			Page page = web.Get(Url, SignedIn());
 			var form = Form(page);
+			form["vCONTROLTRAMITEORESTATUS1"] = "LB";
+			form["_EventName"] = "ERFR.";
+			page = web.Post(Url, form, page);
+			form = Form(page);
 			form["_EventName"] = "E'DOEXPORT'.";
 			Page export = web.Post(Url, form, page);
 			Assert.Equal(302, export.Status);
@@ -157,10 +161,12 @@ namespace Program.Tests
 				using ( var package = new ExcelPackage(new FileInfo(file)) )
 				{
 					ExcelWorksheet sheet = package.Workbook.Worksheets[1];
-					Assert.Equal(4, sheet.Dimension.End.Row);
-					string all = string.Join("|", sheet.Cells[1, 1, 4, sheet.Dimension.End.Column].Select(c => c.Text));
+					// The list's status filter (row 1 of the saved grid state) holds in the file: 21 and 23.
+					Assert.Equal(3, sheet.Dimension.End.Row);
+					string all = string.Join("|", sheet.Cells[1, 1, 3, sheet.Dimension.End.Column].Select(c => c.Text));
 					Assert.Contains("MARIA GOMEZ", all);
 					Assert.Contains("010203", all);
+					Assert.DoesNotContain("F-022", all);
 				}
 			}
 			finally

@@ -21,7 +21,6 @@ using GeneXus.Printer;
 
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Programs.genexussecurity;
-using GeneXus.Programs.generaldata;
 using GeneXus.Utils;
 using GeneXus.Http.Server;
 using System;

@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
-using GeneXus.Htmlcss;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;

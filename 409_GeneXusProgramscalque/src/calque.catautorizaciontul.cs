@@ -15,7 +15,6 @@ using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.XML.Json;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using Artech.Security;
@@ -72,7 +71,7 @@ namespace GeneXus.Programs.calque
 					// the values it fills.
 					new calque.obtieneprimervariantetramite(context ).execute(  A7CveFteMT, ref  A459CatTramitesDUId, out  GXt_int1) ;
 					AssignAttri("", false, "A459CatTramitesDUId", StringUtil.LTrimStr( A459CatTramitesDUId, 8, 0));
-					A460CatTramitesDUVarianteID = GXt_int1;
+					A460CatTramitesDUVarianteID = (short)(GXt_int1);
 					AssignAttri("", false, "A460CatTramitesDUVarianteID", StringUtil.LTrimStr( A460CatTramitesDUVarianteID, 3, 0));
 				}
 			}

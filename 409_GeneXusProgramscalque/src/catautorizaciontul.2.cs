@@ -16,7 +16,6 @@ using GeneXus.XML;
 using GeneXus.Http.Server;
 using GeneXus.Mime;
 using GeneXus.Handlers;
-using GeneXus.Data.PostgreSqlClient;
 using GeneXus.Data.ADO;
 using GeneXus.WebControls;
 using GeneXus.Programs;

@@ -12,7 +12,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
 using GeneXus.Reports;
-using GeneXus.Templates;
+using GXutil = GeneXus.Utils.GXUtil;
 namespace GeneXus.Programs.calque {
    public partial class catautorizaciontul : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -432,10 +432,10 @@ namespace GeneXus.Programs.calque {
          // before the tramite dropdown is rebuilt for the same CveFteMT.
          if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( Gx_BScreen == 0 ) )
          {
-            /* Using cursor T00635 */
+            /* Using cursor T00637 */
             pr_default.execute(5, new Object[] {A7CveFteMT, A459CatTramitesDUId});
-            A461CatTramitesDUDescripcion = T00635_A461CatTramitesDUDescripcion[0];
-            n461CatTramitesDUDescripcion = T00635_n461CatTramitesDUDescripcion[0];
+            A461CatTramitesDUDescripcion = T00637_A461CatTramitesDUDescripcion[0];
+            n461CatTramitesDUDescripcion = T00637_n461CatTramitesDUDescripcion[0];
             AssignAttri("", false, "A461CatTramitesDUDescripcion", A461CatTramitesDUDescripcion);
             pr_default.close(5);
             GXACATTRAMITESDUID_html63169( A7CveFteMT) ;

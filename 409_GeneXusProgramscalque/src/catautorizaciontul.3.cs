@@ -17,19 +17,19 @@ namespace GeneXus.Programs.calque
 		/// </summary>
 		protected void AfterConfirm63169( )
 		{
-			// Outside insert mode, the id is replaced by what obtieneultimotramiteautorizacion
-			// returns for the current CveFteMT, procedure and variant. Every audit text below is
-			// built from this replaced value.
-			if ( ! IsIns( ) )
+			// On insert, the id is the one obtieneultimotramiteautorizacion returns for the current
+			// CveFteMT, procedure and variant (as GX12ASACATAUTORIZACIONID63169 gives it). Every
+			// audit text below is built from this value.
+			if ( IsIns( ) )
 			{
 				GXt_int1 = A659CatAutorizacionId ;
 				new obtieneultimotramiteautorizacion(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A460CatTramitesDUVarianteID, out  GXt_int1) ;
 				A659CatAutorizacionId = GXt_int1 ;
 				AssignAttri("", false, "A659CatAutorizacionId", StringUtil.LTrimStr( (decimal)(A659CatAutorizacionId), 8, 0));
 			}
-			// The level is filled from the same procedure with the same three inputs, so it is
-			// also recomputed and never taken from the form outside insert mode.
-			if ( ! IsIns( ) )
+			// The level is filled from the same procedure with the same three inputs on insert,
+			// so a new level starts with its key's value.
+			if ( IsIns( ) )
 			{
 				GXt_int1 = A750CatAutorizacionNivel ;
 				new obtieneultimotramiteautorizacion(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A460CatTramitesDUVarianteID, out  GXt_int1) ;

@@ -71,6 +71,18 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void ModifyActionOpensTheRecordUnderItsNearName( )
+		{
+			Page page = web.Get(Url);
+			var form = Form(page);
+			form["_EventName"] = "EVACCIONES.CLICK.0001";
+			form["vACCIONES_0001"] = "2";
+			Page after = web.Post(Url, form, page);
+			Assert.Equal(302, after.Status);
+			Assert.Contains("calque.ctorpodatalaarbolestortevio.aspx?UPD,MT01,DU,31", after.Html);
+		}
+
+		[Fact]
 		public void ExportWritesTheFilteredRows( )
 		{
 			Page page = web.Get(Url);

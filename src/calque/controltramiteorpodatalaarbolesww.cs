@@ -4,9 +4,9 @@
 // its caller and its name, in the form of the list written for part 043
 // (src/calque/controltramiteorconexionreddrenajeww.cs), whose filters, order, grid statement and
 // columns are the same: its list, filters, order, paging, row actions and export. Modificar opens
-// the screen's record under its near name calque.ctorpodatalaarbolestortevio (part 184), which takes
-// the record's landador request as its fifth parameter; Visualizar opens
-// calque.controltramiteorpodatalaarbolesview, in no part.
+// the screen's record (calque.controltramiteorpodatalaarboles for parts 130, 367 and 483, in no part)
+// under its near name calque.ctorpodatalaarbolestortevio (part 184), with the callers' four
+// parameters; Visualizar opens calque.controltramiteorpodatalaarbolesview, in no part.
 using System;
 using System.Drawing.Printing;
 using System.Web;
@@ -2636,7 +2636,7 @@ namespace GeneXus.Programs.calque
       protected void S262( )
       {
          /* 'UPD' Routine */
-         CallWebObject(formatLink("calque.ctorpodatalaarbolestortevio.aspx")+"?"+UrlEncode(StringUtil.RTrim("UPD")) + "," + UrlEncode(StringUtil.RTrim(A7CveFteMT)) + "," + UrlEncode(StringUtil.RTrim(A217CveEntidadControl)) + "," + UrlEncode(""+A528ControlTramiteORId) + "," + UrlEncode(""+A1652ControlTramiteORSolicitudLandadorId));
+         CallWebObject(formatLink("calque.ctorpodatalaarbolestortevio.aspx")+"?"+UrlEncode(StringUtil.RTrim("UPD")) + "," + UrlEncode(StringUtil.RTrim(A7CveFteMT)) + "," + UrlEncode(StringUtil.RTrim(A217CveEntidadControl)) + "," + UrlEncode(""+A528ControlTramiteORId));
          context.wjLocDisableFrm = 1;
       }
 

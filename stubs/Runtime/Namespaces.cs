@@ -608,3 +608,6 @@ namespace GeneXus.Routing { internal static class NamespaceMarker { } }
 // Part 378's page names this class in a `using static` line and calls none of its members.
 namespace GeneXus.WebControls.SuperControls.css_class_preference_provider { public static class css_class_preference_provider_class { } }
 namespace GeneXus.Mail.Assembler { internal static class NamespaceMarker { } }
+namespace Artech.Procedure { internal static class NamespaceMarker { } }
+namespace Artech.Web { internal static class NamespaceMarker { } }
+namespace Artech.Xml { internal static class NamespaceMarker { } }

@@ -21,6 +21,10 @@ namespace GeneXus.Procedure
 		public IGxContext context;
 		public bool IsMain;
 
+		public GXProcedure( ) { }
+		/// <summary>A procedure made in its caller's context (part 408's constructors name this base).</summary>
+		public GXProcedure( IGxContext context ) { this.context = context; }
+
 		public virtual void initialize( ) { }
 		public virtual void cleanup( ) { }
 

@@ -13,6 +13,11 @@ namespace GeneXus.Application
 	{
 		public string Url = "";
 		public Object[] ReturnParms = new Object[0];
+		/// <summary>Where and how large the caller asks the window to open (no script here draws it so).</summary>
+		public int Position;
+		public int Height;
+		public int Width;
+		public int Autoresize;
 
 		/// <summary>The variables that the window's object gives back to the caller.</summary>
 		public void SetReturnParms( Object[] parms ) { ReturnParms = parms; }

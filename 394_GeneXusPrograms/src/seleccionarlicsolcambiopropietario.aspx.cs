@@ -12,8 +12,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Webservice;
-using GeneXus.Webservice.HttpHandlers;
-using GeneXus.Webservice.ServiceModel.WebServiceIntrospection;
 using GeneXus.XML;
 using GeneXus.XMLSerialize;
 using System.Web;

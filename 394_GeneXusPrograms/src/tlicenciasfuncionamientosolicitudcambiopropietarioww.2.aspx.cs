@@ -1,5 +1,4 @@
 using GeneXus.Http.Handler;
-using GeneXus.Http.Logging;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Http;
@@ -14,7 +13,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Diagnostics;
 using GeneXus.Management;
-using GeneXus.Constants;
 using GeneXus.Encryption;
 using System.Management;
 using GeneXus.Printer;

@@ -1,10 +1,9 @@
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Utils.Html;
+using GeneXus.Http;
 using GeneXus.Search;
 using GeneXus.Services;
-using GeneXus.Services.OpenAPI;
 namespace GeneXus.Programs
 {
 	public partial class tlicenciasfuncionamientosolicitudcambiopropietarioww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState

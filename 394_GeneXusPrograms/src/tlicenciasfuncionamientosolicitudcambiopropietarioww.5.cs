@@ -22,7 +22,7 @@ using GeneXus.Programs;
 using GeneXus.Programs.wwpbaseobjects;
 using System.Runtime;
 namespace GeneXus.Programs {
-public class tlicenciasfuncionamientosolicitudcambiopropietarioww : GXDataArea, System.Web.SessionState.IRequiresSessionState {
+public partial class tlicenciasfuncionamientosolicitudcambiopropietarioww : GXDataArea, System.Web.SessionState.IRequiresSessionState {
   protected void E45LF2()
   {
     // Re-entry guard. A second call in the same request returns at once, so filters, columns and

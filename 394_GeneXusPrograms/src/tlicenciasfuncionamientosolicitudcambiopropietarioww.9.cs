@@ -23,9 +23,7 @@
    using GeneXus.SD;
    using GeneXus.Data;
    using GeneXus.XMPP;
-   using GeneXus.GXDsApi;
    using GeneXus.Management;
-   using GxEv3Up14_MeetrikaVs3;
    using System.Security;
    public partial class tlicenciasfuncionamientosolicitudcambiopropietarioww : GXDataArea
    , System.Web.SessionState.IRequiresSessionState

@@ -52,6 +52,14 @@ namespace GeneXus.Http
 
 namespace GeneXus.Metadata
 {
+	// The mark that names a program's URL in its assembly (part 394's list carries one); nothing reads it.
+	[AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+	public class GXProgramAttribute : Attribute
+	{
+		public GXProgramAttribute( string name ) { Name = name; }
+		public string Name { get; }
+	}
+
 	public static partial class ClassLoader
 	{
 		/// <summary>The class of the program with this full name, made with these constructor arguments.</summary>

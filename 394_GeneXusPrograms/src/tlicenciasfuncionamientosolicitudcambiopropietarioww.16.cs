@@ -1035,6 +1035,18 @@ namespace GeneXus.Programs {
          cmbavDynamicfiltersoperator3.WebTags = "";
       }
 
+      /// <summary>The page's combos (no piece's initialize makes them).</summary>
+      protected override void createObjects( )
+      {
+         cmbavDynamicfiltersselector1 = new GXCombobox();
+         cmbavDynamicfiltersoperator1 = new GXCombobox();
+         cmbavDynamicfiltersselector2 = new GXCombobox();
+         cmbavDynamicfiltersoperator2 = new GXCombobox();
+         cmbavDynamicfiltersselector3 = new GXCombobox();
+         cmbavDynamicfiltersoperator3 = new GXCombobox();
+         cmbavAcciones = new GXCombobox();
+      }
+
       protected void init_default_properties( )
       {
          divLayoutmaintable_Internalname = "LAYOUTMAINTABLE";

@@ -5,8 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Web;
-using GeneXus.Application;
-using GeneXus.Programs;
+using OfficeOpenXml;
 using Xunit;
 
 namespace Program.Tests
@@ -93,6 +92,32 @@ namespace Program.Tests
 			Assert.Contains("ANA", lines[1]);
 			Assert.Contains("VENTA DEL NEGOCIO", lines[1]);
 			Assert.Contains("HERENCIA", lines[2]);
+		}
+
+		[Fact]
+		public void ExportButtonGivesTheSpreadsheetOfTheListedRows( )
+		{
+			Page page = web.Get(Url, SignedIn());
+			var form = Form(page);
+			form["_EventName"] = "E'DOEXPORT'.";
+			Page export = web.Post(Url, form, page);
+			Assert.Equal(302, export.Status);
+			string file = Directory.GetFiles(web.Root, "TLicenciasFuncionamientoSolicitudCambioPropietarioWWExport-*.xlsx").Single();
+			try
+			{
+				using ( var package = new ExcelPackage(new FileInfo(file)) )
+				{
+					ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+					string all = string.Join("|", sheet.Cells[sheet.Dimension.Address].Select(c => c.Text));
+					Assert.Contains("VENTA DEL NEGOCIO", all);
+					Assert.Contains("HERENCIA", all);
+					Assert.Contains("TIENDA LA LUZ", all);
+				}
+			}
+			finally
+			{
+				File.Delete(file);
+			}
 		}
 	}
 }

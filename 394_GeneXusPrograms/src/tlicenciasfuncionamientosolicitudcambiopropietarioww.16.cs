@@ -293,6 +293,13 @@ namespace GeneXus.Programs {
                   /* Execute user event: E28LF2 */
                   E28LF2 ();
                }
+               else if ( StringUtil.StrCmp(sEvt, "'DOEXPORT'") == 0 )
+               {
+                  context.wbHandled = 1;
+                  dynload_actions( ) ;
+                  /* Execute user event: E36LF2 */
+                  E36LF2 ();
+               }
                else if ( StringUtil.StrCmp(sEvt, "'DOEXPORTREPORT'") == 0 )
                {
                   context.wbHandled = 1;
@@ -417,6 +424,7 @@ namespace GeneXus.Programs {
             GxWebStd.gx_div_start( context, divLayoutmaintable_Internalname, 1, 0, "px", 0, "px", "Table", "left", "top", "", "", "div");
             context.WriteHtmlText( "<h1 class=\"TextBlockTitleWWP\">"+HttpUtility.HtmlEncode( Form.Caption)+"</h1>") ;
             GxWebStd.gx_div_start( context, divTableactions_Internalname, 1, 0, "px", 0, "px", "TableActions", "left", "top", "", "", "div");
+            context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\"E'DOEXPORT'.\" id=\"BTNEXPORT\" class=\"ButtonExcel\">"+HttpUtility.HtmlEncode( "Excel")+"</button>") ;
             context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\"E'DOEXPORTCSV'.\" id=\"BTNEXPORTCSV\" class=\"ButtonExcel\">"+HttpUtility.HtmlEncode( "CSV")+"</button>") ;
             context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\"E'DOEXPORTREPORT'.\" id=\"BTNEXPORTREPORT\" class=\"ButtonExcel\">"+HttpUtility.HtmlEncode( "PDF")+"</button>") ;
             GxWebStd.gx_div_end( context, "left", "top", "div");
@@ -680,6 +688,27 @@ namespace GeneXus.Programs {
          }
          sendrow_1402( ) ;
          GRID_nCurrentRecord = (long)(GRID_nCurrentRecord+1);
+      }
+
+      /// <summary>'DoExport': the spreadsheet export of the listed rows (the export procedure, in the
+      /// form of the twin lists' export event); the browser goes on to the file, or the export's
+      /// message is shown.</summary>
+      protected void E36LF2( )
+      {
+         /* 'DoExport' Routine */
+         S162 ();
+         if (returnInSub) return;
+         new tlicenciasfuncionamientosolicitudcambiopropietariowwexport(context ).execute( out  AV38ExcelFilename, out  AV39ErrorMessage) ;
+         if ( StringUtil.StrCmp(AV38ExcelFilename, "") != 0 )
+         {
+            CallWebObject(formatLink(AV38ExcelFilename) );
+            context.wjLocDisableFrm = 0;
+         }
+         else
+         {
+            GX_msglist.addItem(AV39ErrorMessage);
+         }
+         context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV10GridState", AV10GridState);
       }
 
       protected void S112( )

@@ -5,6 +5,8 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Web;
+using GeneXus.Host;
+using Newtonsoft.Json.Linq;
 using OfficeOpenXml;
 using Xunit;
 
@@ -118,6 +120,26 @@ namespace Program.Tests
 			{
 				File.Delete(file);
 			}
+		}
+
+		[Fact]
+		public void FilterDataServiceAnswersTheUsersAndTheNewOwnersWithTheirCounts( )
+		{
+			web.Sql("INSERT INTO TELICENCIASFUNCIONAMIENTOSOLICITUDCAMBIOPROPIETARIO (CveFteMT, LicenciasFuncionamientoSolCambioPropietarioId, LicenciasFuncionamientoId, LicenciasFuncionamientoSolCambioPropietarioUsuario, LicenciasFuncionamientoSolCambioPropietarioPersonaId) VALUES ('MT01', 9, 500, 'LUIS', 1)");
+			Page list = web.Get(Url, SignedIn());
+			Func<string, string, JObject> ask = ( ddo, search ) =>
+			{
+				string cookies = string.Join("; ", list.Cookies.Select(c => c.Key + "=" + c.Value));
+				byte[] body = Encoding.UTF8.GetBytes("{\"DDOName\":\"" + ddo + "\",\"SearchTxt\":\"" + search + "\",\"SearchTxtTo\":\"\"}");
+				Answer a = web.Worker.Process("POST", "/tlicenciasfuncionamientosolicitudcambiopropietariowwgetfilterdata.svc", "", new[] { new[] { "Host", "127.0.0.1" }, new[] { "Cookie", cookies }, new[] { "Content-Type", "application/json" }, new[] { "Content-Length", body.Length.ToString() } }, body);
+				Assert.Equal(200, a.Status);
+				return JObject.Parse(Encoding.UTF8.GetString(a.Body));
+			};
+			JObject users = ask("DDO_LICENCIASFUNCIONAMIENTOSOLCAMBIOPROPIETARIOUSUARIO", "");
+			Assert.Equal(new[] { "ANA", "LUIS" }, JArray.Parse((string)users["OptionsJson"]).ToObject<string[]>());
+			Assert.Equal(new[] { "1", "2" }, JArray.Parse((string)users["OptionIndexesJson"]).ToObject<string[]>());
+			JObject owners = ask("DDO_LICENCIASFUNCIONAMIENTOSOLCAMBIOPROPIETARIONOMBRECOMPLETO", "PED");
+			Assert.Equal(new[] { "PEDRO RUIZ" }, JArray.Parse((string)owners["OptionsJson"]).ToObject<string[]>());
 		}
 	}
 }

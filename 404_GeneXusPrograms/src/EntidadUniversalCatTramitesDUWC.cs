@@ -16,7 +16,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
-using GeneXus.Mail.Provider;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Search;

@@ -19,10 +19,10 @@ namespace GeneraBarCode39
             SaveTypes save = SaveTypes.PNG;
             genera.Encode(type, texto, Color.Black, Color.White, ancho, alto);
             Image img = genera.Encode(type, texto, Color.Black, Color.White, ancho, alto);
-            genera.SaveImage(ruta, save);
             // Plain concatenation, so path needs its own trailing separator; "C:\bc\" plus "A1"
             // gives "C:\bc\A1.png".
             string final = ruta + texto + ".png";
+            genera.SaveImage(final, save);
             return final;
         }
 

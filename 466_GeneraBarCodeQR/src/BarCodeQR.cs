@@ -8,7 +8,7 @@ namespace GeneraBarCodeQR
     {
         public static string BarCode(string texto)
         {
-            string test = Path.Combine("Certificados_llaves\\QR\\");
+            string test = Path.Combine("Certificados_llaves", "QR") + Path.DirectorySeparatorChar;
             string archivo = test + texto + ".png"; 
             string carpetaCompleta = Path.GetFullPath(test);
             string archivoCompleto = Path.GetFullPath(archivo);

@@ -1,5 +1,6 @@
 using System.Web;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs.calque
 {

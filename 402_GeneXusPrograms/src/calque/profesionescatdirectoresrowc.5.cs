@@ -6,7 +6,6 @@ using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Web.Security;
-using GeneXus.Web.WebComponent;
 using GeneXus.WebControls;
 using GeneXus.Data.NTier;
 using System.Xml.Serialization;

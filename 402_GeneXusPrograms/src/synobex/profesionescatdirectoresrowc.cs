@@ -2,7 +2,7 @@ using System;
 using GeneXus.Http;
 using GeneXus.Utils;
 
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class profesionescatdirectoresrowc : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -1,0 +1,32 @@
+using Xunit;
+
+namespace Program.Tests
+{
+	/// <summary>Part 402: the component calque.profesionescatdirectoresrowc (the responsible directors of a profession).</summary>
+	public class Part402Tests : IClassFixture<WebFixture>
+	{
+		private readonly WebFixture web;
+
+		public Part402Tests( WebFixture web )
+		{
+			this.web = web;
+			web.Sql("DELETE FROM CQCatDirectoresRO");
+			web.Sql("INSERT INTO CQCatDirectoresRO (CveFteMT, CatDirectoresROID, CatDirectoresROPersonaID, CatDirectoresRONombre, CatDirectoresROApellidoPaterno, CatDirectoresROApellidoMaterno, CatDirectoresRORFC, ProfesionesId, CatDirectoresROFolioCedula) VALUES ('CALQUE', 1, 11, 'Zoila', 'Ruiz', 'Mora', 'RUMZ800101AAA', 4, 'CED-1')");
+			web.Sql("INSERT INTO CQCatDirectoresRO (CveFteMT, CatDirectoresROID, CatDirectoresROPersonaID, CatDirectoresRONombre, CatDirectoresROApellidoPaterno, CatDirectoresROApellidoMaterno, CatDirectoresRORFC, ProfesionesId, CatDirectoresROFolioCedula) VALUES ('CALQUE', 2, 12, 'Alberto', 'Soto', 'Luna', 'SOLA700101BBB', 4, 'CED-2')");
+			web.Sql("INSERT INTO CQCatDirectoresRO (CveFteMT, CatDirectoresROID, CatDirectoresROPersonaID, CatDirectoresRONombre, CatDirectoresROApellidoPaterno, CatDirectoresROApellidoMaterno, CatDirectoresRORFC, ProfesionesId, CatDirectoresROFolioCedula) VALUES ('CALQUE', 3, 13, 'Beatriz', 'Vega', 'Rios', 'VERB600101CCC', 7, 'CED-3')");
+		}
+
+		[Fact]
+		public void OpensAtItsUrlListingTheProfessionsDirectorsByName( )
+		{
+			Page page = web.Get("calque.profesionescatdirectoresrowc.aspx?CALQUE,4");
+			Assert.Equal(200, page.Status);
+			int alberto = page.Html.IndexOf("Alberto");
+			int zoila = page.Html.IndexOf("Zoila");
+			Assert.True(alberto > 0 && zoila > alberto, "the profession's two directors, in the name's order");
+			Assert.Contains("RUMZ800101AAA", page.Html);
+			Assert.Contains("calque.catdirectoresroview.aspx?CALQUE,2,", page.Html);
+			Assert.DoesNotContain("Beatriz", page.Html);
+		}
+	}
+}

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Xunit;
 
 namespace Program.Tests
@@ -27,6 +28,44 @@ namespace Program.Tests
 			Assert.Contains("RUMZ800101AAA", page.Html);
 			Assert.Contains("calque.catdirectoresroview.aspx?CALQUE,2,", page.Html);
 			Assert.DoesNotContain("Beatriz", page.Html);
+		}
+
+		private const string Url = "calque.profesionescatdirectoresrowc.aspx?CALQUE,4";
+
+		[Fact]
+		public void TheNameColumnsDescendingOptionPostedReversesTheOrder( )
+		{
+			Page page = web.Get(Url);
+			var form = page.Form();
+			form["_GXUCEVENT"] = "DDO_CATDIRECTORESRONOMBRE.ONOPTIONCLICKED;DDO_CATDIRECTORESRONOMBRE_Activeeventkey=<#OrderDSC#>";
+			Page sorted = web.Post(Url, form, page);
+			Assert.True(sorted.Html.IndexOf(">Zoila<") < sorted.Html.IndexOf(">Alberto<"), "Zoila before Alberto");
+		}
+
+		[Theory]
+		[InlineData("0", "ALB", "Alberto", "Zoila")]
+		[InlineData("1", "OIL", "Zoila", "Alberto")]
+		[InlineData("0", "OIL", null, "Zoila")]
+		public void TheNameFilterRowNarrowsByItsOperator( string op, string name, string shown, string hidden )
+		{
+			Page page = web.Get(Url);
+			var form = page.Form();
+			form["vDYNAMICFILTERSOPERATOR1"] = op;
+			form["vCATDIRECTORESRONOMBRE1"] = name;
+			Page filtered = web.Post(Url, form, page);
+			Assert.Equal(200, filtered.Status);
+			if ( shown != null )
+				Assert.Contains(">" + shown + "<", filtered.Html);
+			Assert.DoesNotContain(">" + hidden + "<", filtered.Html);
+		}
+
+		[Fact]
+		public void APostWhoseSourceDoesNotMatchItsHashIsRefused( )
+		{
+			Page page = web.Get(Url);
+			var form = page.Form();
+			form["CVEFTEMT"] = "OTRA";
+			Assert.Equal(403, web.Post(Url, form, page).Status);
 		}
 	}
 }

@@ -528,20 +528,11 @@ namespace GeneXus.Programs.calque {
             if ( ! GxWebStd.gx_redirect( context) )
             {
                SendCloseFormHiddens( ) ;
-               GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV7CveFteMT", StringUtil.RTrim( wcpOAV7CveFteMT));
-               GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV8ProfesionesId", StringUtil.LTrim( StringUtil.NToC( (decimal)(wcpOAV8ProfesionesId), 8, 0, ".", "")));
-               GxWebStd.gx_hidden_field( context, sPrefix+"vORDEREDBY", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV15OrderedBy), 4, 0, ".", "")));
-               GxWebStd.gx_hidden_field( context, sPrefix+"vORDEREDDSC", StringUtil.BoolToStr( AV16OrderedDsc));
-               GxWebStd.gx_hidden_field( context, sPrefix+"vDYNAMICFILTERSENABLED2", StringUtil.BoolToStr( AV21DynamicFiltersEnabled2));
-               GxWebStd.gx_hidden_field( context, sPrefix+"vDYNAMICFILTERSENABLED3", StringUtil.BoolToStr( AV26DynamicFiltersEnabled3));
-               GxWebStd.gx_hidden_field( context, sPrefix+"GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
-               GxWebStd.gx_hidden_field( context, sPrefix+"GRID_nEOF", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nEOF), 1, 0, ".", "")));
-               GxWebStd.gx_hidden_field( context, sPrefix+"nRC_GXsfl_106", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_106_idx-1), 8, 0, ".", "")));
                forbiddenHiddens = new GXProperties();
                forbiddenHiddens.Add("hshsalt", sPrefix+"hsh"+"ProfesionesCatDirectoresROWC");
                forbiddenHiddens.Add("CveFteMT", StringUtil.RTrim( context.localUtil.Format( A7CveFteMT, "@!")));
                GxWebStd.gx_hidden_field( context, sPrefix+"hsh", GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
-               GxWebStd.gx_hidden_field( context, edtCveFteMT_Internalname, StringUtil.RTrim( A7CveFteMT));
+               GxWebStd.gx_hidden_field( context, sPrefix+"CVEFTEMT", StringUtil.RTrim( A7CveFteMT));
                WCParametersSet( ) ;
             }
          }
@@ -928,7 +919,6 @@ namespace GeneXus.Programs.calque {
          WBCell( A430CatDirectoresROFolioCedula, "") ;
          WBCell( context.localUtil.Format(A431CatDirectoresROFechaVigencia, "99/99/99"), "") ;
          WBCell( A441CatDirectoresRODireccion, "") ;
-         context.WriteHtmlText( "</tr>") ;
          GridContainer.AddRow(GridRow);
          nGXsfl_106_idx = ((subGrid_Islastpage==1)&&(nGXsfl_106_idx+1>subGrid_fnc_Recordsperpage( )) ? 1 : nGXsfl_106_idx+1);
          sGXsfl_106_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_106_idx), 4, 0), 4, "0");

@@ -1,3 +1,5 @@
+using GeneXus.Http;
+using GeneXus.Utils;
 namespace GeneXus.Programs.calque {
    public partial class catautorizacionww : GeneXus.Http.GXDataArea,
                                             System.Web.SessionState.IRequiresSessionState

@@ -75,7 +75,7 @@ namespace GeneXus.Programs.calque
          GXt_char3 = "Clave de Autorización: " + StringUtil.Str( (decimal)(A659CatAutorizacionId), 8, 0) + " de Registro Consultado";
          GXt_char6 = "DPY";
          GXt_char7 = "Registro Consultado";
-         new GeneXus.Programs.calque.registrobitacorae(context ).execute( ref  A7CveFteMT, "Calque", ref  GXt_int5, ref  GXt_char3, ref  GXt_char6, ref  A691CatAutorizacionDescripcion, ref  GXt_char7) ;
+         new GeneXus.Programs.calque.registrobitacorae(context ).execute(  A7CveFteMT, "Calque", ref  GXt_int5, ref  GXt_char3, ref  GXt_char6, ref  A691CatAutorizacionDescripcion, ref  GXt_char7) ;
       }
 
       protected void S272( )

@@ -15,7 +15,6 @@ using GeneXus.Encryption;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
 using Jayrock.Json;
-using GeneXus.Programs.tramitesdu;
 using GeneXus.Programs;
 namespace GeneXus.Programs.calque {
    public partial class catautorizacionww : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState

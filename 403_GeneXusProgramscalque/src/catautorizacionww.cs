@@ -22,15 +22,10 @@ namespace GeneXus.Programs.calque {
       /// filterable column. Names end in 1, 2 or 3 for the row, and each row's value must stay with
       /// that row's own operator and selector.
       /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV23DynamicFiltersOperator2 ;
-      private short AV29DynamicFiltersOperator3 ;
       /// <summary>
       /// Sort column code. The direction is kept apart in AV14OrderedDsc, so one sort choice spans
       /// both fields.
       /// </summary>
-      private short AV13OrderedBy ;
-      private short AV58ManageFiltersExecutionStep ;
       private short initialized ;
       private short gxajaxcallmode ;
       /// <summary>
@@ -69,18 +64,11 @@ namespace GeneXus.Programs.calque {
       /// because they start with their enabled flag. Entries 24 and 25 are the title filter text
       /// and its selected value. Keep the numbering in step when a filter is added.
       /// </summary>
-      private short AV149Calque_catautorizacionwwds_2_dynamicfiltersoperator1 ;
-      private short AV157Calque_catautorizacionwwds_10_dynamicfiltersoperator2 ;
-      private short AV165Calque_catautorizacionwwds_18_dynamicfiltersoperator3 ;
       private short AV133Ejercicio ;
       private short nGXWrapped ;
       private short subGrid_Backstyle ;
-      private int subGrid_Rows ;
       private int Gridpaginationbar_Rowsperpageselectedvalue ;
       private int nRC_GXsfl_145 ;
-      private int AV140CatAutorizacionNivel1 ;
-      private int AV142CatAutorizacionNivel2 ;
-      private int AV144CatAutorizacionNivel3 ;
       private int AV123CatTramitesDUId_Selected ;
       private int AV125CatAutorizacionId_Selected ;
       private int AV131CatAutorizacionNivel_Selected ;
@@ -104,9 +92,6 @@ namespace GeneXus.Programs.calque {
       private int subGrid_Islastpage ;
       private int GXPagingFrom2 ;
       private int GXPagingTo2 ;
-      private int AV152Calque_catautorizacionwwds_5_catautorizacionnivel1 ;
-      private int AV160Calque_catautorizacionwwds_13_catautorizacionnivel2 ;
-      private int AV168Calque_catautorizacionwwds_21_catautorizacionnivel3 ;
       private int AV97PageToGo ;
       private int imgAdddynamicfilters1_Visible ;
       private int imgRemovedynamicfilters1_Visible ;
@@ -144,11 +129,9 @@ namespace GeneXus.Programs.calque {
       /// Paging position and counts are long. H00653_AGRID_nRecordCount is named after
       /// GRID_nRecordCount and has the same long type.
       /// </summary>
-      private long GRID_nFirstRecordOnPage ;
       private long AV98GridCurrentPage ;
       private long AV99GridPageCount ;
       private long GRID_nCurrentRecord ;
-      private long GRID_nRecordCount ;
       private decimal AV136ValNum ;
       private string Gridpaginationbar_Selectedpage ;
       private string Ddo_cattramitesdudescripcion_Activeeventkey ;
@@ -170,25 +153,10 @@ namespace GeneXus.Programs.calque {
       /// Text filters for procedure, variant and approval description are strings. The level filter
       /// is an int (AV140, AV142, AV144). The final flag is a string per row.
       /// </summary>
-      private string AV104CatTramitesDUDescripcion1 ;
-      private string AV113CatTramitesDUVarianteDescripcion1 ;
-      private string AV114CatAutorizacionDescripcion1 ;
-      private string AV141CatAutorizacionEsDefinitiva1 ;
-      private string AV105CatTramitesDUDescripcion2 ;
-      private string AV115CatTramitesDUVarianteDescripcion2 ;
-      private string AV116CatAutorizacionDescripcion2 ;
-      private string AV143CatAutorizacionEsDefinitiva2 ;
-      private string AV106CatTramitesDUDescripcion3 ;
-      private string AV117CatTramitesDUVarianteDescripcion3 ;
-      private string AV118CatAutorizacionDescripcion3 ;
-      private string AV145CatAutorizacionEsDefinitiva3 ;
       /// <summary>
       /// Column title filter for the procedure description: typed text and the value picked from
       /// the list. They are copied into wwds entries 24 and 25.
       /// </summary>
-      private string AV80TFCatTramitesDUDescripcion ;
-      private string AV81TFCatTramitesDUDescripcion_Sel ;
-      private string AV173Pgmname ;
       private string sDynURL ;
       private string FormProcess ;
       private string bodyStyle ;
@@ -337,20 +305,6 @@ namespace GeneXus.Programs.calque {
       private string lV167Calque_catautorizacionwwds_20_cattramitesduvariantedescripcion3 ;
       private string lV169Calque_catautorizacionwwds_22_catautorizaciondescripcion3 ;
       private string lV171Calque_catautorizacionwwds_24_tfcattramitesdudescripcion ;
-      private string AV150Calque_catautorizacionwwds_3_cattramitesdudescripcion1 ;
-      private string AV151Calque_catautorizacionwwds_4_cattramitesduvariantedescripcion1 ;
-      private string AV153Calque_catautorizacionwwds_6_catautorizaciondescripcion1 ;
-      private string AV154Calque_catautorizacionwwds_7_catautorizacionesdefinitiva1 ;
-      private string AV158Calque_catautorizacionwwds_11_cattramitesdudescripcion2 ;
-      private string AV159Calque_catautorizacionwwds_12_cattramitesduvariantedescripcion2 ;
-      private string AV161Calque_catautorizacionwwds_14_catautorizaciondescripcion2 ;
-      private string AV162Calque_catautorizacionwwds_15_catautorizacionesdefinitiva2 ;
-      private string AV166Calque_catautorizacionwwds_19_cattramitesdudescripcion3 ;
-      private string AV167Calque_catautorizacionwwds_20_cattramitesduvariantedescripcion3 ;
-      private string AV169Calque_catautorizacionwwds_22_catautorizaciondescripcion3 ;
-      private string AV170Calque_catautorizacionwwds_23_catautorizacionesdefinitiva3 ;
-      private string AV172Calque_catautorizacionwwds_25_tfcattramitesdudescripcion_sel ;
-      private string AV171Calque_catautorizacionwwds_24_tfcattramitesdudescripcion ;
       private string edtavCattramitesdudescripcion1_Internalname ;
       private string edtavCattramitesduvariantedescripcion1_Internalname ;
       private string edtavCatautorizacionnivel1_Internalname ;
@@ -471,15 +425,10 @@ namespace GeneXus.Programs.calque {
       private DateTime A474CatTramitesDUVarVersionVigFinFecha ;
       private DateTime A660CatAutorizacionFechaRegistro ;
       private bool entryPointCalled ;
-      private bool AV14OrderedDsc ;
       /// <summary>
       /// Only the second and third filter rows have an enabled flag. The first row has none, so it
       /// is not switched on or off by a flag.
       /// </summary>
-      private bool AV21DynamicFiltersEnabled2 ;
-      private bool AV27DynamicFiltersEnabled3 ;
-      private bool AV34DynamicFiltersIgnoreFirst ;
-      private bool AV33DynamicFiltersRemoving ;
       private bool toggleJsOutput ;
       private bool Gridpaginationbar_Showfirst ;
       private bool Gridpaginationbar_Showprevious ;
@@ -501,8 +450,6 @@ namespace GeneXus.Programs.calque {
       private bool n461CatTramitesDUDescripcion ;
       private bool n472CatTramitesDUVarianteVersionId ;
       private bool gxdyncontrolsrefreshing ;
-      private bool AV155Calque_catautorizacionwwds_8_dynamicfiltersenabled2 ;
-      private bool AV163Calque_catautorizacionwwds_16_dynamicfiltersenabled3 ;
       private bool returnInSub ;
       private bool gx_refresh_fired ;
       private bool AV132TempBoolean ;
@@ -511,13 +458,6 @@ namespace GeneXus.Programs.calque {
       private string AV57ManageFiltersXml ;
       private string AV44UserCustomValue ;
       private string AV135ValTextL ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV22DynamicFiltersSelector2 ;
-      private string AV28DynamicFiltersSelector3 ;
-      private string AV95Grid_InternalName ;
-      private string AV148Calque_catautorizacionwwds_1_dynamicfiltersselector1 ;
-      private string AV156Calque_catautorizacionwwds_9_dynamicfiltersselector2 ;
-      private string AV164Calque_catautorizacionwwds_17_dynamicfiltersselector3 ;
       private string AV35ExcelFilename ;
       private string AV36ErrorMessage ;
       /// <summary>
@@ -535,7 +475,7 @@ namespace GeneXus.Programs.calque {
       private GXUserControl ucDvelop_confirmpanel_subirnivel ;
       private GXUserControl ucDvelop_confirmpanel_definitiva ;
       private GXUserControl ucDdo_managefilters ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
       /// <summary>
       /// Column buffers for the H00652 read, one array per column, in the same order as the A
@@ -574,12 +514,10 @@ namespace GeneXus.Programs.calque {
       private SdtWWPContext AV6WWPContext ;
       private SdtWWPTransactionContext AV8TrnContext ;
       private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV56ManageFiltersData ;
-      private SdtWWPGridState AV10GridState ;
       private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV79CatTramitesDUDescripcionTitleFilterData ;
       private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> GXt_objcol_SdtDVB_SDTDropDownOptionsData_Item4 ;
       private SdtWWPGridState_FilterValue AV11GridStateFilterValue ;
       private SdtWWPGridState_DynamicFilter AV12GridStateDynamicFilter ;
-      private SdtWWPColumnsSelector AV49ColumnsSelector ;
       private SdtWWPColumnsSelector AV50ColumnsSelectorAux ;
       private SdtDVB_SDTDropDownOptionsTitleSettingsIcons AV96DDO_TitleSettingsIcons ;
       private SdtDVB_SDTDropDownOptionsTitleSettingsIcons GXt_SdtDVB_SDTDropDownOptionsTitleSettingsIcons1 ;

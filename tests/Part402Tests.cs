@@ -40,6 +40,8 @@ namespace Program.Tests
 			form["_GXUCEVENT"] = "DDO_CATDIRECTORESRONOMBRE.ONOPTIONCLICKED;DDO_CATDIRECTORESRONOMBRE_Activeeventkey=<#OrderDSC#>";
 			Page sorted = web.Post(Url, form, page);
 			Assert.True(sorted.Html.IndexOf(">Zoila<") < sorted.Html.IndexOf(">Alberto<"), "Zoila before Alberto");
+			Page again = web.Post(Url, sorted.Form(), sorted);
+			Assert.True(again.Html.IndexOf(">Zoila<") < again.Html.IndexOf(">Alberto<"), "the order kept on the next post");
 		}
 
 		[Theory]

@@ -396,6 +396,14 @@ namespace GeneXus.Programs.calque {
       {
          if ( (0==context.wbHandled) && ! GetJustCreated( ) && ! ( context.WillRedirect( ) || ( context.nUserReturn == 1 ) ) && ! wbErr && ( GxWebError == 0 ) && ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) )
          {
+            /* The order and the filter rows' flags that the page's script carries into an event, read back from their hidden fields. */
+            if ( ! String.IsNullOrEmpty(cgiGet( sPrefix+"vORDEREDBY")) )
+            {
+               AV15OrderedBy = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vORDEREDBY"), ".", ","));
+               AV16OrderedDsc = StringUtil.StrToBool( cgiGet( sPrefix+"vORDEREDDSC"));
+            }
+            AV21DynamicFiltersEnabled2 = StringUtil.StrToBool( cgiGet( sPrefix+"vDYNAMICFILTERSENABLED2"));
+            AV26DynamicFiltersEnabled3 = StringUtil.StrToBool( cgiGet( sPrefix+"vDYNAMICFILTERSENABLED3"));
             sEvt = cgiGet( "_EventName");
             if ( StringUtil.Len( sEvt) > 0 )
             {

@@ -611,3 +611,6 @@ namespace GeneXus.Mail.Assembler { internal static class NamespaceMarker { } }
 namespace Artech.Procedure { internal static class NamespaceMarker { } }
 namespace Artech.Web { internal static class NamespaceMarker { } }
 namespace Artech.Xml { internal static class NamespaceMarker { } }
+namespace GeneXus.Data.Cursors { internal static class NamespaceMarker { } }
+namespace GxNet { internal static class NamespaceMarker { } }
+namespace GeneXus.Machines { internal static class NamespaceMarker { } }

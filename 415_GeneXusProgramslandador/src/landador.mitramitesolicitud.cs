@@ -1,9 +1,5 @@
 namespace GeneXus.Programs.landador {
    using System;
-   using Artech.Data;
-   using Artech.Data.Common;
-   using System.Drawing.Printing;
-   using Artech.Common.Diagnostics;
    using GeneXus.Cache;
    using GeneXus.Configuration;
    using GeneXus.Files;
@@ -11,7 +7,6 @@ namespace GeneXus.Programs.landador {
    using GeneXus.Http;
    using GeneXus.Http.Client;
    using GeneXus.Mail;
-   using GeneXus.Network;
    using GeneXus.Procedure;
    using GeneXus.Reorg;
    using GeneXus.Resources;

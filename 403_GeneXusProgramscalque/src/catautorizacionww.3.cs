@@ -84,7 +84,7 @@ namespace GeneXus.Programs.calque
          returnInSub = false;
          // The first argument selects the mode ("UPD" here, "DLT" for delete). The key follows in
          // the same order as on the view link, with no trailing argument.
-         CallWebObject(formatLink("calque.catautorizacion.aspx") + "?" + UrlEncode(StringUtil.RTrim("UPD")) + "," + UrlEncode(StringUtil.RTrim(A7CveFteMT)) + "," + UrlEncode(StringUtil.RTrim(context.localUtil.Format( (decimal)(A459CatTramitesDUId), "ZZZZZZZ9"))) + "," + UrlEncode(StringUtil.RTrim(context.localUtil.Format( (decimal)(A460CatTramitesDUVarianteID), "ZZ9"))) + "," + UrlEncode(StringUtil.RTrim(context.localUtil.Format( (decimal)(A659CatAutorizacionId), "ZZZZZZZ9")))) ;
+         CallWebObject(formatLink("calque.catautorizaciontramite.aspx") + "?" + UrlEncode(StringUtil.RTrim("UPD")) + "," + UrlEncode(StringUtil.RTrim(A7CveFteMT)) + "," + UrlEncode(StringUtil.RTrim(context.localUtil.Format( (decimal)(A459CatTramitesDUId), "ZZZZZZZ9"))) + "," + UrlEncode(StringUtil.RTrim(context.localUtil.Format( (decimal)(A460CatTramitesDUVarianteID), "ZZ9"))) + "," + UrlEncode(StringUtil.RTrim(context.localUtil.Format( (decimal)(A659CatAutorizacionId), "ZZZZZZZ9")))) ;
          context.wjLocDisableFrm = 1;
       }
 
@@ -92,7 +92,7 @@ namespace GeneXus.Programs.calque
       {
          /* 'DODELETE' Routine */
          returnInSub = false;
-         CallWebObject(formatLink("calque.catautorizacion.aspx") + "?" + UrlEncode(StringUtil.RTrim("DLT")) + "," + UrlEncode(StringUtil.RTrim(A7CveFteMT)) + "," + UrlEncode(StringUtil.RTrim(context.localUtil.Format( (decimal)(A459CatTramitesDUId), "ZZZZZZZ9"))) + "," + UrlEncode(StringUtil.RTrim(context.localUtil.Format( (decimal)(A460CatTramitesDUVarianteID), "ZZ9"))) + "," + UrlEncode(StringUtil.RTrim(context.localUtil.Format( (decimal)(A659CatAutorizacionId), "ZZZZZZZ9")))) ;
+         CallWebObject(formatLink("calque.catautorizaciontramite.aspx") + "?" + UrlEncode(StringUtil.RTrim("DLT")) + "," + UrlEncode(StringUtil.RTrim(A7CveFteMT)) + "," + UrlEncode(StringUtil.RTrim(context.localUtil.Format( (decimal)(A459CatTramitesDUId), "ZZZZZZZ9"))) + "," + UrlEncode(StringUtil.RTrim(context.localUtil.Format( (decimal)(A460CatTramitesDUVarianteID), "ZZ9"))) + "," + UrlEncode(StringUtil.RTrim(context.localUtil.Format( (decimal)(A659CatAutorizacionId), "ZZZZZZZ9")))) ;
          context.wjLocDisableFrm = 1;
       }
 

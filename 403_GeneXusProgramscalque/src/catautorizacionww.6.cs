@@ -809,7 +809,7 @@ namespace GeneXus.Programs.calque {
             }
          }
          WBCell( cmbCatAutorizacionEsDefinitiva.Visible, sEsDefinitiva, "left") ;
-         context.WriteHtmlText( "</tr>") ;
+         /* The grid ends the row (with the row's hidden fields) as it adds it. */
          GridContainer.AddRow(GridRow);
          nGXsfl_145_idx = (int)(nGXsfl_145_idx+1);
          sGXsfl_145_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_145_idx), 4, 0), 4, "0");

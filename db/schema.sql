@@ -3214,3 +3214,7 @@ ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoAltaFecha] DATETIME;
 ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoAltaUsuario] NCHAR(8);
 ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoOpcionesCumplimientoSiNo] NCHAR(1);
 ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoUltimaOpcion] SMALLINT;
+-- Parts 413 and 430 (the requisites' filter data): an obligation's requisites with their
+-- description, under the name part 413's cursors read; the requisite's key and explanation under
+-- the names that part 430's cursors and part 503's export read.
+CREATE VIEW [DET_MIOBLIGACIONREQUISITOS] AS SELECT M.*, R.[RequisitosDescripcion] FROM [KUMIOBLIGACIONREQUISITO] M LEFT JOIN [CQRequisito] R ON R.[CveFteMT] = M.[CveFteMT] AND R.[RequisitosId] = M.[RequisitosId];

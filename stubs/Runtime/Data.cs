@@ -74,6 +74,8 @@ namespace GeneXus.Data
 		static readonly Regex Today = new Regex(@"CONVERT\s*\(\s*DATE\s*,\s*GETDATE\s*\(\s*\)\s*\)", RegexOptions.IgnoreCase);
 		// A number as fixed text (CONVERT( char(16), CAST(@x AS decimal(16,0))), part 093; of a column, part 337): SQLite compares text without the padding.
 		static readonly Regex NumberAsChar = new Regex(@"CONVERT\s*\(\s*n?char\s*\(\s*\d+\s*\)\s*,\s*(CAST\s*\(\s*(?:@\w+|\w+\.\[\w+\])\s+AS\s+decimal\s*\(\s*\d+\s*,\s*\d+\s*\)\s*\))\s*\)", RegexOptions.IgnoreCase);
+		// A parameter tested for the empty date (@x = CONVERT( DATETIME, '17530101', 112 ), part 413's filter data): the parameters store it as NULL.
+		static readonly Regex EmptyDateTest = new Regex(@"(@\w+)\s*=\s*CONVERT\s*\(\s*DATETIME\s*,\s*'17530101'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
 		// A fixed date (CONVERT( DATETIME, '17530101', 112 ), part 213's insert): as text, the empty date 1753-01-01 as NULL, as the parameters store it.
 		static readonly Regex FixedDate = new Regex(@"CONVERT\s*\(\s*DATETIME\s*,\s*'(\d{4})(\d{2})(\d{2})'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
 		static readonly Regex ConvertValue = new Regex(@"CONVERT\s*\(\s*(INT|SMALLINT|BIGINT|BIT)\s*,\s*([^(),]+?)\s*\)", RegexOptions.IgnoreCase);
@@ -89,6 +91,7 @@ namespace GeneXus.Data
 			sql = Hints.Replace(sql, "");
 			sql = Today.Replace(sql, "date('now', 'localtime')");
 			sql = NumberAsChar.Replace(sql, "CAST($1 AS TEXT)");
+			sql = EmptyDateTest.Replace(sql, "$1 IS NULL");
 			sql = FixedDate.Replace(sql, m => m.Value.Contains("17530101") ? "NULL" : "'" + m.Groups[1].Value + "-" + m.Groups[2].Value + "-" + m.Groups[3].Value + "'");
 			sql = ConvertValue.Replace(sql, "CAST($2 AS $1)");
 			sql = EmptyBinary.Replace(sql, "X''");

@@ -3218,3 +3218,5 @@ ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoUltimaOpcion] SMALLINT;
 -- description, under the name part 413's cursors read; the requisite's key and explanation under
 -- the names that part 430's cursors and part 503's export read.
 CREATE VIEW [DET_MIOBLIGACIONREQUISITOS] AS SELECT M.*, R.[RequisitosDescripcion] FROM [KUMIOBLIGACIONREQUISITO] M LEFT JOIN [CQRequisito] R ON R.[CveFteMT] = M.[CveFteMT] AND R.[RequisitosId] = M.[RequisitosId];
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitosClave] NCHAR(10) GENERATED ALWAYS AS ([RequisitoClave]) VIRTUAL;
+ALTER TABLE [CQRequisito] ADD COLUMN [RequisitosExplicacion] NVARCHAR(500) GENERATED ALWAYS AS ([RequisitoExplicacion]) VIRTUAL;

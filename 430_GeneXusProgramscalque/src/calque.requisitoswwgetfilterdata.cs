@@ -944,7 +944,7 @@ namespace GeneXus.Programs.calque {
    /// Defines the three cursors, one per column. Indexes 0, 1 and 2 are the ones used by execute,
    /// readNext and close in the procedure.
    /// </summary>
-   public class requisitoswwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class requisitoswwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {

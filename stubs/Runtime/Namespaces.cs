@@ -10,6 +10,7 @@ namespace GeneXus.Artech.ServiceRepresentation { internal static class Namespace
 namespace GeneXus.Data.PDO { internal static class NamespaceMarker { } }
 namespace GeneXus.Controls.WebFormAlias { internal static class NamespaceMarker { } }
 namespace GeneXus.QueryHandling { internal static class NamespaceMarker { } }
+namespace GeneXus.QueryConstants { internal static class NamespaceMarker { } }
 namespace reg2020 { internal static class NamespaceMarker { } }
 namespace GeneXus.Webservices { internal static class NamespaceMarker { } }
 namespace GeneXus.XMLSerializable { internal static class NamespaceMarker { } }

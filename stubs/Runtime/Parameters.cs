@@ -6,7 +6,7 @@ using System;
 namespace GeneXus.Data
 {
 	/// <summary>The types of a cursor parameter, as the cursors name them.</summary>
-	public enum GXType { Int16, Int32, Int64, Number, Decimal, Boolean, Char, NChar, VarChar, NVarChar, LongVarChar, NClob, Date, DateTime, DateTime2, Blob }
+	public enum GXType { Int16, Int32, Int64, Number, Decimal, Boolean, Char, NChar, VarChar, NVarChar, LongVarChar, NClob, Date, DateTime, DateTime2, Blob, Object }
 }
 
 namespace GeneXus.Data.NTier

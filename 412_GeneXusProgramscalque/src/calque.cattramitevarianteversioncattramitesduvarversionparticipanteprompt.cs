@@ -3,7 +3,6 @@ namespace GeneXus.Programs.calque {
    using System.Drawing.Printing;
    using GeneXus;
    using GeneXus.Application;
-   using GeneXus.Cond;
    using GeneXus.Data;
    using GeneXus.Data.ADO;
    using GeneXus.Data.NTier;
@@ -17,7 +16,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Utils;
    using GeneXus.Web;
    using GeneXus.Web.Controls;
-   using GeneXus.Web.PP;
    using GeneXus.WebControls;
    using GeneXus.Programs;
    using GeneXus.Programs.wwpbaseobjects;

@@ -21,17 +21,13 @@ using GeneXus.WebControls;
 using GeneXus.WebSockets;
 using GeneXus.Windows;
 using GeneXus.XML;
-using com.catastro.dro;
-using com.catastro.wwpbaseobjects;
-using com.genexus;
-using com.genexus.webpanels;
 namespace GeneXus.Programs.calque {
    public partial class cattramitevarianteversioncattramitesduvarversionparticipanteprompt : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Returning true lets this page handle AJAX events.
       /// </summary>
-      protected override bool SupportAjaxEvent( )
+      public override bool SupportAjaxEvent( )
       {
          return true ;
       }

@@ -50,5 +50,22 @@ namespace Program.Tests
 			form["DDO_CONTROLTRAMITEORREQUISITOOBSERVACIONES_Activeeventkey"] = "<#OrderDSC#>";
 			Assert.Equal(new[] { "SIN FIRMA", "ORIGINAL" }, Column(web.Post(Url, form, first), "CONTROLTRAMITEORREQUISITOOBSERVACIONES"));
 		}
+
+		[Fact]
+		public void RemovingTheFirstFilterRowMovesTheSecondUp( )
+		{
+			Page first = web.Get(Url);
+			Dictionary<string, string> form = first.Form();
+			form["_EventName"] = "E'ADDDYNAMICFILTERS1'.";
+			Page added = web.Post(Url, form, first);
+			Assert.Equal("true", added.Field("vDYNAMICFILTERSENABLED2"));
+			form = added.Form();
+			form["vCONTROLTRAMITEORREQUISITOESTATUS1"] = "P";
+			form["vCONTROLTRAMITEORREQUISITOESTATUS2"] = "V";
+			form["_EventName"] = "E'REMOVEDYNAMICFILTERS1'.";
+			Page removed = web.Post(Url, form, added);
+			Assert.Equal("false", removed.Field("vDYNAMICFILTERSENABLED2"));
+			Assert.Equal(new[] { "2" }, Column(removed, "CONTROLTRAMITEORREQUISITOID"));
+		}
 	}
 }

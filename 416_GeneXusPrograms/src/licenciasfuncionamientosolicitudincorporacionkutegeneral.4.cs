@@ -1,5 +1,4 @@
 using GeneXus.Builder;
-using GeneXus.Cache.SQLCache;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Encryption;
@@ -16,7 +15,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebNotifications;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;

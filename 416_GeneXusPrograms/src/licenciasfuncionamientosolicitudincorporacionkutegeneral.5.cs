@@ -11,7 +11,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
-using GeneXus.Mail.Helpers;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Programs.wwpbaseobjects;
@@ -23,7 +22,6 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.XML;
-using GeneXus.XML.Xsl;
 using GxClasses.Web;
 namespace GeneXus.Programs
 {

@@ -2,7 +2,6 @@ using System.Drawing.Printing;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Programs.userparmdefaultobj;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Http.Server;

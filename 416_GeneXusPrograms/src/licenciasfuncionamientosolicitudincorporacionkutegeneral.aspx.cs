@@ -7,7 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web.Notifications.HttpHandler;
 using System.Web.UI;
 
 namespace GeneXus.Programs

@@ -24,7 +24,6 @@ using GeneXus.WebControls;
 using GeneXus.WebComponents;
 using GeneXus.XML;
 using GeneXus.Services;
-using GeneXus.Deploy.AzureFunctions.HttpHandler;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.Security;

@@ -10,6 +10,7 @@ using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Http;
 using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

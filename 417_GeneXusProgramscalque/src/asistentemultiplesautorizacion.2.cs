@@ -623,8 +623,8 @@ namespace GeneXus.Programs.calque {
          GridCell( "left", edtControlTramiteORSolicitanteNombreCompleto_Internalname, A521ControlTramiteORSolicitanteNombreCompleto, StringUtil.RTrim( context.localUtil.Format( A521ControlTramiteORSolicitanteNombreCompleto, "@!"))) ;
          sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( A782ControlTramiteORCroquisImage)) ? A40000ControlTramiteORCroquisImage_GXI : context.PathToRelativeUrl( A782ControlTramiteORCroquisImage));
          context.WriteHtmlText( "<td valign=\"middle\" align=\"center\">"+(String.IsNullOrEmpty(StringUtil.RTrim( sImgUrl)) ? "" : "<img src=\""+HttpUtility.HtmlAttributeEncode( sImgUrl)+"\" class=\"ImageAttribute\" alt=\"\"/>")+"<input type=\"hidden\" name=\""+edtControlTramiteORCroquisImage_Internalname+"\" value=\""+HttpUtility.HtmlAttributeEncode( A782ControlTramiteORCroquisImage)+"\"/><input type=\"hidden\" name=\""+edtControlTramiteORCroquisImage_Internalname+"_GXI\" value=\""+HttpUtility.HtmlAttributeEncode( A40000ControlTramiteORCroquisImage_GXI)+"\"/></td>") ;
+         /* The grid closes the row */
          GridContainer.AddRow(GridRow);
-         context.WriteHtmlText( "</tr>") ;
          nGXsfl_15_idx = (int)(nGXsfl_15_idx+1);
          sGXsfl_15_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_15_idx), 4, 0), 4, "0");
          SubsflControlProps_152( ) ;

@@ -5,7 +5,6 @@ using GeneXus.Configuration;
 using GeneXus.Utils;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Random;
 using GeneXus.Application;
 using GeneXus.Programs;
 namespace GeneXus.Programs.calque {

@@ -51,6 +51,17 @@ namespace GeneXus.Programs.calque {
 			executePrivate();
 		}
 
+		/// <summary>The cancellation assistant (part 425) calls it without the last number.</summary>
+		public void execute( string aP0_CveFteMT ,
+							 string aP1_CveEntidadControl ,
+							 int aP2_ControlTramiteORId ,
+							 string aP3_ControlTramiteORCancelaObservaciones ,
+							 string aP4_ControlTramiteORCancelaUsuario ,
+							 DateTime aP5_ControlTramiteORCancelaFecha )
+		{
+			execute(aP0_CveFteMT, aP1_CveEntidadControl, aP2_ControlTramiteORId, aP3_ControlTramiteORCancelaObservaciones, aP4_ControlTramiteORCancelaUsuario, aP5_ControlTramiteORCancelaFecha, 0);
+		}
+
 		void executePrivate( )
 		{
 			AV12ControlTramiteOREstatus = "CA";

@@ -12,7 +12,6 @@ using GeneXus.Mail;
 using GeneXus.Mime;
 using GeneXus.Procedure;
 using GeneXus.Security;
-using GeneXus.Http.HttpComponents;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Programs;

@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Utils;
+using GeneXus.Http;
 namespace GeneXus.Programs.calque {
    public partial class cattramitesdufirmantewc : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -856,7 +856,7 @@ namespace GeneXus.Programs.calque {
          WBCell( A862CatTramitesDUFirmantePuesto) ;
          cmbCatTramitesDUFirmanteEstatus.CurrentValue = StringUtil.RTrim( A863CatTramitesDUFirmanteEstatus);
          WBCell( ItemText( cmbCatTramitesDUFirmanteEstatus, A863CatTramitesDUFirmanteEstatus)) ;
-         context.WriteHtmlText( "</tr>") ;
+         /* The grid closes the row. */
          GridContainer.AddRow(GridRow);
          nGXsfl_124_idx = (int)(nGXsfl_124_idx+1);
          sGXsfl_124_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_124_idx), 4, 0), 4, "0");

@@ -615,3 +615,5 @@ namespace Artech.Xml { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.Cursors { internal static class NamespaceMarker { } }
 namespace GxNet { internal static class NamespaceMarker { } }
 namespace GeneXus.Machines { internal static class NamespaceMarker { } }
+namespace GeneXus.Db.Tables { internal static class NamespaceMarker { } }
+namespace GeneXus.Storage.GXServices { internal static class NamespaceMarker { } }

@@ -30,7 +30,7 @@ namespace Program.Tests
 		private Page Clean( Page page, string ddo ) => Raise(page, "DDO_" + ddo + ".ONOPTIONCLICKED;DDO_" + ddo + "_Activeeventkey=<#Filter#>;DDO_" + ddo + "_Filteredtext_get=;DDO_" + ddo + "_Filteredtextto_get=;DDO_" + ddo + "_Selectedvalue_get=");
 
 		/// <summary>The first view keeps to the files added today at this time (the filters' initial values); both cleaned, the record's files show.</summary>
-		private Page Cleaned( ) => Clean(Clean(web.Get(Url), "CONTROLTRAMITEOREXPEDIENTEALTAFECHA"), "CONTROLTRAMITEOREXPEDIENTEALTAHORA");
+		private Page Cleaned( Page signedIn = null ) => Clean(Clean(web.Get(Url, signedIn), "CONTROLTRAMITEOREXPEDIENTEALTAFECHA"), "CONTROLTRAMITEOREXPEDIENTEALTAHORA");
 
 		private static List<string> Files( Page page )
 		{
@@ -62,6 +62,13 @@ namespace Program.Tests
 			Assert.Equal(new[] { "plano.dwg", "escritura.pdf" }, Files(ordered));
 			Page filtered = Raise(ordered, "DDO_CONTROLTRAMITEOREXPEDIENTEALTAUSUARIO.ONOPTIONCLICKED;DDO_CONTROLTRAMITEOREXPEDIENTEALTAUSUARIO_Activeeventkey=<#Filter#>;DDO_CONTROLTRAMITEOREXPEDIENTEALTAUSUARIO_Filteredtext_get=JP;DDO_CONTROLTRAMITEOREXPEDIENTEALTAUSUARIO_Selectedvalue_get=");
 			Assert.Equal(new[] { "escritura.pdf" }, Files(filtered));
+		}
+
+		[Fact]
+		public void ASignedInUserKeepsToTheFilesHeAdded( )
+		{
+			Page page = Cleaned(new Page { Cookies = { ["MT_User"] = "MLOPEZ", ["MT_Fuente"] = "MT01" } });
+			Assert.Equal(new[] { "plano.dwg" }, Files(page));
 		}
 
 		[Fact]

@@ -35,3 +35,19 @@ namespace GeneXus.Utils
 		public GxSilentTrnSdt( IGxContext context ) : base(context) { }
 	}
 }
+
+namespace GeneXus.Utils
+{
+	/// <summary>The rows of a business component's second level (part 422's requirements); Item(i) counts from 1.</summary>
+	public partial class GXBCLevelCollection<T> : GXBCCollection<T>
+	{
+		public GXBCLevelCollection( ) { }
+		public GXBCLevelCollection( GeneXus.Application.IGxContext context, string type, string ns ) : base(context, type, ns) { }
+
+		/// <summary>All rows taken out (the component refills the level on a load).</summary>
+		public void ClearCollection( ) => Clear();
+
+		/// <summary>The i-th row (from 1) taken out, once the component has deleted it.</summary>
+		public void RemoveElement( int i ) => RemoveItem(i);
+	}
+}

@@ -11,7 +11,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using GxWebSearch;
 using System.Web.Services.Protocols;
 using System.Security.Principal;
 namespace GeneXus.Programs.calque {

@@ -12,8 +12,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.Programs.calque.common;
-using GeneXus.Programs.common;
 using GeneXus.Programs.calque;
 using GeneXus.Base;
 

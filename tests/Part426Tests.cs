@@ -109,6 +109,23 @@ namespace Program.Tests
 		}
 
 		[Fact]
+		public void ColumnsSelectorHidesAColumnAndTheUserKeepsTheChoice( )
+		{
+			string[] columns = { "CveFteMT", "CatTramitesDUId", "CatTramitesDUDescripcion", "CatTramitesDUVarianteID", "CatTramitesDUVarianteDescripcion", "CatTramitesDUVarianteVersionId", "CatTramitesDUVarianteVersionAltaFecha", "CatTramitesDUVarVersionDatoCalculo", "CatTramitesDUVarVersionNumeroUMAS", "CatTramitesDUVarVersionMontoFijo", "CatTramitesDUVarVersionMontoVariable", "CatTramitesDUVarVersionVigIniFecha", "CatTramitesDUVarVersionVigFinFecha", "CatTramitesDUVarVersionClaveCatastralSiNo", "CatTramitesDUVarVersionUltimoRequisito", "CatTramiteVarianteVersionUltimoParticipante" };
+			Page list = web.Get(Url);
+			Dictionary<string, string> form = list.Form();
+			form["DDO_GRIDCOLUMNSSELECTOR_Columnsselectorvalues"] = "{\"Columns\":[" + string.Join(",", columns.Select(c => "{\"ColumnName\":\"" + c + "\",\"DisplayName\":\"" + c + "\",\"IsVisible\":" + (c == "CatTramitesDUVarVersionMontoFijo" ? "false" : "true") + "}")) + "]}";
+			form["_EventName"] = "EDDO_GRIDCOLUMNSSELECTOR.ONCOLUMNSCHANGED.";
+			Page chosen = web.Post(Url, form, list);
+			Assert.Empty(Column(chosen, "CATTRAMITESDUVARVERSIONMONTOFIJO"));
+			Assert.Equal(new[] { "1", "2", "3" }, Versions(chosen));
+			Page again = web.Get(Url, chosen);
+			Assert.Empty(Column(again, "CATTRAMITESDUVARVERSIONMONTOFIJO"));
+			Assert.DoesNotContain("<th>Monto Fijo</th>", again.Html);
+			Assert.Equal(3, Column(again, "CATTRAMITESDUVARVERSIONMONTOVARIABLE").Length);
+		}
+
+		[Fact]
 		public void RowActionsAndInsertOpenTheVersionTransaction( )
 		{
 			Page list = web.Get(Url);

@@ -2,15 +2,16 @@
 // the members its pieces call and none holds. Its entry (webExecute with the three parameters), its start
 // (the Start event E113O2, then the pieces' STRUP3O0 and the page's state a post carries back), the event
 // dispatch, the events (Refresh E123O2, Grid.Load E133O2, the paging bar E143O2/E153O2, the seven column
-// menus' order and filter E163O2-E223O2, the manage-filters' clean E233O2, insert E243O2 and the row
-// actions E253O2 on part 313's transaction calque.cattramitevarianteversion), the grid's refresh RF3O2, its
-// rows and the markup. Written from the pieces' fields, calls and control names in the form of parts 403's
+// menus' order and filter E163O2-E223O2, the manage-filters' clean E233O2, insert E243O2, the row
+// actions E253O2 on part 313's transaction calque.cattramitevarianteversion and the columns selector
+// E263O2), the subroutines S112 ('SETDDOSORTEDSTATUS') and S122 ('INITIALIZECOLUMNSSELECTOR'), the grid's
+// refresh RF3O2, its rows and the markup. Written from the pieces' fields, calls and control names in the form of parts 403's
 // and 412's lists and part 133's landador twin component (no client script: events are form posts; the
 // order numbers 1-6 are chosen here, 1 the key, as no piece numbers them). The last participant is a
 // formula (obtieneultimaparticipanteversion) whose range filter the page applies to each row it reads, so
 // the grid pages over what passes (the pieces report no count: subGrid_fnc_* answer -1) and knows a next
-// page when one more row passes. The export buttons (no part holds their procedures), the columns selector
-// and the saved filters (their pages are in no part) are not drawn.
+// page when one more row passes. The export buttons (no part holds their procedures) and the saved
+// filters (their pages are in no part) are not drawn.
 using System;
 using System.Web;
 using GeneXus.Application;
@@ -138,6 +139,7 @@ namespace GeneXus.Programs.calque {
             AV120TFCatTramiteVarianteVersionUltimoParticipante_To = (int)(context.localUtil.CToN( cgiGet( "vTFCATTRAMITEVARIANTEVERSIONULTIMOPARTICIPANTE_TO"), ".", ","));
             /* What the column menu that posted asks for. */
             Ddo_managefilters_Activeeventkey = cgiGet( "DDO_MANAGEFILTERS_Activeeventkey");
+            Ddo_gridcolumnsselector_Columnsselectorvalues = cgiGet( "DDO_GRIDCOLUMNSSELECTOR_Columnsselectorvalues");
             Ddo_cattramitesdudescripcion_Activeeventkey = cgiGet( "DDO_CATTRAMITESDUDESCRIPCION_Activeeventkey");
             Ddo_cattramitesdudescripcion_Filteredtext_get = cgiGet( "DDO_CATTRAMITESDUDESCRIPCION_Filteredtext_get");
             Ddo_cattramitesdudescripcion_Selectedvalue_get = cgiGet( "DDO_CATTRAMITESDUDESCRIPCION_Selectedvalue_get");
@@ -234,6 +236,10 @@ namespace GeneXus.Programs.calque {
          {
             E233O2 ();
          }
+         else if ( StringUtil.StrCmp(sEvt, "DDO_GRIDCOLUMNSSELECTOR.ONCOLUMNSCHANGED") == 0 )
+         {
+            E263O2 ();
+         }
          else if ( StringUtil.StrCmp(sEvt, "'DOINSERT'") == 0 )
          {
             E243O2 ();
@@ -253,8 +259,8 @@ namespace GeneXus.Programs.calque {
       }
 
       /// <summary>
-      /// Start: ten rows a page in the first order (the version), the title icons of the column menus,
-      /// the page's parameters as the list's fixed filters.
+      /// Start: ten rows a page in the first order (the version), the title icons of the column menus and,
+      /// on a first visit, the columns shown (a post carries them back).
       /// </summary>
       protected void E113O2( )
       {
@@ -268,6 +274,10 @@ namespace GeneXus.Programs.calque {
          {
             AV13OrderedBy = 1;
             AssignAttri("", false, "AV13OrderedBy", StringUtil.LTrimStr( (decimal)(AV13OrderedBy), 4, 0));
+         }
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 )
+         {
+            S122 ();
          }
          GXt_SdtDVB_SDTDropDownOptionsTitleSettingsIcons2 = AV109DDO_TitleSettingsIcons;
          new GeneXus.Programs.wwpbaseobjects.getwwptitlesettingsicons(context ).execute( out  GXt_SdtDVB_SDTDropDownOptionsTitleSettingsIcons2) ;
@@ -299,6 +309,26 @@ namespace GeneXus.Programs.calque {
          AV139CALQUE_CatTramiteVarianteVersionWWDS_16_Tfcattramitevarianteversionultimoparticipante = AV119TFCatTramiteVarianteVersionUltimoParticipante;
          AV140CALQUE_CatTramiteVarianteVersionWWDS_17_Tfcattramitevarianteversionultimoparticipante_to = AV120TFCatTramiteVarianteVersionUltimoParticipante_To;
          S112 ();
+         if ( AV49ColumnsSelector.gxTpr_Columns.Count < 16 )
+         {
+            S122 ();
+         }
+         edtCveFteMT_Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(1)).gxTpr_Isvisible ? 1 : 0);
+         edtCatTramitesDUId_Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(2)).gxTpr_Isvisible ? 1 : 0);
+         edtCatTramitesDUDescripcion_Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(3)).gxTpr_Isvisible ? 1 : 0);
+         edtCatTramitesDUVarianteID_Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(4)).gxTpr_Isvisible ? 1 : 0);
+         edtCatTramitesDUVarianteDescripcion_Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(5)).gxTpr_Isvisible ? 1 : 0);
+         edtCatTramitesDUVarianteVersionId_Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(6)).gxTpr_Isvisible ? 1 : 0);
+         edtCatTramitesDUVarianteVersionAltaFecha_Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(7)).gxTpr_Isvisible ? 1 : 0);
+         cmbCatTramitesDUVarVersionDatoCalculo.Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(8)).gxTpr_Isvisible ? 1 : 0);
+         edtCatTramitesDUVarVersionNumeroUMAS_Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(9)).gxTpr_Isvisible ? 1 : 0);
+         edtCatTramitesDUVarVersionMontoFijo_Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(10)).gxTpr_Isvisible ? 1 : 0);
+         edtCatTramitesDUVarVersionMontoVariable_Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(11)).gxTpr_Isvisible ? 1 : 0);
+         edtCatTramitesDUVarVersionVigIniFecha_Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(12)).gxTpr_Isvisible ? 1 : 0);
+         edtCatTramitesDUVarVersionVigFinFecha_Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(13)).gxTpr_Isvisible ? 1 : 0);
+         cmbCatTramitesDUVarVersionClaveCatastralSiNo.Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(14)).gxTpr_Isvisible ? 1 : 0);
+         edtCatTramitesDUVarVersionUltimoRequisito_Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(15)).gxTpr_Isvisible ? 1 : 0);
+         edtCatTramiteVarianteVersionUltimoParticipante_Visible = ((AV49ColumnsSelector.gxTpr_Columns.Item(16)).gxTpr_Isvisible ? 1 : 0);
          AV111GridCurrentPage = ((subGrid_Rows<=0) ? 1 : (long)(GRID_nFirstRecordOnPage/ (decimal)(subGrid_Rows))+1);
          AssignAttri("", false, "AV111GridCurrentPage", StringUtil.LTrimStr( (decimal)(AV111GridCurrentPage), 10, 0));
       }
@@ -519,6 +549,34 @@ namespace GeneXus.Programs.calque {
          AV121Acciones = 0;
       }
 
+      /// <summary>The columns the selector posts, kept for the user (the Refresh event shows them).</summary>
+      protected void E263O2( )
+      {
+         /* Ddo_gridcolumnsselector_Oncolumnschanged Routine */
+         AV37ColumnsSelectorXML = Ddo_gridcolumnsselector_Columnsselectorvalues;
+         AV49ColumnsSelector.FromJSonString(AV37ColumnsSelectorXML, null);
+         new GeneXus.Programs.wwpbaseobjects.savecolumnsselectorstate(context ).execute(  "CALQUE.CatTramiteVarianteVersionWWColumnsSelector",  (String.IsNullOrEmpty(StringUtil.RTrim( AV37ColumnsSelectorXML)) ? "" : AV49ColumnsSelector.ToXml(false, true, "WWPColumnsSelector", "Calque"))) ;
+      }
+
+      /// <summary>'INITIALIZECOLUMNSSELECTOR': the sixteen columns, all shown, in the grid's order (the Refresh event reads them by position), then the user's kept choice.</summary>
+      protected void S122( )
+      {
+         /* 'INITIALIZECOLUMNSSELECTOR' Routine */
+         returnInSub = false;
+         AV49ColumnsSelector = new SdtWWPColumnsSelector(context);
+         foreach ( string sColumn in new string[] {"CveFteMT", "CatTramitesDUId", "CatTramitesDUDescripcion", "CatTramitesDUVarianteID", "CatTramitesDUVarianteDescripcion", "CatTramitesDUVarianteVersionId", "CatTramitesDUVarianteVersionAltaFecha", "CatTramitesDUVarVersionDatoCalculo", "CatTramitesDUVarVersionNumeroUMAS", "CatTramitesDUVarVersionMontoFijo", "CatTramitesDUVarVersionMontoVariable", "CatTramitesDUVarVersionVigIniFecha", "CatTramitesDUVarVersionVigFinFecha", "CatTramitesDUVarVersionClaveCatastralSiNo", "CatTramitesDUVarVersionUltimoRequisito", "CatTramiteVarianteVersionUltimoParticipante"} )
+         {
+            new wwp_columnsselector_add(context ).execute( ref  AV49ColumnsSelector,  sColumn,  true) ;
+         }
+         new loadcolumnsselectorstate(context ).execute(  "CALQUE.CatTramiteVarianteVersionWWColumnsSelector", out  AV41UserCustomValue) ;
+         if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( AV41UserCustomValue)) ) )
+         {
+            AV50ColumnsSelectorAux = new SdtWWPColumnsSelector(context);
+            AV50ColumnsSelectorAux.FromXml(AV41UserCustomValue, null, "WWPColumnsSelector", "Calque");
+            new wwp_columnselector_updatecolumns(context ).execute( ref  AV50ColumnsSelectorAux, ref  AV49ColumnsSelector) ;
+         }
+      }
+
       /// <summary>'SETDDOSORTEDSTATUS': the column menu of the order shown marks it.</summary>
       protected void S112( )
       {
@@ -684,22 +742,22 @@ namespace GeneXus.Programs.calque {
          GxWebStd.gx_combobox_ctrl1( context, cmbavAcciones, cmbavAcciones_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV121Acciones), 4, 0)), 1, "", 0, "", "int", "", 1, 1, 0, 0, 0, "px", 0, "px", "", "ConvertToDDO", "", "", "", "", true, "");
          context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\"EVACCIONES.CLICK."+sGXsfl_39_idx+".\">Ir</button>") ;
          context.WriteHtmlText( "</td>") ;
-         WBCell3O2( edtCveFteMT_Internalname, A7CveFteMT, true) ;
-         WBCell3O2( edtCatTramitesDUId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A459CatTramitesDUId), 8, 0, ".", "")), true) ;
-         WBCell3O2( edtCatTramitesDUDescripcion_Internalname, A461CatTramitesDUDescripcion, false) ;
-         WBCell3O2( edtCatTramitesDUVarianteID_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A460CatTramitesDUVarianteID), 3, 0, ".", "")), true) ;
-         WBCell3O2( edtCatTramitesDUVarianteDescripcion_Internalname, A470CatTramitesDUVarianteDescripcion, false) ;
-         WBCell3O2( edtCatTramitesDUVarianteVersionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A472CatTramitesDUVarianteVersionId), 3, 0, ".", "")), true) ;
-         WBCell3O2( edtCatTramitesDUVarianteVersionAltaFecha_Internalname, context.localUtil.Format(A480CatTramitesDUVarianteVersionAltaFecha, "99/99/9999"), false) ;
-         WBCell3O2( cmbCatTramitesDUVarVersionDatoCalculo_Internalname, ComboCaption3O2( cmbCatTramitesDUVarVersionDatoCalculo, A475CatTramitesDUVarVersionDatoCalculo), false) ;
-         WBCell3O2( edtCatTramitesDUVarVersionNumeroUMAS_Internalname, StringUtil.LTrim( context.localUtil.Format( A476CatTramitesDUVarVersionNumeroUMAS, "ZZZZZZZZZZ9.9999")), false) ;
-         WBCell3O2( edtCatTramitesDUVarVersionMontoFijo_Internalname, StringUtil.LTrim( context.localUtil.Format( A477CatTramitesDUVarVersionMontoFijo, "ZZZ,ZZZ,ZZZ,ZZ9.99")), false) ;
-         WBCell3O2( edtCatTramitesDUVarVersionMontoVariable_Internalname, StringUtil.LTrim( context.localUtil.Format( A478CatTramitesDUVarVersionMontoVariable, "ZZZ,ZZZ,ZZZ,ZZ9.99")), false) ;
-         WBCell3O2( edtCatTramitesDUVarVersionVigIniFecha_Internalname, context.localUtil.Format(A473CatTramitesDUVarVersionVigIniFecha, "99/99/9999"), false) ;
-         WBCell3O2( edtCatTramitesDUVarVersionVigFinFecha_Internalname, context.localUtil.Format(A474CatTramitesDUVarVersionVigFinFecha, "99/99/9999"), false) ;
-         WBCell3O2( cmbCatTramitesDUVarVersionClaveCatastralSiNo_Internalname, ComboCaption3O2( cmbCatTramitesDUVarVersionClaveCatastralSiNo, A479CatTramitesDUVarVersionClaveCatastralSiNo), false) ;
-         WBCell3O2( edtCatTramitesDUVarVersionUltimoRequisito_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A481CatTramitesDUVarVersionUltimoRequisito), 4, 0, ".", "")), false) ;
-         WBCell3O2( edtCatTramiteVarianteVersionUltimoParticipante_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A699CatTramiteVarianteVersionUltimoParticipante), 6, 0, ".", "")), false) ;
+         WBCell3O2( edtCveFteMT_Visible, edtCveFteMT_Internalname, A7CveFteMT, true) ;
+         WBCell3O2( edtCatTramitesDUId_Visible, edtCatTramitesDUId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A459CatTramitesDUId), 8, 0, ".", "")), true) ;
+         WBCell3O2( edtCatTramitesDUDescripcion_Visible, edtCatTramitesDUDescripcion_Internalname, A461CatTramitesDUDescripcion, false) ;
+         WBCell3O2( edtCatTramitesDUVarianteID_Visible, edtCatTramitesDUVarianteID_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A460CatTramitesDUVarianteID), 3, 0, ".", "")), true) ;
+         WBCell3O2( edtCatTramitesDUVarianteDescripcion_Visible, edtCatTramitesDUVarianteDescripcion_Internalname, A470CatTramitesDUVarianteDescripcion, false) ;
+         WBCell3O2( edtCatTramitesDUVarianteVersionId_Visible, edtCatTramitesDUVarianteVersionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A472CatTramitesDUVarianteVersionId), 3, 0, ".", "")), true) ;
+         WBCell3O2( edtCatTramitesDUVarianteVersionAltaFecha_Visible, edtCatTramitesDUVarianteVersionAltaFecha_Internalname, context.localUtil.Format(A480CatTramitesDUVarianteVersionAltaFecha, "99/99/9999"), false) ;
+         WBCell3O2( cmbCatTramitesDUVarVersionDatoCalculo.Visible, cmbCatTramitesDUVarVersionDatoCalculo_Internalname, ComboCaption3O2( cmbCatTramitesDUVarVersionDatoCalculo, A475CatTramitesDUVarVersionDatoCalculo), false) ;
+         WBCell3O2( edtCatTramitesDUVarVersionNumeroUMAS_Visible, edtCatTramitesDUVarVersionNumeroUMAS_Internalname, StringUtil.LTrim( context.localUtil.Format( A476CatTramitesDUVarVersionNumeroUMAS, "ZZZZZZZZZZ9.9999")), false) ;
+         WBCell3O2( edtCatTramitesDUVarVersionMontoFijo_Visible, edtCatTramitesDUVarVersionMontoFijo_Internalname, StringUtil.LTrim( context.localUtil.Format( A477CatTramitesDUVarVersionMontoFijo, "ZZZ,ZZZ,ZZZ,ZZ9.99")), false) ;
+         WBCell3O2( edtCatTramitesDUVarVersionMontoVariable_Visible, edtCatTramitesDUVarVersionMontoVariable_Internalname, StringUtil.LTrim( context.localUtil.Format( A478CatTramitesDUVarVersionMontoVariable, "ZZZ,ZZZ,ZZZ,ZZ9.99")), false) ;
+         WBCell3O2( edtCatTramitesDUVarVersionVigIniFecha_Visible, edtCatTramitesDUVarVersionVigIniFecha_Internalname, context.localUtil.Format(A473CatTramitesDUVarVersionVigIniFecha, "99/99/9999"), false) ;
+         WBCell3O2( edtCatTramitesDUVarVersionVigFinFecha_Visible, edtCatTramitesDUVarVersionVigFinFecha_Internalname, context.localUtil.Format(A474CatTramitesDUVarVersionVigFinFecha, "99/99/9999"), false) ;
+         WBCell3O2( cmbCatTramitesDUVarVersionClaveCatastralSiNo.Visible, cmbCatTramitesDUVarVersionClaveCatastralSiNo_Internalname, ComboCaption3O2( cmbCatTramitesDUVarVersionClaveCatastralSiNo, A479CatTramitesDUVarVersionClaveCatastralSiNo), false) ;
+         WBCell3O2( edtCatTramitesDUVarVersionUltimoRequisito_Visible, edtCatTramitesDUVarVersionUltimoRequisito_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A481CatTramitesDUVarVersionUltimoRequisito), 4, 0, ".", "")), false) ;
+         WBCell3O2( edtCatTramiteVarianteVersionUltimoParticipante_Visible, edtCatTramiteVarianteVersionUltimoParticipante_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A699CatTramiteVarianteVersionUltimoParticipante), 6, 0, ".", "")), false) ;
          context.WriteHtmlText( "</tr>") ;
          GridContainer.AddRow(GridRow);
          nGXsfl_39_idx = (int)(nGXsfl_39_idx+1);
@@ -707,17 +765,24 @@ namespace GeneXus.Programs.calque {
          SubsflControlProps_392( ) ;
       }
 
-      /// <summary>A read-only cell of the row; a key column's value also posts back with the row (its action reads it).</summary>
-      protected void WBCell3O2( string sCtrlName ,
+      /// <summary>A read-only cell of the row when its column is shown; a key column's value posts back with the row either way (its action reads it).</summary>
+      protected void WBCell3O2( int nVisible ,
+                                string sCtrlName ,
                                 string sValue ,
                                 bool bPosts )
       {
-         context.WriteHtmlText( "<td><span id=\"span_"+HttpUtility.HtmlAttributeEncode( sCtrlName)+"\">"+HttpUtility.HtmlEncode( StringUtil.RTrim( sValue))+"</span>") ;
+         if ( nVisible != 0 )
+         {
+            context.WriteHtmlText( "<td><span id=\"span_"+HttpUtility.HtmlAttributeEncode( sCtrlName)+"\">"+HttpUtility.HtmlEncode( StringUtil.RTrim( sValue))+"</span>") ;
+         }
          if ( bPosts )
          {
             GxWebStd.gx_hidden_field( context, sCtrlName, StringUtil.RTrim( sValue));
          }
-         context.WriteHtmlText( "</td>") ;
+         if ( nVisible != 0 )
+         {
+            context.WriteHtmlText( "</td>") ;
+         }
       }
 
       /// <summary>The caption a coded column's combo gives its code (the code itself when it names none).</summary>
@@ -741,22 +806,22 @@ namespace GeneXus.Programs.calque {
       protected void WBGridHeader3O2( )
       {
          context.WriteHtmlText( "<table id=\""+subGrid_Internalname+"\" class=\""+HttpUtility.HtmlAttributeEncode( subGrid_Class)+"\"><thead><tr class=\"GridHeader\"><th></th>") ;
-         WBTitle3O2( "Fuente", "", "", false, "", "") ;
-         WBTitle3O2( "Clave de Trámite", "", "", false, "", "") ;
-         WBTitle3O2( "Trámite", Ddo_cattramitesdudescripcion_Internalname, Ddo_cattramitesdudescripcion_Sortedstatus, false, AV70TFCatTramitesDUDescripcion, AV71TFCatTramitesDUDescripcion_Sel) ;
-         WBTitle3O2( "Clave de Variante", Ddo_cattramitesduvarianteid_Internalname, Ddo_cattramitesduvarianteid_Sortedstatus, true, NumberText3O2( AV64TFCatTramitesDUVarianteID), NumberText3O2( AV65TFCatTramitesDUVarianteID_To)) ;
-         WBTitle3O2( "Descripción de Variante", Ddo_cattramitesduvariantedescripcion_Internalname, Ddo_cattramitesduvariantedescripcion_Sortedstatus, false, AV73TFCatTramitesDUVarianteDescripcion, AV74TFCatTramitesDUVarianteDescripcion_Sel) ;
-         WBTitle3O2( "Versión", Ddo_cattramitesduvarianteversionid_Internalname, Ddo_cattramitesduvarianteversionid_Sortedstatus, true, NumberText3O2( AV67TFCatTramitesDUVarianteVersionId), NumberText3O2( AV68TFCatTramitesDUVarianteVersionId_To)) ;
-         WBTitle3O2( "Fecha de Alta", "", "", false, "", "") ;
-         WBTitle3O2( "Dato de Cálculo", "", "", false, "", "") ;
-         WBTitle3O2( "Núm. de UMAS", "", "", false, "", "") ;
-         WBTitle3O2( "Monto Fijo", "", "", false, "", "") ;
-         WBTitle3O2( "Monto Variable", "", "", false, "", "") ;
-         WBTitle3O2( "Inicial", Ddo_cattramitesduvarversionviginifecha_Internalname, Ddo_cattramitesduvarversionviginifecha_Sortedstatus, true, context.localUtil.DToC( AV93TFCatTramitesDUVarVersionVigIniFecha, 2, "/"), context.localUtil.DToC( AV94TFCatTramitesDUVarVersionVigIniFecha_To, 2, "/")) ;
-         WBTitle3O2( "Final", Ddo_cattramitesduvarversionvigfinfecha_Internalname, Ddo_cattramitesduvarversionvigfinfecha_Sortedstatus, true, context.localUtil.DToC( AV98TFCatTramitesDUVarVersionVigFinFecha, 2, "/"), context.localUtil.DToC( AV99TFCatTramitesDUVarVersionVigFinFecha_To, 2, "/")) ;
-         WBTitle3O2( "¿Clave Catastral?", "", "", false, "", "") ;
-         WBTitle3O2( "Último Requisito", "", "", false, "", "") ;
-         WBTitle3O2( "Último Participante", Ddo_cattramitevarianteversionultimoparticipante_Internalname, "-", true, NumberText3O2( AV119TFCatTramiteVarianteVersionUltimoParticipante), NumberText3O2( AV120TFCatTramiteVarianteVersionUltimoParticipante_To)) ;
+         WBTitle3O2( edtCveFteMT_Visible, "Fuente", "", "", false, "", "") ;
+         WBTitle3O2( edtCatTramitesDUId_Visible, "Clave de Trámite", "", "", false, "", "") ;
+         WBTitle3O2( edtCatTramitesDUDescripcion_Visible, "Trámite", Ddo_cattramitesdudescripcion_Internalname, Ddo_cattramitesdudescripcion_Sortedstatus, false, AV70TFCatTramitesDUDescripcion, AV71TFCatTramitesDUDescripcion_Sel) ;
+         WBTitle3O2( edtCatTramitesDUVarianteID_Visible, "Clave de Variante", Ddo_cattramitesduvarianteid_Internalname, Ddo_cattramitesduvarianteid_Sortedstatus, true, NumberText3O2( AV64TFCatTramitesDUVarianteID), NumberText3O2( AV65TFCatTramitesDUVarianteID_To)) ;
+         WBTitle3O2( edtCatTramitesDUVarianteDescripcion_Visible, "Descripción de Variante", Ddo_cattramitesduvariantedescripcion_Internalname, Ddo_cattramitesduvariantedescripcion_Sortedstatus, false, AV73TFCatTramitesDUVarianteDescripcion, AV74TFCatTramitesDUVarianteDescripcion_Sel) ;
+         WBTitle3O2( edtCatTramitesDUVarianteVersionId_Visible, "Versión", Ddo_cattramitesduvarianteversionid_Internalname, Ddo_cattramitesduvarianteversionid_Sortedstatus, true, NumberText3O2( AV67TFCatTramitesDUVarianteVersionId), NumberText3O2( AV68TFCatTramitesDUVarianteVersionId_To)) ;
+         WBTitle3O2( edtCatTramitesDUVarianteVersionAltaFecha_Visible, "Fecha de Alta", "", "", false, "", "") ;
+         WBTitle3O2( cmbCatTramitesDUVarVersionDatoCalculo.Visible, "Dato de Cálculo", "", "", false, "", "") ;
+         WBTitle3O2( edtCatTramitesDUVarVersionNumeroUMAS_Visible, "Núm. de UMAS", "", "", false, "", "") ;
+         WBTitle3O2( edtCatTramitesDUVarVersionMontoFijo_Visible, "Monto Fijo", "", "", false, "", "") ;
+         WBTitle3O2( edtCatTramitesDUVarVersionMontoVariable_Visible, "Monto Variable", "", "", false, "", "") ;
+         WBTitle3O2( edtCatTramitesDUVarVersionVigIniFecha_Visible, "Inicial", Ddo_cattramitesduvarversionviginifecha_Internalname, Ddo_cattramitesduvarversionviginifecha_Sortedstatus, true, context.localUtil.DToC( AV93TFCatTramitesDUVarVersionVigIniFecha, 2, "/"), context.localUtil.DToC( AV94TFCatTramitesDUVarVersionVigIniFecha_To, 2, "/")) ;
+         WBTitle3O2( edtCatTramitesDUVarVersionVigFinFecha_Visible, "Final", Ddo_cattramitesduvarversionvigfinfecha_Internalname, Ddo_cattramitesduvarversionvigfinfecha_Sortedstatus, true, context.localUtil.DToC( AV98TFCatTramitesDUVarVersionVigFinFecha, 2, "/"), context.localUtil.DToC( AV99TFCatTramitesDUVarVersionVigFinFecha_To, 2, "/")) ;
+         WBTitle3O2( cmbCatTramitesDUVarVersionClaveCatastralSiNo.Visible, "¿Clave Catastral?", "", "", false, "", "") ;
+         WBTitle3O2( edtCatTramitesDUVarVersionUltimoRequisito_Visible, "Último Requisito", "", "", false, "", "") ;
+         WBTitle3O2( edtCatTramiteVarianteVersionUltimoParticipante_Visible, "Último Participante", Ddo_cattramitevarianteversionultimoparticipante_Internalname, "-", true, NumberText3O2( AV119TFCatTramiteVarianteVersionUltimoParticipante), NumberText3O2( AV120TFCatTramiteVarianteVersionUltimoParticipante_To)) ;
          context.WriteHtmlText( "</tr></thead><tbody>") ;
       }
 
@@ -767,17 +832,22 @@ namespace GeneXus.Programs.calque {
       }
 
       /// <summary>
-      /// A column's title; with a menu (sDdo), its order button (none when sSortedstatus is "-") and its
+      /// A shown column's title; with a menu (sDdo), its order button (none when sSortedstatus is "-") and its
       /// filter: a range's two bounds (Filteredtext_get, Filteredtextto_get) or a text with the value
       /// chosen from its list (Selectedvalue_get).
       /// </summary>
-      protected void WBTitle3O2( string sTitle ,
+      protected void WBTitle3O2( int nVisible ,
+                                 string sTitle ,
                                  string sDdo ,
                                  string sSortedstatus ,
                                  bool bRange ,
                                  string sFrom ,
                                  string sTo )
       {
+         if ( nVisible == 0 )
+         {
+            return  ;
+         }
          if ( String.IsNullOrEmpty(sDdo) )
          {
             context.WriteHtmlText( "<th>"+HttpUtility.HtmlEncode( sTitle)+"</th>") ;
@@ -873,6 +943,14 @@ namespace GeneXus.Programs.calque {
          context.WriteHtmlText( "<button type=\"submit\" id=\""+bttBtninsert_Internalname+"\" name=\"_EventName\" value=\"E'DOINSERT'.\" class=\"ButtonColor\">Agregar</button>") ;
          context.WriteHtmlText( "<button type=\"submit\" id=\""+Ddo_managefilters_Internalname+"\" name=\""+GXHttpHandler.UserControlEventField+"\" value=\""+HttpUtility.HtmlAttributeEncode( "DDO_MANAGEFILTERS.ONOPTIONCLICKED;DDO_MANAGEFILTERS_Activeeventkey=<#Clean#>")+"\">Limpiar filtros</button>") ;
          context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\"ERFR.\">Buscar</button>") ;
+         ucDdo_gridcolumnsselector.SetProperty("Caption", Ddo_gridcolumnsselector_Caption);
+         ucDdo_gridcolumnsselector.SetProperty("Tooltip", Ddo_gridcolumnsselector_Tooltip);
+         ucDdo_gridcolumnsselector.SetProperty("Cls", Ddo_gridcolumnsselector_Cls);
+         ucDdo_gridcolumnsselector.SetProperty("DropDownOptionsType", Ddo_gridcolumnsselector_Dropdownoptionstype);
+         ucDdo_gridcolumnsselector.SetProperty("UpdateButtonText", Ddo_gridcolumnsselector_Updatebuttontext);
+         ucDdo_gridcolumnsselector.SetProperty("DropDownOptionsTitleSettingsIcons", AV109DDO_TitleSettingsIcons);
+         ucDdo_gridcolumnsselector.SetProperty("DropDownOptionsData", AV49ColumnsSelector);
+         ucDdo_gridcolumnsselector.Render(context, "dvelop.gxbootstrap.ddogridcolumnsselector", Ddo_gridcolumnsselector_Internalname, "DDO_GRIDCOLUMNSSELECTORContainer");
          GxWebStd.gx_div_end( context, "left", "top", "div");
          GxWebStd.gx_div_start( context, divGridtablewithpaginationbar_Internalname, 1, 0, "px", 0, "px", "GridTableWithPaginationBar", "left", "top", "", "", "div");
          RF3O2( ) ;

@@ -1,6 +1,6 @@
 // The fields of the procedure variant versions' list (calque.cattramitevarianteversionww) that its request
 // cycle, events and markup (.5.cs) use and no piece declares: the paging, the column menus' posted
-// choices and order marks, the row actions' state and the formula's out value.
+// choices and order marks, the columns shown and the selector's kept state.
 using System;
 using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs.calque {
@@ -39,6 +39,24 @@ namespace GeneXus.Programs.calque {
       private string Ddo_cattramitevarianteversionultimoparticipante_Activeeventkey ;
       private string Ddo_cattramitevarianteversionultimoparticipante_Filteredtext_get ;
       private string Ddo_cattramitevarianteversionultimoparticipante_Filteredtextto_get ;
+      private string Ddo_gridcolumnsselector_Columnsselectorvalues ;
+      private string AV37ColumnsSelectorXML ;
+      private string AV41UserCustomValue ;
+      private int edtCveFteMT_Visible ;
+      private int edtCatTramitesDUId_Visible ;
+      private int edtCatTramitesDUDescripcion_Visible ;
+      private int edtCatTramitesDUVarianteID_Visible ;
+      private int edtCatTramitesDUVarianteDescripcion_Visible ;
+      private int edtCatTramitesDUVarianteVersionId_Visible ;
+      private int edtCatTramitesDUVarianteVersionAltaFecha_Visible ;
+      private int edtCatTramitesDUVarVersionNumeroUMAS_Visible ;
+      private int edtCatTramitesDUVarVersionMontoFijo_Visible ;
+      private int edtCatTramitesDUVarVersionMontoVariable_Visible ;
+      private int edtCatTramitesDUVarVersionVigIniFecha_Visible ;
+      private int edtCatTramitesDUVarVersionVigFinFecha_Visible ;
+      private int edtCatTramitesDUVarVersionUltimoRequisito_Visible ;
+      private int edtCatTramiteVarianteVersionUltimoParticipante_Visible ;
+      private SdtWWPColumnsSelector AV50ColumnsSelectorAux ;
       private SdtDVB_SDTDropDownOptionsTitleSettingsIcons GXt_SdtDVB_SDTDropDownOptionsTitleSettingsIcons2 ;
    }
 }

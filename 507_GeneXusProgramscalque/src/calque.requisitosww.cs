@@ -3,8 +3,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.NTier;
-using GeneXus.NTier.Domain;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;

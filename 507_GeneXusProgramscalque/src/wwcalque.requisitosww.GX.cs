@@ -10,11 +10,9 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.Description;
 using GeneXus.Sockets;
 using System.Xml.Serialization;
 using GeneXus.WebControls;
-using GeneXus.XMLReader;
 using System.Xml.XPath;
 using System.Web.Services;
 namespace GeneXus.Programs.calque {

@@ -120,6 +120,20 @@ namespace GeneXus.Programs.calque {
                Gridpaginationbar_Rowsperpageselectedvalue = (int)(NumberUtil.Val( cgiGet( "GRIDPAGINATIONBAR_Rowsperpageselectedvalue"), "."));
                Ddo_requisitotipo_Activeeventkey = cgiGet( "DDO_REQUISITOTIPO_Activeeventkey");
                Ddo_requisitotipo_Selectedvalue_get = cgiGet( "DDO_REQUISITOTIPO_Selectedvalue_get");
+               if ( String.IsNullOrEmpty(StringUtil.RTrim( Ddo_requisitotipo_Selectedvalue_get)) )
+               {
+                  /* The menu's checked values (its script would post them as this JSON list). */
+                  GxSimpleCollection<string> GXv_Sels = new GxSimpleCollection<string>();
+                  string[] sChecked = context.HttpContext.Request.Form.GetValues( "DDO_REQUISITOTIPO_Option");
+                  if ( sChecked != null )
+                  {
+                     foreach ( string sCode in sChecked )
+                     {
+                        GXv_Sels.Add(sCode);
+                     }
+                  }
+                  Ddo_requisitotipo_Selectedvalue_get = ((GXv_Sels.Count==0) ? "" : GXv_Sels.ToJSonString(false));
+               }
                Ddo_gridcolumnsselector_Columnsselectorvalues = cgiGet( "DDO_GRIDCOLUMNSSELECTOR_Columnsselectorvalues");
                Ddo_managefilters_Activeeventkey = cgiGet( "DDO_MANAGEFILTERS_Activeeventkey");
                /* Read variables values. */
@@ -670,14 +684,13 @@ namespace GeneXus.Programs.calque {
             {
                string sKey = ((StringUtil.StrCmp(Ddo_requisitotipo_Sortedstatus, "ASC") == 0) ? "<#OrderDSC#>" : "<#OrderASC#>");
                context.WriteHtmlText( "<th><button type=\"submit\" id=\""+Ddo_requisitotipo_Internalname+"\" name=\""+GXHttpHandler.UserControlEventField+"\" value=\""+HttpUtility.HtmlAttributeEncode( "DDO_REQUISITOTIPO.ONOPTIONCLICKED;DDO_REQUISITOTIPO_Activeeventkey="+sKey)+"\">Tipo"+SortMark( Ddo_requisitotipo_Sortedstatus)+"</button>") ;
-               /* The menu's fixed values (Ddo_requisitotipo_Datalistfixedvalues) as checkboxes; the selection posts as a JSON list. */
+               /* The menu's fixed values (Ddo_requisitotipo_Datalistfixedvalues) as checkboxes; the start reads the checked ones as the menu's JSON selection. */
                foreach ( string sItem in StringUtil.Split( Ddo_requisitotipo_Datalistfixedvalues, ",") )
                {
                   string sCode = StringUtil.Substring( sItem, 1, StringUtil.StringSearch( sItem, ":", 1)-1);
                   string sText = StringUtil.Substring( sItem, StringUtil.StringSearch( sItem, ":", 1)+1, -1);
                   context.WriteHtmlText( "<label><input type=\"checkbox\" name=\"DDO_REQUISITOTIPO_Option\" value=\""+HttpUtility.HtmlAttributeEncode( sCode)+"\""+(TipoSelected( sCode) ? " checked" : "")+"/>"+HttpUtility.HtmlEncode( sText)+"</label>") ;
                }
-               context.WriteHtmlText( "<input type=\"hidden\" name=\"DDO_REQUISITOTIPO_Selectedvalue_get\" value=\""+HttpUtility.HtmlAttributeEncode( ((AV69TFRequisitoTipo_Sels.Count==0) ? "" : AV69TFRequisitoTipo_Sels.ToJSonString(false)))+"\"/>") ;
                context.WriteHtmlText( "<button type=\"submit\" name=\""+GXHttpHandler.UserControlEventField+"\" value=\""+HttpUtility.HtmlAttributeEncode( "DDO_REQUISITOTIPO.ONOPTIONCLICKED;DDO_REQUISITOTIPO_Activeeventkey=<#Filter#>")+"\">Filtrar</button></th>") ;
             }
             context.WriteHtmlText( "</tr>") ;
@@ -805,7 +818,8 @@ namespace GeneXus.Programs.calque {
             subgrid_lastpage( ) ;
          }
          GXPagingFrom2 = (int)(((subGrid_Rows==0) ? 0 : GRID_nFirstRecordOnPage));
-         GXPagingTo2 = ((subGrid_Rows==0) ? 0 : subGrid_fnc_Recordsperpage( ));
+         /* One row past the page is read, so that GRID_nEOF tells whether a next page follows. */
+         GXPagingTo2 = ((subGrid_Rows==0) ? 0 : subGrid_fnc_Recordsperpage( )+1);
          /* subGrid_fnc_Recordcount copied the filters into the wwds values and made their patterns. */
          pr_default.dynParam(0, new Object[]{ new Object[]{
                                               A407RequisitoTipo ,

@@ -11,7 +11,6 @@ using GeneXus.Search;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.WebControls;
-using GeneXus.WebControls.GridPaginationBar;
 using System.Xml.Serialization;
 namespace GeneXus.Programs.calque {
    public partial class ctorvisitashistoricoeventos : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -65,6 +65,11 @@ namespace GeneXus.Programs.calque
          webExecute();
       }
 
+      protected override void createObjects( )
+      {
+         cmbCTORVIsitasHistEventoEstatus = new GXCombobox();
+      }
+
       /// <summary>The component's parameters: the visit (source, control entity, procedure, visit) whose events it lists.</summary>
       public override void setparameters( Object[] obj )
       {
@@ -660,9 +665,9 @@ namespace GeneXus.Programs.calque
                                 string sValue ,
                                 int nVisible )
       {
-         if ( ( nVisible != 0 ) && ( GridContainer.GetWrapped() == 1 ) )
+         if ( GridContainer.GetWrapped() == 1 )
          {
-            context.WriteHtmlText( "<td>") ;
+            context.WriteHtmlText( ((nVisible==0) ? "<td style=\"display:none;\">" : "<td>")) ;
          }
          GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {sCtrlName,sValue,"","","'"+sPrefix+"'"+",false,"+"''","","","","","",(short)0,"Attribute","",ROClassString,"WWColumn","",(short)(nVisible==0 ? 0 : -1),(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)300,(short)0,(short)0,(short)15,(short)1,(short)-1,(short)-1,true,"","left",true,""});
       }

@@ -51,5 +51,18 @@ namespace Program.Tests
 			Assert.Equal(new[] { "3", "2" }, Cells(sorted, "CTORVISITASHISTEVENTOID"));
 			Assert.Equal(new[] { "3", "2" }, Cells(web.Post(Url, sorted.Form(), sorted), "CTORVISITASHISTEVENTOID"));
 		}
+
+		[Theory]
+		[InlineData("DDO_CTORVISITASHISTEVENTOFECHA", "20/11/2026", "25/11/2026")]
+		[InlineData("DDO_CTORVISITASHISTEVENTOID", "2", "3")]
+		public void RangeColumnsFilterFromAndToInclusive( string ddo, string from, string to )
+		{
+			Page page = web.Get(Url);
+			Dictionary<string, string> form = page.Form();
+			form["_GXUCEVENT"] = ddo + ".ONOPTIONCLICKED;" + ddo + "_Activeeventkey=<#Filter#>";
+			form[ddo + "_Filteredtext_get"] = from;
+			form[ddo + "_Filteredtextto_get"] = to;
+			Assert.Equal(new[] { "SEGUNDA VISITA", "TERCERA VISITA" }, Cells(web.Post(Url, form, page), "CTORVISITASHISTEVENTOOBSERVACIONES"));
+		}
 	}
 }

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Definitions;
 using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Utils;

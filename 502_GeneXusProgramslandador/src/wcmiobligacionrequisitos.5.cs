@@ -18,10 +18,6 @@ using GeneXus.Web.Security;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
-using GeneXus.WebSocketServer;
-using GeneXus.WebSSEServer;
-using GeneXus.Mqtt;
-using GxClassesWebSession = GeneXus.Web.GxWebSession;
 using GeneXus.XML;
 namespace GeneXus.Programs.landador {
    public partial class wcmiobligacionrequisitos : GXWebComponent, IRequiresSessionState

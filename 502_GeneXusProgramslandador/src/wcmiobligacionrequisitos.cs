@@ -1,4 +1,3 @@
-using GeneXus.NXRuntime;
 using System;
 using GeneXus.XML;
 using GeneXus.Encryption;
@@ -6,7 +5,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Application;
-using GeneXus.Application.Telemetry;
 using GeneXus.Utils;
 using GeneXus.Programs;
 using GeneXus.Security;
@@ -14,8 +12,6 @@ using GeneXus.Services;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using Model;
-using NetTopologySuite.Geometries;
 namespace GeneXus.Programs.landador {
 	public partial class wcmiobligacionrequisitos : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{

@@ -148,6 +148,13 @@ namespace GeneXus.Programs.landador {
          return "" ;
       }
 
+      /// <summary>The objects and initial values that the page holding the component makes before it prepares it.</summary>
+      public override void ComponentInit( )
+      {
+         createObjects();
+         initialize();
+      }
+
       public override void componentbind( Object[] obj )
       {
          if ( IsUrlCreated( ) )

@@ -129,5 +129,19 @@ namespace Program.Tests
 			new subirnivelautorizacion(new GxContext()).execute("CALQUE", ref tramite, ref variante, ref autorizacion, ref version, ref nivel);
 			AppDomain.CurrentDomain.SetData("result", "");
 		}
+
+		[Fact]
+		public void NextPageShowsTheStepsAfterAFullPage( )
+		{
+			Page page = web.Get(Url);
+			var form = page.Form();
+			form["GRID_Rows"] = "2";
+			form["_GXUCEVENT"] = "RFR";
+			Page first = web.Post(Url, form, page);
+			Assert.Equal(2, Rows(first).Count);
+			form = first.Form();
+			form["_GXUCEVENT"] = "GRIDPAGINATIONBAR.CHANGEPAGE;GRIDPAGINATIONBAR_Selectedpage=Next";
+			Assert.Equal(new[] { "LICENCIA DE CONSTRUCCION|OBRA NUEVA|1|3|DIRECCION|Sí", "LICENCIA DE CONSTRUCCION|OBRA NUEVA|2|2|OTRA VERSION|No" }, Rows(web.Post(Url, form, first)));
+		}
 	}
 }

@@ -229,7 +229,7 @@ namespace GeneXus.Programs.landador {
          lV86Landador_tipograldocumentowwds_14_tftipograldocumentonombre = StringUtil.PadR( StringUtil.RTrim( AV86Landador_tipograldocumentowwds_14_tftipograldocumentonombre), 60, "%");
          lV88Landador_tipograldocumentowwds_16_tftipograldocumentoexplicacion = StringUtil.Concat( StringUtil.RTrim( AV88Landador_tipograldocumentowwds_16_tftipograldocumentoexplicacion), "%", "");
          GXPagingFrom2 = (int)(GRID_nFirstRecordOnPage);
-         GXPagingTo2 = (int)(subGrid_fnc_Recordsperpage( ));
+         GXPagingTo2 = (int)(subGrid_fnc_Recordsperpage( )+1);
          pr_default.dynParam(0, new Object[]{ new Object[]{
                                               AV73Landador_tipograldocumentowwds_1_dynamicfiltersselector1 ,
                                               AV74Landador_tipograldocumentowwds_2_dynamicfiltersoperator1 ,

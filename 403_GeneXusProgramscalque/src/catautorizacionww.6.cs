@@ -712,7 +712,7 @@ namespace GeneXus.Programs.calque {
             subgrid_lastpage( ) ;
          }
          GXPagingFrom2 = (int)(((subGrid_Rows==0) ? 0 : GRID_nFirstRecordOnPage));
-         GXPagingTo2 = ((subGrid_Rows==0) ? 0 : subGrid_fnc_Recordsperpage( ));
+         GXPagingTo2 = ((subGrid_Rows==0) ? 0 : subGrid_fnc_Recordsperpage( )+1);
          /* subGrid_fnc_Recordcount copied the filters into the wwds values and made their patterns. */
          pr_default.dynParam(0, new Object[]{ new Object[]{
                                               AV148Calque_catautorizacionwwds_1_dynamicfiltersselector1 ,

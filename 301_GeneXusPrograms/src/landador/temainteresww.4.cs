@@ -218,7 +218,7 @@ namespace GeneXus.Programs.landador {
          lV85Landador_temaintereswwds_14_tftemainteresnombre = StringUtil.PadR( StringUtil.RTrim( AV85Landador_temaintereswwds_14_tftemainteresnombre), 60, "%");
          lV87Landador_temaintereswwds_16_tftemainteresexplicacion = StringUtil.Concat( StringUtil.RTrim( AV87Landador_temaintereswwds_16_tftemainteresexplicacion), "%", "");
          GXPagingFrom2 = (int)(GRID_nFirstRecordOnPage);
-         GXPagingTo2 = (int)(subGrid_fnc_Recordsperpage( ));
+         GXPagingTo2 = (int)(subGrid_fnc_Recordsperpage( )+1);
          pr_default.dynParam(0, new Object[]{ new Object[]{
                                               AV72Landador_temaintereswwds_1_dynamicfiltersselector1 ,
                                               AV73Landador_temaintereswwds_2_dynamicfiltersoperator1 ,

@@ -3220,3 +3220,12 @@ ALTER TABLE [CQRequisito] ADD COLUMN [RequisitoUltimaOpcion] SMALLINT;
 CREATE VIEW [DET_MIOBLIGACIONREQUISITOS] AS SELECT M.*, R.[RequisitosDescripcion] FROM [KUMIOBLIGACIONREQUISITO] M LEFT JOIN [CQRequisito] R ON R.[CveFteMT] = M.[CveFteMT] AND R.[RequisitosId] = M.[RequisitosId];
 ALTER TABLE [CQRequisito] ADD COLUMN [RequisitosClave] NCHAR(10) GENERATED ALWAYS AS ([RequisitoClave]) VIRTUAL;
 ALTER TABLE [CQRequisito] ADD COLUMN [RequisitosExplicacion] NVARCHAR(500) GENERATED ALWAYS AS ([RequisitoExplicacion]) VIRTUAL;
+-- Part 444 (calque.duinspector, the inspector's transaction): its user, document status, device
+-- and photo columns, typed as its cursors read and bind them (after CQDUInspectores' twin columns).
+ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorUsuarioId] NCHAR(8);
+ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorDocumentoEstatus] NCHAR(2);
+ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorCveDispositivo] NVARCHAR(128);
+ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorNameDispositivo] NVARCHAR(128);
+ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorVersionDispositivo] NVARCHAR(128);
+ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorFotografia] VARCHAR(2048);
+ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorFotografia_GXI] VARCHAR(2048);

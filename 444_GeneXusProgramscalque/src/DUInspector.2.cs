@@ -12,6 +12,8 @@ using GeneXus.Application;
 using GeneXus.Db;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using GeneXus.Http;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs.calque {
    public partial class duinspector : GXDataArea, System.Web.SessionState.IRequiresSessionState

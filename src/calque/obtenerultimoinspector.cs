@@ -48,6 +48,13 @@ namespace GeneXus.Programs.calque {
 				AV9DUInspectoresId = (short)(P00UI2_A1984DUInspectoresId[0]+1);
 			}
 			pr_default.close(0);
+			/* Using cursor P00UI3 */
+			pr_default.execute(1, new Object[] {AV8CveFteMT});
+			if ( (pr_default.getStatus(1) != 101) && ( P00UI3_A1957DUInspectorId[0] >= AV9DUInspectoresId ) )
+			{
+				AV9DUInspectoresId = (short)(P00UI3_A1957DUInspectorId[0]+1);
+			}
+			pr_default.close(1);
 			cleanup();
 		}
 
@@ -63,10 +70,14 @@ namespace GeneXus.Programs.calque {
 		public override void initialize( )
 		{
 			P00UI2_A1984DUInspectoresId = new int[1] ;
+			P00UI3_A1957DUInspectorId = new int[1] ;
 			pr_default = new DataStoreProvider(context, new obtenerultimoinspector__default(),
 				new Object[][] {
 					new Object[] {
 					P00UI2_A1984DUInspectoresId
+					}
+					, new Object[] {
+					P00UI3_A1957DUInspectorId
 					}
 				}
 			);
@@ -76,6 +87,7 @@ namespace GeneXus.Programs.calque {
 		private string AV8CveFteMT ;
 		private IDataStoreProvider pr_default ;
 		private int[] P00UI2_A1984DUInspectoresId ;
+		private int[] P00UI3_A1957DUInspectorId ;
 	}
 
 	public class obtenerultimoinspector__default : DataStoreHelperBase, IDataStoreHelper
@@ -85,6 +97,7 @@ namespace GeneXus.Programs.calque {
 			cursorDefinitions();
 			return new Cursor[] {
 				new ForEachCursor(def[0])
+				,new ForEachCursor(def[1])
 			};
 		}
 
@@ -99,6 +112,7 @@ namespace GeneXus.Programs.calque {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P00UI2", "SELECT TOP 1 [DUInspectoresId] FROM [CQDUInspectores] WHERE [CveFteMT] = @AV8CveFteMT ORDER BY [DUInspectoresId] DESC", false, GxErrorMask.GX_NOMASK, false, this,prmP00UI2,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P00UI3", "SELECT TOP 1 [DUInspectorId] FROM [CQDUInspector] WHERE [CveFteMT] = @AV8CveFteMT ORDER BY [DUInspectorId] DESC", false, GxErrorMask.GX_NOMASK, false, this,prmP00UI2,1, GxCacheFrequency.OFF ,false,true )
 				};
 			}
 		}
@@ -110,6 +124,7 @@ namespace GeneXus.Programs.calque {
 			switch ( cursor )
 			{
 				case 0 :
+				case 1 :
 					((int[]) buf[0])[0] = rslt.getInt(1);
 					return;
 			}
@@ -122,6 +137,7 @@ namespace GeneXus.Programs.calque {
 			switch ( cursor )
 			{
 				case 0 :
+				case 1 :
 					stmt.SetParameter(1, (string)parms[0]);
 					return;
 			}

@@ -15,7 +15,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
 using GeneXus.Mime;
-using GeneXus.Midlet;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;

@@ -16,7 +16,7 @@ namespace GeneXus.Programs.calque
    /// IRequiresSessionState gives the handler read and write access to ASP.NET session state, which
    /// both the grid state and the transaction context use.
    /// </summary>
-   public class controltramiteorrenovacionesnivelwc : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteorrenovacionesnivelwc : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Blanks the sort indicator on the three sortable columns. The two amount columns carry none

@@ -446,7 +446,7 @@ namespace GeneXus.Programs.calque {
       private GXUserControl ucDdo_controltramiteornivelsubtotalimporte ;
       private GXUserControl ucGrid_titlescategories ;
       private GXWebForm Form ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private IGxDataStore dsDefault ;
       private GXCombobox dynNivelEdificacionId ;
       private GXCombobox cmbControlTramiteORNivelUso ;
       private GXCombobox dynCatUnidadesId ;

@@ -392,6 +392,9 @@ namespace GeneXus.Http
 
 		/// <summary>The component's messages join the page's list.</summary>
 		protected void SaveComponentMsgList( string prefix ) { }
+
+		/// <summary>A component's state for the page's script; the stand-in's forms carry it in their hidden fields.</summary>
+		protected void SendWebComponentState( ) { }
 	}
 
 	/// <summary>HTML writers for the generated markup.</summary>

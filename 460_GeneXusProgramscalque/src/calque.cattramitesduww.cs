@@ -1,11 +1,9 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Managers;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Pagination;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.XML;

@@ -13,7 +13,6 @@ using System.Web.Security;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using System.Web.UI;
-using System.Web.HtmlControls;
 namespace GeneXus.Programs.calque {
     public partial class cattramitesduww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {
         /* GeneXus formulas. */

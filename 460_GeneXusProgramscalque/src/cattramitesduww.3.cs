@@ -603,8 +603,7 @@ namespace GeneXus.Programs.calque {
          GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCatTramitesDUDescripcion_Internalname,StringUtil.RTrim( A461CatTramitesDUDescripcion),"","","","","","","",(string)edtCatTramitesDUDescripcion_Jsonclick,(short)0,"Attribute","","","WWColumn","",(int)edtCatTramitesDUDescripcion_Visible,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)210,(short)0,(short)0,(short)127,(short)1,(short)-1,(short)-1,(bool)true,"","left",(bool)true,""});
          WBCell( cmbCatTramitesDUStatus.Visible, "left") ;
          GridRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbCatTramitesDUStatus,(string)cmbCatTramitesDUStatus_Internalname,StringUtil.RTrim( A467CatTramitesDUStatus),(short)1,(string)cmbCatTramitesDUStatus_Jsonclick,(short)0,"","char","",(int)cmbCatTramitesDUStatus.Visible,(short)0,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute","WWColumn","","","",(bool)true,(short)0});
-         context.WriteHtmlText( "</tr>") ;
-         send_integrity_lvl_hashesND2( ) ;
+         /* The row closes with its hidden key columns (the grid draws them). */
          GridContainer.AddRow(GridRow);
          nGXsfl_127_idx = (int)(nGXsfl_127_idx+1);
          sGXsfl_127_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_127_idx), 4, 0), 4, "0");

@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 namespace GeneXus.Programs.calque
 {
 	public partial class duinspectorwwgetfilterdata : GXProcedure
@@ -275,6 +276,7 @@ namespace GeneXus.Programs.calque
 				// from zero for each user.
 				A1CveUsr = P00VY3_A1CveUsr[0];
 				A47NomUsr = P00VY3_A47NomUsr[0];
+				A1973DUInspectorUsuarioNombre = A47NomUsr;
 				A1972DUInspectorUsuarioId = P00VY3_A1972DUInspectorUsuarioId[0];
 				A1968DUInspectorVigFinalFecha = P00VY3_A1968DUInspectorVigFinalFecha[0];
 				A1967DUInspectorVigInicialFecha = P00VY3_A1967DUInspectorVigInicialFecha[0];

@@ -17,7 +17,7 @@ namespace GeneXus.Programs.calque
 			// The definitions are built only on the first call, while def is still null. Every
 			// later call returns without touching them. As a result, the parameter lists and
 			// cursors stay fixed for the life of this helper once created.
-			if (this.def == null)
+			if (def == null)
 			{
 				// Fixed sizes bound the values these slots accept. Status is NChar 2, shift NChar
 				// 1, user NChar 8 and zone NChar 60. Decimal 10 with scale 0 takes whole numbers
@@ -378,7 +378,7 @@ namespace GeneXus.Programs.calque
 				// result caching off, so repeated runs with the same filter values are not served
 				// from a cache. The command text is the same "scmdbuf" literal for all three and
 				// is not spelled out here.
-				this.def = new CursorDef[]
+				def = new CursorDef[]
 				{
 					new CursorDef("P00VY2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP00VY2, 100, GxCacheFrequency.OFF, true, false),
 					new CursorDef("P00VY3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP00VY3, 100, GxCacheFrequency.OFF, true, false),

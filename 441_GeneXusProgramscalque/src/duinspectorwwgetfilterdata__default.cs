@@ -5,7 +5,7 @@ using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Utils;
 namespace GeneXus.Programs.calque {
-	public class duinspectorwwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper {
+	public partial class duinspectorwwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper {
 		/// <summary>
 		/// Static, so every instance shares one cursor definition array.
 		/// </summary>

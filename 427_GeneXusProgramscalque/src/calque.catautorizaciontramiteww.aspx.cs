@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.Http;
 using GeneXus.XML;
 using GeneXus.Http.Server;
 using System.Web;

@@ -17,7 +17,6 @@ using GeneXus.Json;
 using GeneXus.Metadata;
 using GeneXus.Mime;
 using GeneXus.Notifications;
-using GeneXus.Providers;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Reorg;
@@ -30,7 +29,6 @@ using GeneXus.WebControls;
 using GeneXus.Programs;
 using GeneXus.Http.Client;
 using GeneXus.Encryption;
-using GeneXus.Http.GXValueMap;
 using GeneXus.XML;
 using System.Xml.XPath;
 namespace GeneXus.Programs.calque

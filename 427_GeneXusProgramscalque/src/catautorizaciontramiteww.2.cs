@@ -1,10 +1,13 @@
 using System;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Utils;
 namespace GeneXus.Programs.calque {
 	/// <summary>
 	/// List page for authorization catalogue records. IRequiresSessionState gives its requests read
 	/// and write access to ASP.NET session state.
 	/// </summary>
-	public class catautorizaciontramiteww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class catautorizaciontramiteww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
       /// <summary>
       /// Counts the rows matching the current filters, for the pager. It copies the filters,

@@ -18,8 +18,6 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Class.Addons;
-using GeneXus.Api;
 using GeneXus.Metadata;
 using GeneXus.Services;
 using System.Web.Security;

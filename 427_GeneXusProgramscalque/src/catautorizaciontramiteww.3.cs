@@ -11,6 +11,7 @@ using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Programs;
+using GeneXus.Http;
 using System.Web.UI;
 using System.Xml.Serialization;
 namespace GeneXus.Programs.calque {

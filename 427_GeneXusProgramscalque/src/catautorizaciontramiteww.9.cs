@@ -9,7 +9,6 @@ using System;
 using System.IO;
 using System.Web;
 using System.Web.SessionState;
-using System.Web.HttpHandlers;
 using System.Web.Security;
 using GeneXus.Application;
 using GeneXus.Cache;

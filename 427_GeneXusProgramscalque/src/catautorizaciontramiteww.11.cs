@@ -85,26 +85,26 @@ namespace GeneXus.Programs.calque {
          this.cleanup();
       }
 
-      /// <summary>The dynamic filters' fields and operators, and the definitive flag's values.</summary>
+      /// <summary>The dynamic filters' field and its date operators (before today, today, after today, a period), and the definitive flag's values, as part 087's prompt of the table has them.</summary>
       protected void init_web_controls( )
       {
          foreach ( GXCombobox cmbSelector in new GXCombobox[] {cmbavDynamicfiltersselector1, cmbavDynamicfiltersselector2, cmbavDynamicfiltersselector3} )
          {
             cmbSelector.removeAllItems();
-            cmbSelector.addItem("CATAUTORIZACIONFECHAREGISTRO", "de Registro", 0);
+            cmbSelector.addItem("CATAUTORIZACIONFECHAREGISTRO", "Fecha de Registro", 0);
          }
          foreach ( GXCombobox cmbOperator in new GXCombobox[] {cmbavDynamicfiltersoperator1, cmbavDynamicfiltersoperator2, cmbavDynamicfiltersoperator3} )
          {
             cmbOperator.removeAllItems();
-            cmbOperator.addItem("0", "<", 0);
-            cmbOperator.addItem("1", "=", 0);
-            cmbOperator.addItem("2", ">", 0);
-            cmbOperator.addItem("3", "Entre", 0);
+            cmbOperator.addItem("0", "Pasado", 0);
+            cmbOperator.addItem("1", "Hoy", 0);
+            cmbOperator.addItem("2", "En el futuro", 0);
+            cmbOperator.addItem("3", "Período", 0);
          }
          cmbCatAutorizacionEsDefinitiva.Name = "CATAUTORIZACIONESDEFINITIVA";
          cmbCatAutorizacionEsDefinitiva.removeAllItems();
-         cmbCatAutorizacionEsDefinitiva.addItem("S", "Sí", 0);
          cmbCatAutorizacionEsDefinitiva.addItem("N", "No", 0);
+         cmbCatAutorizacionEsDefinitiva.addItem("S", "Sí", 0);
       }
 
       /// <summary>
@@ -634,7 +634,7 @@ namespace GeneXus.Programs.calque {
          context.WriteHtmlText( "<th><button type=\"submit\" name=\""+GXHttpHandler.UserControlEventField+"\" value=\""+HttpUtility.HtmlAttributeEncode( sDdo+".ONOPTIONCLICKED;"+sDdo+"_Activeeventkey="+sKey)+"\">"+HttpUtility.HtmlEncode( sCaption)+SortMark( sSortedStatus)+"</button></th>") ;
       }
 
-      /// <summary>A dynamic filter row: hidden while not enabled; its field, operator and the date (and the second date for "Entre").</summary>
+      /// <summary>A dynamic filter row: hidden while not enabled; its field, operator and the date (and the second date for a period).</summary>
       protected void WBDynamicFilterRow( int nRow ,
                                          bool bEnabled ,
                                          GXCombobox cmbSelector ,

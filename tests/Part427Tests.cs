@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
+using OfficeOpenXml;
 using Xunit;
 
 namespace Program.Tests
@@ -107,6 +110,36 @@ namespace Program.Tests
 				new Dictionary<string, string> { { "DDO_CATAUTORIZACIONDESCRIPCION_Filteredtext_get", "RE" } });
 			// "RE" begins the descriptions it keeps; the order chosen before stays.
 			Assert.Equal(new[] { "1 REVISION" }, Steps(filtered));
+		}
+
+		[Fact]
+		public void ExportWritesTheRowsOfThePeriodShown( )
+		{
+			Page list = web.Get(Url);
+			var form = list.Form();
+			form["vDYNAMICFILTERSOPERATOR1"] = "3";
+			form["vCATAUTORIZACIONFECHAREGISTRO1"] = Shown(-25);
+			form["vCATAUTORIZACIONFECHAREGISTRO_TO1"] = Shown(10);
+			form["_EventName"] = "ERFR.";
+			Page period = web.Post(Url, form, list);
+			form = period.Form();
+			form["_EventName"] = "E'DOEXCEL'.";
+			Assert.Equal(302, web.Post(Url, form, period).Status);
+			string file = Directory.GetFiles(web.Root, "CatAutorizacionTramiteWWExport-*.xlsx").Single();
+			try
+			{
+				using ( var package = new ExcelPackage(new FileInfo(file)) )
+				{
+					ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+					Assert.Equal(4, sheet.Dimension.End.Row);
+					Assert.Equal(new[] { "JEFATURA", "DIRECCION", "FIRMA FUTURA" }, new[] { 2, 3, 4 }.Select(r => sheet.Cells[r, 11].Text));
+					Assert.Equal(new[] { "de Registro", Shown(-20), "Sí" }, new[] { sheet.Cells[1, 5].Text, sheet.Cells[2, 5].Text, sheet.Cells[3, 12].Text });
+				}
+			}
+			finally
+			{
+				File.Delete(file);
+			}
 		}
 
 		[Fact]

@@ -617,3 +617,4 @@ namespace GxNet { internal static class NamespaceMarker { } }
 namespace GeneXus.Machines { internal static class NamespaceMarker { } }
 namespace GeneXus.Db.Tables { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage.GXServices { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.HttpResultHelpers { internal static class NamespaceMarker { } }

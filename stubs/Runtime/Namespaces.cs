@@ -618,3 +618,4 @@ namespace GeneXus.Machines { internal static class NamespaceMarker { } }
 namespace GeneXus.Db.Tables { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage.GXServices { internal static class NamespaceMarker { } }
 namespace GeneXus.XtraReports { internal static class NamespaceMarker { } }
+namespace GeneXus.Http.HttpResultHelpers { internal static class NamespaceMarker { } }

@@ -62,5 +62,23 @@ namespace Program.Tests
 			Assert.Equal("2", Text("SELECT COUNT(*) FROM XI000105"));
 			Assert.Equal("1", Text("SELECT ControlTramiteORCatAutorizacionId FROM CQControlTramiteOR WHERE ControlTramiteORId = 9"));
 		}
+
+		[Fact]
+		public void EnterUpdatesTheStepUnderItsOwnKeyAndDeleteRemovesIt( )
+		{
+			string url = "calque.catautorizaciontramite.aspx?UPD,MT01,3,1,1";
+			Page page = web.Get(url);
+			var form = page.Form();
+			form["CATAUTORIZACIONDESCRIPCION"] = "REVISION FINAL";
+			form["_EventName"] = "EENTER.";
+			web.Post(url, form, page);
+			Assert.Equal("1:1:REVISION FINAL", Text("SELECT group_concat(CatAutorizacionId || ':' || CatAutorizacionNivel || ':' || RTRIM(CatAutorizacionDescripcion)) FROM CQCatAutorizacion"));
+			url = "calque.catautorizaciontramite.aspx?DLT,MT01,3,1,1";
+			page = web.Get(url);
+			form = page.Form();
+			form["_EventName"] = "EENTER.";
+			web.Post(url, form, page);
+			Assert.Equal("0", Text("SELECT COUNT(*) FROM CQCatAutorizacion"));
+		}
 	}
 }

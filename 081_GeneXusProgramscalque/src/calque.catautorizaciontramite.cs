@@ -30,16 +30,17 @@ namespace GeneXus.Programs.calque {
    {
       protected void AfterConfirm2E169( )
       {
-         if ( ! ( IsIns( )) )
+         if ( IsIns( ) )
          {
-            // Outside insert mode the authorization id is refreshed from the latest authorization
-            // for this source, procedure and variant. Every log entry below then carries that id.
+            // On insert the authorization id is the one obtieneultimotramiteautorizacion gives for
+            // this source, procedure and variant (as GX12ASACATAUTORIZACIONID2E169 gives it). Every
+            // log entry below then carries that id.
             GXt_int1 = A659CatAutorizacionId;
             new GeneXus.Programs.calque.obtieneultimotramiteautorizacion(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A460CatTramitesDUVarianteID, out  GXt_int1) ;
             A659CatAutorizacionId = GXt_int1;
             AssignAttri("", false, "A659CatAutorizacionId", StringUtil.LTrimStr( (decimal)(A659CatAutorizacionId), 8, 0));
          }
-         if ( ! ( IsIns( )) )
+         if ( IsIns( ) )
          {
             GXt_int1 = A750CatAutorizacionNivel;
             new GeneXus.Programs.calque.obtieneultimotramiteautorizacion(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A460CatTramitesDUVarianteID, out  GXt_int1) ;

@@ -11,13 +11,10 @@ using GeneXus.Windows;
 using GeneXus.Http;
 using GeneXus.Diagnostics;
 using GeneXus.Encryption;
-using GeneXus.SOAPClient.Runtime;
-using GeneXus.SOAPClient;
 using GeneXus.Metadata;
 using System.IO.Compression;
 using GeneXus.Programs;
 using System.Xml.Serialization;
-using GeneXus.Notifications.Worker;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorcancelacionfianzacwc : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -21,7 +21,6 @@ using GeneXus.WebControls;
 using GeneXus.Mail;
 using GeneXus.Mail.Model;
 using GeneXus.Metadata;
-using GeneXus.Utils.Bookmark;
 namespace GeneXus.Programs.landador
 {
    public partial class cattramitevarianteww : GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -496,7 +496,7 @@ namespace GeneXus.Programs.calque
                                   decimal nValue )
       {
          context.WriteHtmlText( "<div><span class=\"Attribute\">"+HttpUtility.HtmlEncode( sCaption)+"</span> ") ;
-         context.WriteHtmlText( "<input type=\"text\" readonly=\"readonly\" class=\"ReadonlyAttribute\" name=\""+sCtrlName+"\" id=\""+sCtrlName+"\" value=\""+HttpUtility.HtmlAttributeEncode( context.localUtil.Format( nValue, "$Z,ZZZ,ZZZ,ZZZ,ZZ9.99"))+"\"/></div>") ;
+         context.WriteHtmlText( "<input type=\"text\" readonly=\"readonly\" class=\"ReadonlyAttribute\" name=\""+sCtrlName+"\" id=\""+sCtrlName+"\" value=\""+HttpUtility.HtmlAttributeEncode( StringUtil.LTrim( context.localUtil.Format( nValue, "$Z,ZZZ,ZZZ,ZZZ,ZZ9.99")))+"\"/></div>") ;
       }
 
       /// <summary>A column's title whose order the title's click sets (the other way when it is already the order): a refresh carrying the new order.</summary>

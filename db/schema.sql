@@ -3229,3 +3229,6 @@ ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorNameDispositivo] NVARCHAR(128
 ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorVersionDispositivo] NVARCHAR(128);
 ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorFotografia] VARCHAR(2048);
 ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorFotografia_GXI] VARCHAR(2048);
+-- Part 491 (calque.requisitos, the requisites' transaction): a requisite document option's number
+-- of copies, typed as its cursors read and bind it.
+ALTER TABLE [CQRequisitoOpcion] ADD COLUMN [RequisitoOpcionNumTantos] SMALLINT;

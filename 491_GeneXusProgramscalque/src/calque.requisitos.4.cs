@@ -11,7 +11,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.HttpRequest;
-using GeneXus.Http.HttpResponse;
 using GeneXus.Http.Server;
 using GeneXus.Utils;
 using GeneXus.XML;

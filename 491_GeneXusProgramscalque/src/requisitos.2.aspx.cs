@@ -5,11 +5,9 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.Web.PAR;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Programs.common;
-using GeneXus.Util;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs.calque {

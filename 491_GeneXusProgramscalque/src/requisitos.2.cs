@@ -387,7 +387,7 @@ namespace GeneXus.Programs.calque {
          AddString( "[[") ;
          // The description is right-trimmed and JS-encoded so padding and quotes do not break the
          // response.
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.RTrim( A383TipoDocumentosDescripcion)) + "\"");
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A383TipoDocumentosDescripcion)) + "\"");
          AddString( "]") ;
          if ( (pr_default.getStatus(23) == 101) )
          {
@@ -419,7 +419,7 @@ namespace GeneXus.Programs.calque {
          A387FormatosPresentacionDigitalSiNo = T000S26_A387FormatosPresentacionDigitalSiNo[0];
          GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.RTrim( A386FormatosPresentacionDescripcion)) + "\"" + "," + "\"" + GXutil.EncodeJSConstant( StringUtil.RTrim( A387FormatosPresentacionDigitalSiNo)) + "\"");
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A386FormatosPresentacionDescripcion)) + "\"" + "," + "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A387FormatosPresentacionDigitalSiNo)) + "\"");
          AddString( "]") ;
          if ( (pr_default.getStatus(24) == 101) )
          {

@@ -609,7 +609,7 @@ namespace GeneXus.Programs.calque {
             GXt_char1 = "Registro Insertado";
             // The description is passed by reference, so the audit call can change it. The line
             // after sends the resulting value back to the client.
-            new GeneXus.Programs.registrobitacorae(context ).execute( A7CveFteMT,  "Calque",  ref  GXt_int2,  ref  GXt_char4, ref  GXt_char3, ref  A405RequisitosDescripcion,  ref  GXt_char1) ;
+            new GeneXus.Programs.calque.registrobitacorae(context ).execute( A7CveFteMT,  "Calque",  ref  GXt_int2,  ref  GXt_char4, ref  GXt_char3, ref  A405RequisitosDescripcion,  ref  GXt_char1) ;
             AssignAttri("", false, "A405RequisitosDescripcion", A405RequisitosDescripcion);
          }
          GxWebStd.set_html_headers( context, 0, "", "");
@@ -634,7 +634,7 @@ namespace GeneXus.Programs.calque {
             GXt_char4 = "Clave de Requisito: " + A404RequisitosClave + " de Registro Eliminado";
             GXt_char3 = "DEL";
             GXt_char1 = "Registro Eliminado";
-            new GeneXus.Programs.registrobitacorae(context ).execute( A7CveFteMT,  "Calque",  ref  GXt_int2,  ref  GXt_char4, ref  GXt_char3, ref  A405RequisitosDescripcion,  ref  GXt_char1) ;
+            new GeneXus.Programs.calque.registrobitacorae(context ).execute( A7CveFteMT,  "Calque",  ref  GXt_int2,  ref  GXt_char4, ref  GXt_char3, ref  A405RequisitosDescripcion,  ref  GXt_char1) ;
             AssignAttri("", false, "A405RequisitosDescripcion", A405RequisitosDescripcion);
          }
          GxWebStd.set_html_headers( context, 0, "", "");

@@ -12,7 +12,7 @@ namespace Program.Tests
 		public Part491Tests( WebFixture web )
 		{
 			this.web = web;
-			web.Sql("DELETE FROM CQRequisito; DELETE FROM CQRequisitoOpcion; DELETE FROM CQTiposDocumentos; DELETE FROM CQFormatosPresentacion; DELETE FROM KUTIPOOBLIGACIONREQUISITOS; DELETE FROM CQControlTramiteORRequisito; DELETE FROM XI000105; DELETE FROM XI000003");
+			web.Sql("DELETE FROM XI000005; DELETE FROM CQRequisito; DELETE FROM CQRequisitoOpcion; DELETE FROM CQTiposDocumentos; DELETE FROM CQFormatosPresentacion; DELETE FROM KUTIPOOBLIGACIONREQUISITOS; DELETE FROM CQControlTramiteORRequisito; DELETE FROM XI000105; DELETE FROM XI000003");
 			web.Sql("INSERT INTO XI000003 (CveFteMT) VALUES ('MT01')");
 			web.Sql("INSERT INTO CQTiposDocumentos (CveFteMT, TipoDocumentosId, TipoDocumentosDescripcion) VALUES ('MT01', 'INE', 'Identificación oficial'), ('MT01', 'ESC', 'Escritura')");
 			web.Sql("INSERT INTO CQFormatosPresentacion (CveFteMT, FormatosPresentacionId, FormatosPresentacionDescripcion, FormatosPresentacionDigitalSiNo) VALUES ('MT01', 'PDF', 'Archivo PDF', 'S'), ('MT01', 'ORI', 'Original', 'N')");
@@ -33,9 +33,9 @@ namespace Program.Tests
 			}
 		}
 
-		private Page Enter( string url, Dictionary<string, string> values, System.Action beforePost = null )
+		private Page Enter( string url, Dictionary<string, string> values, System.Action beforePost = null, Page user = null )
 		{
-			Page page = web.Get(url);
+			Page page = web.Get(url, user);
 			Dictionary<string, string> form = page.Form();
 			foreach ( var v in values )
 			{
@@ -123,6 +123,20 @@ namespace Program.Tests
 			web.Sql("DELETE FROM KUTIPOOBLIGACIONREQUISITOS; DELETE FROM CQControlTramiteORRequisito");
 			Enter("calque.requisitos.aspx?DLT,MT01,R1", new Dictionary<string, string>());
 			Assert.Equal("0|0", Scalar("SELECT (SELECT COUNT(*) FROM CQRequisito) || '|' || (SELECT COUNT(*) FROM CQRequisitoOpcion)"));
+		}
+
+		[Fact]
+		public void TheMandatoryMarkShowsAndIsStoredOnlyWhereTheSourcesPreferenceAsksForIt( )
+		{
+			var user = new Page();
+			user.Cookies["MT_Fuente"] = "MT01";
+			user.Cookies["MT_Ejercicio"] = System.DateTime.Today.Year.ToString();
+			Assert.Contains("id=\"REQUISITOISOBLIGATORIO_CELL\" class=\"Invisible\"", web.Get("calque.requisitos.aspx?UPD,MT01,R1", user).Html);
+			web.Sql("INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValTLaPref, ValNumPref, ValOpcPref) VALUES ('MT01', @p0, 'ALTEP', 'ACTSISHUIM', '', '', 0, 'S')", System.DateTime.Today.Year);
+			Page page = web.Get("calque.requisitos.aspx?UPD,MT01,R1", user);
+			Assert.Contains("<select name=\"REQUISITOISOBLIGATORIO\"", page.Html);
+			Enter("calque.requisitos.aspx?UPD,MT01,R1", new Dictionary<string, string> { { "REQUISITOISOBLIGATORIO", "true" } }, null, user);
+			Assert.Equal("True", Scalar("SELECT RequisitoIsObligatorio FROM CQRequisito WHERE RequisitosId = 'R1'"));
 		}
 	}
 }

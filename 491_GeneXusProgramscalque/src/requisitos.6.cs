@@ -548,7 +548,7 @@ namespace GeneXus.Programs.calque {
       /// The form: the general information panel (the requisite's id, key, description,
       /// explanation, type, legal basis, validity, registration, compliance options and mandatory
       /// mark), the documents grid (its rows drawn by gxdraw_Gridlevel_requisitoopcion; the option id and
-      /// the two descriptions are hidden columns there), the
+      /// the two descriptions are hidden columns there, with empty headings), the
       /// buttons that post Enter and Cancel, and the source and last option in the bottom
       /// auxiliary section.
       /// </summary>
@@ -580,7 +580,7 @@ namespace GeneXus.Programs.calque {
          context.WriteHtmlText( "<h2>"+HttpUtility.HtmlEncode( Dvpanel_tableleaflevel_requisitoopcion_Title)+"</h2>") ;
          GxWebStd.gx_div_start( context, divTableleaflevel_requisitoopcion_Internalname, 1, 0, "px", 0, "px", "Form", "left", "top", "", "", "div");
          context.WriteHtmlText( "<table id=\""+subGridlevel_requisitoopcion_Internalname+"\" class=\""+subGridlevel_requisitoopcion_Class+"\"><tr>") ;
-         context.WriteHtmlText( "<th>Tipo de Documento</th><th>Formato de Presentación</th><th>¿Digital?</th><th>¿Documento de Boveda Digital?</th><th>Número de Tantos</th>") ;
+         context.WriteHtmlText( "<th></th><th>Tipo de Documento</th><th></th><th>Formato de Presentación</th><th></th><th>¿Digital?</th><th>¿Documento de Boveda Digital?</th><th>Número de Tantos</th>") ;
          context.WriteHtmlText( "</tr>") ;
          gxdraw_Gridlevel_requisitoopcion( ) ;
          context.WriteHtmlText( "</table>") ;

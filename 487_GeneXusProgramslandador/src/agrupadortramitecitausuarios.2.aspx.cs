@@ -9,7 +9,6 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.NTier;
 using GeneXus.Reports;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
@@ -18,6 +17,7 @@ using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Encryption;
+using GeneXus.WebControls;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Programs;
 namespace GeneXus.Programs.landador {

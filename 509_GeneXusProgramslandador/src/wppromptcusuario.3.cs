@@ -10,7 +10,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.GxNet;
 using GeneXus.XML;
 using GeneXus.Procedure;
 using GeneXus.Storage;

@@ -446,6 +446,7 @@ namespace GeneXus.Programs.landador
          wb_attribute5S194( edtTramiteCitaCatTramitesDUDescripcion_Internalname, "Trámite", StringUtil.RTrim( A1837TramiteCitaCatTramitesDUDescripcion), edtTramiteCitaCatTramitesDUDescripcion_Visible, edtTramiteCitaCatTramitesDUDescripcion_Enabled);
          wb_attribute5S194( chkTramiteCitaIsUsuarioRegistrado_Internalname, "Usuario Registrado", StringUtil.BoolToStr( A1936TramiteCitaIsUsuarioRegistrado), 1, chkTramiteCitaIsUsuarioRegistrado.Enabled);
          wb_attribute5S194( edtTramiteCitaCUsuarioId_Internalname, "Usuario", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1792TramiteCitaCUsuarioId), 16, 0, ".", "")), 1, edtTramiteCitaCUsuarioId_Enabled);
+         wb_prompt5S194( imgprompt_1792_Internalname, imgprompt_1792_Link, imgprompt_1792_Visible, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1792TramiteCitaCUsuarioId), 16, 0, ".", ""))+","+GXUtil.UrlEncode( StringUtil.RTrim( A1834TramiteCitaCUsuarioEmail)));
          wb_attribute5S194( edtTramiteCitaCUsuarioEmail_Internalname, "Correo Electrónico", StringUtil.RTrim( A1834TramiteCitaCUsuarioEmail), 1, edtTramiteCitaCUsuarioEmail_Enabled);
          wb_attribute5S194( edtTramiteCitaCUsuarioNombreCompleto_Internalname, "Nombre Completo", StringUtil.RTrim( A1833TramiteCitaCUsuarioNombreCompleto), 1, edtTramiteCitaCUsuarioNombreCompleto_Enabled);
          wb_attribute5S194( edtTramiteCitaCUsuarioNombre_Internalname, "Nombre", StringUtil.RTrim( A1933TramiteCitaCUsuarioNombre), edtTramiteCitaCUsuarioNombre_Visible, edtTramiteCitaCUsuarioNombre_Enabled);
@@ -483,6 +484,22 @@ namespace GeneXus.Programs.landador
          }
          GxWebStd.gx_single_line_edit( context, sCtrlName, sValue, sValue, "", "", "", "", "", "", "", 0, "Attribute", "", "", "", "", nVisible, nEnabled, 0, "text", "", 0, "px", 1, "row", 100, 0, 0, 0, 0, -1, -1, true, "", "left", true, "", "");
          GxWebStd.gx_div_end( context, "left", "top", "div");
+      }
+
+      /// <summary>
+      /// A field's prompt button: the prompt its link opens (gx.popup.openPrompt's page, which no client
+      /// script opens here) as a plain link with the field's in/out values as its parameters; none in display.
+      /// </summary>
+      protected void wb_prompt5S194( string sCtrlName ,
+                                     string sLink ,
+                                     int nVisible ,
+                                     string sParms )
+      {
+         System.Text.RegularExpressions.Match oPrompt = System.Text.RegularExpressions.Regex.Match( sLink, "openPrompt\\('([^']+)'");
+         if ( ( nVisible != 0 ) && oPrompt.Success )
+         {
+            context.WriteHtmlText( "<a id=\""+sCtrlName+"\" class=\"PromptLink\" href=\""+HttpUtility.HtmlAttributeEncode( oPrompt.Groups[1].Value+"?"+sParms)+"\" target=\"_blank\">...</a>") ;
+         }
       }
 
       protected void wb_combo5S194( GXCombobox cmbCtrl ,

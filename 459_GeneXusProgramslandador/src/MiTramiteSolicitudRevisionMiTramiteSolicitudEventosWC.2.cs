@@ -8,7 +8,6 @@ using GeneXus.WebControls;
 using System.Web.UI;
 using GeneXus.Http;
 using GeneXus.XML;
-using GeneXus.Db.DynamicSchema;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
 namespace GeneXus.Programs.landador {

@@ -38,6 +38,7 @@ namespace Program.Tests
 			Assert.Contains("<span id=\"span_MITRAMITESOLICITUDCATEVENTOSTIPOEVENTO_0001\">Seguimiento</span>", filtered.Html);
 			Assert.DoesNotContain("Recepcion", filtered.Html);
 		}
+
 		[Fact]
 		public void FinishedMarkFilterAndNameOrderAsFormPosts( )
 		{

@@ -15,7 +15,6 @@ using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Session;
-using GeneXus.Utils.Internal;
 using System.Web.Services;
 using System.Web.SessionState;
 using System.Xml.Serialization;

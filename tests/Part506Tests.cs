@@ -48,11 +48,15 @@ namespace Program.Tests
 		}
 
 		[Fact]
-		public void TheProcedurePageDrawsItsAnnexes( )
+		public void TheProcedurePageDrawsItsAnnexesAndPassesItsSearch( )
 		{
 			Page page = web.Get("landador.cattramites.aspx?DSP,MT01,7");
 			Assert.Equal(200, page.Status);
 			Assert.Equal(new[] { "1", "2" }, Cells(page, "W0168CATTRAMITESDUANEXOSID"));
+			Dictionary<string, string> form = page.Form();
+			form["_EventName"] = "W0168ERFR.";
+			form["W0168vCATTRAMITESDUANEXOSNOMBRE1"] = "acta";
+			Assert.Equal(new[] { "2" }, Cells(web.Post("landador.cattramites.aspx?DSP,MT01,7", form, page), "W0168CATTRAMITESDUANEXOSID"));
 		}
 
 		[Fact]

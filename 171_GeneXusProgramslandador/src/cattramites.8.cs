@@ -515,6 +515,7 @@ namespace GeneXus.Programs.landador {
          GxWebStd.gx_div_start( context, divTblanexos_Internalname, 1, 0, "px", 0, "px", "Table", "left", "top", "", "", "div");
          if ( StringUtil.Len( WebComp_Wcwctramiteanexos_Component) != 0 )
          {
+            GxWebStd.gx_hidden_field( context, "W0168", StringUtil.RTrim( WebComp_Wcwctramiteanexos_Component));
             WebComp_Wcwctramiteanexos.componentdraw();
          }
          GxWebStd.gx_div_end( context, "left", "top", "div");

@@ -415,11 +415,16 @@ namespace GeneXus.Programs.landador
          if (returnInSub) return;
       }
 
-      /// <summary>The event that the post names (under the prefix; a page holding the component hands it on without its component number), run after the posted values were read back.</summary>
+      /// <summary>The event that the post names (a page holding the component hands on the events posted under its prefix, as "W0168ERFR.", without the prefix), run after the posted values were read back (before it, when a page hands the event on).</summary>
       protected void EVTIS2( )
       {
          if ( (0==context.wbHandled) && ! ( context.WillRedirect( ) || ( context.nUserReturn == 1 ) ) && ! wbErr && ( GxWebError == 0 ) && ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) )
          {
+            if ( ( StringUtil.Len( sPrefix) != 0 ) && ( nDoneStart == 0 ) )
+            {
+               /* A page hands the component its event before drawing it: its start and posted values come first. */
+               STRUPIS0( ) ;
+            }
             sEvt = ((StringUtil.Len( sPrefix) == 0) ? cgiGet( "_EventName") : sEvt);
             EvtGridId = cgiGet( "_EventGridId");
             EvtRowId = cgiGet( "_EventRowId");
@@ -922,7 +927,7 @@ namespace GeneXus.Programs.landador
             wb_dynamicfilterIS2( 2, AV19DynamicFiltersEnabled2, cmbavDynamicfiltersselector2, cmbavDynamicfiltersselector2_Internalname, AV20DynamicFiltersSelector2, cmbavDynamicfiltersoperator2, cmbavDynamicfiltersoperator2_Internalname, AV21DynamicFiltersOperator2, edtavCattramitesduanexosnombre2_Internalname, AV22CatTramitesDUAnexosNombre2, edtavCattramitesduanexosnombre2_Visible);
             wb_dynamicfilterIS2( 3, AV19DynamicFiltersEnabled2 && AV23DynamicFiltersEnabled3, cmbavDynamicfiltersselector3, cmbavDynamicfiltersselector3_Internalname, AV24DynamicFiltersSelector3, cmbavDynamicfiltersoperator3, cmbavDynamicfiltersoperator3_Internalname, AV25DynamicFiltersOperator3, edtavCattramitesduanexosnombre3_Internalname, AV26CatTramitesDUAnexosNombre3, edtavCattramitesduanexosnombre3_Visible);
             context.WriteHtmlText( "</table>") ;
-            context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\"E"+sPrefix+"RFR.\" class=\"ButtonSearch\">Buscar</button>") ;
+            context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\""+sPrefix+"ERFR.\" class=\"ButtonSearch\">Buscar</button>") ;
             GxWebStd.gx_div_end( context, "left", "top", "div");
             GxWebStd.gx_div_start( context, divGridtablewithpaginationbar_Internalname, 1, 0, "px", 0, "px", "GridTableWithPaginationBar", "left", "top", "", "", "div");
             context.WriteHtmlText( "<table id=\""+subGrid_Internalname+"ContainerTbl\" class=\""+HttpUtility.HtmlAttributeEncode( subGrid_Class)+"\"><thead><tr>") ;

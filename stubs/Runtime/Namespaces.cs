@@ -30,6 +30,7 @@ namespace GeneXus.WebControls.DynamicTable { internal static class NamespaceMark
 namespace GeneXus.WebControls.DynamicTable.Renderers { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.GAMLogout { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.GAMClient { internal static class NamespaceMarker { } }
+namespace GeneXus.Procedure.Web { internal static class NamespaceMarker { } }
 namespace GeneXus.Artifacts { internal static class NamespaceMarker { } }
 namespace GeneXus.BackEnd { internal static class NamespaceMarker { } }
 namespace GeneXus.Base { internal static class NamespaceMarker { } }

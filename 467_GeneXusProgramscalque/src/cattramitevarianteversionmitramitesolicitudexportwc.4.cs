@@ -426,7 +426,6 @@ namespace GeneXus.Programs.calque
          if (returnInSub) return;
          S162 ();
          if (returnInSub) return;
-         Form.Caption = "Solicitudes";
       }
 
       /// <summary>Refresh: the user's context, the paging bar's page and page count, the grid state kept for the next visit.</summary>

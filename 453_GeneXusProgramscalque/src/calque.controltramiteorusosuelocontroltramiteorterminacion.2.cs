@@ -28,7 +28,7 @@ namespace GeneXus.Programs.calque {
          if ( (pr_default.getStatus(3) != 101) )
          {
             A557ControlTramiteORSumaM2 = H00968_A557ControlTramiteORSumaM2[0];
-            AssignAttri(sPrefix, false, "A557ControlTramiteORSumaM2", GXutil.LTrimStr( A557ControlTramiteORSumaM2, 9, 2));
+            AssignAttri(sPrefix, false, "A557ControlTramiteORSumaM2", GXUtil.LTrimStr( A557ControlTramiteORSumaM2, 9, 2));
             n557ControlTramiteORSumaM2 = H00968_n557ControlTramiteORSumaM2[0];
          }
          else
@@ -37,7 +37,7 @@ namespace GeneXus.Programs.calque {
             // that tests n557 will see a value here.
             A557ControlTramiteORSumaM2 = 0;
             n557ControlTramiteORSumaM2 = false;
-            AssignAttri(sPrefix, false, "A557ControlTramiteORSumaM2", GXutil.LTrimStr( A557ControlTramiteORSumaM2, 9, 2));
+            AssignAttri(sPrefix, false, "A557ControlTramiteORSumaM2", GXUtil.LTrimStr( A557ControlTramiteORSumaM2, 9, 2));
          }
          // Cursor 3 is closed before the procedure calls below, so each page start opens it only
          // once.
@@ -53,30 +53,30 @@ namespace GeneXus.Programs.calque {
          // component's client state in step with the server attributes.
          AssignAttri(sPrefix, false, "A7CveFteMT", A7CveFteMT);
          AssignAttri(sPrefix, false, "A217CveEntidadControl", A217CveEntidadControl);
-         AssignAttri(sPrefix, false, "A528ControlTramiteORId", GXutil.LTrimStr( (decimal)(A528ControlTramiteORId), 8, 0));
+         AssignAttri(sPrefix, false, "A528ControlTramiteORId", GXUtil.LTrimStr( (decimal)(A528ControlTramiteORId), 8, 0));
          A735ControlTramiteORSupConstruidaPrivativaM2 = GXt_decimal1;
-         AssignAttri(sPrefix, false, "A735ControlTramiteORSupConstruidaPrivativaM2", GXutil.LTrimStr( A735ControlTramiteORSupConstruidaPrivativaM2, 9, 2));
+         AssignAttri(sPrefix, false, "A735ControlTramiteORSupConstruidaPrivativaM2", GXUtil.LTrimStr( A735ControlTramiteORSupConstruidaPrivativaM2, 9, 2));
          GXt_decimal1 = A736ControlTramiteORSupConstruidaComunM2;
          new GeneXus.Programs.calque.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "HC", out  GXt_decimal1) ;
          AssignAttri(sPrefix, false, "A7CveFteMT", A7CveFteMT);
          AssignAttri(sPrefix, false, "A217CveEntidadControl", A217CveEntidadControl);
-         AssignAttri(sPrefix, false, "A528ControlTramiteORId", GXutil.LTrimStr( (decimal)(A528ControlTramiteORId), 8, 0));
+         AssignAttri(sPrefix, false, "A528ControlTramiteORId", GXUtil.LTrimStr( (decimal)(A528ControlTramiteORId), 8, 0));
          A736ControlTramiteORSupConstruidaComunM2 = GXt_decimal1;
-         AssignAttri(sPrefix, false, "A736ControlTramiteORSupConstruidaComunM2", GXutil.LTrimStr( A736ControlTramiteORSupConstruidaComunM2, 9, 2));
+         AssignAttri(sPrefix, false, "A736ControlTramiteORSupConstruidaComunM2", GXUtil.LTrimStr( A736ControlTramiteORSupConstruidaComunM2, 9, 2));
          GXt_decimal1 = A737ControlTramiteORSupConstruidaEPrivativaM2;
          new GeneXus.Programs.calque.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "CP", out  GXt_decimal1) ;
          AssignAttri(sPrefix, false, "A7CveFteMT", A7CveFteMT);
          AssignAttri(sPrefix, false, "A217CveEntidadControl", A217CveEntidadControl);
-         AssignAttri(sPrefix, false, "A528ControlTramiteORId", GXutil.LTrimStr( (decimal)(A528ControlTramiteORId), 8, 0));
+         AssignAttri(sPrefix, false, "A528ControlTramiteORId", GXUtil.LTrimStr( (decimal)(A528ControlTramiteORId), 8, 0));
          A737ControlTramiteORSupConstruidaEPrivativaM2 = GXt_decimal1;
-         AssignAttri(sPrefix, false, "A737ControlTramiteORSupConstruidaEPrivativaM2", GXutil.LTrimStr( A737ControlTramiteORSupConstruidaEPrivativaM2, 9, 2));
+         AssignAttri(sPrefix, false, "A737ControlTramiteORSupConstruidaEPrivativaM2", GXUtil.LTrimStr( A737ControlTramiteORSupConstruidaEPrivativaM2, 9, 2));
          GXt_decimal1 = A738ControlTramiteORSupConstruidaEComunM2;
          new GeneXus.Programs.calque.obtenerm2construcciontipo(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId,  "CC", out  GXt_decimal1) ;
          AssignAttri(sPrefix, false, "A7CveFteMT", A7CveFteMT);
          AssignAttri(sPrefix, false, "A217CveEntidadControl", A217CveEntidadControl);
-         AssignAttri(sPrefix, false, "A528ControlTramiteORId", GXutil.LTrimStr( (decimal)(A528ControlTramiteORId), 8, 0));
+         AssignAttri(sPrefix, false, "A528ControlTramiteORId", GXUtil.LTrimStr( (decimal)(A528ControlTramiteORId), 8, 0));
          A738ControlTramiteORSupConstruidaEComunM2 = GXt_decimal1;
-         AssignAttri(sPrefix, false, "A738ControlTramiteORSupConstruidaEComunM2", GXutil.LTrimStr( A738ControlTramiteORSupConstruidaEComunM2, 9, 2));
+         AssignAttri(sPrefix, false, "A738ControlTramiteORSupConstruidaEComunM2", GXUtil.LTrimStr( A738ControlTramiteORSupConstruidaEComunM2, 9, 2));
          // These flags bracket the Start event: wbGlbDoneStart is 0 while it runs and 1
          // afterwards. nDoneStart records that Start has already executed for this request.
          context.wbGlbDoneStart = 0;
@@ -104,7 +104,7 @@ namespace GeneXus.Programs.calque {
             A470CatTramitesDUVarianteDescripcion = cgiGet( edtCatTramitesDUVarianteDescripcion_Internalname);
             AssignAttri(sPrefix, false, "A470CatTramitesDUVarianteDescripcion", A470CatTramitesDUVarianteDescripcion);
             A549ControlTramiteORPredioId = (long)(context.localUtil.CToN( cgiGet( edtControlTramiteORPredioId_Internalname), ".", ","));
-            AssignAttri(sPrefix, false, "A549ControlTramiteORPredioId", GXutil.LTrimStr( (decimal)(A549ControlTramiteORPredioId), 16, 0));
+            AssignAttri(sPrefix, false, "A549ControlTramiteORPredioId", GXUtil.LTrimStr( (decimal)(A549ControlTramiteORPredioId), 16, 0));
             // Text fields are upper-cased on read, so the stored value never depends on how the
             // user typed it. The email, phone and address fields are not upper-cased.
             A560ControlTramiteORPredioColoniaId = StringUtil.Upper( cgiGet( edtControlTramiteORPredioColoniaId_Internalname));
@@ -112,7 +112,7 @@ namespace GeneXus.Programs.calque {
             A552ControlTramiteORPredioUbicacion = StringUtil.Upper( cgiGet( edtControlTramiteORPredioUbicacion_Internalname));
             AssignAttri(sPrefix, false, "A552ControlTramiteORPredioUbicacion", A552ControlTramiteORPredioUbicacion);
             A506ControlTramiteORPropietarioPersonaId = (int)(context.localUtil.CToN( cgiGet( edtControlTramiteORPropietarioPersonaId_Internalname), ".", ","));
-            AssignAttri(sPrefix, false, "A506ControlTramiteORPropietarioPersonaId", GXutil.LTrimStr( (decimal)(A506ControlTramiteORPropietarioPersonaId), 8, 0));
+            AssignAttri(sPrefix, false, "A506ControlTramiteORPropietarioPersonaId", GXUtil.LTrimStr( (decimal)(A506ControlTramiteORPropietarioPersonaId), 8, 0));
             A507ControlTramiteORPropietarioNombreCompleto = StringUtil.Upper( cgiGet( edtControlTramiteORPropietarioNombreCompleto_Internalname));
             AssignAttri(sPrefix, false, "A507ControlTramiteORPropietarioNombreCompleto", A507ControlTramiteORPropietarioNombreCompleto);
             A546ControlTramiteORPropietarioRFC = StringUtil.Upper( cgiGet( edtControlTramiteORPropietarioRFC_Internalname));
@@ -123,7 +123,7 @@ namespace GeneXus.Programs.calque {
             A534ControlTramiteORSolicitaPropietarioSiNo = cgiGet( cmbControlTramiteORSolicitaPropietarioSiNo_Internalname);
             AssignAttri(sPrefix, false, "A534ControlTramiteORSolicitaPropietarioSiNo", A534ControlTramiteORSolicitaPropietarioSiNo);
             A520ControlTramiteORSolicitantePersonaId = (int)(context.localUtil.CToN( cgiGet( edtControlTramiteORSolicitantePersonaId_Internalname), ".", ","));
-            AssignAttri(sPrefix, false, "A520ControlTramiteORSolicitantePersonaId", GXutil.LTrimStr( (decimal)(A520ControlTramiteORSolicitantePersonaId), 8, 0));
+            AssignAttri(sPrefix, false, "A520ControlTramiteORSolicitantePersonaId", GXUtil.LTrimStr( (decimal)(A520ControlTramiteORSolicitantePersonaId), 8, 0));
             A521ControlTramiteORSolicitanteNombreCompleto = StringUtil.Upper( cgiGet( edtControlTramiteORSolicitanteNombreCompleto_Internalname));
             AssignAttri(sPrefix, false, "A521ControlTramiteORSolicitanteNombreCompleto", A521ControlTramiteORSolicitanteNombreCompleto);
             A523ControlTramiteORSolicitanteRFC = StringUtil.Upper( cgiGet( edtControlTramiteORSolicitanteRFC_Internalname));
@@ -143,7 +143,7 @@ namespace GeneXus.Programs.calque {
             // The agent id is marked non-null whatever was posted, including when it converts to
             // 0.
             n524ControlTramiteORGestorPersonaId = false;
-            AssignAttri(sPrefix, false, "A524ControlTramiteORGestorPersonaId", GXutil.LTrimStr( (decimal)(A524ControlTramiteORGestorPersonaId), 8, 0));
+            AssignAttri(sPrefix, false, "A524ControlTramiteORGestorPersonaId", GXUtil.LTrimStr( (decimal)(A524ControlTramiteORGestorPersonaId), 8, 0));
             A525ControlTramiteORGestorNombreCompleto = StringUtil.Upper( cgiGet( edtControlTramiteORGestorNombreCompleto_Internalname));
             AssignAttri(sPrefix, false, "A525ControlTramiteORGestorNombreCompleto", A525ControlTramiteORGestorNombreCompleto);
             A527ControlTramiteORGestorRFC = StringUtil.Upper( cgiGet( edtControlTramiteORGestorRFC_Internalname));
@@ -163,36 +163,36 @@ namespace GeneXus.Programs.calque {
             // cleared, an empty field is treated as present rather than null.
             A557ControlTramiteORSumaM2 = context.localUtil.CToN( cgiGet( edtControlTramiteORSumaM2_Internalname), ".", ",");
             n557ControlTramiteORSumaM2 = false;
-            AssignAttri(sPrefix, false, "A557ControlTramiteORSumaM2", GXutil.LTrimStr( A557ControlTramiteORSumaM2, 9, 2));
+            AssignAttri(sPrefix, false, "A557ControlTramiteORSumaM2", GXUtil.LTrimStr( A557ControlTramiteORSumaM2, 9, 2));
             // The four area fields computed above by obtenerm2construcciontipo are also replaced
             // here by their posted values. The procedure results only survive on a GET or the
             // first load.
             A735ControlTramiteORSupConstruidaPrivativaM2 = context.localUtil.CToN( cgiGet( edtControlTramiteORSupConstruidaPrivativaM2_Internalname), ".", ",");
-            AssignAttri(sPrefix, false, "A735ControlTramiteORSupConstruidaPrivativaM2", GXutil.LTrimStr( A735ControlTramiteORSupConstruidaPrivativaM2, 9, 2));
+            AssignAttri(sPrefix, false, "A735ControlTramiteORSupConstruidaPrivativaM2", GXUtil.LTrimStr( A735ControlTramiteORSupConstruidaPrivativaM2, 9, 2));
             A736ControlTramiteORSupConstruidaComunM2 = context.localUtil.CToN( cgiGet( edtControlTramiteORSupConstruidaComunM2_Internalname), ".", ",");
-            AssignAttri(sPrefix, false, "A736ControlTramiteORSupConstruidaComunM2", GXutil.LTrimStr( A736ControlTramiteORSupConstruidaComunM2, 9, 2));
+            AssignAttri(sPrefix, false, "A736ControlTramiteORSupConstruidaComunM2", GXUtil.LTrimStr( A736ControlTramiteORSupConstruidaComunM2, 9, 2));
             A737ControlTramiteORSupConstruidaEPrivativaM2 = context.localUtil.CToN( cgiGet( edtControlTramiteORSupConstruidaEPrivativaM2_Internalname), ".", ",");
-            AssignAttri(sPrefix, false, "A737ControlTramiteORSupConstruidaEPrivativaM2", GXutil.LTrimStr( A737ControlTramiteORSupConstruidaEPrivativaM2, 9, 2));
+            AssignAttri(sPrefix, false, "A737ControlTramiteORSupConstruidaEPrivativaM2", GXUtil.LTrimStr( A737ControlTramiteORSupConstruidaEPrivativaM2, 9, 2));
             A738ControlTramiteORSupConstruidaEComunM2 = context.localUtil.CToN( cgiGet( edtControlTramiteORSupConstruidaEComunM2_Internalname), ".", ",");
-            AssignAttri(sPrefix, false, "A738ControlTramiteORSupConstruidaEComunM2", GXutil.LTrimStr( A738ControlTramiteORSupConstruidaEComunM2, 9, 2));
+            AssignAttri(sPrefix, false, "A738ControlTramiteORSupConstruidaEComunM2", GXUtil.LTrimStr( A738ControlTramiteORSupConstruidaEComunM2, 9, 2));
             // The three amounts are read as posted. This method does not derive the total from the
             // fees and penalties.
             A613ControlTramiteORDerechosImporte = context.localUtil.CToN( cgiGet( edtControlTramiteORDerechosImporte_Internalname), ".", ",");
             // LTrimStr with 14 and 2 gives up to 14 digits with two decimals and no leading
             // blanks. For example, 1500.5 becomes "1500.50".
-            AssignAttri(sPrefix, false, "A613ControlTramiteORDerechosImporte", GXutil.LTrimStr( A613ControlTramiteORDerechosImporte, 14, 2));
+            AssignAttri(sPrefix, false, "A613ControlTramiteORDerechosImporte", GXUtil.LTrimStr( A613ControlTramiteORDerechosImporte, 14, 2));
             A620ControlTramiteORSancionesImporte = context.localUtil.CToN( cgiGet( edtControlTramiteORSancionesImporte_Internalname), ".", ",");
-            AssignAttri(sPrefix, false, "A620ControlTramiteORSancionesImporte", GXutil.LTrimStr( A620ControlTramiteORSancionesImporte, 14, 2));
+            AssignAttri(sPrefix, false, "A620ControlTramiteORSancionesImporte", GXUtil.LTrimStr( A620ControlTramiteORSancionesImporte, 14, 2));
             A621ControlTramiteORTotalImporte = context.localUtil.CToN( cgiGet( edtControlTramiteORTotalImporte_Internalname), ".", ",");
-            AssignAttri(sPrefix, false, "A621ControlTramiteORTotalImporte", GXutil.LTrimStr( A621ControlTramiteORTotalImporte, 14, 2));
+            AssignAttri(sPrefix, false, "A621ControlTramiteORTotalImporte", GXUtil.LTrimStr( A621ControlTramiteORTotalImporte, 14, 2));
             A459CatTramitesDUId = (int)(context.localUtil.CToN( cgiGet( edtCatTramitesDUId_Internalname), ".", ","));
-            AssignAttri(sPrefix, false, "A459CatTramitesDUId", GXutil.LTrimStr( (decimal)(A459CatTramitesDUId), 8, 0));
+            AssignAttri(sPrefix, false, "A459CatTramitesDUId", GXUtil.LTrimStr( (decimal)(A459CatTramitesDUId), 8, 0));
             // The variant and version ids are cast to short and shown with 3 digits. A posted
             // fraction is truncated by the cast.
             A460CatTramitesDUVarianteID = (short)(context.localUtil.CToN( cgiGet( edtCatTramitesDUVarianteID_Internalname), ".", ","));
-            AssignAttri(sPrefix, false, "A460CatTramitesDUVarianteID", GXutil.LTrimStr( (decimal)(A460CatTramitesDUVarianteID), 3, 0));
+            AssignAttri(sPrefix, false, "A460CatTramitesDUVarianteID", GXUtil.LTrimStr( (decimal)(A460CatTramitesDUVarianteID), 3, 0));
             A472CatTramitesDUVarianteVersionId = (short)(context.localUtil.CToN( cgiGet( edtCatTramitesDUVarianteVersionId_Internalname), ".", ","));
-            AssignAttri(sPrefix, false, "A472CatTramitesDUVarianteVersionId", GXutil.LTrimStr( (decimal)(A472CatTramitesDUVarianteVersionId), 3, 0));
+            AssignAttri(sPrefix, false, "A472CatTramitesDUVarianteVersionId", GXUtil.LTrimStr( (decimal)(A472CatTramitesDUVarianteVersionId), 3, 0));
             cmbControlTramiteOREstatus.CurrentValue = cgiGet( cmbControlTramiteOREstatus_Internalname);
             A530ControlTramiteOREstatus = cgiGet( cmbControlTramiteOREstatus_Internalname);
             AssignAttri(sPrefix, false, "A530ControlTramiteOREstatus", A530ControlTramiteOREstatus);
@@ -281,41 +281,41 @@ namespace GeneXus.Programs.calque {
          edtCveFteMT_Visible = 0;
          // Visible 0 is sent as the string "0", since LTrimStr with 5 and 0 formats it as an
          // integer.
-         AssignProp(sPrefix, false, edtCveFteMT_Internalname, "Visible", GXutil.LTrimStr( edtCveFteMT_Visible, 5, 0), true);
+         AssignProp(sPrefix, false, edtCveFteMT_Internalname, "Visible", GXUtil.LTrimStr( edtCveFteMT_Visible, 5, 0), true);
          edtCatTramitesDUId_Visible = 0;
-         AssignProp(sPrefix, false, edtCatTramitesDUId_Internalname, "Visible", GXutil.LTrimStr( edtCatTramitesDUId_Visible, 5, 0), true);
+         AssignProp(sPrefix, false, edtCatTramitesDUId_Internalname, "Visible", GXUtil.LTrimStr( edtCatTramitesDUId_Visible, 5, 0), true);
          edtCatTramitesDUVarianteID_Visible = 0;
-         AssignProp(sPrefix, false, edtCatTramitesDUVarianteID_Internalname, "Visible", GXutil.LTrimStr( edtCatTramitesDUVarianteID_Visible, 5, 0), true);
+         AssignProp(sPrefix, false, edtCatTramitesDUVarianteID_Internalname, "Visible", GXUtil.LTrimStr( edtCatTramitesDUVarianteID_Visible, 5, 0), true);
          edtCatTramitesDUVarianteVersionId_Visible = 0;
-         AssignProp(sPrefix, false, edtCatTramitesDUVarianteVersionId_Internalname, "Visible", GXutil.LTrimStr( edtCatTramitesDUVarianteVersionId_Visible, 5, 0), true);
+         AssignProp(sPrefix, false, edtCatTramitesDUVarianteVersionId_Internalname, "Visible", GXUtil.LTrimStr( edtCatTramitesDUVarianteVersionId_Visible, 5, 0), true);
          cmbControlTramiteOREstatus.Visible = 0;
-         AssignProp(sPrefix, false, cmbControlTramiteOREstatus_Internalname, "Visible", GXutil.LTrimStr( cmbControlTramiteOREstatus.Visible, 5, 0), true);
+         AssignProp(sPrefix, false, cmbControlTramiteOREstatus_Internalname, "Visible", GXUtil.LTrimStr( cmbControlTramiteOREstatus.Visible, 5, 0), true);
          cmbControlTramiteORPagoEstatus.Visible = 0;
-         AssignProp(sPrefix, false, cmbControlTramiteORPagoEstatus_Internalname, "Visible", GXutil.LTrimStr( cmbControlTramiteORPagoEstatus.Visible, 5, 0), true);
+         AssignProp(sPrefix, false, cmbControlTramiteORPagoEstatus_Internalname, "Visible", GXUtil.LTrimStr( cmbControlTramiteORPagoEstatus.Visible, 5, 0), true);
          cmbControlTramiteORResolutivoEstatus.Visible = 0;
-         AssignProp(sPrefix, false, cmbControlTramiteORResolutivoEstatus_Internalname, "Visible", GXutil.LTrimStr( cmbControlTramiteORResolutivoEstatus.Visible, 5, 0), true);
+         AssignProp(sPrefix, false, cmbControlTramiteORResolutivoEstatus_Internalname, "Visible", GXUtil.LTrimStr( cmbControlTramiteORResolutivoEstatus.Visible, 5, 0), true);
          cmbControlTramiteORDocumentoEstatus.Visible = 0;
-         AssignProp(sPrefix, false, cmbControlTramiteORDocumentoEstatus_Internalname, "Visible", GXutil.LTrimStr( cmbControlTramiteORDocumentoEstatus.Visible, 5, 0), true);
+         AssignProp(sPrefix, false, cmbControlTramiteORDocumentoEstatus_Internalname, "Visible", GXUtil.LTrimStr( cmbControlTramiteORDocumentoEstatus.Visible, 5, 0), true);
          edtControlTramiteORAltaFecha_Visible = 0;
-         AssignProp(sPrefix, false, edtControlTramiteORAltaFecha_Internalname, "Visible", GXutil.LTrimStr( edtControlTramiteORAltaFecha_Visible, 5, 0), true);
+         AssignProp(sPrefix, false, edtControlTramiteORAltaFecha_Internalname, "Visible", GXUtil.LTrimStr( edtControlTramiteORAltaFecha_Visible, 5, 0), true);
          edtControlTramiteORAltaUsuario_Visible = 0;
-         AssignProp(sPrefix, false, edtControlTramiteORAltaUsuario_Internalname, "Visible", GXutil.LTrimStr( edtControlTramiteORAltaUsuario_Visible, 5, 0), true);
+         AssignProp(sPrefix, false, edtControlTramiteORAltaUsuario_Internalname, "Visible", GXUtil.LTrimStr( edtControlTramiteORAltaUsuario_Visible, 5, 0), true);
          edtControlTramiteORId_Visible = 0;
-         AssignProp(sPrefix, false, edtControlTramiteORId_Internalname, "Visible", GXutil.LTrimStr( edtControlTramiteORId_Visible, 5, 0), true);
+         AssignProp(sPrefix, false, edtControlTramiteORId_Internalname, "Visible", GXUtil.LTrimStr( edtControlTramiteORId_Visible, 5, 0), true);
          edtControlTramiteORTermObraObservaciones_Visible = 0;
-         AssignProp(sPrefix, false, edtControlTramiteORTermObraObservaciones_Internalname, "Visible", GXutil.LTrimStr( edtControlTramiteORTermObraObservaciones_Visible, 5, 0), true);
+         AssignProp(sPrefix, false, edtControlTramiteORTermObraObservaciones_Internalname, "Visible", GXUtil.LTrimStr( edtControlTramiteORTermObraObservaciones_Visible, 5, 0), true);
          cmbControlTramiteORPagoSigEstatus.Visible = 0;
-         AssignProp(sPrefix, false, cmbControlTramiteORPagoSigEstatus_Internalname, "Visible", GXutil.LTrimStr( cmbControlTramiteORPagoSigEstatus.Visible, 5, 0), true);
+         AssignProp(sPrefix, false, cmbControlTramiteORPagoSigEstatus_Internalname, "Visible", GXUtil.LTrimStr( cmbControlTramiteORPagoSigEstatus.Visible, 5, 0), true);
          cmbControlTramiteORGestorTipoPersona.Visible = 0;
-         AssignProp(sPrefix, false, cmbControlTramiteORGestorTipoPersona_Internalname, "Visible", GXutil.LTrimStr( cmbControlTramiteORGestorTipoPersona.Visible, 5, 0), true);
+         AssignProp(sPrefix, false, cmbControlTramiteORGestorTipoPersona_Internalname, "Visible", GXUtil.LTrimStr( cmbControlTramiteORGestorTipoPersona.Visible, 5, 0), true);
          cmbControlTramiteORSolicitanteTipoPersona.Visible = 0;
-         AssignProp(sPrefix, false, cmbControlTramiteORSolicitanteTipoPersona_Internalname, "Visible", GXutil.LTrimStr( cmbControlTramiteORSolicitanteTipoPersona.Visible, 5, 0), true);
+         AssignProp(sPrefix, false, cmbControlTramiteORSolicitanteTipoPersona_Internalname, "Visible", GXUtil.LTrimStr( cmbControlTramiteORSolicitanteTipoPersona.Visible, 5, 0), true);
          edtControlTramiteORPredioContribuyenteNombre_Visible = 0;
-         AssignProp(sPrefix, false, edtControlTramiteORPredioContribuyenteNombre_Internalname, "Visible", GXutil.LTrimStr( edtControlTramiteORPredioContribuyenteNombre_Visible, 5, 0), true);
+         AssignProp(sPrefix, false, edtControlTramiteORPredioContribuyenteNombre_Internalname, "Visible", GXUtil.LTrimStr( edtControlTramiteORPredioContribuyenteNombre_Visible, 5, 0), true);
          cmbControlTramiteORPropietarioTipoPersona.Visible = 0;
-         AssignProp(sPrefix, false, cmbControlTramiteORPropietarioTipoPersona_Internalname, "Visible", GXutil.LTrimStr( cmbControlTramiteORPropietarioTipoPersona.Visible, 5, 0), true);
+         AssignProp(sPrefix, false, cmbControlTramiteORPropietarioTipoPersona_Internalname, "Visible", GXUtil.LTrimStr( cmbControlTramiteORPropietarioTipoPersona.Visible, 5, 0), true);
          cmbControlTramiteORPredioStatus.Visible = 0;
-         AssignProp(sPrefix, false, cmbControlTramiteORPredioStatus_Internalname, "Visible", GXutil.LTrimStr( cmbControlTramiteORPredioStatus.Visible, 5, 0), true);
+         AssignProp(sPrefix, false, cmbControlTramiteORPredioStatus_Internalname, "Visible", GXUtil.LTrimStr( cmbControlTramiteORPredioStatus.Visible, 5, 0), true);
       }
 
    }

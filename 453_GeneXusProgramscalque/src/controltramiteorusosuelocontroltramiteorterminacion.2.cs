@@ -6,7 +6,6 @@ using System;
 using System.Xml.Serialization;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Programs.calque;
-using GeneXus.Programs.genexusserveroauth;
 using System.Web.SessionState;
 using System.Web;
 using System.Web.UI;

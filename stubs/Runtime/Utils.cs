@@ -281,6 +281,9 @@ namespace GeneXus.Utils
 	public static partial class GXUtil
 	{
 		public static void SaveToEventLog( string source, Exception e ) => Console.Error.WriteLine(source + ": " + e);
+		/// <summary>As StringUtil.LTrimStr (the number with dec decimals, no blanks on the left).</summary>
+		public static string LTrimStr( decimal n, int len, int dec ) => StringUtil.LTrimStr(n, len, dec);
+		public static string LTrimStr( long n, int len, int dec ) => StringUtil.LTrimStr(n, len, dec);
 		public static void WriteLog( string message ) => Console.Error.WriteLine(message);
 
 		/// <summary>The text as it may stand inside a quoted script string.</summary>

@@ -3232,3 +3232,64 @@ ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorFotografia_GXI] VARCHAR(2048)
 -- Part 491 (calque.requisitos, the requisites' transaction): a requisite document option's number
 -- of copies, typed as its cursors read and bind it.
 ALTER TABLE [CQRequisitoOpcion] ADD COLUMN [RequisitoOpcionNumTantos] SMALLINT;
+
+-- Part 443: the business licences' transaction (licenciasfuncionamiento): the licence's columns its
+-- cursors read and write, its secondary business lines and requisites levels (the tables its lock
+-- messages name) and the requisites they name (TEREQUISITOS, keyed by the level's int RequisitoId).
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoAltaUsuario] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [PermisoVigenciaDe] DATETIME;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [PermisoVigenciaHasta] DATETIME;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoFechaBaja] DATETIME;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoFechaSuspencion] DATETIME;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoTelefono1] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoTelefono2] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoTelefono3] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoFax1] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoPaginaWEB] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoCorreoElectronico] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoNivelControl] SMALLINT;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoConVentaAlcohol] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoNivelAlcohol] SMALLINT;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoEstablecimientoNumPatente] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoMontoInversion] DECIMAL(16,2);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoNumeroEmpleosGenerados] INT;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoFechaInicioOperacion] DATETIME;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoNumeroControlBasura] DECIMAL(16,2);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoCobrarBasura] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoCobrarBasuraMotivo] NVARCHAR(300);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoCobrarLicencia] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoCobrarLicenciaMotivo] NVARCHAR(300);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoUltimoEjercicioPagado] SMALLINT;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoUltimoPeriodoPagado] SMALLINT;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoAdeudoLicenciaImporte] DECIMAL(16,2);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoAdeudoBasuraImporte] DECIMAL(16,2);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoMetrosConstruidos] DECIMAL(16,4);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoUsoSueldo] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoCodigoQR] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoZofedId] DECIMAL(16,0);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoAnterior] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoProteccionCivil] NVARCHAR(100);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [LicenciasFuncionamientoObservaciones] NVARCHAR(300);
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [OficinasFiscalesId] INT;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [TiposEstablecimientosId] INT;
+ALTER TABLE [TELICENCIASFUNCIONAMIENTO] ADD COLUMN [TiposZonasId] INT;
+CREATE TABLE [TELICENCIASFUNCIONAMIENTOGIROSSECUNDARIOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamientoId] DECIMAL(16,0) NOT NULL,
+  [LicenciasFuncionamientoGiroComercialSecundarioId] INT NOT NULL,
+  [LicenciasFuncionamientoGiroComercialSecundarioObservaciones] NVARCHAR(300),
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoId], [LicenciasFuncionamientoGiroComercialSecundarioId])
+);
+CREATE TABLE [TELICENCIASFUNCIONAMIENTOREQUISITOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [LicenciasFuncionamientoId] DECIMAL(16,0) NOT NULL,
+  [RequisitoId] INT NOT NULL,
+  PRIMARY KEY ([CveFteMT], [LicenciasFuncionamientoId], [RequisitoId])
+);
+CREATE TABLE [TEREQUISITOS] (
+  [CveFteMT] NCHAR(10) NOT NULL,
+  [RequisitoId] INT NOT NULL,
+  [RequisitoNombre] NVARCHAR(100),
+  [RequisitoDescripcion] NVARCHAR(300),
+  PRIMARY KEY ([CveFteMT], [RequisitoId])
+);

@@ -13,7 +13,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebRemoting;
 using GeneXus.Reorg;
 using GeneXus.XML;
 using System.Xml.Serialization;

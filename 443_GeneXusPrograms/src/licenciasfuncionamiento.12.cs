@@ -1,4 +1,3 @@
-using GeneXus.Utils.Json;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Http;

@@ -10,7 +10,6 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using GeneXus.Charts;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Mail;
@@ -25,7 +24,6 @@ using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Data.SqlTypes;
-using GxEncryptionKey = GeneXus.Encryption.GxEncryptionKey;
 namespace GeneXus.Programs{
 	public partial class licenciasfuncionamiento : GXDataArea ,
                                            System.Web.SessionState.IRequiresSessionState

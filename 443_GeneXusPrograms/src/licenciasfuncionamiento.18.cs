@@ -8,7 +8,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.MultipartFormData;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using System.Web;

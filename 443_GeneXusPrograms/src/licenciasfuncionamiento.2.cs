@@ -6,72 +6,22 @@ namespace GeneXus.Programs
 {
 	public partial class licenciasfuncionamiento : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
-		private short GxWebError;
-		private short gxcookieaux;
-		private short initialized;
 		/// <summary>
 		/// Each detail grid (489, 501 and 510) keeps its own row count, current index and
 		/// four-digit index text, starting at "0001".
 		/// </summary>
-		int nRC_GXsfl_489 ;
 		int nGXsfl_489_idx=1 ;
 		private string sGXsfl_489_idx="0001" ;
 		private string sGXsfl_489_fel_idx="0001" ;
 		private bool bGXsfl_489_Refreshing=false ;
-		int nRC_GXsfl_501 ;
 		int nGXsfl_501_idx=1 ;
 		private string sGXsfl_501_idx="0001" ;
 		private string sGXsfl_501_fel_idx="0001" ;
 		private bool bGXsfl_501_Refreshing=false ;
-		int nRC_GXsfl_510 ;
 		int nGXsfl_510_idx=1 ;
 		private string sGXsfl_510_idx="0001" ;
 		private string sGXsfl_510_fel_idx="0001" ;
 		private bool bGXsfl_510_Refreshing=false ;
-		int A1385LicenciasFuncionamientoPersonaId ;
-		int A1387LicenciasFuncionamientoCategoriasId ;
-		int A1386LicenciasFuncionamientoGiroComercialPrincipalId ;
-		int A1137OficinasFiscalesId ;
-		int A1133TiposEstablecimientosId ;
-		int A1134TiposZonasId ;
-		int A1463FolioId ;
-		int A1389LicenciasFuncionamientoGiroComercialSecundarioId ;
-		int A1245RequisitoId ;
-		long A223PredioId ;
-		private string gxfirstwebparm ;
-		private string gxfirstwebparm_bkp ;
-		String A7CveFteMT ;
-		String A1407LicenciasFuncionamientoDomFiscalPais ;
-		String A1408LicenciasFuncionamientoDomFiscalEntidadFederativa ;
-		String A1409LicenciasFuncionamientoDomFiscalRegion ;
-		String A1410LicenciasFuncionamientoDomFiscalDistrito ;
-		String A1411LicenciasFuncionamientoDomFiscalMunicipio ;
-		String A1412LicenciasFuncionamientoDomFiscalLocalidad ;
-		String A1413LicenciasFuncionamientoDomFiscalColonia ;
-		String A1378LicenciasFuncionamientoEstablecimientoPais ;
-		String A1379LicenciasFuncionamientoEstablecimientoEntidadFederativa ;
-		String A1380LicenciasFuncionamientoEstablecimientoRegion ;
-		String A1381LicenciasFuncionamientoEstablecimientoDistrito ;
-		String A1382LicenciasFuncionamientoEstablecimientoMunicipio ;
-		String A1383LicenciasFuncionamientoEstablecimientoLocalidad ;
-		String A1384LicenciasFuncionamientoEstablecimientoColonia ;
-		String Gx_mode ;
-		private GeneXus.Data.IGxDataStore dsDefault ;
-		private GeneXus.WebControls.GXCombobox cmbLicenciasFuncionamientoTipo ;
-		private GeneXus.WebControls.GXCombobox cmbLicenciasFuncionamientoStatus ;
-		private GeneXus.WebControls.GXCombobox cmbLicenciasFuncionamientoTipoPersona ;
-		private GeneXus.WebControls.GXCombobox cmbLicenciasFuncionamientoEstablecimientoNivelControl ;
-		private GeneXus.WebControls.GXCombobox cmbLicenciasFuncionamientoEstablecimientoConVentaAlcohol ;
-		private GeneXus.WebControls.GXCombobox cmbLicenciasFuncionamientoEstablecimientoNivelAlcohol ;
-		private GeneXus.WebControls.GXCombobox cmbLicenciasFuncionamientoCobrarBasura ;
-		private GeneXus.WebControls.GXCombobox cmbLicenciasFuncionamientoCobrarLicencia ;
-		private GeneXus.Http.GXWebForm Form ;
-		String GXKey ;
-		String GX_FocusControl ;
-		String edtCveFteMT_Internalname ;
-		bool entryPointCalled ;
-		bool toggleJsOutput ;
-		bool wbErr ;
 
 		protected void INITENV( )
 		{

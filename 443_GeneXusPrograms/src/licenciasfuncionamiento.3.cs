@@ -5,43 +5,6 @@ using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class licenciasfuncionamiento : GXDataArea, IRequiresSessionState
    {
-      private short nRcdDeleted_146 ;
-      private short nRcdExists_146 ;
-      private short nIsMod_146 ;
-      private short AnyError ;
-      private short nKeyPressed ;
-      private short subGridlicenciasfuncionamiento_level2item_Backcolorstyle ;
-      private short subGridlicenciasfuncionamiento_level2item_Allowselection ;
-      private short subGridlicenciasfuncionamiento_level2item_Allowhovering ;
-      private short subGridlicenciasfuncionamiento_level2item_Allowcollapsing ;
-      private short subGridlicenciasfuncionamiento_level2item_Collapsed ;
-      private short nBlankRcdCount146 ;
-      private short RcdFound146 ;
-      private short nBlankRcdUsr146 ;
-      private int nRC_GXsfl_510 ;
-      private int A1245RequisitoId ;
-      private int fRowAdded ;
-      private int edtRequisitoId_Enabled ;
-      private int edtRequisitoNombre_Enabled ;
-      private int edtRequisitoDescripcion_Enabled ;
-      private int subGridlicenciasfuncionamiento_level2item_Selectedindex ;
-      private int subGridlicenciasfuncionamiento_level2item_Selectioncolor ;
-      private int subGridlicenciasfuncionamiento_level2item_Hoveringcolor ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
-      private string sStyleString ;
-      private string subGridlicenciasfuncionamiento_level2item_Header ;
-      private string A1001RequisitoNombre ;
-      private string A1246RequisitoDescripcion ;
-      private string sMode146 ;
-      private string edtRequisitoId_Internalname ;
-      private string edtRequisitoNombre_Internalname ;
-      private string edtRequisitoDescripcion_Internalname ;
-      private GXWebGrid Gridlicenciasfuncionamiento_level2itemContainer ;
-      private GXWebColumn Gridlicenciasfuncionamiento_level2itemColumn ;
-      private int nGXsfl_510_idx=1 ;
-      private string sGXsfl_510_idx="0001" ;
-      private bool bGXsfl_510_Refreshing=false ;
       /// <summary>
       /// Builds the requirements grid: container properties, the three column definitions, then
       /// rows chosen by nKeyPressed, then blank rows for new entries, and finally the serialized

@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Cryptography_BC;
 using GeneXus.Base;
 using System.Web.SessionState;
 namespace GeneXus.Programs {

@@ -3,7 +3,6 @@ using GeneXus.Report;
 using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.Web.Servlet;
 using GeneXus;
 using GeneXus.Http;
 using GeneXus.XML;

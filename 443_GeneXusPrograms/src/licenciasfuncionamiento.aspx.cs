@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Utils;
 using System.Web.UI;
+using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 using System.Web.SessionState;

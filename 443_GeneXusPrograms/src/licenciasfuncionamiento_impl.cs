@@ -385,108 +385,31 @@ namespace GeneXus.Programs {
          }
       }
 
-      private short nRcdDeleted_144 ;
-      private short nRcdExists_144 ;
-      private short nIsMod_144 ;
-      private short nRcdDeleted_145 ;
-      private short nRcdExists_145 ;
-      private short nIsMod_145 ;
-      private short AnyError ;
-      private short nKeyPressed ;
-      private short subGridlicenciasfuncionamiento_level1item_Backcolorstyle ;
-      private short subGridlicenciasfuncionamiento_level1item_Allowselection ;
-      private short subGridlicenciasfuncionamiento_level1item_Allowhovering ;
-      private short subGridlicenciasfuncionamiento_level1item_Allowcollapsing ;
-      private short subGridlicenciasfuncionamiento_level1item_Collapsed ;
       /// <summary>
       /// Blank rows to add after the loaded rows. It is set to 5 in the load branches and counted
       /// down to 0 by the blank-row loop.
       /// </summary>
-      private short nBlankRcdCount144 ;
-      private short RcdFound144 ;
       /// <summary>
       /// Extra blank rows added on top of nBlankRcdCount144.
       /// </summary>
-      private short nBlankRcdUsr144 ;
-      private short subGridlicenciasfuncionamiento_giros_Backcolorstyle ;
-      private short subGridlicenciasfuncionamiento_giros_Allowselection ;
-      private short subGridlicenciasfuncionamiento_giros_Allowhovering ;
-      private short subGridlicenciasfuncionamiento_giros_Allowcollapsing ;
-      private short subGridlicenciasfuncionamiento_giros_Collapsed ;
       /// <summary>
       /// Blank activity rows still to add; the blank-row loop counts it down to 0.
       /// </summary>
-      private short nBlankRcdCount145 ;
-      private short RcdFound145 ;
-      private short nBlankRcdUsr145 ;
-      private int nRC_GXsfl_489 ;
-      private int nRC_GXsfl_501 ;
-      private int A1463FolioId ;
-      private int A1389LicenciasFuncionamientoGiroComercialSecundarioId ;
-      private int edtConsecutivo_Enabled ;
-      private int edtFolioId_Enabled ;
-      private int edtFolioUsuario_Enabled ;
-      private int edtFolioFecha_Enabled ;
-      private int edtFolioObservaciones_Enabled ;
-      private int edtFolioTramiteLinea_Enabled ;
-      private int subGridlicenciasfuncionamiento_level1item_Selectedindex ;
-      private int subGridlicenciasfuncionamiento_level1item_Selectioncolor ;
-      private int subGridlicenciasfuncionamiento_level1item_Hoveringcolor ;
       /// <summary>
       /// Shared by both grids and reset to 0 before each blank-row loop, so each grid moves focus
       /// at most once.
       /// </summary>
-      private int fRowAdded ;
-      private int edtLicenciasFuncionamientoGiroComercialSecundarioId_Enabled ;
-      private int edtLicenciasFuncionamientoGiroComercialSecundarioDescripcion_Enabled ;
-      private int edtLicenciasFuncionamientoGiroComercialSecundarioObservaciones_Enabled ;
-      private int subGridlicenciasfuncionamiento_giros_Selectedindex ;
-      private int subGridlicenciasfuncionamiento_giros_Selectioncolor ;
-      private int subGridlicenciasfuncionamiento_giros_Hoveringcolor ;
-      private int A1388Consecutivo ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
-      private string subGridlicenciasfuncionamiento_level1item_Header ;
-      private string A1464FolioUsuario ;
-      private string sMode144 ;
-      private string edtConsecutivo_Internalname ;
-      private string edtFolioId_Internalname ;
-      private string edtFolioUsuario_Internalname ;
-      private string edtFolioFecha_Internalname ;
-      private string edtFolioObservaciones_Internalname ;
-      private string edtFolioTramiteLinea_Internalname ;
-      private string sStyleString ;
-      private string subGridlicenciasfuncionamiento_giros_Header ;
-      private string A1467LicenciasFuncionamientoGiroComercialSecundarioDescripcion ;
-      private string sMode145 ;
-      private string edtLicenciasFuncionamientoGiroComercialSecundarioId_Internalname ;
-      private string edtLicenciasFuncionamientoGiroComercialSecundarioDescripcion_Internalname ;
-      private string edtLicenciasFuncionamientoGiroComercialSecundarioObservaciones_Internalname ;
-      private DateTime A1465FolioFecha ;
-      private string A1466FolioObservaciones ;
-      private string A1468LicenciasFuncionamientoGiroComercialSecundarioObservaciones ;
-      private string A1700FolioTramiteLinea ;
-      private GXWebGrid Gridlicenciasfuncionamiento_level1itemContainer ;
-      private GXWebGrid Gridlicenciasfuncionamiento_girosContainer ;
-      private GXWebColumn Gridlicenciasfuncionamiento_level1itemColumn ;
-      private GXWebColumn Gridlicenciasfuncionamiento_girosColumn ;
       /// <summary>
       /// Reset to 0 at the start of every draw of the folio grid.
       /// </summary>
-      private int nGXsfl_489_idx=1 ;
-      private int nGXsfl_501_idx=1 ;
       /// <summary>
       /// Four-digit zero-padded row number, used inside the posted field names of each row.
       /// </summary>
-      private string sGXsfl_489_idx="0001" ;
-      private string sGXsfl_501_idx="0001" ;
       /// <summary>
       /// True only while a posted row is being replayed.
       /// </summary>
-      private bool bGXsfl_489_Refreshing=false ;
       /// <summary>
       /// True only while a posted activity row is being replayed.
       /// </summary>
-      private bool bGXsfl_501_Refreshing=false ;
    }
 }

@@ -80,6 +80,8 @@ namespace GeneXus.Utils
 
 		/// <summary>The character of the given code.</summary>
 		public static string Chr( int code ) => ((char)code).ToString();
+		/// <summary>The line break that joins the lines of a text (part 431's numbered conditions).</summary>
+		public static string NewLine( ) => "\r\n";
 
 		public static string BoolToStr( bool b ) => b ? "true" : "false";
 

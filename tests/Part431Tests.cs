@@ -1,0 +1,46 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Programs.calque;
+using Xunit;
+
+namespace Program.Tests
+{
+	/// <summary>
+	/// Part 431: the land-use ruling's texts (calque.obtenertextoscriptoformas) from the procedure,
+	/// its property's street and the partial plan with its land-use entry.
+	/// </summary>
+	public class Part431Tests : IClassFixture<WebFixture>
+	{
+		private readonly WebFixture web;
+
+		public Part431Tests( WebFixture web )
+		{
+			this.web = web;
+			web.Sql("DELETE FROM CQControlTramiteOR; DELETE FROM ALPREDIO; DELETE FROM CQLineamientosDU; DELETE FROM CQLineamientosDUDetalle");
+			web.Sql("INSERT INTO ALPREDIO (CveFteMT, PredioId, PredioCalle) VALUES ('MT01', 501, 'HIDALGO')");
+			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORPredioId, ControlTramiteORPantallaId, ControlTramiteORAltaFecha, ControlTramiteORImpactoAmbientalEstudio) VALUES ('MT01', 'DU', 31, 501, 20, '2026-03-05', 'UNA TIENDA DE ABARROTES'), ('MT01', 'DU', 32, 501, 10, '2026-03-05', 'UNA TIENDA DE ABARROTES')");
+			web.Sql("INSERT INTO CQLineamientosDU (CveFteMT, LineamientosDUId, LineamientosDUNombre) VALUES ('MT01', 4, 'PLAN PARCIAL DELEGACIONAL')");
+			web.Sql("INSERT INTO CQLineamientosDUDetalle (CveFteMT, LineamientosDUId, LineamientosDUDetalleId, LineamientosDUDetalleDescripcion, LineamientosDUDetallePuesto) VALUES ('MT01', 4, 2, 'HABITACIONAL CON COMERCIO', 'AC')");
+		}
+
+		[Fact]
+		public void TextsNameThePlanTheUseAndTheStreetOnAnAcceptedScreenOnly( )
+		{
+			var texts = (string[])web.Run(Textos, "result", 31);
+			Assert.Contains("Una vez revisado el PLAN PARCIAL DELEGACIONAL, ", texts[2]);
+			Assert.Contains("de dicho instrumento de planeación urbana, HABITACIONAL CON COMERCIO, sobre", texts[2]);
+			Assert.Contains("Las calles HIDALGO, sobre las que se ubica el predio, están construidas con CONCRETO en BUENAS condiciones, con 2 CARRILES.", texts[2]);
+			Assert.Contains("pretende regularizar a UNA TIENDA DE ABARROTES;", texts[2]);
+			Assert.StartsWith("1. Deberán regularizar", texts[0]);
+			Assert.StartsWith("1. Quedará sujeto", texts[1]);
+			Assert.Equal(new[] { "", "", "" }, (string[])web.Run(Textos, "result", 32));
+		}
+
+		private static void Textos( )
+		{
+			var args = (object[])AppDomain.CurrentDomain.GetData("args");
+			new obtenertextoscriptoformas(new GxContext()).execute("MT01", "DU", (int)args[0], 4, 2, "2 CARRILES", "CONCRETO", "BUENAS", out string urbanas, out string generales, out string texto);
+			AppDomain.CurrentDomain.SetData("result", new[] { urbanas, generales, texto });
+		}
+	}
+}

@@ -16,7 +16,7 @@ using GeneXus.Http;
 using GeneXus.Storage;
 using GeneXus.Application;
 namespace GeneXus.Programs.calque {
-	public class controltramiteordictamenusosuelo : GXDataArea , System.Web.SessionState.IRequiresSessionState
+	public partial class controltramiteordictamenusosuelo : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Runs when the cadastral key field is validated. It resolves the property, fills in address

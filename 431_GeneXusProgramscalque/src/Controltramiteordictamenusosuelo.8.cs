@@ -3,7 +3,6 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Web.WebTransaction;
 
 namespace GeneXus.Programs.calque
 {

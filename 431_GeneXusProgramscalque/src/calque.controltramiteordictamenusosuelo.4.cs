@@ -9,7 +9,6 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;
 using GeneXus.Http;
-using GeneXus.Web.Grids;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteordictamenusosuelo : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

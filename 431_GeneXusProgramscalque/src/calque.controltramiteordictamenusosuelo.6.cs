@@ -9,7 +9,7 @@ namespace GeneXus.Programs.calque
 	/// AnyError acts as a gate: once any step sets it to 1, later steps are skipped, but cursor
 	/// cleanup still runs.
 	/// </summary>
-	public class controltramiteordictamenusosuelo : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class controltramiteordictamenusosuelo : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void Insert5A186( )
 		{

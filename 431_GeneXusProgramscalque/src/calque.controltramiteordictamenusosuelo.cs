@@ -4,6 +4,7 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Http;
 using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Utils;

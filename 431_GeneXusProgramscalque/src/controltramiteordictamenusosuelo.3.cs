@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Async;
 using GeneXus.Cache;
 using GeneXus.Configuration;
 using GeneXus.Data;
@@ -37,7 +36,7 @@ namespace GeneXus.Programs.calque {
    /// Transaction form for a land-use opinion request keyed by source key, entity key and id. It
    /// implements IRequiresSessionState, so ASP.NET gives the handler read/write session state.
    /// </summary>
-   public class controltramiteordictamenusosuelo : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteordictamenusosuelo : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Runs once per request before rendering. First comes the Start event, then the property

@@ -22,35 +22,18 @@ namespace GeneXus.Programs.calque
       /// <summary>
       /// Row-state flags for the levels grid (183), used the same way as the 188 flags.
       /// </summary>
-      private short nRcdDeleted_183 ;
-      private short nRcdExists_183 ;
-      private short nIsMod_183 ;
-      private short A732ControlTramiteORNivelVarianteId ;
       private short IsConfirmed ;
-      private short AnyError ;
       private short RcdFound188 ;
-      private short RcdFound183 ;
       private int O559ControlTramiteORContadorNivel ;
       private int O1759ControlTramiteORCOntadorEspecificaciones ;
       private int nRC_GXsfl_233 ;
-      private int nRC_GXsfl_298 ;
       private int Z1756ControlTramiteOREspecificacionesId ;
       private int Z554ControlTramiteORNivelId ;
       private int Z455NivelEdificacionId ;
       private int Z911CatUnidadesId ;
       private int A1756ControlTramiteOREspecificacionesId ;
-      private int A911CatUnidadesId ;
-      private int A1759ControlTramiteORCOntadorEspecificaciones ;
-      private int A559ControlTramiteORContadorNivel ;
       private int edtControlTramiteOREspecificacionesId_Enabled ;
       private int edtControlTramiteOREspecificacionesObservaciones_Enabled ;
-      private int A554ControlTramiteORNivelId ;
-      private int edtControlTramiteORNivelId_Enabled ;
-      private int A455NivelEdificacionId ;
-      private int edtControlTramiteORNivelM2_Enabled ;
-      private int edtControlTramiteORNivelDescripcion_Enabled ;
-      private int edtControlTramiteORNivelPUImporte_Enabled ;
-      private int edtControlTramiteORNivelSubTotalImporte_Enabled ;
       /// <summary>
       /// The s copies hold a snapshot of the O copies, taken when a confirm pass starts and written
       /// back when it ends.
@@ -66,14 +49,9 @@ namespace GeneXus.Programs.calque
       private decimal Z555ControlTramiteORNivelM2 ;
       private decimal O734ControlTramiteORNivelSubTotalImporte ;
       private decimal O555ControlTramiteORNivelM2 ;
-      private decimal A555ControlTramiteORNivelM2 ;
-      private decimal A733ControlTramiteORNivelPUImporte ;
-      private decimal A557ControlTramiteORSumaM2 ;
-      private decimal A613ControlTramiteORDerechosImporte ;
       private decimal A620ControlTramiteORSancionesImporte ;
       private decimal A1621ControlTramiteORSolicitudTotalImporte ;
       private decimal A621ControlTramiteORTotalImporte ;
-      private decimal A734ControlTramiteORNivelSubTotalImporte ;
       private decimal s613ControlTramiteORDerechosImporte ;
       private decimal s557ControlTramiteORSumaM2 ;
       private decimal s621ControlTramiteORTotalImporte ;
@@ -83,41 +61,21 @@ namespace GeneXus.Programs.calque
       private decimal s1621ControlTramiteORSolicitudTotalImporte ;
       private decimal O1621ControlTramiteORSolicitudTotalImporte ;
       private string Z726ControlTramiteORNivelUso ;
-      private string A726ControlTramiteORNivelUso ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
       private string edtCveFteMT_Internalname ;
       private string edtControlTramiteOREspecificacionesId_Internalname ;
       private string chkControlTramiteOREspecificacionesTrue_Internalname ;
       private string edtControlTramiteOREspecificacionesObservaciones_Internalname ;
-      private string edtControlTramiteORNivelId_Internalname ;
-      private string dynNivelEdificacionId_Internalname ;
-      private string edtControlTramiteORNivelM2_Internalname ;
-      private string dynCatUnidadesId_Internalname ;
-      private string cmbControlTramiteORNivelUso_Internalname ;
-      private string edtControlTramiteORNivelDescripcion_Internalname ;
-      private string dynControlTramiteORNivelVarianteId_Internalname ;
-      private string edtControlTramiteORNivelPUImporte_Internalname ;
-      private string edtControlTramiteORNivelSubTotalImporte_Internalname ;
       private bool Z1757ControlTramiteOREspecificacionesTrue ;
       private bool A1757ControlTramiteOREspecificacionesTrue ;
-      private bool n557ControlTramiteORSumaM2 ;
       private bool n1621ControlTramiteORSolicitudTotalImporte ;
       private string A1758ControlTramiteOREspecificacionesObservaciones ;
-      private string A556ControlTramiteORNivelDescripcion ;
       private GXCheckbox chkControlTramiteOREspecificacionesTrue ;
-      private GXCombobox dynNivelEdificacionId ;
-      private GXCombobox dynCatUnidadesId ;
-      private GXCombobox cmbControlTramiteORNivelUso ;
-      private GXCombobox dynControlTramiteORNivelVarianteId ;
       /// <summary>
       /// Current grid row as a number, and as the four-digit suffix added to per-row field names.
       /// The starting pair is 1 and "0001".
       /// </summary>
       private int nGXsfl_233_idx=1 ;
-      private int nGXsfl_298_idx=1 ;
       private string sGXsfl_233_idx="0001" ;
-      private string sGXsfl_298_idx="0001" ;
 
       /// <summary>
       /// Checks every row of the levels grid (298). Insert, update or delete is chosen per row from

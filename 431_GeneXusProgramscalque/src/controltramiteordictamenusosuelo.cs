@@ -274,17 +274,12 @@ namespace GeneXus.Programs.calque
       /// Grid row indices start at 1. Their string forms are zero-padded to four digits, so row 1
       /// is "0001".
       /// </summary>
-      private int nGXsfl_233_idx=1 ;
-      private int nGXsfl_298_idx=1 ;
       private int nGXsfl_351_idx=1 ;
-      private string sGXsfl_233_idx="0001" ;
-      private string sGXsfl_298_idx="0001" ;
       private string sGXsfl_351_idx="0001" ;
       private string sGXsfl_233_fel_idx="0001" ;
       private string sGXsfl_298_fel_idx="0001" ;
       private string sGXsfl_351_fel_idx="0001" ;
       private bool bGXsfl_233_Refreshing=false ;
-      private bool bGXsfl_298_Refreshing=false ;
       private bool bGXsfl_351_Refreshing=false ;
    }
 

@@ -20,8 +20,6 @@ namespace GeneXus.Programs.calque
 		short nRcdExists_182 ;
 		short nIsMod_182 ;
 		short A415RequisitoOpcionId ;
-		short AnyError ;
-		short nKeyPressed ;
 		short subGridlevel_controltramiteorrequisito_Backcolorstyle ;
 		short subGridlevel_controltramiteorrequisito_Allowselection ;
 		short subGridlevel_controltramiteorrequisito_Allowhovering ;
@@ -31,15 +29,6 @@ namespace GeneXus.Programs.calque
 		short RcdFound182 ;
 		short nBlankRcdUsr182 ;
 		int nRC_GXsfl_351 ;
-		int A1759ControlTramiteORCOntadorEspecificaciones ;
-		int A559ControlTramiteORContadorNivel ;
-		/// <summary>
-		/// The B fields keep copies of the A totals while grid rows are built, and are copied back
-		/// afterwards.
-		/// </summary>
-		int B559ControlTramiteORContadorNivel ;
-		int B1759ControlTramiteORCOntadorEspecificaciones ;
-		int fRowAdded ;
 		int A538ControlTramiteORRequisitoId ;
 		int edtControlTramiteORRequisitoId_Enabled ;
 		int edtRequisitosDescripcion_Enabled ;
@@ -51,15 +40,7 @@ namespace GeneXus.Programs.calque
 		int subGridlevel_controltramiteorrequisito_Selectedindex ;
 		int subGridlevel_controltramiteorrequisito_Selectioncolor ;
 		int subGridlevel_controltramiteorrequisito_Hoveringcolor ;
-		decimal A557ControlTramiteORSumaM2 ;
-		decimal A613ControlTramiteORDerechosImporte ;
-		decimal B613ControlTramiteORDerechosImporte ;
-		decimal B557ControlTramiteORSumaM2 ;
-		bool n557ControlTramiteORSumaM2 ;
 		string A403RequisitosId ;
-		string Gx_mode ;
-		string GX_FocusControl ;
-		string sStyleString ;
 		string subGridlevel_controltramiteorrequisito_Header ;
 		string A405RequisitosDescripcion ;
 		string A539ControlTramiteORRequisitoEstatus ;
@@ -85,13 +66,10 @@ namespace GeneXus.Programs.calque
 		GXCombobox dynRequisitosId ;
 		GXCombobox dynRequisitoOpcionId ;
 		GXCombobox cmbControlTramiteORRequisitoEstatus ;
-		int nGXsfl_351_idx=1 ;
 		/// <summary>
 		/// This is the text form of the row index, always four digits with zero padding. It must be
 		/// kept in step with nGXsfl_351_idx.
 		/// </summary>
-		string sGXsfl_351_idx="0001" ;
-		bool bGXsfl_351_Refreshing=false ;
 		/// <summary>
 		/// Fills the requisitos grid and picks one of three cases from nKeyPressed. Key 1 with no
 		/// error reloads the stored rows. Keys 3 and 4, or key 1 with an error, replay the posted

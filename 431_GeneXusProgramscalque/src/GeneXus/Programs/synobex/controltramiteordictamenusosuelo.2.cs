@@ -1,7 +1,7 @@
 using GeneXus.Http;
 using GeneXus.Utils;
 using System;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteordictamenusosuelo : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

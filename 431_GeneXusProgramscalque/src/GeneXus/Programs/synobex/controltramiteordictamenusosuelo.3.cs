@@ -3,7 +3,7 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Web.UI;
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteordictamenusosuelo : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{

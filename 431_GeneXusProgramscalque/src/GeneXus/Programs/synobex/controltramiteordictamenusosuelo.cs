@@ -17,12 +17,11 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebUtils;
 using GeneXus.XML;
 using GeneXus.Programs.synobex;
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
-   public class controltramiteordictamenusosuelo : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteordictamenusosuelo : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Sets the defaults and derived values the form shows for the current mode. In insert mode,

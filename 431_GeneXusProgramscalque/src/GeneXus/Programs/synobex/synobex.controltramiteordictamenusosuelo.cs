@@ -18,29 +18,14 @@ using GeneXus.Http.Server;
 using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.WebControls;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteordictamenusosuelo : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      private short A732ControlTramiteORNivelVarianteId ;
       private short A472CatTramitesDUVarianteVersionId ;
-      private short A415RequisitoOpcionId ;
-      private short AnyError ;
       private int A1302ControlTramiteORPlanParcial ;
       private int A1303ControlTramiteORUsoSueloPlan ;
       private int A459CatTramitesDUId ;
-      private int A911CatUnidadesId ;
-      private int A455NivelEdificacionId ;
-      private decimal A555ControlTramiteORNivelM2 ;
-      private decimal A733ControlTramiteORNivelPUImporte ;
-      private decimal A734ControlTramiteORNivelSubTotalImporte ;
       private string A7CveFteMT ;
-      private string A726ControlTramiteORNivelUso ;
-      private string A403RequisitosId ;
-      private string GX_FocusControl ;
-      private string cmbControlTramiteORNivelUso_Internalname ;
-      private string A405RequisitosDescripcion ;
-      private string dynRequisitosId_Internalname ;
-      private string dynRequisitoOpcionId_Internalname ;
       private bool n1303ControlTramiteORUsoSueloPlan ;
       private bool n911CatUnidadesId ;
       private bool n897ControlTramiteORPredioEditaMunicipio ;
@@ -52,12 +37,6 @@ namespace GeneXus.Programs.synobex {
       private GXCombobox dynControlTramiteORPredioEditaLocalidad ;
       private GXCombobox dynControlTramiteORPlanParcial ;
       private GXCombobox dynControlTramiteORUsoSueloPlan ;
-      private GXCombobox dynNivelEdificacionId ;
-      private GXCombobox dynCatUnidadesId ;
-      private GXCombobox cmbControlTramiteORNivelUso ;
-      private GXCombobox dynControlTramiteORNivelVarianteId ;
-      private GXCombobox dynRequisitosId ;
-      private GXCombobox dynRequisitoOpcionId ;
       private IDataStoreProvider pr_default ;
       private string[] T005A88_A405RequisitosDescripcion ;
       /// <summary>

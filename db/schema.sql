@@ -3232,3 +3232,9 @@ ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorFotografia_GXI] VARCHAR(2048)
 -- Part 491 (calque.requisitos, the requisites' transaction): a requisite document option's number
 -- of copies, typed as its cursors read and bind it.
 ALTER TABLE [CQRequisitoOpcion] ADD COLUMN [RequisitoOpcionNumTantos] SMALLINT;
+-- Part 447 (calque.duinspectorpromptgetfilterdata, the inspector prompt's filter data): its cursors
+-- P00VU2-P00VU4 name the inspector's user code DUInspectorUsuario (the NChar 8 column the other
+-- inspector parts call DUInspectorUsuarioId) and join the inspector to its person (XIPERSONAS) by
+-- DUInspectorPersonaId (Int 8).
+ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorPersonaId] INT;
+ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorUsuario] NCHAR(8) GENERATED ALWAYS AS ([DUInspectorUsuarioId]) VIRTUAL;

@@ -15,8 +15,6 @@ using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs.calque {
    public partial class duinspectorprompt : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
-      private int AV99TFDUInspectorId ;
-      private int AV100TFDUInspectorId_To ;
       private int edtavDuinspectorid5_Visible ;
       private int tblTablemergeddynamicfiltersduinspectoraltafecha5_Visible ;
       private int edtavDuinspectorusuarioid5_Visible ;
@@ -25,19 +23,6 @@ namespace GeneXus.Programs.calque {
       private int edtavDuinspectorzona5_Visible ;
       private int tblTablemergeddynamicfiltersduinspectorviginicialfecha5_Visible ;
       private int tblTablemergeddynamicfiltersduinspectorvigfinalfecha5_Visible ;
-      private long AV113TFDUInspectorCveIdentificacion ;
-      private long AV114TFDUInspectorCveIdentificacion_To ;
-      private string AV18DUInspectorEstatus1 ;
-      private string AV34DUInspectorEstatus2 ;
-      private string AV50DUInspectorEstatus3 ;
-      private string AV66DUInspectorEstatus4 ;
-      private string AV82DUInspectorEstatus5 ;
-      private string AV107TFDUInspectorUsuarioId ;
-      private string AV108TFDUInspectorUsuarioId_Sel ;
-      private string AV110TFDUInspectorUsuarioNombre ;
-      private string AV111TFDUInspectorUsuarioNombre_Sel ;
-      private string AV119TFDUInspectorZona ;
-      private string AV120TFDUInspectorZona_Sel ;
       private string Ddo_duinspectorid_Filteredtext_set ;
       private string Ddo_duinspectorid_Filteredtextto_set ;
       private string Ddo_duinspectoraltafecha_Filteredtext_set ;
@@ -66,9 +51,6 @@ namespace GeneXus.Programs.calque {
       private string Ddo_duinspectorestatus_Internalname ;
       private string Ddo_duinspectorviginicialfecha_Internalname ;
       private string Ddo_duinspectorvigfinalfecha_Internalname ;
-      private string cmbavDynamicfiltersoperator5_Internalname ;
-      private string cmbavDuinspectorestatus5_Internalname ;
-      private string cmbavDuinspectorturno5_Internalname ;
       private string edtavDuinspectorid5_Internalname ;
       private string edtavDuinspectorusuarioid5_Internalname ;
       private string edtavDuinspectorusuarionombre5_Internalname ;
@@ -77,22 +59,6 @@ namespace GeneXus.Programs.calque {
       private string tblTablemergeddynamicfiltersduinspectoraltafecha5_Internalname ;
       private string tblTablemergeddynamicfiltersduinspectorviginicialfecha5_Internalname ;
       private string tblTablemergeddynamicfiltersduinspectorvigfinalfecha5_Internalname ;
-      private DateTime AV102TFDUInspectorAltaFecha ;
-      private DateTime AV103TFDUInspectorAltaFecha_To ;
-      private DateTime AV125TFDUInspectorVigInicialFecha ;
-      private DateTime AV126TFDUInspectorVigInicialFecha_To ;
-      private DateTime AV130TFDUInspectorVigFinalFecha ;
-      private DateTime AV131TFDUInspectorVigFinalFecha_To ;
-      private bool AV31DynamicFiltersEnabled2 ;
-      private bool AV47DynamicFiltersEnabled3 ;
-      private bool AV63DynamicFiltersEnabled4 ;
-      private bool AV79DynamicFiltersEnabled5 ;
-      private bool returnInSub ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV32DynamicFiltersSelector2 ;
-      private string AV48DynamicFiltersSelector3 ;
-      private string AV64DynamicFiltersSelector4 ;
-      private string AV80DynamicFiltersSelector5 ;
       private GXUserControl ucDdo_duinspectorid ;
       private GXUserControl ucDdo_duinspectoraltafecha ;
       private GXUserControl ucDdo_duinspectorusuarioid ;
@@ -103,12 +69,6 @@ namespace GeneXus.Programs.calque {
       private GXUserControl ucDdo_duinspectorestatus ;
       private GXUserControl ucDdo_duinspectorviginicialfecha ;
       private GXUserControl ucDdo_duinspectorvigfinalfecha ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
-      private GXCombobox cmbavDuinspectorestatus5 ;
-      private GXCombobox cmbavDuinspectorturno5 ;
-      private GxSimpleCollection<string> AV117TFDUInspectorTurno_Sels ;
-      private GxSimpleCollection<string> AV123TFDUInspectorEstatus_Sels ;
-      private SdtWWPGridState AV11GridState ;
       /// <summary>
       /// Sets which input the fifth dynamic filter row shows, according to
       /// AV80DynamicFiltersSelector5. Every input and the operator combo are hidden first, then at

@@ -5,7 +5,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Utils;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
-   using GeneXus.Data.NTier.SP;
    using GeneXus.Data.NTier.ADO;
    public partial class duinspectorprompt__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {

@@ -26,8 +26,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.XML.Xpath;
-using GeneXussecurity;
 using GeneXus.Programs.wwpbaseobjects;
 
 namespace GeneXus.Programs.calque {

@@ -23,336 +23,179 @@ namespace GeneXus.Programs.calque {
 		/// Operator chosen in each of the five filter rows. The digit at the end of the name is the
 		/// row number, and the same suffix rule holds for the selector and value fields below.
 		/// </summary>
-		private short AV17DynamicFiltersOperator1 ;
 
-		private short AV33DynamicFiltersOperator2 ;
 
-		private short AV49DynamicFiltersOperator3 ;
 
-		private short AV65DynamicFiltersOperator4 ;
 
-		private short AV81DynamicFiltersOperator5 ;
 
-		private short AV14OrderedBy ;
 
-		private int subGrid_Rows ;
 
-		private int AV19DUInspectorId1 ;
 
-		private int AV35DUInspectorId2 ;
 
-		private int AV51DUInspectorId3 ;
 
-		private int AV67DUInspectorId4 ;
 
-		private int AV83DUInspectorId5 ;
 
-		private int AV99TFDUInspectorId ;
 
-		private int AV100TFDUInspectorId_To ;
 
-		private long AV24DUInspectorCveIdentificacion1 ;
 
-		private long AV40DUInspectorCveIdentificacion2 ;
 
-		private long AV56DUInspectorCveIdentificacion3 ;
 
-		private long AV72DUInspectorCveIdentificacion4 ;
 
-		private long AV88DUInspectorCveIdentificacion5 ;
 
-		private long AV113TFDUInspectorCveIdentificacion ;
 
-		private long AV114TFDUInspectorCveIdentificacion_To ;
 
-		private string AV7InCveFteMT ;
 
-		private string AV18DUInspectorEstatus1 ;
 
-		private string AV22DUInspectorUsuarioId1 ;
 
-		private string AV23DUInspectorUsuarioNombre1 ;
 
-		private string AV25DUInspectorTurno1 ;
 
-		private string AV26DUInspectorZona1 ;
 
-		private string AV34DUInspectorEstatus2 ;
 
-		private string AV38DUInspectorUsuarioId2 ;
 
-		private string AV39DUInspectorUsuarioNombre2 ;
 
-		private string AV41DUInspectorTurno2 ;
 
-		private string AV42DUInspectorZona2 ;
 
-		private string AV50DUInspectorEstatus3 ;
 
-		private string AV54DUInspectorUsuarioId3 ;
 
-		private string AV55DUInspectorUsuarioNombre3 ;
 
-		private string AV57DUInspectorTurno3 ;
 
-		private string AV58DUInspectorZona3 ;
 
-		private string AV66DUInspectorEstatus4 ;
 
-		private string AV70DUInspectorUsuarioId4 ;
 
-		private string AV71DUInspectorUsuarioNombre4 ;
 
-		private string AV73DUInspectorTurno4 ;
 
-		private string AV74DUInspectorZona4 ;
 
-		private string AV82DUInspectorEstatus5 ;
 
-		private string AV86DUInspectorUsuarioId5 ;
 
-		private string AV87DUInspectorUsuarioNombre5 ;
 
-		private string AV89DUInspectorTurno5 ;
 
-		private string AV90DUInspectorZona5 ;
 
-		private string AV107TFDUInspectorUsuarioId ;
 
-		private string AV108TFDUInspectorUsuarioId_Sel ;
 
-		private string AV110TFDUInspectorUsuarioNombre ;
 
-		private string AV111TFDUInspectorUsuarioNombre_Sel ;
 
-		private string AV119TFDUInspectorZona ;
 
-		private string AV120TFDUInspectorZona_Sel ;
 
-		private string AV142Pgmname ;
 
-		private string cmbavDynamicfiltersselector1_Internalname ;
 
-		private string cmbavDynamicfiltersoperator1_Internalname ;
 
-		private string cmbavDuinspectorestatus1_Internalname ;
 
-		private string cmbavDuinspectorturno1_Internalname ;
 
-		private string cmbavDynamicfiltersselector2_Internalname ;
 
-		private string cmbavDynamicfiltersoperator2_Internalname ;
 
-		private string cmbavDuinspectorestatus2_Internalname ;
 
-		private string cmbavDuinspectorturno2_Internalname ;
 
-		private string cmbavDynamicfiltersselector3_Internalname ;
 
-		private string cmbavDynamicfiltersoperator3_Internalname ;
 
-		private string cmbavDuinspectorestatus3_Internalname ;
 
-		private string cmbavDuinspectorturno3_Internalname ;
 
-		private string cmbavDynamicfiltersselector4_Internalname ;
 
-		private string cmbavDynamicfiltersoperator4_Internalname ;
 
-		private string cmbavDuinspectorestatus4_Internalname ;
 
-		private string cmbavDuinspectorturno4_Internalname ;
 
-		private string cmbavDynamicfiltersselector5_Internalname ;
 
-		private string cmbavDynamicfiltersoperator5_Internalname ;
 
-		private string cmbavDuinspectorestatus5_Internalname ;
 
-		private string cmbavDuinspectorturno5_Internalname ;
 
 		/// <summary>
 		/// Each date filter has a _To partner. The plain field and its partner are passed side by
 		/// side to the grid refresh.
 		/// </summary>
-		private DateTime AV20DUInspectorAltaFecha1 ;
 
-		private DateTime AV21DUInspectorAltaFecha_To1 ;
 
-		private DateTime AV27DUInspectorVigInicialFecha1 ;
 
-		private DateTime AV28DUInspectorVigInicialFecha_To1 ;
 
-		private DateTime AV29DUInspectorVigFinalFecha1 ;
 
-		private DateTime AV30DUInspectorVigFinalFecha_To1 ;
 
-		private DateTime AV36DUInspectorAltaFecha2 ;
 
-		private DateTime AV37DUInspectorAltaFecha_To2 ;
 
-		private DateTime AV43DUInspectorVigInicialFecha2 ;
 
-		private DateTime AV44DUInspectorVigInicialFecha_To2 ;
 
-		private DateTime AV45DUInspectorVigFinalFecha2 ;
 
-		private DateTime AV46DUInspectorVigFinalFecha_To2 ;
 
-		private DateTime AV52DUInspectorAltaFecha3 ;
 
-		private DateTime AV53DUInspectorAltaFecha_To3 ;
 
-		private DateTime AV59DUInspectorVigInicialFecha3 ;
 
-		private DateTime AV60DUInspectorVigInicialFecha_To3 ;
 
-		private DateTime AV61DUInspectorVigFinalFecha3 ;
 
-		private DateTime AV62DUInspectorVigFinalFecha_To3 ;
 
-		private DateTime AV68DUInspectorAltaFecha4 ;
 
-		private DateTime AV69DUInspectorAltaFecha_To4 ;
 
-		private DateTime AV75DUInspectorVigInicialFecha4 ;
 
-		private DateTime AV76DUInspectorVigInicialFecha_To4 ;
 
-		private DateTime AV77DUInspectorVigFinalFecha4 ;
 
-		private DateTime AV78DUInspectorVigFinalFecha_To4 ;
 
-		private DateTime AV84DUInspectorAltaFecha5 ;
 
-		private DateTime AV85DUInspectorAltaFecha_To5 ;
 
-		private DateTime AV91DUInspectorVigInicialFecha5 ;
 
-		private DateTime AV92DUInspectorVigInicialFecha_To5 ;
 
-		private DateTime AV93DUInspectorVigFinalFecha5 ;
 
-		private DateTime AV94DUInspectorVigFinalFecha_To5 ;
 
-		private DateTime AV102TFDUInspectorAltaFecha ;
 
-		private DateTime AV103TFDUInspectorAltaFecha_To ;
 
-		private DateTime AV125TFDUInspectorVigInicialFecha ;
 
-		private DateTime AV126TFDUInspectorVigInicialFecha_To ;
 
-		private DateTime AV130TFDUInspectorVigFinalFecha ;
 
-		private DateTime AV131TFDUInspectorVigFinalFecha_To ;
 
-		private bool AV15OrderedDsc ;
 
 		/// <summary>
 		/// Enabled flags exist for rows 2 to 5, and all four are passed to the grid refresh.
 		/// </summary>
-		private bool AV31DynamicFiltersEnabled2 ;
 
-		private bool AV47DynamicFiltersEnabled3 ;
 
-		private bool AV63DynamicFiltersEnabled4 ;
 
-		private bool AV79DynamicFiltersEnabled5 ;
 
-		private bool AV96DynamicFiltersIgnoreFirst ;
 
 		/// <summary>
 		/// E26TQ2 holds this true while its subs run and clears it before refreshing the grid.
 		/// </summary>
-		private bool AV95DynamicFiltersRemoving ;
 
 		/// <summary>
 		/// Checked after every sub call. When it is true, the calling handler returns at once and
 		/// skips all later steps.
 		/// </summary>
-		private bool returnInSub ;
 
-		private string AV16DynamicFiltersSelector1 ;
 
-		private string AV32DynamicFiltersSelector2 ;
 
-		private string AV48DynamicFiltersSelector3 ;
 
-		private string AV64DynamicFiltersSelector4 ;
 
-		private string AV80DynamicFiltersSelector5 ;
 
-		private string AV134Grid_InternalName ;
 
-		private GXCombobox cmbavDynamicfiltersselector1 ;
 
-		private GXCombobox cmbavDynamicfiltersoperator1 ;
 
-		private GXCombobox cmbavDuinspectorestatus1 ;
 
-		private GXCombobox cmbavDuinspectorturno1 ;
 
-		private GXCombobox cmbavDynamicfiltersselector2 ;
 
-		private GXCombobox cmbavDynamicfiltersoperator2 ;
 
-		private GXCombobox cmbavDuinspectorestatus2 ;
 
-		private GXCombobox cmbavDuinspectorturno2 ;
 
-		private GXCombobox cmbavDynamicfiltersselector3 ;
 
-		private GXCombobox cmbavDynamicfiltersoperator3 ;
 
-		private GXCombobox cmbavDuinspectorestatus3 ;
 
-		private GXCombobox cmbavDuinspectorturno3 ;
 
-		private GXCombobox cmbavDynamicfiltersselector4 ;
 
-		private GXCombobox cmbavDynamicfiltersoperator4 ;
 
-		private GXCombobox cmbavDuinspectorestatus4 ;
 
-		private GXCombobox cmbavDuinspectorturno4 ;
 
-		private GXCombobox cmbavDynamicfiltersselector5 ;
 
-		private GXCombobox cmbavDynamicfiltersoperator5 ;
 
-		private GXCombobox cmbavDuinspectorestatus5 ;
 
-		private GXCombobox cmbavDuinspectorturno5 ;
 
-		private GxSimpleCollection<string> AV117TFDUInspectorTurno_Sels ;
 
-		private GxSimpleCollection<string> AV123TFDUInspectorEstatus_Sels ;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV98DUInspectorIdTitleFilterData ;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV101DUInspectorAltaFechaTitleFilterData ;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV106DUInspectorUsuarioIdTitleFilterData ;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV109DUInspectorUsuarioNombreTitleFilterData ;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV112DUInspectorCveIdentificacionTitleFilterData ;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV115DUInspectorTurnoTitleFilterData ;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV118DUInspectorZonaTitleFilterData ;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV121DUInspectorEstatusTitleFilterData ;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV124DUInspectorVigInicialFechaTitleFilterData ;
 
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV129DUInspectorVigFinalFechaTitleFilterData ;
 
 		/// <summary>
 		/// Passed into the grid refresh and sent to the client right after it.
 		/// </summary>
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV11GridState ;
 
 		/// <summary>
 		/// Turns off dynamic filter row 4 and runs S202, S212 and S162 in that order while the

@@ -46,12 +46,6 @@ namespace GeneXus.Programs.calque
       /// Client-side names used to address each control in AssignProp. A name that does not match
       /// the rendered control leaves that control's visibility unchanged on the page.
       /// </summary>
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavDuinspectorestatus3_Internalname ;
-      private string cmbavDuinspectorturno3_Internalname ;
-      private string cmbavDynamicfiltersoperator4_Internalname ;
-      private string cmbavDuinspectorestatus4_Internalname ;
-      private string cmbavDuinspectorturno4_Internalname ;
       private string edtavDuinspectorid3_Internalname ;
       private string edtavDuinspectorusuarioid3_Internalname ;
       private string edtavDuinspectorusuarionombre3_Internalname ;
@@ -72,18 +66,10 @@ namespace GeneXus.Programs.calque
       /// Selected filter code for rows 3 and 4. It decides which single input each row shows. Any
       /// value outside the codes tested below leaves every input in the row hidden.
       /// </summary>
-      private string AV48DynamicFiltersSelector3 ;
-      private string AV64DynamicFiltersSelector4 ;
       /// <summary>
       /// Combo controls for the operator, status and shift of rows 3 and 4. Each operator combo
       /// serves every filter type in its row.
       /// </summary>
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavDuinspectorestatus3 ;
-      private GXCombobox cmbavDuinspectorturno3 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavDuinspectorestatus4 ;
-      private GXCombobox cmbavDuinspectorturno4 ;
 
       /// <summary>
       /// Makes row 3 show only the input that matches AV48DynamicFiltersSelector3. Everything is

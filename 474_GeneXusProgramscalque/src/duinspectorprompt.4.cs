@@ -13,18 +13,10 @@ namespace GeneXus.Programs.calque
 {
 	public partial class duinspectorprompt : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV33DynamicFiltersOperator2 ;
-      private short AV49DynamicFiltersOperator3 ;
-      private short AV65DynamicFiltersOperator4 ;
-      private short AV81DynamicFiltersOperator5 ;
       /// <summary>
       /// Column code written by the sort handlers, 1 through 4. It is paired with AV15OrderedDsc
       /// for the direction.
       /// </summary>
-      private short AV14OrderedBy ;
-      private int AV99TFDUInspectorId ;
-      private int AV100TFDUInspectorId_To ;
       private string Ddo_duinspectorid_Activeeventkey ;
       private string Ddo_duinspectorid_Filteredtext_get ;
       private string Ddo_duinspectorid_Filteredtextto_get ;
@@ -37,50 +29,13 @@ namespace GeneXus.Programs.calque
       private string Ddo_duinspectorusuarionombre_Activeeventkey ;
       private string Ddo_duinspectorusuarionombre_Filteredtext_get ;
       private string Ddo_duinspectorusuarionombre_Selectedvalue_get ;
-      private string AV107TFDUInspectorUsuarioId ;
-      private string AV108TFDUInspectorUsuarioId_Sel ;
-      private string AV110TFDUInspectorUsuarioNombre ;
-      private string AV111TFDUInspectorUsuarioNombre_Sel ;
       private string Ddo_duinspectorid_Sortedstatus ;
       private string Ddo_duinspectoraltafecha_Sortedstatus ;
       private string Ddo_duinspectorusuarioid_Sortedstatus ;
       private string Ddo_duinspectorusuarionombre_Sortedstatus ;
-      private string Ddo_duinspectorid_Internalname ;
-      private string Ddo_duinspectoraltafecha_Internalname ;
-      private string Ddo_duinspectorusuarioid_Internalname ;
-      private string Ddo_duinspectorusuarionombre_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavDynamicfiltersoperator4_Internalname ;
-      private string cmbavDynamicfiltersoperator5_Internalname ;
-      private DateTime AV102TFDUInspectorAltaFecha ;
-      private DateTime AV103TFDUInspectorAltaFecha_To ;
-      private bool AV15OrderedDsc ;
       /// <summary>
       /// Set by S192. When it is true, the sort handlers return right after that call.
       /// </summary>
-      private bool returnInSub ;
-      private GXUserControl ucDdo_duinspectorid ;
-      private GXUserControl ucDdo_duinspectoraltafecha ;
-      private GXUserControl ucDdo_duinspectorusuarioid ;
-      private GXUserControl ucDdo_duinspectorusuarionombre ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV98DUInspectorIdTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV101DUInspectorAltaFechaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV106DUInspectorUsuarioIdTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV109DUInspectorUsuarioNombreTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV112DUInspectorCveIdentificacionTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV115DUInspectorTurnoTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV118DUInspectorZonaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV121DUInspectorEstatusTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV124DUInspectorVigInicialFechaTitleFilterData ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV129DUInspectorVigFinalFechaTitleFilterData ;
-      private SdtWWPGridState AV11GridState ;
 		/// <summary>
 		/// Handles an option clicked in the identifier column dropdown. A sort key orders by column
 		/// code 1 in the chosen direction, "&lt;#Filter#&gt;" stores the numeric range, and any

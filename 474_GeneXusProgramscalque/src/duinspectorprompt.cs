@@ -8,7 +8,6 @@ using GeneXus.Application;
   using GeneXus.Encryption;
   using GeneXus.Http;
   using GeneXus.Http.Client;
-  using GeneXus.Menus;
   using GeneXus.Utils;
   using GeneXus.Web.Security;
   using GeneXus.Data;

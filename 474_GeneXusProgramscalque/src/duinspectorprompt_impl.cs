@@ -242,6 +242,7 @@ namespace GeneXus.Programs.calque {
                // row's.
                A1CveUsr = H00TQ2_A1CveUsr[0];
                A47NomUsr = H00TQ2_A47NomUsr[0];
+               A1973DUInspectorUsuarioNombre = A47NomUsr;
                A1974DUInspectorEmisionFecha = H00TQ2_A1974DUInspectorEmisionFecha[0];
                A1968DUInspectorVigFinalFecha = H00TQ2_A1968DUInspectorVigFinalFecha[0];
                A1967DUInspectorVigInicialFecha = H00TQ2_A1967DUInspectorVigInicialFecha[0];

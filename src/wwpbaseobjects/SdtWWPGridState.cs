@@ -30,8 +30,9 @@ namespace GeneXus.Programs.wwpbaseobjects
 		[XmlElement(ElementName = "PageSize")]
 		public string gxTpr_Pagesize { get; set; } = "";
 
+		/// <summary>A simple collection: part 474's prompt clears it as one (GxSimpleCollection).</summary>
 		[XmlElement(ElementName = "FilterValues")]
-		public GXBaseCollection<SdtWWPGridState_FilterValue> gxTpr_Filtervalues { get; set; } = new GXBaseCollection<SdtWWPGridState_FilterValue>();
+		public GXBaseCollection<SdtWWPGridState_FilterValue> gxTpr_Filtervalues { get; set; } = new GxSimpleCollection<SdtWWPGridState_FilterValue>();
 
 		[XmlElement(ElementName = "DynamicFilters")]
 		public GXBaseCollection<SdtWWPGridState_DynamicFilter> gxTpr_Dynamicfilters { get; set; } = new GXBaseCollection<SdtWWPGridState_DynamicFilter>();

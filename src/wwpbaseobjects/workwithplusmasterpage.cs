@@ -35,9 +35,11 @@ namespace GeneXus.Programs.wwpbaseobjects
 			{
 				return  ;
 			}
-			if ( context.nUserReturn == 1 )
+			// A page that hands its master a context of its own (part 474's prompt) returns through its own.
+			IGxContext returning = ( DataArea.context.nUserReturn == 1 ) ? DataArea.context : context;
+			if ( returning.nUserReturn == 1 )
 			{
-				ReturnToCaller( ) ;
+				ReturnToCaller( returning ) ;
 				return  ;
 			}
 			if ( GxWebStd.gx_redirect( context) )
@@ -68,13 +70,13 @@ namespace GeneXus.Programs.wwpbaseobjects
 		/// A page that returns (a prompt's selection) answers with the values it hands back to its
 		/// caller, one hidden field each under the name the page gives it, in place of its form.
 		/// </summary>
-		protected void ReturnToCaller( )
+		protected void ReturnToCaller( IGxContext returning )
 		{
 			context.WriteHtmlText( "<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"/></head><body><form id=\"GXRETURN\">") ;
-			for ( int i = 0; i < context.WebReturnParms.Length; i++ )
+			for ( int i = 0; i < returning.WebReturnParms.Length; i++ )
 			{
-				string name = i < context.WebReturnParmsMetadata.Length ? Convert.ToString( context.WebReturnParmsMetadata[i]) : "P" + i;
-				GxWebStd.gx_hidden_field( context, name, Convert.ToString( context.WebReturnParms[i], System.Globalization.CultureInfo.InvariantCulture));
+				string name = i < returning.WebReturnParmsMetadata.Length ? Convert.ToString( returning.WebReturnParmsMetadata[i]) : "P" + i;
+				GxWebStd.gx_hidden_field( context, name, Convert.ToString( returning.WebReturnParms[i], System.Globalization.CultureInfo.InvariantCulture));
 			}
 			context.WriteHtmlText( "</form></body></html>") ;
 		}

@@ -3293,3 +3293,9 @@ CREATE TABLE [TEREQUISITOS] (
   [RequisitoDescripcion] NVARCHAR(300),
   PRIMARY KEY ([CveFteMT], [RequisitoId])
 );
+-- Part 447 (calque.duinspectorpromptgetfilterdata, the inspector prompt's filter data): its cursors
+-- P00VU2-P00VU4 name the inspector's user code DUInspectorUsuario (the NChar 8 column the other
+-- inspector parts call DUInspectorUsuarioId) and join the inspector to its person (XIPERSONAS) by
+-- DUInspectorPersonaId (Int 8).
+ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorPersonaId] INT;
+ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorUsuario] NCHAR(8) GENERATED ALWAYS AS ([DUInspectorUsuarioId]) VIRTUAL;

@@ -3232,3 +3232,6 @@ ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorFotografia_GXI] VARCHAR(2048)
 -- Part 491 (calque.requisitos, the requisites' transaction): a requisite document option's number
 -- of copies, typed as its cursors read and bind it.
 ALTER TABLE [CQRequisitoOpcion] ADD COLUMN [RequisitoOpcionNumTantos] SMALLINT;
+-- Part 497 (calque.controltramiteor, the procedure transaction): whether a requisite's observations are
+-- required, typed as its cursors read and bind it.
+ALTER TABLE [CQControlTramiteORRequisito] ADD COLUMN [ControlTramiteORObservacionesIsObligatorio] BIT;

@@ -394,9 +394,9 @@ namespace GeneXus.Programs.calque
          context.WriteHtmlText( "</div>") ;
       }
 
+      /// <summary>The start's standaloneStartup has already run Process for this request's event.</summary>
       public override void DispatchEvents( )
       {
-         Process( ) ;
       }
 
       public override bool HasEnterEvent( )

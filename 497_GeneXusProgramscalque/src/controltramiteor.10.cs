@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Implementation;
 using GeneXus.Properties;
 using GeneXus.Application;
 using GeneXus.Utils;

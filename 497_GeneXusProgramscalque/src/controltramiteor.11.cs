@@ -1,6 +1,5 @@
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Cond;
 using GeneXus.Http;
 using System;
 using System.Web.SessionState;

@@ -236,7 +236,7 @@ namespace GeneXus.Programs.calque {
          }
       }
 
-      protected override void UserMain( )
+      protected void UserMain( )
       {
          standaloneStartup( ) ;
       }
@@ -245,7 +245,7 @@ namespace GeneXus.Programs.calque {
       /// The environment and transaction are set up before UserMain runs. The form is drawn before
       /// its closing hidden fields are sent.
       /// </summary>
-      protected override void UserMainFullajax( )
+      protected void UserMainFullajax( )
       {
          INITENV( ) ;
          INITTRN( ) ;

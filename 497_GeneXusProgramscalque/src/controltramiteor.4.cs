@@ -14,7 +14,6 @@ using GeneXus.Web.Security;
 using GeneXus.Programs.calque;
 using GeneXus.Programs.common;
 using System.Xml.Serialization;
-using GeneXus.Programs.calque.notifications;
 using GeneXus.Programs;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteor : GXDataArea, System.Web.SessionState.IRequiresSessionState

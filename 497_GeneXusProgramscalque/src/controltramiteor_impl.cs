@@ -4,8 +4,6 @@ using GeneXus.Data ;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Reorg;
-using GeneXus.Datasource;
-using GeneXus.Database.Tasks;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs.calque
 {

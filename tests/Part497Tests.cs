@@ -13,7 +13,7 @@ namespace Program.Tests
 		public Part497Tests( WebFixture web )
 		{
 			this.web = web;
-			web.Sql("DELETE FROM CQControlTramiteOR; DELETE FROM CQControlTramiteORNivel; DELETE FROM CQControlTramiteORRequisito; DELETE FROM XIPERSONAS; DELETE FROM CQCatTramitesDU; DELETE FROM CQCatTramitesDUVariante; DELETE FROM CQCatTramitesDUVarianteVersion; DELETE FROM CQRequisito; DELETE FROM CQNivelEdificacion; DELETE FROM CQRequisitoOpcion; DELETE FROM CIBPEntidadesUniversal");
+			web.Sql("DELETE FROM CQControlTramiteOR; DELETE FROM CQControlTramiteORNivel; DELETE FROM CQControlTramiteORRequisito; DELETE FROM XIPERSONAS; DELETE FROM CQCatTramitesDU; DELETE FROM CQCatTramitesDUVariante; DELETE FROM CQCatTramitesDUVarianteVersion; DELETE FROM CQRequisito; DELETE FROM CQNivelEdificacion; DELETE FROM CQRequisitoOpcion; DELETE FROM CIBPEntidadesUniversal; DELETE FROM CQControlTramiteORFirmante");
 			web.Sql("INSERT INTO XIPERSONAS (CveFteMT, CvePersona, TipoPersona, RFCPersona, NombreCompletoPersona) VALUES ('MT01', 7, 'F', 'PEPJ800101', 'JUAN PEREZ'), ('MT01', 8, 'M', 'CON010101', 'CONSTRUCTORA SA')");
 			web.Sql("INSERT INTO CIBPEntidadesUniversal (CveFteMT, CveEntidadControl, NombreEntidadControl) VALUES ('MT01', 'US', 'USO DE SUELO')");
 			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CatTramitesDUDescripcion) VALUES ('MT01', 30, 'USO DE SUELO'); INSERT INTO CQCatTramitesDUVariante (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteDescripcion) VALUES ('MT01', 30, 1, 'HABITACIONAL')");
@@ -72,6 +72,19 @@ namespace Program.Tests
 			Page posted = web.Post(Url, form, page);
 			Assert.Equal(200, posted.Status);
 			Assert.Equal("CASA DOS PISOS", Scalar("SELECT ControlTramiteORDescripcion FROM CQControlTramiteOR WHERE ControlTramiteORId = 44"));
+			Assert.Equal("1", Scalar("SELECT COUNT(*) FROM CQControlTramiteORNivel WHERE ControlTramiteORId = 44"));
+		}
+
+		[Fact]
+		public void DeleteIsRefusedWhileASignerRefersToTheRecord( )
+		{
+			web.Sql("INSERT INTO CQControlTramiteORFirmante (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORFirmanteId) VALUES ('MT01', 'US', 44, 1)");
+			Page page = Fetch();
+			Dictionary<string, string> form = page.Form();
+			form["_EventName"] = "EDELETE.";
+			Page posted = web.Post(Url, form, page);
+			Assert.Contains("hay registros de Firmante que lo usan", posted.Html);
+			Assert.Equal("1", Scalar("SELECT COUNT(*) FROM CQControlTramiteOR WHERE ControlTramiteORId = 44"));
 			Assert.Equal("1", Scalar("SELECT COUNT(*) FROM CQControlTramiteORNivel WHERE ControlTramiteORId = 44"));
 		}
 	}

@@ -3299,3 +3299,6 @@ CREATE TABLE [TEREQUISITOS] (
 -- DUInspectorPersonaId (Int 8).
 ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorPersonaId] INT;
 ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorUsuario] NCHAR(8) GENERATED ALWAYS AS ([DUInspectorUsuarioId]) VIRTUAL;
+-- Part 497 (calque.controltramiteor, the procedure transaction): whether a requisite's observations are
+-- required, typed as its cursors read and bind it.
+ALTER TABLE [CQControlTramiteORRequisito] ADD COLUMN [ControlTramiteORObservacionesIsObligatorio] BIT;

@@ -8,10 +8,8 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.Server.Helpers.UploadHelper;
 using GeneXus.Management;
 using GeneXus.Metadata;
-using GeneXus.Mime.MultiPart;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Search;
@@ -20,12 +18,6 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
-using GeneXus.WebServices.WSSecurity.WSE;
-using GeneXus.WebServices.WSSecurity.WSSecurityToken;
-using GeneXus.WebServices.WSSecurity.WSSecurityService;
-using GeneXus.WebServices.WSSecurity.X509;
-using GeneXus.WebServices.WSSecurity.X509.Store;
-using GeneXus.WebServices.WSAddressing.WSA.WSA2004;
 using System.Xml.Serialization;
 
 namespace GeneXus.Programs

@@ -10,7 +10,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using System.Web.Services;
 using System.Xml.Serialization;
-using GeneXus.Programs.wwbaseobjectslocal;
 using GeneXus.Programs.wwpbaseobjects;
 using System.Web.SessionState;
 namespace GeneXus.Programs {

@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Searchlight;
 using GeneXus.Resources;
 using GeneXus.Storage;
 using GeneXus.Configuration;

@@ -18,7 +18,6 @@ namespace GeneXus.Programs.calque
    using System.Web.UI;
    using GeneXus.Utils;
    using GeneXus.Data.NTier.ADO;
-   using GxRest;
    public partial class controltramiteorsuspencionobraparticipacion : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
@@ -226,57 +225,6 @@ namespace GeneXus.Programs.calque
          return (int)(0) ;
       }
 
-      /// <summary>
-      /// Any nonzero value stops subgrid_nextpage from moving forward.
-      /// </summary>
-      private short GRID_nEOF ;
-      private short AV15OrderedBy ;
-      private int AV9ControlTramiteORId ;
-      private int subGrid_Rows ;
-      private int AV19TFControlTramiteORParticipacionId ;
-      private int AV20TFControlTramiteORParticipacionId_To ;
-      private int A566ControlTramiteORParticipacionId ;
-      private int A528ControlTramiteORId ;
-      /// <summary>
-      /// Zero-based index of the first row shown. Every successful paging move writes it back to
-      /// the page.
-      /// </summary>
-      private long GRID_nFirstRecordOnPage ;
-      private long GRID_nRecordCount ;
-      private string AV7CveFteMT ;
-      private string sPrefix ;
-      private string AV44Pgmname ;
-      private string A7CveFteMT ;
-      private bool AV16OrderedDsc ;
-      private string AV8CveEntidadControl ;
-      private string AV36Grid_InternalName ;
-      private string AV22TFControlTramiteORParticipacionNombre ;
-      private string AV23TFControlTramiteORParticipacionNombre_Sel ;
-      private string AV25TFControlTramiteORParticipacionApellidoPaterno ;
-      private string AV26TFControlTramiteORParticipacionApellidoPaterno_Sel ;
-      private string AV28TFControlTramiteORParticipacionApellidoMaterno ;
-      private string AV29TFControlTramiteORParticipacionApellidoMaterno_Sel ;
-      private string AV31TFControlTramiteORParticipacionCedulaProfesional ;
-      private string AV32TFControlTramiteORParticipacionCedulaProfesional_Sel ;
-      private string AV34TFControlTramiteORParticipacionClave ;
-      private string AV35TFControlTramiteORParticipacionClave_Sel ;
-      private string A1521ControlTramiteORParticipacionNombre ;
-      private string A1522ControlTramiteORParticipacionApellidoPaterno ;
-      private string A1523ControlTramiteORParticipacionApellidoMaterno ;
-      private string A1524ControlTramiteORParticipacionCedulaProfesional ;
-      private string A1525ControlTramiteORParticipacionClave ;
-      private string A217CveEntidadControl ;
-      private string lV22TFControlTramiteORParticipacionNombre ;
-      private string lV25TFControlTramiteORParticipacionApellidoPaterno ;
-      private string lV28TFControlTramiteORParticipacionApellidoMaterno ;
-      private string lV31TFControlTramiteORParticipacionCedulaProfesional ;
-      private string lV34TFControlTramiteORParticipacionClave ;
-      private GXWebGrid GridContainer ;
-      private IDataStoreProvider pr_default ;
-      /// <summary>
-      /// Filled by the count cursor. Only element 0 is read.
-      /// </summary>
-      private long[] H00MR3_AGRID_nRecordCount ;
    }
 
 }

@@ -7,7 +7,7 @@ using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Utils;
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorsuspencionobraparticipacion : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{

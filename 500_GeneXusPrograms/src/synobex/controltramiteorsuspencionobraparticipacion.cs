@@ -17,15 +17,13 @@ using GeneXus.XMLSerializer;
 using GeneXus.Search;
 using GeneXus.WebControls;
 using System.Xml.Serialization ;
-using GxEncryptionKey = GeneXus.Cryptography.GXKey;
-using GxHashKey = GeneXus.Cryptography.GXKey;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    /// <summary>
    /// Web component that lists the participants of one record, chosen by the three values passed to
    /// execute. It implements IRequiresSessionState, so ASP.NET makes session state available to it
    /// during the request.
    /// </summary>
-   public class controltramiteorsuspencionobraparticipacion : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteorsuspencionobraparticipacion : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Constructor for standalone use. It builds its own context, loads the data stores itself

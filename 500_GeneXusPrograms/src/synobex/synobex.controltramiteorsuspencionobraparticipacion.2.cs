@@ -2,7 +2,7 @@ using GeneXus.Http;
 using System.Web;
 using System.Web.SessionState;
 
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
   public partial class controltramiteorsuspencionobraparticipacion : GXWebComponent, IRequiresSessionState
   {

@@ -21,7 +21,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Programs.synobex;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
 	public partial class controltramiteorsuspencionobraparticipacion : GXWebComponent, System.Web.SessionState.IRequiresSessionState {
 		protected void GXStart( )
 		{

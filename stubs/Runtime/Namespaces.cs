@@ -620,3 +620,5 @@ namespace GeneXus.Db.Tables { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage.GXServices { internal static class NamespaceMarker { } }
 namespace GeneXus.XtraReports { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.HttpResultHelpers { internal static class NamespaceMarker { } }
+namespace GeneXus.Options { internal static class NamespaceMarker { } }
+namespace GeneXus.Db.Cursor { internal static class NamespaceMarker { } }

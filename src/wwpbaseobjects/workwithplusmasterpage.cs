@@ -35,8 +35,9 @@ namespace GeneXus.Programs.wwpbaseobjects
 			{
 				return  ;
 			}
-			// A page that hands its master a context of its own (part 474's prompt) returns through its own.
-			IGxContext returning = ( DataArea.context.nUserReturn == 1 ) ? DataArea.context : context;
+			// A page that hands its master a context of its own returns through its own when it has
+			// values to hand back (part 474's prompt); one with none (part 008's transaction) is drawn.
+			IGxContext returning = ( DataArea.context.nUserReturn == 1 && DataArea.context.WebReturnParms.Length > 0 ) ? DataArea.context : context;
 			if ( returning.nUserReturn == 1 )
 			{
 				ReturnToCaller( returning ) ;

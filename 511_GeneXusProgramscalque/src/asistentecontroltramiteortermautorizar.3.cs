@@ -13,6 +13,7 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using System.Web.Services;
 using GeneXus.Programs;
+using GeneXus.Http;
 namespace GeneXus.Programs.calque {
 	public partial class asistentecontroltramiteortermautorizar : GXDataArea
    , System.Web.SessionState.IRequiresSessionState

@@ -653,12 +653,12 @@ namespace GeneXus.Programs.calque {
             GXt_decimal1 = A733ControlTramiteORNivelPUImporte;
             // The unit price depends on the level's own variant, not the case's, together with the
             // case's variant version. Two levels of one case can therefore be priced differently.
-            new GeneXus.Programs.obtienepreciounitarioimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  H008D2_A732ControlTramiteORNivelVarianteId[0],  A472CatTramitesDUVarianteVersionId, out  GXt_decimal1) ;
+            new obtienepreciounitarioimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  H008D2_A732ControlTramiteORNivelVarianteId[0],  A472CatTramitesDUVarianteVersionId, out  GXt_decimal1) ;
             A733ControlTramiteORNivelPUImporte = GXt_decimal1;
             GXt_decimal1 = A734ControlTramiteORNivelSubTotalImporte;
             // This must run after the unit price is fetched, because it takes that price and the
             // level's square metres as inputs.
-            new GeneXus.Programs.calculaderechosduimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  H008D2_A732ControlTramiteORNivelVarianteId[0],  A472CatTramitesDUVarianteVersionId,  H008D2_A555ControlTramiteORNivelM2[0],  A733ControlTramiteORNivelPUImporte, out  GXt_decimal1) ;
+            new calculaderechosduimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  H008D2_A732ControlTramiteORNivelVarianteId[0],  A472CatTramitesDUVarianteVersionId,  H008D2_A555ControlTramiteORNivelM2[0],  A733ControlTramiteORNivelPUImporte, out  GXt_decimal1) ;
             A734ControlTramiteORNivelSubTotalImporte = GXt_decimal1;
             // Example: levels of 100 m2 at 10.00 and 50 m2 at 20.00 give subtotals of 1000.00 each
             // and a total of 2000.00, assuming the subtotal is area times price.

@@ -498,6 +498,7 @@ CREATE TABLE [TLSOLICITUD] (
   [SolicitudUsuario] NCHAR(10),
   [SolicitudTipoIngreso] NCHAR(5),
   [SolicitudPadronId] DECIMAL(16,0),
+  [SolicitudHora] NCHAR(8),
   PRIMARY KEY ([CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId])
 );
 

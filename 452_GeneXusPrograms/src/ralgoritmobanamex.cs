@@ -249,7 +249,7 @@ namespace GeneXus.Programs
 			context.Gx_err = 0;
 		}
 
-		private GeneXus.Data.IGxDataStore dsDefault ;
+		private GeneXus.Data.NTier.IGxDataStore dsDefault ;
 		private IDataStoreProvider pr_default ;
 		private short AV20GrupoTramiteId ;
 		private short AV21TramiteId ;

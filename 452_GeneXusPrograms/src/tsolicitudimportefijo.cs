@@ -643,7 +643,7 @@ public partial class tsolicitudimportefijo : GeneXus.Http.GXHttpHandler, System.
    private string ZZ71RFCPersona ;
    private string ZZ161SolicitudReferenciaBancariaFija ;
    private GXWebForm Form ;
-   private GeneXus.Data.IGxDataStore dsDefault ;
+   private GeneXus.Data.NTier.IGxDataStore dsDefault ;
    private GXCombobox cmbSolicitudEstado ;
    private GXCombobox cmbTramiteVencimiento ;
    private GXCombobox cmbSolicitudRedondear ;

@@ -7,8 +7,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Controls;
-using GeneXus.Controls.WebControls;
-using GeneXus.Controls.HtmlControls;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using System.Xml.XPath;

@@ -22,7 +22,6 @@ using GeneXus.WebServices;
 using GeneXus.Diagnostics;
 using GeneXus.Security;
 using GeneXus.Encryption;
-using GeneXusMail;
 namespace GeneXus.Programs
 {
    public partial class tsolicitud : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

@@ -387,6 +387,9 @@ namespace GeneXus.Application
 				decimal whole = Math.Truncate(Math.Abs(Math.Round(n, dec, MidpointRounding.AwayFromZero)));
 				text = (n < 0 ? "-" : "") + whole.ToString("#,0", CultureInfo.InvariantCulture) + (dec > 0 ? text.Substring(text.IndexOf('.')) : "");
 			}
+			string digits = dot < 0 ? picture : picture.Substring(0, dot);
+			if ( n >= 0 && digits.Trim('9') == "" )
+				return text.PadLeft(picture.Length, '0');   // a picture of 9s writes every digit, leading zeros too (part 452's bank references)
 			return text.PadLeft(picture.Length);
 		}
 

@@ -7,8 +7,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.Reflection;
-using GeneXus.Http.Serialization;
 using GeneXus.Json;
 using GeneXus.Mime;
 using System;
@@ -30,70 +28,13 @@ namespace GeneXus.Programs {
       /// Each A field has a Z field of the same name and type, and VALID_SOLICITUDID returns both
       /// sets to the client.
       /// </summary>
-      private short A177TramiteDiaVencimiento ;
-      private short A173FuenteIngresoRedondeoId ;
-      private short A175FuenteIngresoRedondeoDescripcion ;
-      private short Z177TramiteDiaVencimiento ;
-      private short Z173FuenteIngresoRedondeoId ;
-      private short Z175FuenteIngresoRedondeoDescripcion ;
-      private int Z15TramiteId ;
-      private int Z14GrupoTramiteId ;
-      private int Z8CvePersona ;
-      private int A14GrupoTramiteId ;
-      private int A15TramiteId ;
-      private int A8CvePersona ;
       /// <summary>
       /// SolicitudId is a long, and its picture allows up to 16 digits.
       /// </summary>
-      private long Z16SolicitudId ;
-      private long A16SolicitudId ;
       /// <summary>
       /// The amounts are decimal so they stay exact at the two decimals their money pictures show.
       /// For example, 1,234.50 is kept without binary rounding.
       /// </summary>
-      private decimal Z144SolicitudCantidad ;
-      private decimal A156SolicitudTotalFijo ;
-      private decimal A144SolicitudCantidad ;
-      private decimal A157SolicitudSubTotalFjo ;
-      private decimal A159SolicitudRedondeoFijo ;
-      private decimal Z157SolicitudSubTotalFjo ;
-      private decimal Z159SolicitudRedondeoFijo ;
-      private decimal Z156SolicitudTotalFijo ;
-      private string Z7CveFteMT ;
-      private string Z140SolicitudDescripcion ;
-      private string Z141SolicitudEstado ;
-      private string Z145SolicitudRedondear ;
-      private string Z146SolicitudUsuario ;
-      private string A7CveFteMT ;
-      private string A141SolicitudEstado ;
-      private string A178TramiteVencimiento ;
-      private string A145SolicitudRedondear ;
-      private string A140SolicitudDescripcion ;
-      private string A137GrupoTramiteNombre ;
-      private string A174TramiteNombre ;
-      private string A146SolicitudUsuario ;
-      private string Gx_mode ;
-      private string Z137GrupoTramiteNombre ;
-      private string Z178TramiteVencimiento ;
-      private string Z174TramiteNombre ;
-      private DateTime Z142SolicitudFecha ;
-      private DateTime Z143SolicitudVencimientoFecha ;
-      private DateTime A143SolicitudVencimientoFecha ;
-      private DateTime A142SolicitudFecha ;
-      private string A147SolicitudObservaciones ;
-      private string Z147SolicitudObservaciones ;
-      private string A70NombreCompletoPersona ;
-      private string A87DireccionPersona ;
-      private string A71RFCPersona ;
-      private string A161SolicitudReferenciaBancariaFija ;
-      private string Z70NombreCompletoPersona ;
-      private string Z87DireccionPersona ;
-      private string Z71RFCPersona ;
-      private string Z161SolicitudReferenciaBancariaFija ;
-      private GXCombobox cmbSolicitudEstado ;
-      private GXCombobox cmbTramiteVencimiento ;
-      private GXCombobox cmbSolicitudRedondear ;
-      private IDataStoreProvider pr_default ;
 
       public override void InitializeDynEvents( )
       {

@@ -12,7 +12,6 @@ using GeneXus.Storage;
 using System.Web.SessionState;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.Http.Servlet;
 using System.Web;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {

@@ -68,7 +68,7 @@ namespace GeneXus.Programs {
 
       public override string GetPgmdesc( )
       {
-         return "Solicitud Fijo" ;
+         return "Solicitud de cobro" ;
       }
 
       public override string GetPgmname( )
@@ -132,6 +132,7 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A144SolicitudCantidad", StringUtil.LTrimStr(A144SolicitudCantidad, 16, 2));
          A145SolicitudRedondear = "";
          AssignAttri("", false, "A145SolicitudRedondear", A145SolicitudRedondear);
+         A146SolicitudUsuario = "";
          A147SolicitudObservaciones = "";
          AssignAttri("", false, "A147SolicitudObservaciones", A147SolicitudObservaciones);
          A173FuenteIngresoRedondeoId = 0;
@@ -148,6 +149,7 @@ namespace GeneXus.Programs {
          Z143SolicitudVencimientoFecha = DateTime.MinValue;
          Z144SolicitudCantidad = 0;
          Z145SolicitudRedondear = "";
+         Z146SolicitudUsuario = "";
          Z8CvePersona = 0;
       }
 
@@ -273,7 +275,7 @@ namespace GeneXus.Programs {
             enableOutput();
          }
          context.WriteHtmlText( "<title>") ;
-         context.SendWebValue( "Solicitud Fijo") ;
+         context.SendWebValue( "Solicitud de cobro") ;
          context.WriteHtmlTextNl( "</title>") ;
          if ( context.isSpaRequest( ) )
          {
@@ -354,6 +356,7 @@ namespace GeneXus.Programs {
          // Amounts use 16 digits with 2 decimals, e.g. 1234.5 is written as "1234.50".
          GxWebStd.gx_hidden_field( context, "Z144SolicitudCantidad", StringUtil.LTrim( StringUtil.NToC( Z144SolicitudCantidad, 16, 2, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z145SolicitudRedondear", StringUtil.RTrim( Z145SolicitudRedondear));
+         GxWebStd.gx_hidden_field( context, "Z146SolicitudUsuario", StringUtil.RTrim( Z146SolicitudUsuario));
          GxWebStd.gx_hidden_field( context, "Z8CvePersona", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z8CvePersona), 8, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ".", "")));
@@ -385,10 +388,10 @@ namespace GeneXus.Programs {
 
       protected void ZM0G14( short GX_JID )
       {
-         // Job 12, or 0, takes the old-value snapshot. On update or delete it comes from the
+         // Job 8, or 0, takes the old-value snapshot. On update or delete it comes from the
          // row read by cursor T000G3. On insert it comes from the current values, since nothing
          // is stored yet.
-         if ( ( GX_JID == 12 ) || ( GX_JID == 0 ) )
+         if ( ( GX_JID == 8 ) || ( GX_JID == 0 ) )
          {
             if ( ! IsIns( ) )
             {
@@ -398,6 +401,7 @@ namespace GeneXus.Programs {
                Z143SolicitudVencimientoFecha = T000G3_A143SolicitudVencimientoFecha[0];
                Z144SolicitudCantidad = T000G3_A144SolicitudCantidad[0];
                Z145SolicitudRedondear = T000G3_A145SolicitudRedondear[0];
+               Z146SolicitudUsuario = T000G3_A146SolicitudUsuario[0];
                Z8CvePersona = T000G3_A8CvePersona[0];
             }
             else
@@ -408,12 +412,13 @@ namespace GeneXus.Programs {
                Z143SolicitudVencimientoFecha = A143SolicitudVencimientoFecha;
                Z144SolicitudCantidad = A144SolicitudCantidad;
                Z145SolicitudRedondear = A145SolicitudRedondear;
+               Z146SolicitudUsuario = A146SolicitudUsuario;
                Z8CvePersona = A8CvePersona;
             }
          }
          // Job -12 follows a full load. It copies every loaded value, the key and the joined
          // names and descriptions included, into the Z fields.
-         if ( GX_JID == -12 )
+         if ( GX_JID == -8 )
          {
             Z16SolicitudId = A16SolicitudId;
             Z140SolicitudDescripcion = A140SolicitudDescripcion;
@@ -422,6 +427,7 @@ namespace GeneXus.Programs {
             Z143SolicitudVencimientoFecha = A143SolicitudVencimientoFecha;
             Z144SolicitudCantidad = A144SolicitudCantidad;
             Z145SolicitudRedondear = A145SolicitudRedondear;
+            Z146SolicitudUsuario = A146SolicitudUsuario;
             Z147SolicitudObservaciones = A147SolicitudObservaciones;
             Z7CveFteMT = A7CveFteMT;
             Z8CvePersona = A8CvePersona;
@@ -664,7 +670,7 @@ namespace GeneXus.Programs {
     pr_default.execute(1, new Object[] {A7CveFteMT, A15TramiteId, A14GrupoTramiteId, A16SolicitudId});
     if ( (pr_default.getStatus(1) != 101) )
     {
-      ZM0G14( 12) ;
+      ZM0G14( 8) ;
       RcdFound14 = 1;
       A16SolicitudId = T000G3_A16SolicitudId[0];
       AssignAttri("", false, "A16SolicitudId", StringUtil.LTrimStr( (decimal)(A16SolicitudId), 16, 0));
@@ -1082,6 +1088,7 @@ namespace GeneXus.Programs {
             Z143SolicitudVencimientoFecha = context.localUtil.CToD( cgiGet( "Z143SolicitudVencimientoFecha"), 0);
             Z144SolicitudCantidad = context.localUtil.CToN( cgiGet( "Z144SolicitudCantidad"), ".", ",");
             Z145SolicitudRedondear = cgiGet( "Z145SolicitudRedondear");
+            Z146SolicitudUsuario = cgiGet( "Z146SolicitudUsuario");
             Z8CvePersona = (int)(context.localUtil.CToN( cgiGet( "Z8CvePersona"), ".", ","));
             IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ".", ","));
             IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ".", ","));
@@ -1108,6 +1115,7 @@ namespace GeneXus.Programs {
             cmbSolicitudRedondear.Name = cmbSolicitudRedondear_Internalname;
             cmbSolicitudRedondear.CurrentValue = cgiGet( cmbSolicitudRedondear_Internalname);
             A145SolicitudRedondear = cgiGet( cmbSolicitudRedondear_Internalname);
+            A146SolicitudUsuario = StringUtil.Upper( cgiGet( edtSolicitudUsuario_Internalname));
             A147SolicitudObservaciones = cgiGet( edtSolicitudObservaciones_Internalname);
             A173FuenteIngresoRedondeoId = (short)(context.localUtil.CToN( cgiGet( edtFuenteIngresoRedondeoId_Internalname), ".", ","));
             n173FuenteIngresoRedondeoId = false;

@@ -16,7 +16,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Storage;
-using GeneXus.Webjobs;
 namespace GeneXus.Programs.calque {
 	public partial class catdirectoresro : GXDataArea, IRequiresSessionState
 	{

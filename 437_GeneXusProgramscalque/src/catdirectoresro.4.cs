@@ -1,81 +1,10 @@
 using System;
 using GeneXus.Utils;
+using GeneXus.Http;
 namespace GeneXus.Programs.calque {
    public partial class catdirectoresro : GeneXus.Http.GXDataArea
 								,System.Web.SessionState.IRequiresSessionState
    {
-      /// <summary>
-      /// The O-prefixed fields hold each value as it was loaded and the A-prefixed ones hold the
-      /// current value. The update audit handlers compare each pair and log the O value as the old
-      /// one.
-      /// </summary>
-      private short AnyError ;
-      private int O435CatDirectoresROPersonaID ;
-      private int O438ProfesionesId ;
-      private int AV21CatDirectoresROID ;
-      private int A435CatDirectoresROPersonaID ;
-      private int A438ProfesionesId ;
-      private int A424CatDirectoresROID ;
-      private int GXt_int1 ;
-      private long GXt_int7 ;
-      private long GXt_int6 ;
-      private string O426CatDirectoresROEmail ;
-      private string O427CatDirectoresROTelefono ;
-      private string O428CatDirectoresROCelular ;
-      private string A7CveFteMT ;
-      private string Gx_mode ;
-      private string AV13CveFteMT ;
-      private string GX_FocusControl ;
-      private string edtCatDirectoresROPersonaID_Internalname ;
-      private string dynProfesionesId_Internalname ;
-      private string A426CatDirectoresROEmail ;
-      private string A427CatDirectoresROTelefono ;
-      private string A428CatDirectoresROCelular ;
-      private string edtCveFteMT_Internalname ;
-      private string A486CatDirectoresROEmailPersona ;
-      private string A439ProfesionesNombre ;
-      private string GXt_char2 ;
-      private string GXt_char5 ;
-      private string GXt_char4 ;
-      private string GXt_char3 ;
-      private System.DateTime O431CatDirectoresROFechaVigencia ;
-      private System.DateTime A431CatDirectoresROFechaVigencia ;
-      private System.DateTime GXt_date8 ;
-      private bool n1481ProfesionesAbreviatura ;
-      private string O437CatDirectoresROColegio ;
-      private string O430CatDirectoresROFolioCedula ;
-      private string O441CatDirectoresRODireccion ;
-      private string A436CatDirectoresRONombreCompleto ;
-      private string A437CatDirectoresROColegio ;
-      private string A430CatDirectoresROFolioCedula ;
-      private string A441CatDirectoresRODireccion ;
-      private string A432CatDirectoresRONombre ;
-      private string A433CatDirectoresROApellidoPaterno ;
-      private string A434CatDirectoresROApellidoMaterno ;
-      private string A425CatDirectoresRORFC ;
-      private string A1481ProfesionesAbreviatura ;
-      private string A761CatDirectoresRODireccionPersona ;
-      private string O429CatDirectoresROImagenCedula ;
-      private string A429CatDirectoresROImagenCedula ;
-      /// <summary>
-      /// These two collections are filled in lockstep, so the code at index i belongs to the
-      /// description at the same index. Adding to only one would misalign the whole list.
-      /// </summary>
-      private GeneXus.Utils.GxStringCollection gxdynajaxctrlcodr ;
-      private GeneXus.Utils.GxStringCollection gxdynajaxctrldescr ;
-      private GeneXus.WebControls.GXCombobox dynProfesionesId ;
-      private GeneXus.Data.NTier.IDataStoreProvider pr_default ;
-      private int[] T000W20_A438ProfesionesId ;
-      private string[] T000W20_A439ProfesionesNombre ;
-      private string[] T000W21_A432CatDirectoresRONombre ;
-      private string[] T000W21_A433CatDirectoresROApellidoPaterno ;
-      private string[] T000W21_A434CatDirectoresROApellidoMaterno ;
-      private string[] T000W21_A425CatDirectoresRORFC ;
-      private string[] T000W21_A486CatDirectoresROEmailPersona ;
-      private string[] T000W21_A761CatDirectoresRODireccionPersona ;
-      private string[] T000W22_A439ProfesionesNombre ;
-      private string[] T000W22_A1481ProfesionesAbreviatura ;
-      private bool[] T000W22_n1481ProfesionesAbreviatura ;
       /// <summary>
       /// This rebuilds the profession list for the given key. It starts with a placeholder entry
       /// with code "0", so an ID of 0 stands for no selection. Then one entry follows per cursor

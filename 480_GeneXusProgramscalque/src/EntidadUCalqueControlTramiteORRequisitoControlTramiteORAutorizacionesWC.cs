@@ -15,14 +15,10 @@ using GeneXus.SoapServer;
 using GeneXus.Http.Server;
 using GeneXus.Drawing;
 using GeneXus.WebService;
-using GeneXus.WrapperDotNET;
 using GeneXus.Json;
 using GeneXus.XML;
-using GeneXus.HTML;
 using GeneXus.Http.Client;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.diagnostics;
 using com.genexus.reports;
 using System.Web.Services.Protocols;
 

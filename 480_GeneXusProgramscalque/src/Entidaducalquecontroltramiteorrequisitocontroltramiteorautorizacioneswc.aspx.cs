@@ -12,8 +12,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client ;
 using GeneXus.WebControls;
 using GeneXus.Application;
-using GeneXus.WWP.Report;
-using GeneXus.Utils.Printers;
 
 
 namespace GeneXus.Programs.calque {

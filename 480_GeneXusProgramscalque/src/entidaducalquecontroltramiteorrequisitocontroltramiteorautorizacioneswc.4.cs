@@ -13,7 +13,6 @@ using GeneXus.Mail;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Https.Client;
 using GeneXus.Security;
 using GeneXus.WebControls;
 using GeneXus.HttpHandlerFactory;
@@ -21,7 +20,6 @@ using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Reorg;
 using GeneXus.Search;
-using GxXGrid;
 namespace GeneXus.Programs.calque
 {
    public partial class entidaducalquecontroltramiteorrequisitocontroltramiteorautorizacioneswc : GXWebComponent, System.Web.SessionState.IRequiresSessionState

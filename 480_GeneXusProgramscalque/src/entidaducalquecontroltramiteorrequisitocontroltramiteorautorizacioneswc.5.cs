@@ -16,8 +16,6 @@ using GeneXus.Mime;
 using GeneXus.Notifications;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Programs.entidaducalquecontroltramite;
-using GeneXus.Programs.entidaducalquecontroltramiteorrequisito;
 using GeneXus.Razor;
 using GeneXus.Resources;
 using GeneXus.Security;

@@ -9,7 +9,6 @@ using GeneXus.Storage;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using NetUtils = GeneXus.Utils.GxPublicUtils;
 namespace GeneXus.Programs.calque {
    public partial class entidaducalquecontroltramiteorrequisitocontroltramiteorautorizacioneswc : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

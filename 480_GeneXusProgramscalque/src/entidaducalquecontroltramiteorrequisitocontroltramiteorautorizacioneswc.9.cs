@@ -13,8 +13,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
 using Artech.DataAccess;
-using Artech.Patterns.ProceduralWorkWithUI.Layout;
-using Artech.Patterns.DataAccess.DataTableProvider;
 namespace GeneXus.Programs.calque
 {
    public partial class entidaducalquecontroltramiteorrequisitocontroltramiteorautorizacioneswc : GXWebComponent, System.Web.SessionState.IRequiresSessionState

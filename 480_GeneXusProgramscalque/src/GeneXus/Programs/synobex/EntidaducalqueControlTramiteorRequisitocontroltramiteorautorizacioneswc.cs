@@ -1,6 +1,6 @@
 using GeneXus.Utils;
 
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class entidaducalquecontroltramiteorrequisitocontroltramiteorautorizacioneswc : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -1,4 +1,5 @@
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs.calque {
 public partial class controltramiteorautorizacionordenpagotul : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {

@@ -14,7 +14,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Html;
 using GeneXus.Http.Server;
-using GeneXus.Helpers;
 using GeneXus.WebControls;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorautorizacionordenpagotul : GXDataArea, IRequiresSessionState

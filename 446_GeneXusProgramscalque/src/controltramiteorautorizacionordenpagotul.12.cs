@@ -102,7 +102,7 @@ namespace GeneXus.Programs.calque {
             dynRequisitosId.WebTags = "";
          }
          /* ComboBox */
-         Gridlevel_controltramiteorrequisitoRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)dynRequisitosId,(string)dynRequisitosId_Internalname,StringUtil.RTrim( A403RequisitosId),(short)1,(string)dynRequisitosId_Jsonclick,(short)0,(string)"'',false,''","char","",(short)0,(bool)dynRequisitosId.Enabled,(short)0,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)"",(string)"Attribute",(string)"TrnColumn",(string)"",(string)"",(string)"",(bool)true});
+         Gridlevel_controltramiteorrequisitoRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)dynRequisitosId,(string)dynRequisitosId_Internalname,StringUtil.RTrim( A403RequisitosId),(short)1,(string)dynRequisitosId_Jsonclick,(short)0,(string)"'',false,''","char","",(short)0,(int)dynRequisitosId.Enabled,(short)0,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)"",(string)"Attribute",(string)"TrnColumn",(string)"",(string)"",(string)"",(bool)true});
          // The current value is set after the column is added. AssignProp then pushes the option
          // list to the client, except while the grid is refreshing.
          dynRequisitosId.CurrentValue = StringUtil.RTrim( A403RequisitosId);
@@ -137,7 +137,7 @@ namespace GeneXus.Programs.calque {
             }
          }
          /* ComboBox */
-         Gridlevel_controltramiteorrequisitoRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbControlTramiteORRequisitoEstatus,(string)cmbControlTramiteORRequisitoEstatus_Internalname,StringUtil.RTrim( A539ControlTramiteORRequisitoEstatus),(short)1,(string)cmbControlTramiteORRequisitoEstatus_Jsonclick,(short)0,(string)"'',false,''","char","",(short)-1,(bool)cmbControlTramiteORRequisitoEstatus.Enabled,(short)0,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)"",(string)"Attribute",(string)"TrnColumn",(string)"",(string)TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,448);\"",(string)"",(bool)true});
+         Gridlevel_controltramiteorrequisitoRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbControlTramiteORRequisitoEstatus,(string)cmbControlTramiteORRequisitoEstatus_Internalname,StringUtil.RTrim( A539ControlTramiteORRequisitoEstatus),(short)1,(string)cmbControlTramiteORRequisitoEstatus_Jsonclick,(short)0,(string)"'',false,''","char","",(short)-1,(int)cmbControlTramiteORRequisitoEstatus.Enabled,(short)0,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)"",(string)"Attribute",(string)"TrnColumn",(string)"",(string)TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,448);\"",(string)"",(bool)true});
          cmbControlTramiteORRequisitoEstatus.CurrentValue = StringUtil.RTrim( A539ControlTramiteORRequisitoEstatus);
          AssignProp("", false, cmbControlTramiteORRequisitoEstatus_Internalname, "Values", (string)(cmbControlTramiteORRequisitoEstatus.ToJavascriptSource()), !bGXsfl_443_Refreshing);
          TempTags = " data-gxoch1=\"gx.fn.setControlValue('nIsMod_182_" + sGXsfl_443_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 449,'',false,'" + sGXsfl_443_idx + "',443)\"";

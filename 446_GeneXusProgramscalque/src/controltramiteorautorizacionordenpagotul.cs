@@ -21,7 +21,6 @@ using GeneXus.Storage;
 using GeneXus.XML;
 using Artech.Security;
 using GeneXus.WebControls;
-using GeneXus.WebControls.SpaHelpers;
 namespace GeneXus.Programs.calque
 {
    public partial class controltramiteorautorizacionordenpagotul : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -6,7 +6,6 @@ using GeneXus.Artech;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Links;
-using GeneXus.Mapping;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Procedure;
@@ -39,7 +38,7 @@ namespace GeneXus.Programs.calque {
          // Runs before the mode checks so that RcdFound186 reflects the key values now on the
          // form.
          GetKey61186( ) ;
-         if ( ! ( IsIns( )) )
+         if ( IsIns( ) )
          {
             /* Clear variables for new insert */
             A919ControlTramiteORManualDerechosImporte = O919ControlTramiteORManualDerechosImporte;

@@ -252,8 +252,6 @@ namespace GeneXus.Programs.calque
 		private short nIsMod_182 ;
 		private short A415RequisitoOpcionId ;
 		private short IsConfirmed ;
-		private short AnyError ;
-		private short RcdFound182 ;
 		private short AV14Insert_CatTramitesDUVarianteID ;
 		private short AV15Insert_CatTramitesDUVarianteVersionId ;
 		private int nRC_GXsfl_443 ;
@@ -276,7 +274,6 @@ namespace GeneXus.Programs.calque
 		private string Z539ControlTramiteORRequisitoEstatus ;
 		private string Z403RequisitosId ;
 		private string A403RequisitosId ;
-		private string Gx_mode ;
 		private string GX_FocusControl ;
 		private string A405RequisitosDescripcion ;
 		private string A539ControlTramiteORRequisitoEstatus ;
@@ -309,8 +306,6 @@ namespace GeneXus.Programs.calque
 		/// The numeric and string row indexes are kept in step, with the string form padded to four
 		/// digits: 1 is "0001".
 		/// </summary>
-		private int nGXsfl_443_idx=1 ;
-		private string sGXsfl_443_idx="0001" ;
 	}
 
 }

@@ -1,10 +1,10 @@
-using GeneXus.Programs.synobex;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using System;
 using System.Web.SessionState;
 
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorautorizacionordenpagotul : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

@@ -8,7 +8,7 @@ using GeneXus.Db;
 using GeneXus.WebControls;
 using GeneXus.Http;
 
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
    public partial class controltramiteorautorizacionordenpagotul : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

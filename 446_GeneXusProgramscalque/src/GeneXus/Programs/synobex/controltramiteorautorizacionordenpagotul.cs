@@ -6,7 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Http;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
    public partial class controltramiteorautorizacionordenpagotul : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void Process( )

@@ -21,7 +21,6 @@ using GeneXus.Messaging;
 using GeneXus.Management;
 using GeneXus.SOAP;
 using GeneXus.SOAP.Messages;
-using GeneXus.SOAP.MIME;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.ADO;

@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.DataAbstraction;
 using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

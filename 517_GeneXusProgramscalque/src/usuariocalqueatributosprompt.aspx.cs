@@ -8,6 +8,7 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Programs.wwpbaseobjects;

@@ -31,7 +31,6 @@ using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Http.HttpClient;
 using GeneXus.WebSockets;
-using GeneXus.WebSockets.Connections;
 using System.Web.Security;
 namespace GeneXus.Programs
 {

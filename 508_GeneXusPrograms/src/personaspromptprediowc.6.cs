@@ -2,7 +2,6 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Definitions;
 using GeneXus.Http;
 using System;
 using System.Web;

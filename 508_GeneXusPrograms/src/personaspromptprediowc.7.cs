@@ -16,7 +16,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Maps;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;

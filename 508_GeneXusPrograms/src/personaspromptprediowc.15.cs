@@ -927,7 +927,7 @@ namespace GeneXus.Programs
          imgRemovedynamicfilters2_Visible = 0;
       }
 
-      /// <summary>'LOADDYNFILTERSSTATE': rows 1 to 3 take the filters kept in the grid state, in order; a row with none stays as reset.</summary>
+      /// <summary>'LOADDYNFILTERSSTATE': rows 1 to 3 take the filters kept in the grid state, in order; a row with none stays as reset. The add and remove buttons follow the rows then enabled.</summary>
       protected void S222( )
       {
          int nCount = AV12GridState.gxTpr_Dynamicfilters.Count;
@@ -943,8 +943,6 @@ namespace GeneXus.Programs
             dynfilters_take( 2, ref AV22DynamicFiltersSelector2, ref AV23DynamicFiltersOperator2, ref AV24PredioUbicacion2, ref AV25PredioColoniaNombre2);
             S132 ();
             if (returnInSub) return;
-            imgAdddynamicfilters1_Visible = 0;
-            imgRemovedynamicfilters1_Visible = 1;
          }
          if ( nCount >= 3 )
          {
@@ -952,9 +950,11 @@ namespace GeneXus.Programs
             dynfilters_take( 3, ref AV27DynamicFiltersSelector3, ref AV28DynamicFiltersOperator3, ref AV29PredioUbicacion3, ref AV30PredioColoniaNombre3);
             S142 ();
             if (returnInSub) return;
-            imgAdddynamicfilters2_Visible = 0;
-            imgRemovedynamicfilters2_Visible = 1;
          }
+         imgAdddynamicfilters1_Visible = (AV21DynamicFiltersEnabled2 ? 0 : 1);
+         imgRemovedynamicfilters1_Visible = (AV21DynamicFiltersEnabled2 ? 1 : 0);
+         imgAdddynamicfilters2_Visible = (AV26DynamicFiltersEnabled3 ? 0 : 1);
+         imgRemovedynamicfilters2_Visible = (AV26DynamicFiltersEnabled3 ? 1 : 0);
       }
 
       /// <summary>'CLEANFILTERS': the filter rows reset and the grid state left with none.</summary>

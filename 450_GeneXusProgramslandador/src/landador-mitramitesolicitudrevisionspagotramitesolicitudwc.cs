@@ -18,7 +18,7 @@ namespace GeneXus.Programs.landador
    /// request id. IRequiresSessionState is needed because initialize reads the session through
    /// context.GetSession().
    /// </summary>
-   public class mitramitesolicitudrevisionspagotramitesolicitudwc : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class mitramitesolicitudrevisionspagotramitesolicitudwc : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       public override void cleanup( )
       {

@@ -3232,3 +3232,5 @@ ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorFotografia_GXI] VARCHAR(2048)
 -- Part 491 (calque.requisitos, the requisites' transaction): a requisite document option's number
 -- of copies, typed as its cursors read and bind it.
 ALTER TABLE [CQRequisitoOpcion] ADD COLUMN [RequisitoOpcionNumTantos] SMALLINT;
+-- Part 456: the captcha business component (landador.ccaptcha_bc) also keeps the image's address.
+ALTER TABLE [CCaptcha] ADD COLUMN [CCaptchaImagen_GXI] NVARCHAR(2048);

@@ -12,7 +12,7 @@ namespace GeneXus.Programs.landador
    /// Business component for the KUCAPTCHA table. A* fields hold the current values and Z* fields
    /// the values as last read. bckute_CCaptcha is the row exchanged with callers.
    /// </summary>
-   public class ccaptcha_bc : GXHttpHandler, GeneXus.Utils.IGxSilentTrn
+   public partial class ccaptcha_bc : GXHttpHandler, GeneXus.Utils.IGxSilentTrn
    {
       /// <summary>
       /// Owns its context, so cleanup closes the connections.

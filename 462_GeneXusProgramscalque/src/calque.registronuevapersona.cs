@@ -367,7 +367,7 @@ namespace GeneXus.Programs.calque
          }
          // Every field is passed by ref, so the procedure may change the values, and they are sent
          // back to the client below. AV26Ultimo receives the new person's number.
-         new calque.registrarnuevapersona(context ).execute(  AV5CveFteMT,  AV7TipoPersona, ref  AV8ApellidoPaternoPersona, ref  AV9ApellidoMaternoPersona, ref  AV10NombrePersona, ref  AV12RazonSocialPersona, ref  AV13RFCPersona, ref  AV14CURPPersona, ref  AV15GeneroPersona, ref  AV16CvePais, ref  AV17CveEntidadFederativa, ref  AV18CveRegion, ref  AV19CveDistrito, ref  AV20CveMunicipio, ref  AV21CveLocalidad, ref  AV22CveColonia, ref  AV23DireccionPersona, ref  AV47NombreMunicipio, ref  AV48NombreColonia, out  AV26Ultimo) ;
+         new calque.registrarnuevapersona(context ).execute(  AV5CveFteMT,  AV7TipoPersona, ref  AV8ApellidoPaternoPersona, ref  AV9ApellidoMaternoPersona, ref  AV10NombrePersona, ref  AV12RazonSocialPersona, ref  AV13RFCPersona, ref  AV14CURPPersona, ref  AV15GeneroPersona, ref  AV16CvePais, ref  AV17CveEntidadFederativa, ref  AV18CveRegion, ref  AV19CveDistrito, ref  AV20CveMunicipio, ref  AV21CveLocalidad, ref  AV22CveColonia, ref  AV23DireccionPersona, out  AV26Ultimo) ;
          AssignAttri("", false, "AV8ApellidoPaternoPersona", AV8ApellidoPaternoPersona);
          AssignAttri("", false, "AV9ApellidoMaternoPersona", AV9ApellidoMaternoPersona);
          AssignAttri("", false, "AV10NombrePersona", AV10NombrePersona);

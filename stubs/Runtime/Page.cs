@@ -30,6 +30,9 @@ namespace GeneXus.Http
 		/// <summary>A page drawn inside another takes its parameters and answers with its markup.</summary>
 		public virtual void setparameters( Object[] obj ) { }
 		public virtual string getresponse( string sGXDynURL ) => "";
+
+		/// <summary>The step after a grid's row is loaded, which a page may take over (part 462's registration page; it does nothing more here).</summary>
+		protected virtual void nextLoad( ) { }
 	}
 
 	/// <summary>A master page: it wraps a page's data area into a whole HTML page.</summary>

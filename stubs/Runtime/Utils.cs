@@ -395,6 +395,12 @@ namespace GeneXus.Utils
 		public string gxTpr_Id { get; set; } = "";
 	}
 
+	/// <summary>A dynamic control's codes or descriptions kept in the framework's string collection (part 462's lists): the i-th, counting from 1.</summary>
+	public static class StringCollectionItems
+	{
+		public static string Item( this System.Collections.Specialized.StringCollection c, int i ) => c[i - 1];
+	}
+
 	/// <summary>A list of strings (the codes and descriptions of a dynamic control's items).</summary>
 	public partial class GxStringCollection : List<string>
 	{

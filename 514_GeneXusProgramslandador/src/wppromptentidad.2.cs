@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using GeneXus.Procedure;
-using GeneXus.XtendedUtility;
 
 using GeneXus.Programs;
 using GeneXus.Http;

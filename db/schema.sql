@@ -3303,3 +3303,5 @@ ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorUsuario] NCHAR(8) GENERATED A
 -- Part 497 (calque.controltramiteor, the procedure transaction): whether a requisite's observations are
 -- required, typed as its cursors read and bind it.
 ALTER TABLE [CQControlTramiteORRequisito] ADD COLUMN [ControlTramiteORObservacionesIsObligatorio] BIT;
+-- Part 456: the captcha business component (landador.ccaptcha_bc) also keeps the image's address.
+ALTER TABLE [CCaptcha] ADD COLUMN [CCaptchaImagen_GXI] NVARCHAR(2048);

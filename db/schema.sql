@@ -3293,3 +3293,7 @@ CREATE TABLE [TEREQUISITOS] (
   [RequisitoDescripcion] NVARCHAR(300),
   PRIMARY KEY ([CveFteMT], [RequisitoId])
 );
+
+-- Part 431: the land-use ruling's alcohol-sale and no-partial-plan flags.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORVentaAlcohol] BIT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSinPlanParcial] BIT;

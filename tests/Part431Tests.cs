@@ -7,7 +7,8 @@ namespace Program.Tests
 {
 	/// <summary>
 	/// Part 431: the land-use ruling's texts (calque.obtenertextoscriptoformas) from the procedure,
-	/// its property's street and the partial plan with its land-use entry.
+	/// its property's street and the partial plan with its land-use entry; the ruling's page
+	/// (calque.controltramiteordictamenusosuelo) with its applicant, property, level and specification.
 	/// </summary>
 	public class Part431Tests : IClassFixture<WebFixture>
 	{
@@ -34,6 +35,19 @@ namespace Program.Tests
 			Assert.StartsWith("1. Deberán regularizar", texts[0]);
 			Assert.StartsWith("1. Quedará sujeto", texts[1]);
 			Assert.Equal(new[] { "", "", "" }, (string[])web.Run(Textos, "result", 32));
+		}
+
+		[Fact]
+		public void TheRulingOpensInDisplayModeWithItsApplicantPropertyLevelAndSpecification( )
+		{
+			web.Sql("DELETE FROM XIPERSONAS; DELETE FROM CQControlTramiteORNivel; DELETE FROM CQControlTramiteOREspecificaciones; DELETE FROM CQControlTramiteORRequisito");
+			web.Sql("INSERT INTO XIPERSONAS (CveFteMT, CvePersona, TipoPersona, NombreCompletoPersona) VALUES ('MT01', 8, 'F', 'MARIA LOPEZ')");
+			web.Sql("UPDATE CQControlTramiteOR SET ControlTramiteORDescripcion = 'TIENDA LA ESQUINA', ControlTramiteORSolicitantePersonaId = 8 WHERE ControlTramiteORId = 31");
+			web.Sql("INSERT INTO CQControlTramiteORNivel (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORNivelId, ControlTramiteORNivelM2, ControlTramiteORNivelDescripcion, ControlTramiteORNivelVarianteId, NivelEdificacionId, ControlTramiteORNivelUso) VALUES ('MT01', 'DU', 31, 1, 85.5, 'LOCAL COMERCIAL', 1, 1, 'CO')");
+			web.Sql("INSERT INTO CQControlTramiteOREspecificaciones (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteOREspecificacionesId, ControlTramiteOREspecificacionesTrue, ControlTramiteOREspecificacionesObservaciones) VALUES ('MT01', 'DU', 31, 1, 1, '2 CARRILES')");
+			Page page = web.Get("calque.controltramiteordictamenusosuelo.aspx?DSP,MT01,DU,31");
+			Assert.Equal(200, page.Status);
+			Assert.Equal("TIENDA LA ESQUINA|MARIA LOPEZ|HIDALGO|LOCAL COMERCIAL|85.50|2 CARRILES", page.Field("CONTROLTRAMITEORDESCRIPCION") + "|" + page.Field("CONTROLTRAMITEORSOLICITANTENOMBRECOMPLETO") + "|" + page.Field("CONTROLTRAMITEORPREDIOCALLE") + "|" + page.Field("CONTROLTRAMITEORNIVELDESCRIPCION_0001") + "|" + page.Field("CONTROLTRAMITEORNIVELM2_0001") + "|" + page.Field("CONTROLTRAMITEORESPECIFICACIONESOBSERVACIONES_0001"));
 		}
 
 		private static void Textos( )

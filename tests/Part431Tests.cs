@@ -8,7 +8,8 @@ namespace Program.Tests
 	/// <summary>
 	/// Part 431: the land-use ruling's texts (calque.obtenertextoscriptoformas) from the procedure,
 	/// its property's street and the partial plan with its land-use entry; the ruling's page
-	/// (calque.controltramiteordictamenusosuelo) with its applicant, property, level and specification.
+	/// (calque.controltramiteordictamenusosuelo) with its applicant, property, level and specification, and
+	/// its Enter, which passes the check of the values its form signed and stores the header.
 	/// </summary>
 	public class Part431Tests : IClassFixture<WebFixture>
 	{
@@ -48,6 +49,31 @@ namespace Program.Tests
 			Page page = web.Get("calque.controltramiteordictamenusosuelo.aspx?DSP,MT01,DU,31");
 			Assert.Equal(200, page.Status);
 			Assert.Equal("TIENDA LA ESQUINA|MARIA LOPEZ|HIDALGO|LOCAL COMERCIAL|85.50|2 CARRILES", page.Field("CONTROLTRAMITEORDESCRIPCION") + "|" + page.Field("CONTROLTRAMITEORSOLICITANTENOMBRECOMPLETO") + "|" + page.Field("CONTROLTRAMITEORPREDIOCALLE") + "|" + page.Field("CONTROLTRAMITEORNIVELDESCRIPCION_0001") + "|" + page.Field("CONTROLTRAMITEORNIVELM2_0001") + "|" + page.Field("CONTROLTRAMITEORESPECIFICACIONESOBSERVACIONES_0001"));
+		}
+
+		[Fact]
+		public void EnterOnTheRulingPassesItsSignedValuesAndStoresTheDescription( )
+		{
+			web.Sql("DELETE FROM XIPERSONAS; DELETE FROM CQControlTramiteORNivel; DELETE FROM CQControlTramiteOREspecificaciones; DELETE FROM CQControlTramiteORRequisito");
+			web.Sql("INSERT INTO XIPERSONAS (CveFteMT, CvePersona, TipoPersona, NombreCompletoPersona) VALUES ('MT01', 7, 'F', 'JUAN PEREZ'), ('MT01', 8, 'F', 'MARIA LOPEZ')");
+			web.Sql("DELETE FROM CIBPEntidadesUniversal; DELETE FROM CQCatTramitesDU; DELETE FROM CQCatTramitesDUVariante; DELETE FROM CQCatTramitesDUVarianteVersion");
+			web.Sql("INSERT INTO CIBPEntidadesUniversal (CveFteMT, CveEntidadControl, NombreEntidadControl) VALUES ('MT01', 'DU', 'DESARROLLO URBANO'); INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CatTramitesDUDescripcion) VALUES ('MT01', 9, 'DICTAMEN DE USO DE SUELO'); INSERT INTO CQCatTramitesDUVariante (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteDescripcion) VALUES ('MT01', 9, 1, 'COMERCIAL'); INSERT INTO CQCatTramitesDUVarianteVersion (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteVersionId) VALUES ('MT01', 9, 1, 1)");
+			web.Sql("UPDATE ALPREDIO SET CvePersona = 7; UPDATE CQControlTramiteOR SET ControlTramiteORDescripcion = 'TIENDA LA ESQUINA', ControlTramiteORPropietarioPersonaId = 7, ControlTramiteORSolicitantePersonaId = 8, CatTramitesDUId = 9, CatTramitesDUVarianteID = 1, CatTramitesDUVarianteVersionId = 1, ControlTramiteOREstatus = 'NU', ControlTramiteORSolicitaPropietarioSiNo = 'N' WHERE ControlTramiteORId = 31");
+			Page page = web.Get("calque.controltramiteordictamenusosuelo.aspx?UPD,MT01,DU,31");
+			var form = page.Form();
+			form["_EventName"] = "EENTER.";
+			form["CONTROLTRAMITEORDESCRIPCION"] = "TIENDA LA ESQUINA NORTE";
+			Page after = web.Post("calque.controltramiteordictamenusosuelo.aspx?UPD,MT01,DU,31", form, page);
+			Assert.Equal(200, after.Status);
+			using ( var c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + web.Database + ";Version=3;") )
+			{
+				c.Open();
+				using ( var cmd = c.CreateCommand() )
+				{
+					cmd.CommandText = "SELECT ControlTramiteORDescripcion FROM CQControlTramiteOR WHERE ControlTramiteORId = 31";
+					Assert.Equal("TIENDA LA ESQUINA NORTE", (string)cmd.ExecuteScalar());
+				}
+			}
 		}
 
 		private static void Textos( )

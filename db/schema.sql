@@ -3305,3 +3305,7 @@ ALTER TABLE [CQDUInspector] ADD COLUMN [DUInspectorUsuario] NCHAR(8) GENERATED A
 ALTER TABLE [CQControlTramiteORRequisito] ADD COLUMN [ControlTramiteORObservacionesIsObligatorio] BIT;
 -- Part 456: the captcha business component (landador.ccaptcha_bc) also keeps the image's address.
 ALTER TABLE [CCaptcha] ADD COLUMN [CCaptchaImagen_GXI] NVARCHAR(2048);
+
+-- Part 431: the land-use ruling's alcohol-sale and no-partial-plan flags.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORVentaAlcohol] BIT;
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSinPlanParcial] BIT;

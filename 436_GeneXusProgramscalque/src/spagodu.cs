@@ -6,7 +6,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Management;
 using GeneXus.Utils;
-using GeneXus.Midleware;
 using GeneXus.Web;
 using GeneXus.XML;
 using GeneXus.WebControls;

@@ -7,7 +7,7 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 namespace GeneXus.Programs.calque
 {
-   public partial class controltramiteordeslindeww : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteordeslindeww : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Moves the grid to a 1-based page and redraws it. The filters are not changed. The method

@@ -10,7 +10,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Session.Services;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Storage;

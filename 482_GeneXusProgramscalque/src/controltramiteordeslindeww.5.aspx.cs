@@ -13,7 +13,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GxEncryptionKey = GeneXus.Cryptography.GxEncryptionKey;
-using GxStandardSecurity = StandardSecurity.StandardSecurityLibrary.GxStandardSecurity;
 using GeneXus.Cryptography;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs.calque {

@@ -126,7 +126,7 @@ namespace GeneXus.Programs.calque
          // This persists the new offset in a hidden field so the next request starts from it. It
          // is formatted as a whole number of up to 15 digits with no decimals, and LTrim drops the
          // leading padding, so 10 is sent as "10".
-         GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
          // Only in full-AJAX mode is the grid reloaded here, using the current filters, order and
          // grid state. In other modes this method only moves the offset.
          if ( isFullAjaxMode( ) )

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http.Client;
-using GeneXus.Models;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Search;

@@ -24,7 +24,6 @@ namespace GeneXus.Programs.calque {
    using GeneXus.Themes;
    using GeneXus.Programs;
    using Newtonsoft.Json;
-   using GxUnknownType=GeneXus.Utils.GxUnknownType;
 
    public partial class controltramiteordeslindeww : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

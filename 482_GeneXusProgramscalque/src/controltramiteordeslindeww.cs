@@ -7,35 +7,6 @@ namespace GeneXus.Programs.calque
 	, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
-		/// Operators are held as short numbers, while their combo items are text. Each operator
-		/// block below converts to text and back to compare the two.
-		/// </summary>
-		private short AV17DynamicFiltersOperator1 ;
-		private short AV24DynamicFiltersOperator2 ;
-		private short AV31DynamicFiltersOperator3 ;
-		private short AV156DynamicFiltersOperator4 ;
-		private short AV172DynamicFiltersOperator5 ;
-		/// <summary>
-		/// Status values for the three filter kinds in rows one to five. Only the one matching the
-		/// row's selector is meaningful, but all fifteen are validated on every pass.
-		/// </summary>
-		private string AV100ControlTramiteOREstatus1 ;
-		private string AV132ControlTramiteORPagoEstatus1 ;
-		private string AV137ControlTramiteORDocumentoEstatus1 ;
-		private string AV103ControlTramiteOREstatus2 ;
-		private string AV139ControlTramiteORPagoEstatus2 ;
-		private string AV144ControlTramiteORDocumentoEstatus2 ;
-		private string AV106ControlTramiteOREstatus3 ;
-		private string AV146ControlTramiteORPagoEstatus3 ;
-		private string AV152ControlTramiteORDocumentoEstatus3 ;
-		private string AV157ControlTramiteOREstatus4 ;
-		private string AV158ControlTramiteORPagoEstatus4 ;
-		private string AV166ControlTramiteORDocumentoEstatus4 ;
-		private string AV173ControlTramiteOREstatus5 ;
-		private string AV174ControlTramiteORPagoEstatus5 ;
-		private string AV182ControlTramiteORDocumentoEstatus5 ;
-		private string AV268Pgmname ;
-		/// <summary>
 		/// Internal names are the keys AssignProp uses to address each combo on the client. They
 		/// must stay paired with the combo of the same row and kind.
 		/// </summary>
@@ -68,11 +39,6 @@ namespace GeneXus.Programs.calque
 		/// Each selector chooses which field its row filters on. Each operator and status variable
 		/// is read against the combo of its own row.
 		/// </summary>
-		private string AV16DynamicFiltersSelector1 ;
-		private string AV23DynamicFiltersSelector2 ;
-		private string AV30DynamicFiltersSelector3 ;
-		private string AV155DynamicFiltersSelector4 ;
-		private string AV171DynamicFiltersSelector5 ;
 		private GeneXus.WebControls.GXCombobox cmbavDynamicfiltersselector1 ;
 		private GeneXus.WebControls.GXCombobox cmbavDynamicfiltersoperator1 ;
 		private GeneXus.WebControls.GXCombobox cmbavControltramiteorestatus1 ;

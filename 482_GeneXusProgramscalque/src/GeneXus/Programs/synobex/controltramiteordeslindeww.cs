@@ -17,11 +17,7 @@ using System.Xml.Serialization;
 using GxClasses.Web;
 using GeneXus.WebControls;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.login;
-using GeneXus.Programs.sincronizadatos;
-using GeneXus.Programs.relaciones;
-using Model;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
 	public partial class controltramiteordeslindeww : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
       /// <summary>

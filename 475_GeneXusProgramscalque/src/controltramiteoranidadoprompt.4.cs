@@ -502,17 +502,9 @@ namespace GeneXus.Programs.calque {
          return (int)(0) ;
       }
 
-      /// <summary>The values the page was opened on, the paging and the order travel in hidden fields.</summary>
+      /// <summary>The page has no hashed controls; its closing hidden values are written with the form.</summary>
       protected void send_integrity_footer_hashes( )
       {
-         GxWebStd.gx_hidden_field( context, "vINCVEFTEMT", StringUtil.RTrim( AV7InCveFteMT));
-         GxWebStd.gx_hidden_field( context, "vINCVEENTIDADCONTROL", AV8InCveEntidadControl);
-         GxWebStd.gx_hidden_field( context, "vINCONTROLTRAMITEORID", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV9InControlTramiteORId), 8, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "vINOUTCONTROLTRAMITEORANIDADOID", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV10InOutControlTramiteORAnidadoiD), 8, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "vORDEREDBY", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV12OrderedBy), 4, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "vORDEREDDSC", StringUtil.BoolToStr( AV13OrderedDsc));
-         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "GRID_nEOF", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nEOF), 1, 0, ".", "")));
       }
 
       protected void SubsflControlProps_212( )
@@ -646,6 +638,9 @@ namespace GeneXus.Programs.calque {
          ucGridpaginationbar.SetProperty("PageCount", AV24GridPageCount);
          ucGridpaginationbar.Render(context, "dvelop.dvpaginationbar", Gridpaginationbar_Internalname, "GRIDPAGINATIONBARContainer");
          GxWebStd.gx_div_end( context, "left", "top", "div");
+         /* The order the column menus set travels in hidden fields: the page has no controls for it */
+         GxWebStd.gx_hidden_field( context, "vORDEREDBY", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV12OrderedBy), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "vORDEREDDSC", StringUtil.BoolToStr( AV13OrderedDsc));
          GxWebStd.gx_div_end( context, "left", "top", "div");
          GxWebStd.gx_div_end( context, "left", "top", "div");
          wbLoad = true;

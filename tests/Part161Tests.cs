@@ -80,7 +80,9 @@ namespace Program.Tests
 		public void EnterAuthorizesTheProcedureAtTheChosenLevel( )
 		{
 			Page done = Enter(Open(), "2", "CUMPLE REQUISITOS");
-			Assert.Contains("La autorización se realizó satisfactoriamente", HttpUtility.HtmlDecode(done.Html));
+			// Authorized, the assistant returns the procedure's key to its caller.
+			Assert.Contains("id=\"GXRETURN\"", done.Html);
+			Assert.Contains("A528ControlTramiteORId", done.Html);
 			Assert.Equal("AU", Scalar("SELECT ControlTramiteOREstatus FROM CQControlTramiteOR WHERE ControlTramiteORId = 9"));
 			Assert.Equal("S", Scalar("SELECT ControlTramiteORAutorizacionDefinitivaSiNo FROM CQControlTramiteOR WHERE ControlTramiteORId = 9"));
 			Assert.Equal("2", Scalar("SELECT ControlTramiteORCatAutorizacionId FROM CQControlTramiteOR WHERE ControlTramiteORId = 9"));

@@ -69,7 +69,8 @@ namespace GeneXus.Programs.wwpbaseobjects
 
 		/// <summary>
 		/// A page that returns (a prompt's selection) answers with the values it hands back to its
-		/// caller, one hidden field each under the name the page gives it, in place of its form.
+		/// caller, one hidden field each under the name the page gives it, in place of its form;
+		/// the windows its event opened (a printed document) stay links.
 		/// </summary>
 		protected void ReturnToCaller( IGxContext returning )
 		{
@@ -79,7 +80,12 @@ namespace GeneXus.Programs.wwpbaseobjects
 				string name = i < returning.WebReturnParmsMetadata.Length ? Convert.ToString( returning.WebReturnParmsMetadata[i]) : "P" + i;
 				GxWebStd.gx_hidden_field( context, name, Convert.ToString( returning.WebReturnParms[i], System.Globalization.CultureInfo.InvariantCulture));
 			}
-			context.WriteHtmlText( "</form></body></html>") ;
+			context.WriteHtmlText( "</form>") ;
+			foreach ( GXWindow window in context.NewWindows )
+			{
+				context.WriteHtmlText( "<a class=\"NewWindow\" href=\""+HttpUtility.HtmlAttributeEncode( window.Url)+"\" target=\"_blank\">"+HttpUtility.HtmlEncode( window.Url)+"</a>") ;
+			}
+			context.WriteHtmlText( "</body></html>") ;
 		}
 	}
 

@@ -4,6 +4,7 @@ using System.Web.Security;
 using System.Xml.Serialization;
 using GeneXus;
 using GeneXus.Application;
+using GeneXus.Http;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;

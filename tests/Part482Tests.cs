@@ -1,20 +1,22 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
-using System.Reflection;
-using GeneXus.Application;
-using GeneXus.Data.NTier;
-using GeneXus.Programs.calque;
+using System.Text.RegularExpressions;
+using System.Web;
+using OfficeOpenXml;
 using Xunit;
 
 namespace Program.Tests
 {
 	/// <summary>
-	/// Part 482: the cursors of the boundary-survey list (calque.controltramiteordeslindeww); the
-	/// page itself is not built yet.
+	/// Part 482: the boundary-survey requests' list (calque.controltramiteordeslindeww, screen 2)
+	/// and its spreadsheet export.
 	/// </summary>
 	public class Part482Tests : IClassFixture<WebFixture>
 	{
 		private readonly WebFixture web;
+		private const string Url = "calque.controltramiteordeslindeww.aspx";
 
 		public Part482Tests( WebFixture web )
 		{
@@ -24,62 +26,61 @@ namespace Program.Tests
 			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CatTramitesDUDescripcion) VALUES ('MT01', 7, 'DESLINDE')");
 			web.Sql("INSERT INTO CQCatTramitesDUVariante (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteDescripcion) VALUES ('MT01', 7, 1, 'URBANO')");
 			web.Sql("INSERT INTO ALPREDIO (CveFteMT, PredioId, PredioCveCatastral) VALUES ('MT01', 700, '0101001')");
-			// Ids 1 and 2 are on screen 2 (the list's); 3 is on screen 1.
-			object[][] rows = {
-				new object[] { 1, 1, 2, "LB", "DS-001", 700L },
-				new object[] { 2, 2, 2, "AU", "DS-002", null },
-				new object[] { 3, 1, 1, "LB", "DS-003", null } };
-			foreach ( object[] r in rows )
-				web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT, CveEntidadControl, ControlTramiteORId, CatTramitesDUId, CatTramitesDUVarianteID, ControlTramiteORSolicitantePersonaId, ControlTramiteORPantallaId, ControlTramiteOREstatus, ControlTramiteORDocumentoFolio, ControlTramiteORPredioId, ControlTramiteORAltaFecha) VALUES ('MT01', 'DS', @p0, 7, 1, @p1, @p2, @p3, @p4, @p5, '2024-03-01')", r);
+			// 1 and 2 are on screen 2 (the list's); 3 is on screen 1, which the list leaves out.
+			web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT, CveEntidadControl, ControlTramiteORId, CatTramitesDUId, CatTramitesDUVarianteID, ControlTramiteORSolicitantePersonaId, ControlTramiteORPantallaId, ControlTramiteOREstatus, ControlTramiteORPagoEstatus, ControlTramiteORDocumentoEstatus, ControlTramiteORDocumentoFolio, ControlTramiteORPredioId, ControlTramiteORAltaFecha) VALUES ('MT01', 'DS', 1, 7, 1, 1, 2, 'LB', 'PP', 'EP', 'DS-001', 700, '2026-03-01'), ('MT01', 'DS', 2, 7, 1, 2, 2, 'AU', 'P', '', 'DS-002', NULL, '2026-03-02'), ('MT01', 'DS', 3, 7, 1, 1, 1, 'LB', 'PP', '', 'DS-003', NULL, '2026-03-03')");
 		}
 
-		/// <summary>Runs the list's cursors (args: constraint positions and values, status filter
-		/// value) and gives "id|folio|applicant|cadastral key" per row, then the count.</summary>
-		private static void ListRows( )
+		private static List<string[]> Rows( Page page )
 		{
-			var args = (object[])AppDomain.CurrentDomain.GetData("args");
-			var helper = new controltramiteordeslindeww__default();
-			MethodInfo m = helper.GetType().GetMethod("conditional_H00892", BindingFlags.NonPublic | BindingFlags.Instance);
-			object[] constraints = m.GetParameters().Skip(1).Select(p => p.ParameterType == typeof(string) ? "" : p.ParameterType == typeof(DateTime) ? (object)DateTime.MinValue : Activator.CreateInstance(p.ParameterType)).ToArray();
-			object[] set = (object[])args[0];
-			for ( int i = 0; i < set.Length; i += 2 )
-				constraints[(int)set[i]] = set[i + 1];
-			object[] values = Enumerable.Range(0, 73).Select(i => (object)"").ToArray();
-			for ( int g = 0; g < 5; g++ )
-			{
-				values[g * 14 + 2] = 0;
-				values[g * 14 + 3] = DateTime.MinValue; values[g * 14 + 4] = DateTime.MinValue;
-				values[g * 14 + 8] = DateTime.MinValue; values[g * 14 + 9] = DateTime.MinValue;
-			}
-			values[0] = (string)args[1];
-			values[70] = 0; values[71] = 11; values[72] = 11;
-			Type[] types = { typeof(int), typeof(long), typeof(bool), typeof(int), typeof(bool), typeof(string), typeof(string), typeof(short), typeof(int), typeof(string),
-				typeof(bool), typeof(string), typeof(string), typeof(DateTime), typeof(bool), typeof(string), typeof(string), typeof(string), typeof(string), typeof(DateTime),
-				typeof(int), typeof(string), typeof(string), typeof(string) };
-			object[] buffers = types.Select(t => (object)Array.CreateInstance(t, 1)).ToArray();
-			var count = new long[1];
-			var pr = new DataStoreProvider(new GxContext(), helper, new object[][] { buffers, new object[] { count } });
-			pr.dynParam(0, new object[] { constraints, new int[0] });
-			pr.execute(0, values);
-			var rows = new System.Collections.Generic.List<string>();
-			while ( pr.getStatus(0) != 101 )
-			{
-				rows.Add(((int[])buffers[20])[0] + "|" + ((string[])buffers[15])[0] + "|" + ((string[])buffers[11])[0] + "|" + ((string[])buffers[18])[0]);
-				pr.readNext(0);
-			}
-			pr.close(0);
-			pr.dynParam(1, new object[] { constraints, new int[0] });
-			pr.execute(1, values.Take(70).ToArray());
-			rows.Add("count " + count[0]);
-			pr.close(1);
-			AppDomain.CurrentDomain.SetData("result", rows.ToArray());
+			string grid = Regex.Match(page.Html, "<table id=\"GRID\".*?</table>", RegexOptions.Singleline).Value;
+			return Regex.Matches(grid, "<tr\\s+class.*?</tr>", RegexOptions.Singleline).Cast<Match>()
+				.Select(tr => Regex.Matches(tr.Value, "<td[^>]*>(.*?)</td>", RegexOptions.Singleline).Cast<Match>().Select(td => HttpUtility.HtmlDecode(Regex.Replace(td.Groups[1].Value, "<[^>]*>", "")).Trim()).ToArray()).ToList();
 		}
 
 		[Fact]
-		public void ListCursorReadsScreen2sRequestsAndFiltersByTheFirstRowsStatus( )
+		public void ListShowsScreen2sRequests( )
 		{
-			Assert.Equal(new[] { "1|DS-001|ANA PEREZ|0101001", "2|DS-002|BETO LOPEZ|", "count 2" }, (string[])web.Run(ListRows, "result", new object[0], ""));
-			Assert.Equal(new[] { "2|DS-002|BETO LOPEZ|", "count 1" }, (string[])web.Run(ListRows, "result", new object[] { 0, "CONTROLTRAMITEORESTATUS", 1, "AU" }, "AU"));
+			Page page = web.Get(Url);
+			Assert.Equal(200, page.Status);
+			var rows = Rows(page);
+			Assert.Equal(new[] { "1", "2" }, rows.Select(r => r[3]));
+			Assert.Equal(new[] { "0101001", "Liberado", "Pendiente de Pago", "DS-001", "En Proceso", "ANA PEREZ", "DESLINDE", "URBANO" }, new[] { 5, 6, 7, 8, 10, 11, 12, 15 }.Select(c => rows[0][c]));
+		}
+
+		[Fact]
+		public void ViewActionOpensThePostedRowsRequest( )
+		{
+			Page page = web.Get(Url);
+			var form = page.Form();
+			form["_EventName"] = "EVACCIONES.CLICK.0001";
+			form["vACCIONES_0001"] = "1";
+			Page view = web.Post(Url, form, page);
+			Assert.Equal(302, view.Status);
+			Assert.Contains("calque.controltramiteordeslindeview.aspx?MT01,DS,1,", view.Html);
+		}
+
+		[Fact]
+		public void ExportWritesTheListsRows( )
+		{
+			Page page = web.Get(Url);
+			var form = page.Form();
+			form["_EventName"] = "E'DOEXPORT'.";
+			Page export = web.Post(Url, form, page);
+			Assert.Equal(302, export.Status);
+			string file = Directory.GetFiles(web.Root, "ControlTramiteORDeslindeWWExport-*.xlsx").Single();
+			try
+			{
+				using ( var package = new ExcelPackage(new FileInfo(file)) )
+				{
+					ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+					Assert.Equal(3, sheet.Dimension.End.Row);
+					Assert.Equal("1", sheet.Cells[2, 1].Text);
+				}
+			}
+			finally
+			{
+				File.Delete(file);
+			}
 		}
 	}
 }

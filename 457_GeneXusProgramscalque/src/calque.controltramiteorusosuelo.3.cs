@@ -10,7 +10,6 @@ using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.SessionHandling;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
@@ -23,7 +22,7 @@ namespace GeneXus.Programs.calque {
    /// whose protected hidden values fail the hash check, and loads the record for display, update
    /// or delete. IRequiresSessionState makes ASP.NET provide session state for each request.
    /// </summary>
-   public class controltramiteorusosuelo : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteorusosuelo : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Startup for each request. On POST it reads and range-checks the posted values and verifies

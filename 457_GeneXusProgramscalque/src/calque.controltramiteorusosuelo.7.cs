@@ -2,7 +2,6 @@ using System;
 using System.Web.UI;
 using GeneXus.Application;
 using GeneXus.Controls;
-using GeneXus.Controls.WebControls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Messages;
@@ -23,7 +22,7 @@ namespace GeneXus.Programs.calque {
    /// Web page for a land-use permit request. Each building level of the request is one row of grid
    /// 236 (Gridlevel_nivel).
    /// </summary>
-   public class controltramiteorusosuelo : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteorusosuelo : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Builds one row of the level grid and appends it to Gridlevel_nivelContainer. First it

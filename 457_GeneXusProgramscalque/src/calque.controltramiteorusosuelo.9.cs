@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
 using System.Web.SessionState;
-using GeneXus.Protocol;
 using GeneXus.Utils;
 using System.Web.Security;
 using GeneXus.Properties;

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Session.Server;
 using GeneXus.Data;
 using GeneXus.Db;
 using GeneXus.Http.Client;
@@ -84,11 +83,6 @@ namespace GeneXus.Programs.calque
 		private GXCombobox dynCatUnidadesId ;
 		private GXCombobox dynControlTramiteORNivelVarianteId ;
 		private GXCombobox cmbControlTramiteORNivelPagoEstatus ;
-		private int nGXsfl_236_idx ;
-		private int nGXsfl_300_idx ;
-		private string sGXsfl_236_idx ;
-		private string sGXsfl_300_idx ;
-		private string sGXsfl_300_fel_idx ;
 		/// <summary>
 		/// Reads one posted row of the building-levels grid into the A, Z and O fields and the
 		/// per-row state flags. Each call moves to the next row, so the counter must sit one below

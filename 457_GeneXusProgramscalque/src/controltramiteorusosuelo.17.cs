@@ -13,7 +13,7 @@ namespace GeneXus.Programs.calque
    /// <summary>
    /// This is a web form that needs ASP.NET session state, as required by IRequiresSessionState.
    /// </summary>
-   public class controltramiteorusosuelo : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class controltramiteorusosuelo : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// This draws one row of the requirements grid from the current record. It adds each column,

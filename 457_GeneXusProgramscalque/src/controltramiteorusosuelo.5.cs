@@ -272,7 +272,6 @@ namespace GeneXus.Programs.calque
       /// </summary>
       private string Dvelop_confirmpanel_cancelarregistro_Result ;
       private string A7CveFteMT ;
-      private string chkControlTramiteORObservacionesIsObligatorio_Internalname ;
       private string Gx_mode ;
       private string cmbControlTramiteORGestorTipoPersona_Internalname ;
       private string cmbControlTramiteORSolicitanteTipoPersona_Internalname ;
@@ -315,7 +314,6 @@ namespace GeneXus.Programs.calque
       private wwpbaseobjects.SdtWWPContext AV10WWPContext ;
       private wwpbaseobjects.SdtWWPTransactionContext AV11TrnContext ;
       private wwpbaseobjects.SdtWWPTransactionContext_Attribute AV19TrnContextAtt ;
-      private bool bGXsfl_300_Refreshing=false ;
    }
 
 }

@@ -1,6 +1,7 @@
 namespace GeneXus.Programs.calque {
    using System;
    using GeneXus.Utils;
+   using GeneXus.Http;
    using GeneXus.Resources;
    using GeneXus.Application;
    using GeneXus.Metadata;

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using com.genexus.coreutils;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http;

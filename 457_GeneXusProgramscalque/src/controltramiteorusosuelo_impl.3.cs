@@ -14,7 +14,6 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Search;
-using GxProxy = GeneXus.Http.Client.GxProxy;
 using System.Web.UI;
 using System.Web.SessionState;
 using System.Web.UI.WebControls;
@@ -59,7 +58,7 @@ namespace GeneXus.Programs.calque
             // The seed has no effect on the result, because the procedure returns the value
             // through an out parameter, which it must assign.
             GXt_int2 = A559ControlTramiteORContadorNivel;
-            new obtenernumeronivel(context ).execute( ref  A7CveFteMT, ref  A217CveEntidadControl, ref  A528ControlTramiteORId, out  GXt_int2) ;
+            new obtenernumeronivel(context ).execute(  A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_int2) ;
             A559ControlTramiteORContadorNivel = GXt_int2;
             // The level counter is formatted as an integer of up to 8 digits.
             AssignAttri("", false, "A559ControlTramiteORContadorNivel", StringUtil.LTrimStr( (decimal)(A559ControlTramiteORContadorNivel), 8, 0));
@@ -263,13 +262,13 @@ namespace GeneXus.Programs.calque
             GXt_char1 = A786ControlTramiteORPredioColoniaNombreFormula;
             // The colony name comes from a procedure keyed by the source and property id, not from
             // the property cursor above.
-            new obtenerpredicolonianombre(context ).execute( ref  A7CveFteMT, ref  A549ControlTramiteORPredioId, out  GXt_char1) ;
+            new obtenerpredicolonianombre(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_char1) ;
             A786ControlTramiteORPredioColoniaNombreFormula = GXt_char1;
             AssignAttri("", false, "A786ControlTramiteORPredioColoniaNombreFormula", A786ControlTramiteORPredioColoniaNombreFormula);
             // The same holds here. GXt_int2 is reused as the out buffer and then copied into the
             // formula attribute.
             GXt_int2 = A558ControlTramiteORPredioCvePersonaFromula;
-            new obtenerprediocvepersonsa(context ).execute( ref  A7CveFteMT, ref  A549ControlTramiteORPredioId, out  GXt_int2) ;
+            new obtenerprediocvepersonsa(context ).execute(  A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_int2) ;
             A558ControlTramiteORPredioCvePersonaFromula = GXt_int2;
             AssignAttri("", false, "A558ControlTramiteORPredioCvePersonaFromula", StringUtil.LTrimStr( (decimal)(A558ControlTramiteORPredioCvePersonaFromula), 8, 0));
             // The cadastral key is copied into AV21PredioCveCatastral only when a property is

@@ -1,4 +1,4 @@
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
 	using System ;
 	using GeneXus.Application ;
@@ -32,15 +32,15 @@ namespace GeneXus.Programs.synobex
 			GXt_decimal3 = A733ControlTramiteORNivelPUImporte ;
 			// The unit price depends on the source key, procedure, variant and variant version.
 			// GXt_decimal3 receives the out value before it is copied into the attribute.
-			new GeneXus.Programs.synobex.obtienepreciounitarioimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId, out  GXt_decimal3) ;
+			new GeneXus.Programs.calque.obtienepreciounitarioimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId, out  GXt_decimal3) ;
 			A733ControlTramiteORNivelPUImporte = GXt_decimal3 ;
 			GXt_decimal3 = A734ControlTramiteORNivelSubTotalImporte ;
 			// The subtotal takes the level's M2 and the unit price from the call above, so the
 			// price must be obtained first.
-			new GeneXus.Programs.synobex.calculaderechosduimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId,  A555ControlTramiteORNivelM2,  A733ControlTramiteORNivelPUImporte, out  GXt_decimal3) ;
+			new GeneXus.Programs.calque.calculaderechosduimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId,  A555ControlTramiteORNivelM2,  A733ControlTramiteORNivelPUImporte, out  GXt_decimal3) ;
 			A734ControlTramiteORNivelSubTotalImporte = GXt_decimal3 ;
-			new GeneXus.Programs.synobex.obtienepreciounitarioimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId, out  A733ControlTramiteORNivelPUImporte) ;
-			new GeneXus.Programs.synobex.calculaderechosduimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId,  A555ControlTramiteORNivelM2,  A733ControlTramiteORNivelPUImporte, out  A734ControlTramiteORNivelSubTotalImporte) ;
+			new GeneXus.Programs.calque.obtienepreciounitarioimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId, out  A733ControlTramiteORNivelPUImporte) ;
+			new GeneXus.Programs.calque.calculaderechosduimporte(context ).execute(  A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId,  A555ControlTramiteORNivelM2,  A733ControlTramiteORNivelPUImporte, out  A734ControlTramiteORNivelSubTotalImporte) ;
 			dynload_actions( ) ;
 			/*  Sending validation outputs */
 			AssignAttri("", false, "A733ControlTramiteORNivelPUImporte", StringUtil.LTrim( StringUtil.NToC( A733ControlTramiteORNivelPUImporte, 11, 4, ".", ""))) ;
@@ -147,12 +147,12 @@ namespace GeneXus.Programs.synobex
 			GXt_boolean4 = A2185ControlTramiteORRequisitoIsCompleto ;
 			// The status is passed by ref, so the procedure may change it. The combo is reset from
 			// the attribute right after each call to keep the two in step.
-			new GeneXus.Programs.synobex.verificarequisitoobligatorio(context ).execute( ref  A7CveFteMT, ref  A217CveEntidadControl, ref  A528ControlTramiteORId, ref  A538ControlTramiteORRequisitoId, ref  A539ControlTramiteORRequisitoEstatus, ref  A728ControlTramiteORRequisitoArchivo, out  GXt_boolean4) ;
+			new GeneXus.Programs.calque.verificarequisitoobligatorio(context ).execute( ref  A7CveFteMT, ref  A217CveEntidadControl, ref  A528ControlTramiteORId, ref  A538ControlTramiteORRequisitoId, ref  A539ControlTramiteORRequisitoEstatus, ref  A728ControlTramiteORRequisitoArchivo, out  GXt_boolean4) ;
 			cmbControlTramiteORRequisitoEstatus.CurrentValue = A539ControlTramiteORRequisitoEstatus ;
 			A2185ControlTramiteORRequisitoIsCompleto = GXt_boolean4 ;
 			// This second call passes the AV keys instead of the A keys. Its result,
 			// AV48IsCompleto, is the one that decides whether the warning below is raised.
-			new GeneXus.Programs.synobex.verificarequisitoobligatorio(context ).execute( ref  AV7CveFteMT, ref  AV8CveEntidadControl, ref  AV9ControlTramiteORId, ref  A538ControlTramiteORRequisitoId, ref  A539ControlTramiteORRequisitoEstatus, ref  A728ControlTramiteORRequisitoArchivo, out  AV48IsCompleto) ;
+			new GeneXus.Programs.calque.verificarequisitoobligatorio(context ).execute( ref  AV7CveFteMT, ref  AV8CveEntidadControl, ref  AV9ControlTramiteORId, ref  A538ControlTramiteORRequisitoId, ref  A539ControlTramiteORRequisitoEstatus, ref  A728ControlTramiteORRequisitoArchivo, out  AV48IsCompleto) ;
 			cmbControlTramiteORRequisitoEstatus.CurrentValue = A539ControlTramiteORRequisitoEstatus ;
 			if ( ! AV48IsCompleto )
 			{
@@ -194,42 +194,23 @@ namespace GeneXus.Programs.synobex
 			return true ;
 		}
 
-		private short A732ControlTramiteORNivelVarianteId ;
 		private short A472CatTramitesDUVarianteVersionId ;
 		private short A415RequisitoOpcionId ;
-		private short AnyError ;
 		private int A459CatTramitesDUId ;
 		private int AV9ControlTramiteORId ;
 		private int A538ControlTramiteORRequisitoId ;
-		private int A528ControlTramiteORId ;
 		private int A1303ControlTramiteORUsoSueloPlan ;
-		private int A911CatUnidadesId ;
-		private int A455NivelEdificacionId ;
-		private decimal A555ControlTramiteORNivelM2 ;
-		private decimal A733ControlTramiteORNivelPUImporte ;
-		private decimal A734ControlTramiteORNivelSubTotalImporte ;
 		private decimal GXt_decimal3 ;
 		private string AV7CveFteMT ;
-		private string A7CveFteMT ;
 		private string A539ControlTramiteORRequisitoEstatus ;
-		private string edtControlTramiteORRequisitoArchivo_Internalname ;
 		private string A403RequisitosId ;
-		private string GX_FocusControl ;
 		private string A405RequisitosDescripcion ;
-		private string dynRequisitosId_Internalname ;
-		private string dynRequisitoOpcionId_Internalname ;
-		private string cmbControlTramiteORRequisitoEstatus_Internalname ;
 		private bool n1303ControlTramiteORUsoSueloPlan ;
-		private bool n911CatUnidadesId ;
 		private bool A2185ControlTramiteORRequisitoIsCompleto ;
 		private bool AV48IsCompleto ;
 		private bool GXt_boolean4 ;
 		private string AV8CveEntidadControl ;
-		private string A217CveEntidadControl ;
 		private string A728ControlTramiteORRequisitoArchivo ;
-		private GXCombobox dynNivelEdificacionId ;
-		private GXCombobox dynCatUnidadesId ;
-		private GXCombobox dynControlTramiteORNivelVarianteId ;
 		private GXCombobox dynControlTramiteORUsoSueloPlan ;
 		private GXCombobox dynRequisitosId ;
 		private GXCombobox dynRequisitoOpcionId ;

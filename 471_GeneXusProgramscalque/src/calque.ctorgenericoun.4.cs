@@ -28,7 +28,6 @@ using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Webhooks;
 using System.Web;
-using GeneXus.IoTHubProvider;
 namespace GeneXus.Programs.calque {
 	public partial class ctorgenericoun : GXDataArea, System.Web.SessionState.IRequiresSessionState {
 

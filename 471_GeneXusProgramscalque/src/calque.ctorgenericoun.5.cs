@@ -13,7 +13,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Models;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Search;

@@ -1,9 +1,11 @@
+using System;
+using GeneXus.Utils;
 namespace GeneXus.Programs.calque {
    /// <summary>
    /// Transaction form for the generic procedure request. It needs session state because the start
    /// handler reads "TrnContext" from the web session.
    /// </summary>
-   public class ctorgenericoun : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class ctorgenericoun : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Start handler. It loads presets from the transaction context, hides internal fields, links

@@ -8,7 +8,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
-using GeneXus.Transaction;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;

@@ -9,7 +9,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Images;
-using GexServices;
 using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Metadata;

@@ -13,13 +13,11 @@ using GeneXus.Web;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.WebControls;
-using GeneXus.Webt;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Reorg;
 using GeneXus.Mail;
 using GeneXus.Management;
-using GeneXus.Utils.GxSearch;
 
 using System.Web.SessionState;
 namespace GeneXus.Programs.calque {

@@ -12,7 +12,6 @@ using System.Web.Caching;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Cryptography;
-using GeneXus.SOAPClient.Core;
 using GeneXus.DataAccess;
 using GeneXus.Http;
 using GeneXus.Procedure;

@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Core.Cryptography;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.WebControls;
@@ -67,7 +66,8 @@ namespace GeneXus.Programs.calque {
 
       public override void DispatchEvents( )
       {
-         Process( ) ;
+         // The start event's standaloneStartup has already run Process for this request's
+         // event; running it again would post the same Enter twice.
       }
 
       public override bool HasEnterEvent( )

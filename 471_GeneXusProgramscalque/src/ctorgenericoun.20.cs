@@ -521,6 +521,8 @@ namespace GeneXus.Programs.calque {
          context.WriteHtmlText( "<th>Uso</th>") ;
          context.WriteHtmlText( "<th>Variante</th>") ;
          context.WriteHtmlText( "<th>Descripción</th>") ;
+         context.WriteHtmlText( "<th></th>") ;
+         context.WriteHtmlText( "<th></th>") ;
          context.WriteHtmlText( "<th>Precio unitario</th>") ;
          context.WriteHtmlText( "<th>Subtotal</th>") ;
          context.WriteHtmlText( "</tr>") ;

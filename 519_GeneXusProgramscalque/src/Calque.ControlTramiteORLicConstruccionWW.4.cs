@@ -17,7 +17,6 @@ using GeneXus.Http.Client;
 using GeneXus.Mime;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Oauth20;
 namespace GeneXus.Programs.calque
 {
 #pragma warning disable 297

@@ -256,133 +256,29 @@ namespace GeneXus.Programs.calque {
          }
       }
 
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV25DynamicFiltersOperator2 ;
-      private short AV33DynamicFiltersOperator3 ;
-      private short AV199DynamicFiltersOperator4 ;
-      private short AV218DynamicFiltersOperator5 ;
-      private short AV13OrderedBy ;
-      private short AV64ManageFiltersExecutionStep ;
       /// <summary>
       /// Stays 0 until PA4H2 has run once.
       /// </summary>
       private short nDonePA ;
       private short gxcookieaux ;
       private short nGXWrapped ;
-      private int subGrid_Rows ;
       private int nRC_GXsfl_458 ;
-      private int AV155ControlTramiteORId1 ;
-      private int AV156ControlTramiteORId2 ;
-      private int AV157ControlTramiteORId3 ;
-      private int AV203ControlTramiteORId4 ;
-      private int AV222ControlTramiteORId5 ;
       /// <summary>
       /// When this is 1, the row index wraps back to 1 after the page size is passed.
       /// </summary>
       private int subGrid_Islastpage ;
       private long GRID_nCurrentRecord ;
-      private string AV126ControlTramiteOREstatus1 ;
-      private string AV176ControlTramiteORPagoEstatus1 ;
-      private string AV177ControlTramiteORDROEstatus1 ;
-      private string AV182ControlTramiteORDocumentoEstatus1 ;
-      private string AV107CatTramitesDUDescripcion1 ;
-      private string AV108CatTramitesDUVarianteDescripcion1 ;
-      private string AV127ControlTramiteOREstatus2 ;
-      private string AV183ControlTramiteORPagoEstatus2 ;
-      private string AV184ControlTramiteORDROEstatus2 ;
-      private string AV189ControlTramiteORDocumentoEstatus2 ;
-      private string AV109CatTramitesDUDescripcion2 ;
-      private string AV110CatTramitesDUVarianteDescripcion2 ;
-      private string AV128ControlTramiteOREstatus3 ;
-      private string AV190ControlTramiteORPagoEstatus3 ;
-      private string AV191ControlTramiteORDROEstatus3 ;
-      private string AV196ControlTramiteORDocumentoEstatus3 ;
-      private string AV111CatTramitesDUDescripcion3 ;
-      private string AV112CatTramitesDUVarianteDescripcion3 ;
-      private string AV200ControlTramiteOREstatus4 ;
-      private string AV201ControlTramiteORPagoEstatus4 ;
-      private string AV202ControlTramiteORDROEstatus4 ;
-      private string AV212ControlTramiteORDocumentoEstatus4 ;
-      private string AV214CatTramitesDUDescripcion4 ;
-      private string AV215CatTramitesDUVarianteDescripcion4 ;
-      private string AV219ControlTramiteOREstatus5 ;
-      private string AV220ControlTramiteORPagoEstatus5 ;
-      private string AV221ControlTramiteORDROEstatus5 ;
-      private string AV231ControlTramiteORDocumentoEstatus5 ;
-      private string AV233CatTramitesDUDescripcion5 ;
-      private string AV234CatTramitesDUVarianteDescripcion5 ;
-      private string AV339Pgmname ;
       private string GXKey ;
       private string GX_FocusControl ;
-      private string cmbavDynamicfiltersselector1_Internalname ;
       /// <summary>
       /// Each date filter in a slot is held as a pair of a start date and an _To date.
       /// </summary>
-      private DateTime AV114ControlTramiteORAltaFecha1 ;
-      private DateTime AV115ControlTramiteORAltaFecha_To1 ;
-      private DateTime AV178ControlTramiteORDocumentoExpedicionFecha1 ;
-      private DateTime AV179ControlTramiteORDocumentoExpedicionFecha_To1 ;
-      private DateTime AV180ControlTramiteORDocumentoVigenciaFecha1 ;
-      private DateTime AV181ControlTramiteORDocumentoVigenciaFecha_To1 ;
-      private DateTime AV116ControlTramiteORAltaFecha2 ;
-      private DateTime AV117ControlTramiteORAltaFecha_To2 ;
-      private DateTime AV185ControlTramiteORDocumentoExpedicionFecha2 ;
-      private DateTime AV186ControlTramiteORDocumentoExpedicionFecha_To2 ;
-      private DateTime AV187ControlTramiteORDocumentoVigenciaFecha2 ;
-      private DateTime AV188ControlTramiteORDocumentoVigenciaFecha_To2 ;
-      private DateTime AV118ControlTramiteORAltaFecha3 ;
-      private DateTime AV119ControlTramiteORAltaFecha_To3 ;
-      private DateTime AV192ControlTramiteORDocumentoExpedicionFecha3 ;
-      private DateTime AV193ControlTramiteORDocumentoExpedicionFecha_To3 ;
-      private DateTime AV194ControlTramiteORDocumentoVigenciaFecha3 ;
-      private DateTime AV195ControlTramiteORDocumentoVigenciaFecha_To3 ;
-      private DateTime AV204ControlTramiteORAltaFecha4 ;
-      private DateTime AV205ControlTramiteORAltaFecha_To4 ;
-      private DateTime AV208ControlTramiteORDocumentoExpedicionFecha4 ;
-      private DateTime AV209ControlTramiteORDocumentoExpedicionFecha_To4 ;
-      private DateTime AV210ControlTramiteORDocumentoVigenciaFecha4 ;
-      private DateTime AV211ControlTramiteORDocumentoVigenciaFecha_To4 ;
-      private DateTime AV223ControlTramiteORAltaFecha5 ;
-      private DateTime AV224ControlTramiteORAltaFecha_To5 ;
-      private DateTime AV227ControlTramiteORDocumentoExpedicionFecha5 ;
-      private DateTime AV228ControlTramiteORDocumentoExpedicionFecha_To5 ;
-      private DateTime AV229ControlTramiteORDocumentoVigenciaFecha5 ;
-      private DateTime AV230ControlTramiteORDocumentoVigenciaFecha_To5 ;
-      private bool AV14OrderedDsc ;
       /// <summary>
       /// Enabled flags exist only for slots 2 to 5; slot 1 has none.
       /// </summary>
-      private bool AV23DynamicFiltersEnabled2 ;
-      private bool AV31DynamicFiltersEnabled3 ;
-      private bool AV197DynamicFiltersEnabled4 ;
-      private bool AV216DynamicFiltersEnabled5 ;
-      private bool AV40DynamicFiltersIgnoreFirst ;
-      private bool AV39DynamicFiltersRemoving ;
       private bool toggleJsOutput ;
       private bool Rfr0gs ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV138ControlTramiteORPredioCveCatastral1 ;
-      private string AV158ControlTramiteORDocumentoFolio1 ;
-      private string AV21ControlTramiteORSolicitanteNombreCompleto1 ;
-      private string AV24DynamicFiltersSelector2 ;
-      private string AV139ControlTramiteORPredioCveCatastral2 ;
-      private string AV159ControlTramiteORDocumentoFolio2 ;
-      private string AV29ControlTramiteORSolicitanteNombreCompleto2 ;
-      private string AV32DynamicFiltersSelector3 ;
-      private string AV140ControlTramiteORPredioCveCatastral3 ;
-      private string AV160ControlTramiteORDocumentoFolio3 ;
-      private string AV37ControlTramiteORSolicitanteNombreCompleto3 ;
-      private string AV198DynamicFiltersSelector4 ;
-      private string AV206ControlTramiteORPredioCveCatastral4 ;
-      private string AV207ControlTramiteORDocumentoFolio4 ;
-      private string AV213ControlTramiteORSolicitanteNombreCompleto4 ;
-      private string AV217DynamicFiltersSelector5 ;
-      private string AV225ControlTramiteORPredioCveCatastral5 ;
-      private string AV226ControlTramiteORDocumentoFolio5 ;
-      private string AV232ControlTramiteORSolicitanteNombreCompleto5 ;
       private GXWebGrid GridContainer ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV55ColumnsSelector ;
       /// <summary>
       /// Both start at the first row, and the string stays the four-digit padded form of the
       /// number.

@@ -7,7 +7,6 @@ using System.Web.Caching;
 using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
-using System.Web.UI.GXControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
@@ -29,7 +28,6 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GAMSecurityLevel = GeneXus.Programs.GAMSecurityLevel;
 
 namespace GeneXus.Programs.calque {
 	public partial class controltramiteorlicconstruccionww : GXDataArea, System.Web.SessionState.IRequiresSessionState {

@@ -16,14 +16,12 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Gateway;
-using GeneXus.Proxy.Messaging;
 namespace GeneXus.Programs.calque {
    /// <summary>
    /// List page for construction-licence procedures. IRequiresSessionState marks the page as
    /// needing read and write access to session state while a request runs.
    /// </summary>
-   public class controltramiteorlicconstruccionww : GeneXus.Http.GXDataArea ,
+   public partial class controltramiteorlicconstruccionww : GeneXus.Http.GXDataArea ,
                                                     System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -2,7 +2,6 @@ using GeneXus.Mime;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Programs.ws;
 using System.Xml.Serialization;
 using System.Web;
 using System.Web.SessionState;
@@ -155,7 +154,7 @@ namespace GeneXus.Programs.calque
 			// The new offset is written as a whole number with no decimals and no leading padding.
 			// An offset of 20 becomes "20", so the value posted back with the form matches the one
 			// held on the server.
-			GeneXus.Programs.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+			GeneXus.Http.GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
 			// The same offset is also set on the grid container, so the hidden field and the
 			// grid's own state carry one value.
 			GridContainer.AddObjectProperty("GRID_nFirstRecordOnPage", GRID_nFirstRecordOnPage);

@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Reorg;
 using GeneXus.Resources;
-using GeneXus.Storage.FileIO;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;

@@ -13,7 +13,6 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GxEncryptionNS;
 using GxClasses.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -187,20 +186,13 @@ namespace GeneXus.Programs.calque {
          AssignProp("", false, imgRemovedynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgRemovedynamicfilters1_Visible), 5, 0), true);
       }
 
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV25DynamicFiltersOperator2 ;
-      private short AV33DynamicFiltersOperator3 ;
-      private short AV199DynamicFiltersOperator4 ;
-      private short AV218DynamicFiltersOperator5 ;
       private short wbStart ;
       private short AV106Acciones ;
-      private int subGrid_Rows ;
       private int Gridpaginationbar_Rowsperpageselectedvalue ;
       private int A528ControlTramiteORId ;
       private int AV103PageToGo ;
       private int imgAdddynamicfilters1_Visible ;
       private int imgRemovedynamicfilters1_Visible ;
-      private long GRID_nCurrentRecord ;
       private string Gridpaginationbar_Selectedpage ;
       private string Ddo_gridcolumnsselector_Columnsselectorvalues ;
       private string A906ControlTramiteORTramiteMultiple ;
@@ -210,29 +202,15 @@ namespace GeneXus.Programs.calque {
       private string A531ControlTramiteORPagoEstatus ;
       private string A533ControlTramiteORDocumentoEstatus ;
       private string edtavControltramiteoridwithtags_Internalname ;
-      private string cmbavDynamicfiltersoperator1_Internalname ;
-      private string cmbavDynamicfiltersoperator2_Internalname ;
-      private string cmbavDynamicfiltersoperator3_Internalname ;
-      private string cmbavDynamicfiltersoperator4_Internalname ;
-      private string cmbavDynamicfiltersoperator5_Internalname ;
       private string imgAdddynamicfilters1_Internalname ;
       private string imgRemovedynamicfilters1_Internalname ;
-      private bool AV23DynamicFiltersEnabled2 ;
       private bool AV154TempBoolean ;
       private bool GXt_boolean2 ;
       private string AV43ColumnsSelectorXML ;
       private string A217CveEntidadControl ;
       private string AV164ControlTramiteORIdWithTags ;
       private GXWebRow GridRow ;
-      private GXCombobox cmbavDynamicfiltersoperator1 ;
-      private GXCombobox cmbavDynamicfiltersoperator2 ;
-      private GXCombobox cmbavDynamicfiltersoperator3 ;
-      private GXCombobox cmbavDynamicfiltersoperator4 ;
-      private GXCombobox cmbavDynamicfiltersoperator5 ;
       private GXCombobox cmbavAcciones ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> AV62ManageFiltersData ;
-      private SdtWWPGridState AV10GridState ;
-      private SdtWWPColumnsSelector AV55ColumnsSelector ;
       private bool bGXsfl_458_Refreshing=false ;
    }
 }

@@ -26,7 +26,6 @@ using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.Encryption;
 using GeneXus.XML;
-using GeneXus.Programs.usercontrols;
 using GeneXus.Programs.wwpbaseobjects;
 using System.Web;
 using System.Web.Security;

@@ -28,7 +28,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using Artech.Security;
-namespace GeneXus.Programs.synobex {
+namespace GeneXus.Programs.calque {
 	public partial class controltramiteorlicconstruccionww : GXDataArea, IRequiresSessionState
 	{
 		/// <summary>

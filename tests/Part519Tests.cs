@@ -4,22 +4,20 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading.Tasks;
-using GeneXus.Application;
-using GeneXus.Data.NTier;
-using GeneXus.Programs.calque;
+using OfficeOpenXml;
 using Xunit;
 
 namespace Program.Tests
 {
 	/// <summary>
-	/// Part 519: the cursors of the building-licence list (calque.controltramiteorlicconstruccionww,
-	/// whose page is not in the build yet) and the appraisal request creasolicitudavaluo, which
-	/// posts the permit's built area to the appraisal service that the module's row names.
+	/// Part 519: the building-licence list (calque.controltramiteorlicconstruccionww), its export
+	/// and the appraisal request (creasolicitudavaluo) that a row's action runs after its
+	/// confirmation, posting the permit's built area to the appraisal service the module's row names.
 	/// </summary>
 	public class Part519Tests : IClassFixture<WebFixture>
 	{
+		private const string Url = "calque.controltramiteorlicconstruccionww.aspx";
 		private readonly WebFixture web;
 
 		public Part519Tests( WebFixture web )
@@ -30,64 +28,62 @@ namespace Program.Tests
 			web.Sql("INSERT INTO CQCatTramitesDU (CveFteMT, CatTramitesDUId, CatTramitesDUDescripcion) VALUES ('MT01', 5, 'LICENCIA DE CONSTRUCCION')");
 			web.Sql("INSERT INTO CQCatTramitesDUVariante (CveFteMT, CatTramitesDUId, CatTramitesDUVarianteID, CatTramitesDUVarianteDescripcion) VALUES ('MT01', 5, 1, 'HABITACIONAL')");
 			web.Sql("INSERT INTO ALPREDIO (CveFteMT, PredioId, PredioCveCatastral) VALUES ('MT01', 700, '0101001')");
-			// Ids 1 to 3 are on the licence screen (1), in states LB, AU, LB; id 4 is on another screen.
+			// Ids 1 to 3 are on the licence screen (1): 1 authorized, paid, its document archived; 2 and 3 released. Id 4 is on another screen.
 			object[][] rows = {
-				new object[] { 1, 1, 1, "LB", 700L },
-				new object[] { 2, 2, 1, "AU", null },
-				new object[] { 3, 1, 1, "LB", null },
-				new object[] { 4, 1, 2, "LB", null } };
+				new object[] { 1, 1, 1, "AU", "P", "A", 700L },
+				new object[] { 2, 2, 1, "LB", "PP", "EP", null },
+				new object[] { 3, 1, 1, "LB", "PP", "EP", null },
+				new object[] { 4, 1, 2, "LB", "PP", "EP", null } };
 			foreach ( object[] r in rows )
-				web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT, CveEntidadControl, ControlTramiteORId, CatTramitesDUId, CatTramitesDUVarianteID, ControlTramiteORSolicitantePersonaId, ControlTramiteORPantallaId, ControlTramiteOREstatus, ControlTramiteORPredioId, ControlTramiteORAltaFecha) VALUES ('MT01', 'LC', @p0, 5, 1, @p1, @p2, @p3, @p4, '2024-03-01')", r);
+				web.Sql("INSERT INTO CQControlTramiteOR (CveFteMT, CveEntidadControl, ControlTramiteORId, CatTramitesDUId, CatTramitesDUVarianteID, ControlTramiteORSolicitantePersonaId, ControlTramiteORPantallaId, ControlTramiteOREstatus, ControlTramiteORPagoEstatus, ControlTramiteORDocumentoEstatus, ControlTramiteORPredioId, ControlTramiteORDocumentoFolio, ControlTramiteORAltaFecha) VALUES ('MT01', 'LC', @p0, 5, 1, @p1, @p2, @p3, @p4, @p5, @p6, 'LC-00' || @p0, '2024-03-01')", r);
 			web.Sql("INSERT INTO CQControlTramiteORNivel (CveFteMT, CveEntidadControl, ControlTramiteORId, ControlTramiteORNivelId, ControlTramiteORNivelM2) VALUES ('MT01', 'LC', 1, 1, 120.5), ('MT01', 'LC', 1, 2, 80)");
 		}
 
-		/// <summary>Runs the list's cursor 0 with the first filter row's selector and status (args) and gives "id|applicant|cadastral key" per row.</summary>
-		private static void ListRows( )
+		private Page Post( Page list, params string[] fields )
 		{
-			var args = (object[])AppDomain.CurrentDomain.GetData("args");
-			var helper = new controltramiteorlicconstruccionww__default();
-			object[] buffers = { new int[1], new long[1], new bool[1], new int[1], new bool[1], new string[1], new bool[1], new string[1], new short[1], new string[1],
-				new bool[1], new int[1], new string[1], new string[1], new DateTime[1], new bool[1], new DateTime[1], new bool[1], new string[1], new string[1],
-				new string[1], new string[1], new string[1], new DateTime[1], new int[1], new string[1], new string[1] };
-			var pr = new DataStoreProvider(new GxContext(), helper, new object[][] { buffers, new object[] { new long[1] } });
-			MethodInfo m = helper.GetType().GetMethod("conditional_H004H2", BindingFlags.NonPublic | BindingFlags.Instance);
-			object[] constraints = m.GetParameters().Skip(1).Select(p => p.ParameterType == typeof(string) ? "" : Activator.CreateInstance(p.ParameterType)).ToArray();
-			constraints[0] = args[0];
-			constraints[1] = args[1];
-			object[] values = new object[108];
-			for ( int g = 0; g < 5; g++ )
-				for ( int i = 0; i < 21; i++ )
-					values[g * 21 + i] = i == 3 ? (object)0 : ( i == 4 || i == 5 || ( i >= 10 && i <= 13 ) ) ? (object)DateTime.MinValue : "";
-			values[0] = args[1];
-			values[105] = 0; values[106] = 10; values[107] = 10;
-			pr.dynParam(0, new object[] { constraints, new int[0] });
-			pr.execute(0, values);
-			var listed = new List<string>();
-			while ( pr.getStatus(0) != 101 )
+			Dictionary<string, string> form = list.Form();
+			for ( int i = 0; i < fields.Length; i += 2 )
+				form[fields[i]] = fields[i + 1];
+			return web.Post(Url, form, list);
+		}
+
+		private static string[] Folios( Page page ) => System.Text.RegularExpressions.Regex.Matches(page.Html, "name=\"CONTROLTRAMITEORDOCUMENTOFOLIO_\\d{4}\" value=\"([^\"]*)\"").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray();
+
+		[Fact]
+		public void ListShowsTheLicenceScreensProceduresAndFiltersByStatus( )
+		{
+			Page list = web.Get(Url);
+			Assert.Equal(200, list.Status);
+			Assert.Equal(new[] { "LC-001", "LC-002", "LC-003" }, Folios(list));
+			Assert.Contains("ANA PEREZ", list.Html);
+			Assert.Equal(new[] { "LC-002", "LC-003" }, Folios(Post(list, "vDYNAMICFILTERSSELECTOR1", "CONTROLTRAMITEORESTATUS", "vCONTROLTRAMITEORESTATUS1", "LB")));
+		}
+
+		[Fact]
+		public void ExportGivesTheListedRowsAsASpreadsheet( )
+		{
+			Page list = web.Get(Url);
+			Page filtered = Post(list, "vDYNAMICFILTERSSELECTOR1", "CONTROLTRAMITEORESTATUS", "vCONTROLTRAMITEORESTATUS1", "AU");
+			Assert.Equal(302, Post(filtered, "_EventName", "E'DOEXPORT'.").Status);
+			string file = Directory.GetFiles(web.Root, "ControlTramiteORLicConstruccionWWExport-*.xlsx").Single();
+			try
 			{
-				listed.Add(((int[])buffers[24])[0] + "|" + ((string[])buffers[12])[0] + "|" + ((string[])buffers[22])[0]);
-				pr.readNext(0);
+				using ( var package = new ExcelPackage(new FileInfo(file)) )
+				{
+					ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+					Assert.Equal(2, sheet.Dimension.End.Row);
+					Assert.Equal(new[] { "Reg.", "Fecha Alta", "Clave Catastral", "E. Trámite" }, Enumerable.Range(1, 4).Select(c => sheet.Cells[1, c].Text));
+					Assert.Equal(new[] { "1", "0101001", "Autorizado", "Pagado" }, new[] { 1, 3, 4, 5 }.Select(c => sheet.Cells[2, c].Text));
+				}
 			}
-			pr.close(0);
-			AppDomain.CurrentDomain.SetData("rows", string.Join(";", listed));
+			finally
+			{
+				File.Delete(file);
+			}
 		}
 
 		[Fact]
-		public void ListCursorGivesTheLicenceScreensProceduresAndFiltersByStatus( )
-		{
-			Assert.Equal("1|ANA PEREZ|0101001;2|BETO LOPEZ|;3|ANA PEREZ|", web.Run(ListRows, "rows", "", ""));
-			Assert.Equal("1|ANA PEREZ|0101001;3|ANA PEREZ|", web.Run(ListRows, "rows", "CONTROLTRAMITEORESTATUS", "LB"));
-		}
-
-		private static void RequestAppraisal( )
-		{
-			var context = new GxContext();
-			new GeneXus.Programs.creasolicitudavaluo(context).execute("MT01", "LC", 1);
-			AppDomain.CurrentDomain.SetData("messages", string.Join("|", context.GX_msglist));
-		}
-
-		[Fact]
-		public void AppraisalRequestPostsTheFloorsBuiltAreaToTheModulesService( )
+		public void AppraisalConfirmedOnARowPostsThePermitsBuiltAreaToTheModulesService( )
 		{
 			int port = 0;
 			for ( int candidate = 23000 + System.Diagnostics.Process.GetCurrentProcess().Id % 5000; port == 0 && candidate < 32768; candidate++ )
@@ -121,11 +117,14 @@ namespace Program.Tests
 					call.Response.Close();
 					return body;
 				});
-				string messages = (string)web.Run(RequestAppraisal, "messages");
+				Page list = web.Get(Url);
+				Assert.Contains("<option value=\"11\">Crear Solicitud de Aval&#250;o", list.Html);
+				Page asked = Post(list, "vACCIONES_0001", "11", "_EventName", "EVACCIONES.CLICK.0001");
+				Page done = Post(asked, "_GXUCEVENT", "DVELOP_CONFIRMPANEL_SOLICITUDAVALUO.CLOSE;DVELOP_CONFIRMPANEL_SOLICITUDAVALUO_Result=Yes");
 				Assert.True(received.Wait(10000));
 				Assert.Contains("<PredioId>700</PredioId>", received.Result);
 				Assert.Contains("<MetrosConstruidos>200.5", received.Result);
-				Assert.Contains("La solicitud de avalúo se generó satisfactoriamente.", messages);
+				Assert.Contains("La solicitud de aval&#250;o se gener&#243; satisfactoriamente.", done.Html);
 			}
 		}
 	}

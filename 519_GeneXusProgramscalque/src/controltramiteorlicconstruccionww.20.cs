@@ -868,9 +868,8 @@ namespace GeneXus.Programs.calque {
                    GridRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(string)edtCveEntidadControl_Internalname,A217CveEntidadControl,(string)"",(string)"",(string)"'',false,''","","","","",(string)edtCveEntidadControl_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"WWColumn hidden-xs",(string)"",(short)0,(short)0,(short)0,(string)"text",(string)"",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)458,(short)1,(short)-1,(short)-1,(bool)true,(string)"EntidadUniversal",(string)"left",(bool)true, ""});
                    if ( GridContainer.GetWrapped() == 1 )
                    {
-                      // This column's visibility can change at runtime. The td gets display:none
-                      // when the flag is 0, and the same flag is passed to the cell, so wrapped
-                      // and unwrapped rendering agree.
+                      // The id itself is always hidden but sent with the row; the list shows it
+                      // with its tags in the next column.
                       context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+"display:none;"+"\">") ;
                    }
                    // The id is sent raw as an eight-digit number with no decimals and leading
@@ -889,8 +888,8 @@ namespace GeneXus.Programs.calque {
                    GridRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(string)edtavControltramiteoridwithtags_Internalname,(string)AV164ControlTramiteORIdWithTags,(string)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((edtavControltramiteoridwithtags_Enabled!=0)&&(edtavControltramiteoridwithtags_Visible!=0) ? " onblur=\";gx.evt.onblur(this,393);\"" : " "),"'',false,''","","","","",(string)edtavControltramiteoridwithtags_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"WWColumn",(string)"",(short)edtavControltramiteoridwithtags_Visible,(short)edtavControltramiteoridwithtags_Enabled,(short)0,(string)"text",(string)"",(short)0,"px",(short)17,"px",(short)100,(short)0,(short)1,(short)458,(short)1,(short)-1,(short)-1,(bool)true,(string)"", (string)edtavControltramiteoridwithtags_Horizontalalignment,(bool)true, ""});
                    if ( GridContainer.GetWrapped() == 1 )
                    {
-                      // The creation date is always hidden. Its raw and displayed values both use
-                      // the "99/99/9999" picture.
+                      // The creation date follows its visible flag. Its raw and displayed values
+                      // both use the "99/99/9999" picture.
                       context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+((edtControlTramiteORAltaFecha_Visible==0) ? "display:none;" : "")+"\">") ;
                    }
                    ROClassString = "Attribute";
@@ -948,9 +947,8 @@ namespace GeneXus.Programs.calque {
                    AssignProp("", false, cmbControlTramiteOREstatus_Internalname, "Values", (string)(cmbControlTramiteOREstatus.ToJavascriptSource()), !bGXsfl_458_Refreshing);
                    if ( GridContainer.GetWrapped() == 1 )
                    {
-                      // This payment status combo has a hidden td, and its visible argument is
-                      // fixed at 0. The next-payment column above, by contrast, follows its
-                      // combo's visible flag.
+                      // The payment status combo follows its visible flag, as the DRO status
+                      // after it does.
                       context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+((cmbControlTramiteORPagoEstatus.Visible==0) ? "display:none;" : "")+"\">") ;
                    }
                    /* Subfile cell */
@@ -1009,7 +1007,7 @@ namespace GeneXus.Programs.calque {
                    GridRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(string)edtControlTramiteORDocumentoExpedicionFecha_Internalname,context.localUtil.Format(A665ControlTramiteORDocumentoExpedicionFecha, "99/99/9999"),context.localUtil.Format( A665ControlTramiteORDocumentoExpedicionFecha, "99/99/9999"),(string)"",(string)"'',false,''","","","","",(string)edtControlTramiteORDocumentoExpedicionFecha_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"WWColumn",(string)"",(short)edtControlTramiteORDocumentoExpedicionFecha_Visible,(short)0,(short)0,(string)"text",(string)"",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)458,(short)1,(short)-1,(short)0,(bool)true,(string)"Fecha",(string)"right",(bool)false, ""});
                    if ( GridContainer.GetWrapped() == 1 )
                    {
-                      // The raw validity date is always hidden but sent, formatted with the same
+                      // The validity date follows its visible flag, formatted with the same
                       // "99/99/9999" picture as the other dates.
                       context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+((edtControlTramiteORDocumentoVigenciaFecha_Visible==0) ? "display:none;" : "")+"\">") ;
                    }
@@ -1077,8 +1075,6 @@ namespace GeneXus.Programs.calque {
                    ROClassString = "Attribute";
                    /* Subfile cell */
                    GridRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(string)edtCatTramitesDUVarianteDescripcion_Internalname,StringUtil.RTrim( A470CatTramitesDUVarianteDescripcion),(string)"",(string)"",(string)"'',false,''","","","","",(string)edtCatTramitesDUVarianteDescripcion_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"WWColumn hidden-xs",(string)"",(short)edtCatTramitesDUVarianteDescripcion_Visible,(short)0,(short)0,(string)"text",(string)"",(short)0,"px",(short)17,"px",(short)210,(short)0,(short)0,(short)458,(short)1,(short)-1,(short)-1,(bool)true,(string)"CALQUE\\DescripcionTramite210",(string)"left",(bool)true, ""});
-                   // Runs before the row is added and before the index advances, so it works on
-                   // this row's index.
                    // The row joins the container only after all its cells are added. The order of
                    // the AddColumnProperties calls above sets the order of the row's cells.
                    GridContainer.AddRow(GridRow);

@@ -6,7 +6,6 @@ using GeneXus.Http;
 using System;
 using System.Runtime.Remoting;
 using System.Xml.Serialization;
-using GeneXus.Data.ADO.Helpers;
 using GeneXus.Programs;
 using GeneXus.WebControls;
 namespace GeneXus.Programs.calque

@@ -1,3 +1,4 @@
+using System;
 using GeneXus.Http;
 using GeneXus.Utils;
 

@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.DataAccess;
-using GeneXus.Db.DynamicSQL;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
@@ -13,9 +12,7 @@ using GeneXus.Programs.Common;
 using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices.WSSecurity;
 using GeneXus.XML;
-using GeneXus.XML.XSD;
 using System;
 using System.Security;
 using System.Web;

@@ -10,17 +10,13 @@ using System.Web.UI;
 
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorlicconstrucciontul : GXDataArea, System.Web.SessionState.IRequiresSessionState {
-      private short A460CatTramitesDUVarianteID ;
-      private short A472CatTramitesDUVarianteVersionId ;
       /// <summary>
       /// Any nonzero value stops every later step. Every failure path in this part sets it to 1.
       /// </summary>
-      private short AnyError ;
       /// <summary>
       /// Each of these is nonzero while its scan has a current row, and the delete loops run until
       /// it drops to 0.
       /// </summary>
-      private short RcdFound183 ;
       private short RcdFound51 ;
       private short RcdFound182 ;
       /// <summary>
@@ -28,42 +24,21 @@ namespace GeneXus.Programs.calque {
       /// Delete uses them to reset the A fields before it removes detail rows.
       /// </summary>
       private int O567ControlTramiteORContadorParticipacion ;
-      private int O559ControlTramiteORContadorNivel ;
-      private int A459CatTramitesDUId ;
-      private int A528ControlTramiteORId ;
       private int A524ControlTramiteORGestorPersonaId ;
       private int A506ControlTramiteORPropietarioPersonaId ;
       private int A520ControlTramiteORSolicitantePersonaId ;
-      private int A559ControlTramiteORContadorNivel ;
-      private int A567ControlTramiteORContadorParticipacion ;
       private int A894ControlTramiteORPredioEditaCodigoPostal ;
       private long A549ControlTramiteORPredioId ;
-      private decimal O919ControlTramiteORManualDerechosImporte ;
-      private decimal O613ControlTramiteORDerechosImporte ;
-      private decimal O557ControlTramiteORSumaM2 ;
-      private decimal A557ControlTramiteORSumaM2 ;
       private decimal A923ControlTramiteORPredioMetrosTotalTerreno ;
-      private decimal A919ControlTramiteORManualDerechosImporte ;
       private decimal A1095ControlTramiteORSancionImporte ;
-      private decimal A920ControlTramiteORManualTotalImporte ;
       private decimal A876ControlTramiteORSuperficieMinimaTerreno ;
       private decimal A877ControlTramiteORNumeroNiveles ;
       private decimal A879ControlTramiteORAlturaMetros ;
-      private decimal A613ControlTramiteORDerechosImporte ;
       private decimal A1621ControlTramiteORSolicitudTotalImporte ;
-      private decimal A620ControlTramiteORSancionesImporte ;
-      private decimal A621ControlTramiteORTotalImporte ;
-      private decimal O920ControlTramiteORManualTotalImporte ;
-      private decimal O621ControlTramiteORTotalImporte ;
-      private decimal O620ControlTramiteORSancionesImporte ;
-      private string A7CveFteMT ;
       /// <summary>
       /// This holds the transaction mode. Delete sets it to "DLT" temporarily and keeps the
       /// caller's mode in sMode186.
       /// </summary>
-      private string Gx_mode ;
-      private string A534ControlTramiteORSolicitaPropietarioSiNo ;
-      private string A764ControlTramiteORGestorPropietarioSiNo ;
       private string A847ControlTramiteORPredioEditaColonia ;
       private string A1947ControlTramiteORPredioEditaLote ;
       private string A1946ControlTramiteORPredioEditaManzana ;
@@ -95,19 +70,14 @@ namespace GeneXus.Programs.calque {
       /// column as null.
       /// </summary>
       private bool n897ControlTramiteORPredioEditaMunicipio ;
-      private bool n459CatTramitesDUId ;
       private bool n898ControlTramiteORPredioEditaLocalidad ;
       private bool n549ControlTramiteORPredioId ;
-      private bool n460CatTramitesDUVarianteID ;
-      private bool n472CatTramitesDUVarianteVersionId ;
-      private bool n557ControlTramiteORSumaM2 ;
       private bool n1706ControlTramiteORNumeroExpediente ;
       private bool n524ControlTramiteORGestorPersonaId ;
       private bool A845ControlTramiteORPredioSinCveCatastral ;
       private bool n845ControlTramiteORPredioSinCveCatastral ;
       private bool A849ControlTramiteORSolicitanteComprador ;
       private bool n849ControlTramiteORSolicitanteComprador ;
-      private bool n919ControlTramiteORManualDerechosImporte ;
       private bool n848ControlTramiteORPredioEditaUbicacion ;
       private bool n864ControlTramiteORPropietarioEditaRFC ;
       private bool n871ControlTramiteORSolicitanteEditaRFC ;
@@ -143,7 +113,6 @@ namespace GeneXus.Programs.calque {
       private string A667ControlTramiteORCancelaObservaciones ;
       private string A897ControlTramiteORPredioEditaMunicipio ;
       private string A898ControlTramiteORPredioEditaLocalidad ;
-      private string A217CveEntidadControl ;
       private string A1706ControlTramiteORNumeroExpediente ;
       private string A664ControlTramiteORDocumentoFolio ;
       private string A846ControlTramiteORPredioOtroCveCatastral ;
@@ -169,7 +138,6 @@ namespace GeneXus.Programs.calque {
       /// <summary>
       /// Cursor 42 inserts the header, 43 updates it and 44 deletes it.
       /// </summary>
-      private IDataStoreProvider pr_default ;
       /// <summary>
       /// Inserts the header record. Each step runs only while AnyError is still 0, in this order:
       /// validate, check references, concurrency check, confirm, before-insert hook, insert, then

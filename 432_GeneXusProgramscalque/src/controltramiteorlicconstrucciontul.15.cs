@@ -19,89 +19,19 @@ using System.Web.Security;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorlicconstrucciontul : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      private short A460CatTramitesDUVarianteID ;
-      private short A472CatTramitesDUVarianteVersionId ;
-      private short A732ControlTramiteORNivelVarianteId ;
       private short Gx_BScreen ;
-      private short AnyError ;
-      private short RcdFound183 ;
       private short AV44CVEVARZONU ;
-      private int O559ControlTramiteORContadorNivel ;
-      private int A459CatTramitesDUId ;
-      private int A528ControlTramiteORId ;
-      private int A554ControlTramiteORNivelId ;
-      private int A911CatUnidadesId ;
-      private int A455NivelEdificacionId ;
-      private int A559ControlTramiteORContadorNivel ;
-      private int edtControlTramiteORNivelId_Enabled ;
-      private int edtControlTramiteORNivelSupHabitacional_Enabled ;
-      private int edtControlTramiteORNivelSupComercial_Enabled ;
-      private int edtControlTramiteORNivralviBexsM2_Enabled ;
-      private int edtControlTramiteORNivelDescripcion_Enabled ;
-      private int edtControlTramiteORNivelManualPUImporte_Enabled ;
       private int GXt_int3 ;
       /// <summary>
       /// O-prefixed fields hold a value as it stood before the current edit. The running totals
       /// below add the new A value and take away the O value, so each level counts once.
       /// </summary>
-      private decimal O919ControlTramiteORManualDerechosImporte ;
-      private decimal O557ControlTramiteORSumaM2 ;
-      private decimal O808ControlTramiteORNivelManualSubTotalImporte ;
-      private decimal O734ControlTramiteORNivelSubTotalImporte ;
-      private decimal O555ControlTramiteORNivelM2 ;
-      private decimal A557ControlTramiteORSumaM2 ;
-      private decimal A555ControlTramiteORNivelM2 ;
-      private decimal A733ControlTramiteORNivelPUImporte ;
-      private decimal A807ControlTramiteORNivelManualPUImporte ;
-      private decimal A919ControlTramiteORManualDerechosImporte ;
-      private decimal A1095ControlTramiteORSancionImporte ;
-      private decimal A920ControlTramiteORManualTotalImporte ;
-      private decimal A1084ControlTramiteORNivelSupHabitacional ;
-      private decimal A1085ControlTramiteORNivelSupComercial ;
-      private decimal A1093ControlTramiteORNivralviBexsM2 ;
-      private decimal A808ControlTramiteORNivelManualSubTotalImporte ;
-      private decimal A613ControlTramiteORDerechosImporte ;
-      private decimal A620ControlTramiteORSancionesImporte ;
-      private decimal A621ControlTramiteORTotalImporte ;
-      private decimal A734ControlTramiteORNivelSubTotalImporte ;
-      private decimal AV40MaximoPUIMporte ;
       private decimal GXt_decimal2 ;
-      private string A7CveFteMT ;
-      private string edtControlTramiteORNivelDescripcion_Internalname ;
-      private string Gx_mode ;
-      private string A726ControlTramiteORNivelUso ;
-      private string A1109ControlTramiteORNivelPagoEstatus ;
-      private string edtControlTramiteORNivelId_Internalname ;
-      private string dynNivelEdificacionId_Internalname ;
-      private string cmbControlTramiteORNivelUso_Internalname ;
-      private string edtControlTramiteORNivelSupHabitacional_Internalname ;
-      private string edtControlTramiteORNivelSupComercial_Internalname ;
-      private string edtControlTramiteORNivralviBexsM2_Internalname ;
-      private string dynCatUnidadesId_Internalname ;
-      private string dynControlTramiteORNivelVarianteId_Internalname ;
-      private string edtControlTramiteORNivelManualPUImporte_Internalname ;
-      private string cmbControlTramiteORNivelPagoEstatus_Internalname ;
-      private string A899ControlTramiteORNivelUsoDescripcion ;
       private string GXt_char1 ;
       /// <summary>
       /// Each n-prefixed flag goes with the A field of the same number. The code clears it whenever
       /// it assigns that field a value.
       /// </summary>
-      private bool n557ControlTramiteORSumaM2 ;
-      private bool n807ControlTramiteORNivelManualPUImporte ;
-      private bool n911CatUnidadesId ;
-      private bool n919ControlTramiteORManualDerechosImporte ;
-      private bool n1084ControlTramiteORNivelSupHabitacional ;
-      private bool n1085ControlTramiteORNivelSupComercial ;
-      private bool n1109ControlTramiteORNivelPagoEstatus ;
-      private string A556ControlTramiteORNivelDescripcion ;
-      private string A217CveEntidadControl ;
-      private GXCombobox dynNivelEdificacionId ;
-      private GXCombobox cmbControlTramiteORNivelUso ;
-      private GXCombobox dynCatUnidadesId ;
-      private GXCombobox dynControlTramiteORNivelVarianteId ;
-      private GXCombobox cmbControlTramiteORNivelPagoEstatus ;
-      private IDataStoreProvider pr_default ;
       /// <summary>
       /// These arrays receive the row from cursor 71, and only index 0 is read.
       /// </summary>
@@ -120,7 +50,6 @@ namespace GeneXus.Programs.calque {
       private int[] T002990_A455NivelEdificacionId ;
       private int[] T002990_A911CatUnidadesId ;
       private bool[] T002990_n911CatUnidadesId ;
-      private bool bGXsfl_290_Refreshing=false ;
       /// <summary>
       /// These settings apply whatever the mode. The level Id, use, total square metres and payment
       /// status are never edited in the row, and the counter is reloaded from storage every time.

@@ -19,7 +19,6 @@ using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.WebSockets;
 using GeneXus.XML;
-using GeneXus.XML.WSSecurity;
 using System;
 namespace GeneXus.Programs.calque
 {

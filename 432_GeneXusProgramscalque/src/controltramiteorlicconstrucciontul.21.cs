@@ -21,7 +21,6 @@ using GeneXus.Reorg;
 
 using System.Web.Security;
 
-using GeneXus.Http.Sessions;
 using System.Web.SessionState;
 
 using GeneXus.Utils;

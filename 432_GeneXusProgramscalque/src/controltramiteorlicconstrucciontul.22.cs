@@ -8,64 +8,33 @@ namespace GeneXus.Programs.calque {
       private short nIsMod_51 ;
       private short nRcdDeleted_51 ;
       private short nRcdExists_51 ;
-      private short AnyError ;
       private int Z566ControlTramiteORParticipacionId ;
-      private int Z422TipoObraParticipacionId ;
-      private int Z424CatDirectoresROID ;
-      private int A424CatDirectoresROID ;
-      private int A566ControlTramiteORParticipacionId ;
-      private int edtControlTramiteORParticipacionId_Enabled ;
-      private int A422TipoObraParticipacionId ;
-      private int edtTipoObraParticipacionId_Enabled ;
       private int edtTipoObraParticipacionDescripcion_Enabled ;
       private int edtCatDirectoresROID_Enabled ;
       private int edtCatDirectoresRONombreCompleto_Enabled ;
-      private int edtCatDirectoresROEmail_Enabled ;
       private int edtProfesionesNombre_Enabled ;
       private int edtCatDirectoresROTelefono_Enabled ;
       private int edtCatDirectoresRODireccion_Enabled ;
-      private string GX_FocusControl ;
       private string imgprompt_506_Link ;
-      private string A423TipoObraParticipacionDescripcion ;
-      private string A457TipoObraParticipacionEsDROSiNo ;
-      private string A426CatDirectoresROEmail ;
-      private string A439ProfesionesNombre ;
-      private string A427CatDirectoresROTelefono ;
-      private string edtControlTramiteORParticipacionId_Internalname ;
-      private string edtTipoObraParticipacionId_Internalname ;
       private string edtTipoObraParticipacionDescripcion_Internalname ;
       private string cmbTipoObraParticipacionEsDROSiNo_Internalname ;
       private string edtCatDirectoresROID_Internalname ;
       private string edtCatDirectoresRONombreCompleto_Internalname ;
-      private string edtCatDirectoresROEmail_Internalname ;
       private string edtProfesionesNombre_Internalname ;
       private string edtCatDirectoresROTelefono_Internalname ;
       private string edtCatDirectoresRODireccion_Internalname ;
-      private string edtControlTramiteORRequisitoId_Internalname ;
       private string dynRequisitosId_Internalname ;
-      private string edtRequisitosDescripcion_Internalname ;
       private string dynRequisitoOpcionId_Internalname ;
       private string cmbControlTramiteORRequisitoEstatus_Internalname ;
       private string edtControlTramiteORRequisitoFecha_Internalname ;
       private string edtControlTramiteORRequisitoObservaciones_Internalname ;
-      private string edtControlTramiteORRequisitoArchivo_Internalname ;
-      private string edtControlTramiteORRequisitoArchivoNombre_Internalname ;
-      private string edtControlTramiteORRequisitoArchivoExtension_Internalname ;
       private string GXCCtl ;
       private bool wbErr ;
-      private bool n426CatDirectoresROEmail ;
-      private string A436CatDirectoresRONombreCompleto ;
-      private string A441CatDirectoresRODireccion ;
       private GXCombobox cmbTipoObraParticipacionEsDROSiNo ;
       /// <summary>
       /// Row counters for the two grids. Each has a matching zero-padded string form used in
       /// control names.
       /// </summary>
-      private int nGXsfl_396_idx ;
-      private int nGXsfl_414_idx ;
-      private string sGXsfl_396_idx ;
-      private string sGXsfl_414_idx ;
-      private string sGXsfl_414_fel_idx ;
       /// <summary>
       /// Reads one posted participation row. The index is advanced before anything is read, because
       /// every posted field name ends with the row suffix.

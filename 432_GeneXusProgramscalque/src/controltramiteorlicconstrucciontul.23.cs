@@ -2,6 +2,7 @@ namespace GeneXus.Programs.calque {
     using System;
     using GeneXus.Utils;
     using GeneXus.WebControls;
+    using GeneXus.Http;
     public partial class controltramiteorlicconstrucciontul : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {
         /// <summary>
         /// Builds one row of the requirements grid: style, the visible cells in column order, then

@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
+using GeneXus.Http;
 namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteorlicconstrucciontul : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState

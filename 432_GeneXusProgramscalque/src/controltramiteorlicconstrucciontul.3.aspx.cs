@@ -12,7 +12,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Reorg;
 using GeneXus.XML;
-using GeneXus.Web.RemoteService;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Services;

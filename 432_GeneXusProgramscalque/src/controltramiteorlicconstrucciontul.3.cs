@@ -23,9 +23,7 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Razor;
-using GeneXus.Data.ADODotNetUtils;
 using GeneXus.WebControls;
-using GeneXus.WebControls.GXUserControl;
 using GeneXus.Drawing;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorlicconstrucciontul : GXDataArea, System.Web.SessionState.IRequiresSessionState
@@ -365,8 +363,6 @@ namespace GeneXus.Programs.calque {
       private short nRcdDeleted_182 ;
       private short nRcdExists_182 ;
       private short nIsMod_182 ;
-      private short A415RequisitoOpcionId ;
-      private short AnyError ;
       private short nKeyPressed ;
       private short subGridlevel_controltramiteorrequisito_Backcolorstyle ;
       private short subGridlevel_controltramiteorrequisito_Allowselection ;
@@ -374,7 +370,6 @@ namespace GeneXus.Programs.calque {
       private short subGridlevel_controltramiteorrequisito_Allowcollapsing ;
       private short subGridlevel_controltramiteorrequisito_Collapsed ;
       private short nBlankRcdCount182 ;
-      private short RcdFound182 ;
       /// <summary>
       /// Extra blank rows to add on top of the default count.
       /// </summary>
@@ -383,57 +378,25 @@ namespace GeneXus.Programs.calque {
       /// Number of grid rows posted back by the page.
       /// </summary>
       private int nRC_GXsfl_414 ;
-      private int A559ControlTramiteORContadorNivel ;
-      private int A567ControlTramiteORContadorParticipacion ;
       /// <summary>
       /// B fields hold the totals saved before rows are redrawn and copied back afterwards.
       /// </summary>
       private int B567ControlTramiteORContadorParticipacion ;
       private int B559ControlTramiteORContadorNivel ;
       private int fRowAdded ;
-      private int A538ControlTramiteORRequisitoId ;
-      private int edtControlTramiteORRequisitoId_Enabled ;
-      private int edtRequisitosDescripcion_Enabled ;
       private int edtControlTramiteORRequisitoFecha_Enabled ;
       private int edtControlTramiteORRequisitoObservaciones_Enabled ;
       private int edtControlTramiteORRequisitoArchivo_Enabled ;
-      private int edtControlTramiteORRequisitoArchivoNombre_Enabled ;
-      private int edtControlTramiteORRequisitoArchivoExtension_Enabled ;
       private int subGridlevel_controltramiteorrequisito_Selectedindex ;
       private int subGridlevel_controltramiteorrequisito_Selectioncolor ;
       private int subGridlevel_controltramiteorrequisito_Hoveringcolor ;
-      private decimal A557ControlTramiteORSumaM2 ;
-      private decimal A919ControlTramiteORManualDerechosImporte ;
       private decimal B919ControlTramiteORManualDerechosImporte ;
       private decimal B613ControlTramiteORDerechosImporte ;
-      private decimal A613ControlTramiteORDerechosImporte ;
       private decimal B557ControlTramiteORSumaM2 ;
-      private string A403RequisitosId ;
-      private string Gx_mode ;
-      private string GX_FocusControl ;
       private string sStyleString ;
       private string subGridlevel_controltramiteorrequisito_Header ;
-      private string A405RequisitosDescripcion ;
-      private string A539ControlTramiteORRequisitoEstatus ;
       private string edtControlTramiteORRequisitoArchivo_Linktarget ;
-      private string A729ControlTramiteORRequisitoArchivoNombre ;
-      private string A731ControlTramiteORRequisitoArchivoExtension ;
       private string sMode182 ;
-      private string edtControlTramiteORRequisitoId_Internalname ;
-      private string dynRequisitosId_Internalname ;
-      private string edtRequisitosDescripcion_Internalname ;
-      private string dynRequisitoOpcionId_Internalname ;
-      private string cmbControlTramiteORRequisitoEstatus_Internalname ;
-      private string edtControlTramiteORRequisitoFecha_Internalname ;
-      private string edtControlTramiteORRequisitoObservaciones_Internalname ;
-      private string edtControlTramiteORRequisitoArchivo_Internalname ;
-      private string edtControlTramiteORRequisitoArchivoNombre_Internalname ;
-      private string edtControlTramiteORRequisitoArchivoExtension_Internalname ;
-      private DateTime A540ControlTramiteORRequisitoFecha ;
-      private bool n557ControlTramiteORSumaM2 ;
-      private bool n919ControlTramiteORManualDerechosImporte ;
-      private string A541ControlTramiteORRequisitoObservaciones ;
-      private string A728ControlTramiteORRequisitoArchivo ;
       private GXWebGrid Gridlevel_controltramiteorrequisitoContainer ;
       private GXWebColumn Gridlevel_controltramiteorrequisitoColumn ;
       private GXCombobox dynRequisitosId ;
@@ -445,7 +408,6 @@ namespace GeneXus.Programs.calque {
       /// </summary>
       private int nGXsfl_414_idx=1 ;
       private string sGXsfl_414_idx="0001" ;
-      private bool bGXsfl_414_Refreshing=false ;
    }
 
 }

@@ -18,7 +18,6 @@ using GeneXus.Configuration;
 using GeneXus.Encryption;
 using System.Security.Principal;
 using System.Web.SessionState;
-using GeneXus.Programs.dashboardstd;
 using GeneXus.Storage;
 using GeneXus.Programs.calque ;
 

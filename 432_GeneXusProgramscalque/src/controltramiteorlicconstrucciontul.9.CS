@@ -8,7 +8,6 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Secure;
 using GeneXus.WebControls;
-using GeneXus.MD;
 using GeneXus.Data.NTier;
 using GeneXus.Security;
 namespace GeneXus.Programs.calque

@@ -278,16 +278,11 @@ namespace GeneXus.Programs.calque {
       /// </summary>
       private int nGXsfl_290_idx=1 ;
       private int nGXsfl_396_idx=1 ;
-      private int nGXsfl_414_idx=1 ;
       private String sGXsfl_396_idx="0001" ;
       private String sGXsfl_290_idx="0001" ;
-      private String sGXsfl_414_idx="0001" ;
       private String sGXsfl_290_fel_idx="0001" ;
       private String sGXsfl_396_fel_idx="0001" ;
       private String sGXsfl_414_fel_idx="0001" ;
-      private bool bGXsfl_290_Refreshing=false ;
-      private bool bGXsfl_396_Refreshing=false ;
-      private bool bGXsfl_414_Refreshing=false ;
    }
 
 }

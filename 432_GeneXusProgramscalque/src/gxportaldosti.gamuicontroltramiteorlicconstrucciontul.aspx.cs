@@ -14,61 +14,10 @@ using System.Web.UI.WebControls;
 namespace GeneXus.Programs.calque {
 	public partial class controltramiteorlicconstrucciontul : GXDataArea, System.Web.SessionState.IRequiresSessionState {
 
-		private short A732ControlTramiteORNivelVarianteId ;
-		private short A415RequisitoOpcionId ;
-		private short AnyError ;
-		private int A459CatTramitesDUId ;
-		private int A911CatUnidadesId ;
-		private int A455NivelEdificacionId ;
-		private int A424CatDirectoresROID ;
-		private int A438ProfesionesId ;
-		private int A435CatDirectoresROPersonaID ;
 		private int A884ControlTramiteORPredioPoblacion ;
-		private decimal A555ControlTramiteORNivelM2 ;
-		private decimal A807ControlTramiteORNivelManualPUImporte ;
-		private decimal A919ControlTramiteORManualDerechosImporte ;
-		private decimal A1095ControlTramiteORSancionImporte ;
-		private decimal A920ControlTramiteORManualTotalImporte ;
-		private decimal A808ControlTramiteORNivelManualSubTotalImporte ;
-		private decimal AV40MaximoPUIMporte ;
-		private decimal GXt_decimal2 ;
-		private string A7CveFteMT ;
-		private string A403RequisitosId ;
-		private string GX_FocusControl ;
-		private string edtCveFteMT_Internalname ;
-		private string edtControlTramiteORNivelManualPUImporte_Internalname ;
-		private string A426CatDirectoresROEmail ;
-		private string A439ProfesionesNombre ;
-		private string A427CatDirectoresROTelefono ;
-		private string edtCatDirectoresROID_Internalname ;
-		private string A405RequisitosDescripcion ;
-		private string dynRequisitosId_Internalname ;
-		private string dynRequisitoOpcionId_Internalname ;
-		private bool n897ControlTramiteORPredioEditaMunicipio ;
-		private bool n459CatTramitesDUId ;
-		private bool n898ControlTramiteORPredioEditaLocalidad ;
-		private bool n807ControlTramiteORNivelManualPUImporte ;
-		private bool n911CatUnidadesId ;
-		private bool n919ControlTramiteORManualDerechosImporte ;
-		private bool n1095ControlTramiteORSancionImporte ;
-		private bool n1481ProfesionesAbreviatura ;
-		private bool n426CatDirectoresROEmail ;
-		private string A898ControlTramiteORPredioEditaLocalidad ;
-		private string A436CatDirectoresRONombreCompleto ;
-		private string A441CatDirectoresRODireccion ;
-		private string A1481ProfesionesAbreviatura ;
-		private string A432CatDirectoresRONombre ;
-		private string A434CatDirectoresROApellidoMaterno ;
-		private string A433CatDirectoresROApellidoPaterno ;
 		private GXCombobox dynCatTramitesDUId ;
 		private GXCombobox dynControlTramiteORPredioPoblacion ;
 		private GXCombobox dynControlTramiteORPredioEditaLocalidad ;
-		private GXCombobox dynNivelEdificacionId ;
-		private GXCombobox dynCatUnidadesId ;
-		private GXCombobox dynControlTramiteORNivelVarianteId ;
-		private GXCombobox dynRequisitosId ;
-		private GXCombobox dynRequisitoOpcionId ;
-		private IDataStoreProvider pr_default ;
 		/// <summary>
 		/// Row buffers filled by pr_default.execute; element 0 holds the fetched row.
 		/// </summary>

@@ -3309,3 +3309,7 @@ ALTER TABLE [CCaptcha] ADD COLUMN [CCaptchaImagen_GXI] NVARCHAR(2048);
 -- Part 431: the land-use ruling's alcohol-sale and no-partial-plan flags.
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORVentaAlcohol] BIT;
 ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORSinPlanParcial] BIT;
+
+-- Part 432: the construction licence record's land occupation and use coefficients.
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteOROcupacionSueloCoeficientes] NVARCHAR(100);
+ALTER TABLE [CQControlTramiteOR] ADD COLUMN [ControlTramiteORUtilizacionSueloCoeficientes] NVARCHAR(100);

@@ -32,5 +32,35 @@ namespace Program.Tests
 			Assert.Contains("SALA COMEDOR COCINA", page.Html);
 			Assert.Contains("JUEGO COMPLETO", page.Html);
 		}
+
+		[Fact]
+		public void EnterStoresTheApplicantsChangedContactOnce( )
+		{
+			Page page = web.Get(Url + "?UPD,MT01,LC,5");
+			var form = page.Form();
+			form["CONTROLTRAMITEORSOLICITANTEEMAIL"] = "obras@centro.mx";
+			// The record asks for its file number, observations and conditions before it is stored.
+			form["CONTROLTRAMITEORNUMEROEXPEDIENTE"] = "EXP-5";
+			form["CONTROLTRAMITEOROBSERVACIONES"] = "SIN OBSERVACIONES";
+			form["CONTROLTRAMITEORCONDICIONANTES"] = "NINGUNA";
+			form["_EventName"] = "EENTER.";
+			Page after = web.Post(Url + "?UPD,MT01,LC,5", form, page);
+			// Stored once, the page returns to its caller.
+			Assert.Equal(302, after.Status);
+			Assert.Equal("obras@centro.mx", Scalar("SELECT ControlTramiteORSolicitanteEmail FROM CQControlTramiteOR WHERE CveFteMT = 'MT01' AND CveEntidadControl = 'LC' AND ControlTramiteORId = 5"));
+		}
+
+		private object Scalar( string sql )
+		{
+			using ( var c = new SqliteConnection("Data Source=" + web.Database + ";Version=3;") )
+			{
+				c.Open();
+				using ( var cmd = c.CreateCommand() )
+				{
+					cmd.CommandText = sql;
+					return cmd.ExecuteScalar();
+				}
+			}
+		}
 	}
 }

@@ -1646,6 +1646,7 @@ namespace GeneXus.Programs.calque {
          i534ControlTramiteORSolicitaPropietarioSiNo = "N";
       }
 
+      // The buffers of the columns that the statements return and no piece reads.
       private string[] T00293_A7CveFteMT ;
       private string[] T00297_A7CveFteMT ;
       private string[] T002913_A7CveFteMT ;

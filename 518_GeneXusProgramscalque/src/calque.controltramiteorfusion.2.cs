@@ -10,7 +10,6 @@ using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Node;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Services;

@@ -1,5 +1,6 @@
 using System.Web.SessionState;
 using GeneXus.Application;
+using GeneXus.Http;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Messaging;

@@ -1,3 +1,4 @@
+using GeneXus.Http;
 using System;
 using GeneXus.Data;
 using GeneXus.Procedure;

@@ -9,14 +9,11 @@ using GeneXus.XML;
 using System.Web.Security;
 using System.Web.SessionState;
 using GeneXus.Mail;
-using GeneXus.Mail.Util;
-using Artech.Messaging;
 using System.Web;
 using System.Data.Common;
 using GeneXus.Data.NTier;
 using GeneXus.Security;
 using GeneXus.Data.NTier.ADO;
-using GxClassR=GeneXus.Utils.GxClassRecord ;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorfusion : GXDataArea, IRequiresSessionState
    {

@@ -1,3 +1,4 @@
+using GeneXus.Http;
 namespace GeneXus.Programs.calque
 {
 	using System;

@@ -12,7 +12,6 @@ namespace GeneXus.Programs.calque
    using System.Web.Security;
    using GeneXus.Encryption;
    using GeneXus.WebControls;
-   using GeneXus.SOAPClient;
    using GeneXus.Metadata;
    using GeneXus.Programs;
    using System.Web.SessionState;
@@ -375,7 +374,7 @@ namespace GeneXus.Programs.calque
             // Each entry is written as {"c":code,"d":description}. EncodeJSConstant escapes both
             // values, so a quote or backslash in a description cannot end the JSON string early.
             // After each entry gxwrpcisep holds ",", which separates the entries that follow.
-            AddString( gxwrpcisep+"{\"c\":\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\",\"d\":\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\"}")  ;
+            AddString( gxwrpcisep+"{\"c\":\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\",\"d\":\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\"}")  ;
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
@@ -450,7 +449,7 @@ namespace GeneXus.Programs.calque
          // "(Ninguno)" entry is always written.
          while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
-            AddString( gxwrpcisep+"{\"c\":\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\",\"d\":\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\"}")  ;
+            AddString( gxwrpcisep+"{\"c\":\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\",\"d\":\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\"}")  ;
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
@@ -519,7 +518,7 @@ namespace GeneXus.Programs.calque
          // The loop runs from 1 to Count inclusive because Item is 1-based.
          while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
-            AddString( gxwrpcisep+"{\"c\":\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\",\"d\":\""+GXutil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\"}")  ;
+            AddString( gxwrpcisep+"{\"c\":\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)))+"\",\"d\":\""+GXUtil.EncodeJSConstant( ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)))+"\"}")  ;
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }

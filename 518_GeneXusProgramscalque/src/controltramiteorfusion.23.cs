@@ -67,7 +67,7 @@ namespace GeneXus.Programs.calque {
             // gxwrpcisep is only ever set to "," and is never cleared in this method. The first
             // entry is prefixed with whatever it holds on entry, so it has to be empty before the
             // first list of a response is written.
-            AddString( gxwrpcisep + "{" + "\"" + "c" + "\"" + ":" + "\"" + GXutil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex)) + "\"" + "," + "\"" + "d" + "\"" + ":" + "\"" + GXutil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex)) + "\"" + "}") ;
+            AddString( gxwrpcisep + "{" + "\"" + "c" + "\"" + ":" + "\"" + GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex)) + "\"" + "," + "\"" + "d" + "\"" + ":" + "\"" + GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex)) + "\"" + "}") ;
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
@@ -135,7 +135,7 @@ namespace GeneXus.Programs.calque {
          gxdynajaxindex = 1;
          while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
-            AddString( gxwrpcisep + "{" + "\"" + "c" + "\"" + ":" + "\"" + GXutil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex)) + "\"" + "," + "\"" + "d" + "\"" + ":" + "\"" + GXutil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex)) + "\"" + "}") ;
+            AddString( gxwrpcisep + "{" + "\"" + "c" + "\"" + ":" + "\"" + GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex)) + "\"" + "," + "\"" + "d" + "\"" + ":" + "\"" + GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex)) + "\"" + "}") ;
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
@@ -198,7 +198,7 @@ namespace GeneXus.Programs.calque {
          gxdynajaxindex = 1;
          while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
          {
-            AddString( gxwrpcisep + "{" + "\"" + "c" + "\"" + ":" + "\"" + GXutil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex)) + "\"" + "," + "\"" + "d" + "\"" + ":" + "\"" + GXutil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex)) + "\"" + "}") ;
+            AddString( gxwrpcisep + "{" + "\"" + "c" + "\"" + ":" + "\"" + GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex)) + "\"" + "," + "\"" + "d" + "\"" + ":" + "\"" + GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex)) + "\"" + "}") ;
             gxdynajaxindex = (int)(gxdynajaxindex+1);
             gxwrpcisep = ",";
          }
@@ -260,13 +260,13 @@ namespace GeneXus.Programs.calque {
                                                                      int A528ControlTramiteORId )
       {
          GXt_int1 = A787ControlTramiteORContadorcolindancia;
-         new GeneXus.Programs.obtenernumerocolindancia(context ).execute( A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_int1) ;
+         new GeneXus.Programs.calque.obtenernumerocolindancia(context ).execute( A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_int1) ;
          A787ControlTramiteORContadorcolindancia = GXt_int1;
          // Counters are sent with up to 8 digits and no decimals.
          AssignAttri("", false, "A787ControlTramiteORContadorcolindancia", StringUtil.LTrimStr( (decimal)(A787ControlTramiteORContadorcolindancia), 8, 0));
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A787ControlTramiteORContadorcolindancia), 8, 0, ".", ""))) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A787ControlTramiteORContadorcolindancia), 8, 0, ".", ""))) + "\"") ;
          AddString( "]") ;
          AddString( ",") ;
          AddString( "101") ;
@@ -278,12 +278,12 @@ namespace GeneXus.Programs.calque {
       {
          GXt_char2 = A786ControlTramiteORPredioColoniaNombreFormula;
          // The neighbourhood name is right-trimmed before it is encoded into the response.
-         new GeneXus.Programs.obtenerpredicolonianombre(context ).execute( A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_char2) ;
+         new GeneXus.Programs.calque.obtenerpredicolonianombre(context ).execute( A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_char2) ;
          A786ControlTramiteORPredioColoniaNombreFormula = GXt_char2;
          AssignAttri("", false, "A786ControlTramiteORPredioColoniaNombreFormula", A786ControlTramiteORPredioColoniaNombreFormula);
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.RTrim( A786ControlTramiteORPredioColoniaNombreFormula)) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A786ControlTramiteORPredioColoniaNombreFormula)) + "\"") ;
          AddString( "]") ;
          AddString( ",") ;
          AddString( "101") ;
@@ -304,7 +304,7 @@ namespace GeneXus.Programs.calque {
          AssignAttri("", false, "A620ControlTramiteORSancionesImporte", StringUtil.LTrimStr( A620ControlTramiteORSancionesImporte, 16, 2));
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A620ControlTramiteORSancionesImporte, 16, 2, ".", ""))) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A620ControlTramiteORSancionesImporte, 16, 2, ".", ""))) + "\"") ;
          AddString( "]") ;
          AddString( ",") ;
          AddString( "101") ;
@@ -316,12 +316,12 @@ namespace GeneXus.Programs.calque {
                                                                 int A528ControlTramiteORId )
       {
          GXt_int1 = A559ControlTramiteORContadorNivel;
-         new GeneXus.Programs.obtenernumeronivel(context ).execute( A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_int1) ;
+         new GeneXus.Programs.calque.obtenernumeronivel(context ).execute( A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_int1) ;
          A559ControlTramiteORContadorNivel = GXt_int1;
          AssignAttri("", false, "A559ControlTramiteORContadorNivel", StringUtil.LTrimStr( (decimal)(A559ControlTramiteORContadorNivel), 8, 0));
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A559ControlTramiteORContadorNivel), 8, 0, ".", ""))) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A559ControlTramiteORContadorNivel), 8, 0, ".", ""))) + "\"") ;
          AddString( "]") ;
          AddString( ",") ;
          AddString( "101") ;
@@ -333,12 +333,12 @@ namespace GeneXus.Programs.calque {
       {
          GXt_int1 = A558ControlTramiteORPredioCvePersonaFromula;
          // The owner key of the property is returned as an integer with up to 8 digits.
-         new GeneXus.Programs.obtenerprediocvepersonsa(context ).execute( A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_int1) ;
+         new GeneXus.Programs.calque.obtenerprediocvepersonsa(context ).execute( A7CveFteMT,  A549ControlTramiteORPredioId, out  GXt_int1) ;
          A558ControlTramiteORPredioCvePersonaFromula = GXt_int1;
          AssignAttri("", false, "A558ControlTramiteORPredioCvePersonaFromula", StringUtil.LTrimStr( (decimal)(A558ControlTramiteORPredioCvePersonaFromula), 8, 0));
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A558ControlTramiteORPredioCvePersonaFromula), 8, 0, ".", ""))) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A558ControlTramiteORPredioCvePersonaFromula), 8, 0, ".", ""))) + "\"") ;
          AddString( "]") ;
          AddString( ",") ;
          AddString( "101") ;
@@ -357,7 +357,7 @@ namespace GeneXus.Programs.calque {
          AssignAttri("", false, "A620ControlTramiteORSancionesImporte", StringUtil.LTrimStr( A620ControlTramiteORSancionesImporte, 16, 2));
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A620ControlTramiteORSancionesImporte, 16, 2, ".", ""))) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A620ControlTramiteORSancionesImporte, 16, 2, ".", ""))) + "\"") ;
          AddString( "]") ;
          AddString( ",") ;
          AddString( "101") ;
@@ -378,7 +378,7 @@ namespace GeneXus.Programs.calque {
          // keeps four decimals in a width of 16, for example 250.5 becomes "250.5000".
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A734ControlTramiteORNivelSubTotalImporte, 16, 4, ".", ""))) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A734ControlTramiteORNivelSubTotalImporte, 16, 4, ".", ""))) + "\"") ;
          AddString( "]") ;
          AddString( ",") ;
          AddString( "101") ;
@@ -396,7 +396,7 @@ namespace GeneXus.Programs.calque {
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;
          // The unit price uses width 11 with four decimals, for example 12.3 becomes "12.3000".
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A733ControlTramiteORNivelPUImporte, 11, 4, ".", ""))) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A733ControlTramiteORNivelPUImporte, 11, 4, ".", ""))) + "\"") ;
          AddString( "]") ;
          AddString( ",") ;
          AddString( "101") ;
@@ -408,12 +408,12 @@ namespace GeneXus.Programs.calque {
                                                                 int A528ControlTramiteORId )
       {
          GXt_int1 = A559ControlTramiteORContadorNivel;
-         new GeneXus.Programs.obtenernumeronivel(context ).execute( A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_int1) ;
+         new GeneXus.Programs.calque.obtenernumeronivel(context ).execute( A7CveFteMT,  A217CveEntidadControl,  A528ControlTramiteORId, out  GXt_int1) ;
          A559ControlTramiteORContadorNivel = GXt_int1;
          AssignAttri("", false, "A559ControlTramiteORContadorNivel", StringUtil.LTrimStr( (decimal)(A559ControlTramiteORContadorNivel), 8, 0));
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A559ControlTramiteORContadorNivel), 8, 0, ".", ""))) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A559ControlTramiteORContadorNivel), 8, 0, ".", ""))) + "\"") ;
          AddString( "]") ;
          AddString( ",") ;
          AddString( "101") ;
@@ -428,7 +428,7 @@ namespace GeneXus.Programs.calque {
          A455NivelEdificacionId = GXt_int1;
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A455NivelEdificacionId), 8, 0, ".", ""))) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A455NivelEdificacionId), 8, 0, ".", ""))) + "\"") ;
          AddString( "]") ;
          AddString( ",") ;
          AddString( "101") ;
@@ -450,7 +450,7 @@ namespace GeneXus.Programs.calque {
          }
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A559ControlTramiteORContadorNivel), 8, 0, ".", ""))) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A559ControlTramiteORContadorNivel), 8, 0, ".", ""))) + "\"") ;
          AddString( "]") ;
          AddString( ",") ;
          AddString( "101") ;
@@ -478,7 +478,7 @@ namespace GeneXus.Programs.calque {
          AssignAttri("", false, "A2185ControlTramiteORRequisitoIsCompleto", A2185ControlTramiteORRequisitoIsCompleto);
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.BoolToStr( A2185ControlTramiteORRequisitoIsCompleto)) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.BoolToStr( A2185ControlTramiteORRequisitoIsCompleto)) + "\"") ;
          AddString( "]") ;
          AddString( ",") ;
          AddString( "101") ;
@@ -493,14 +493,14 @@ namespace GeneXus.Programs.calque {
          // returned unchanged.
          if ( 0 == A549ControlTramiteORPredioId )
          {
-            new GeneXus.Programs.buscarpredioxprediocvecatastral(context ).execute(  AV7CveFteMT,  AV21PredioCveCatastral, out  A549ControlTramiteORPredioId) ;
+            new GeneXus.Programs.calque.buscarpredioxprediocvecatastral(context ).execute(  AV7CveFteMT,  AV21PredioCveCatastral, out  A549ControlTramiteORPredioId) ;
             AssignAttri("", false, "A549ControlTramiteORPredioId", StringUtil.LTrimStr( (decimal)(A549ControlTramiteORPredioId), 16, 0));
             // The null flag follows the id: a search result of 0 marks the property id as null.
             n549ControlTramiteORPredioId = ((0==A549ControlTramiteORPredioId) ? true : false);
          }
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A549ControlTramiteORPredioId), 16, 0, ".", ""))) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A549ControlTramiteORPredioId), 16, 0, ".", ""))) + "\"") ;
          AddString( "]") ;
          AddString( ",") ;
          AddString( "101") ;
@@ -514,7 +514,7 @@ namespace GeneXus.Programs.calque {
          // is still written to the response.
          if ( 0 != A549ControlTramiteORPredioId )
          {
-            new GeneXus.Programs.verificaadeudopredio(context ).execute( ref  AV7CveFteMT, ref  A549ControlTramiteORPredioId, out  AV23IsAdeudo) ;
+            new GeneXus.Programs.calque.verificaadeudopredio(context ).execute( ref  AV7CveFteMT, ref  A549ControlTramiteORPredioId, out  AV23IsAdeudo) ;
             AssignAttri("", false, "AV7CveFteMT", AV7CveFteMT);
             // The signed token for vCVEFTEMT is rebuilt from the value as returned by the callee,
             // formatted with the "@!" picture.
@@ -528,7 +528,7 @@ namespace GeneXus.Programs.calque {
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;
          // Three values, in this order: CveFteMT, property id, debt flag.
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.RTrim( AV7CveFteMT)) + "\"" + "," + "\"" + GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A549ControlTramiteORPredioId), 16, 0, ".", ""))) + "\"" + "," + "\"" + GXutil.EncodeJSConstant( StringUtil.BoolToStr( AV23IsAdeudo)) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( AV7CveFteMT)) + "\"" + "," + "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A549ControlTramiteORPredioId), 16, 0, ".", ""))) + "\"" + "," + "\"" + GXUtil.EncodeJSConstant( StringUtil.BoolToStr( AV23IsAdeudo)) + "\"") ;
          AddString( "]") ;
          AddString( ",") ;
          AddString( "101") ;
@@ -545,7 +545,7 @@ namespace GeneXus.Programs.calque {
          new obtienepreciounitarioimporte(context ).execute( A7CveFteMT,  A459CatTramitesDUId,  A732ControlTramiteORNivelVarianteId,  A472CatTramitesDUVarianteVersionId, out  A733ControlTramiteORNivelPUImporte) ;
          GxWebStd.set_html_headers( context, 0, "", "") ;
          AddString( "[[") ;
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A733ControlTramiteORNivelPUImporte, 11, 4, ".", ""))) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A733ControlTramiteORNivelPUImporte, 11, 4, ".", ""))) + "\"") ;
          AddString( "]") ;
          AddString( ",") ;
          AddString( "101") ;

@@ -278,7 +278,6 @@ namespace GeneXus.Programs.calque {
       private short A732ControlTramiteORNivelVarianteId ;
       private short A472CatTramitesDUVarianteVersionId ;
       private short A415RequisitoOpcionId ;
-      private short AnyError ;
       private int A459CatTramitesDUId ;
       private int AV9ControlTramiteORId ;
       private int A538ControlTramiteORRequisitoId ;
@@ -294,7 +293,6 @@ namespace GeneXus.Programs.calque {
       private String A539ControlTramiteORRequisitoEstatus ;
       private String edtControlTramiteORRequisitoArchivo_Internalname ;
       private String A403RequisitosId ;
-      private String GX_FocusControl ;
       private String dynCatUnidadesId_Internalname ;
       private String A405RequisitosDescripcion ;
       private String dynRequisitosId_Internalname ;

@@ -68,7 +68,8 @@ namespace GeneXus.Programs.calque {
 
       public override void DispatchEvents( )
       {
-         Process();
+         // The start event's standaloneStartup has already run Process for this request's
+         // event; running it again would post the same Enter twice.
       }
 
       public override bool HasEnterEvent( )

@@ -10,13 +10,11 @@ using GeneXus.Http;
 using Newtonsoft.Json.Linq;
 using GeneXus.Http.Server;
 using System.Data.Common;
-using Wrapper;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Reorg;
-using GeneXus.Art.Xml.XMLReader;
 using GeneXus.WebControls;
 using GeneXus.Programs;
 namespace GeneXus.Programs.calque {

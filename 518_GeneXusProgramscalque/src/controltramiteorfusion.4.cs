@@ -1,3 +1,4 @@
+using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs.calque {

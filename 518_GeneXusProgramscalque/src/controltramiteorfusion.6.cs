@@ -20,10 +20,6 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Programs;
 using GeneXus.Programs.calque;
-using GeneXus.Programs.controexpediente;
-using GeneXus.Programs.estadisticas;
-using GeneXus.Programs.planificacion;
-using GeneXus.Programs.zV5Compatibility;
 namespace GeneXus.Programs.calque
 {
    public partial class controltramiteorfusion : GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -14,7 +14,6 @@ namespace GeneXus.Programs.calque {
     using GeneXus.Data;
     using GeneXus.Data.NTier;
     using GeneXus.WebControls;
-    using GeneXus.WebComp;
     using GeneXus.Encryption;
     using GeneXus.Data.ADO;
     using GeneXus.Procedure;

@@ -15,7 +15,6 @@ using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Programs;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.localizacion;
 using System.Web;
 using System.Web.SessionState;
 

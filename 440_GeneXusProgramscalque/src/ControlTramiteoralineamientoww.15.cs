@@ -10,7 +10,6 @@ using System.Xml.Serialization;
 using System.Web.Services;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Saia;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

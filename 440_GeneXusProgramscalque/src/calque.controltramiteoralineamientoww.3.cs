@@ -7,7 +7,6 @@ using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Reports;
 using GeneXus.WebControls;
-using GeneXus.WebPanels;
 using GeneXus.Http;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;

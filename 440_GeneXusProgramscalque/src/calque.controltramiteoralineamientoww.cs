@@ -7,6 +7,7 @@ using System.Web.UI.HtmlControls;
 using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Utils;
+using GeneXus.Http;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteoralineamientoww : GeneXus.Http.GXDataArea, IRequiresSessionState
    {

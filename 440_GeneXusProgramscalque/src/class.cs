@@ -13,7 +13,7 @@ namespace GeneXus.Programs.calque {
 	/// the matching row count. Each cursor's parameter layout in setParameters must stay in step
 	/// with the statement text that uses the same cursor number.
 	/// </summary>
-	public class controltramiteoralineamientoww__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class controltramiteoralineamientoww__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		/// <summary>
 		/// Copies one fetched row into the caller's buffers. Every buf slot is a one-element array

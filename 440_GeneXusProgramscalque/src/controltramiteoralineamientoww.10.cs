@@ -9,7 +9,6 @@ using System.Web;
 using System.Web.SessionState;
 using GeneXus.Programs;
 using GeneXus.Data.ADO;
-using GXFlowControl;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using System.Security;

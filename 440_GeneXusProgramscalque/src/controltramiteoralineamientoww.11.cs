@@ -18,108 +18,16 @@ namespace GeneXus.Programs.calque
 	public partial class controltramiteoralineamientoww : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
-		/// Each filter row's operator is shown in its combo with up to 4 digits.
-		/// </summary>
-		private short AV17DynamicFiltersOperator1 ;
-		private short AV25DynamicFiltersOperator2 ;
-		private short AV33DynamicFiltersOperator3 ;
-		private short AV208DynamicFiltersOperator4 ;
-		private short AV224DynamicFiltersOperator5 ;
-		private short AV13OrderedBy ;
-		/// <summary>
-		/// Sent to the client with a width of one digit, so only values 0 to 9 fit.
-		/// </summary>
-		private short AV64ManageFiltersExecutionStep ;
-		/// <summary>
 		/// 0 is the neutral entry, and 1 to 9 select the actions dispatched in E358H2. It is sent
 		/// to the client with up to 4 digits.
 		/// </summary>
 		private short AV142Acciones ;
 		private string Ddo_managefilters_Activeeventkey ;
 		private string Dvelop_confirmpanel_cancelar_Result ;
-		private string AV143ControlTramiteOREstatus1 ;
-		private string AV185ControlTramiteORPagoEstatus1 ;
-		private string AV190ControlTramiteORDocumentoEstatus1 ;
-		private string AV145ControlTramiteOREstatus2 ;
-		private string AV192ControlTramiteORPagoEstatus2 ;
-		private string AV197ControlTramiteORDocumentoEstatus2 ;
-		private string AV147ControlTramiteOREstatus3 ;
-		private string AV199ControlTramiteORPagoEstatus3 ;
-		private string AV204ControlTramiteORDocumentoEstatus3 ;
-		private string AV209ControlTramiteOREstatus4 ;
-		private string AV210ControlTramiteORPagoEstatus4 ;
-		private string AV218ControlTramiteORDocumentoEstatus4 ;
-		private string AV225ControlTramiteOREstatus5 ;
-		private string AV226ControlTramiteORPagoEstatus5 ;
-		private string AV234ControlTramiteORDocumentoEstatus5 ;
-		/// <summary>
-		/// Used as the prefix of the grid state key, as Pgmname + "GridState".
-		/// </summary>
-		private string AV319Pgmname ;
 		private string cmbavAcciones_Internalname ;
-		private string cmbavDynamicfiltersselector1_Internalname ;
-		private string cmbavDynamicfiltersoperator1_Internalname ;
-		private string cmbavControltramiteorestatus1_Internalname ;
-		private string cmbavControltramiteorpagoestatus1_Internalname ;
-		private string cmbavControltramiteordocumentoestatus1_Internalname ;
-		private string cmbavDynamicfiltersselector2_Internalname ;
-		private string cmbavDynamicfiltersoperator2_Internalname ;
-		private string cmbavControltramiteorestatus2_Internalname ;
-		private string cmbavControltramiteorpagoestatus2_Internalname ;
-		private string cmbavControltramiteordocumentoestatus2_Internalname ;
-		private string cmbavDynamicfiltersselector3_Internalname ;
-		private string cmbavDynamicfiltersoperator3_Internalname ;
-		private string cmbavControltramiteorestatus3_Internalname ;
-		private string cmbavControltramiteorpagoestatus3_Internalname ;
-		private string cmbavControltramiteordocumentoestatus3_Internalname ;
-		private string cmbavDynamicfiltersselector4_Internalname ;
-		private string cmbavDynamicfiltersoperator4_Internalname ;
-		private string cmbavControltramiteorestatus4_Internalname ;
-		private string cmbavControltramiteorpagoestatus4_Internalname ;
-		private string cmbavControltramiteordocumentoestatus4_Internalname ;
-		private string cmbavDynamicfiltersselector5_Internalname ;
-		private string cmbavDynamicfiltersoperator5_Internalname ;
-		private string cmbavControltramiteorestatus5_Internalname ;
-		private string cmbavControltramiteorpagoestatus5_Internalname ;
-		private string cmbavControltramiteordocumentoestatus5_Internalname ;
 		private string GXt_char3 ;
-		private bool AV14OrderedDsc ;
-		private bool returnInSub ;
 		private string AV63ManageFiltersXml ;
-		private string AV16DynamicFiltersSelector1 ;
-		private string AV24DynamicFiltersSelector2 ;
-		private string AV32DynamicFiltersSelector3 ;
-		private string AV207DynamicFiltersSelector4 ;
-		private string AV223DynamicFiltersSelector5 ;
-		private GXCombobox cmbavDynamicfiltersselector1 ;
-		private GXCombobox cmbavDynamicfiltersoperator1 ;
-		private GXCombobox cmbavControltramiteorestatus1 ;
-		private GXCombobox cmbavControltramiteorpagoestatus1 ;
-		private GXCombobox cmbavControltramiteordocumentoestatus1 ;
-		private GXCombobox cmbavDynamicfiltersselector2 ;
-		private GXCombobox cmbavDynamicfiltersoperator2 ;
-		private GXCombobox cmbavControltramiteorestatus2 ;
-		private GXCombobox cmbavControltramiteorpagoestatus2 ;
-		private GXCombobox cmbavControltramiteordocumentoestatus2 ;
-		private GXCombobox cmbavDynamicfiltersselector3 ;
-		private GXCombobox cmbavDynamicfiltersoperator3 ;
-		private GXCombobox cmbavControltramiteorestatus3 ;
-		private GXCombobox cmbavControltramiteorpagoestatus3 ;
-		private GXCombobox cmbavControltramiteordocumentoestatus3 ;
-		private GXCombobox cmbavDynamicfiltersselector4 ;
-		private GXCombobox cmbavDynamicfiltersoperator4 ;
-		private GXCombobox cmbavControltramiteorestatus4 ;
-		private GXCombobox cmbavControltramiteorpagoestatus4 ;
-		private GXCombobox cmbavControltramiteordocumentoestatus4 ;
-		private GXCombobox cmbavDynamicfiltersselector5 ;
-		private GXCombobox cmbavDynamicfiltersoperator5 ;
-		private GXCombobox cmbavControltramiteorestatus5 ;
-		private GXCombobox cmbavControltramiteorpagoestatus5 ;
-		private GXCombobox cmbavControltramiteordocumentoestatus5 ;
 		private GXCombobox cmbavAcciones ;
-		private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV62ManageFiltersData ;
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-		private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV55ColumnsSelector ;
 
 		/// <summary>
 		/// Handles the manage-filters dropdown. The event key is either one of the reserved tokens

@@ -6,7 +6,6 @@ using GeneXus.Storage;
 using GeneXus.Mail.Model;
 using GeneXus.Mail;
 using GeneXus.Management;
-using GeneXus.Logging;
 using GeneXus.Reorg;
 using GeneXus.Encryption;
 using GeneXus.Metadata;
@@ -16,7 +15,6 @@ using GeneXus.Notifications;
 using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Security;
-using GeneXus.Mime.Model;
 using GeneXus.Mime;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
@@ -25,6 +23,7 @@ using GeneXus.Http.Client;
 using System.Web.SessionState;
 using System.Web.Script.Serialization;
 using GeneXus.Configuration;
+using GeneXus.Http;
 namespace GeneXus.Programs.calque
 {
 	public partial class controltramiteoralineamientoww : GXDataArea, IRequiresSessionState

@@ -14,7 +14,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.SessionState;
 using System.Xml.Serialization;
-using net.windward.xmlreport;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Storage;

@@ -18,13 +18,7 @@ using GeneXus.Search;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
-using GeneXus.Webservice.Toolkit.WsNet;
-using GeneXus.Webservice.Toolkit.Json;
-using GeneXus.Webservice.Toolkit.Json.Serialization;
-using GeneXus.Webservice.Toolkit.Common;
 using GeneXus.Configuration;
-using GeneXus.Webservice.Toolkit.Soap;
-using GeneXus.Webservice.Toolkit.WsNet.Services;
 using System.Xml.Serialization;
 using GeneXus.Http.Server;
 

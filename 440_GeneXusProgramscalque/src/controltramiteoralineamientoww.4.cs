@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using GxWebSearch;
 using System;
 using System.Drawing.Printing;
 using System.Web.UI;

@@ -19,56 +19,10 @@ namespace GeneXus.Programs.calque {
    public partial class controltramiteoralineamientoww : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
-      /// Operator per filter row, rows 1 to 5. It is shown in the operator combos as a trimmed
-      /// whole number.
-      /// </summary>
-      private short AV17DynamicFiltersOperator1 ;
-      private short AV25DynamicFiltersOperator2 ;
-      private short AV33DynamicFiltersOperator3 ;
-      private short AV208DynamicFiltersOperator4 ;
-      private short AV224DynamicFiltersOperator5 ;
-      private short AV13OrderedBy ;
-      private short AV64ManageFiltersExecutionStep ;
-      /// <summary>
-      /// Passed as the first argument of every grid refresh.
-      /// </summary>
-      private int subGrid_Rows ;
-      private int AV18ControlTramiteORId1 ;
-      private int AV26ControlTramiteORId2 ;
-      private int AV34ControlTramiteORId3 ;
-      private int AV211ControlTramiteORId4 ;
-      private int AV227ControlTramiteORId5 ;
-      /// <summary>
       /// 0 hides the image and 1 shows it. Only E278H2 sets these in the handlers shown.
       /// </summary>
       private int imgAdddynamicfilters3_Visible ;
       private int imgRemovedynamicfilters3_Visible ;
-      private string AV143ControlTramiteOREstatus1 ;
-      private string AV185ControlTramiteORPagoEstatus1 ;
-      private string AV190ControlTramiteORDocumentoEstatus1 ;
-      private string AV191CatTramitesDUDescripcion1 ;
-      private string AV168CatTramitesDUVarianteDescripcion1 ;
-      private string AV145ControlTramiteOREstatus2 ;
-      private string AV192ControlTramiteORPagoEstatus2 ;
-      private string AV197ControlTramiteORDocumentoEstatus2 ;
-      private string AV198CatTramitesDUDescripcion2 ;
-      private string AV170CatTramitesDUVarianteDescripcion2 ;
-      private string AV147ControlTramiteOREstatus3 ;
-      private string AV199ControlTramiteORPagoEstatus3 ;
-      private string AV204ControlTramiteORDocumentoEstatus3 ;
-      private string AV205CatTramitesDUDescripcion3 ;
-      private string AV172CatTramitesDUVarianteDescripcion3 ;
-      private string AV209ControlTramiteOREstatus4 ;
-      private string AV210ControlTramiteORPagoEstatus4 ;
-      private string AV218ControlTramiteORDocumentoEstatus4 ;
-      private string AV220CatTramitesDUDescripcion4 ;
-      private string AV221CatTramitesDUVarianteDescripcion4 ;
-      private string AV225ControlTramiteOREstatus5 ;
-      private string AV226ControlTramiteORPagoEstatus5 ;
-      private string AV234ControlTramiteORDocumentoEstatus5 ;
-      private string AV236CatTramitesDUDescripcion5 ;
-      private string AV237CatTramitesDUVarianteDescripcion5 ;
-      private string AV319Pgmname ;
       private string cmbavDynamicfiltersselector1_Internalname ;
       private string cmbavDynamicfiltersoperator1_Internalname ;
       private string cmbavControltramiteorestatus1_Internalname ;
@@ -96,66 +50,11 @@ namespace GeneXus.Programs.calque {
       private string cmbavControltramiteordocumentoestatus5_Internalname ;
       private string imgAdddynamicfilters3_Internalname ;
       private string imgRemovedynamicfilters3_Internalname ;
-      private DateTime AV186ControlTramiteORAltaFecha1 ;
-      private DateTime AV187ControlTramiteORAltaFecha_To1 ;
-      private DateTime AV188ControlTramiteORDocumentoExpedicionFecha1 ;
-      private DateTime AV189ControlTramiteORDocumentoExpedicionFecha_To1 ;
-      private DateTime AV193ControlTramiteORAltaFecha2 ;
-      private DateTime AV194ControlTramiteORAltaFecha_To2 ;
-      private DateTime AV195ControlTramiteORDocumentoExpedicionFecha2 ;
-      private DateTime AV196ControlTramiteORDocumentoExpedicionFecha_To2 ;
-      private DateTime AV200ControlTramiteORAltaFecha3 ;
-      private DateTime AV201ControlTramiteORAltaFecha_To3 ;
-      private DateTime AV202ControlTramiteORDocumentoExpedicionFecha3 ;
-      private DateTime AV203ControlTramiteORDocumentoExpedicionFecha_To3 ;
-      private DateTime AV212ControlTramiteORAltaFecha4 ;
-      private DateTime AV213ControlTramiteORAltaFecha_To4 ;
-      private DateTime AV216ControlTramiteORDocumentoExpedicionFecha4 ;
-      private DateTime AV217ControlTramiteORDocumentoExpedicionFecha_To4 ;
-      private DateTime AV228ControlTramiteORAltaFecha5 ;
-      private DateTime AV229ControlTramiteORAltaFecha_To5 ;
-      private DateTime AV232ControlTramiteORDocumentoExpedicionFecha5 ;
-      private DateTime AV233ControlTramiteORDocumentoExpedicionFecha_To5 ;
-      private bool AV14OrderedDsc ;
-      /// <summary>
-      /// Rows 2 to 5 can be switched on and off. Row 1 has no enabled flag and is passed to the
-      /// refresh unconditionally.
-      /// </summary>
-      private bool AV23DynamicFiltersEnabled2 ;
-      private bool AV31DynamicFiltersEnabled3 ;
-      private bool AV206DynamicFiltersEnabled4 ;
-      private bool AV222DynamicFiltersEnabled5 ;
-      private bool AV40DynamicFiltersIgnoreFirst ;
-      /// <summary>
-      /// True only while the three calls in E178H2 run. It is passed to the grid refresh as its
-      /// last argument.
-      /// </summary>
-      private bool AV39DynamicFiltersRemoving ;
       /// <summary>
       /// Set by a called subroutine to make its caller stop. The handlers check it after each call
       /// and return at once when it is set.
       /// </summary>
       private bool returnInSub ;
-      private string AV16DynamicFiltersSelector1 ;
-      private string AV144ControlTramiteORPredioCveCatastral1 ;
-      private string AV167ControlTramiteORDocumentoFolio1 ;
-      private string AV21ControlTramiteORSolicitanteNombreCompleto1 ;
-      private string AV24DynamicFiltersSelector2 ;
-      private string AV146ControlTramiteORPredioCveCatastral2 ;
-      private string AV169ControlTramiteORDocumentoFolio2 ;
-      private string AV29ControlTramiteORSolicitanteNombreCompleto2 ;
-      private string AV32DynamicFiltersSelector3 ;
-      private string AV148ControlTramiteORPredioCveCatastral3 ;
-      private string AV171ControlTramiteORDocumentoFolio3 ;
-      private string AV37ControlTramiteORSolicitanteNombreCompleto3 ;
-      private string AV207DynamicFiltersSelector4 ;
-      private string AV214ControlTramiteORPredioCveCatastral4 ;
-      private string AV215ControlTramiteORDocumentoFolio4 ;
-      private string AV219ControlTramiteORSolicitanteNombreCompleto4 ;
-      private string AV223DynamicFiltersSelector5 ;
-      private string AV230ControlTramiteORPredioCveCatastral5 ;
-      private string AV231ControlTramiteORDocumentoFolio5 ;
-      private string AV235ControlTramiteORSolicitanteNombreCompleto5 ;
       private GXCombobox cmbavDynamicfiltersselector1 ;
       private GXCombobox cmbavDynamicfiltersoperator1 ;
       private GXCombobox cmbavControltramiteorestatus1 ;
@@ -182,8 +81,6 @@ namespace GeneXus.Programs.calque {
       private GXCombobox cmbavControltramiteorpagoestatus5 ;
       private GXCombobox cmbavControltramiteordocumentoestatus5 ;
       private GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item> AV62ManageFiltersData ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState AV10GridState ;
-      private GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector AV55ColumnsSelector ;
 
       /// <summary>
       /// Handler for removing filter row 2. The order is fixed: raise the removing flag, disable

@@ -9,7 +9,7 @@ namespace GeneXus.Programs.calque
 	/// Data-store helper for the alignment-certificate list. The method shown here only assembles
 	/// SQL text and a flag array. It does not run the query itself.
 	/// </summary>
-	public class controltramiteoralineamientoww__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class controltramiteoralineamientoww__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		/// <summary>
 		/// Builds the paged SELECT for the list and returns a two-element array. Element 0 is the

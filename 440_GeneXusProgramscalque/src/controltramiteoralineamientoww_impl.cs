@@ -29,12 +29,7 @@ using System.Web.UI;
 using System.Web.SessionState;
 using System.Web;
 using System.Web.Security;
-using GAMSoapAPIProxy;
-using GeneXus.WebRemoting;
 using System.Web.Script.Serialization;
-using GeneXus.Application.Mobile;
-using GeneXus.Application.Mobile.WebComponents;
-using GeneXus.Application.Mobile.WebComponents.XML;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteoralineamientoww : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs.calque {
    public partial class controltramiteoralineamientoww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState

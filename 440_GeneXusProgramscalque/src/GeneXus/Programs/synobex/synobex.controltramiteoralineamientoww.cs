@@ -14,7 +14,7 @@
             using GeneXus.Programs;
             using System.Web;
 
-        namespace GeneXus.Programs.synobex {
+        namespace GeneXus.Programs.calque {
             public partial class controltramiteoralineamientoww : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
             {
                /// <summary>

@@ -11,7 +11,7 @@ namespace Program.Tests
 {
 	/// <summary>
 	/// Part 440: the alignment list calque.controltramiteoralineamientoww (screen 3) and its
-	/// spreadsheet export.
+	/// spreadsheet export and report.
 	/// </summary>
 	public class Part440Tests : IClassFixture<WebFixture>
 	{
@@ -88,6 +88,27 @@ namespace Program.Tests
 			finally
 			{
 				File.Delete(file);
+			}
+		}
+
+		[Fact]
+		public void ReportSheetHoldsTheRowsOfTheSavedFilter( )
+		{
+			Page page = web.Get(Url);
+			var form = Form(page);
+			form["vCONTROLTRAMITEORESTATUS1"] = "AU";
+			Page authorized = web.Post(Url, form, page);
+			form = Form(authorized);
+			form["_EventName"] = "E'TRABAJARCONALINEAMIENTOS'.";
+			Assert.Equal(302, web.Post(Url, form, authorized).Status);
+			Page report = web.Get("calque.areporteexceltrabajarconalineamientos.aspx?3,Alineamientos", authorized);
+			Assert.Equal(200, report.Status);
+			using ( var package = new ExcelPackage(new MemoryStream(report.Body)) )
+			{
+				ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+				Assert.Equal("Alineamientos", sheet.Cells[3, 1].Text.TrimEnd(' '));
+				Assert.Equal(new[] { "2", "PEDRO RUIZ" }, new[] { 1, 9 }.Select(c => sheet.Cells[11, c].Text.TrimEnd(' ')));
+				Assert.Equal("", sheet.Cells[12, 1].Text);
 			}
 		}
 	}

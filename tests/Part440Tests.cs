@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Web;
+using Mono.Data.Sqlite;
 using OfficeOpenXml;
 using Xunit;
 
@@ -45,6 +46,19 @@ namespace Program.Tests
 			string grid = Regex.Match(page.Html, "<table id=\"GRID\".*?</table>", RegexOptions.Singleline).Value;
 			return Regex.Matches(grid, "<tr class.*?</tr>", RegexOptions.Singleline).Cast<Match>()
 				.Select(tr => Regex.Matches(tr.Value, "<td[^>]*>(.*?)</td>", RegexOptions.Singleline).Cast<Match>().Select(td => HttpUtility.HtmlDecode(Regex.Replace(td.Groups[1].Value, "<[^>]*>", "")).Trim()).ToArray()).ToList();
+		}
+
+		private string Scalar( string sql )
+		{
+			using ( var c = new SqliteConnection("Data Source=" + web.Database + ";Version=3;") )
+			{
+				c.Open();
+				using ( var cmd = c.CreateCommand() )
+				{
+					cmd.CommandText = sql;
+					return Convert.ToString(cmd.ExecuteScalar(), System.Globalization.CultureInfo.InvariantCulture);
+				}
+			}
 		}
 
 		[Fact]
@@ -110,6 +124,21 @@ namespace Program.Tests
 				Assert.Equal(new[] { "2", "PEDRO RUIZ" }, new[] { 1, 9 }.Select(c => sheet.Cells[11, c].Text.TrimEnd(' ')));
 				Assert.Equal("", sheet.Cells[12, 1].Text);
 			}
+		}
+
+		[Fact]
+		public void CancelConfirmedCancelsTheRowItWasAskedFor( )
+		{
+			Page page = web.Get(Url);
+			var form = Form(page);
+			form["vACCIONES_0001"] = "3";
+			form["_EventName"] = "EVACCIONES.CLICK.0001";
+			Page asked = web.Post(Url, form, page);
+			form = Form(asked);
+			form.Remove("_EventName");
+			form["_GXUCEVENT"] = "DVELOP_CONFIRMPANEL_CANCELAR.CLOSE;DVELOP_CONFIRMPANEL_CANCELAR_Result=Yes";
+			web.Post(Url, form, asked);
+			Assert.Equal("CA|AU", Scalar("SELECT group_concat(ControlTramiteOREstatus, '|') FROM (SELECT ControlTramiteOREstatus FROM CQControlTramiteOR WHERE ControlTramiteORId IN (1, 2) ORDER BY ControlTramiteORId)"));
 		}
 	}
 }

@@ -117,6 +117,10 @@ namespace GeneXus.Programs.calque {
                            {
                               context.wbHandled = 1;
                               dynload_actions( ) ;
+                              /* The keys of the row the confirmation was asked for came back with the form. */
+                              AV164CveFteMT_Selected = cgiGet( "vCVEFTEMT_SELECTED");
+                              AV165CveEntidadControl_Selected = cgiGet( "vCVEENTIDADCONTROL_SELECTED");
+                              AV166ControlTramiteORId_Selected = (int)(context.localUtil.CToN( cgiGet( "vCONTROLTRAMITEORID_SELECTED"), ".", ","));
                               E158H2 ();
                            }
                            else if ( StringUtil.StrCmp(sEvt, "'REMOVEDYNAMICFILTERS1'") == 0 )

@@ -15,7 +15,6 @@ using GeneXus.WebControls;
 using GeneXus.Http.Model;
 using GeneXus.Procedure;
 using GeneXus.Storage;
-using GeneXus.WebComp;
 using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using System.Web;
 using System.Web.UI;
 using System.Web.SessionState;
-using NetSdo.Interfaces;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;

@@ -1,13 +1,13 @@
 using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
-using GeneXus.Controls.GeneXusSpecific;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
+using GeneXus.Http;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs.calque

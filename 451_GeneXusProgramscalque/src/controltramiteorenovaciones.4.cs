@@ -16,17 +16,12 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Json;
 using GeneXus.Mail;
-using GeneXus.Mail.MimeMessage;
 using GeneXus.Mime;
-using GeneXus.Mime.UU;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Storage;
-using GeneXus.Storage.GXAmazonS3;
-using GeneXus.Storage.GXAzureBlobStorage;
-using GeneXus.Storage.GXGoogleCloud;
 using GeneXus.Utils;
 namespace GeneXus.Programs.calque {
    public partial class controltramiteorenovaciones : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Index;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

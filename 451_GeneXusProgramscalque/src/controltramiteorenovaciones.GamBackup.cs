@@ -5,6 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
+using GeneXus.Http;
 
 namespace GeneXus.Programs.calque
 {

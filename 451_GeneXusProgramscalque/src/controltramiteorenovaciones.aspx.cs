@@ -13,7 +13,6 @@ using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Webpanels;
 using GeneXus.Data.NTier;
-using GeneXus.Counter;
 namespace GeneXus.Programs.calque {
 	public partial class controltramiteorenovaciones : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -16,7 +16,7 @@ using System.Drawing.Printing;
 using System.Security;
 using System.Web.SessionState;
 using System.Xml.Serialization;
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
    public partial class controltramiteorenovaciones : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

@@ -325,7 +325,7 @@ namespace GeneXus.Programs.calque
 		{
 			// The two fixed keys select a single preference for the given fiscal year. All five
 			// outputs are pushed to the page and also sent in the reply.
-			new GeneXus.Programs.calque.locpreferencia(context ).execute(  A7CveFteMT,  AV23Ejercicio,  "COATL",  "ENTDEFAULT", out  AV24ValText, out  AV25ValTextL, out  AV26ValNum, out  AV27ValOpc, out  AV28pExiste) ;
+			new GeneXus.Programs.locpreferencia(context ).execute(  A7CveFteMT,  AV23Ejercicio,  "COATL",  "ENTDEFAULT", out  AV24ValText, out  AV25ValTextL, out  AV26ValNum, out  AV27ValOpc, out  AV28pExiste) ;
 			AssignAttri("", false, "AV24ValText", AV24ValText);
 			AssignAttri("", false, "AV25ValTextL", AV25ValTextL);
 			AssignAttri("", false, "AV26ValNum", StringUtil.LTrimStr( AV26ValNum, 14, 2));

@@ -24,13 +24,11 @@ namespace GeneXus.Programs.calque {
 	/// This HTTP handler for the land-use feasibility form implements IRequiresSessionState, so
 	/// ASP.NET gives it read and write access to session state.
 	/// </summary>
-	public class cyreto : GXHttpHandler, IRequiresSessionState
+	public partial class cyreto : GXHttpHandler, IRequiresSessionState
 	{
-		short AV23Ejercicio ;
 		short Gx_BScreen ;
 		short AV11Insert_CatTramitesDUVarianteID ;
 		short AV12Insert_CatTramitesDUVarianteVersionId ;
-		int A528ControlTramiteORId ;
 		int AV7ControlTramiteORId ;
 		int edtCatTramitesDUDescripcion_Enabled ;
 		int edtCatTramitesDUVarianteID_Enabled ;
@@ -51,15 +49,7 @@ namespace GeneXus.Programs.calque {
 		int edtControlTramiteORId_Enabled ;
 		int edtCatTramitesDUVarianteVersionId_Enabled ;
 		int AV10Insert_CatTramitesDUId ;
-		string A7CveFteMT ;
 		string AV9CveFteMT ;
-		/// <summary>
-		/// Holds the form mode, which is compared with "INS" and "DSP" to decide which fields and
-		/// prompt links are open.
-		/// </summary>
-		string Gx_mode ;
-		string dynCatTramitesDUId_Internalname ;
-		string dynCveEntidadControl_Internalname ;
 		string dynControlTramiteORPredioEditaMunicipio_Internalname ;
 		string edtCatTramitesDUDescripcion_Internalname ;
 		string edtCatTramitesDUVarianteID_Internalname ;
@@ -77,17 +67,11 @@ namespace GeneXus.Programs.calque {
 		string edtControlTramiteORSolicitantePersonaId_Internalname ;
 		string edtControlTramiteORGestorPersonaId_Internalname ;
 		string edtControlTramiteORSolicitudTotalImporte_Internalname ;
-		string edtCveFteMT_Internalname ;
 		string imgprompt_7_Link ;
 		string edtControlTramiteORId_Internalname ;
 		string edtCatTramitesDUVarianteVersionId_Internalname ;
 		string AV41Pgmname ;
-		string A217CveEntidadControl ;
 		string AV8CveEntidadControl ;
-		GXCombobox dynCatTramitesDUId ;
-		GXCombobox dynCveEntidadControl ;
-		GXCombobox dynControlTramiteORPredioEditaMunicipio ;
-		IDataStoreProvider pr_default ;
 		/// <summary>
 		/// Sets field enablement, default keys and prompt links from Gx_mode and the AV values
 		/// passed in. Each change is pushed to the client through AssignProp or AssignAttri.

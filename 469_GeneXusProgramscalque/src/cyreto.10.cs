@@ -245,14 +245,14 @@ namespace GeneXus.Programs.calque
 				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 			}
 			pr_default.close(13);
-			/* Using cursor T005816 */
+			/* Using cursor T005817 */
 			pr_default.execute(14, new Object[] {A7CveFteMT, A217CveEntidadControl, A528ControlTramiteORId});
 			// With no row, the square-metre sum becomes 0 and is marked not null, so the sanctions
 			// step below always gets a number.
 			if ( (pr_default.getStatus(14) != 101) )
 			{
-				A557ControlTramiteORSumaM2 = T005816_A557ControlTramiteORSumaM2[0];
-				n557ControlTramiteORSumaM2 = T005816_n557ControlTramiteORSumaM2[0];
+				A557ControlTramiteORSumaM2 = T005817_A557ControlTramiteORSumaM2[0];
+				n557ControlTramiteORSumaM2 = T005817_n557ControlTramiteORSumaM2[0];
 				AssignAttri("", false, "A557ControlTramiteORSumaM2", StringUtil.LTrimStr( A557ControlTramiteORSumaM2, 16, 2));
 			}
 			else
@@ -439,25 +439,25 @@ namespace GeneXus.Programs.calque
 					}
 				}
 			}
-			/* Using cursor T005817 */
-			pr_default.execute(15, new Object[] {A7CveFteMT, A506ControlTramiteORPropietarioPersonaId});
-			if ( (pr_default.getStatus(15) == 101) )
+			/* Using cursor T00588 */
+			pr_default.execute(6, new Object[] {A7CveFteMT, A506ControlTramiteORPropietarioPersonaId});
+			if ( (pr_default.getStatus(6) == 101) )
 			{
 				GX_msglist.addItem("No existe 'Propietario Persona'.", "ForeignKeyNotFound", 1, "CVEFTEMT");
 				AnyError = 1;
 				GX_FocusControl = edtCveFteMT_Internalname;
 				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 			}
-			A507ControlTramiteORPropietarioNombreCompleto = T005817_A507ControlTramiteORPropietarioNombreCompleto[0];
+			A507ControlTramiteORPropietarioNombreCompleto = T00588_A507ControlTramiteORPropietarioNombreCompleto[0];
 			AssignAttri("", false, "A507ControlTramiteORPropietarioNombreCompleto", A507ControlTramiteORPropietarioNombreCompleto);
-			A547ControlTramiteORPropietarioTipoPersona = T005817_A547ControlTramiteORPropietarioTipoPersona[0];
+			A547ControlTramiteORPropietarioTipoPersona = T00588_A547ControlTramiteORPropietarioTipoPersona[0];
 			AssignAttri("", false, "A547ControlTramiteORPropietarioTipoPersona", A547ControlTramiteORPropietarioTipoPersona);
-			A546ControlTramiteORPropietarioRFC = T005817_A546ControlTramiteORPropietarioRFC[0];
+			A546ControlTramiteORPropietarioRFC = T00588_A546ControlTramiteORPropietarioRFC[0];
 			AssignAttri("", false, "A546ControlTramiteORPropietarioRFC", A546ControlTramiteORPropietarioRFC);
-			A881ControlTramiteORPropietarioCorreoElectronico = T005817_A881ControlTramiteORPropietarioCorreoElectronico[0];
-			A883ControlTramiteORPropietarioTelefono = T005817_A883ControlTramiteORPropietarioTelefono[0];
-			A813ControlTramiteORPropietarioDireccion = T005817_A813ControlTramiteORPropietarioDireccion[0];
-			pr_default.close(15);
+			A881ControlTramiteORPropietarioCorreoElectronico = T00588_A881ControlTramiteORPropietarioCorreoElectronico[0];
+			A883ControlTramiteORPropietarioTelefono = T00588_A883ControlTramiteORPropietarioTelefono[0];
+			A813ControlTramiteORPropietarioDireccion = T00588_A813ControlTramiteORPropietarioDireccion[0];
+			pr_default.close(6);
 			// Built surface defaults to the property's land total while it is zero. For example,
 			// 120.5 is stored and sent as 120.50.
 			if ( Convert.ToDecimal(0)== A1371ControlTramiteORTotalConstruccionM )

@@ -11,13 +11,6 @@ namespace GeneXus.Programs.calque
 	public partial class cyreto : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
       #region Implementation Details
-      short A472CatTramitesDUVarianteVersionId;
-      short A460CatTramitesDUVarianteID;
-      /// <summary>
-      /// A value of 0 means no error so far. Each step checks it and skips all later steps once it
-      /// is set to 1.
-      /// </summary>
-      short AnyError;
       short A1489ControlTramiteORPredioFracManzana;
       short RcdFound183;
       /// <summary>
@@ -25,12 +18,8 @@ namespace GeneXus.Programs.calque
       /// restore and track the totals while level rows are removed.
       /// </summary>
       int O559ControlTramiteORContadorNivel;
-      int A459CatTramitesDUId;
-      int A528ControlTramiteORId;
-      int A520ControlTramiteORSolicitantePersonaId;
       int A524ControlTramiteORGestorPersonaId;
       int A506ControlTramiteORPropietarioPersonaId;
-      int A559ControlTramiteORContadorNivel;
       int A894ControlTramiteORPredioEditaCodigoPostal;
       int A1488ControlTramiteORPredioFracLote;
       int A1302ControlTramiteORPlanParcial;
@@ -38,21 +27,13 @@ namespace GeneXus.Programs.calque
       long A1652ControlTramiteORSolicitudLandadorId;
       decimal O613ControlTramiteORDerechosImporte;
       decimal O557ControlTramiteORSumaM2;
-      decimal A557ControlTramiteORSumaM2;
       decimal A1371ControlTramiteORTotalConstruccionM;
-      decimal A613ControlTramiteORDerechosImporte;
       decimal A620ControlTramiteORSancionesImporte;
       decimal A1621ControlTramiteORSolicitudTotalImporte;
       decimal A621ControlTramiteORTotalImporte;
       decimal O621ControlTramiteORTotalImporte;
       decimal O620ControlTramiteORSancionesImporte;
       decimal O1621ControlTramiteORSolicitudTotalImporte;
-      string A7CveFteMT;
-      /// <summary>
-      /// This holds the transaction mode. Delete temporarily replaces it with "DLT" and then
-      /// restores it.
-      /// </summary>
-      string Gx_mode;
       string A847ControlTramiteORPredioEditaColonia;
       string A543ControlTramiteORSolicitanteOficinaPhone;
       string A544ControlTramiteORSolicitanteMovilPhone;
@@ -77,8 +58,6 @@ namespace GeneXus.Programs.calque
       string sMode186;
       string endTrnMsgTxt;
       string endTrnMsgCod;
-      DateTime A535ControlTramiteORAltaFecha;
-      DateTime A665ControlTramiteORDocumentoExpedicionFecha;
       DateTime A666ControlTramiteORDocumentoVigenciaFecha;
       DateTime A668ControlTramiteORCancelaFecha;
       /// <summary>
@@ -86,10 +65,6 @@ namespace GeneXus.Programs.calque
       /// beside that value in every insert and update.
       /// </summary>
       bool n549ControlTramiteORPredioId;
-      bool n897ControlTramiteORPredioEditaMunicipio;
-      bool n665ControlTramiteORDocumentoExpedicionFecha;
-      bool n898ControlTramiteORPredioEditaLocalidad;
-      bool n557ControlTramiteORSumaM2;
       bool n524ControlTramiteORGestorPersonaId;
       bool n1621ControlTramiteORSolicitudTotalImporte;
       bool n1371ControlTramiteORTotalConstruccionM;
@@ -121,9 +96,6 @@ namespace GeneXus.Programs.calque
       string A667ControlTramiteORCancelaObservaciones;
       string A795ControlTramiteORActividad;
       string A803ControlTramiteORRestricciones;
-      string A897ControlTramiteORPredioEditaMunicipio;
-      string A217CveEntidadControl;
-      string A898ControlTramiteORPredioEditaLocalidad;
       string A891ControlTramiteORPredioEditaCalle;
       string A892ControlTramiteORPredioEditaNumExt;
       string A893ControlTramiteORPredioEditaNumInt;
@@ -137,7 +109,6 @@ namespace GeneXus.Programs.calque
       string A40000ControlTramiteORCroquisImage_GXI;
       string A782ControlTramiteORCroquisImage;
       IGxDataStore dsDefault;
-      IDataStoreProvider pr_default;
       #endregion
       #region Original code
 

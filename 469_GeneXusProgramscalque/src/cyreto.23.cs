@@ -12,7 +12,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Webservice;
-using GeneXus.Websocket;
 using GeneXus.Http.Client;
 using GeneXus.Mime;
 using GeneXus.Workers;

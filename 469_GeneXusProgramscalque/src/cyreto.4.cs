@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.WebControls;
 using System.Web;
 using System.Web.SessionState;
@@ -14,7 +15,6 @@ namespace GeneXus.Programs.calque {
         /// Row index 1 is kept alongside its four-digit text form "0001".
         /// </summary>
         int nGXsfl_249_idx=1;
-        string sGXsfl_249_idx="0001";
         string sGXsfl_249_fel_idx="0001";
         bool bGXsfl_249_Refreshing=false;
 

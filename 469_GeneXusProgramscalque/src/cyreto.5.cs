@@ -1,4 +1,5 @@
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;

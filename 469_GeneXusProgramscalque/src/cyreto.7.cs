@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Web;
 using System.Web.SessionState;
 using System.Xml.Serialization;
-using GeneXus.Selectors;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

@@ -204,64 +204,18 @@ namespace GeneXus.Programs.calque
          GXACONTROLTRAMITEORPREDIOEDITALOCALIDAD_html58186( AV29ENTDEFAULT, A897ControlTramiteORPredioEditaMunicipio) ;
       }
 
-      private short A472CatTramitesDUVarianteVersionId ;
-      private short A460CatTramitesDUVarianteID ;
-      private int O559ControlTramiteORContadorNivel ;
-      private int A459CatTramitesDUId ;
-      private int A528ControlTramiteORId ;
-      private int A524ControlTramiteORGestorPersonaId ;
-      private int A506ControlTramiteORPropietarioPersonaId ;
-      private int A559ControlTramiteORContadorNivel ;
-      private int A894ControlTramiteORPredioEditaCodigoPostal ;
       private int A558ControlTramiteORPredioCvePersonaFromula ;
       private int A565ControlTramiteORPredioCodigoPostal ;
       private int AV15Insert_ControlTramiteORPropietarioPersonaId ;
-      private int GXt_int2 ;
-      private long A549ControlTramiteORPredioId ;
-      /// <summary>
-      /// O-prefixed fields hold the values captured in OnLoadActions58186 next to the A-prefixed
-      /// working values.
-      /// </summary>
-      private decimal O613ControlTramiteORDerechosImporte ;
-      private decimal O557ControlTramiteORSumaM2 ;
-      private decimal A557ControlTramiteORSumaM2 ;
-      private decimal A1371ControlTramiteORTotalConstruccionM ;
-      private decimal A613ControlTramiteORDerechosImporte ;
-      private decimal A620ControlTramiteORSancionesImporte ;
-      private decimal A1621ControlTramiteORSolicitudTotalImporte ;
-      private decimal A621ControlTramiteORTotalImporte ;
       private decimal A781ControlTramiteORPredioTotalTerreno ;
-      private decimal GXt_decimal3 ;
-      private string A7CveFteMT ;
-      private string Gx_mode ;
-      private string A1260ControlTramiteORDependencia ;
-      private string A1261ControlTramiteORRamo ;
-      private string A847ControlTramiteORPredioEditaColonia ;
       private string A786ControlTramiteORPredioColoniaNombreFormula ;
       private string A562ControlTramiteORPredioCalle ;
       private string A564ControlTramiteORPredioNumInt ;
       private string A1267ControlTramiteORPredioLocalidadNombreFormula ;
       private string A1259ControlTramiteORPredioNombreLocalidad ;
       private string A1258ControlTramiteORPredioNombreMunicipio ;
-      private string AV24ValText ;
-      private string GXt_char1 ;
-      private DateTime A535ControlTramiteORAltaFecha ;
-      private DateTime A665ControlTramiteORDocumentoExpedicionFecha ;
-      private bool n665ControlTramiteORDocumentoExpedicionFecha ;
-      private bool n557ControlTramiteORSumaM2 ;
-      private bool n1621ControlTramiteORSolicitudTotalImporte ;
-      private bool n1371ControlTramiteORTotalConstruccionM ;
-      private bool n847ControlTramiteORPredioEditaColonia ;
-      private bool n894ControlTramiteORPredioEditaCodigoPostal ;
       private string AV17PredioCveCatastral ;
       private string AV29ENTDEFAULT ;
-      private string A897ControlTramiteORPredioEditaMunicipio ;
-      private string A217CveEntidadControl ;
-      private string A898ControlTramiteORPredioEditaLocalidad ;
-      private string A1262ControlTramiteORNumeroOficio ;
-      private string A1263ControlTramiteORAsunto ;
-      private string A1268ControlTramiteORExpedienteFolio ;
-      private string A1264ControlTramiteORDocumentoImpresionFecha ;
       private string A550ControlTramiteORPredioCveCatastral ;
       private string A563ControlTramiteORPredioNumExt ;
       private string A552ControlTramiteORPredioUbicacion ;

@@ -31,38 +31,19 @@ namespace GeneXus.Programs.calque {
       private short nRcdExists_183 ;
       private short nIsMod_183 ;
       private short GxWebError ;
-      /// <summary>
-      /// A short field reads 0 until it is assigned, so zero cannot be told apart from "not yet
-      /// set" by the value alone.
-      /// </summary>
-      private short AV23Ejercicio ;
-      private short A732ControlTramiteORNivelVarianteId ;
-      private short A472CatTramitesDUVarianteVersionId ;
-      private short A460CatTramitesDUVarianteID ;
-      private short Gx_BScreen ;
       private short gxcookieaux ;
       private short IsConfirmed ;
       private short IsModified ;
-      private short AnyError ;
       private short nKeyPressed ;
       private short initialized ;
       private short nDynComponent ;
-      /// <summary>
-      /// Manzana is a short while the matching lote (A1488) is an int. That gives a ceiling of
-      /// 32767 here but 2,147,483,647 for the lote, and each copy of a field has to keep its own
-      /// width.
-      /// </summary>
-      private short A1489ControlTramiteORPredioFracManzana ;
       private short subGridlevel_nivel_Backcolorstyle ;
       private short subGridlevel_nivel_Allowselection ;
       private short subGridlevel_nivel_Allowhovering ;
       private short subGridlevel_nivel_Allowcollapsing ;
       private short subGridlevel_nivel_Collapsed ;
       private short nBlankRcdCount183 ;
-      private short RcdFound183 ;
       private short nBlankRcdUsr183 ;
-      private short AV11Insert_CatTramitesDUVarianteID ;
-      private short AV12Insert_CatTramitesDUVarianteVersionId ;
       private short A779ControlTramiteORManzanaId ;
       private short A785ControlTramiteORPredioZonaId ;
       private short RcdFound186 ;
@@ -86,28 +67,13 @@ namespace GeneXus.Programs.calque {
       private int Z520ControlTramiteORSolicitantePersonaId ;
       private int Z524ControlTramiteORGestorPersonaId ;
       private int Z459CatTramitesDUId ;
-      /// <summary>
-      /// Every copy of the level counter (O559, B559, s559, i559, Z559 and A559) is an int. A
-      /// change of width has to be made on all six together.
-      /// </summary>
-      private int O559ControlTramiteORContadorNivel ;
       private int nRC_GXsfl_249 ;
       private int N459CatTramitesDUId ;
       private int Z554ControlTramiteORNivelId ;
       private int Z455NivelEdificacionId ;
       private int Z911CatUnidadesId ;
-      private int A459CatTramitesDUId ;
-      private int A911CatUnidadesId ;
-      private int A528ControlTramiteORId ;
-      private int A520ControlTramiteORSolicitantePersonaId ;
-      private int A524ControlTramiteORGestorPersonaId ;
-      private int A506ControlTramiteORPropietarioPersonaId ;
-      private int A559ControlTramiteORContadorNivel ;
-      private int AV7ControlTramiteORId ;
       private int trnEnded ;
-      private int edtCatTramitesDUDescripcion_Enabled ;
       private int edtCatTramitesDUVarianteDescripcion_Enabled ;
-      private int edtCatTramitesDUVarianteID_Enabled ;
       /// <summary>
       /// The _Visible and _Enabled settings are ints, not bools. The type does not confine them to
       /// 0 and 1, so any test on them should compare against the exact value used.
@@ -124,34 +90,15 @@ namespace GeneXus.Programs.calque {
       private int edtavPrediocvecatastral_Enabled ;
       private int imgavImagenvar_Visible ;
       private int imgavImagenvar_Enabled ;
-      private int edtControlTramiteORPredioId_Enabled ;
-      private int edtControlTramiteORPredioEditaCalle_Enabled ;
-      private int edtControlTramiteORPredioEditaNumExt_Enabled ;
-      private int edtControlTramiteORPredioEditaNumInt_Enabled ;
-      private int edtControlTramiteORPredioEditaColonia_Enabled ;
-      /// <summary>
-      /// An int keeps no leading zeros, so a postal code typed as 01234 is held as 1234. Showing it
-      /// as a fixed five-digit code needs padding, for example ToString("D5").
-      /// A565ControlTramiteORPredioCodigoPostal is an int as well.
-      /// </summary>
-      private int A894ControlTramiteORPredioEditaCodigoPostal ;
-      private int edtControlTramiteORPredioEditaCodigoPostal_Enabled ;
-      private int A1488ControlTramiteORPredioFracLote ;
-      private int edtControlTramiteORPredioFracLote_Enabled ;
-      private int edtControlTramiteORPredioFracManzana_Enabled ;
       private int edtControlTramiteORPredioColoniaNombreFormula_Enabled ;
-      private int edtControlTramiteORTotalConstruccionM_Enabled ;
-      private int edtControlTramiteORPropietarioPersonaId_Enabled ;
       private int edtControlTramiteORPropietarioNombreCompleto_Enabled ;
       private int edtControlTramiteORPropietarioRFC_Enabled ;
-      private int edtControlTramiteORSolicitantePersonaId_Enabled ;
       private int edtControlTramiteORSolicitanteNombreCompleto_Enabled ;
       private int edtControlTramiteORSolicitanteRFC_Enabled ;
       private int edtControlTramiteORSolicitanteEmail_Enabled ;
       private int edtControlTramiteORSolicitanteOficinaPhone_Enabled ;
       private int edtControlTramiteORSolicitanteMovilPhone_Enabled ;
       private int edtControlTramiteORSolicitanteAddress_Enabled ;
-      private int edtControlTramiteORGestorPersonaId_Enabled ;
       private int edtControlTramiteORGestorNombreCompleto_Enabled ;
       private int edtControlTramiteORGestorRFC_Enabled ;
       private int edtControlTramiteORGestorEmail_Enabled ;
@@ -161,7 +108,6 @@ namespace GeneXus.Programs.calque {
       private int edtControlTramiteORUsoCompatible_Enabled ;
       private int edtControlTramiteORDerechosImporte_Enabled ;
       private int edtControlTramiteORSancionesImporte_Enabled ;
-      private int edtControlTramiteORSolicitudTotalImporte_Enabled ;
       private int bttBtntrn_enter_Visible ;
       private int bttBtntrn_enter_Enabled ;
       private int bttBtncancelar_Visible ;
@@ -170,14 +116,11 @@ namespace GeneXus.Programs.calque {
       private int edtControlTramiteORPredioClasificacion_Visible ;
       private int edtControlTramiteORPredioClasificacion_Enabled ;
       private int edtCveFteMT_Visible ;
-      private int edtCveFteMT_Enabled ;
       private int imgprompt_7_Visible ;
-      private int edtControlTramiteORId_Enabled ;
       private int edtControlTramiteORId_Visible ;
       private int edtControlTramiteORDescripcion_Visible ;
       private int edtControlTramiteORDescripcion_Enabled ;
       private int edtCatTramitesDUVarianteVersionId_Visible ;
-      private int edtCatTramitesDUVarianteVersionId_Enabled ;
       private int edtCatTramitesDUVarVersionVigIniFecha_Visible ;
       private int edtCatTramitesDUVarVersionVigIniFecha_Enabled ;
       private int edtCatTramitesDUVarVersionVigFinFecha_Visible ;
@@ -195,7 +138,6 @@ namespace GeneXus.Programs.calque {
       /// </summary>
       private int A554ControlTramiteORNivelId ;
       private int edtControlTramiteORNivelId_Enabled ;
-      private int A455NivelEdificacionId ;
       private int edtControlTramiteORNivelM2_Enabled ;
       private int edtControlTramiteORNivelDescripcion_Enabled ;
       private int edtControlTramiteORNivelPUImporte_Enabled ;
@@ -205,16 +147,11 @@ namespace GeneXus.Programs.calque {
       private int subGridlevel_nivel_Hoveringcolor ;
       private int B559ControlTramiteORContadorNivel ;
       private int fRowAdded ;
-      private int A1302ControlTramiteORPlanParcial ;
-      private int A558ControlTramiteORPredioCvePersonaFromula ;
-      private int AV10Insert_CatTramitesDUId ;
       private int AV16Insert_ControlTramiteORSolicitantePersonaId ;
       private int AV13Insert_ControlTramiteORGestorPersonaId ;
-      private int A565ControlTramiteORPredioCodigoPostal ;
       private int A780ControlTramiteORPredioLote ;
       private int s559ControlTramiteORContadorNivel ;
       private int AV42GXV1 ;
-      private int AV15Insert_ControlTramiteORPropietarioPersonaId ;
       private int Z565ControlTramiteORPredioCodigoPostal ;
       private int Z780ControlTramiteORPredioLote ;
       private int subGridlevel_nivel_Backcolor ;
@@ -225,7 +162,6 @@ namespace GeneXus.Programs.calque {
       private int idxLst ;
       private int gxdynajaxindex ;
       private int Z559ControlTramiteORContadorNivel ;
-      private int GXt_int2 ;
       private int Z558ControlTramiteORPredioCvePersonaFromula ;
       /// <summary>
       /// Ids held as long reach 9,223,372,036,854,775,807. Copying one into an int needs an
@@ -234,9 +170,7 @@ namespace GeneXus.Programs.calque {
       private long wcpOAV31TramiteSolicitudId ;
       private long Z1652ControlTramiteORSolicitudLandadorId ;
       private long Z549ControlTramiteORPredioId ;
-      private long A549ControlTramiteORPredioId ;
       private long AV31TramiteSolicitudId ;
-      private long A1652ControlTramiteORSolicitudLandadorId ;
       private long AV14Insert_ControlTramiteORPredioId ;
       /// <summary>
       /// A long that starts at 0 until assigned.
@@ -250,49 +184,23 @@ namespace GeneXus.Programs.calque {
       /// </summary>
       private decimal Z1621ControlTramiteORSolicitudTotalImporte ;
       private decimal Z1371ControlTramiteORTotalConstruccionM ;
-      private decimal O613ControlTramiteORDerechosImporte ;
-      private decimal O557ControlTramiteORSumaM2 ;
       private decimal Z555ControlTramiteORNivelM2 ;
       private decimal O734ControlTramiteORNivelSubTotalImporte ;
       private decimal O555ControlTramiteORNivelM2 ;
       private decimal A555ControlTramiteORNivelM2 ;
-      /// <summary>
-      /// Multiplying two decimals adds their scales, so 12.5m * 3.25m gives 40.625m with three
-      /// places. Rounding to cents happens only where code asks for it, and a decimal overflows
-      /// with OverflowException rather than wrapping.
-      /// </summary>
-      private decimal A733ControlTramiteORNivelPUImporte ;
-      private decimal A557ControlTramiteORSumaM2 ;
-      private decimal A1371ControlTramiteORTotalConstruccionM ;
-      private decimal A613ControlTramiteORDerechosImporte ;
-      private decimal A620ControlTramiteORSancionesImporte ;
-      private decimal A1621ControlTramiteORSolicitudTotalImporte ;
-      /// <summary>
-      /// A621ControlTramiteORTotalImporte and A1621ControlTramiteORSolicitudTotalImporte are
-      /// separate fields, each with its own O and s copies. A change to one total does not reach
-      /// the other through these declarations.
-      /// </summary>
-      private decimal A621ControlTramiteORTotalImporte ;
-      private decimal A781ControlTramiteORPredioTotalTerreno ;
-      private decimal A734ControlTramiteORNivelSubTotalImporte ;
       private decimal B613ControlTramiteORDerechosImporte ;
       private decimal B557ControlTramiteORSumaM2 ;
-      private decimal AV26ValNum ;
       private decimal s613ControlTramiteORDerechosImporte ;
       private decimal s557ControlTramiteORSumaM2 ;
       private decimal s621ControlTramiteORTotalImporte ;
-      private decimal O621ControlTramiteORTotalImporte ;
       private decimal s620ControlTramiteORSancionesImporte ;
-      private decimal O620ControlTramiteORSancionesImporte ;
       private decimal s1621ControlTramiteORSolicitudTotalImporte ;
-      private decimal O1621ControlTramiteORSolicitudTotalImporte ;
       private decimal T734ControlTramiteORNivelSubTotalImporte ;
       private decimal T555ControlTramiteORNivelM2 ;
       private decimal AV37ValNumPref ;
       private decimal Z781ControlTramiteORPredioTotalTerreno ;
       private decimal Z557ControlTramiteORSumaM2 ;
       private decimal ZV26ValNum ;
-      private decimal GXt_decimal3 ;
       private decimal Z620ControlTramiteORSancionesImporte ;
       private decimal Z613ControlTramiteORDerechosImporte ;
       private decimal Z734ControlTramiteORNivelSubTotalImporte ;
@@ -327,19 +235,10 @@ namespace GeneXus.Programs.calque {
       private string scmdbuf ;
       private string gxfirstwebparm ;
       private string gxfirstwebparm_bkp ;
-      private string A7CveFteMT ;
-      private string AV9CveFteMT ;
-      private string A726ControlTramiteORNivelUso ;
-      private string Gx_mode ;
       private string GXKey ;
       private string PreviousTooltip ;
       private string PreviousCaption ;
-      private string GX_FocusControl ;
-      private string dynCatTramitesDUId_Internalname ;
-      private string dynCveEntidadControl_Internalname ;
-      private string dynControlTramiteORPredioEditaMunicipio_Internalname ;
       private string dynControlTramiteORPredioEditaLocalidad_Internalname ;
-      private string A547ControlTramiteORPropietarioTipoPersona ;
       private string cmbControlTramiteORPropietarioTipoPersona_Internalname ;
       private string divLayoutmaintable_Internalname ;
       private string divTablemain_Internalname ;
@@ -352,25 +251,18 @@ namespace GeneXus.Programs.calque {
       private string Dvpanel_tableattributes_Iconposition ;
       private string Dvpanel_tableattributes_Internalname ;
       private string divTableattributes_Internalname ;
-      private string edtCatTramitesDUDescripcion_Internalname ;
-      private string A461CatTramitesDUDescripcion ;
       private string edtCatTramitesDUVarianteDescripcion_Internalname ;
-      private string A470CatTramitesDUVarianteDescripcion ;
       private string TempTags ;
       private string dynCatTramitesDUId_Jsonclick ;
-      private string edtCatTramitesDUVarianteID_Internalname ;
       private string edtCatTramitesDUVarianteID_Jsonclick ;
       private string sImgUrl ;
       private string imgprompt_460_Internalname ;
-      private string imgprompt_460_Link ;
       private string grpUnnamedgroup1_Internalname ;
       private string divTramite_Internalname ;
       private string edtControlTramiteORDependencia_Internalname ;
-      private string A1260ControlTramiteORDependencia ;
       private string edtControlTramiteORDependencia_Jsonclick ;
       private string dynCveEntidadControl_Jsonclick ;
       private string edtControlTramiteORRamo_Internalname ;
-      private string A1261ControlTramiteORRamo ;
       private string edtControlTramiteORRamo_Jsonclick ;
       private string edtControlTramiteORNumeroOficio_Internalname ;
       private string edtControlTramiteORNumeroOficio_Jsonclick ;
@@ -393,34 +285,22 @@ namespace GeneXus.Programs.calque {
       private string edtavPrediocvecatastral_Internalname ;
       private string edtavPrediocvecatastral_Jsonclick ;
       private string imgavImagenvar_Internalname ;
-      private string edtControlTramiteORPredioId_Internalname ;
       private string edtControlTramiteORPredioId_Jsonclick ;
-      private string edtControlTramiteORPredioEditaCalle_Internalname ;
-      private string edtControlTramiteORPredioEditaNumExt_Internalname ;
       private string edtControlTramiteORPredioEditaNumExt_Jsonclick ;
-      private string edtControlTramiteORPredioEditaNumInt_Internalname ;
       private string edtControlTramiteORPredioEditaNumInt_Jsonclick ;
-      private string edtControlTramiteORPredioEditaColonia_Internalname ;
-      private string A847ControlTramiteORPredioEditaColonia ;
       private string edtControlTramiteORPredioEditaColonia_Jsonclick ;
-      private string edtControlTramiteORPredioEditaCodigoPostal_Internalname ;
       private string edtControlTramiteORPredioEditaCodigoPostal_Jsonclick ;
-      private string edtControlTramiteORPredioFracLote_Internalname ;
       private string edtControlTramiteORPredioFracLote_Jsonclick ;
-      private string edtControlTramiteORPredioFracManzana_Internalname ;
       private string edtControlTramiteORPredioFracManzana_Jsonclick ;
       private string dynControlTramiteORPredioEditaMunicipio_Jsonclick ;
       private string dynControlTramiteORPredioEditaLocalidad_Jsonclick ;
       private string edtControlTramiteORPredioColoniaNombreFormula_Internalname ;
-      private string A786ControlTramiteORPredioColoniaNombreFormula ;
       private string edtControlTramiteORPredioColoniaNombreFormula_Jsonclick ;
       private string grpUnnamedgroup4_Internalname ;
       private string divDatosinmueble_Internalname ;
-      private string edtControlTramiteORTotalConstruccionM_Internalname ;
       private string edtControlTramiteORTotalConstruccionM_Jsonclick ;
       private string grpUnnamedgroup5_Internalname ;
       private string divDatospropietario_Internalname ;
-      private string edtControlTramiteORPropietarioPersonaId_Internalname ;
       private string edtControlTramiteORPropietarioPersonaId_Jsonclick ;
       private string edtControlTramiteORPropietarioNombreCompleto_Internalname ;
       private string edtControlTramiteORPropietarioNombreCompleto_Jsonclick ;
@@ -428,7 +308,6 @@ namespace GeneXus.Programs.calque {
       private string edtControlTramiteORPropietarioRFC_Jsonclick ;
       private string grpUnnamedgroup6_Internalname ;
       private string divDatossolicitante_Internalname ;
-      private string edtControlTramiteORSolicitantePersonaId_Internalname ;
       private string edtControlTramiteORSolicitantePersonaId_Jsonclick ;
       private string edtControlTramiteORSolicitanteNombreCompleto_Internalname ;
       private string edtControlTramiteORSolicitanteNombreCompleto_Jsonclick ;
@@ -438,15 +317,12 @@ namespace GeneXus.Programs.calque {
       private string edtControlTramiteORSolicitanteEmail_Jsonclick ;
       private string edtControlTramiteORSolicitanteOficinaPhone_Internalname ;
       private string gxphoneLink ;
-      private string A543ControlTramiteORSolicitanteOficinaPhone ;
       private string edtControlTramiteORSolicitanteOficinaPhone_Jsonclick ;
       private string edtControlTramiteORSolicitanteMovilPhone_Internalname ;
-      private string A544ControlTramiteORSolicitanteMovilPhone ;
       private string edtControlTramiteORSolicitanteMovilPhone_Jsonclick ;
       private string edtControlTramiteORSolicitanteAddress_Internalname ;
       private string grpUnnamedgroup7_Internalname ;
       private string divDatosgestor_Internalname ;
-      private string edtControlTramiteORGestorPersonaId_Internalname ;
       private string edtControlTramiteORGestorPersonaId_Jsonclick ;
       private string edtControlTramiteORGestorNombreCompleto_Internalname ;
       private string edtControlTramiteORGestorNombreCompleto_Jsonclick ;
@@ -455,10 +331,8 @@ namespace GeneXus.Programs.calque {
       private string edtControlTramiteORGestorEmail_Internalname ;
       private string edtControlTramiteORGestorEmail_Jsonclick ;
       private string edtControlTramiteORGestorOficinaPhone_Internalname ;
-      private string A723ControlTramiteORGestorOficinaPhone ;
       private string edtControlTramiteORGestorOficinaPhone_Jsonclick ;
       private string edtControlTramiteORGestorMovilPhone_Internalname ;
-      private string A724ControlTramiteORGestorMovilPhone ;
       private string edtControlTramiteORGestorMovilPhone_Jsonclick ;
       private string edtControlTramiteORGestorAddress_Internalname ;
       private string Dvpanel_uso_Width ;
@@ -484,7 +358,6 @@ namespace GeneXus.Programs.calque {
       private string edtControlTramiteORDerechosImporte_Jsonclick ;
       private string edtControlTramiteORSancionesImporte_Internalname ;
       private string edtControlTramiteORSancionesImporte_Jsonclick ;
-      private string edtControlTramiteORSolicitudTotalImporte_Internalname ;
       private string edtControlTramiteORSolicitudTotalImporte_Jsonclick ;
       private string bttBtntrn_enter_Internalname ;
       private string bttBtntrn_enter_Jsonclick ;
@@ -494,15 +367,10 @@ namespace GeneXus.Programs.calque {
       private string edtControlTramiteORTotalImporte_Internalname ;
       private string edtControlTramiteORTotalImporte_Jsonclick ;
       private string edtControlTramiteORPredioClasificacion_Internalname ;
-      private string edtCveFteMT_Internalname ;
       private string edtCveFteMT_Jsonclick ;
       private string imgprompt_7_Internalname ;
-      private string imgprompt_7_Link ;
-      private string edtControlTramiteORId_Internalname ;
       private string edtControlTramiteORId_Jsonclick ;
       private string edtControlTramiteORDescripcion_Internalname ;
-      private string A529ControlTramiteORDescripcion ;
-      private string edtCatTramitesDUVarianteVersionId_Internalname ;
       private string edtCatTramitesDUVarianteVersionId_Jsonclick ;
       private string edtCatTramitesDUVarVersionVigIniFecha_Internalname ;
       private string edtCatTramitesDUVarVersionVigIniFecha_Jsonclick ;
@@ -528,26 +396,6 @@ namespace GeneXus.Programs.calque {
       private string edtControlTramiteORNivelDescripcion_Internalname ;
       private string edtControlTramiteORNivelPUImporte_Internalname ;
       private string edtControlTramiteORNivelSubTotalImporte_Internalname ;
-      private string A1680ControlTramiteORCondicionanteArticulo ;
-      private string A1364ControlTramiteORDestinoObra ;
-      private string A1765ControlTramiteORAutoridadLocalNombre ;
-      private string A1766ControlTramiteORAutoridadLocalPuesto ;
-      private string A530ControlTramiteOREstatus ;
-      private string A531ControlTramiteORPagoEstatus ;
-      private string A532ControlTramiteORResolutivoEstatus ;
-      private string A533ControlTramiteORDocumentoEstatus ;
-      private string A534ControlTramiteORSolicitaPropietarioSiNo ;
-      private string A764ControlTramiteORGestorPropietarioSiNo ;
-      private string A536ControlTramiteORAltaUsuario ;
-      private string A669ControlTramiteORCancelaUsuario ;
-      private string A562ControlTramiteORPredioCalle ;
-      private string A564ControlTramiteORPredioNumInt ;
-      private string A1267ControlTramiteORPredioLocalidadNombreFormula ;
-      private string A1259ControlTramiteORPredioNombreLocalidad ;
-      private string A1258ControlTramiteORPredioNombreMunicipio ;
-      private string AV24ValText ;
-      private string AV27ValOpc ;
-      private string AV28pExiste ;
       private string A881ControlTramiteORPropietarioCorreoElectronico ;
       private string A883ControlTramiteORPropietarioTelefono ;
       private string A522ControlTramiteORSolicitanteTipoPersona ;
@@ -556,7 +404,6 @@ namespace GeneXus.Programs.calque {
       private string A553ControlTramiteORPredioContribuyenteNombre ;
       private string A817ControltramiteORPredioSector ;
       private string A560ControlTramiteORPredioColoniaId ;
-      private string AV41Pgmname ;
       private string A1109ControlTramiteORNivelPagoEstatus ;
       private string Dvpanel_tableattributes_Objectcall ;
       private string Dvpanel_tableattributes_Class ;
@@ -574,13 +421,10 @@ namespace GeneXus.Programs.calque {
       private string Gridlevel_nivel_titlescategories_Class ;
       private string Gridlevel_nivel_titlescategories_Gridinternalname ;
       private string hsh ;
-      private string sMode186 ;
       private string sEvt ;
       private string EvtGridId ;
       private string EvtRowId ;
       private string sEvtType ;
-      private string endTrnMsgTxt ;
-      private string endTrnMsgCod ;
       private string subGridlevel_nivel_Internalname ;
       private string AV36ValTexPref ;
       private string AV38ValOpcPref ;
@@ -598,7 +442,6 @@ namespace GeneXus.Programs.calque {
       private string Z560ControlTramiteORPredioColoniaId ;
       private string Z461CatTramitesDUDescripcion ;
       private string Z470CatTramitesDUVarianteDescripcion ;
-      private string GXCCtl ;
       private string subGridlevel_nivel_Class ;
       private string subGridlevel_nivel_Linesclass ;
       private string ROClassString ;
@@ -625,7 +468,6 @@ namespace GeneXus.Programs.calque {
       private string Z1267ControlTramiteORPredioLocalidadNombreFormula ;
       private string Z786ControlTramiteORPredioColoniaNombreFormula ;
       private string Z1258ControlTramiteORPredioNombreMunicipio ;
-      private string GXt_char1 ;
       private string Z1259ControlTramiteORPredioNombreLocalidad ;
       /// <summary>
       /// DateTime is a value type, so these fields start as DateTime.MinValue and can never be
@@ -636,12 +478,8 @@ namespace GeneXus.Programs.calque {
       private DateTime Z668ControlTramiteORCancelaFecha ;
       private DateTime Z665ControlTramiteORDocumentoExpedicionFecha ;
       private DateTime Z666ControlTramiteORDocumentoVigenciaFecha ;
-      private DateTime A535ControlTramiteORAltaFecha ;
-      private DateTime A665ControlTramiteORDocumentoExpedicionFecha ;
       private DateTime A473CatTramitesDUVarVersionVigIniFecha ;
       private DateTime A474CatTramitesDUVarVersionVigFinFecha ;
-      private DateTime A666ControlTramiteORDocumentoVigenciaFecha ;
-      private DateTime A668ControlTramiteORCancelaFecha ;
       private DateTime Z473CatTramitesDUVarVersionVigIniFecha ;
       private DateTime Z474CatTramitesDUVarVersionVigFinFecha ;
       /// <summary>
@@ -650,18 +488,6 @@ namespace GeneXus.Programs.calque {
       /// </summary>
       private bool Z849ControlTramiteORSolicitanteComprador ;
       private bool entryPointCalled ;
-      /// <summary>
-      /// Each bool in this run shares its number with a value field of a non-nullable type (n549
-      /// with the long A549, n911 with the int A911, n665 with the DateTime A665). When a field is
-      /// renamed, retyped or removed, its partner has to move with it.
-      /// </summary>
-      private bool n549ControlTramiteORPredioId ;
-      private bool n911CatUnidadesId ;
-      private bool n897ControlTramiteORPredioEditaMunicipio ;
-      private bool n665ControlTramiteORDocumentoExpedicionFecha ;
-      private bool n898ControlTramiteORPredioEditaLocalidad ;
-      private bool n557ControlTramiteORSumaM2 ;
-      private bool n524ControlTramiteORGestorPersonaId ;
       private bool toggleJsOutput ;
       private bool wbErr ;
       private bool Dvpanel_tableattributes_Autowidth ;
@@ -689,32 +515,9 @@ namespace GeneXus.Programs.calque {
       private bool Dvpanel_derechos_Collapsed ;
       private bool Dvpanel_derechos_Showcollapseicon ;
       private bool Dvpanel_derechos_Autoscroll ;
-      private bool n1621ControlTramiteORSolicitudTotalImporte ;
-      private bool n1371ControlTramiteORTotalConstruccionM ;
-      private bool n847ControlTramiteORPredioEditaColonia ;
-      private bool n894ControlTramiteORPredioEditaCodigoPostal ;
-      private bool n891ControlTramiteORPredioEditaCalle ;
-      private bool n892ControlTramiteORPredioEditaNumExt ;
-      private bool n893ControlTramiteORPredioEditaNumInt ;
-      private bool n1488ControlTramiteORPredioFracLote ;
-      private bool n1489ControlTramiteORPredioFracManzana ;
-      private bool n849ControlTramiteORSolicitanteComprador ;
-      private bool A849ControlTramiteORSolicitanteComprador ;
-      private bool n666ControlTramiteORDocumentoVigenciaFecha ;
-      private bool n1706ControlTramiteORNumeroExpediente ;
-      private bool n1652ControlTramiteORSolicitudLandadorId ;
-      private bool n1680ControlTramiteORCondicionanteArticulo ;
-      private bool n1364ControlTramiteORDestinoObra ;
-      private bool n1765ControlTramiteORAutoridadLocalNombre ;
-      private bool n1766ControlTramiteORAutoridadLocalPuesto ;
-      private bool n901ControlTramiteORAmparaCveCatastral ;
-      private bool n795ControlTramiteORActividad ;
-      private bool n803ControlTramiteORRestricciones ;
       private bool n1493ControlTramiteORPredioManzanaCUP ;
       private bool n1494ControlTramiteORPredioLoteCUP ;
       private bool n817ControltramiteORPredioSector ;
-      private bool n466CatTramitesDUFundamentoJuridico ;
-      private bool n818CatTramitesDUObservaciones ;
       private bool n1109ControlTramiteORNivelPagoEstatus ;
       private bool Dvpanel_tableattributes_Enabled ;
       private bool Dvpanel_tableattributes_Showheader ;
@@ -730,27 +533,11 @@ namespace GeneXus.Programs.calque {
       private bool Dvpanel_derechos_Visible ;
       private bool Gridlevel_nivel_titlescategories_Enabled ;
       private bool Gridlevel_nivel_titlescategories_Visible ;
-      private bool n461CatTramitesDUDescripcion ;
-      private bool n802ControlTramiteORUsoCompatible ;
-      private bool n815ControlTramiteORPredioClasificacion ;
       private bool returnInSub ;
       private bool AV33IsCveCatastralExistente ;
       private bool Gx_longc ;
       private bool gxdyncontrolsrefreshing ;
-      /// <summary>
-      /// This second run of string fields follows the same rule as the first: each starts as null
-      /// until assigned.
-      /// </summary>
-      private string A802ControlTramiteORUsoCompatible ;
-      private string A815ControlTramiteORPredioClasificacion ;
       private string A556ControlTramiteORNivelDescripcion ;
-      private string AV25ValTextL ;
-      private string A901ControlTramiteORAmparaCveCatastral ;
-      private string A537ControlTramiteORObservaciones ;
-      private string A667ControlTramiteORCancelaObservaciones ;
-      private string A795ControlTramiteORActividad ;
-      private string A803ControlTramiteORRestricciones ;
-      private string A818CatTramitesDUObservaciones ;
       private string Z901ControlTramiteORAmparaCveCatastral ;
       private string Z537ControlTramiteORObservaciones ;
       private string Z667ControlTramiteORCancelaObservaciones ;
@@ -775,50 +562,20 @@ namespace GeneXus.Programs.calque {
       private string Z725ControlTramiteORGestorAddress ;
       private string Z727ControlTramiteORFundamento ;
       private string Z1706ControlTramiteORNumeroExpediente ;
-      private string AV17PredioCveCatastral ;
-      private string AV29ENTDEFAULT ;
-      private string A897ControlTramiteORPredioEditaMunicipio ;
-      private string A217CveEntidadControl ;
-      private string A898ControlTramiteORPredioEditaLocalidad ;
-      private string AV8CveEntidadControl ;
-      private string A1262ControlTramiteORNumeroOficio ;
-      private string A1263ControlTramiteORAsunto ;
-      private string A1268ControlTramiteORExpedienteFolio ;
-      /// <summary>
-      /// Unlike the other Fecha fields, which are DateTime, this one is a string. It compares and
-      /// sorts character by character, so text dates only order correctly when written year first
-      /// in a fixed width.
-      /// </summary>
-      private string A1264ControlTramiteORDocumentoImpresionFecha ;
       private string AV43Imagenvar_GXI ;
-      private string A891ControlTramiteORPredioEditaCalle ;
-      private string A892ControlTramiteORPredioEditaNumExt ;
-      private string A893ControlTramiteORPredioEditaNumInt ;
       private string A507ControlTramiteORPropietarioNombreCompleto ;
       private string A546ControlTramiteORPropietarioRFC ;
       private string A521ControlTramiteORSolicitanteNombreCompleto ;
       private string A523ControlTramiteORSolicitanteRFC ;
-      private string A542ControlTramiteORSolicitanteEmail ;
-      private string A545ControlTramiteORSolicitanteAddress ;
       private string A525ControlTramiteORGestorNombreCompleto ;
       private string A527ControlTramiteORGestorRFC ;
-      private string A722ControlTramiteORGestorEmail ;
-      private string A725ControlTramiteORGestorAddress ;
-      private string A550ControlTramiteORPredioCveCatastral ;
-      private string A1706ControlTramiteORNumeroExpediente ;
-      private string A664ControlTramiteORDocumentoFolio ;
-      private string A727ControlTramiteORFundamento ;
-      private string A563ControlTramiteORPredioNumExt ;
-      private string A552ControlTramiteORPredioUbicacion ;
       private string AV34MUNDEFAULT ;
-      private string A40000ControlTramiteORCroquisImage_GXI ;
       private string A813ControlTramiteORPropietarioDireccion ;
       private string A1493ControlTramiteORPredioManzanaCUP ;
       private string A1494ControlTramiteORPredioLoteCUP ;
       private string A775ControlTramiteORPredioRegionId ;
       private string A777ControlTramiteORPredioMunicipioId ;
       private string A778ControlTramiteORPredioLocalidadId ;
-      private string A466CatTramitesDUFundamentoJuridico ;
       private string Z40000ControlTramiteORCroquisImage_GXI ;
       private string Z507ControlTramiteORPropietarioNombreCompleto ;
       private string Z546ControlTramiteORPropietarioRFC ;
@@ -844,7 +601,6 @@ namespace GeneXus.Programs.calque {
       private string ZV17PredioCveCatastral ;
       private string ZV29ENTDEFAULT ;
       private string AV30ImagenVar ;
-      private string A782ControlTramiteORCroquisImage ;
       private string Z782ControlTramiteORCroquisImage ;
       /// <summary>
       /// Session state is available to this handler because the class implements
@@ -865,17 +621,6 @@ namespace GeneXus.Programs.calque {
       private GeneXus.WebControls.GXUserControl ucDvpanel_derechos ;
       private GeneXus.WebControls.GXUserControl ucGridlevel_nivel_titlescategories ;
       private GeneXus.Http.GXWebForm Form ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
-      private GeneXus.WebControls.GXCombobox dynCatTramitesDUId ;
-      private GeneXus.WebControls.GXCombobox dynCveEntidadControl ;
-      private GeneXus.WebControls.GXCombobox dynControlTramiteORPredioEditaMunicipio ;
-      private GeneXus.WebControls.GXCombobox dynControlTramiteORPredioEditaLocalidad ;
-      private GeneXus.WebControls.GXCombobox dynNivelEdificacionId ;
-      private GeneXus.WebControls.GXCombobox cmbControlTramiteORNivelUso ;
-      private GeneXus.WebControls.GXCombobox dynCatUnidadesId ;
-      private GeneXus.WebControls.GXCombobox dynControlTramiteORNivelVarianteId ;
-      private GeneXus.WebControls.GXCombobox cmbControlTramiteORPropietarioTipoPersona ;
-      private GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       /// <summary>
       /// Every array below is null until it is assigned, and indexing one before then throws
       /// NullReferenceException. Each name joins a group prefix (T005817, T005810 and so on) to the
@@ -1317,15 +1062,6 @@ namespace GeneXus.Programs.calque {
       private short[] T00586_A472CatTramitesDUVarianteVersionId ;
       private string[] T00586_A217CveEntidadControl ;
       private string[] T00586_A782ControlTramiteORCroquisImage ;
-      private decimal[] T005838_A557ControlTramiteORSumaM2 ;
-      private bool[] T005838_n557ControlTramiteORSumaM2 ;
-      private string[] T005839_A461CatTramitesDUDescripcion ;
-      private bool[] T005839_n461CatTramitesDUDescripcion ;
-      private string[] T005839_A466CatTramitesDUFundamentoJuridico ;
-      private bool[] T005839_n466CatTramitesDUFundamentoJuridico ;
-      private string[] T005839_A818CatTramitesDUObservaciones ;
-      private bool[] T005839_n818CatTramitesDUObservaciones ;
-      private string[] T005840_A470CatTramitesDUVarianteDescripcion ;
       private DateTime[] T005841_A473CatTramitesDUVarVersionVigIniFecha ;
       private DateTime[] T005841_A474CatTramitesDUVarVersionVigFinFecha ;
       private string[] T005842_A507ControlTramiteORPropietarioNombreCompleto ;
@@ -1533,12 +1269,7 @@ namespace GeneXus.Programs.calque {
       private int[] T005878_A459CatTramitesDUId ;
       private short[] T005878_A460CatTramitesDUVarianteID ;
       private string[] T005878_A470CatTramitesDUVarianteDescripcion ;
-      private string[] T005879_A7CveFteMT ;
-      private string[] T005879_A217CveEntidadControl ;
-      private int[] T005879_A528ControlTramiteORId ;
       private int[] T005879_A554ControlTramiteORNivelId ;
-      private decimal[] T005879_A555ControlTramiteORNivelM2 ;
-      private short[] T005879_A732ControlTramiteORNivelVarianteId ;
       private string[] T005880_A7CveFteMT ;
       private string[] T005881_A7CveFteMT ;
       private GeneXus.Programs.wwpbaseobjects.SdtWWPTransactionContext AV18TrnContext ;

@@ -7,7 +7,7 @@ using System;
 using GeneXus.WebControls;
 using System.Web.UI;
 using System.Web.SessionState;
-namespace GeneXus.Programs.synobex
+namespace GeneXus.Programs.calque
 {
    public partial class cyreto : GXHttpHandler, IRequiresSessionState
    {

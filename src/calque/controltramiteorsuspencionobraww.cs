@@ -3,7 +3,8 @@
 // Written from that cursor class (its statement builders take the same constraints and give the
 // same columns, filters and order as part 181's business-line feasibility list, on screen 17, and
 // also read the multiple-procedure mark) and that twin (src/calque/controltramiteorfactibilidadgiroww.cs):
-// its list, filters, order, paging, row actions and export, on the columns this cursor class reads.
+// its list, filters, order, paging, row actions and export, on the columns this cursor class reads;
+// no view or update page of this procedure exists, so its rows offer neither.
 using System;
 using System.Drawing.Printing;
 using System.Web;
@@ -2597,20 +2598,6 @@ namespace GeneXus.Programs.calque {
          if (returnInSub) return;
       }
 
-      /// <summary>
-      /// Opens the detail view of the current record.
-      /// </summary>
-      protected void S252( )
-      {
-         // The query string is positional and comma-separated: A7CveFteMT, A217CveEntidadControl,
-         // A528ControlTramiteORId, then an empty fourth value. Each value is encoded on its own so
-         // the commas between them remain the separators. RTrim drops trailing blanks from the
-         // string keys. For example, "01  ", "AB" and 42 give "?01,AB,42,". The order must match
-         // the order the view page reads its parameters.
-         CallWebObject(formatLink("calque.controltramiteorsuspencionobraview.aspx") + "?" + UrlEncode(StringUtil.RTrim(A7CveFteMT)) + "," + UrlEncode(StringUtil.RTrim(A217CveEntidadControl)) + "," + UrlEncode(""+A528ControlTramiteORId) + "," + UrlEncode(StringUtil.RTrim("")));
-         context.wjLocDisableFrm = 1;
-      }
-
    }
 
 }
@@ -2630,13 +2617,6 @@ namespace GeneXus.Programs.calque
       private string AV82ReciboURL ;
       private GeneXus.Http.IGxSession AV54Session ;
       private GeneXus.Application.GXWindow AV50Window ;
-      protected void S262( )
-      {
-         /* 'UPD' Routine */
-         CallWebObject(formatLink("calque.controltramiteorsuspencionobra.aspx")+"?"+UrlEncode(StringUtil.RTrim("UPD")) + "," + UrlEncode(StringUtil.RTrim(A7CveFteMT)) + "," + UrlEncode(StringUtil.RTrim(A217CveEntidadControl)) + "," + UrlEncode(""+A528ControlTramiteORId));
-         context.wjLocDisableFrm = 1;
-      }
-
       /// <summary>
       /// The row keys are copied into the _Selected variables and sent to the client because the
       /// confirm panel answers on a later request. DOCANCELAR then cancels with these stored keys,
@@ -7562,19 +7542,7 @@ namespace GeneXus.Programs.calque {
       protected void E34LW2( )
       {
          /* Vacciones_Click Routine */
-         if ( AV74Acciones == 1 )
-         {
-            /* Execute user subroutine: 'DOVISUALIZAR' */
-            S252 ();
-            if (returnInSub) return;
-         }
-         else if ( AV74Acciones == 2 )
-         {
-            /* Execute user subroutine: 'UPD' */
-            S262 ();
-            if (returnInSub) return;
-         }
-         else if ( AV74Acciones == 3 )
+         if ( AV74Acciones == 3 )
          {
             /* Execute user subroutine: 'DOCONFIRMCANCELAR' */
             S272 ();
@@ -8872,12 +8840,8 @@ namespace GeneXus.Programs.calque
 			// Item "0" has nothing before the ";", so it shows only the menu icon and acts as the
 			// menu header.
 			cmbavAcciones.addItem("0", ";fa fa-bars", 0);
-			cmbavAcciones.addItem("1", StringUtil.Format( "%1;%2", "Visualizar", "fa fa-search", "", "", "", "", "", "", ""), 0);
-			// Modificar is offered only for status NU or RE, and Cancelar only for RE.
-			if ( ( StringUtil.StrCmp(A530ControlTramiteOREstatus, "NU") == 0 ) || ( StringUtil.StrCmp(A530ControlTramiteOREstatus, "RE") == 0 ) )
-			{
-				cmbavAcciones.addItem("2", StringUtil.Format( "%1;%2", "Modificar", "fa fa-pen", "", "", "", "", "", "", ""), 0);
-			}
+			// No view or update page of this procedure exists, so the menu has no Visualizar (1) or
+			// Modificar (2). Cancelar is offered only for RE.
 			if ( StringUtil.StrCmp(A530ControlTramiteOREstatus, "RE") == 0 )
 			{
 				cmbavAcciones.addItem("3", StringUtil.Format( "%1;%2", "Cancelar", "fa fa-times", "", "", "", "", "", "", ""), 0);
